@@ -1,0 +1,12 @@
+using enolasoapclient.EnolaSvc;
+
+namespace welnerio.ApplicationMenu
+{
+    /// <summary>
+    /// Starts a module from menu startup info.
+    /// </summary>
+    public interface IModuleStarterService
+    {
+        void StartModule(UserModuleStatupInfo StartupInfo);
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+
+namespace welnerio.Exceptions
+{
+    /// <summary>
+    /// Exception for configuration that is missing.
+    /// </summary>
+    public class ConfigurationNotFoundException: Exception
+    {
+        public ConfigurationNotFoundException()
+        {
+
+        }
+
+        public ConfigurationNotFoundException(String Message):base(Message)
+        {
+
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using DevExpress.XtraEditors;
+using enolasoapclient.EnolaSvc;
+
+namespace welnerio
+{
+    /// <summary>
+    /// Create the control first; ShowShipmentInfo and ResetShipmentInfo act on it.
+    /// </summary>
+    public interface IShipmentDetailsBrowser
+    {
+        XtraUserControl CreateShipmentDetailsBrowser(IMainForm MainForm, RoleContainer Role);
+
+        bool ShowShipmentInfo(int ShipmentId);
+
+        void ResetShipmentInfo();
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using enolasoapclient.EnolaSvc;
+
+namespace welnerio
+{
+    /// <summary>
+    /// Refill reloads the report with new parameters without recreating it.
+    /// </summary>
+    public interface IWmsReportInsert
+    {
+        void Exec(Object Parent, IMainForm MainForm, RoleContainer Role);
+        void Refill(object[] ReportParameters);
+        void Shutdown();
+    }
+}

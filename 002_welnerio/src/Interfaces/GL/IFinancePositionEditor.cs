@@ -1,0 +1,13 @@
+using enolasoapclient.EnolaSvc;
+
+namespace welnerio.Interfaces.GL
+{
+    public interface IFinancePositionEditor
+    {
+        /// <summary>
+        /// Both operations take the same obligation container.
+        /// </summary>
+        void EditPosition(ObligationContainer FinancePosition);
+        void DeletePosition(ObligationContainer FinancePosition);
+    }
+}

@@ -1,0 +1,12 @@
+using enolasoapclient.EnolaSvc;
+
+namespace welnerio.Validation
+{
+    /// <summary>
+    /// Validates a shipment container.
+    /// </summary>
+    public interface IShipmentValidator
+    {
+        void Validate(ShipmentContainer Shipment);
+    }
+}

@@ -1,0 +1,746 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Docking2010;
+using DevExpress.XtraDataLayout;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraLayout;
+using DevExpress.XtraTab;
+
+namespace norrevik.Shipments.ShipmentTemplates
+{
+    partial class ShipmentTemplateEditorControl
+    {
+        private IContainer components = null;
+
+
+        private void InitializeComponent()
+        {
+            components = new Container();
+            SerializableAppearanceObject serializableAppearanceObject1 = new SerializableAppearanceObject();
+            SerializableAppearanceObject serializableAppearanceObject2 = new SerializableAppearanceObject();
+            SerializableAppearanceObject serializableAppearanceObject3 = new SerializableAppearanceObject();
+            this.panelControl1 = new PanelControl();
+            this.MainDataLayoutControl = new DataLayoutControl();
+            this.brandedServiceCodeEdit = new LookUpEdit();
+            this.spMainBindingSource = new BindingSource(this.components);
+            this.brandedServiceBindingSource = new BindingSource(this.components);
+            this.lookUpEdit2 = new LookUpEdit();
+            this.spinEdit1 = new SpinEdit();
+            this.IncotermsPlaceTextEdit = new TextEdit();
+            this.customerNameEdit = new ButtonEdit();
+            this.consignorNameEdit = new ButtonEdit();
+            this.consigneeNameEdit = new ButtonEdit();
+            this.incotermsEdit = new SearchLookUpEdit();
+            this.incotermsBindingSource = new BindingSource(this.components);
+            this.incotermsView = new GridView();
+            this.colStringCode = new GridColumn();
+            this.colText = new GridColumn();
+            this.colHint = new GridColumn();
+            this.incotermsCountryCodeEdit = new SearchLookUpEdit();
+            this.countriesBindingSource = new BindingSource(this.components);
+            this.incotermsCountryView = new GridView();
+            this.colCode = new GridColumn();
+            this.colNameNL = new GridColumn();
+            this.layoutControlGroup1 = new LayoutControlGroup();
+            this.layoutControlGroup2 = new LayoutControlGroup();
+            this.ItemForCustomerName = new LayoutControlItem();
+            this.ItemForIncoterms = new LayoutControlItem();
+            this.ItemForIncotermsPlace = new LayoutControlItem();
+            this.layoutControlItem3 = new LayoutControlItem();
+            this.ItemForConsigneeName = new LayoutControlItem();
+            this.ItemForConsignerName = new LayoutControlItem();
+            this.layoutControlItem17 = new LayoutControlItem();
+            this.layoutControlItem18 = new LayoutControlItem();
+            this.layoutControlItem23 = new LayoutControlItem();
+            this.emptySpaceItem1 = new EmptySpaceItem();
+            this.emptySpaceItem3 = new EmptySpaceItem();
+            this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
+            this.LoadingPointGroup = new GroupControl();
+            this.LoadingPointLayoutControl = new DataLayoutControl();
+            this.lpDateIsFixedEdit = new CheckEdit();
+            this.lpNeedsTiltLiftEdit = new CheckEdit();
+            this.lpContactEmailsEdit = new TextEdit();
+            this.spMemoBindingSource = new BindingSource(this.components);
+            this.lpContactPhonesEdit = new TextEdit();
+            this.lpAddressEdit = new TextEdit();
+            this.spLpBindingSource = new BindingSource(this.components);
+            this.lpCityNameEdit = new TextEdit();
+            this.lpContactsEdit = new TextEdit();
+            this.loadingDateFEdit = new DateEdit();
+            this.loadingDateTEdit = new DateEdit();
+            this.lpPostCodeEdit = new TextEdit();
+            this.lpCompanyEdit = new ButtonEdit();
+            this.lpCountryCodeEdit = new SearchLookUpEdit();
+            this.tpCountriesView = new GridView();
+            this.colCode1 = new GridColumn();
+            this.colNameNL1 = new GridColumn();
+            this.layoutControlGroup10 = new LayoutControlGroup();
+            this.layoutControlGroup13 = new LayoutControlGroup();
+            this.layoutControlItem8 = new LayoutControlItem();
+            this.layoutControlItem15 = new LayoutControlItem();
+            this.layoutControlItem12 = new LayoutControlItem();
+            this.layoutControlItem4 = new LayoutControlItem();
+            this.layoutControlItem6 = new LayoutControlItem();
+            this.layoutControlItem7 = new LayoutControlItem();
+            this.layoutControlItem11 = new LayoutControlItem();
+            this.layoutControlItem9 = new LayoutControlItem();
+            this.layoutControlItem1 = new LayoutControlItem();
+            this.layoutControlItem13 = new LayoutControlItem();
+            this.layoutControlItem24 = new LayoutControlItem();
+            this.layoutControlItem10 = new LayoutControlItem();
+            this.UnloadingGroupControl = new GroupControl();
+            this.UnloadingPointLayoutControl = new DataLayoutControl();
+            this.upDateIsFixedEdit = new CheckEdit();
+            this.upNeedsTiltLiftEdit = new CheckEdit();
+            this.upContactEmailsEdit = new TextEdit();
+            this.upContactPhonesEdit = new TextEdit();
+            this.upAddressEdit = new TextEdit();
+            this.spUpBindingSource = new BindingSource(this.components);
+            this.upCityNameEdit = new TextEdit();
+            this.upContactsEdit = new TextEdit();
+            this.unloadingDateFEdit = new DateEdit();
+            this.unloadingDateTEdit = new DateEdit();
+            this.upPostCodeEdit = new TextEdit();
+            this.upCountryCodeEdit = new SearchLookUpEdit();
+            this.lpCountriesView = new GridView();
+            this.colCode2 = new GridColumn();
+            this.colNameNL2 = new GridColumn();
+            this.upCompanyEdit = new ButtonEdit();
+            this.layoutControlGroup19 = new LayoutControlGroup();
+            this.layoutControlGroup25 = new LayoutControlGroup();
+            this.layoutControlItem51 = new LayoutControlItem();
+            this.layoutControlItem58 = new LayoutControlItem();
+            this.layoutControlItem55 = new LayoutControlItem();
+            this.layoutControlItem5 = new LayoutControlItem();
+            this.layoutControlItem14 = new LayoutControlItem();
+            this.layoutControlItem16 = new LayoutControlItem();
+            this.layoutControlItem54 = new LayoutControlItem();
+            this.layoutControlItem52 = new LayoutControlItem();
+            this.layoutControlItem2 = new LayoutControlItem();
+            this.layoutControlItem56 = new LayoutControlItem();
+            this.layoutControlItem26 = new LayoutControlItem();
+            this.layoutControlItem53 = new LayoutControlItem();
+            this.currenciesBindingSource = new BindingSource(this.components);
+            this.xtraTabControl1 = new XtraTabControl();
+            this.xtraTabPage1_TransportUnitGroups = new XtraTabPage();
+            this.tableLayoutPanel6 = new System.Windows.Forms.TableLayoutPanel();
+            this.panelControl5 = new PanelControl();
+            this.shipmentReferencesGrid = new GridControl();
+            this.shipmentReferencesView = new GridView();
+            this.colRefrerence = new GridColumn();
+            this.gridColumn1 = new GridColumn();
+            this.shipmentReferencesMenuEdit = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
+            this.colSubjectName = new GridColumn();
+            this.colNote = new GridColumn();
+            this.panelControl8 = new PanelControl();
+            this.labelControl1 = new LabelControl();
+            this.panelControl6 = new PanelControl();
+            this.tableLayoutPanel7 = new System.Windows.Forms.TableLayoutPanel();
+            this.groupControl4 = new GroupControl();
+            this.memoEdit1 = new MemoEdit();
+            this.groupControl6 = new GroupControl();
+            this.memoEdit3 = new MemoEdit();
+            this.panelControl7 = new PanelControl();
+            this.tableLayoutPanel8 = new System.Windows.Forms.TableLayoutPanel();
+            this.groupControl5 = new GroupControl();
+            this.memoEdit2 = new MemoEdit();
+            this.groupControl7 = new GroupControl();
+            this.memoEdit4 = new MemoEdit();
+            this.xtraTabPage2_AdditionalData = new XtraTabPage();
+            this.tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
+            this.panelControl2 = new PanelControl();
+            this.layoutControl2 = new LayoutControl();
+            this.codCurrencyCodeEdit = new SearchLookUpEdit();
+            this.spFinBindingSource = new BindingSource(this.components);
+            this.searchLookUpEdit3View = new GridView();
+            this.colA3Code2 = new GridColumn();
+            this.colNameNL5 = new GridColumn();
+            this.codValueEdit = new SpinEdit();
+            this.insuranceCurrencyCodeEdit = new SearchLookUpEdit();
+            this.searchLookUpEdit2View = new GridView();
+            this.colA3Code1 = new GridColumn();
+            this.colNameNL4 = new GridColumn();
+            this.insuranceValueEdit = new SpinEdit();
+            this.isInvoiceValueCodValueEdit = new CheckEdit();
+            this.hasCodEdit = new CheckEdit();
+            this.isInvoiceValueInsuranceValueEdit = new CheckEdit();
+            this.hasToBeInsuredEdit = new CheckEdit();
+            this.invoiceCurrencyCodeEdit = new SearchLookUpEdit();
+            this.searchLookUpEdit1View = new GridView();
+            this.colA3Code = new GridColumn();
+            this.colNameNL3 = new GridColumn();
+            this.invoiceValueEdit = new SpinEdit();
+            this.layoutControlGroup6 = new LayoutControlGroup();
+            this.layoutControlGroup8 = new LayoutControlGroup();
+            this.layoutControlItem35 = new LayoutControlItem();
+            this.layoutControlItem34 = new LayoutControlItem();
+            this.layoutControlItem38 = new LayoutControlItem();
+            this.layoutControlItem39 = new LayoutControlItem();
+            this.layoutControlGroup7 = new LayoutControlGroup();
+            this.layoutControlItem32 = new LayoutControlItem();
+            this.layoutControlItem33 = new LayoutControlItem();
+            this.layoutControlItem36 = new LayoutControlItem();
+            this.layoutControlItem37 = new LayoutControlItem();
+            this.layoutControlItem31 = new LayoutControlItem();
+            this.layoutControlItem30 = new LayoutControlItem();
+            this.emptySpaceItem2 = new EmptySpaceItem();
+            this.panelControl3 = new PanelControl();
+            this.tableLayoutPanel3 = new System.Windows.Forms.TableLayoutPanel();
+            this.groupControl1 = new GroupControl();
+            this.layoutControl3 = new LayoutControl();
+            this.textEdit5 = new TextEdit();
+            this.spUsrBindingSource = new BindingSource(this.components);
+            this.textEdit4 = new TextEdit();
+            this.textEdit3 = new TextEdit();
+            this.layoutControlGroup3 = new LayoutControlGroup();
+            this.layoutControlItem20 = new LayoutControlItem();
+            this.layoutControlItem21 = new LayoutControlItem();
+            this.layoutControlItem22 = new LayoutControlItem();
+            this.groupControl2 = new GroupControl();
+            this.layoutControl5 = new LayoutControl();
+            this.shipmentIndexEdit = new ButtonEdit();
+            this.layoutControlGroup9 = new LayoutControlGroup();
+            this.layoutControlItem42 = new LayoutControlItem();
+            this.panelControl4 = new PanelControl();
+            this.tableLayoutPanel4 = new System.Windows.Forms.TableLayoutPanel();
+            this.xtraTabPage4_AdditionalData = new XtraTabPage();
+            this.tableLayoutPanel5 = new System.Windows.Forms.TableLayoutPanel();
+            this.groupControl3 = new GroupControl();
+            this.layoutControl1 = new LayoutControl();
+            this.searchLookUpEdit1 = new SearchLookUpEdit();
+            this.spCustomsBindingSource = new BindingSource(this.components);
+            this.gridView1 = new GridView();
+            this.colCode3 = new GridColumn();
+            this.colLongNameNL = new GridColumn();
+            this.checkEdit1 = new CheckEdit();
+            this.textEdit2 = new TextEdit();
+            this.textEdit1 = new TextEdit();
+            this.layoutControlGroup4 = new LayoutControlGroup();
+            this.layoutControlItem40 = new LayoutControlItem();
+            this.layoutControlItem41 = new LayoutControlItem();
+            this.layoutControlItem19 = new LayoutControlItem();
+            this.layoutControlItem25 = new LayoutControlItem();
+            this.xtraTabPage4 = new XtraTabPage();
+            this.layoutControl4 = new LayoutControl();
+            this.memoEdit5 = new MemoEdit();
+            this.shipmentTemplateBindingSource = new BindingSource(this.components);
+            this.textEdit7 = new TextEdit();
+            this.textEdit6 = new TextEdit();
+            this.layoutControlGroup5 = new LayoutControlGroup();
+            this.layoutControlItem27 = new LayoutControlItem();
+            this.layoutControlItem28 = new LayoutControlItem();
+            this.layoutControlItem29 = new LayoutControlItem();
+            this.xtraTabPage1 = new XtraTabPage();
+            this.tableLayoutPanel9 = new System.Windows.Forms.TableLayoutPanel();
+            this.tableLayoutPanel10 = new System.Windows.Forms.TableLayoutPanel();
+            this.gridControl1 = new GridControl();
+            this.gridView2 = new GridView();
+            this.colCode4 = new GridColumn();
+            this.colName = new GridColumn();
+            this.panelControl9 = new PanelControl();
+            this.btnRemoveBrandedService = new SimpleButton();
+            this.btnAddBrandedService = new SimpleButton();
+            this.gridControl2 = new GridControl();
+            this.addedBrandedServiceBindingSource = new BindingSource(this.components);
+            this.gridView3 = new GridView();
+            this.colCode5 = new GridColumn();
+            this.colName1 = new GridColumn();
+            this.transportUnitsPanel = new PanelControl();
+            this.tsIdEdit = new TextEdit();
+            this.layoutControlItem43 = new LayoutControlItem();
+            ((ISupportInitialize)this.panelControl1).BeginInit();
+            this.panelControl1.SuspendLayout();
+            ((ISupportInitialize)this.MainDataLayoutControl).BeginInit();
+            this.MainDataLayoutControl.SuspendLayout();
+            ((ISupportInitialize)this.brandedServiceCodeEdit.Properties).BeginInit();
+            ((ISupportInitialize)this.spMainBindingSource).BeginInit();
+            ((ISupportInitialize)this.brandedServiceBindingSource).BeginInit();
+            ((ISupportInitialize)this.lookUpEdit2.Properties).BeginInit();
+            ((ISupportInitialize)this.spinEdit1.Properties).BeginInit();
+            ((ISupportInitialize)this.IncotermsPlaceTextEdit.Properties).BeginInit();
+            ((ISupportInitialize)this.customerNameEdit.Properties).BeginInit();
+            ((ISupportInitialize)this.consignorNameEdit.Properties).BeginInit();
+            ((ISupportInitialize)this.consigneeNameEdit.Properties).BeginInit();
+            ((ISupportInitialize)this.incotermsEdit.Properties).BeginInit();
+            ((ISupportInitialize)this.incotermsBindingSource).BeginInit();
+            ((ISupportInitialize)this.incotermsView).BeginInit();
+            ((ISupportInitialize)this.incotermsCountryCodeEdit.Properties).BeginInit();
+            ((ISupportInitialize)this.countriesBindingSource).BeginInit();
+            ((ISupportInitialize)this.incotermsCountryView).BeginInit();
+            ((ISupportInitialize)this.layoutControlGroup1).BeginInit();
+            ((ISupportInitialize)this.layoutControlGroup2).BeginInit();
+            ((ISupportInitialize)this.ItemForCustomerName).BeginInit();
+            ((ISupportInitialize)this.ItemForIncoterms).BeginInit();
+            ((ISupportInitialize)this.ItemForIncotermsPlace).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem3).BeginInit();
+            ((ISupportInitialize)this.ItemForConsigneeName).BeginInit();
+            ((ISupportInitialize)this.ItemForConsignerName).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem17).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem18).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem23).BeginInit();
+            ((ISupportInitialize)this.emptySpaceItem1).BeginInit();
+            ((ISupportInitialize)this.emptySpaceItem3).BeginInit();
+            this.tableLayoutPanel1.SuspendLayout();
+            ((ISupportInitialize)this.LoadingPointGroup).BeginInit();
+            this.LoadingPointGroup.SuspendLayout();
+            ((ISupportInitialize)this.LoadingPointLayoutControl).BeginInit();
+            this.LoadingPointLayoutControl.SuspendLayout();
+            ((ISupportInitialize)this.lpDateIsFixedEdit.Properties).BeginInit();
+            ((ISupportInitialize)this.lpNeedsTiltLiftEdit.Properties).BeginInit();
+            ((ISupportInitialize)this.lpContactEmailsEdit.Properties).BeginInit();
+            ((ISupportInitialize)this.spMemoBindingSource).BeginInit();
+            ((ISupportInitialize)this.lpContactPhonesEdit.Properties).BeginInit();
+            ((ISupportInitialize)this.lpAddressEdit.Properties).BeginInit();
+            ((ISupportInitialize)this.spLpBindingSource).BeginInit();
+            ((ISupportInitialize)this.lpCityNameEdit.Properties).BeginInit();
+            ((ISupportInitialize)this.lpContactsEdit.Properties).BeginInit();
+            ((ISupportInitialize)this.loadingDateFEdit.Properties.CalendarTimeProperties).BeginInit();
+            ((ISupportInitialize)this.loadingDateFEdit.Properties).BeginInit();
+            ((ISupportInitialize)this.loadingDateTEdit.Properties.CalendarTimeProperties).BeginInit();
+            ((ISupportInitialize)this.loadingDateTEdit.Properties).BeginInit();
+            ((ISupportInitialize)this.lpPostCodeEdit.Properties).BeginInit();
+            ((ISupportInitialize)this.lpCompanyEdit.Properties).BeginInit();
+            ((ISupportInitialize)this.lpCountryCodeEdit.Properties).BeginInit();
+            ((ISupportInitialize)this.tpCountriesView).BeginInit();
+            ((ISupportInitialize)this.layoutControlGroup10).BeginInit();
+            ((ISupportInitialize)this.layoutControlGroup13).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem8).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem15).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem12).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem4).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem6).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem7).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem11).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem9).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem1).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem13).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem24).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem10).BeginInit();
+            ((ISupportInitialize)this.UnloadingGroupControl).BeginInit();
+            this.UnloadingGroupControl.SuspendLayout();
+            ((ISupportInitialize)this.UnloadingPointLayoutControl).BeginInit();
+            this.UnloadingPointLayoutControl.SuspendLayout();
+            ((ISupportInitialize)this.upDateIsFixedEdit.Properties).BeginInit();
+            ((ISupportInitialize)this.upNeedsTiltLiftEdit.Properties).BeginInit();
+            ((ISupportInitialize)this.upContactEmailsEdit.Properties).BeginInit();
+            ((ISupportInitialize)this.upContactPhonesEdit.Properties).BeginInit();
+            ((ISupportInitialize)this.upAddressEdit.Properties).BeginInit();
+            ((ISupportInitialize)this.spUpBindingSource).BeginInit();
+            ((ISupportInitialize)this.upCityNameEdit.Properties).BeginInit();
+            ((ISupportInitialize)this.upContactsEdit.Properties).BeginInit();
+            ((ISupportInitialize)this.unloadingDateFEdit.Properties.CalendarTimeProperties).BeginInit();
+            ((ISupportInitialize)this.unloadingDateFEdit.Properties).BeginInit();
+            ((ISupportInitialize)this.unloadingDateTEdit.Properties.CalendarTimeProperties).BeginInit();
+            ((ISupportInitialize)this.unloadingDateTEdit.Properties).BeginInit();
+            ((ISupportInitialize)this.upPostCodeEdit.Properties).BeginInit();
+            ((ISupportInitialize)this.upCountryCodeEdit.Properties).BeginInit();
+            ((ISupportInitialize)this.lpCountriesView).BeginInit();
+            ((ISupportInitialize)this.upCompanyEdit.Properties).BeginInit();
+            ((ISupportInitialize)this.layoutControlGroup19).BeginInit();
+            ((ISupportInitialize)this.layoutControlGroup25).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem51).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem58).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem55).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem5).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem14).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem16).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem54).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem52).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem2).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem56).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem26).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem53).BeginInit();
+            ((ISupportInitialize)this.currenciesBindingSource).BeginInit();
+            ((ISupportInitialize)this.xtraTabControl1).BeginInit();
+            this.xtraTabControl1.SuspendLayout();
+            this.xtraTabPage1_TransportUnitGroups.SuspendLayout();
+            this.tableLayoutPanel6.SuspendLayout();
+            ((ISupportInitialize)this.panelControl5).BeginInit();
+            this.panelControl5.SuspendLayout();
+            ((ISupportInitialize)this.shipmentReferencesGrid).BeginInit();
+            ((ISupportInitialize)this.shipmentReferencesView).BeginInit();
+            ((ISupportInitialize)this.shipmentReferencesMenuEdit).BeginInit();
+            ((ISupportInitialize)this.panelControl8).BeginInit();
+            this.panelControl8.SuspendLayout();
+            ((ISupportInitialize)this.panelControl6).BeginInit();
+            this.panelControl6.SuspendLayout();
+            this.tableLayoutPanel7.SuspendLayout();
+            ((ISupportInitialize)this.groupControl4).BeginInit();
+            this.groupControl4.SuspendLayout();
+            ((ISupportInitialize)this.memoEdit1.Properties).BeginInit();
+            ((ISupportInitialize)this.groupControl6).BeginInit();
+            this.groupControl6.SuspendLayout();
+            ((ISupportInitialize)this.memoEdit3.Properties).BeginInit();
+            ((ISupportInitialize)this.panelControl7).BeginInit();
+            this.panelControl7.SuspendLayout();
+            this.tableLayoutPanel8.SuspendLayout();
+            ((ISupportInitialize)this.groupControl5).BeginInit();
+            this.groupControl5.SuspendLayout();
+            ((ISupportInitialize)this.memoEdit2.Properties).BeginInit();
+            ((ISupportInitialize)this.groupControl7).BeginInit();
+            this.groupControl7.SuspendLayout();
+            ((ISupportInitialize)this.memoEdit4.Properties).BeginInit();
+            this.xtraTabPage2_AdditionalData.SuspendLayout();
+            this.tableLayoutPanel2.SuspendLayout();
+            ((ISupportInitialize)this.panelControl2).BeginInit();
+            this.panelControl2.SuspendLayout();
+            ((ISupportInitialize)this.layoutControl2).BeginInit();
+            this.layoutControl2.SuspendLayout();
+            ((ISupportInitialize)this.codCurrencyCodeEdit.Properties).BeginInit();
+            ((ISupportInitialize)this.spFinBindingSource).BeginInit();
+            ((ISupportInitialize)this.searchLookUpEdit3View).BeginInit();
+            ((ISupportInitialize)this.codValueEdit.Properties).BeginInit();
+            ((ISupportInitialize)this.insuranceCurrencyCodeEdit.Properties).BeginInit();
+            ((ISupportInitialize)this.searchLookUpEdit2View).BeginInit();
+            ((ISupportInitialize)this.insuranceValueEdit.Properties).BeginInit();
+            ((ISupportInitialize)this.isInvoiceValueCodValueEdit.Properties).BeginInit();
+            ((ISupportInitialize)this.hasCodEdit.Properties).BeginInit();
+            ((ISupportInitialize)this.isInvoiceValueInsuranceValueEdit.Properties).BeginInit();
+            ((ISupportInitialize)this.hasToBeInsuredEdit.Properties).BeginInit();
+            ((ISupportInitialize)this.invoiceCurrencyCodeEdit.Properties).BeginInit();
+            ((ISupportInitialize)this.searchLookUpEdit1View).BeginInit();
+            ((ISupportInitialize)this.invoiceValueEdit.Properties).BeginInit();
+            ((ISupportInitialize)this.layoutControlGroup6).BeginInit();
+            ((ISupportInitialize)this.layoutControlGroup8).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem35).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem34).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem38).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem39).BeginInit();
+            ((ISupportInitialize)this.layoutControlGroup7).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem32).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem33).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem36).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem37).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem31).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem30).BeginInit();
+            ((ISupportInitialize)this.emptySpaceItem2).BeginInit();
+            ((ISupportInitialize)this.panelControl3).BeginInit();
+            this.panelControl3.SuspendLayout();
+            this.tableLayoutPanel3.SuspendLayout();
+            ((ISupportInitialize)this.groupControl1).BeginInit();
+            this.groupControl1.SuspendLayout();
+            ((ISupportInitialize)this.layoutControl3).BeginInit();
+            this.layoutControl3.SuspendLayout();
+            ((ISupportInitialize)this.textEdit5.Properties).BeginInit();
+            ((ISupportInitialize)this.spUsrBindingSource).BeginInit();
+            ((ISupportInitialize)this.textEdit4.Properties).BeginInit();
+            ((ISupportInitialize)this.textEdit3.Properties).BeginInit();
+            ((ISupportInitialize)this.layoutControlGroup3).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem20).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem21).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem22).BeginInit();
+            ((ISupportInitialize)this.groupControl2).BeginInit();
+            this.groupControl2.SuspendLayout();
+            ((ISupportInitialize)this.layoutControl5).BeginInit();
+            this.layoutControl5.SuspendLayout();
+            ((ISupportInitialize)this.shipmentIndexEdit.Properties).BeginInit();
+            ((ISupportInitialize)this.layoutControlGroup9).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem42).BeginInit();
+            ((ISupportInitialize)this.panelControl4).BeginInit();
+            this.panelControl4.SuspendLayout();
+            this.xtraTabPage4_AdditionalData.SuspendLayout();
+            this.tableLayoutPanel5.SuspendLayout();
+            ((ISupportInitialize)this.groupControl3).BeginInit();
+            this.groupControl3.SuspendLayout();
+            ((ISupportInitialize)this.layoutControl1).BeginInit();
+            this.layoutControl1.SuspendLayout();
+            ((ISupportInitialize)this.searchLookUpEdit1.Properties).BeginInit();
+            ((ISupportInitialize)this.spCustomsBindingSource).BeginInit();
+            ((ISupportInitialize)this.gridView1).BeginInit();
+            ((ISupportInitialize)this.checkEdit1.Properties).BeginInit();
+            ((ISupportInitialize)this.textEdit2.Properties).BeginInit();
+            ((ISupportInitialize)this.textEdit1.Properties).BeginInit();
+            ((ISupportInitialize)this.layoutControlGroup4).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem40).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem41).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem19).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem25).BeginInit();
+            this.xtraTabPage4.SuspendLayout();
+            ((ISupportInitialize)this.layoutControl4).BeginInit();
+            this.layoutControl4.SuspendLayout();
+            ((ISupportInitialize)this.memoEdit5.Properties).BeginInit();
+            ((ISupportInitialize)this.shipmentTemplateBindingSource).BeginInit();
+            ((ISupportInitialize)this.textEdit7.Properties).BeginInit();
+            ((ISupportInitialize)this.textEdit6.Properties).BeginInit();
+            ((ISupportInitialize)this.layoutControlGroup5).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem27).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem28).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem29).BeginInit();
+            this.xtraTabPage1.SuspendLayout();
+            this.tableLayoutPanel9.SuspendLayout();
+            this.tableLayoutPanel10.SuspendLayout();
+            ((ISupportInitialize)this.gridControl1).BeginInit();
+            ((ISupportInitialize)this.gridView2).BeginInit();
+            ((ISupportInitialize)this.panelControl9).BeginInit();
+            this.panelControl9.SuspendLayout();
+            ((ISupportInitialize)this.gridControl2).BeginInit();
+            ((ISupportInitialize)this.addedBrandedServiceBindingSource).BeginInit();
+            ((ISupportInitialize)this.gridView3).BeginInit();
+            ((ISupportInitialize)this.transportUnitsPanel).BeginInit();
+            ((ISupportInitialize)this.tsIdEdit.Properties).BeginInit();
+            ((ISupportInitialize)this.layoutControlItem43).BeginInit();
+            base.SuspendLayout();
+            this.panelControl1.Controls.Add(this.MainDataLayoutControl);
+            this.panelControl1.Controls.Add(this.tableLayoutPanel1);
+            this.panelControl1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelControl1.Location = new System.Drawing.Point(0, 0);
+            this.panelControl1.Name = "panelControl1";
+            this.panelControl1.Size = new System.Drawing.Size(1280, 306);
+            this.panelControl1.TabIndex = 5;
+            this.MainDataLayoutControl.AutoScroll = false;
+            this.MainDataLayoutControl.Controls.Add(this.brandedServiceCodeEdit);
+            this.MainDataLayoutControl.Controls.Add(this.lookUpEdit2);
+            this.MainDataLayoutControl.Controls.Add(this.spinEdit1);
+            this.MainDataLayoutControl.Controls.Add(this.IncotermsPlaceTextEdit);
+            this.MainDataLayoutControl.Controls.Add(this.customerNameEdit);
+            this.MainDataLayoutControl.Controls.Add(this.consignorNameEdit);
+            this.MainDataLayoutControl.Controls.Add(this.consigneeNameEdit);
+            this.MainDataLayoutControl.Controls.Add(this.incotermsEdit);
+            this.MainDataLayoutControl.Controls.Add(this.incotermsCountryCodeEdit);
+            this.MainDataLayoutControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.MainDataLayoutControl.Location = new System.Drawing.Point(2, 2);
+            this.MainDataLayoutControl.Name = "MainDataLayoutControl";
+            this.MainDataLayoutControl.OptionsView.UseDefaultDragAndDropRendering = false;
+            this.MainDataLayoutControl.OptionsView.UseSkinIndents = false;
+            this.MainDataLayoutControl.Root = this.layoutControlGroup1;
+            this.MainDataLayoutControl.Size = new System.Drawing.Size(1276, 92);
+            this.MainDataLayoutControl.TabIndex = 2;
+            this.MainDataLayoutControl.Text = "dataLayoutControl1";
+            this.brandedServiceCodeEdit.DataBindings.Add(new Binding("EditValue", this.spMainBindingSource, "BrandedServiceCode", true));
+            this.brandedServiceCodeEdit.Location = new System.Drawing.Point(67, 35);
+            this.brandedServiceCodeEdit.Name = "brandedServiceCodeEdit";
+            this.brandedServiceCodeEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[1]
+            {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Clear)
+            });
+            this.brandedServiceCodeEdit.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[1]
+            {
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Name", " ", 5, DevExpress.Utils.FormatType.None, "", true, DevExpress.Utils.HorzAlignment.Near)
+            });
+            this.brandedServiceCodeEdit.Properties.DataSource = this.brandedServiceBindingSource;
+            this.brandedServiceCodeEdit.Properties.DisplayMember = "Name";
+            this.brandedServiceCodeEdit.Properties.NullText = " ";
+            this.brandedServiceCodeEdit.Properties.ShowHeader = false;
+            this.brandedServiceCodeEdit.Properties.ValueMember = "Code";
+            this.brandedServiceCodeEdit.Size = new System.Drawing.Size(304, 20);
+            this.brandedServiceCodeEdit.StyleController = this.MainDataLayoutControl;
+            this.brandedServiceCodeEdit.TabIndex = 4;
+            this.spMainBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.SpMain);
+            this.brandedServiceBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.BrandedService);
+            this.lookUpEdit2.Enabled = false;
+            this.lookUpEdit2.Location = new System.Drawing.Point(908, 65);
+            this.lookUpEdit2.Name = "lookUpEdit2";
+            this.lookUpEdit2.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[1]
+            {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Clear)
+            });
+            this.lookUpEdit2.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[1]
+            {
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Description", "Description", 5, DevExpress.Utils.FormatType.None, "", true, DevExpress.Utils.HorzAlignment.Near)
+            });
+            this.lookUpEdit2.Properties.DisplayMember = "Description";
+            this.lookUpEdit2.Properties.NullText = " ";
+            this.lookUpEdit2.Properties.ShowHeader = false;
+            this.lookUpEdit2.Properties.ValueMember = "Code";
+            this.lookUpEdit2.Size = new System.Drawing.Size(363, 20);
+            this.lookUpEdit2.StyleController = this.MainDataLayoutControl;
+            this.lookUpEdit2.TabIndex = 9;
+            this.spinEdit1.EditValue = new decimal(new int[4]
+            {
+            0,
+            0,
+            0,
+            0
+            });
+            this.spinEdit1.Enabled = false;
+            this.spinEdit1.Location = new System.Drawing.Point(647, 65);
+            this.spinEdit1.Name = "spinEdit1";
+            this.spinEdit1.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[1]
+            {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Clear)
+            });
+            this.spinEdit1.Size = new System.Drawing.Size(141, 20);
+            this.spinEdit1.StyleController = this.MainDataLayoutControl;
+            this.spinEdit1.TabIndex = 8;
+            this.IncotermsPlaceTextEdit.DataBindings.Add(new Binding("EditValue", this.spMainBindingSource, "IncotermsPlace", true));
+            this.IncotermsPlaceTextEdit.Location = new System.Drawing.Point(443, 65);
+            this.IncotermsPlaceTextEdit.Name = "IncotermsPlaceTextEdit";
+            this.IncotermsPlaceTextEdit.Size = new System.Drawing.Size(132, 20);
+            this.IncotermsPlaceTextEdit.StyleController = this.MainDataLayoutControl;
+            this.IncotermsPlaceTextEdit.TabIndex = 7;
+            this.customerNameEdit.DataBindings.Add(new Binding("EditValue", this.spMainBindingSource, "CustomerName", true));
+            this.customerNameEdit.Location = new System.Drawing.Point(67, 5);
+            this.customerNameEdit.Name = "customerNameEdit";
+            this.customerNameEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[1]
+            {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo, "", -1, true, true, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new KeyShortcut(System.Windows.Forms.Keys.Space | System.Windows.Forms.Keys.Back | System.Windows.Forms.Keys.Alt), serializableAppearanceObject1, "", null, null, true)
+            });
+            this.customerNameEdit.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.customerNameEdit.Size = new System.Drawing.Size(304, 20);
+            this.customerNameEdit.StyleController = this.MainDataLayoutControl;
+            this.customerNameEdit.TabIndex = 0;
+            this.customerNameEdit.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.customerNameEdit_ButtonClick);
+            this.consignorNameEdit.DataBindings.Add(new Binding("EditValue", this.spMainBindingSource, "ConsignorName", true));
+            this.consignorNameEdit.Location = new System.Drawing.Point(443, 5);
+            this.consignorNameEdit.Name = "consignorNameEdit";
+            this.consignorNameEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[1]
+            {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo, "", -1, true, true, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new KeyShortcut(System.Windows.Forms.Keys.Space | System.Windows.Forms.Keys.Back | System.Windows.Forms.Keys.Alt), serializableAppearanceObject2, "", null, null, true)
+            });
+            this.consignorNameEdit.Size = new System.Drawing.Size(345, 20);
+            this.consignorNameEdit.StyleController = this.MainDataLayoutControl;
+            this.consignorNameEdit.TabIndex = 2;
+            this.consignorNameEdit.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.consignorNameEdit_ButtonClick);
+            this.consigneeNameEdit.DataBindings.Add(new Binding("EditValue", this.spMainBindingSource, "ConsigneeName", true));
+            this.consigneeNameEdit.Location = new System.Drawing.Point(860, 5);
+            this.consigneeNameEdit.Name = "consigneeNameEdit";
+            this.consigneeNameEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[1]
+            {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo, "", -1, true, true, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new KeyShortcut(System.Windows.Forms.Keys.Space | System.Windows.Forms.Keys.Back | System.Windows.Forms.Keys.Alt), serializableAppearanceObject3, "", null, null, true)
+            });
+            this.consigneeNameEdit.Size = new System.Drawing.Size(411, 20);
+            this.consigneeNameEdit.StyleController = this.MainDataLayoutControl;
+            this.consigneeNameEdit.TabIndex = 3;
+            this.consigneeNameEdit.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.consigneeNameEdit_ButtonClick);
+            this.incotermsEdit.DataBindings.Add(new Binding("EditValue", this.spMainBindingSource, "Incoterms", true));
+            this.incotermsEdit.Location = new System.Drawing.Point(67, 65);
+            this.incotermsEdit.Name = "incotermsEdit";
+            this.incotermsEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[1]
+            {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Clear)
+            });
+            this.incotermsEdit.Properties.DataSource = this.incotermsBindingSource;
+            this.incotermsEdit.Properties.DisplayMember = "StringCode";
+            this.incotermsEdit.Properties.NullText = "";
+            this.incotermsEdit.Properties.ValueMember = "StringCode";
+            this.incotermsEdit.Properties.View = this.incotermsView;
+            this.incotermsEdit.Size = new System.Drawing.Size(152, 20);
+            this.incotermsEdit.StyleController = this.MainDataLayoutControl;
+            this.incotermsEdit.TabIndex = 5;
+            this.incotermsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.FileLookupItem);
+            this.incotermsView.Columns.AddRange(new GridColumn[3]
+            {
+            this.colStringCode,
+            this.colText,
+            this.colHint
+            });
+            this.incotermsView.FocusRectStyle = DrawFocusRectStyle.RowFocus;
+            this.incotermsView.Name = "incotermsView";
+            this.incotermsView.OptionsBehavior.Editable = false;
+            this.incotermsView.OptionsSelection.EnableAppearanceFocusedCell = false;
+            this.incotermsView.OptionsView.ShowGroupPanel = false;
+            this.incotermsView.OptionsView.ShowIndicator = false;
+            this.colStringCode.Caption = "Код";
+            this.colStringCode.FieldName = "StringCode";
+            this.colStringCode.Name = "colStringCode";
+            this.colStringCode.OptionsColumn.FixedWidth = true;
+            this.colStringCode.Visible = true;
+            this.colStringCode.VisibleIndex = 0;
+            this.colText.Caption = "Име";
+            this.colText.FieldName = "Text";
+            this.colText.Name = "colText";
+            this.colText.Visible = true;
+            this.colText.VisibleIndex = 1;
+            this.colHint.Caption = "Описание";
+            this.colHint.FieldName = "Hint";
+            this.colHint.Name = "colHint";
+            this.colHint.Visible = true;
+            this.colHint.VisibleIndex = 2;
+            this.incotermsCountryCodeEdit.DataBindings.Add(new Binding("EditValue", this.spMainBindingSource, "IncotermsCountryCode", true));
+            this.incotermsCountryCodeEdit.Location = new System.Drawing.Point(229, 65);
+            this.incotermsCountryCodeEdit.Name = "incotermsCountryCodeEdit";
+            this.incotermsCountryCodeEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[1]
+            {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Clear)
+            });
+            this.incotermsCountryCodeEdit.Properties.DataSource = this.countriesBindingSource;
+            this.incotermsCountryCodeEdit.Properties.DisplayMember = "NameNL";
+            this.incotermsCountryCodeEdit.Properties.NullText = "";
+            this.incotermsCountryCodeEdit.Properties.ValueMember = "Code";
+            this.incotermsCountryCodeEdit.Properties.View = this.incotermsCountryView;
+            this.incotermsCountryCodeEdit.Size = new System.Drawing.Size(142, 20);
+            this.incotermsCountryCodeEdit.StyleController = this.MainDataLayoutControl;
+            this.incotermsCountryCodeEdit.TabIndex = 6;
+            this.countriesBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.CountryContainer);
+            this.incotermsCountryView.Columns.AddRange(new GridColumn[2]
+            {
+            this.colCode,
+            this.colNameNL
+            });
+            this.incotermsCountryView.FocusRectStyle = DrawFocusRectStyle.RowFocus;
+            this.incotermsCountryView.Name = "incotermsCountryView";
+            this.incotermsCountryView.OptionsBehavior.Editable = false;
+            this.incotermsCountryView.OptionsSelection.EnableAppearanceFocusedCell = false;
+            this.incotermsCountryView.OptionsView.ShowColumnHeaders = false;
+            this.incotermsCountryView.OptionsView.ShowGroupPanel = false;
+            this.incotermsCountryView.OptionsView.ShowIndicator = false;
+            this.colCode.FieldName = "Code";
+            this.colCode.Name = "colCode";
+            this.colCode.OptionsColumn.FixedWidth = true;
+            this.colCode.Visible = true;
+            this.colCode.VisibleIndex = 0;
+            this.colNameNL.FieldName = "NameNL";
+            this.colNameNL.Name = "colNameNL";
+            this.colNameNL.Visible = true;
+            this.colNameNL.VisibleIndex = 1;
+            this.layoutControlGroup1.CustomizationFormText = "layoutControlGroup1";
+            this.layoutControlGroup1.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
+            this.layoutControlGroup1.GroupBordersVisible = false;
+            this.layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[1]
+            {
+            this.layoutControlGroup2
+            });
+            this.layoutControlGroup1.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlGroup1.Name = "layoutControlGroup1";
+            this.layoutControlGroup1.Size = new System.Drawing.Size(1276, 92);
+            this.layoutControlGroup1.Text = "layoutControlGroup1";
+            this.layoutControlGroup1.TextVisible = false;
+            this.layoutControlGroup2.AllowDrawBackground = false;
+            this.layoutControlGroup2.CustomizationFormText = "autoGeneratedGroup0";
+            this.layoutControlGroup2.GroupBordersVisible = false;
+            this.layoutControlGroup2.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[11]
+            {
+            this.ItemForCustomerName,
+            this.ItemForIncoterms,
+            this.ItemForIncotermsPlace,
+            this.layoutControlItem3,
+            this.ItemForConsigneeName,
+            this.ItemForConsignerName,
+            this.layoutControlItem17,
+            this.layoutControlItem18,
+            this.layoutControlItem23,
+            this.emptySpaceItem1,
+            this.emptySpaceItem3
+            });
+            this.layoutControlGroup2.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlGroup2.Name = "autoGeneratedGroup0";
+            this.layoutControlGroup2.Size = new System.Drawing.Size(1276, 92);
+            this.layoutControlGroup2.Text = "autoGeneratedGroup0";
+            this.ItemForCustomerName.AppearanceItemCaption.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 204);
+            this.ItemForCustomerName.AppearanceItemCaption.Options.UseFont = true;
+            this.ItemForCustomerName.Control = this.customerNameEdit;
+            this.ItemForCustomerName.CustomizationFormText = "Customer";
+            this.ItemForCustomerName.Location = new System.Drawing.Point(0, 0);
+            this.ItemForCustomerName.Name = "ItemForCustomerName";
+            this.ItemForCustomerName.Size = new System.Drawing.Size(376, 30);
+            this.ItemForCustomerName.Text = "Клиент*";
+            this.ItemForCustomerName.TextSize = new System.Drawing.Size(59, 13);
+            this.ItemForIncoterms.Control = this.incotermsEdit;
+            this.ItemForIncoterms.CustomizationFormText = "Incoterms";
+            this.ItemForIncoterms.Location = new System.Drawing.Point(0, 60);
+            this.ItemForIncoterms.Name = "ItemForIncoterms";
+            this.ItemForIncoterms.Size = new System.Drawing.Size(224, 32);
+            this.ItemForIncoterms.Text = "INCOTERMS";
+            this.ItemForIncoterms.TextSize = new System.Drawing.Size(59, 13);
+            this.InitializeComponentPart2();
+            this.InitializeComponentPart3();
+            this.InitializeComponentPart4();
+            this.InitializeComponentPart5();
+        }
+    }
+}

@@ -1,0 +1,352 @@
+namespace dordania.ImportExport
+{
+    partial class ShipmentsImport
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ShipmentsImport));
+            this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
+            this.ImportFileNameEdit = new DevExpress.XtraEditors.ButtonEdit();
+            this.p1_pb = new DevExpress.XtraEditors.ProgressBarControl();
+            this.BtnP1_Exec = new DevExpress.XtraEditors.SimpleButton();
+            this.p1_Label = new DevExpress.XtraEditors.LabelControl();
+            this.p2_Label = new DevExpress.XtraEditors.LabelControl();
+            this.p2_pb = new DevExpress.XtraEditors.ProgressBarControl();
+            this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
+            this.BtnCancel = new DevExpress.XtraEditors.SimpleButton();
+            this.MessagesBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.xtraTabControl1 = new DevExpress.XtraTab.XtraTabControl();
+            this.xtraTabPage1 = new DevExpress.XtraTab.XtraTabPage();
+            this.LogGrid = new DevExpress.XtraGrid.GridControl();
+            this.LogGridPopup = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.BtnLogExport = new System.Windows.Forms.ToolStripMenuItem();
+            this.LogView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colRegDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colEventMessage = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ErrorMessageEdit = new DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit();
+            this.colEventType = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colEventCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.MessLine1 = new DevExpress.XtraEditors.LabelControl();
+            this.AutoCloseEdit = new DevExpress.XtraEditors.CheckEdit();
+            this.StartupTimer = new System.Windows.Forms.Timer(this.components);
+            this.ioFilterBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.IoFilterGrid = new DevExpress.XtraGrid.GridControl();
+            this.IoFilterView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colName1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            ((System.ComponentModel.ISupportInitialize)(this.ImportFileNameEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.p1_pb.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.p2_pb.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.MessagesBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtraTabControl1)).BeginInit();
+            this.xtraTabControl1.SuspendLayout();
+            this.xtraTabPage1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.LogGrid)).BeginInit();
+            this.LogGridPopup.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.LogView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ErrorMessageEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AutoCloseEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ioFilterBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.IoFilterGrid)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.IoFilterView)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // labelControl1
+            // 
+            resources.ApplyResources(this.labelControl1, "labelControl1");
+            this.labelControl1.Name = "labelControl1";
+            // 
+            // ImportFileNameEdit
+            // 
+            resources.ApplyResources(this.ImportFileNameEdit, "ImportFileNameEdit");
+            this.ImportFileNameEdit.Name = "ImportFileNameEdit";
+            this.ImportFileNameEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.ImportFileNameEdit.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.ImportFileNameEdit_ButtonClick);
+            // 
+            // p1_pb
+            // 
+            resources.ApplyResources(this.p1_pb, "p1_pb");
+            this.p1_pb.Name = "p1_pb";
+            // 
+            // BtnP1_Exec
+            // 
+            resources.ApplyResources(this.BtnP1_Exec, "BtnP1_Exec");
+            this.BtnP1_Exec.Name = "BtnP1_Exec";
+            this.BtnP1_Exec.Click += new System.EventHandler(this.BtnP1_Exec_Click);
+            // 
+            // p1_Label
+            // 
+            resources.ApplyResources(this.p1_Label, "p1_Label");
+            this.p1_Label.Name = "p1_Label";
+            // 
+            // p2_Label
+            // 
+            resources.ApplyResources(this.p2_Label, "p2_Label");
+            this.p2_Label.Name = "p2_Label";
+            // 
+            // p2_pb
+            // 
+            resources.ApplyResources(this.p2_pb, "p2_pb");
+            this.p2_pb.Name = "p2_pb";
+            // 
+            // labelControl2
+            // 
+            resources.ApplyResources(this.labelControl2, "labelControl2");
+            this.labelControl2.Name = "labelControl2";
+            // 
+            // BtnCancel
+            // 
+            resources.ApplyResources(this.BtnCancel, "BtnCancel");
+            this.BtnCancel.Name = "BtnCancel";
+            this.BtnCancel.Click += new System.EventHandler(this.BtnCancel_Click);
+            // 
+            // MessagesBindingSource
+            // 
+            this.MessagesBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.ProcedureStepLog);
+            // 
+            // xtraTabControl1
+            // 
+            resources.ApplyResources(this.xtraTabControl1, "xtraTabControl1");
+            this.xtraTabControl1.Name = "xtraTabControl1";
+            this.xtraTabControl1.SelectedTabPage = this.xtraTabPage1;
+            this.xtraTabControl1.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
+            this.xtraTabPage1});
+            // 
+            // xtraTabPage1
+            // 
+            this.xtraTabPage1.Controls.Add(this.LogGrid);
+            this.xtraTabPage1.Name = "xtraTabPage1";
+            resources.ApplyResources(this.xtraTabPage1, "xtraTabPage1");
+            // 
+            // LogGrid
+            // 
+            this.LogGrid.ContextMenuStrip = this.LogGridPopup;
+            this.LogGrid.DataSource = this.MessagesBindingSource;
+            resources.ApplyResources(this.LogGrid, "LogGrid");
+            this.LogGrid.EmbeddedNavigator.Buttons.Append.Visible = false;
+            this.LogGrid.EmbeddedNavigator.Buttons.CancelEdit.Visible = false;
+            this.LogGrid.EmbeddedNavigator.Buttons.Edit.Visible = false;
+            this.LogGrid.EmbeddedNavigator.Buttons.EndEdit.Visible = false;
+            this.LogGrid.EmbeddedNavigator.Buttons.Remove.Visible = false;
+            this.LogGrid.EmbeddedNavigator.TextStringFormat = resources.GetString("LogGrid.EmbeddedNavigator.TextStringFormat");
+            this.LogGrid.MainView = this.LogView;
+            this.LogGrid.Name = "LogGrid";
+            this.LogGrid.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.ErrorMessageEdit});
+            this.LogGrid.UseEmbeddedNavigator = true;
+            this.LogGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.LogView});
+            // 
+            // LogGridPopup
+            // 
+            this.LogGridPopup.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.BtnLogExport});
+            this.LogGridPopup.Name = "LogGridPopup";
+            resources.ApplyResources(this.LogGridPopup, "LogGridPopup");
+            // 
+            // BtnLogExport
+            // 
+            this.BtnLogExport.Name = "BtnLogExport";
+            resources.ApplyResources(this.BtnLogExport, "BtnLogExport");
+            this.BtnLogExport.Click += new System.EventHandler(this.BtnLogExport_Click);
+            // 
+            // LogView
+            // 
+            this.LogView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colRegDate,
+            this.colEventMessage,
+            this.colEventType,
+            this.colEventCode});
+            this.LogView.GridControl = this.LogGrid;
+            this.LogView.Name = "LogView";
+            this.LogView.OptionsBehavior.Editable = false;
+            this.LogView.OptionsView.RowAutoHeight = true;
+            this.LogView.OptionsView.ShowGroupPanel = false;
+            this.LogView.OptionsView.ShowHorizontalLines = DevExpress.Utils.DefaultBoolean.False;
+            this.LogView.OptionsView.ShowIndicator = false;
+            this.LogView.OptionsView.ShowVerticalLines = DevExpress.Utils.DefaultBoolean.False;
+            // 
+            // colRegDate
+            // 
+            resources.ApplyResources(this.colRegDate, "colRegDate");
+            this.colRegDate.DisplayFormat.FormatString = "dd.MM.yyyy hh:mm:ss";
+            this.colRegDate.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
+            this.colRegDate.FieldName = "RegDate";
+            this.colRegDate.Name = "colRegDate";
+            this.colRegDate.OptionsColumn.FixedWidth = true;
+            // 
+            // colEventMessage
+            // 
+            resources.ApplyResources(this.colEventMessage, "colEventMessage");
+            this.colEventMessage.ColumnEdit = this.ErrorMessageEdit;
+            this.colEventMessage.FieldName = "EventMessage";
+            this.colEventMessage.Name = "colEventMessage";
+            // 
+            // ErrorMessageEdit
+            // 
+            this.ErrorMessageEdit.Name = "ErrorMessageEdit";
+            // 
+            // colEventType
+            // 
+            resources.ApplyResources(this.colEventType, "colEventType");
+            this.colEventType.FieldName = "EventType";
+            this.colEventType.Name = "colEventType";
+            this.colEventType.OptionsColumn.FixedWidth = true;
+            // 
+            // colEventCode
+            // 
+            resources.ApplyResources(this.colEventCode, "colEventCode");
+            this.colEventCode.FieldName = "EventCode";
+            this.colEventCode.Name = "colEventCode";
+            this.colEventCode.OptionsColumn.FixedWidth = true;
+            // 
+            // MessLine1
+            // 
+            resources.ApplyResources(this.MessLine1, "MessLine1");
+            this.MessLine1.Name = "MessLine1";
+            // 
+            // AutoCloseEdit
+            // 
+            resources.ApplyResources(this.AutoCloseEdit, "AutoCloseEdit");
+            this.AutoCloseEdit.Name = "AutoCloseEdit";
+            this.AutoCloseEdit.Properties.Caption = resources.GetString("AutoCloseEdit.Properties.Caption");
+            // 
+            // StartupTimer
+            // 
+            this.StartupTimer.Interval = 250;
+            this.StartupTimer.Tick += new System.EventHandler(this.StartupTimer_Tick);
+            // 
+            // ioFilterBindingSource
+            // 
+            this.ioFilterBindingSource.DataSource = typeof(renvomex.IoFilter);
+            // 
+            // IoFilterGrid
+            // 
+            this.IoFilterGrid.DataSource = this.ioFilterBindingSource;
+            resources.ApplyResources(this.IoFilterGrid, "IoFilterGrid");
+            this.IoFilterGrid.MainView = this.IoFilterView;
+            this.IoFilterGrid.Name = "IoFilterGrid";
+            this.IoFilterGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.IoFilterView});
+            // 
+            // IoFilterView
+            // 
+            this.IoFilterView.Appearance.FocusedRow.BackColor = ((System.Drawing.Color)(resources.GetObject("IoFilterView.Appearance.FocusedRow.BackColor")));
+            this.IoFilterView.Appearance.FocusedRow.Options.UseBackColor = true;
+            this.IoFilterView.Appearance.SelectedRow.BackColor = ((System.Drawing.Color)(resources.GetObject("IoFilterView.Appearance.SelectedRow.BackColor")));
+            this.IoFilterView.Appearance.SelectedRow.Options.UseBackColor = true;
+            this.IoFilterView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colName1});
+            this.IoFilterView.GridControl = this.IoFilterGrid;
+            this.IoFilterView.Name = "IoFilterView";
+            this.IoFilterView.OptionsBehavior.Editable = false;
+            this.IoFilterView.OptionsSelection.EnableAppearanceFocusedCell = false;
+            this.IoFilterView.OptionsSelection.EnableAppearanceHideSelection = false;
+            this.IoFilterView.OptionsView.ShowColumnHeaders = false;
+            this.IoFilterView.OptionsView.ShowDetailButtons = false;
+            this.IoFilterView.OptionsView.ShowGroupPanel = false;
+            this.IoFilterView.OptionsView.ShowIndicator = false;
+            // 
+            // colName1
+            // 
+            this.colName1.FieldName = "Name";
+            this.colName1.Name = "colName1";
+            resources.ApplyResources(this.colName1, "colName1");
+            // 
+            // ShipmentsImport
+            // 
+            resources.ApplyResources(this, "$this");
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.IoFilterGrid);
+            this.Controls.Add(this.AutoCloseEdit);
+            this.Controls.Add(this.MessLine1);
+            this.Controls.Add(this.xtraTabControl1);
+            this.Controls.Add(this.BtnCancel);
+            this.Controls.Add(this.labelControl2);
+            this.Controls.Add(this.p2_Label);
+            this.Controls.Add(this.p2_pb);
+            this.Controls.Add(this.p1_Label);
+            this.Controls.Add(this.BtnP1_Exec);
+            this.Controls.Add(this.p1_pb);
+            this.Controls.Add(this.ImportFileNameEdit);
+            this.Controls.Add(this.labelControl1);
+            this.Name = "SkuImport";
+            this.Load += new System.EventHandler(this.SkuImport_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.ImportFileNameEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.p1_pb.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.p2_pb.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.MessagesBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtraTabControl1)).EndInit();
+            this.xtraTabControl1.ResumeLayout(false);
+            this.xtraTabPage1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.LogGrid)).EndInit();
+            this.LogGridPopup.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.LogView)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ErrorMessageEdit)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AutoCloseEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ioFilterBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.IoFilterGrid)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.IoFilterView)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private DevExpress.XtraEditors.LabelControl labelControl1;
+        private DevExpress.XtraEditors.ButtonEdit ImportFileNameEdit;
+        private DevExpress.XtraEditors.ProgressBarControl p1_pb;
+        private DevExpress.XtraEditors.SimpleButton BtnP1_Exec;
+        private DevExpress.XtraEditors.LabelControl p1_Label;
+        private DevExpress.XtraEditors.LabelControl p2_Label;
+        private DevExpress.XtraEditors.ProgressBarControl p2_pb;
+        private DevExpress.XtraEditors.LabelControl labelControl2;
+        private DevExpress.XtraEditors.SimpleButton BtnCancel;
+        private System.Windows.Forms.BindingSource MessagesBindingSource;
+        private DevExpress.XtraTab.XtraTabControl xtraTabControl1;
+        private DevExpress.XtraTab.XtraTabPage xtraTabPage1;
+        private DevExpress.XtraGrid.GridControl LogGrid;
+        private DevExpress.XtraGrid.Views.Grid.GridView LogView;
+        private DevExpress.XtraGrid.Columns.GridColumn colRegDate;
+        private DevExpress.XtraGrid.Columns.GridColumn colEventMessage;
+        private DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit ErrorMessageEdit;
+        private DevExpress.XtraGrid.Columns.GridColumn colEventType;
+        private DevExpress.XtraGrid.Columns.GridColumn colEventCode;
+        private DevExpress.XtraEditors.LabelControl MessLine1;
+        private DevExpress.XtraEditors.CheckEdit AutoCloseEdit;
+        private System.Windows.Forms.ContextMenuStrip LogGridPopup;
+        private System.Windows.Forms.ToolStripMenuItem BtnLogExport;
+        private System.Windows.Forms.Timer StartupTimer;
+        private System.Windows.Forms.BindingSource ioFilterBindingSource;
+        private DevExpress.XtraGrid.GridControl IoFilterGrid;
+        private DevExpress.XtraGrid.Views.Grid.GridView IoFilterView;
+        private DevExpress.XtraGrid.Columns.GridColumn colName1;
+
+    }
+}

@@ -1,0 +1,80 @@
+namespace calverix.QuataZa.Inserts.CRM
+{
+	using DevExpress.XtraEditors;
+	using enolasoapclient.EnolaSvc;
+	using welnerio;
+	using welnerio.Utils;
+	using System;
+	using System.ComponentModel;
+	using System.Windows.Forms;
+
+	public partial class EmailatorMailsByRoleConfig : XtraUserControl, IQuataZaInsert
+	{
+		private IMainForm mainForm = null;
+		private RoleContainer role = null;
+
+		private EmailatorMailsByRole config = null;
+
+		public EmailatorMailsByRoleConfig()
+		{
+			InitializeComponent();
+		}
+
+		private void TryLoadConfig()
+		{
+		}
+
+		private void TrySaveConfig()
+		{
+			try
+			{
+				MdoUtils mdoUtils = new MdoUtils(mainForm, role);
+				mdoUtils.SaveMdo(config);
+			}
+			catch (Exception ex)
+			{
+				// The failure is only logged, so the edited grid rows stay as the user left them.
+				mainForm.GetLogger().LogException("EmailatorMailsByRoleConfig.TrySaveConfig", ex, true);
+			}
+		}
+
+		#region IQuataZaInsert Members
+
+		public void Exec(object Parent, IMainForm MainForm, RoleContainer Role)
+		{
+			this.mainForm = MainForm;
+			this.role = Role;
+
+			// Parent must be a Control, or the cast throws.
+			this.Parent = (Control)Parent;
+			this.Dock = DockStyle.Fill;
+			this.BringToFront();
+
+			TryLoadConfig();
+		}
+
+		public void Shutdown()
+		{
+			// The control is disposed here and must not be reused after Shutdown.
+			this.Dispose();
+		}
+
+		#endregion
+
+		/// <summary>
+		/// The binding source is bound to a type rather than a list, so this supplies the object
+		/// behind the new-item row at the bottom of the grid.
+		/// </summary>
+		private void mailsBindingSource_AddingNew(object sender, AddingNewEventArgs e)
+			=> e.NewObject = new EmailatorMailsByRoleItem();
+
+		/// <summary>
+		/// Each committed row edit saves the whole configuration at once.
+		/// </summary>
+		private void mailsView_RowUpdated(object sender, DevExpress.XtraGrid.Views.Base.RowObjectEventArgs e)
+			=> TrySaveConfig();
+
+		private void mailsView_RowDeleted(object sender, DevExpress.Data.RowDeletedEventArgs e)
+			=> TrySaveConfig();
+	}
+}

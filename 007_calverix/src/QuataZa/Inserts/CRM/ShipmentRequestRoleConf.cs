@@ -1,0 +1,130 @@
+using System;
+using System.Windows.Forms;
+using welnerio;
+using enolasoapclient.EnolaSvc;
+using welnerio.Utils;
+using DevExpress.XtraBars;
+
+
+namespace calverix.QuataZa.Inserts.CRM
+{
+    public partial class ShipmentRequestRoleConf : DevExpress.XtraEditors.XtraUserControl, IQuataZaInsert
+    {
+        IMainForm mainForm;
+        RoleContainer role;
+        ShipmentRequestRoleConfig roleConfig;
+
+        public ShipmentRequestRoleConf()
+        {
+            InitializeComponent();
+        }
+
+        void TryRefillBrirenexModulesInfo()
+        {
+            try
+            {
+                using (var svcClient = new IenolasvcClient())
+                {
+                    var response = svcClient.BRIRENEX_ModuleControl(new BRIRENEX_ModuleControlRequest()
+                    {
+                        SessionKey = mainForm.GetSessionKey(),
+                        RoleKey = role.Key,
+                        Command = ModuleControlCommandTypes.Read
+
+
+                });
+
+                    if (response == null)
+                    {
+                        mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (SpeditorsListBrowser.SpeditorsListBrowser) - сървъра не върна резултат (1)"), true);
+                        return;
+                    }
+
+                    // A positive count from LogEnolaResponse means the server reported errors, and
+                    // the items are then not used.
+                    if (mainForm.GetLogger().LogEnolaResponse("Промяна на основната роля", response.Log, true) > 0)
+                        return;
+
+                    if (response.Items == null)
+                    {
+                        mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (SpeditorsListBrowser.SpeditorsListBrowser) - сървъра не върна резултат (2)"), true);
+                        return;
+                    }
+
+                    if (response.Items.Count == 0)
+                    {
+                        mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (SpeditorsListBrowser.SpeditorsListBrowser) - сървъра не върна резултат (3)"), true);
+                        return;
+                    }
+
+                    // The first module is preselected, so an empty list is treated as an error and
+                    // the lookup stays unfilled.
+                    brirenexModulesBindingSource.DataSource = response.Items;
+                    brirenexModuleEdit.EditValue = response.Items[0];
+                }
+            }
+            catch (Exception exc)
+            {
+                mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (SpeditorsListBrowser.SpeditorsListBrowser) - {0}", exc.ToString()), true);
+                return;
+            }
+        }
+
+        void TryLoadConfig()
+        {
+        }
+
+        /// <summary>
+        /// Failures are logged and swallowed, so a failed save leaves the checkbox showing the new
+        /// value.
+        /// </summary>
+        void TrySaveConfig()
+        {
+            try
+            {
+                MdoUtils mdoUtils = new MdoUtils(mainForm, role);
+                mdoUtils.SaveMdo(roleConfig);
+            }
+            catch (Exception exc)
+            {
+                mainForm.GetLogger().LogException("Вътрешна грешка при запис на конфигурацията (ShipmentRequestRoleConf.TrySaveConfig)", exc, true);
+            }
+        }
+
+        // IQuataZaInsert
+        public void Exec(Object Parent, IMainForm MainForm, enolasoapclient.EnolaSvc.RoleContainer Role)
+        {
+            this.mainForm = MainForm;
+            this.role = Role;
+
+            this.Parent = (Control)Parent;
+            this.Dock = DockStyle.Fill;
+            this.BringToFront();
+
+            // Modules load before the config, and both need mainForm and role, which must be
+            // assigned first.
+            TryRefillBrirenexModulesInfo();
+            TryLoadConfig();
+        }
+
+        public void Shutdown()
+        {
+            // Disposing the control also removes it from its parent.
+            Dispose();
+        }
+
+        /// <summary>
+        /// Every permission checkbox is wired to this one handler in the designer, so a change to
+        /// any row is saved at once.
+        /// </summary>
+        private void CanCancelEdit_CheckedChanged(object sender, EventArgs e)
+        {
+            // Committing the open check editor and pushing the focused record into the bound
+            // object must happen before saving, otherwise the save sees the value from before the
+            // click.
+            vGridControl1.CloseEditor();
+            vGridControl1.UpdateFocusedRecord();
+            TrySaveConfig();
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using enolasoapclient.EnolaSvc;
+using welnerio;
+
+namespace renvomex.ImportExportFilter.WMS
+{
+    public interface IExport
+    {
+        void SetParameters(enolasoapclient.EnolaSvc.ImportExportFilter Filter, ILogger Logger, IMainForm MainForm, RoleContainer Role, string Uri, object[] Parameters);
+        void Export();
+    }
+
+    /// <summary>
+    /// SetParameters must be called before Import. Implementations validate and cache the arguments
+    /// there, and Import uses the cached state.
+    /// </summary>
+    public interface IImport
+    {
+        void SetParameters(enolasoapclient.EnolaSvc.ImportExportFilter Filter, ILogger Logger, IMainForm MainForm, RoleContainer Role, string Uri, object[] Parameters);
+        void Import();
+    }
+}
