@@ -1,6 +1,6 @@
 using System.Linq;
 
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 
 namespace dalnovel
 {

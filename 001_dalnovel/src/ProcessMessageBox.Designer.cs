@@ -127,7 +127,7 @@ namespace dalnovel
             // 
             // MessagesBindingSource
             // 
-            this.MessagesBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.ProcedureStepLog);
+            this.MessagesBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.ProcedureStepLog);
             // 
             // MessagesView
             // 

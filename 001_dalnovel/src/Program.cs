@@ -3,7 +3,7 @@
 using DevExpress.LookAndFeel;
 using DevExpress.UserSkins;
 using DevExpress.XtraSplashScreen;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using dalnovel.Infrastructure;
 using welnerio;
 using welnerio.Configurations;
@@ -217,7 +217,7 @@ namespace dalnovel
       catch (Exception ex)
       {
         SplashScreenManager.CloseForm();
-        var message = string.Format(LocalizedMessages.Program_CreateSessionError3Text, ex.FormatExceptionMessage());
+        var message = string.Format(LocalizedMessages.Program_CreateSessionError3Text, ExceptionMessageFormatter.FormatExceptionMessage(ex));
         Logger.LogException(message, ex, true);
         Logger.LogError("dalnovel -> аварийно прекъсване.", false);
         Application.Exit();
@@ -253,7 +253,7 @@ namespace dalnovel
       }
       catch (Exception ex)
       {
-        var message = string.Format(LocalizedMessages.Program_CloseSessionErrorText, ex.FormatExceptionMessage());
+        var message = string.Format(LocalizedMessages.Program_CloseSessionErrorText, ExceptionMessageFormatter.FormatExceptionMessage(ex));
         Logger.LogException(message, ex, true);
       }
 
@@ -472,7 +472,7 @@ namespace dalnovel
         {
           throw new StopRequestException(
               string.Format("проблеми при извличане на списъка с ролите за потребител {0}: {1}{2}",
-              UserName, Environment.NewLine, roleControlResponse.Log.FormatLog()));
+              UserName, Environment.NewLine, welnerio.Utils.Misc.FormatLog(roleControlResponse.Log)));
         }
         if (roleControlResponse.Items.Count == 0)
         {
@@ -508,7 +508,7 @@ namespace dalnovel
         {
           throw new StopRequestException(
               string.Format("проблеми при извличане на списъка с ролите за потребител {0}: {1}{2}",
-              UserName, Environment.NewLine, employeeControlResponse.Log.FormatLog()));
+              UserName, Environment.NewLine, welnerio.Utils.Misc.FormatLog(employeeControlResponse.Log)));
         }
         if (employeeControlResponse.Employee == null)
         {

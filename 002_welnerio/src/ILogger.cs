@@ -1,5 +1,5 @@
 using System;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 
 namespace welnerio
 {
@@ -26,8 +26,8 @@ namespace welnerio
         /// <summary>
         /// Returns an int for the logged procedure result so callers can branch on it.
         /// </summary>
-        int LogEnolaResponse
-            (String ProcessName, ProcedureLog EnolaLog, bool ShowToUser = false);
+        int LogAldedorResponse
+            (String ProcessName, ProcedureLog AldedorLog, bool ShowToUser = false);
 
         /// <summary>
         /// Call before SetProgress so values for this ProgressId have a range.

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio.ApplicationMenu;
 using System.Data.SqlTypes;
 
@@ -57,11 +57,11 @@ namespace welnerio
         /// Setup, interconnectors and editors are requested per role so permissions follow the
         /// caller.
         /// </summary>
-        IQuataZa GetQuataZa(enolasoapclient.EnolaSvc.RoleContainer Role);
+        IQuataZa GetQuataZa(enolasoapclient.AldedorSvc.RoleContainer Role);
 
         string GetEmailRegex();
 
-        enolasoapclient.EnolaSvc.RoleSettingsPermission GetSettingsPermission();
+        enolasoapclient.AldedorSvc.RoleSettingsPermission GetSettingsPermission();
 
         void SetMainFormSize(int Width, int Height);
 
@@ -69,7 +69,7 @@ namespace welnerio
 
         IModuleStarter GetModuleStarter();
 
-        welnerio.Interconnections.IInterconnectorFactory GetInterconnectorFactory(enolasoapclient.EnolaSvc.RoleContainer Role);
+        welnerio.Interconnections.IInterconnectorFactory GetInterconnectorFactory(enolasoapclient.AldedorSvc.RoleContainer Role);
 
         welnerio.Interfaces.IInterfaceFactory GetInterfaceFactory();
 
@@ -82,8 +82,8 @@ namespace welnerio
         /// <summary>
         /// Both searches take the same line type; only the lookup key differs.
         /// </summary>
-        void SearchByShipmentExecute(welnerio.NE.StartupContext StartupContext, enolasoapclient.EnolaSvc.NE_McoBrirenexLine Line);
+        void SearchByShipmentExecute(welnerio.NE.StartupContext StartupContext, enolasoapclient.AldedorSvc.NE_McoBrirenexLine Line);
 
-        void SearchByCourseExecute(welnerio.NE.StartupContext StartupContext, enolasoapclient.EnolaSvc.NE_McoBrirenexLine Line);
+        void SearchByCourseExecute(welnerio.NE.StartupContext StartupContext, enolasoapclient.AldedorSvc.NE_McoBrirenexLine Line);
     }
 }

@@ -1,5 +1,5 @@
 using System;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 
 namespace welnerio
 {
@@ -8,7 +8,7 @@ namespace welnerio
         /// <summary>
         /// Parent is untyped so the insert can host itself in any container control.
         /// </summary>
-        void Exec(Object Parent, welnerio.IMainForm MainForm, enolasoapclient.EnolaSvc.RoleContainer Role);
+        void Exec(Object Parent, welnerio.IMainForm MainForm, enolasoapclient.AldedorSvc.RoleContainer Role);
         void Shutdown();
     }
 }

@@ -547,7 +547,7 @@ namespace norrevik {
 			// 
 			// brirenexRoleProfilesBindingSource
 			// 
-			this.brirenexRoleProfilesBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.BrirenexRoleProfile);
+			this.brirenexRoleProfilesBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.BrirenexRoleProfile);
 			// 
 			// btnNewCourierScheduleForToday
 			// 

@@ -1,5 +1,5 @@
 using DevExpress.XtraEditors;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio;
 using welnerio.ApplicationMenu;
 using welnerio.Exceptions;
@@ -24,6 +24,10 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using EnolaEnumsEnolaListRestrictions = enolasoapclient.AldedorSvc.AldedorEnumsAldedorListRestrictions;
+using EnolaEnumsEnolaListScope = enolasoapclient.AldedorSvc.AldedorEnumsAldedorListScope;
+using EnolaListRestriction = enolasoapclient.AldedorSvc.AldedorListRestriction;
+using EnolaListRestrictionFilterCondition = enolasoapclient.AldedorSvc.AldedorListRestrictionFilterCondition;
 
 namespace norrevik {
 	public partial class BrirenexManagerForm : DevExpress.XtraBars.Ribbon.RibbonForm, IMessageReceiver, welnerio.Interfaces.BRIRENEX.IShipmentLocator {
@@ -157,12 +161,12 @@ namespace norrevik {
 			// ALL is expressed as a months-back query with a huge count rather than as a separate
 			// restriction type. With 99999999 months the window reaches far beyond any stored
 			// record.
-			if (item.ItemType == PeriodFilterItemTypes.ALL) {
+			if (item.ItemType == PeriodFilterItemTypes.All) {
 				ediListRestriction.RestrictionType = EnolaEnumsEnolaListRestrictions.NBACK_MONTHS;
 				ediListRestriction.MonthsBack = 99999999;
 			}
 
-			if (item.ItemType == PeriodFilterItemTypes.MONTHS_BACK) {
+			if (item.ItemType == PeriodFilterItemTypes.Month) {
 				ediListRestriction.RestrictionType = EnolaEnumsEnolaListRestrictions.NBACK_MONTHS;
 				ediListRestriction.MonthsBack = item.MonthsBack;
 			}
@@ -170,7 +174,7 @@ namespace norrevik {
 
 			// A PERIOD item carries its own dates. These were edited in place by the period editor
 			// dialog.
-			if (item.ItemType == PeriodFilterItemTypes.PERIOD) {
+			if (item.ItemType == PeriodFilterItemTypes.FromDateToDate) {
 				ediListRestriction.RestrictionType = EnolaEnumsEnolaListRestrictions.PERIOD;
 				ediListRestriction.BegDate = item.BegDate;
 				ediListRestriction.EndDate = item.EndDate;
@@ -701,11 +705,11 @@ namespace norrevik {
 				if (item == null) {
 					return;
 				}
-				else if (item.ItemType == PeriodFilterItemTypes.PERIOD) {
+				else if (item.ItemType == PeriodFilterItemTypes.FromDateToDate) {
 					// Only ItemType and the two dates are kept, because they are the only fields
 					// the dialog edits.
 					PeriodFilterItem backitem = new PeriodFilterItem() {
-						ItemType = PeriodFilterItemTypes.PERIOD,
+						ItemType = PeriodFilterItemTypes.FromDateToDate,
 						BegDate = item.BegDate,
 						EndDate = item.EndDate
 					};
@@ -732,9 +736,9 @@ namespace norrevik {
 				if (item == null) {
 					return;
 				}
-				else if (item.ItemType == PeriodFilterItemTypes.PERIOD) {
+				else if (item.ItemType == PeriodFilterItemTypes.FromDateToDate) {
 					PeriodFilterItem backitem = new PeriodFilterItem() {
-						ItemType = PeriodFilterItemTypes.PERIOD,
+						ItemType = PeriodFilterItemTypes.FromDateToDate,
 						BegDate = item.BegDate,
 						EndDate = item.EndDate
 					};

@@ -133,7 +133,7 @@ namespace selvano
             // 
             // AccountsBindingSource
             // 
-            this.AccountsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.CRMAccountBrowserContainer);
+            this.AccountsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.CRMAccountBrowserContainer);
             this.AccountsBindingSource.CurrentChanged += new System.EventHandler(this.AccountsBindingSource_CurrentChanged);
             // 
             // AccountsView

@@ -1,5 +1,5 @@
 using DevExpress.Utils.Svg;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio;
 using selvano.Controllers.Actions;
 using selvano.Controls;
@@ -568,7 +568,7 @@ namespace selvano
 
         public void MergeClients()
         {
-            using(MergeCrmAccounts mca = new MergeCrmAccounts())
+            using(CRMAccountsMergeForm mca = new CRMAccountsMergeForm(mainForm, role))
             {
                 mca.ShowDialog();
             }

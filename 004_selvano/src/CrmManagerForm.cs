@@ -23,13 +23,8 @@ using welnerio.ApplicationMenu;
 using welnerio.Exceptions;
 using welnerio.SstsJournal;
 using welnerio.Utils;
-using selvano.As;
-using selvano.QuataZa;
-using selvano.QuataZa.Browsers;
 using selvano.Controllers;
 using selvano.Controllers.Actions;
-using selvano.Controllers.SetupControls;
-using selvano.Controllers.Validators;
 using calverix.QuataZa.Browsers;
 
 namespace selvano

@@ -15,7 +15,6 @@ using System.Linq;
 using System.ServiceModel;
 using System.Windows.Forms;
 using calverix;
-using calverix.Controls.Dashboard;
 using System.Text;
 
 namespace selvano

@@ -10,7 +10,7 @@ using DevExpress.XtraCharts;
 using welnerio;
 using selvano.Controllers;
 using zendelio;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using System.ServiceModel;
 
 using DevExpress.XtraBars;
@@ -1332,7 +1332,7 @@ namespace selvano
             // 
             // employeesBindingSource
             // 
-            this.employeesBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.EmployeeContainer);
+            this.employeesBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.EmployeeContainer);
             // 
             // employeesView
             // 

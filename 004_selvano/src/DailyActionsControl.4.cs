@@ -1,6 +1,6 @@
 using DevExpress.XtraEditors;
 using welnerio;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using calverix;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Layout.Events;

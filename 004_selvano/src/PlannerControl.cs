@@ -17,10 +17,8 @@ using System.ServiceModel;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using welnerio;
-using selvano.Planer;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using selvano.Model;
-using selvano.App;
 
 using selvano.Controllers;
 using selvano.Controllers.Actions;

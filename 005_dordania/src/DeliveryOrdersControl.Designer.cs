@@ -145,7 +145,7 @@ namespace dordania {
             // 
             // ordersBindingSource
             // 
-            this.ordersBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.DeliveryOrderContainer);
+            this.ordersBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.DeliveryOrderContainer);
             this.ordersBindingSource.CurrentChanged += new System.EventHandler(this.OrdersBindingSource_CurrentChanged);
             // 
             // documentHeadersView
@@ -336,7 +336,7 @@ namespace dordania {
             // 
             // OrderItemsBindingSource
             // 
-            this.OrderItemsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.DeliveryOrderItemContainer);
+            this.OrderItemsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.DeliveryOrderItemContainer);
             // 
             // DocumentBodyView
             // 

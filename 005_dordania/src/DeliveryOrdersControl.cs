@@ -6,7 +6,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraBars.Helpers;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio;
 using welnerio.Exceptions;
 using welnerio.Utils;

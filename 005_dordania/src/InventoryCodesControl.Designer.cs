@@ -110,7 +110,7 @@ namespace dordania
             // 
             // articleSupplierCodesBindingSource
             // 
-            this.articleSupplierCodesBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.ArticleSupplierCodeContainer);
+            this.articleSupplierCodesBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.ArticleSupplierCodeContainer);
             // 
             // supplierCodesView
             // 
@@ -178,7 +178,7 @@ namespace dordania
             // 
             // articleCustomerCodesBindingSource
             // 
-            this.articleCustomerCodesBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.ArticleCustomerCodeContainer);
+            this.articleCustomerCodesBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.ArticleCustomerCodeContainer);
             // 
             // customerCodesView
             // 
@@ -246,7 +246,7 @@ namespace dordania
             // 
             // articleBarcodesBindingSource
             // 
-            this.articleBarcodesBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.ArticleBarcodeContainer);
+            this.articleBarcodesBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.ArticleBarcodeContainer);
             // 
             // barcodeView
             // 

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio;
 using welnerio.Services;
 using dordania.Editors;

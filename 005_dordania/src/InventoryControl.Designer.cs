@@ -149,7 +149,7 @@ namespace dordania {
             // 
             // inventoryBindingSource
             // 
-            this.inventoryBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.InventoryItemContainer);
+            this.inventoryBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.InventoryItemContainer);
             this.inventoryBindingSource.CurrentChanged += new System.EventHandler(this.InventoryBindingSource_CurrentChanged);
             // 
             // inventoryView
@@ -635,7 +635,7 @@ namespace dordania {
             // 
             // inventoryLocationsBindingSource
             // 
-            this.inventoryLocationsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.InventoryLocationItemContainer);
+            this.inventoryLocationsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.InventoryLocationItemContainer);
             // 
             // inventoryLocationsView
             // 

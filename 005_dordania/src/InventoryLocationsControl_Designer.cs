@@ -7,7 +7,8 @@ using DevExpress.XtraTreeList;
 using welnerio;
 using welnerio.Utils;
 using enolasoapclient;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
+using EnolaSvc = enolasoapclient.AldedorSvc;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
@@ -203,7 +204,7 @@ namespace dordania {	public class InventoryLocationsControl : DevExpress.XtraEdi
 			// 
 			// locationInventoryBindingSource
 			// 
-			this.locationInventoryBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.InventoryLocationItemContainer);
+			this.locationInventoryBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.InventoryLocationItemContainer);
 			// 
 			// LocationsView
 			// 

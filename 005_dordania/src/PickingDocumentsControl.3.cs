@@ -16,11 +16,7 @@ using welnerio.Utils;
 using dordania.AdditionalForms;
 using dordania.Controllers;
 using dordania.Editors;
-using dordania.HelperClasses;
-using dordania.PaperDocuments.Sections;
 using dordania.Picking;
-using dordania.SaveHandlers;
-using dordania.WarehouseControllersAndEditors;
 using System;
 using System.Linq;
 
@@ -505,7 +501,11 @@ namespace dordania
 
         private void EditShipment(ShipmentContainer Shipment)
         {
-
+            using (var editor = new ShippingModule.SmShipmentEditor(mainForm, role, config, Shipment, new ShippingModule.WmsShipmentValidator()))
+            {
+                editor.ShowDialog();
+            }
+            Refill();
         }
 
         private void EditTransportUnit()

@@ -11,12 +11,11 @@ using welnerio;
 using welnerio.Services;
 using welnerio.AdvFilter;
 using welnerio.Excel;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 
 using dordania.Controllers;
 using dordania.AdditionalForms;
 using dordania.Services;
-using static dordania.Controllers.PackingListController;
 using welnerio.CommonForms;
 using welnerio.Misc;
 using welnerio.Controllers;

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using enolasoapclient;
+using AldedorSvc = enolasoapclient.AldedorSvc;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
@@ -14,7 +15,6 @@ using welnerio.Services;
 using zendelio;
 using System.ServiceModel;
 using dordania.AdditionalForms;
-using dordania.LookupResolvers;
 using welnerio.BrirenexServices;
 
 namespace dordania

@@ -97,7 +97,7 @@ namespace dordania
                     });
                     if (comMdoControlResponse == null)
                     {
-                        this.mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
+                        this.mainForm.GetLogger().LogError(welnerio.Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         return;
                     }
                     // A result above zero means the logger reported problems from the response
@@ -110,7 +110,7 @@ namespace dordania
                     // empty.
                     if (comMdoControlResponse.WorkstationMdo == null)
                     {
-                        this.mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
+                        this.mainForm.GetLogger().LogError(welnerio.Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         return;
                     }
                     this.workstationMdo = comMdoControlResponse.WorkstationMdo;
@@ -124,7 +124,7 @@ namespace dordania
             {
                 // Any failure in the load, including a connection error, is logged and the dialog
                 // is closed.
-                this.mainForm.GetLogger().LogException(Utils.Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true);
+                this.mainForm.GetLogger().LogException(welnerio.Utils.Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true);
                 this.Close();
             }
         }
@@ -158,7 +158,7 @@ namespace dordania
                     });
                     if (comMdoControlResponse == null)
                     {
-                        this.mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
+                        this.mainForm.GetLogger().LogError(welnerio.Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         return;
                     }
                     // A result above zero means the logger reported problems with the save.
@@ -170,7 +170,7 @@ namespace dordania
             }
             catch (Exception ex)
             {
-                this.mainForm.GetLogger().LogException(Utils.Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true);
+                this.mainForm.GetLogger().LogException(welnerio.Utils.Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true);
                 this.Close();
             }
         }

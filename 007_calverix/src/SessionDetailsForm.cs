@@ -14,7 +14,7 @@ namespace calverix
         /// <summary>
         /// Its Key is sent as RoleKey in the close request.
         /// </summary>
-        private enolasoapclient.EnolaSvc.RoleContainer role;
+        private enolasoapclient.AldedorSvc.RoleContainer role;
 
 
         public SessionDetailsForm()
@@ -26,7 +26,7 @@ namespace calverix
         /// Use this constructor before closing a session: the parameterless one leaves mainForm and
         /// role null, and the close handler reads both.
         /// </summary>
-        public SessionDetailsForm(welnerio.IMainForm MainForm, enolasoapclient.EnolaSvc.RoleContainer Role)        
+        public SessionDetailsForm(welnerio.IMainForm MainForm, enolasoapclient.AldedorSvc.RoleContainer Role)        
         {
             InitializeComponent();
             mainForm = MainForm;
@@ -37,9 +37,9 @@ namespace calverix
         /// The form is read-only; every bound editor has ReadOnly set, so the shown data changes
         /// only when a new Session is assigned.
         /// </summary>
-        public enolasoapclient.EnolaSvc.SessionLogContainer Session
+        public enolasoapclient.AldedorSvc.SessionLogContainer Session
         {
-            get { return SessionBindingSource.Current as enolasoapclient.EnolaSvc.SessionLogContainer; }            
+            get { return SessionBindingSource.Current as enolasoapclient.AldedorSvc.SessionLogContainer; }            
             // Setting DataSource to a single object makes it the binding source's only item, so
             // the getter above returns that same object through Current. A null value throws at
             // the EndDate check, after the source has already been cleared.
@@ -62,12 +62,12 @@ namespace calverix
             {
                 // The client is disposed at the end of the using block, so a fault during disposal
                 // also lands in the catch below.
-                using (enolasoapclient.EnolaSvc.IenolasvcClient Svc = new enolasoapclient.EnolaSvc.IenolasvcClient())
+                using (enolasoapclient.AldedorSvc.IenolasvcClient Svc = new enolasoapclient.AldedorSvc.IenolasvcClient())
                 {
-                    enolasoapclient.EnolaSvc.INFR_SessionControlRequest cmd = new enolasoapclient.EnolaSvc.INFR_SessionControlRequest();
+                    enolasoapclient.AldedorSvc.INFR_SessionControlRequest cmd = new enolasoapclient.AldedorSvc.INFR_SessionControlRequest();
                     cmd.SessionKey = mainForm.GetSessionKey();
                     cmd.RoleKey = role.Key;
-                    cmd.Command = enolasoapclient.EnolaSvc.SessionControlCommandTypes.SessionClose;
+                    cmd.Command = enolasoapclient.AldedorSvc.SessionControlCommandTypes.SessionClose;
                     // SessionId is read back through the bound Session, so it is the record shown
                     // on this form, not anything the operator can edit.
                     cmd.SessionId = Session.SessionLogId;
@@ -351,7 +351,7 @@ namespace calverix
             // 
             // SessionBindingSource
             // 
-            this.SessionBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.SessionLogContainer);
+            this.SessionBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.SessionLogContainer);
             // 
             // AdditionalDataTextEdit
             // 

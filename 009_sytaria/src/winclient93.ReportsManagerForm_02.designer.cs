@@ -129,13 +129,13 @@ namespace sytaria
 
                     case "OBLIGARIONSSELECT_2_V2_1":
                         {
-                            CreateNewReport(new sytaria.GL.OwnersReports02Select(mainForm, role, dwReportDescription), dwReportDescription);
+                            CreateNewReport(new sytaria.GL.ObligarionsSelectV2_01_1(mainForm, role, dwReportDescription), dwReportDescription);
                             break;
                         }
 
                     case "OBLIGARIONSSELECT_2_V2_2":
                         {
-                            CreateNewReport(new sytaria.GL.OwnersReports01Select(mainForm, role, dwReportDescription), dwReportDescription);
+                            CreateNewReport(new sytaria.GL.ObligarionsSelectV2_01_2(mainForm, role, dwReportDescription), dwReportDescription);
                             break;
                         }
 
@@ -159,6 +159,13 @@ namespace sytaria
             Report.Dock = DockStyle.Fill;
             xtraTabControl1.TabPages.Add(tabPage);
             ((IReportPanel)Report).Init();
+        }
+
+        void xtraTabControl1_CloseButtonClick(object sender, EventArgs e)
+        {
+            var page = ((DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)e).Page;
+            xtraTabControl1.TabPages.Remove(page);
+            page.Dispose();
         }
 
         void ReportsManagerForm_Load(object sender, EventArgs e)

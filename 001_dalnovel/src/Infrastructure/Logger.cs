@@ -11,7 +11,7 @@ namespace dalnovel.Infrastructure {
     /// Prefixes every entry with the user name. When DebugLevel is above zero, the calling type and
     /// method signature come first. Message boxes show only the plain message and never the prefix.
     /// </summary>
-    public class Logger : ILogger {
+    public class Logger : welnerio.ILogger {
         private NLog.Logger logger;
         private IMessageBox MessageBoxImpl;
 

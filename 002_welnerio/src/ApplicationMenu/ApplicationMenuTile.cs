@@ -1,7 +1,8 @@
 using DevExpress.XtraEditors;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using System;
 using System.Drawing;
+using WinApp = welnerio;
 
 namespace welnerio.ApplicationMenu {
     public partial class ApplicationMenuTile : System.Windows.Forms.UserControl, DevExpress.XtraEditors.CustomEditor.IAnyControlEdit {

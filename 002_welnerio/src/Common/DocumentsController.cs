@@ -1,12 +1,12 @@
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.Security.Cryptography;
 using System.IO;
 using welnerio.CommonForms;
-using IenolasvcClient = enolasoapclient.EnolaSvc.IenolasvcClient;
-using ViewType = enolasoapclient.EnolaSvc.ViewType;
+using IenolasvcClient = enolasoapclient.AldedorSvc.IenolasvcClient;
+using ViewType = enolasoapclient.AldedorSvc.ViewType;
 
 namespace welnerio.Common
 {
@@ -61,7 +61,7 @@ namespace welnerio.Common
                         }
                         // A positive return means the log held errors, which have already been
                         // reported.
-                        if (mainForm.GetLogger().LogEnolaResponse("Нова пратка", result.Log, true) > 0) return;
+                        if (mainForm.GetLogger().LogAldedorResponse("Нова пратка", result.Log, true) > 0) return;
                         if (result.PaperDocumentContainer == null)
                         {
                             mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (ShippingModuleManager.NewShipment) - сървъра не върна резултат (2)"), true);

@@ -102,7 +102,7 @@ namespace welnerio.CommonForms
 			// 
 			// chatAttendantsBindingSource
 			// 
-			this.chatAttendantsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.ChatAttendantContainer);
+			this.chatAttendantsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.ChatAttendantContainer);
 			// 
 			// chatAttendantsView
 			// 

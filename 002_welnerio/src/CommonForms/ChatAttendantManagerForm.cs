@@ -8,7 +8,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio.Utils;
 
 namespace welnerio.CommonForms
@@ -62,7 +62,7 @@ namespace welnerio.CommonForms
 
 					// A positive result means the response log carried errors; the grid then keeps
 					// the list it already had.
-					if(mainForm.GetLogger().LogEnolaResponse("", response.Log, true) > 0) return;
+					if(mainForm.GetLogger().LogAldedorResponse("", response.Log, true) > 0) return;
 
 
 					// The list is kept in a field as well as bound, because the add dialog reads
@@ -110,7 +110,7 @@ namespace welnerio.CommonForms
 								return;
 							}
 
-							if(mainForm.GetLogger().LogEnolaResponse("", response.Log, true) > 0) return;
+							if(mainForm.GetLogger().LogAldedorResponse("", response.Log, true) > 0) return;
 
 
 							// The grid is reloaded from the server rather than updated locally, so
@@ -152,7 +152,7 @@ namespace welnerio.CommonForms
 						return;
 					}
 
-					if(mainForm.GetLogger().LogEnolaResponse("", response.Log, true) > 0) return;
+					if(mainForm.GetLogger().LogAldedorResponse("", response.Log, true) > 0) return;
 
 
 					TryRefillChatAttendants();

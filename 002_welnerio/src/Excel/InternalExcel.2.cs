@@ -5,13 +5,13 @@ using DevExpress.XtraSpreadsheet;
 using DevExpress.XtraSpreadsheet.Commands;
 using DevExpress.XtraSpreadsheet.Model.History;
 using DevExpress.XtraSpreadsheet.SpreadsheetCommands;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio.CommonForms;
 using welnerio.DTO;
 using welnerio.Utils;
 using HtmlAgilityPack;
 using System.Windows.Forms;
-using ViewType = enolasoapclient.EnolaSvc.ViewType;
+using ViewType = enolasoapclient.AldedorSvc.ViewType;
 
 namespace welnerio.Excel
 {

@@ -13,7 +13,26 @@ namespace welnerio.Excel
             AldedorTemplate,
             Editor,
             Viewer,
+            Edit,
+            ShowEditable,
+            Document,
+            Upload,
+            Import,
+            ImportFile,
+            ModeSave,
+            Archive,
+            XLS_TRANSFORM,
+            OpenAndEmail,
+            ExportGridToExcel,
+            View,
+            OnlyView,
+            Show,
+            ShowReportFromRemote,
         }
+
+        private WaitComponent w;
+        private FormModeTypes formMode;
+        private InternalExcelParameters internalExcelParameters;
 
         public InternalExcel()
         {
@@ -43,11 +62,16 @@ namespace welnerio.Excel
                 case FormModeTypes.AldedorTemplate:
                     SetModeAldedorTemplate();
                     break;
-                case FormModeTypes.Editor:
-                    SetModeEditor();
-                    break;
                 case FormModeTypes.Viewer:
+                case FormModeTypes.View:
+                case FormModeTypes.OnlyView:
+                case FormModeTypes.Show:
+                case FormModeTypes.ShowReportFromRemote:
+                    formMode = FormModeTypes.Viewer;
                     SetModeViewer();
+                    break;
+                default:
+                    SetModeEditor();
                     break;
             }
         }

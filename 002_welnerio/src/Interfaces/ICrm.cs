@@ -1,4 +1,4 @@
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 
 namespace welnerio.Interfaces
 {

@@ -7,8 +7,8 @@ namespace welnerio.Interfaces
     {
         ICrm GetCrmInterface();
         CRM.ICRMAccountInfo GetICRMAccountInfo();
-        GL.IFinancePositionEditor GetIFinancePositionEditor(enolasoapclient.EnolaSvc.RoleContainer Role);
-        NDoc.INDocProcessor GetNDocProcessor(enolasoapclient.EnolaSvc.RoleContainer Role);
+        GL.IFinancePositionEditor GetIFinancePositionEditor(enolasoapclient.AldedorSvc.RoleContainer Role);
+        NDoc.INDocProcessor GetNDocProcessor(enolasoapclient.AldedorSvc.RoleContainer Role);
         IShipmentDetailsBrowser GetShipmentDetailsBrowser();
     }
 }

@@ -1,4 +1,4 @@
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using System.Collections.Generic;
 
 namespace welnerio.LookupResolvers
@@ -9,7 +9,7 @@ namespace welnerio.LookupResolvers
     /// </summary>
     public class EnolaListRestrictionsLookupResolver
     {
-        public EnolaEnumsEnolaListRestrictions ListRestriction { get; set; }
+        public AldedorEnumsAldedorListRestrictions ListRestriction { get; set; }
         public string ListRestrictionName { get; set; }
 
         /// <summary>
@@ -18,8 +18,8 @@ namespace welnerio.LookupResolvers
         public static List<EnolaListRestrictionsLookupResolver> GetResolverAsList()
         {
             return new List<EnolaListRestrictionsLookupResolver>{
-                new EnolaListRestrictionsLookupResolver(){ListRestriction = EnolaEnumsEnolaListRestrictions.Months, ListRestrictionName = "месеци назад"},
-                new EnolaListRestrictionsLookupResolver(){ListRestriction = EnolaEnumsEnolaListRestrictions.DateInterval, ListRestrictionName = "от дата до дата"}
+                new EnolaListRestrictionsLookupResolver(){ListRestriction = AldedorEnumsAldedorListRestrictions.Months, ListRestrictionName = "месеци назад"},
+                new EnolaListRestrictionsLookupResolver(){ListRestriction = AldedorEnumsAldedorListRestrictions.DateInterval, ListRestrictionName = "от дата до дата"}
             };
         }
 

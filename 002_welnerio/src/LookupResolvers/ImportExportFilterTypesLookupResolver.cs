@@ -1,4 +1,4 @@
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 
 namespace welnerio.NDoc
 {

@@ -1,5 +1,5 @@
 using DevExpress.XtraEditors;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio.CommonForms;
 using welnerio.Exceptions;
 using welnerio.Services;

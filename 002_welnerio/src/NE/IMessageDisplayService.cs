@@ -1,5 +1,5 @@
 using System;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 
 namespace welnerio.NE
 {

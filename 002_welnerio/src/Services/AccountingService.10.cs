@@ -59,7 +59,7 @@ namespace welnerio.Services
             {
                 // Any other failure while building or sending the request is logged here and then
                 // replaced by a bare ServiceException. Callers only ever see ServiceException.
-                AldedorLogger logger = mainForm.GetLogger();
+                ILogger logger = mainForm.GetLogger();
                 logger.LogException(Utils.Misc.GetInternalErrorMessage(
                   "сървъра не върна резултат (1)", ex.Message), ex, true);
                 throw new ServiceException();
@@ -94,7 +94,7 @@ namespace welnerio.Services
                 // the log.
                 if (response == null)
                 {
-                    AldedorLogger logger = mainForm.GetLogger();
+                    ILogger logger = mainForm.GetLogger();
                     logger.LogError(Utils.Misc.GetInternalErrorMessage(
                       "сървъра не върна резултат (1)"), true);
                     throw new ServiceException();
@@ -109,7 +109,7 @@ namespace welnerio.Services
                 // success.
                 if (response.Fds == null)
                 {
-                    AldedorLogger logger = mainForm.GetLogger();
+                    ILogger logger = mainForm.GetLogger();
                     logger.LogError(Utils.Misc.GetInternalErrorMessage(
                       "сървъра не върна резултат (2)"), true);
                     throw new ServiceException();
@@ -131,7 +131,7 @@ namespace welnerio.Services
             {
                 // Errors not raised on purpose, including a failed background call, are logged
                 // here before the receiver is told.
-                AldedorLogger logger = mainForm.GetLogger();
+                ILogger logger = mainForm.GetLogger();
                 logger.LogException(Utils.Misc.GetInternalErrorMessage(
                   "сървъра не върна резултат (1)", ex.Message), ex, true);
 
@@ -180,7 +180,7 @@ namespace welnerio.Services
                     // (2), a missing payload.
                     if (response == null)
                     {
-                        AldedorLogger logger = mainForm.GetLogger();
+                        ILogger logger = mainForm.GetLogger();
                         logger.LogError(Utils.Misc.GetInternalErrorMessage(
                           "сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
@@ -195,7 +195,7 @@ namespace welnerio.Services
                     // also ends as a failure.
                     if (response.CancellationDocumentCreateRes == null)
                     {
-                        AldedorLogger logger = mainForm.GetLogger();
+                        ILogger logger = mainForm.GetLogger();
                         logger.LogError(Utils.Misc.GetInternalErrorMessage(
                           "сървъра не върна резултат (2)"), true);
                         throw new ServiceException();
@@ -216,7 +216,7 @@ namespace welnerio.Services
                 // Any other error, such as a transport fault, is logged with its message and
                 // turned into a bare ServiceException. The original exception goes only to the
                 // log.
-                AldedorLogger logger = mainForm.GetLogger();
+                ILogger logger = mainForm.GetLogger();
                 logger.LogException(Utils.Misc.GetInternalErrorMessage(
                   "{0}", ex.Message), ex, true);
                 throw new ServiceException();
@@ -252,7 +252,7 @@ namespace welnerio.Services
                       proxy.ACC_DocumentControl(request);
                     if (response == null)
                     {
-                        AldedorLogger logger = mainForm.GetLogger();
+                        ILogger logger = mainForm.GetLogger();
                         logger.LogError(Utils.Misc.GetInternalErrorMessage(
                           "сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
@@ -267,7 +267,7 @@ namespace welnerio.Services
                     // problem.
                     if (response.CancellationDocumentUpdateRes == null)
                     {
-                        AldedorLogger logger = mainForm.GetLogger();
+                        ILogger logger = mainForm.GetLogger();
                         logger.LogError(Utils.Misc.GetInternalErrorMessage(
                           "сървъра не върна резултат (2)"), true);
                         throw new ServiceException();
@@ -285,7 +285,7 @@ namespace welnerio.Services
             {
                 // Errors that are not ServiceException are logged once here and then thrown again
                 // as ServiceException.
-                AldedorLogger logger = mainForm.GetLogger();
+                ILogger logger = mainForm.GetLogger();
                 logger.LogException(Utils.Misc.GetInternalErrorMessage(
                   "{0}", ex.Message), ex, true);
                 throw new ServiceException();
@@ -322,7 +322,7 @@ namespace welnerio.Services
                       proxy.ACC_DocumentControl(request);
                     if (response == null)
                     {
-                        AldedorLogger logger = mainForm.GetLogger();
+                        ILogger logger = mainForm.GetLogger();
                         logger.LogError(Utils.Misc.GetInternalErrorMessage(
                           "сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
@@ -336,7 +336,7 @@ namespace welnerio.Services
                     // A missing result counts as an error here, not as "nothing found".
                     if (response.CancellationDocumentSelectRes == null)
                     {
-                        AldedorLogger logger = mainForm.GetLogger();
+                        ILogger logger = mainForm.GetLogger();
                         logger.LogError(Utils.Misc.GetInternalErrorMessage(
                           "сървъра не върна резултат (2)"), true);
                         throw new ServiceException();
@@ -352,7 +352,7 @@ namespace welnerio.Services
             }
             catch (Exception ex)
             {
-                AldedorLogger logger = mainForm.GetLogger();
+                ILogger logger = mainForm.GetLogger();
                 logger.LogException(Utils.Misc.GetInternalErrorMessage(
                   "{0}", ex.Message), ex, true);
                 throw new ServiceException();
@@ -391,7 +391,7 @@ namespace welnerio.Services
                       proxy.ACC_DocumentControl(request);
                     if (response == null)
                     {
-                        AldedorLogger logger = mainForm.GetLogger();
+                        ILogger logger = mainForm.GetLogger();
                         logger.LogError(Utils.Misc.GetInternalErrorMessage(
                           "сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
@@ -405,7 +405,7 @@ namespace welnerio.Services
                     // as it came.
                     if (response.CancellationDocumentNextInvoicesSelectRes == null)
                     {
-                        AldedorLogger logger = mainForm.GetLogger();
+                        ILogger logger = mainForm.GetLogger();
                         logger.LogError(Utils.Misc.GetInternalErrorMessage(
                           "сървъра не върна резултат (2)"), true);
                         throw new ServiceException();
@@ -421,7 +421,7 @@ namespace welnerio.Services
             }
             catch (Exception ex)
             {
-                AldedorLogger logger = mainForm.GetLogger();
+                ILogger logger = mainForm.GetLogger();
                 logger.LogException(Utils.Misc.GetInternalErrorMessage(
                   "{0}", ex.Message), ex, true);
                 throw new ServiceException();
@@ -459,7 +459,7 @@ namespace welnerio.Services
                       proxy.ACC_DocumentControl(request);
                     if (response == null)
                     {
-                        AldedorLogger logger = mainForm.GetLogger();
+                        ILogger logger = mainForm.GetLogger();
                         logger.LogError(Utils.Misc.GetInternalErrorMessage(
                           "сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
@@ -473,7 +473,7 @@ namespace welnerio.Services
                     // A missing create result is logged as code (2) and reported as failure.
                     if (response.InvoiceCreateRes == null)
                     {
-                        AldedorLogger logger = mainForm.GetLogger();
+                        ILogger logger = mainForm.GetLogger();
                         logger.LogError(Utils.Misc.GetInternalErrorMessage(
                           "сървъра не върна резултат (2)"), true);
                         throw new ServiceException();
@@ -489,7 +489,7 @@ namespace welnerio.Services
             }
             catch (Exception ex)
             {
-                AldedorLogger logger = mainForm.GetLogger();
+                ILogger logger = mainForm.GetLogger();
                 logger.LogException(Utils.Misc.GetInternalErrorMessage(
                   "{0}", ex.Message), ex, true);
                 throw new ServiceException();
@@ -523,7 +523,7 @@ namespace welnerio.Services
                       proxy.ACC_DocumentControl(request);
                     if (response == null)
                     {
-                        AldedorLogger logger = mainForm.GetLogger();
+                        ILogger logger = mainForm.GetLogger();
                         logger.LogError(Utils.Misc.GetInternalErrorMessage(
                           "сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
@@ -536,7 +536,7 @@ namespace welnerio.Services
                     // A missing recreate result counts as failure.
                     if (response.InvoiceRecreateRes == null)
                     {
-                        AldedorLogger logger = mainForm.GetLogger();
+                        ILogger logger = mainForm.GetLogger();
                         logger.LogError(Utils.Misc.GetInternalErrorMessage(
                           "сървъра не върна резултат (2)"), true);
                         throw new ServiceException();
@@ -552,7 +552,7 @@ namespace welnerio.Services
             }
             catch (Exception ex)
             {
-                AldedorLogger logger = mainForm.GetLogger();
+                ILogger logger = mainForm.GetLogger();
                 logger.LogException(Utils.Misc.GetInternalErrorMessage(
                   "{0}", ex.Message), ex, true);
                 throw new ServiceException();
@@ -586,7 +586,7 @@ namespace welnerio.Services
                       proxy.ACC_DocumentControl(request);
                     if (response == null)
                     {
-                        AldedorLogger logger = mainForm.GetLogger();
+                        ILogger logger = mainForm.GetLogger();
                         logger.LogError(Utils.Misc.GetInternalErrorMessage(
                           "сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
@@ -599,7 +599,7 @@ namespace welnerio.Services
                     // A missing recreate result counts as failure.
                     if (response.InvoiceCreditNoteRecreateRes == null)
                     {
-                        AldedorLogger logger = mainForm.GetLogger();
+                        ILogger logger = mainForm.GetLogger();
                         logger.LogError(Utils.Misc.GetInternalErrorMessage(
                           "сървъра не върна резултат (2)"), true);
                         throw new ServiceException();
@@ -615,7 +615,7 @@ namespace welnerio.Services
             }
             catch (Exception ex)
             {
-                AldedorLogger logger = mainForm.GetLogger();
+                ILogger logger = mainForm.GetLogger();
                 logger.LogException(Utils.Misc.GetInternalErrorMessage(
                   "{0}", ex.Message), ex, true);
                 throw new ServiceException();
@@ -648,7 +648,7 @@ namespace welnerio.Services
                       proxy.ACC_DocumentControl(request);
                     if (response == null)
                     {
-                        AldedorLogger logger = mainForm.GetLogger();
+                        ILogger logger = mainForm.GetLogger();
                         logger.LogError(Utils.Misc.GetInternalErrorMessage(
                           "сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
@@ -661,7 +661,7 @@ namespace welnerio.Services
                     // A save with no result payload counts as failure.
                     if (response.InvoiceSaveRes == null)
                     {
-                        AldedorLogger logger = mainForm.GetLogger();
+                        ILogger logger = mainForm.GetLogger();
                         logger.LogError(Utils.Misc.GetInternalErrorMessage(
                           "сървъра не върна резултат (2)"), true);
                         throw new ServiceException();
@@ -677,7 +677,7 @@ namespace welnerio.Services
             }
             catch (Exception ex)
             {
-                AldedorLogger logger = mainForm.GetLogger();
+                ILogger logger = mainForm.GetLogger();
                 logger.LogException(Utils.Misc.GetInternalErrorMessage(
                   "{0}", ex.Message), ex, true);
                 throw new ServiceException();
@@ -712,7 +712,7 @@ namespace welnerio.Services
                       proxy.ACC_DocumentControl(request);
                     if (response == null)
                     {
-                        AldedorLogger logger = mainForm.GetLogger();
+                        ILogger logger = mainForm.GetLogger();
                         logger.LogError(Utils.Misc.GetInternalErrorMessage(
                           "сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
@@ -726,7 +726,7 @@ namespace welnerio.Services
                     // with no obligations.
                     if (response.Obligations == null)
                     {
-                        AldedorLogger logger = mainForm.GetLogger();
+                        ILogger logger = mainForm.GetLogger();
                         logger.LogError(Utils.Misc.GetInternalErrorMessage(
                           "сървъра не върна резултат (2)"), true);
                         throw new ServiceException();
@@ -742,7 +742,7 @@ namespace welnerio.Services
             }
             catch (Exception ex)
             {
-                AldedorLogger logger = mainForm.GetLogger();
+                ILogger logger = mainForm.GetLogger();
                 logger.LogException(Utils.Misc.GetInternalErrorMessage(
                   "{0}", ex.Message), ex, true);
                 throw new ServiceException();
@@ -777,7 +777,7 @@ namespace welnerio.Services
                       proxy.ACC_DocumentControl(request);
                     if (response == null)
                     {
-                        AldedorLogger logger = mainForm.GetLogger();
+                        ILogger logger = mainForm.GetLogger();
                         logger.LogError(Utils.Misc.GetInternalErrorMessage(
                           "сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
@@ -789,7 +789,7 @@ namespace welnerio.Services
                     // A null list counts as failure. An empty list is returned unchanged.
                     if (response.Obligations == null)
                     {
-                        AldedorLogger logger = mainForm.GetLogger();
+                        ILogger logger = mainForm.GetLogger();
                         logger.LogError(Utils.Misc.GetInternalErrorMessage(
                           "сървъра не върна резултат (2)"), true);
                         throw new ServiceException();
@@ -805,7 +805,7 @@ namespace welnerio.Services
             }
             catch (Exception ex)
             {
-                AldedorLogger logger = mainForm.GetLogger();
+                ILogger logger = mainForm.GetLogger();
                 logger.LogException(Utils.Misc.GetInternalErrorMessage(
                   "{0}", ex.Message), ex, true);
                 throw new ServiceException();
@@ -839,7 +839,7 @@ namespace welnerio.Services
                       proxy.ACC_DocumentControl(request);
                     if (response == null)
                     {
-                        AldedorLogger logger = mainForm.GetLogger();
+                        ILogger logger = mainForm.GetLogger();
                         logger.LogError(Utils.Misc.GetInternalErrorMessage(
                           "сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
@@ -852,7 +852,7 @@ namespace welnerio.Services
                     // returned as it is.
                     if (response.UninvoicedSubjectObligations == null)
                     {
-                        AldedorLogger logger = mainForm.GetLogger();
+                        ILogger logger = mainForm.GetLogger();
                         logger.LogError(Utils.Misc.GetInternalErrorMessage(
                           "сървъра не върна резултат (2)"), true);
                         throw new ServiceException();
@@ -868,7 +868,7 @@ namespace welnerio.Services
             }
             catch (Exception ex)
             {
-                AldedorLogger logger = mainForm.GetLogger();
+                ILogger logger = mainForm.GetLogger();
                 logger.LogException(Utils.Misc.GetInternalErrorMessage(
                   "{0}", ex.Message), ex, true);
                 throw new ServiceException();
@@ -905,7 +905,7 @@ namespace welnerio.Services
                       proxy.ACC_DocumentControl(request);
                     if (response == null)
                     {
-                        AldedorLogger logger = mainForm.GetLogger();
+                        ILogger logger = mainForm.GetLogger();
                         logger.LogError(Utils.Misc.GetInternalErrorMessage(
                           "сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
@@ -918,7 +918,7 @@ namespace welnerio.Services
                     // A missing prepare result counts as failure.
                     if (response.InvoiceCreditNotePrepareRes == null)
                     {
-                        AldedorLogger logger = mainForm.GetLogger();
+                        ILogger logger = mainForm.GetLogger();
                         logger.LogError(Utils.Misc.GetInternalErrorMessage(
                           "сървъра не върна резултат (2)"), true);
                         throw new ServiceException();
@@ -934,7 +934,7 @@ namespace welnerio.Services
             }
             catch (Exception ex)
             {
-                AldedorLogger logger = mainForm.GetLogger();
+                ILogger logger = mainForm.GetLogger();
                 logger.LogException(Utils.Misc.GetInternalErrorMessage(
                   "{0}", ex.Message), ex, true);
                 throw new ServiceException();
@@ -968,7 +968,7 @@ namespace welnerio.Services
                       proxy.ACC_DocumentControl(request);
                     if (response == null)
                     {
-                        AldedorLogger logger = mainForm.GetLogger();
+                        ILogger logger = mainForm.GetLogger();
                         logger.LogError(Utils.Misc.GetInternalErrorMessage(
                           "сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
@@ -981,7 +981,7 @@ namespace welnerio.Services
                     // A missing prepare result counts as failure.
                     if (response.InvoiceCreditNotePrepareRes == null)
                     {
-                        AldedorLogger logger = mainForm.GetLogger();
+                        ILogger logger = mainForm.GetLogger();
                         logger.LogError(Utils.Misc.GetInternalErrorMessage(
                           "сървъра не върна резултат (2)"), true);
                         throw new ServiceException();
@@ -997,7 +997,7 @@ namespace welnerio.Services
             }
             catch (Exception ex)
             {
-                AldedorLogger logger = mainForm.GetLogger();
+                ILogger logger = mainForm.GetLogger();
                 logger.LogException(Utils.Misc.GetInternalErrorMessage(
                   "{0}", ex.Message), ex, true);
                 throw new ServiceException();
@@ -1032,7 +1032,7 @@ namespace welnerio.Services
                       proxy.ACC_DocumentControl(request);
                     if (response == null)
                     {
-                        AldedorLogger logger = mainForm.GetLogger();
+                        ILogger logger = mainForm.GetLogger();
                         logger.LogError(Utils.Misc.GetInternalErrorMessage(
                           "сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
@@ -1045,7 +1045,7 @@ namespace welnerio.Services
                     // A missing create result counts as failure.
                     if (response.InvoiceCreditNoteCreateRes == null)
                     {
-                        AldedorLogger logger = mainForm.GetLogger();
+                        ILogger logger = mainForm.GetLogger();
                         logger.LogError(Utils.Misc.GetInternalErrorMessage(
                           "сървъра не върна резултат (2)"), true);
                         throw new ServiceException();
@@ -1061,7 +1061,7 @@ namespace welnerio.Services
             }
             catch (Exception ex)
             {
-                AldedorLogger logger = mainForm.GetLogger();
+                ILogger logger = mainForm.GetLogger();
                 logger.LogException(Utils.Misc.GetInternalErrorMessage(
                   "{0}", ex.Message), ex, true);
                 throw new ServiceException();
@@ -1095,7 +1095,7 @@ namespace welnerio.Services
                       proxy.ACC_DocumentControl(request);
                     if (response == null)
                     {
-                        AldedorLogger logger = mainForm.GetLogger();
+                        ILogger logger = mainForm.GetLogger();
                         logger.LogError(Utils.Misc.GetInternalErrorMessage(
                           "сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
@@ -1108,7 +1108,7 @@ namespace welnerio.Services
                     // A missing create result counts as failure.
                     if (response.InvoiceCreditNoteCreateRes == null)
                     {
-                        AldedorLogger logger = mainForm.GetLogger();
+                        ILogger logger = mainForm.GetLogger();
                         logger.LogError(Utils.Misc.GetInternalErrorMessage(
                           "сървъра не върна резултат (2)"), true);
                         throw new ServiceException();
@@ -1124,7 +1124,7 @@ namespace welnerio.Services
             }
             catch (Exception ex)
             {
-                AldedorLogger logger = mainForm.GetLogger();
+                ILogger logger = mainForm.GetLogger();
                 logger.LogException(Utils.Misc.GetInternalErrorMessage(
                   "{0}", ex.Message), ex, true);
                 throw new ServiceException();
@@ -1159,7 +1159,7 @@ namespace welnerio.Services
                       proxy.ACC_DocumentControl(request);
                     if (response == null)
                     {
-                        AldedorLogger logger = mainForm.GetLogger();
+                        ILogger logger = mainForm.GetLogger();
                         logger.LogError(Utils.Misc.GetInternalErrorMessage(
                           "сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
@@ -1172,7 +1172,7 @@ namespace welnerio.Services
                     // A missing prepare result counts as failure.
                     if (response.InvoiceDebitNotePrepareRes == null)
                     {
-                        AldedorLogger logger = mainForm.GetLogger();
+                        ILogger logger = mainForm.GetLogger();
                         logger.LogError(Utils.Misc.GetInternalErrorMessage(
                           "сървъра не върна резултат (2)"), true);
                         throw new ServiceException();
@@ -1190,7 +1190,7 @@ namespace welnerio.Services
             {
                 // Errors that are not ServiceException are logged once here and turned into
                 // ServiceException.
-                AldedorLogger logger = mainForm.GetLogger();
+                ILogger logger = mainForm.GetLogger();
                 logger.LogException(Utils.Misc.GetInternalErrorMessage(
                   "{0}", ex.Message), ex, true);
                 throw new ServiceException();

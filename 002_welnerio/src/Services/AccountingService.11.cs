@@ -1,8 +1,8 @@
 using DevExpress.Utils.Menu;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using System;
 using System.Collections.Generic;
-using EnolaSvc = enolasoapclient.EnolaSvc;
+using EnolaSvc = enolasoapclient.AldedorSvc;
 
 namespace welnerio.Services
 {
@@ -50,9 +50,9 @@ namespace welnerio.Services
                     // The server's log is checked before the payload. A request the server
                     // rejected can still carry a null payload, and checking in this order shows
                     // the user the server's own messages instead of the generic "(2)" error. A
-                    // count above zero counts as failure, and LogEnolaResponse has already logged
+                    // count above zero counts as failure, and LogAldedorResponse has already logged
                     // the details, so nothing more is logged here.
-                    if (this.mainForm.GetLogger().LogEnolaResponse("Създаване на дебитно известие", res.Log, true) > 0) 
+                    if (this.mainForm.GetLogger().LogAldedorResponse("Създаване на дебитно известие", res.Log, true) > 0) 
                     {
                         throw new ServiceException();
                     }
@@ -121,7 +121,7 @@ namespace welnerio.Services
                     }
 
                     // Errors the server reports stop the method here, before the payload is read.
-                    if (this.mainForm.GetLogger().LogEnolaResponse("Извличане на данни за кредитно известие", res.Log, true) > 0) 
+                    if (this.mainForm.GetLogger().LogAldedorResponse("Извличане на данни за кредитно известие", res.Log, true) > 0) 
                     {
                         throw new ServiceException();
                     }
@@ -179,7 +179,7 @@ namespace welnerio.Services
                     }
                     
                     // The log label is identical to the one in CostdocCreditNote01Prepare.
-                    if (this.mainForm.GetLogger().LogEnolaResponse("Извличане на данни за кредитно известие", res.Log, true) > 0) 
+                    if (this.mainForm.GetLogger().LogAldedorResponse("Извличане на данни за кредитно известие", res.Log, true) > 0) 
                     {
                         throw new ServiceException();
                     }
@@ -237,7 +237,7 @@ namespace welnerio.Services
                     }
                     
                     // Errors the server reports take priority over the payload check that follows.
-                    if (this.mainForm.GetLogger().LogEnolaResponse("Регистриране на кредитно известие", res.Log, true) > 0) 
+                    if (this.mainForm.GetLogger().LogAldedorResponse("Регистриране на кредитно известие", res.Log, true) > 0) 
                     {
                         throw new ServiceException();
                     }
@@ -291,7 +291,7 @@ namespace welnerio.Services
                     }
                     
                     // The log label is shared with CostdocCreditNote01Create.
-                    if (this.mainForm.GetLogger().LogEnolaResponse("Регистриране на кредитно известие", res.Log, true) > 0) 
+                    if (this.mainForm.GetLogger().LogAldedorResponse("Регистриране на кредитно известие", res.Log, true) > 0) 
                     {
                         throw new ServiceException();
                     }
@@ -353,7 +353,7 @@ namespace welnerio.Services
 
                     // The log label here is also used by CostdocWriteOff and the external note
                     // write-off methods.
-                    if (this.mainForm.GetLogger().LogEnolaResponse("Отписване на документ", emptyResponse.Log, true) > 0) 
+                    if (this.mainForm.GetLogger().LogAldedorResponse("Отписване на документ", emptyResponse.Log, true) > 0) 
                     {
                         throw new ServiceException();
                     }
@@ -411,7 +411,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (this.mainForm.GetLogger().LogEnolaResponse("Отмяна на отписване на документ", emptyResponse.Log, true) > 0) 
+                    if (this.mainForm.GetLogger().LogAldedorResponse("Отмяна на отписване на документ", emptyResponse.Log, true) > 0) 
                     {
                         throw new ServiceException();
                     }
@@ -467,7 +467,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (this.mainForm.GetLogger().LogEnolaResponse("Отписване на документ", emptyResponse.Log, true) > 0) 
+                    if (this.mainForm.GetLogger().LogAldedorResponse("Отписване на документ", emptyResponse.Log, true) > 0) 
                     {
                         throw new ServiceException();
                     }
@@ -522,7 +522,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (this.mainForm.GetLogger().LogEnolaResponse("Отмяна на отписване на документ", emptyResponse.Log, true) > 0) 
+                    if (this.mainForm.GetLogger().LogAldedorResponse("Отмяна на отписване на документ", emptyResponse.Log, true) > 0) 
                     {
                         throw new ServiceException();
                     }
@@ -578,7 +578,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (this.mainForm.GetLogger().LogEnolaResponse("Отписване на документ", emptyResponse.Log, true) > 0) 
+                    if (this.mainForm.GetLogger().LogAldedorResponse("Отписване на документ", emptyResponse.Log, true) > 0) 
                     {
                         throw new ServiceException();
                     }
@@ -632,7 +632,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (this.mainForm.GetLogger().LogEnolaResponse("Отписване на документ", emptyResponse.Log, true) > 0) 
+                    if (this.mainForm.GetLogger().LogAldedorResponse("Отписване на документ", emptyResponse.Log, true) > 0) 
                     {
                         throw new ServiceException();
                     }
@@ -689,7 +689,7 @@ namespace welnerio.Services
                         this.mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (this.mainForm.GetLogger().LogEnolaResponse("Извличане на задължения", emptyResponse.Log, true) > 0) 
+                    if (this.mainForm.GetLogger().LogAldedorResponse("Извличане на задължения", emptyResponse.Log, true) > 0) 
                     {
                         throw new ServiceException();
                     }
@@ -742,7 +742,7 @@ namespace welnerio.Services
                         this.mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (this.mainForm.GetLogger().LogEnolaResponse("Извличане на задължения", emptyResponse.Log, true) > 0) 
+                    if (this.mainForm.GetLogger().LogAldedorResponse("Извличане на задължения", emptyResponse.Log, true) > 0) 
                     {
                         throw new ServiceException();
                     }
@@ -794,7 +794,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (this.mainForm.GetLogger().LogEnolaResponse("Извличане на задължения", emptyResponse.Log, true) > 0) 
+                    if (this.mainForm.GetLogger().LogAldedorResponse("Извличане на задължения", emptyResponse.Log, true) > 0) 
                     {
                         throw new ServiceException();
                     }
@@ -849,7 +849,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (this.mainForm.GetLogger().LogEnolaResponse("Закриване на задължения", emptyResponse.Log, true) > 0) 
+                    if (this.mainForm.GetLogger().LogAldedorResponse("Закриване на задължения", emptyResponse.Log, true) > 0) 
                     {
                         throw new ServiceException();
                     }
@@ -906,7 +906,7 @@ namespace welnerio.Services
 
                     // Errors the server reports stop the method before the payload check, as in
                     // every other method here.
-                    if (this.mainForm.GetLogger().LogEnolaResponse("Създаване на сметка", emptyResponse.Log, true) > 0) {
+                    if (this.mainForm.GetLogger().LogAldedorResponse("Създаване на сметка", emptyResponse.Log, true) > 0) {
                         throw new ServiceException();
                     }
                     
@@ -962,7 +962,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (this.mainForm.GetLogger().LogEnolaResponse("Създаване на неустойка", emptyResponse.Log, true) > 0) 
+                    if (this.mainForm.GetLogger().LogAldedorResponse("Създаване на неустойка", emptyResponse.Log, true) > 0) 
                     {
                         throw new ServiceException();
                     }
@@ -1015,7 +1015,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (this.mainForm.GetLogger().LogEnolaResponse("Създаване на неустойка", emptyResponse.Log, true) > 0) 
+                    if (this.mainForm.GetLogger().LogAldedorResponse("Създаване на неустойка", emptyResponse.Log, true) > 0) 
                     {
                         throw new ServiceException();
                     }

@@ -1,5 +1,5 @@
 using welnerio.Utils;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using System;
 using System.Collections.Generic;
 
@@ -13,7 +13,7 @@ namespace welnerio.Services
         /// missing result. Errors are logged before the throw, so callers only need to stop, not
         /// report again.
         /// </summary>
-        public enolasoapclient.EnolaSvc.PenaltyDocumentObligationsSelectRes PenaltyDocumentObligationsSelect(enolasoapclient.EnolaSvc.PenaltyDocumentObligationsSelectReq Req)
+        public enolasoapclient.AldedorSvc.PenaltyDocumentObligationsSelectRes PenaltyDocumentObligationsSelect(enolasoapclient.AldedorSvc.PenaltyDocumentObligationsSelectReq Req)
         {
             try
             {
@@ -40,9 +40,9 @@ namespace welnerio.Services
                         // not log it a second time.
                         throw new ServiceException();
                     }
-                    // LogEnolaResponse both displays the server log and returns how many errors it
+                    // LogAldedorResponse both displays the server log and returns how many errors it
                     // holds; any value above zero aborts the call.
-                    if (mainForm.GetLogger().LogEnolaResponse("Създаване на неустойка", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Създаване на неустойка", response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -74,7 +74,7 @@ namespace welnerio.Services
         /// Sends the InsurancePolicyCancel command and follows the same throwing contract as
         /// PenaltyDocumentObligationsSelect.
         /// </summary>
-        public enolasoapclient.EnolaSvc.InsurancePolicyCancelRes InsurancePolicyCancel(enolasoapclient.EnolaSvc.InsurancePolicyCancelReq Req)
+        public enolasoapclient.AldedorSvc.InsurancePolicyCancelRes InsurancePolicyCancel(enolasoapclient.AldedorSvc.InsurancePolicyCancelReq Req)
         {
             try
             {
@@ -93,7 +93,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Анулиране на сметка", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Анулиране на сметка", response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -120,7 +120,7 @@ namespace welnerio.Services
         /// Sends the AmetaCourseSelect command and returns response.AmetaCourse directly rather
         /// than a wrapper Res object. It throws a ServiceException when that value is null.
         /// </summary>
-        public enolasoapclient.EnolaSvc.AmetaCourse AmetaCourseSelect(enolasoapclient.EnolaSvc.AmetaCourseSelectReq Req)
+        public enolasoapclient.AldedorSvc.AmetaCourse AmetaCourseSelect(enolasoapclient.AldedorSvc.AmetaCourseSelectReq Req)
         {
             try
             {
@@ -139,7 +139,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на данни за амета", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на данни за амета", response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -167,7 +167,7 @@ namespace welnerio.Services
         /// It throws a ServiceException on a null response, logged errors or a missing
         /// AmetaCourseCreateRes.
         /// </summary>
-        public enolasoapclient.EnolaSvc.AmetaCourseCreateRes AmetaCourseCreate(enolasoapclient.EnolaSvc.AmetaCourseCreateReq Req)
+        public enolasoapclient.AldedorSvc.AmetaCourseCreateRes AmetaCourseCreate(enolasoapclient.AldedorSvc.AmetaCourseCreateReq Req)
         {
             try
             {
@@ -186,7 +186,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на данни за амета", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на данни за амета", response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -232,7 +232,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Попълване на дестинация към разходен център", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Попълване на дестинация към разходен център", response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -253,7 +253,7 @@ namespace welnerio.Services
         /// Reads the destination-to-cost-centre list through BRIRENEX_ModuleControl. A null list is
         /// treated as a failure and throws, so an empty result has to arrive as an empty list.
         /// </summary>
-        public List<enolasoapclient.EnolaSvc.Destinatios2FinCenterDTO> Destinatios2FinCentersSelect()
+        public List<enolasoapclient.AldedorSvc.Destinatios2FinCenterDTO> Destinatios2FinCentersSelect()
         {
             try
             {
@@ -271,7 +271,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на дестинация към разходен център", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на дестинация към разходен център", response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -317,7 +317,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Установяване на разходен център към дестинация", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Установяване на разходен център към дестинация", response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -359,10 +359,10 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         return null;
                     }
-                    // A positive count from LogEnolaResponse means the server log carried at least
+                    // A positive count from LogAldedorResponse means the server log carried at least
                     // one error entry, which has already been shown to the user, so the method
                     // just returns null without logging again.
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", response.Log, true) > 0)
                         return null;
                     if (response.GlBalanceCreateRes == null)
                     {
@@ -408,7 +408,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         return null;
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", response.Log, true) > 0)
                         return null;
                     if (response.InvoiceAllSelectRes == null)
                     {
@@ -452,7 +452,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         return null;
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", response.Log, true) > 0)
                         return null;
                     if (response.InvoiceIMSAllSelectRes == null)
                     {
@@ -496,7 +496,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         return null;
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", response.Log, true) > 0)
                         return null;
                     if (response.CostdocAllSelectRes == null)
                     {
@@ -542,7 +542,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на документ", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на документ", response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }

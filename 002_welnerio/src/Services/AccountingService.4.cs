@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using welnerio;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio.Utils;
 using welnerio.Controls;
 using System.Windows.Forms;
@@ -47,9 +47,9 @@ namespace welnerio.Services
                         return null;
                     }
 
-                    // LogEnolaResponse returns the number of errors it logged from r.Log. Anything
+                    // LogAldedorResponse returns the number of errors it logged from r.Log. Anything
                     // above zero stops processing even if data came back with the log.
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", r.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", r.Log, true) > 0)
                         return null;
 
                     // An absent list is reported as an error. Only an empty list that is present
@@ -102,7 +102,7 @@ namespace welnerio.Services
                         return null;
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", r.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", r.Log, true) > 0)
                         return null;
 
                     if (r.Obligations == null)
@@ -150,7 +150,7 @@ namespace welnerio.Services
                         return null;
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", r.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", r.Log, true) > 0)
                         return null;
 
                     if (r.Obligations == null)
@@ -198,7 +198,7 @@ namespace welnerio.Services
                         return null;
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", r.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", r.Log, true) > 0)
                         return null;
 
                     if (r.Obligations == null)
@@ -248,7 +248,7 @@ namespace welnerio.Services
                         return null;
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", r.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", r.Log, true) > 0)
                         return null;
 
                     // Without a proforma in the response, the creation result cannot be known, so
@@ -298,7 +298,7 @@ namespace welnerio.Services
                         return null;
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", r.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", r.Log, true) > 0)
                         return null;
 
                     if (r.Proformas == null)
@@ -345,7 +345,7 @@ namespace welnerio.Services
                         return null;
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", r.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", r.Log, true) > 0)
                         return null;
 
                     if (r.ProformaItems == null)
@@ -393,7 +393,7 @@ namespace welnerio.Services
                         return null;
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", r.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", r.Log, true) > 0)
                         return null;
 
                     if (r.Obligations == null)
@@ -440,7 +440,7 @@ namespace welnerio.Services
                         return null;
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", r.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", r.Log, true) > 0)
                         return null;
 
                     if (r.Invoice == null)
@@ -487,7 +487,7 @@ namespace welnerio.Services
                         return null;
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", r.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", r.Log, true) > 0)
                         return null;
 
                     if (r.Proforma == null)
@@ -534,7 +534,7 @@ namespace welnerio.Services
                         return null;
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", r.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", r.Log, true) > 0)
                         return null;
 
                     if (r.Costdoc == null)
@@ -583,7 +583,7 @@ namespace welnerio.Services
                         return null;
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", r.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", r.Log, true) > 0)
                         return null;
 
                     if (r.Fd == null)
@@ -632,7 +632,7 @@ namespace welnerio.Services
                         return null;
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", r.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", r.Log, true) > 0)
                         return null;
 
                     // A save whose response has no invoice is treated as failed, even though the
@@ -681,7 +681,7 @@ namespace welnerio.Services
                         return null;
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", r.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", r.Log, true) > 0)
                         return null;
 
                     if (r.Proforma == null)
@@ -728,7 +728,7 @@ namespace welnerio.Services
                         return null;
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", r.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", r.Log, true) > 0)
                         return null;
 
                     if (r.Costdoc == null)
@@ -780,10 +780,10 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    // A positive count from LogEnolaResponse means the server log held errors.
+                    // A positive count from LogAldedorResponse means the server log held errors.
                     // They are already logged and reported, so only a bare ServiceException is
                     // thrown.
-                    if (mainForm.GetLogger().LogEnolaResponse("Запис на сметка", r.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Запис на сметка", r.Log, true) > 0)
                         throw new ServiceException();
                 }
             }
@@ -828,7 +828,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Анулиране на проформа", r.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Анулиране на проформа", r.Log, true) > 0)
                         throw new ServiceException();
                 }
             }
@@ -870,7 +870,7 @@ namespace welnerio.Services
                         return null;
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", r.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", r.Log, true) > 0)
                         return null;
 
                     if (r.Obligations == null)
@@ -917,7 +917,7 @@ namespace welnerio.Services
                         return null;
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", r.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", r.Log, true) > 0)
                         return null;
 
                     // A missing summary list is reported as an error. A present but empty list is

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using enolasoapclient;
 using welnerio.Core;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio.Utils;
 
 namespace welnerio.Services
@@ -35,7 +35,7 @@ namespace welnerio.Services
                 }
 
                 // проверяваме има/не грешки
-                if (mainForm.GetLogger().LogEnolaResponse("Задължения на клиенти", response.Log, true) > 0)
+                if (mainForm.GetLogger().LogAldedorResponse("Задължения на клиенти", response.Log, true) > 0)
                 {
                     throw new ServiceException();
                 }
@@ -94,7 +94,7 @@ namespace welnerio.Services
                     }
 
                     // проверяваме има/не грешки
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", response.Log, true) > 0)
                     {
                         return null;
                     }
@@ -152,7 +152,7 @@ namespace welnerio.Services
                     }
 
                     // проверяваме има/не грешки
-                    if (mainForm.GetLogger().LogEnolaResponse("Анулиране на фактура", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Анулиране на фактура", response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -204,7 +204,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
                     // проверяваме има/не грешки
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на нефактурирани задължения", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на нефактурирани задължения", response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -253,7 +253,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
                     // проверяваме има/не грешки
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на нефактурирани задължения", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на нефактурирани задължения", response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -304,7 +304,7 @@ namespace welnerio.Services
                     }
 
                     // проверяваме има/не грешки
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", response.Log, true) > 0)
                     {
                         return null;
                     }
@@ -379,7 +379,7 @@ namespace welnerio.Services
                     }
 
                     // проверяваме има/не грешки
-                    if (mainForm.GetLogger().LogEnolaResponse("Запис на сметка", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Запис на сметка", response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -422,7 +422,7 @@ namespace welnerio.Services
                     }
 
                     // проверяваме има/не грешки
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -466,7 +466,7 @@ namespace welnerio.Services
                     }
 
                     // проверяваме има/не грешки
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -511,7 +511,7 @@ namespace welnerio.Services
                     }
 
                     // проверяваме има/не грешки
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -557,7 +557,7 @@ namespace welnerio.Services
                     }
 
                     // проверяваме има/не грешки
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -603,7 +603,7 @@ namespace welnerio.Services
                     }
 
                     // проверяваме има/не грешки
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -646,7 +646,7 @@ namespace welnerio.Services
                     }
 
                     // проверяваме има/не грешки
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -689,7 +689,7 @@ namespace welnerio.Services
                     }
 
                     // проверяваме има/не грешки
-                    if (mainForm.GetLogger().LogEnolaResponse("Плащания по документ", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Плащания по документ", response.Log, true) > 0)
                     {
                         return null;
                     }
@@ -740,7 +740,7 @@ namespace welnerio.Services
                     }
 
                     // проверяваме има/не грешки
-                    if (mainForm.GetLogger().LogEnolaResponse("Плащания по документ", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Плащания по документ", response.Log, true) > 0)
                     {
                         return null;
                     }
@@ -791,7 +791,7 @@ namespace welnerio.Services
                     }
 
                     // проверяваме има/не грешки
-                    if (mainForm.GetLogger().LogEnolaResponse("Плащания по документ", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Плащания по документ", response.Log, true) > 0)
                     {
                         return null;
                     }
@@ -842,7 +842,7 @@ namespace welnerio.Services
                     }
 
                     // проверяваме има/не грешки
-                    if (mainForm.GetLogger().LogEnolaResponse("Плащания по документ", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Плащания по документ", response.Log, true) > 0)
                     {
                         return null;
                     }
@@ -893,7 +893,7 @@ namespace welnerio.Services
                     }
 
                     // проверяваме има/не грешки
-                    if (mainForm.GetLogger().LogEnolaResponse("Плащания по документ", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Плащания по документ", response.Log, true) > 0)
                     {
                         return null;
                     }
@@ -944,7 +944,7 @@ namespace welnerio.Services
                     }
 
                     // проверяваме има/не грешки
-                    if (mainForm.GetLogger().LogEnolaResponse("Плащания по документ", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Плащания по документ", response.Log, true) > 0)
                     {
                         return null;
                     }

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio.Utils;
 
 namespace welnerio.Services
@@ -36,9 +36,9 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    // LogEnolaResponse returns a count of logged errors; any count above zero
+                    // LogAldedorResponse returns a count of logged errors; any count above zero
                     // aborts the operation. Warnings or messages that yield zero let it complete.
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", response.Log) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", response.Log) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -87,7 +87,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", response.Log) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", response.Log) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -134,7 +134,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", response.Log) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", response.Log) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -177,7 +177,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", response.Log) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", response.Log) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -223,7 +223,7 @@ namespace welnerio.Services
                         return null;
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", response.Log) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", response.Log) > 0)
                     {
                         return null;
                     }
@@ -277,7 +277,7 @@ namespace welnerio.Services
                         return null;
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", response.Log) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", response.Log) > 0)
                     {
                         return null;
                     }
@@ -332,7 +332,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", response.Log) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", response.Log) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -381,7 +381,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", response.Log) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", response.Log) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -425,7 +425,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", response.Log) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", response.Log) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -467,7 +467,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", response.Log) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", response.Log) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -510,7 +510,7 @@ namespace welnerio.Services
                         return null;
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", response.Log) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", response.Log) > 0)
                     {
                         return null;
                     }
@@ -561,7 +561,7 @@ namespace welnerio.Services
                         return null;
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", response.Log) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", response.Log) > 0)
                     {
                         return null;
                     }
@@ -615,7 +615,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", response.Log) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", response.Log) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -660,7 +660,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", response.Log) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", response.Log) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -703,7 +703,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", response.Log) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", response.Log) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -801,7 +801,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", response.Log) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", response.Log) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -851,7 +851,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", response.Log) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", response.Log) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -900,7 +900,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", response.Log) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", response.Log) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -959,7 +959,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", response.Log) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", response.Log) > 0)
                     {
                         throw new ServiceException();
                     }

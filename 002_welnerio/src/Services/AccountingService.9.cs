@@ -1,5 +1,5 @@
 using DevExpress.XtraEditors;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio.Exceptions;
 using welnerio.Utils;
 using System;
@@ -43,10 +43,10 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"));
                         throw new ServiceException();
                     }
-                    // LogEnolaResponse shows the server's own log and returns a count that is
+                    // LogAldedorResponse shows the server's own log and returns a count that is
                     // above zero when that log holds errors. Those errors are already logged at
                     // that point, so the method only throws.
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", R.Log) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", R.Log) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -93,7 +93,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"));
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", R.Log) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", R.Log) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -138,7 +138,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"));
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", R.Log) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", R.Log) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -177,7 +177,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"));
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", R.Log) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", R.Log) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -220,7 +220,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"));
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Анулиране на М.О.", R.Log) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Анулиране на М.О.", R.Log) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -263,7 +263,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"));
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", R.Log) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", R.Log) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -310,7 +310,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"));
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на документ", R.Log) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на документ", R.Log) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -361,7 +361,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"));
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на протоколи за прихващане", R.Log) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на протоколи за прихващане", R.Log) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -409,7 +409,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"));
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", R.Log) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", R.Log) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -453,7 +453,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"));
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", R.Log) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", R.Log) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -499,7 +499,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"));
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", R.Log) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", R.Log) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -539,7 +539,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"));
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", R.Log) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", R.Log) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -579,7 +579,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"));
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", R.Log) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", R.Log) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -619,7 +619,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"));
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", R.Log) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", R.Log) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -658,7 +658,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"));
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", R.Log) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", R.Log) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -697,7 +697,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"));
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", R.Log) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", R.Log) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -736,7 +736,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"));
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", R.Log) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", R.Log) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -775,7 +775,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"));
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", R.Log) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", R.Log) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -816,7 +816,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"));
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", R.Log) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", R.Log) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -855,7 +855,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"));
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", R.Log) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", R.Log) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -908,7 +908,7 @@ namespace welnerio.Services
                     }
                     // Server-side errors also lead to null. Only exceptions raised during the call
                     // become a ServiceException.
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на артикул", R.Log) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на артикул", R.Log) > 0)
                     {
                         return null;
                     }

@@ -1,4 +1,4 @@
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using System;
 using System.Windows.Forms;
 using welnerio.Utils;
@@ -42,7 +42,7 @@ namespace welnerio.Services
                     // A count above zero means the server log carried errors, so the call fails
                     // even when a payload came back. The log is written before the payload check
                     // so server messages reach the user in either case.
-                    if (this.mainForm.GetLogger().LogEnolaResponse("Извличане на списък пратки", res.Log, true) > 0 /* if errors */) throw new ServiceException();
+                    if (this.mainForm.GetLogger().LogAldedorResponse("Извличане на списък пратки", res.Log, true) > 0 /* if errors */) throw new ServiceException();
                     // A response whose log holds no errors can still lack the payload. The "(2)"
                     // suffix tells this case apart from the "(1)" case of no response at all.
                     if (res.RoadCourseCargoManifestShipmentsSelectRes == null)
@@ -95,7 +95,7 @@ namespace welnerio.Services
                     }
                     // The label is the operation title the logger shows beside the server
                     // messages.
-                    if (this.mainForm.GetLogger().LogEnolaResponse("Създаване на карго манифест", res.Log, true) > 0 /* if errors */) throw new ServiceException();
+                    if (this.mainForm.GetLogger().LogAldedorResponse("Създаване на карго манифест", res.Log, true) > 0 /* if errors */) throw new ServiceException();
                     if (res.RoadCourseCargoManifestShipmentsCreateRes == null)
                     {
                         this.mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true);
@@ -141,7 +141,7 @@ namespace welnerio.Services
                         this.mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (this.mainForm.GetLogger().LogEnolaResponse("Създаване на свободен карго манифест", res.Log, true) > 0 /* if errors */) throw new ServiceException();
+                    if (this.mainForm.GetLogger().LogAldedorResponse("Създаване на свободен карго манифест", res.Log, true) > 0 /* if errors */) throw new ServiceException();
                     if (res.RoadCourseFreeCargoManifestCreateRes == null)
                     {
                         this.mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true);
@@ -187,7 +187,7 @@ namespace welnerio.Services
                         this.mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (this.mainForm.GetLogger().LogEnolaResponse("Създаване на товарен списък", res.Log, true) > 0 /* if errors */) throw new ServiceException();
+                    if (this.mainForm.GetLogger().LogAldedorResponse("Създаване на товарен списък", res.Log, true) > 0 /* if errors */) throw new ServiceException();
                     if (res.RoadCourseLoadingListCreateRes == null)
                     {
                         this.mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true);
@@ -233,7 +233,7 @@ namespace welnerio.Services
                         this.mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (this.mainForm.GetLogger().LogEnolaResponse("Създаване на заявка за транспорт", res.Log, true) > 0 /* if errors */) throw new ServiceException();
+                    if (this.mainForm.GetLogger().LogAldedorResponse("Създаване на заявка за транспорт", res.Log, true) > 0 /* if errors */) throw new ServiceException();
                     if (res.RoadCourseDropDeliveryListCreateRes == null)
                     {
                         this.mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true);
@@ -279,7 +279,7 @@ namespace welnerio.Services
                         this.mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (this.mainForm.GetLogger().LogEnolaResponse("Създаване на заявка за транспорт", res.Log, true) > 0 /* if errors */) throw new ServiceException();
+                    if (this.mainForm.GetLogger().LogAldedorResponse("Създаване на заявка за транспорт", res.Log, true) > 0 /* if errors */) throw new ServiceException();
                     if (res.RoadCourseCMRCreateRes == null)
                     {
                         this.mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true);
@@ -325,7 +325,7 @@ namespace welnerio.Services
                         this.mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (this.mainForm.GetLogger().LogEnolaResponse("Извличане на пратки за съдаване на CMR", res.Log, true) > 0 /* if errors */) throw new ServiceException();
+                    if (this.mainForm.GetLogger().LogAldedorResponse("Извличане на пратки за съдаване на CMR", res.Log, true) > 0 /* if errors */) throw new ServiceException();
                     if (res.RoadCourseCMRShipmentsSelectRes == null)
                     {
                         this.mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true);
@@ -371,7 +371,7 @@ namespace welnerio.Services
                         this.mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (this.mainForm.GetLogger().LogEnolaResponse("Създаване на празно CMR", res.Log, true) > 0 /* if errors */) throw new ServiceException();
+                    if (this.mainForm.GetLogger().LogAldedorResponse("Създаване на празно CMR", res.Log, true) > 0 /* if errors */) throw new ServiceException();
                     if (res.RoadCourseEmptyCMRCreateRes == null)
                     {
                         this.mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true);
@@ -420,7 +420,7 @@ namespace welnerio.Services
                         this.mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (this.mainForm.GetLogger().LogEnolaResponse("Създаване на Loading order", res.Log, true) > 0 /* if errors */) throw new ServiceException();
+                    if (this.mainForm.GetLogger().LogAldedorResponse("Създаване на Loading order", res.Log, true) > 0 /* if errors */) throw new ServiceException();
                     if (res.ShipmentLoadingOrderCreateRes == null)
                     {
                         this.mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true);
@@ -466,7 +466,7 @@ namespace welnerio.Services
                         this.mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (this.mainForm.GetLogger().LogEnolaResponse("Редактиране на Loading order", res.Log, true) > 0 /* if errors */) throw new ServiceException();
+                    if (this.mainForm.GetLogger().LogAldedorResponse("Редактиране на Loading order", res.Log, true) > 0 /* if errors */) throw new ServiceException();
                     if (res.ShipmentLoadingOrderUpdateRes == null)
                     {
                         this.mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true);
@@ -512,7 +512,7 @@ namespace welnerio.Services
                         this.mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (this.mainForm.GetLogger().LogEnolaResponse("Създаване на етикети на транспортни единици", res.Log, true) > 0 /* if errors */) throw new ServiceException();
+                    if (this.mainForm.GetLogger().LogAldedorResponse("Създаване на етикети на транспортни единици", res.Log, true) > 0 /* if errors */) throw new ServiceException();
                     if (res.ShipmentTuLabelsCreateRes == null)
                     {
                         this.mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true);
@@ -558,7 +558,7 @@ namespace welnerio.Services
                         this.mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (this.mainForm.GetLogger().LogEnolaResponse("Създаване на CMR", res.Log, true) > 0 /* if errors */) throw new ServiceException();
+                    if (this.mainForm.GetLogger().LogAldedorResponse("Създаване на CMR", res.Log, true) > 0 /* if errors */) throw new ServiceException();
                     if (res.ShipmentCMRCreateRes == null)
                     {
                         this.mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true);
@@ -604,7 +604,7 @@ namespace welnerio.Services
                         this.mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (this.mainForm.GetLogger().LogEnolaResponse("Създаване на CMR", res.Log, true) > 0 /* if errors */) throw new ServiceException();
+                    if (this.mainForm.GetLogger().LogAldedorResponse("Създаване на CMR", res.Log, true) > 0 /* if errors */) throw new ServiceException();
                     if (res.ShipmentBelmelorBillCreateRes == null)
                     {
                         this.mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true);
@@ -652,7 +652,7 @@ namespace welnerio.Services
                     }
                     // There is no payload to check here. A response with an error-free log counts
                     // as success.
-                    if (this.mainForm.GetLogger().LogEnolaResponse("Изпращане на партньор", res.Log, true) > 0 /* if errors */) throw new ServiceException();
+                    if (this.mainForm.GetLogger().LogAldedorResponse("Изпращане на партньор", res.Log, true) > 0 /* if errors */) throw new ServiceException();
                 }
             }
             catch (ServiceException)
@@ -691,7 +691,7 @@ namespace welnerio.Services
                         this.mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (this.mainForm.GetLogger().LogEnolaResponse("Създаване на етикети на транспортни единици", res.Log, true) > 0 /* if errors */) throw new ServiceException();
+                    if (this.mainForm.GetLogger().LogAldedorResponse("Създаване на етикети на транспортни единици", res.Log, true) > 0 /* if errors */) throw new ServiceException();
                     if (res.CDPickupDocumentCreateRes == null)
                     {
                         this.mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true);
@@ -738,7 +738,7 @@ namespace welnerio.Services
                         this.mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (this.mainForm.GetLogger().LogEnolaResponse("Създаване на етикети на транспортни единици", res.Log, true) > 0 /* if errors */) throw new ServiceException();
+                    if (this.mainForm.GetLogger().LogAldedorResponse("Създаване на етикети на транспортни единици", res.Log, true) > 0 /* if errors */) throw new ServiceException();
                     if (res.CDPickupDocumentCreateAllRes == null)
                     {
                         this.mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true);
@@ -786,7 +786,7 @@ namespace welnerio.Services
                         this.mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (this.mainForm.GetLogger().LogEnolaResponse("Създаване на етикети на транспортни единици", res.Log, true) > 0 /* if errors */) throw new ServiceException();
+                    if (this.mainForm.GetLogger().LogAldedorResponse("Създаване на етикети на транспортни единици", res.Log, true) > 0 /* if errors */) throw new ServiceException();
                     if (res.NE_MissingTransportUnitInventoryRes == null)
                     {
                         this.mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true);

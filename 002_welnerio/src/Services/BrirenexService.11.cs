@@ -1,4 +1,4 @@
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio.interfaces;
 using welnerio.Utils;
 using System;
@@ -11,17 +11,8 @@ namespace welnerio.Services
     /// and role keys, and either returns the payload or throws ServiceException. Callers only need
     /// to catch ServiceException, because every other exception is logged here and converted to it.
     /// </summary>
-    public class BrirenexService
+    public partial class BrirenexService
     {
-        /// <summary>
-        /// Read on every call, so each request carries the session key current at that moment.
-        /// </summary>
-        private IMainForm mainForm;
-        /// <summary>
-        /// Read on every call; the role key goes with each request next to the session key.
-        /// </summary>
-        private RoleContainer role;
-
         /// <summary>
         /// Sends the add-transport-units command for a cross-dock pickup document. The result is
         /// never null: a null envelope, logged errors or a null payload all end in
@@ -50,7 +41,7 @@ namespace welnerio.Services
                     // The server log is written before the payload is checked, so server messages
                     // are recorded even when the payload later turns out to be null. Any positive
                     // return value is treated as failure, even if a payload is present.
-                    if (mainForm.GetLogger().LogEnolaResponse($"Създаване на етикети на транспортни единици", resp.Log) > 0) { throw new ServiceException(); }
+                    if (mainForm.GetLogger().LogAldedorResponse($"Създаване на етикети на транспортни единици", resp.Log) > 0) { throw new ServiceException(); }
 
                     // Only checked after the server log shows no errors, so a payload that comes
                     // back together with errors is never returned.
@@ -101,7 +92,7 @@ namespace welnerio.Services
 
                     // A positive return value fails the call. The description text is only a label
                     // for the log entry and has no effect on the check.
-                    if (mainForm.GetLogger().LogEnolaResponse($"Създаване на етикети на транспортни единици", resp.Log) > 0) { throw new ServiceException(); }
+                    if (mainForm.GetLogger().LogAldedorResponse($"Създаване на етикети на транспортни единици", resp.Log) > 0) { throw new ServiceException(); }
 
                     if (resp.CDPickupDocumentRemoveTuRes is null)
                     {
@@ -146,7 +137,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse($"Създаване на етикети на транспортни единици", resp.Log) > 0) { throw new ServiceException(); }
+                    if (mainForm.GetLogger().LogAldedorResponse($"Създаване на етикети на транспортни единици", resp.Log) > 0) { throw new ServiceException(); }
 
                     if (resp.CDPickupDocumentCloseRes is null)
                     {
@@ -191,7 +182,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse($"Създаване на етикети на транспортни единици", resp.Log) > 0) { throw new ServiceException(); }
+                    if (mainForm.GetLogger().LogAldedorResponse($"Създаване на етикети на транспортни единици", resp.Log) > 0) { throw new ServiceException(); }
 
                     if (resp.CDPickupDocumentCancelRes is null)
                     {
@@ -236,7 +227,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse($"Създаване на етикети на транспортни единици", resp.Log) > 0) { throw new ServiceException(); }
+                    if (mainForm.GetLogger().LogAldedorResponse($"Създаване на етикети на транспортни единици", resp.Log) > 0) { throw new ServiceException(); }
 
                     if (resp.CDPickupDocumentSelectTusRes is null)
                     {
@@ -284,7 +275,7 @@ namespace welnerio.Services
 
                     // This check is the whole outcome of the call; the caller learns whether the
                     // customer is blocked only through an exception.
-                    if (mainForm.GetLogger().LogEnolaResponse($"Проверка за блокиране на клиента", resp.Log) > 0) { throw new ServiceException(); }
+                    if (mainForm.GetLogger().LogAldedorResponse($"Проверка за блокиране на клиента", resp.Log) > 0) { throw new ServiceException(); }
                 }
             }
             catch (ServiceException e)
@@ -321,7 +312,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse($"Установяване на митническия статус", resp.Log) > 0) { throw new ServiceException(); }
+                    if (mainForm.GetLogger().LogAldedorResponse($"Установяване на митническия статус", resp.Log) > 0) { throw new ServiceException(); }
 
                     // Only null is rejected here. A list with zero entries passes, so callers must
                     // handle an empty result themselves.
@@ -368,7 +359,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse($"Установяване на митническия статус", resp.Log) > 0) { throw new ServiceException(); }
+                    if (mainForm.GetLogger().LogAldedorResponse($"Установяване на митническия статус", resp.Log) > 0) { throw new ServiceException(); }
 
                     if (resp.Sgs is null)
                     {
@@ -414,7 +405,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse($"Установяване на митническия статус", resp.Log) > 0) { throw new ServiceException(); }
+                    if (mainForm.GetLogger().LogAldedorResponse($"Установяване на митническия статус", resp.Log) > 0) { throw new ServiceException(); }
 
                     // Passed through without a payload check. Callers must treat null as a
                     // possible result.
@@ -455,7 +446,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse($"Установяване на митническия статус", resp.Log) > 0) { throw new ServiceException(); }
+                    if (mainForm.GetLogger().LogAldedorResponse($"Установяване на митническия статус", resp.Log) > 0) { throw new ServiceException(); }
 
                     return resp.Sg;
                 }
@@ -494,7 +485,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse($"Търсене на курс", resp.Log) > 0) { throw new ServiceException(); }
+                    if (mainForm.GetLogger().LogAldedorResponse($"Търсене на курс", resp.Log) > 0) { throw new ServiceException(); }
 
                     if (resp.SearchCoursesRes is null)
                     {
@@ -538,7 +529,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse($"Локатор на курс", resp.Log) > 0) { throw new ServiceException(); }
+                    if (mainForm.GetLogger().LogAldedorResponse($"Локатор на курс", resp.Log) > 0) { throw new ServiceException(); }
 
                     if (resp.GetRoadCourseLocationsRes is null)
                     {
@@ -583,7 +574,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse($"Финансово прикючване на курс", resp.Log) > 0) { throw new ServiceException(); }
+                    if (mainForm.GetLogger().LogAldedorResponse($"Финансово прикючване на курс", resp.Log) > 0) { throw new ServiceException(); }
                 }
             }
             catch (ServiceException e)
@@ -620,7 +611,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse($"Отмяна на финансово прикючване на курс", resp.Log) > 0) { throw new ServiceException(); }
+                    if (mainForm.GetLogger().LogAldedorResponse($"Отмяна на финансово прикючване на курс", resp.Log) > 0) { throw new ServiceException(); }
                 }
             }
             catch (ServiceException e)
@@ -657,7 +648,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse($"Архивиране на курс", resp.Log) > 0) { throw new ServiceException(); }
+                    if (mainForm.GetLogger().LogAldedorResponse($"Архивиране на курс", resp.Log) > 0) { throw new ServiceException(); }
                 }
             }
             catch (ServiceException e)
@@ -694,7 +685,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse($"Track&Trace за клиенти", resp.Log) > 0) { throw new ServiceException(); }
+                    if (mainForm.GetLogger().LogAldedorResponse($"Track&Trace за клиенти", resp.Log) > 0) { throw new ServiceException(); }
 
                     if (resp.ShipmentTrackingEELoadRes is null)
                     {
@@ -739,7 +730,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse($"Анулиране на планиране на пратка в курс", resp.Log) > 0) { throw new ServiceException(); }
+                    if (mainForm.GetLogger().LogAldedorResponse($"Анулиране на планиране на пратка в курс", resp.Log) > 0) { throw new ServiceException(); }
 
                     if (resp.RoadCourseShipmentPlanOffRes is null)
                     {
@@ -784,7 +775,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse($"Анулиране на планиране на пратка в курс", resp.Log) > 0) { throw new ServiceException(); }
+                    if (mainForm.GetLogger().LogAldedorResponse($"Анулиране на планиране на пратка в курс", resp.Log) > 0) { throw new ServiceException(); }
 
                     if (resp.RoadCourseShipmentTotalLossRes is null)
                     {
@@ -829,7 +820,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse($"Извличане на активни пратки", resp.Log) > 0) { throw new ServiceException(); }
+                    if (mainForm.GetLogger().LogAldedorResponse($"Извличане на активни пратки", resp.Log) > 0) { throw new ServiceException(); }
 
                     if (resp.ShipmentActiveSelectRes is null)
                     {

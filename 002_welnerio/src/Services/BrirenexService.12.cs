@@ -1,5 +1,5 @@
 using DevExpress.XtraSpreadsheet.Model;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio.Utils;
 using HtmlAgilityPack;
 using System;
@@ -15,32 +15,25 @@ namespace welnerio.Services
     /// failure has been logged, so callers only need to catch ServiceException and never log it
     /// again.
     /// </summary>
-    public class BrirenexService
+    public partial class BrirenexService
     {
-        /// <summary>
-        /// Session key and role key are read on every call, not cached, so each request carries
-        /// whatever values mainForm and role hold at that moment.
-        /// </summary>
-        private IMainForm mainForm;
-        private enolasoapclient.EnolaSvc.RoleContainer role;
-
         /// <summary>
         /// Returns the active road courses. A server error list, a missing response or a missing
         /// payload all end in ServiceException.
         /// </summary>
-        public enolasoapclient.EnolaSvc.CourseActiveSelectRes CourseActiveSelect()
+        public enolasoapclient.AldedorSvc.CourseActiveSelectRes CourseActiveSelect()
         {
             try
             {
                 // A new WCF client is created for each call and disposed by the using block, so no
                 // channel state is shared between calls.
-                using (var client = new enolasoapclient.EnolaSvc.IenolasvcClient())
+                using (var client = new enolasoapclient.AldedorSvc.IenolasvcClient())
                 {
-                    var response = client.BRIRENEX_RoadCourseControl(new enolasoapclient.EnolaSvc.BRIRENEX_RoadCourseControlRequest()
+                    var response = client.BRIRENEX_RoadCourseControl(new enolasoapclient.AldedorSvc.BRIRENEX_RoadCourseControlRequest()
                     {
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
-                        Command = enolasoapclient.EnolaSvc.RoadCourseControlCommandTypes.CourseActiveSelect
+                        Command = enolasoapclient.AldedorSvc.RoadCourseControlCommandTypes.CourseActiveSelect
                     });
                     // This check must come before the response.Log access below, or a null
                     // response would surface as a NullReferenceException with a less specific
@@ -53,10 +46,10 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    // LogEnolaResponse returns a count of logged server errors. Any count above
+                    // LogAldedorResponse returns a count of logged server errors. Any count above
                     // zero aborts the call. The errors are already logged at this point, so only
                     // the exception is thrown here.
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на активни курсове", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на активни курсове", response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -85,17 +78,17 @@ namespace welnerio.Services
         /// Req is passed to the server as given. This method does no checking of its own on Req,
         /// including null.
         /// </summary>
-        public enolasoapclient.EnolaSvc.CourseFinanceStatisticsSelectRes CourseFinanceStatisticsSelect(enolasoapclient.EnolaSvc.CourseFinanceStatisticsSelectReq Req)
+        public enolasoapclient.AldedorSvc.CourseFinanceStatisticsSelectRes CourseFinanceStatisticsSelect(enolasoapclient.AldedorSvc.CourseFinanceStatisticsSelectReq Req)
         {
             try
             {
-                using (var client = new enolasoapclient.EnolaSvc.IenolasvcClient())
+                using (var client = new enolasoapclient.AldedorSvc.IenolasvcClient())
                 {
-                    var response = client.BRIRENEX_RoadCourseControl(new enolasoapclient.EnolaSvc.BRIRENEX_RoadCourseControlRequest()
+                    var response = client.BRIRENEX_RoadCourseControl(new enolasoapclient.AldedorSvc.BRIRENEX_RoadCourseControlRequest()
                     {
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
-                        Command = enolasoapclient.EnolaSvc.RoadCourseControlCommandTypes.CourseFinanceStatisticsSelect,
+                        Command = enolasoapclient.AldedorSvc.RoadCourseControlCommandTypes.CourseFinanceStatisticsSelect,
                         CourseFinanceStatisticsSelectReq = Req
                     });
                     if (response == null)
@@ -103,7 +96,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на финансови позиции", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на финансови позиции", response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -130,17 +123,17 @@ namespace welnerio.Services
         /// Runs the NC check of shipment arrival statuses through the shipment control endpoint,
         /// not the road course endpoint.
         /// </summary>
-        public enolasoapclient.EnolaSvc.ShipmentArrivalStatusNCCheckRes ShipmentArrivalStatusNCCheck(enolasoapclient.EnolaSvc.ShipmentArrivalStatusNCCheckReq Req)
+        public enolasoapclient.AldedorSvc.ShipmentArrivalStatusNCCheckRes ShipmentArrivalStatusNCCheck(enolasoapclient.AldedorSvc.ShipmentArrivalStatusNCCheckReq Req)
         {
             try
             {
-                using (var client = new enolasoapclient.EnolaSvc.IenolasvcClient())
+                using (var client = new enolasoapclient.AldedorSvc.IenolasvcClient())
                 {
-                    var response = client.BRIRENEX_ShipmentControl(new enolasoapclient.EnolaSvc.BRIRENEX_ShipmentControlRequest()
+                    var response = client.BRIRENEX_ShipmentControl(new enolasoapclient.AldedorSvc.BRIRENEX_ShipmentControlRequest()
                     {
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
-                        Command = enolasoapclient.EnolaSvc.ShipmentControllCommandTypes.ShipmentArrivalStatusNCCheck,
+                        Command = enolasoapclient.AldedorSvc.ShipmentControllCommandTypes.ShipmentArrivalStatusNCCheck,
                         ShipmentArrivalStatusNCCheckReq = Req
                     });
                     if (response == null)
@@ -148,7 +141,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("NC фиксиране на статус на пратка", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("NC фиксиране на статус на пратка", response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -175,17 +168,17 @@ namespace welnerio.Services
         /// Adds a shipment to a course. It shares the road course control endpoint with the removal
         /// and selection calls and differs only in Command and the request field set.
         /// </summary>
-        public enolasoapclient.EnolaSvc.RoadCourseShipmentAddRes RoadCourseShipmentAdd(enolasoapclient.EnolaSvc.RoadCourseShipmentAddReq Req)
+        public enolasoapclient.AldedorSvc.RoadCourseShipmentAddRes RoadCourseShipmentAdd(enolasoapclient.AldedorSvc.RoadCourseShipmentAddReq Req)
         {
             try
             {
-                using (var client = new enolasoapclient.EnolaSvc.IenolasvcClient())
+                using (var client = new enolasoapclient.AldedorSvc.IenolasvcClient())
                 {
-                    var response = client.BRIRENEX_RoadCourseControl(new enolasoapclient.EnolaSvc.BRIRENEX_RoadCourseControlRequest()
+                    var response = client.BRIRENEX_RoadCourseControl(new enolasoapclient.AldedorSvc.BRIRENEX_RoadCourseControlRequest()
                     {
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
-                        Command = enolasoapclient.EnolaSvc.RoadCourseControlCommandTypes.RoadCourseShipmentAdd,
+                        Command = enolasoapclient.AldedorSvc.RoadCourseControlCommandTypes.RoadCourseShipmentAdd,
                         RoadCourseShipmentAddReq = Req
                     });
                     if (response == null)
@@ -193,10 +186,10 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    // The label passed to LogEnolaResponse is the same text used in
+                    // The label passed to LogAldedorResponse is the same text used in
                     // RoadCourseShipmentRemove, so log entries from the two calls carry the same
                     // heading.
-                    if (mainForm.GetLogger().LogEnolaResponse("Анулиране на планиране на пратка в курс", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Анулиране на планиране на пратка в курс", response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -223,17 +216,17 @@ namespace welnerio.Services
         /// Removes a shipment from a course. A result object is required: a successful server log
         /// with no RoadCourseShipmentRemoveRes still throws.
         /// </summary>
-        public enolasoapclient.EnolaSvc.RoadCourseShipmentRemoveRes RoadCourseShipmentRemove(enolasoapclient.EnolaSvc.RoadCourseShipmentRemoveReq Req)
+        public enolasoapclient.AldedorSvc.RoadCourseShipmentRemoveRes RoadCourseShipmentRemove(enolasoapclient.AldedorSvc.RoadCourseShipmentRemoveReq Req)
         {
             try
             {
-                using (var client = new enolasoapclient.EnolaSvc.IenolasvcClient())
+                using (var client = new enolasoapclient.AldedorSvc.IenolasvcClient())
                 {
-                    var response = client.BRIRENEX_RoadCourseControl(new enolasoapclient.EnolaSvc.BRIRENEX_RoadCourseControlRequest()
+                    var response = client.BRIRENEX_RoadCourseControl(new enolasoapclient.AldedorSvc.BRIRENEX_RoadCourseControlRequest()
                     {
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
-                        Command = enolasoapclient.EnolaSvc.RoadCourseControlCommandTypes.RoadCourseShipmentRemove,
+                        Command = enolasoapclient.AldedorSvc.RoadCourseControlCommandTypes.RoadCourseShipmentRemove,
                         RoadCourseShipmentRemoveReq = Req
                     });
                     if (response == null)
@@ -241,7 +234,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Анулиране на планиране на пратка в курс", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Анулиране на планиране на пратка в курс", response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -268,17 +261,17 @@ namespace welnerio.Services
         /// Fetches the parameters for an administrative add. It returns them only, and this call
         /// does not itself add a shipment.
         /// </summary>
-        public enolasoapclient.EnolaSvc.RoadCourseShipmentAdministrativeAddParametersGetRes RoadCourseShipmentAdministrativeAddParametersGet(enolasoapclient.EnolaSvc.RoadCourseShipmentAdministrativeAddParametersGetReq Req)
+        public enolasoapclient.AldedorSvc.RoadCourseShipmentAdministrativeAddParametersGetRes RoadCourseShipmentAdministrativeAddParametersGet(enolasoapclient.AldedorSvc.RoadCourseShipmentAdministrativeAddParametersGetReq Req)
         {
             try
             {
-                using (var client = new enolasoapclient.EnolaSvc.IenolasvcClient())
+                using (var client = new enolasoapclient.AldedorSvc.IenolasvcClient())
                 {
-                    var response = client.BRIRENEX_RoadCourseControl(new enolasoapclient.EnolaSvc.BRIRENEX_RoadCourseControlRequest()
+                    var response = client.BRIRENEX_RoadCourseControl(new enolasoapclient.AldedorSvc.BRIRENEX_RoadCourseControlRequest()
                     {
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
-                        Command = enolasoapclient.EnolaSvc.RoadCourseControlCommandTypes.RoadCourseShipmentAdministrativeAddParametersGet,
+                        Command = enolasoapclient.AldedorSvc.RoadCourseControlCommandTypes.RoadCourseShipmentAdministrativeAddParametersGet,
                         RoadCourseShipmentAdministrativeAddParametersGetReq = Req
                     });
                     if (response == null)
@@ -286,7 +279,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Административно добавяне на пратка в курс", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Административно добавяне на пратка в курс", response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -313,17 +306,17 @@ namespace welnerio.Services
         /// Looks up a warehouse location by barcode through the WMS endpoint. Barcode is forwarded
         /// unchanged, with no trimming and no empty check here.
         /// </summary>
-        public enolasoapclient.EnolaSvc.WarehouseLocationContainer GetWarehouseLocationByBarcode(String Barcode)
+        public enolasoapclient.AldedorSvc.WarehouseLocationContainer GetWarehouseLocationByBarcode(String Barcode)
         {
             try
             {
-                using (var client = new enolasoapclient.EnolaSvc.IenolasvcClient())
+                using (var client = new enolasoapclient.AldedorSvc.IenolasvcClient())
                 {
-                    var response = client.WMS_LocationControl(new enolasoapclient.EnolaSvc.WMS_LocationControlRequest()
+                    var response = client.WMS_LocationControl(new enolasoapclient.AldedorSvc.WMS_LocationControlRequest()
                     {
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
-                        Command = enolasoapclient.EnolaSvc.WarehouseLocationControlCommandTypes.WarehouseLocationGetByBarcode,
+                        Command = enolasoapclient.AldedorSvc.WarehouseLocationControlCommandTypes.WarehouseLocationGetByBarcode,
                         Barcode = Barcode
                     });
                     if (response == null)
@@ -331,7 +324,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на складов адрес", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на складов адрес", response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -365,13 +358,13 @@ namespace welnerio.Services
         {
             try
             {
-                using (var client = new enolasoapclient.EnolaSvc.IenolasvcClient())
+                using (var client = new enolasoapclient.AldedorSvc.IenolasvcClient())
                 {
-                    var response = client.BRIRENEX_ShipmentControl(new enolasoapclient.EnolaSvc.BRIRENEX_ShipmentControlRequest()
+                    var response = client.BRIRENEX_ShipmentControl(new enolasoapclient.AldedorSvc.BRIRENEX_ShipmentControlRequest()
                     {
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
-                        Command = enolasoapclient.EnolaSvc.ShipmentControllCommandTypes.SfiltersCreate,
+                        Command = enolasoapclient.AldedorSvc.ShipmentControllCommandTypes.SfiltersCreate,
                     });
                     if (response == null)
                     {
@@ -380,7 +373,7 @@ namespace welnerio.Services
                     }
                     // Void methods have no payload check. Success here means only that the server
                     // returned a response with no logged errors.
-                    if (mainForm.GetLogger().LogEnolaResponse("Създаване на индекса на S филтрите", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Създаване на индекса на S филтрите", response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -405,13 +398,13 @@ namespace welnerio.Services
         {
             try
             {
-                using (var client = new enolasoapclient.EnolaSvc.IenolasvcClient())
+                using (var client = new enolasoapclient.AldedorSvc.IenolasvcClient())
                 {
-                    var response = client.BRIRENEX_ShipmentControl(new enolasoapclient.EnolaSvc.BRIRENEX_ShipmentControlRequest()
+                    var response = client.BRIRENEX_ShipmentControl(new enolasoapclient.AldedorSvc.BRIRENEX_ShipmentControlRequest()
                     {
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
-                        Command = enolasoapclient.EnolaSvc.ShipmentControllCommandTypes.SFilterShipmentIndexCreate,
+                        Command = enolasoapclient.AldedorSvc.ShipmentControllCommandTypes.SFilterShipmentIndexCreate,
                         SFilterShipmentIndexCreateReq = Req
                     });
                     if (response == null)
@@ -419,7 +412,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Индексиране на пратка", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Индексиране на пратка", response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -443,13 +436,13 @@ namespace welnerio.Services
         {
             try
             {
-                using (var client = new enolasoapclient.EnolaSvc.IenolasvcClient())
+                using (var client = new enolasoapclient.AldedorSvc.IenolasvcClient())
                 {
-                    var response = client.BRIRENEX_ShipmentControl(new enolasoapclient.EnolaSvc.BRIRENEX_ShipmentControlRequest()
+                    var response = client.BRIRENEX_ShipmentControl(new enolasoapclient.AldedorSvc.BRIRENEX_ShipmentControlRequest()
                     {
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
-                        Command = enolasoapclient.EnolaSvc.ShipmentControllCommandTypes.SFilterCourseIndexCreate,
+                        Command = enolasoapclient.AldedorSvc.ShipmentControllCommandTypes.SFilterCourseIndexCreate,
                         SFilterCourseIndexCreateReq = Req
                     });
                     if (response == null)
@@ -457,7 +450,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Индексиране на курс", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Индексиране на курс", response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -478,17 +471,17 @@ namespace welnerio.Services
         /// Creates or updates S filters for a profile and returns the server result, which must be
         /// non-null.
         /// </summary>
-        public enolasoapclient.EnolaSvc.SfiltersCreateForProfileCreateOrUpdateRes SfiltersCreateForProfileCreateOrUpdate(enolasoapclient.EnolaSvc.SfiltersCreateForProfileCreateOrUpdateReq Req)
+        public enolasoapclient.AldedorSvc.SfiltersCreateForProfileCreateOrUpdateRes SfiltersCreateForProfileCreateOrUpdate(enolasoapclient.AldedorSvc.SfiltersCreateForProfileCreateOrUpdateReq Req)
         {
             try
             {
-                using (var client = new enolasoapclient.EnolaSvc.IenolasvcClient())
+                using (var client = new enolasoapclient.AldedorSvc.IenolasvcClient())
                 {
-                    var response = client.BRIRENEX_ShipmentControl(new enolasoapclient.EnolaSvc.BRIRENEX_ShipmentControlRequest()
+                    var response = client.BRIRENEX_ShipmentControl(new enolasoapclient.AldedorSvc.BRIRENEX_ShipmentControlRequest()
                     {
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
-                        Command = enolasoapclient.EnolaSvc.ShipmentControllCommandTypes.SfiltersCreateForProfileCreateOrUpdate,
+                        Command = enolasoapclient.AldedorSvc.ShipmentControllCommandTypes.SfiltersCreateForProfileCreateOrUpdate,
                         SfiltersCreateForProfileCreateOrUpdateReq = Req
                     });
                     if (response == null)
@@ -496,7 +489,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Създаване на индекса на S филтрите", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Създаване на индекса на S филтрите", response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -523,17 +516,17 @@ namespace welnerio.Services
         /// Checks S filters for the avio case. The log label is the same as the index creation
         /// label, so server errors from this call appear under that heading.
         /// </summary>
-        public enolasoapclient.EnolaSvc.SfiltersAvioCheckRes SfiltersAvioCheck(enolasoapclient.EnolaSvc.SfiltersAvioCheckReq Req)
+        public enolasoapclient.AldedorSvc.SfiltersAvioCheckRes SfiltersAvioCheck(enolasoapclient.AldedorSvc.SfiltersAvioCheckReq Req)
         {
             try
             {
-                using (var client = new enolasoapclient.EnolaSvc.IenolasvcClient())
+                using (var client = new enolasoapclient.AldedorSvc.IenolasvcClient())
                 {
-                    var response = client.BRIRENEX_ShipmentControl(new enolasoapclient.EnolaSvc.BRIRENEX_ShipmentControlRequest()
+                    var response = client.BRIRENEX_ShipmentControl(new enolasoapclient.AldedorSvc.BRIRENEX_ShipmentControlRequest()
                     {
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
-                        Command = enolasoapclient.EnolaSvc.ShipmentControllCommandTypes.SfiltersAvioCheck,
+                        Command = enolasoapclient.AldedorSvc.ShipmentControllCommandTypes.SfiltersAvioCheck,
                         SfiltersAvioCheckReq = Req
                     });
                     if (response == null)
@@ -541,7 +534,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Създаване на индекса на S филтрите", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Създаване на индекса на S филтрите", response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -568,17 +561,17 @@ namespace welnerio.Services
         /// Checks S filters for the sea case. Like the avio check, it logs under the index creation
         /// label.
         /// </summary>
-        public enolasoapclient.EnolaSvc.SfiltersSeaCheckRes SfiltersSeaCheck(enolasoapclient.EnolaSvc.SfiltersSeaCheckReq Req)
+        public enolasoapclient.AldedorSvc.SfiltersSeaCheckRes SfiltersSeaCheck(enolasoapclient.AldedorSvc.SfiltersSeaCheckReq Req)
         {
             try
             {
-                using (var client = new enolasoapclient.EnolaSvc.IenolasvcClient())
+                using (var client = new enolasoapclient.AldedorSvc.IenolasvcClient())
                 {
-                    var response = client.BRIRENEX_ShipmentControl(new enolasoapclient.EnolaSvc.BRIRENEX_ShipmentControlRequest()
+                    var response = client.BRIRENEX_ShipmentControl(new enolasoapclient.AldedorSvc.BRIRENEX_ShipmentControlRequest()
                     {
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
-                        Command = enolasoapclient.EnolaSvc.ShipmentControllCommandTypes.SfiltersSeaCheck,
+                        Command = enolasoapclient.AldedorSvc.ShipmentControllCommandTypes.SfiltersSeaCheck,
                         SfiltersSeaCheckReq = Req
                     });
                     if (response == null)
@@ -586,7 +579,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Създаване на индекса на S филтрите", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Създаване на индекса на S филтрите", response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -617,13 +610,13 @@ namespace welnerio.Services
         {
             try
             {
-                using (var client = new enolasoapclient.EnolaSvc.IenolasvcClient())
+                using (var client = new enolasoapclient.AldedorSvc.IenolasvcClient())
                 {
-                    var response = client.BRIRENEX_ShipmentControl(new enolasoapclient.EnolaSvc.BRIRENEX_ShipmentControlRequest()
+                    var response = client.BRIRENEX_ShipmentControl(new enolasoapclient.AldedorSvc.BRIRENEX_ShipmentControlRequest()
                     {
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
-                        Command = enolasoapclient.EnolaSvc.ShipmentControllCommandTypes.DamageToShipmentRegister,
+                        Command = enolasoapclient.AldedorSvc.ShipmentControllCommandTypes.DamageToShipmentRegister,
                         DamageToShipmentRegisterReq = Req
                     });
                     if (response == null)
@@ -631,7 +624,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Регистриране на щета", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Регистриране на щета", response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -656,13 +649,13 @@ namespace welnerio.Services
         {
             try
             {
-                using (var client = new enolasoapclient.EnolaSvc.IenolasvcClient())
+                using (var client = new enolasoapclient.AldedorSvc.IenolasvcClient())
                 {
-                    var response = client.BRIRENEX_ShipmentControl(new enolasoapclient.EnolaSvc.BRIRENEX_ShipmentControlRequest()
+                    var response = client.BRIRENEX_ShipmentControl(new enolasoapclient.AldedorSvc.BRIRENEX_ShipmentControlRequest()
                     {
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
-                        Command = enolasoapclient.EnolaSvc.ShipmentControllCommandTypes.DamageToShipmentEdit,
+                        Command = enolasoapclient.AldedorSvc.ShipmentControllCommandTypes.DamageToShipmentEdit,
                         DamageToShipmentEditReq = Req
                     });
                     if (response == null)
@@ -670,7 +663,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Редактиране на щета", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Редактиране на щета", response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -695,13 +688,13 @@ namespace welnerio.Services
         {
             try
             {
-                using (var client = new enolasoapclient.EnolaSvc.IenolasvcClient())
+                using (var client = new enolasoapclient.AldedorSvc.IenolasvcClient())
                 {
-                    var response = client.BRIRENEX_ShipmentControl(new enolasoapclient.EnolaSvc.BRIRENEX_ShipmentControlRequest()
+                    var response = client.BRIRENEX_ShipmentControl(new enolasoapclient.AldedorSvc.BRIRENEX_ShipmentControlRequest()
                     {
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
-                        Command = enolasoapclient.EnolaSvc.ShipmentControllCommandTypes.DamageToShipmentDelete,
+                        Command = enolasoapclient.AldedorSvc.ShipmentControllCommandTypes.DamageToShipmentDelete,
                         DamageToShipmentDeleteReq = Req
                     });
                     if (response == null)
@@ -709,7 +702,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Изтриване на щета", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Изтриване на щета", response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -730,17 +723,17 @@ namespace welnerio.Services
         /// Returns the server's list directly, without copying it. An empty list is a valid result,
         /// while a null list is treated as a failure.
         /// </summary>
-        public List<enolasoapclient.EnolaSvc.ShipmentDamageDTO> ShipmentDamagesGet(enolasoapclient.EnolaSvc.ShipmentDamagesGetReq Req)
+        public List<enolasoapclient.AldedorSvc.ShipmentDamageDTO> ShipmentDamagesGet(enolasoapclient.AldedorSvc.ShipmentDamagesGetReq Req)
         {
             try
             {
-                using (var client = new enolasoapclient.EnolaSvc.IenolasvcClient())
+                using (var client = new enolasoapclient.AldedorSvc.IenolasvcClient())
                 {
-                    var response = client.BRIRENEX_ShipmentControl(new enolasoapclient.EnolaSvc.BRIRENEX_ShipmentControlRequest()
+                    var response = client.BRIRENEX_ShipmentControl(new enolasoapclient.AldedorSvc.BRIRENEX_ShipmentControlRequest()
                     {
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
-                        Command = enolasoapclient.EnolaSvc.ShipmentControllCommandTypes.ShipmentDamagesGet,
+                        Command = enolasoapclient.AldedorSvc.ShipmentControllCommandTypes.ShipmentDamagesGet,
                         ShipmentDamagesGetReq = Req
                     });
                     if (response == null)
@@ -748,7 +741,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на щети", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на щети", response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -775,17 +768,17 @@ namespace welnerio.Services
         /// Saves an external vehicle using the ExternalTransportUpdate command. The same call is
         /// used whatever the contents of Req, and the server decides how to handle it.
         /// </summary>
-        public enolasoapclient.EnolaSvc.ExternalTransportSaveRes ExternalTransportSave(enolasoapclient.EnolaSvc.ExternalTransportSaveReq Req)
+        public enolasoapclient.AldedorSvc.ExternalTransportSaveRes ExternalTransportSave(enolasoapclient.AldedorSvc.ExternalTransportSaveReq Req)
         {
             try
             {
-                using (var client = new enolasoapclient.EnolaSvc.IenolasvcClient())
+                using (var client = new enolasoapclient.AldedorSvc.IenolasvcClient())
                 {
-                    var response = client.BRIRENEX_ExternalTransportControl(new enolasoapclient.EnolaSvc.BRIRENEX_ExternalTransportControlRequest()
+                    var response = client.BRIRENEX_ExternalTransportControl(new enolasoapclient.AldedorSvc.BRIRENEX_ExternalTransportControlRequest()
                     {
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
-                        Command = enolasoapclient.EnolaSvc.BRIRENEX_ExternalTransportControlCommandTypes.ExternalTransportUpdate,
+                        Command = enolasoapclient.AldedorSvc.BRIRENEX_ExternalTransportControlCommandTypes.ExternalTransportUpdate,
                         ExternalTransportSaveReq = Req
                     });
                     if (response == null)
@@ -793,7 +786,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Запис на транспортно средство", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Запис на транспортно средство", response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -820,17 +813,17 @@ namespace welnerio.Services
         /// Loads the data of an external vehicle. A null ExternalTransportLoadRes throws and is
         /// never passed on as "not found".
         /// </summary>
-        public enolasoapclient.EnolaSvc.ExternalTransportLoadRes ExternalTransportLoad(enolasoapclient.EnolaSvc.ExternalTransportLoadReq Req)
+        public enolasoapclient.AldedorSvc.ExternalTransportLoadRes ExternalTransportLoad(enolasoapclient.AldedorSvc.ExternalTransportLoadReq Req)
         {
             try
             {
-                using (var client = new enolasoapclient.EnolaSvc.IenolasvcClient())
+                using (var client = new enolasoapclient.AldedorSvc.IenolasvcClient())
                 {
-                    var response = client.BRIRENEX_ExternalTransportControl(new enolasoapclient.EnolaSvc.BRIRENEX_ExternalTransportControlRequest()
+                    var response = client.BRIRENEX_ExternalTransportControl(new enolasoapclient.AldedorSvc.BRIRENEX_ExternalTransportControlRequest()
                     {
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
-                        Command = enolasoapclient.EnolaSvc.BRIRENEX_ExternalTransportControlCommandTypes.ExternalTransportLoad,
+                        Command = enolasoapclient.AldedorSvc.BRIRENEX_ExternalTransportControlCommandTypes.ExternalTransportLoad,
                         ExternalTransportLoadReq = Req
                     });
                     if (response == null)
@@ -838,7 +831,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на данни за транспортно средство", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на данни за транспортно средство", response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }

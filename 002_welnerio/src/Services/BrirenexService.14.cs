@@ -1,4 +1,4 @@
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio.Utils;
 using System;
 
@@ -46,11 +46,11 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    // LogEnolaResponse returns a count that is above zero when the service
+                    // LogAldedorResponse returns a count that is above zero when the service
                     // reported errors in Reply.Log, and the response is treated as failed. A zero
                     // or negative count lets the method go on to the payload check. The call logs
                     // the messages itself, so only the throw is needed here.
-                    if (mainForm.GetLogger().LogEnolaResponse("Изключване на пратка от проткол.", Reply.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Изключване на пратка от проткол.", Reply.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -112,7 +112,7 @@ namespace welnerio.Services
 
                     // A positive count of service errors aborts the call; the messages are already
                     // logged.
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на отговорни лица за отчитане на наложен платеж", Reply.Log,true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на отговорни лица за отчитане на наложен платеж", Reply.Log,true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -166,7 +166,7 @@ namespace welnerio.Services
 
                     // The P1, P2 and P3 select methods share this log caption, so the log does not
                     // tell which protocol type failed.
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на протоколи за отчитане", Reply.Log,true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на протоколи за отчитане", Reply.Log,true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -214,7 +214,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на протоколи за отчитане", Reply.Log,true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на протоколи за отчитане", Reply.Log,true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -263,7 +263,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на протоколи за отчитане", Reply.Log,true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на протоколи за отчитане", Reply.Log,true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -315,7 +315,7 @@ namespace welnerio.Services
 
                     // The confirm methods for P1, P2, P3 and P1 office all log under the same
                     // caption.
-                    if (mainForm.GetLogger().LogEnolaResponse("Потвърждаване на протокол", Reply.Log,true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Потвърждаване на протокол", Reply.Log,true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -365,7 +365,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Анулиране на протокол", Reply.Log,true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Анулиране на протокол", Reply.Log,true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -416,7 +416,7 @@ namespace welnerio.Services
                     }
 
                     // The three print methods share one log caption.
-                    if (mainForm.GetLogger().LogEnolaResponse("Печат на протокол", Reply.Log,true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Печат на протокол", Reply.Log,true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -465,7 +465,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Печат на протокол", Reply.Log,true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Печат на протокол", Reply.Log,true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -514,7 +514,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Печат на протокол", Reply.Log,true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Печат на протокол", Reply.Log,true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -563,7 +563,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Потвърждаване на протокол", Reply.Log,true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Потвърждаване на протокол", Reply.Log,true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -613,7 +613,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Потвърждаване на протокол", Reply.Log,true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Потвърждаване на протокол", Reply.Log,true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -662,7 +662,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на протокол", Reply.Log,true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на протокол", Reply.Log,true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -710,7 +710,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на протокол", Reply.Log,true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на протокол", Reply.Log,true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -759,7 +759,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на протокол", Reply.Log,true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на протокол", Reply.Log,true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -810,7 +810,7 @@ namespace welnerio.Services
 
                     // This method uses the "load protocol" caption, so errors from it look like
                     // protocol-load errors in the log.
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на протокол", Reply.Log,true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на протокол", Reply.Log,true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -859,7 +859,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Потвърждаване на протокол", Reply.Log,true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Потвърждаване на протокол", Reply.Log,true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -911,7 +911,7 @@ namespace welnerio.Services
 
                     // Errors are logged under the payout caption even though this call only
                     // selects.
-                    if (mainForm.GetLogger().LogEnolaResponse("Изплащане на протокол", Reply.Log,true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Изплащане на протокол", Reply.Log,true) > 0)
                     {
                         throw new ServiceException();
                     }

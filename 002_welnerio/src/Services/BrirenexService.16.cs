@@ -1,6 +1,6 @@
 using System;
 
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 
 using welnerio.Utils;
 
@@ -45,10 +45,10 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    // LogEnolaResponse records the server's own log entries under the given label.
+                    // LogAldedorResponse records the server's own log entries under the given label.
                     // A positive return marks the call as failed even when a payload came back, so
                     // the payload is never returned in that case.
-                    int res = mainForm.GetLogger().LogEnolaResponse("Транспортна схема", resp.Log, true);
+                    int res = mainForm.GetLogger().LogAldedorResponse("Транспортна схема", resp.Log, true);
                     if (res > 0)
                         throw new ServiceException();
 
@@ -101,7 +101,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    int res = mainForm.GetLogger().LogEnolaResponse("Транспортна схема", resp.Log, true);
+                    int res = mainForm.GetLogger().LogAldedorResponse("Транспортна схема", resp.Log, true);
                     if (res > 0)
                         throw new ServiceException();
 
@@ -149,7 +149,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    int res = mainForm.GetLogger().LogEnolaResponse("Транспортна схема", resp.Log, true);
+                    int res = mainForm.GetLogger().LogAldedorResponse("Транспортна схема", resp.Log, true);
                     if (res > 0)
                         throw new ServiceException();
 
@@ -197,7 +197,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    int res = mainForm.GetLogger().LogEnolaResponse("Транспортна схема", resp.Log, true);
+                    int res = mainForm.GetLogger().LogAldedorResponse("Транспортна схема", resp.Log, true);
                     if (res > 0)
                         throw new ServiceException();
 
@@ -245,7 +245,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    int res = mainForm.GetLogger().LogEnolaResponse("Транспортна схема", resp.Log, true);
+                    int res = mainForm.GetLogger().LogAldedorResponse("Транспортна схема", resp.Log, true);
                     if (res > 0)
                         throw new ServiceException();
 
@@ -293,7 +293,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    int res = mainForm.GetLogger().LogEnolaResponse("Транспортна схема", resp.Log, true);
+                    int res = mainForm.GetLogger().LogAldedorResponse("Транспортна схема", resp.Log, true);
                     if (res > 0)
                         throw new ServiceException();
 
@@ -340,7 +340,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    int res = mainForm.GetLogger().LogEnolaResponse("Транспортна схема", resp.Log, true);
+                    int res = mainForm.GetLogger().LogAldedorResponse("Транспортна схема", resp.Log, true);
                     if (res > 0)
                         throw new ServiceException();
 
@@ -387,7 +387,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    int res = mainForm.GetLogger().LogEnolaResponse("Транспортна схема", resp.Log, true);
+                    int res = mainForm.GetLogger().LogAldedorResponse("Транспортна схема", resp.Log, true);
                     if (res > 0)
                         throw new ServiceException();
 
@@ -434,7 +434,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    int res = mainForm.GetLogger().LogEnolaResponse("Транспортна схема", resp.Log, true);
+                    int res = mainForm.GetLogger().LogAldedorResponse("Транспортна схема", resp.Log, true);
                     if (res > 0)
                         throw new ServiceException();
 
@@ -482,7 +482,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    int res = mainForm.GetLogger().LogEnolaResponse("Извличане на конфигурацията", resp.Log, true);
+                    int res = mainForm.GetLogger().LogAldedorResponse("Извличане на конфигурацията", resp.Log, true);
                     if (res > 0)
                         throw new ServiceException();
 
@@ -532,7 +532,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    int res = mainForm.GetLogger().LogEnolaResponse("Запис на курс", resp.Log, true);
+                    int res = mainForm.GetLogger().LogAldedorResponse("Запис на курс", resp.Log, true);
                     if (res > 0)
                         throw new ServiceException();
 
@@ -579,7 +579,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    int res = mainForm.GetLogger().LogEnolaResponse("Планиране на пратка", resp.Log, true);
+                    int res = mainForm.GetLogger().LogAldedorResponse("Планиране на пратка", resp.Log, true);
                     if (res > 0)
                         throw new ServiceException();
 
@@ -627,7 +627,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    int res = mainForm.GetLogger().LogEnolaResponse("Планиране на пратка", resp.Log, true);
+                    int res = mainForm.GetLogger().LogAldedorResponse("Планиране на пратка", resp.Log, true);
                     if (res > 0)
                         throw new ServiceException();
 
@@ -675,7 +675,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    int res = mainForm.GetLogger().LogEnolaResponse("Извличане на пратки в курс", resp.Log, true);
+                    int res = mainForm.GetLogger().LogAldedorResponse("Извличане на пратки в курс", resp.Log, true);
                     if (res > 0)
                         throw new ServiceException();
 
@@ -752,7 +752,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    int res = mainForm.GetLogger().LogEnolaResponse("Информация за подизпълнител", resp.Log, true);
+                    int res = mainForm.GetLogger().LogAldedorResponse("Информация за подизпълнител", resp.Log, true);
                     if (res > 0)
                         throw new ServiceException();
 
@@ -800,7 +800,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    int res = mainForm.GetLogger().LogEnolaResponse("Информация за подизпълнител", resp.Log, true);
+                    int res = mainForm.GetLogger().LogAldedorResponse("Информация за подизпълнител", resp.Log, true);
                     if (res > 0)
                         throw new ServiceException();
 
@@ -848,7 +848,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    int res = mainForm.GetLogger().LogEnolaResponse("Информация за подизпълнител", resp.Log, true);
+                    int res = mainForm.GetLogger().LogAldedorResponse("Информация за подизпълнител", resp.Log, true);
                     if (res > 0)
                         throw new ServiceException();
 

@@ -1,5 +1,5 @@
 using welnerio.Utils;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using System;
 using System.Collections.Generic;
 
@@ -47,7 +47,7 @@ namespace welnerio.Services
                     // The server response log is written to the logger before anything else is
                     // checked. A positive return value is treated as failure, and the payload is
                     // then ignored even if it is present.
-                    if (mainForm.GetLogger().LogEnolaResponse("Авизиране", resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Авизиране", resp.Log, true) > 0)
                         throw new ServiceException();
 
                     // The payload is checked only after the server log has been reported. This way
@@ -106,7 +106,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Смяна на партньора", resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Смяна на партньора", resp.Log, true) > 0)
                         throw new ServiceException();
 
                     if (resp.ShipmentLegChangePartnerRes == null)
@@ -155,7 +155,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Авизиране", resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Авизиране", resp.Log, true) > 0)
                         throw new ServiceException();
 
                     if (resp.NE_CdwCoursesInSelectRes == null)
@@ -204,7 +204,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Авизиране", resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Авизиране", resp.Log, true) > 0)
                         throw new ServiceException();
 
                     if (resp.NE_CdwCoursesOtSelectRes == null)
@@ -253,7 +253,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Авизиране", resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Авизиране", resp.Log, true) > 0)
                         throw new ServiceException();
 
                     if (resp.NE_CdwShipmentsInSelectRes == null)
@@ -302,7 +302,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Авизиране", resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Авизиране", resp.Log, true) > 0)
                         throw new ServiceException();
 
                     if (resp.NE_CdwShipmentsInForExtransSelectRes == null)
@@ -354,7 +354,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Приемане на пратка", resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Приемане на пратка", resp.Log, true) > 0)
                         throw new ServiceException();
 
                     if (resp.NE_CdwShipmentReceiveRes == null)
@@ -402,7 +402,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Експадиране на пратка", resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Експадиране на пратка", resp.Log, true) > 0)
                         throw new ServiceException();
 
                     if (resp.NE_CdwShipmentExpedateRes == null)
@@ -450,7 +450,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Приемане на курс", resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Приемане на курс", resp.Log, true) > 0)
                         throw new ServiceException();
 
                     if (resp.NE_CdwCourseReceiveRes == null)
@@ -499,7 +499,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Приемане на курс", resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Приемане на курс", resp.Log, true) > 0)
                         throw new ServiceException();
 
                     if (resp.NE_CdwCourseReceivingPauseRes == null)
@@ -548,7 +548,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Приемане на курс", resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Приемане на курс", resp.Log, true) > 0)
                         throw new ServiceException();
 
                     if (resp.NE_CdwCourseReceivingPauseBackRes == null)
@@ -597,7 +597,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Приемане на курс", resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Приемане на курс", resp.Log, true) > 0)
                         throw new ServiceException();
 
                     if (resp.NE_CdwCourseExpedatePauseRes == null)
@@ -645,7 +645,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Приемане на курс", resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Приемане на курс", resp.Log, true) > 0)
                         throw new ServiceException();
 
                     if (resp.NE_CdwCourseExpedatePauseBackRes == null)
@@ -693,7 +693,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Експедиране на курс", resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Експедиране на курс", resp.Log, true) > 0)
                         throw new ServiceException();
 
                     if (resp.NE_CdwCourseExpedateRes == null)
@@ -742,7 +742,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Липсваща ТЕ", resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Липсваща ТЕ", resp.Log, true) > 0)
                         throw new ServiceException();
 
                     if (resp.NE_MissingTransportUnitReceiveRes == null)
@@ -790,7 +790,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Авизиране", resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Авизиране", resp.Log, true) > 0)
                         throw new ServiceException();
 
                     if (resp.NE_FixScheduleCreateRes == null)
@@ -839,7 +839,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Авизиране", resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Авизиране", resp.Log, true) > 0)
                         throw new ServiceException();
 
                     if (resp.NE_ShipmentsSearchRes == null)
@@ -887,7 +887,7 @@ namespace welnerio.Services
                     // Unlike NE_ShipmentsSearch, this variant checks nothing. If resp or
                     // resp.NE_ShipmentsSearchRes is null, the resulting NullReferenceException is
                     // caught below and returned inside the NE_Service. The server log in resp.Log
-                    // goes to the caller without being passed through LogEnolaResponse here.
+                    // goes to the caller without being passed through LogAldedorResponse here.
                     return new NE_Service<List<NE_Shipment02DTO>>(resp.Log, resp.NE_ShipmentsSearchRes.Shipments);
                 }
             }

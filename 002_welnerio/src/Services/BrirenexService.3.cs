@@ -1,4 +1,4 @@
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio.CommonForms;
 using welnerio.Utils;
 
@@ -90,7 +90,7 @@ namespace welnerio.Services
                     // A positive return is treated as failure. The response log has already been
                     // passed to the logger, so only the exception is raised here. The caption
                     // string is only what the logger shows.
-                    if (mainForm.GetLogger().LogEnolaResponse("Създаване на цесия", ResX.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Създаване на цесия", ResX.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -147,7 +147,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за транпорт", ResX.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за транпорт", ResX.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -195,7 +195,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Изтриване на дестинация от курс", ResX.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Изтриване на дестинация от курс", ResX.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -244,7 +244,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Изтриване на дестинация от курс", ResX.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Изтриване на дестинация от курс", ResX.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -292,7 +292,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Изтриване на дестинация от курс", ResX.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Изтриване на дестинация от курс", ResX.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -341,7 +341,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за транпорт", ResX.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за транпорт", ResX.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -383,7 +383,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Изтриване на транспортна единица", ResX.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Изтриване на транспортна единица", ResX.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -427,7 +427,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за транпорт", ResX.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за транпорт", ResX.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -469,7 +469,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за транпорт", ResX.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за транпорт", ResX.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -528,7 +528,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за транпорт", ResX.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за транпорт", ResX.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -577,7 +577,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за транпорт", ResX.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за транпорт", ResX.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -630,7 +630,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Консолидиране на транспортни единици", ResX.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Консолидиране на транспортни единици", ResX.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -672,7 +672,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за транпорт", ResX.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за транпорт", ResX.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -722,7 +722,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за транпорт", ResX.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за транпорт", ResX.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -771,7 +771,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за транпорт", ResX.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за транпорт", ResX.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -813,7 +813,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за транпорт", ResX.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за транпорт", ResX.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -856,7 +856,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за транпорт", ResX.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за транпорт", ResX.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -914,7 +914,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за транпорт", ResX.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за транпорт", ResX.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }

@@ -1,4 +1,4 @@
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using System;
 using System.Collections.Generic;
 
@@ -11,7 +11,7 @@ namespace welnerio.Services
         /// <summary>
         /// Every method in this class follows the same contract. It opens a new service client for
         /// each call and passes the current session key and role key. A null response, a response
-        /// log that LogEnolaResponse counts above zero, or a missing payload is logged and turned
+        /// log that LogAldedorResponse counts above zero, or a missing payload is logged and turned
         /// into ServiceException. Any other exception is logged with its message and also rethrown
         /// as ServiceException, so callers only need to catch ServiceException.
         /// </summary>
@@ -33,10 +33,10 @@ namespace welnerio.Services
                     // arrived without its payload.
                     if (Response == null) { mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true); throw new ServiceException(); }
 
-                    // LogEnolaResponse is given the server log, and a positive return value stops
+                    // LogAldedorResponse is given the server log, and a positive return value stops
                     // the call. The check comes before the payload check so that server-side
                     // errors are reported first.
-                    if (mainForm.GetLogger().LogEnolaResponse("Изтриване на данни за пратка", Response.Log, true) > 0) { throw new ServiceException(); }
+                    if (mainForm.GetLogger().LogAldedorResponse("Изтриване на данни за пратка", Response.Log, true) > 0) { throw new ServiceException(); }
 
                     if (Response.RoadCourseLupShipmentLinkContainer == null) { mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true); throw new ServiceException(); }
 
@@ -67,7 +67,7 @@ namespace welnerio.Services
 
                     if (Response == null) { mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true); throw new ServiceException(); }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Приемане на пратка", Response.Log, true) > 0) { throw new ServiceException(); }
+                    if (mainForm.GetLogger().LogAldedorResponse("Приемане на пратка", Response.Log, true) > 0) { throw new ServiceException(); }
                 }
             }
             catch (ServiceException) { throw; }
@@ -90,7 +90,7 @@ namespace welnerio.Services
 
                     if (Response == null) { mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true); throw new ServiceException(); }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Приемане на пратка - пауза", Response.Log, true) > 0) { throw new ServiceException(); }
+                    if (mainForm.GetLogger().LogAldedorResponse("Приемане на пратка - пауза", Response.Log, true) > 0) { throw new ServiceException(); }
                 }
             }
             catch (ServiceException) { throw; }
@@ -117,7 +117,7 @@ namespace welnerio.Services
 
                     if (Response == null) { mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true); throw new ServiceException(); }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на пратка", Response.Log, true) > 0) { throw new ServiceException(); }
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на пратка", Response.Log, true) > 0) { throw new ServiceException(); }
 
                     if (Response.CDShipmentsForExtransExpSelectRes == null) { mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true); throw new ServiceException(); }
 
@@ -147,7 +147,7 @@ namespace welnerio.Services
                     });
 
                     if (Response == null) { mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true); throw new ServiceException(); }
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на транспортни единици", Response.Log, true) > 0) { throw new ServiceException(); }
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на транспортни единици", Response.Log, true) > 0) { throw new ServiceException(); }
                     if (Response.ShipmentTusInCdSelectRes == null) { mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true); throw new ServiceException(); }
 
                     return Response.ShipmentTusInCdSelectRes;
@@ -180,7 +180,7 @@ namespace welnerio.Services
                     });
 
                     if (Response == null) { mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true); throw new ServiceException(); }
-                    if (mainForm.GetLogger().LogEnolaResponse("Изтриване на дестинация от курс", Response.Log, true) > 0) { throw new ServiceException(); }
+                    if (mainForm.GetLogger().LogAldedorResponse("Изтриване на дестинация от курс", Response.Log, true) > 0) { throw new ServiceException(); }
                     if (Response.ShipmentBlockings == null) { mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true); throw new ServiceException(); }
 
                     return Response.ShipmentBlockings;
@@ -212,7 +212,7 @@ namespace welnerio.Services
                     });
 
                     if (Response == null) { mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true); throw new ServiceException(); }
-                    if (mainForm.GetLogger().LogEnolaResponse("Изтриване на дестинация от курс", Response.Log, true) > 0) { throw new ServiceException(); }
+                    if (mainForm.GetLogger().LogAldedorResponse("Изтриване на дестинация от курс", Response.Log, true) > 0) { throw new ServiceException(); }
                 }
             }
             catch (ServiceException) { throw; }
@@ -238,7 +238,7 @@ namespace welnerio.Services
                     });
 
                     if (Response == null) { mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true); throw new ServiceException(); }
-                    if (mainForm.GetLogger().LogEnolaResponse("Изтриване на дестинация от курс", Response.Log, true) > 0) { throw new ServiceException(); }
+                    if (mainForm.GetLogger().LogAldedorResponse("Изтриване на дестинация от курс", Response.Log, true) > 0) { throw new ServiceException(); }
                 }
             }
             catch (ServiceException) { throw; }
@@ -269,7 +269,7 @@ namespace welnerio.Services
                     });
 
                     if (Response == null) { mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true); throw new ServiceException(); }
-                    if (mainForm.GetLogger().LogEnolaResponse("Изтриване на дестинация от курс", Response.Log, true) > 0) { throw new ServiceException(); }
+                    if (mainForm.GetLogger().LogAldedorResponse("Изтриване на дестинация от курс", Response.Log, true) > 0) { throw new ServiceException(); }
                     // A ShipmentDocumentId of zero is treated as "no result". The new document's
                     // id is expected to be non-zero.
                     if (Response.ShipmentDocumentId == 0) { mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true); throw new ServiceException(); }
@@ -297,7 +297,7 @@ namespace welnerio.Services
                     });
 
                     if (Response == null) { mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true); throw new ServiceException(); }
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на документи към пратка", Response.Log, true) > 0) { throw new ServiceException(); }
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на документи към пратка", Response.Log, true) > 0) { throw new ServiceException(); }
                     if (Response.ShipmentDocuments == null) { mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true); throw new ServiceException(); }
 
                     // The type names come from the local lookup resolver, not from the server.
@@ -337,7 +337,7 @@ namespace welnerio.Services
                     });
 
                     if (Response == null) { mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true); throw new ServiceException(); }
-                    if (mainForm.GetLogger().LogEnolaResponse("Асоцииране на документ", Response.Log, true) > 0) { throw new ServiceException(); }
+                    if (mainForm.GetLogger().LogAldedorResponse("Асоцииране на документ", Response.Log, true) > 0) { throw new ServiceException(); }
                     if (Response.ShipmentExternalDocumentAssosiateRes == null) { mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true); throw new ServiceException(); }
 
                     return Response.ShipmentExternalDocumentAssosiateRes;
@@ -369,7 +369,7 @@ namespace welnerio.Services
                     });
 
                     if (Response == null) { mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true); throw new ServiceException(); }
-                    if (mainForm.GetLogger().LogEnolaResponse("Изтриване на дестинация от курс", Response.Log, true) > 0) { throw new ServiceException(); }
+                    if (mainForm.GetLogger().LogAldedorResponse("Изтриване на дестинация от курс", Response.Log, true) > 0) { throw new ServiceException(); }
                     if (Response.RoadCourseDocuments == null) { mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true); throw new ServiceException(); }
 
                     return Response.RoadCourseDocuments;
@@ -398,7 +398,7 @@ namespace welnerio.Services
                     });
 
                     if (Response == null) { mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true); throw new ServiceException(); }
-                    if (mainForm.GetLogger().LogEnolaResponse("Изтриване на дестинация от курс", Response.Log, true) > 0) { throw new ServiceException(); }
+                    if (mainForm.GetLogger().LogAldedorResponse("Изтриване на дестинация от курс", Response.Log, true) > 0) { throw new ServiceException(); }
                     if (Response.CourseDocumentContent == null) { mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true); throw new ServiceException(); }
 
                     return Response.CourseDocumentContent;
@@ -427,7 +427,7 @@ namespace welnerio.Services
                     });
 
                     if (Response == null) { mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true); throw new ServiceException(); }
-                    if (mainForm.GetLogger().LogEnolaResponse("Изтриване на дестинация от курс", Response.Log, true) > 0) { throw new ServiceException(); }
+                    if (mainForm.GetLogger().LogAldedorResponse("Изтриване на дестинация от курс", Response.Log, true) > 0) { throw new ServiceException(); }
                     if (Response.RoadCourseDocument == null) { mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true); throw new ServiceException(); }
 
                     return Response.RoadCourseDocument;
@@ -452,7 +452,7 @@ namespace welnerio.Services
                     });
 
                     if (Response == null) { mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true); throw new ServiceException(); }
-                    if (mainForm.GetLogger().LogEnolaResponse("Изтриване на дестинация от курс", Response.Log, true) > 0) { throw new ServiceException(); }
+                    if (mainForm.GetLogger().LogAldedorResponse("Изтриване на дестинация от курс", Response.Log, true) > 0) { throw new ServiceException(); }
                     if (Response.RoadCourseDocument == null) { mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true); throw new ServiceException(); }
 
                     return Response.RoadCourseDocument;
@@ -481,7 +481,7 @@ namespace welnerio.Services
                     });
 
                     if (Response == null) { mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true); throw new ServiceException(); }
-                    if (mainForm.GetLogger().LogEnolaResponse("Създаване на документ към курс", Response.Log, true) > 0) { throw new ServiceException(); }
+                    if (mainForm.GetLogger().LogAldedorResponse("Създаване на документ към курс", Response.Log, true) > 0) { throw new ServiceException(); }
                     if (Response.NDoc == null) { mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true); throw new ServiceException(); }
 
                     return Response.NDoc;
@@ -546,7 +546,7 @@ namespace welnerio.Services
                     });
 
                     if (Response == null) { mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true); throw new ServiceException(); }
-                    if (mainForm.GetLogger().LogEnolaResponse("Изтриване на документ към курс на транспортно средство", Response.Log, true) > 0) { throw new ServiceException(); }
+                    if (mainForm.GetLogger().LogAldedorResponse("Изтриване на документ към курс на транспортно средство", Response.Log, true) > 0) { throw new ServiceException(); }
                 }
             }
             catch (ServiceException) { throw; }
@@ -568,7 +568,7 @@ namespace welnerio.Services
                     });
 
                     if (Response == null) { mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true); throw new ServiceException(); }
-                    if (mainForm.GetLogger().LogEnolaResponse("Асоцииране на документ", Response.Log, true) > 0) { throw new ServiceException(); }
+                    if (mainForm.GetLogger().LogAldedorResponse("Асоцииране на документ", Response.Log, true) > 0) { throw new ServiceException(); }
                     if (Response.CourseExternalDocumentAssosiateRes == null) { mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true); throw new ServiceException(); }
 
                     return Response.CourseExternalDocumentAssosiateRes;

@@ -1,4 +1,4 @@
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio.Utils;
 using System;
 
@@ -41,10 +41,10 @@ namespace welnerio.Services
                         // and the user has already been told through the logger.
                         throw new ServiceException();
                     }
-                    // A positive return from LogEnolaResponse means the server log held entries
+                    // A positive return from LogAldedorResponse means the server log held entries
                     // that must stop the operation. Those entries are already logged, so the
                     // method only throws.
-                    if (mainForm.GetLogger().LogEnolaResponse("Изтриване на дестинация от курс", Response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Изтриване на дестинация от курс", Response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -338,7 +338,7 @@ namespace welnerio.Services
         /// Returns the shipments of the courier consolidation for the given shipment id. A response
         /// without a list is treated as an error, so callers always receive a non-null list.
         /// </summary>
-        public System.Collections.Generic.List<enolasoapclient.EnolaSvc.ShipmentContainer> GetCourierConsolidationShipments(int ShipmentId)
+        public System.Collections.Generic.List<enolasoapclient.AldedorSvc.ShipmentContainer> GetCourierConsolidationShipments(int ShipmentId)
         {
             try
             {
@@ -359,7 +359,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Изтриване на дестинация от курс", Response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Изтриване на дестинация от курс", Response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -408,7 +408,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Изключване на пратка от куриерска консолидация", Response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Изключване на пратка от куриерска консолидация", Response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -448,7 +448,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Изключване на пратка от куриерска консолидация", Response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Изключване на пратка от куриерска консолидация", Response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -487,7 +487,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Създаване на куриерска консолидация", Response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Създаване на куриерска консолидация", Response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -535,7 +535,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Автоматично закриване на куриерска консолидация", Response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Автоматично закриване на куриерска консолидация", Response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -570,7 +570,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Ръчно закриване на куриерска консолидация", Response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Ръчно закриване на куриерска консолидация", Response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -605,7 +605,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Ръчно откриване на куриерска консолидация", Response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Ръчно откриване на куриерска консолидация", Response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -644,7 +644,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Преместване на пратка между куриерски консолидации", Response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Преместване на пратка между куриерски консолидации", Response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -683,7 +683,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Създаване на куриерска консолидация", Response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Създаване на куриерска консолидация", Response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -729,7 +729,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Генериране на график на куриер", Response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Генериране на график на куриер", Response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -768,7 +768,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Генериране на график на куриер", Response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Генериране на график на куриер", Response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -811,7 +811,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Генериране на график на куриер", Response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Генериране на график на куриер", Response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -830,7 +830,7 @@ namespace welnerio.Services
         /// Returns the schedules after AfterDate. A null list fails with "(2)", so a caller gets
         /// either a list or a ServiceException.
         /// </summary>
-        public System.Collections.Generic.List<enolasoapclient.EnolaSvc.CourierScheduleContainer> GetCourierSchedules(DateTime AfterDate)
+        public System.Collections.Generic.List<enolasoapclient.AldedorSvc.CourierScheduleContainer> GetCourierSchedules(DateTime AfterDate)
         {
             try
             {
@@ -853,7 +853,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на графиците на куриерите", Response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на графиците на куриерите", Response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }
@@ -879,7 +879,7 @@ namespace welnerio.Services
         /// Returns the customers that have no schedule under the profile. It uses the same
         /// null-payload rule as GetCourierSchedules.
         /// </summary>
-        public System.Collections.Generic.List<enolasoapclient.EnolaSvc.CourierScheduleCustomerRecord> GetUnscheduledCustomers(BrirenexRoleProfile Profile)
+        public System.Collections.Generic.List<enolasoapclient.AldedorSvc.CourierScheduleCustomerRecord> GetUnscheduledCustomers(BrirenexRoleProfile Profile)
         {
             try
             {
@@ -899,7 +899,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на графиците на куриерите", Response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на графиците на куриерите", Response.Log, true) > 0)
                     {
                         throw new ServiceException();
                     }

@@ -5,7 +5,7 @@ using welnerio.Forms.Warehouses;
 using welnerio.Forms.CDWarehouse;
 using DevExpress.Data.Helpers;
 using welnerio.Forms;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 
 namespace welnerio.Services
 {
@@ -59,15 +59,15 @@ namespace welnerio.Services
             messageReceiver = MessageReceiver;
         }
 
-        public List<CDWarehouseContainer> GetCDWarehouses(EnolaListRestriction ListRestrictions = null)
+        public List<CDWarehouseContainer> GetCDWarehouses(AldedorListRestriction ListRestrictions = null)
         {
             try
             {
                 // When the caller passes null, the restriction defaults to the esAll scope. A
                 // caller's restriction replaces this default entirely; the two are not merged.
-                EnolaListRestriction listRestrictions = new EnolaListRestriction()
+                AldedorListRestriction listRestrictions = new AldedorListRestriction()
                 {
-                    RestrictionScope = EnolaEnumsEnolaListScope.esAll
+                    RestrictionScope = AldedorEnumsAldedorListScope.esAll
                 };
 
                 if (ListRestrictions != null)
@@ -92,9 +92,9 @@ namespace welnerio.Services
                     }
 
                     // A positive count means the server returned errors in its log.
-                    // LogEnolaResponse has already logged them, so a bare ServiceException is
+                    // LogAldedorResponse has already logged them, so a bare ServiceException is
                     // enough here.
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на шаблони", Resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на шаблони", Resp.Log, true) > 0)
                         throw new ServiceException();
 
                     // A null list is treated as a failure. An empty list is a valid result and is
@@ -141,14 +141,14 @@ namespace welnerio.Services
         /// Same as GetCDWarehouses but filtered by CountryCode on the server. AddressResume is not
         /// filled in by this method.
         /// </summary>
-        public List<CDWarehouseContainer> GetCDWarehousesByCountry(string CountryCode, EnolaListRestriction ListRestrictions = null)
+        public List<CDWarehouseContainer> GetCDWarehousesByCountry(string CountryCode, AldedorListRestriction ListRestrictions = null)
         {
             try
             {
                 // Same default as GetCDWarehouses: esAll unless the caller passes a restriction.
-                EnolaListRestriction listRestrictions = new EnolaListRestriction()
+                AldedorListRestriction listRestrictions = new AldedorListRestriction()
                 {
-                    RestrictionScope = EnolaEnumsEnolaListScope.esAll
+                    RestrictionScope = AldedorEnumsAldedorListScope.esAll
                 };
 
                 if (ListRestrictions != null)
@@ -171,7 +171,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на шаблони", Resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на шаблони", Resp.Log, true) > 0)
                         throw new ServiceException();
 
                     if (Resp.CDWarehouses == null)
@@ -218,7 +218,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на шаблони", Resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на шаблони", Resp.Log, true) > 0)
                         throw new ServiceException();
                 }
             }
@@ -257,7 +257,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на шаблони", Resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на шаблони", Resp.Log, true) > 0)
                         throw new ServiceException();
 
                     if (Resp.CDWarehouse == null)
@@ -304,7 +304,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на шаблони", Resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на шаблони", Resp.Log, true) > 0)
                         throw new ServiceException();
                 }
             }
@@ -343,7 +343,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на шаблони", Resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на шаблони", Resp.Log, true) > 0)
                         throw new ServiceException();
                 }
             }
@@ -363,7 +363,7 @@ namespace welnerio.Services
         /// GetCDWarehouses. A null RoadCourses list counts as failure, while an empty list is
         /// returned.
         /// </summary>
-        public List<RoadCourseContainer> GetRoadCoursesForUnloading(int CdWarehouseId, EnolaListRestriction ListRestriction)
+        public List<RoadCourseContainer> GetRoadCoursesForUnloading(int CdWarehouseId, AldedorListRestriction ListRestriction)
         {
             try
             {
@@ -384,7 +384,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на шаблони", Resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на шаблони", Resp.Log, true) > 0)
                         throw new ServiceException();
 
                     if (Resp.RoadCourses == null)
@@ -411,7 +411,7 @@ namespace welnerio.Services
         /// Shipments for unloading at the given warehouse. The restriction is passed through
         /// unchanged, and a null Shipments list is a failure.
         /// </summary>
-        public List<ShipmentContainer> GetShipmentsForUnloading(int CdWarehouseId, EnolaListRestriction ListRestriction)
+        public List<ShipmentContainer> GetShipmentsForUnloading(int CdWarehouseId, AldedorListRestriction ListRestriction)
         {
             try
             {
@@ -432,7 +432,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на шаблони", Resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на шаблони", Resp.Log, true) > 0)
                         throw new ServiceException();
 
                     if (Resp.Shipments == null)
@@ -459,7 +459,7 @@ namespace welnerio.Services
         /// Road courses for loading at the given warehouse. It follows the same rules as the
         /// unloading variant: the restriction is passed through and a null list is a failure.
         /// </summary>
-        public List<RoadCourseContainer> GetRoadCoursesForLoading(int CdWarehouseId, EnolaListRestriction ListRestriction)
+        public List<RoadCourseContainer> GetRoadCoursesForLoading(int CdWarehouseId, AldedorListRestriction ListRestriction)
         {
             try
             {
@@ -480,7 +480,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на шаблони", Resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на шаблони", Resp.Log, true) > 0)
                         throw new ServiceException();
 
                     if (Resp.RoadCourses == null)
@@ -527,7 +527,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на шаблони", Resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на шаблони", Resp.Log, true) > 0)
                         throw new ServiceException();
 
                     if (Resp.CDWarehouseStatus == null)
@@ -574,7 +574,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на складови адреси", Resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на складови адреси", Resp.Log, true) > 0)
                         throw new ServiceException();
 
                     if (Resp.CDLocations == null)
@@ -615,7 +615,7 @@ namespace welnerio.Services
                         CDItemsForReceivingGetReq = Req
                     });
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на курсове и пратки за приемане", Resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на курсове и пратки за приемане", Resp.Log, true) > 0)
                         throw new ServiceException();
 
                     // A missing result object is reported with label (2) and ends in
@@ -658,7 +658,7 @@ namespace welnerio.Services
                         NE_CdwExtransInSelectReq = Req
                     });
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на курсове и пратки за приемане", Resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на курсове и пратки за приемане", Resp.Log, true) > 0)
                         throw new ServiceException();
 
                     if (Resp.NE_CdwExtransInSelectRes == null)
@@ -744,7 +744,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на курсове и пратки за приемане", Resp.Log, true) > 0)
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на курсове и пратки за приемане", Resp.Log, true) > 0)
                     throw new ServiceException();
 
                 if (Resp.CDItemsForReceivingGetRes == null)
@@ -794,7 +794,7 @@ namespace welnerio.Services
                         CDItemsForExpeditionGetReq = Req
                     });
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на курсове и пратки за товарене", Resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на курсове и пратки за товарене", Resp.Log, true) > 0)
                         throw new ServiceException();
 
                     if (Resp.CDItemsForExpeditionGetRes == null)
@@ -835,7 +835,7 @@ namespace welnerio.Services
                         NE_CdwExtransOtSelectReq = Req
                     });
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на курсове и пратки за товарене", Resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на курсове и пратки за товарене", Resp.Log, true) > 0)
                         throw new ServiceException();
 
                     if (Resp.NE_CdwExtransOtSelectRes == null)
@@ -918,7 +918,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на курсове и пратки за експедиране", Resp.Log, true) > 0)
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на курсове и пратки за експедиране", Resp.Log, true) > 0)
                     throw new ServiceException();
 
                 if (Resp.CDItemsForExpeditionGetRes == null)
@@ -971,7 +971,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на пратка", Resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на пратка", Resp.Log, true) > 0)
                         throw new ServiceException();
 
                     if (Resp.CDShipmentsForExtransExpSelectRes == null)
@@ -1020,7 +1020,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на конфигурация на склад", Resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на конфигурация на склад", Resp.Log, true) > 0)
                         throw new ServiceException();
 
                     if (Resp.CdConfigLoadRes == null)
@@ -1067,7 +1067,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Запис на конфигурация на склад", Resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Запис на конфигурация на склад", Resp.Log, true) > 0)
                         throw new ServiceException();
                 }
             }
@@ -1105,7 +1105,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на счетоводни периоди", Resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на счетоводни периоди", Resp.Log, true) > 0)
                         throw new ServiceException();
 
                     if (Resp.CdWarehouseAccountingPeriodsGetRes == null)
@@ -1152,7 +1152,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на счетоводни периоди", Resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на счетоводни периоди", Resp.Log, true) > 0)
                         throw new ServiceException();
 
                     if (Resp.SimpleDealsPeriodsSelectRes == null)
@@ -1198,7 +1198,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на финансови документи", Resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на финансови документи", Resp.Log, true) > 0)
                         throw new ServiceException();
 
                     if (Resp.CdWarehouseFinanceDocumentsSelectRes == null)
@@ -1244,7 +1244,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на пратки", Resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на пратки", Resp.Log, true) > 0)
                         throw new ServiceException();
 
                     if (Resp.NE_RoadCourseShipmentsForUnloadSelectRes == null)
@@ -1290,7 +1290,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на пратки", Resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на пратки", Resp.Log, true) > 0)
                         throw new ServiceException();
 
                     if (Resp.NE_RoadCourseShipmentsForLoadSelectRes == null)
@@ -1336,7 +1336,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на наличност", Resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на наличност", Resp.Log, true) > 0)
                         throw new ServiceException();
 
                     if (Resp.NE_CdwInventorySelectRes == null)
@@ -1382,7 +1382,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на ТЕ", Resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на ТЕ", Resp.Log, true) > 0)
                         throw new ServiceException();
 
                     if (Resp.NE_CdwShipmentTransportUnitsSelectRes == null)
@@ -1430,7 +1430,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на ТЕ", Resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на ТЕ", Resp.Log, true) > 0)
                         throw new ServiceException();
 
                     if (Resp.NE_CdwShipmentTransportUnitsInInventorySelectRes == null)
@@ -1478,7 +1478,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Експедиране на ТЕ", Resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Експедиране на ТЕ", Resp.Log, true) > 0)
                         throw new ServiceException();
 
                     if (Resp.NE_TransportUnitExpedateRes == null)
@@ -1525,7 +1525,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Връщане на ТЕ", Resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Връщане на ТЕ", Resp.Log, true) > 0)
                         throw new ServiceException();
 
                     if (Resp.NE_TransportUnitExpedateBackRes == null)
@@ -1573,7 +1573,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Връщане на ТЕ", Resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Връщане на ТЕ", Resp.Log, true) > 0)
                         throw new ServiceException();
 
                     if (Resp.CDLocationChangeRes == null)
@@ -1620,7 +1620,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Приемане на ТЕ", Resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Приемане на ТЕ", Resp.Log, true) > 0)
                         throw new ServiceException();
 
                     if (Resp.NE_TransportUnitReceiveRes == null)
@@ -1667,7 +1667,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Връщане на ТЕ", Resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Връщане на ТЕ", Resp.Log, true) > 0)
                         throw new ServiceException();
 
                     if (Resp.NE_TransportUnitReceiveBackRes == null)
@@ -1714,7 +1714,7 @@ namespace welnerio.Services
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Връщане на ТЕ", Resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Връщане на ТЕ", Resp.Log, true) > 0)
                         throw new ServiceException();
 
                     if (Resp.NE_TransportUnitDeleteRes == null)

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio.Utils;
 
 namespace welnerio.Services
@@ -69,11 +69,11 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                // LogEnolaResponse gets response.Log under the given label and returns a number;
+                // LogAldedorResponse gets response.Log under the given label and returns a number;
                 // anything above zero aborts the call. This runs before the payload check. When
                 // the server flags a problem and also omits the payload, the server's log is what
                 // gets recorded, not marker (2).
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
 
                 // Only null is rejected; an empty list gets through.
                 if (response.ConfigurationRecords == null)
@@ -104,7 +104,7 @@ namespace welnerio.Services
 
         /// <summary>
         /// Loads one record by id with the LoadRaw command. The id is sent unchecked. If the server
-        /// returns no record, the call fails through the marker (2) check, unless LogEnolaResponse
+        /// returns no record, the call fails through the marker (2) check, unless LogAldedorResponse
         /// has already flagged it.
         /// </summary>
         public  ConfigurationRecordContainer LoadRaw(int ConfigurationRecordId)
@@ -127,7 +127,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
 
                 if (response.ConfigurationRecord == null)
                 {
@@ -174,7 +174,7 @@ namespace welnerio.Services
 
                 // The last check for a save: there is no result object, so no marker (2) step
                 // follows.
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
             }
             catch (ServiceException)
             {
@@ -211,7 +211,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
             }
             catch (ServiceException)
             {
@@ -247,7 +247,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
             }
             catch (ServiceException)
             {
@@ -283,7 +283,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на BRIRENEX конфигурация по роля", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на BRIRENEX конфигурация по роля", response.Log) > 0) throw new ServiceException();
 
                 if (response.BrirenexRoleConfig == null)
                 {
@@ -327,7 +327,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на конфигурациите на BRIRENEX", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на конфигурациите на BRIRENEX", response.Log) > 0) throw new ServiceException();
 
                 if (response.BrirenexRoleConfigs == null)
                 {
@@ -371,7 +371,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
             }
             catch (ServiceException)
             {
@@ -407,7 +407,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
 
                 if (response.TuDamagesConfig == null)
                 {
@@ -450,7 +450,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
             }
             catch (ServiceException)
             {
@@ -486,7 +486,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
 
                 if (response.SubjectPaymentConditions == null)
                 {
@@ -529,7 +529,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
             }
             catch (ServiceException)
             {
@@ -564,7 +564,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
 
                 if (response.DefaultSubjectParameters == null)
                 {
@@ -607,7 +607,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
             }
             catch (ServiceException)
             {
@@ -642,7 +642,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
 
                 if (response.DocumentCommunicationPolicyLibrary == null)
                 {
@@ -688,7 +688,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
 
                 if (response.AccountingPeriodRoleAcl == null)
                 {
@@ -735,7 +735,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
 
                 if (response.AccountingPeriodRoleAcl == null)
                 {
@@ -759,7 +759,7 @@ namespace welnerio.Services
         /// <summary>
         /// Period id, target role and ACL go out together in one request. RoleKey here is sent as
         /// AsRoleKey, as in the matching load overload. Success means only a non-null response with
-        /// nothing flagged by LogEnolaResponse.
+        /// nothing flagged by LogAldedorResponse.
         /// </summary>
         public void SaveAccountingPeriodRoleAcl(int AccountingPeriodId, string RoleKey, AccountingPeriodAclForRole RoleAcl)
         {
@@ -783,7 +783,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
             }
             catch (ServiceException)
             {
@@ -820,7 +820,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
             }
             catch (ServiceException)
             {
@@ -855,7 +855,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
 
                 if (response.GlRoleConfiguration == null)
                 {
@@ -900,7 +900,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
             }
             catch (ServiceException)
             {
@@ -935,7 +935,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
             }
             catch (ServiceException)
             {
@@ -970,7 +970,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
 
                 if (response.GlConfiguration == null)
                 {
@@ -1014,7 +1014,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
             }
             catch (ServiceException)
             {
@@ -1051,7 +1051,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
             }
             catch (ServiceException)
             {
@@ -1088,7 +1088,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
 
                 if (response.StartupRoleConfiguration == null)
                 {
@@ -1158,7 +1158,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от модули", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от модули", response.Log) > 0) throw new ServiceException();
 
                 if (response.StartupUserConfiguration == null)
                 {
@@ -1205,7 +1205,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
             }
             catch (ServiceException)
             {
@@ -1241,7 +1241,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
             }
             catch (ServiceException)
             {
@@ -1276,7 +1276,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
 
                 if (response.SubjectsRoleConfiguration == null)
                 {
@@ -1319,7 +1319,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
             }
             catch (ServiceException)
             {
@@ -1354,7 +1354,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
 
                 if (response.DefaultCommonParameters == null)
                 {
@@ -1399,7 +1399,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
 
                 if (response.ApAcl == null)
                 {
@@ -1445,7 +1445,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
             }
             catch (ServiceException)
             {
@@ -1480,7 +1480,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
             }
             catch (ServiceException)
             {
@@ -1515,7 +1515,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
 
                 if (response.BrirenexConfig == null)
                 {
@@ -1559,7 +1559,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
             }
             catch (ServiceException)
             {
@@ -1594,7 +1594,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
 
                 if (response.WwwRoleConfiguration == null)
                 {
@@ -1638,7 +1638,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
             }
             catch (ServiceException)
             {
@@ -1673,7 +1673,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
 
                 if (response.WmsWebApiRoleConfig == null)
                 {
@@ -1716,7 +1716,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
             }
             catch (ServiceException)
             {
@@ -1752,7 +1752,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на конфигурацията на CRM модула", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на конфигурацията на CRM модула", response.Log) > 0) throw new ServiceException();
 
                 if (response.CrmConfig == null)
                 {
@@ -1797,7 +1797,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
             }
             catch (ServiceException)
             {
@@ -1832,7 +1832,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на конфигурацията на CRM модула", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на конфигурацията на CRM модула", response.Log) > 0) throw new ServiceException();
 
                 if (response.CrmRoleConfig == null)
                 {
@@ -1857,17 +1857,17 @@ namespace welnerio.Services
         /// Goes through COM_MdoControl with the Load action instead of COM_ConfigurationControl.
         /// The request payload is a CrmManagerConfig that serves as the lookup key.
         /// </summary>
-        public enolasoapclient.EnolaSvc.CrmManagerConfig LoadCrmManagerConfig()
+        public enolasoapclient.AldedorSvc.CrmManagerConfig LoadCrmManagerConfig()
         {
             try
             {
                 // The four fields set below select the record. The request's RoleKey still carries
                 // role.Key; it is a separate field from the container's RoleKey.
-                var container = new enolasoapclient.EnolaSvc.CrmManagerConfig();
-                container.ClientId1 = (int)enolasoapclient.EnolaSvc.id1_types.id1_Client;
-                container.ModuleId = (int)enolasoapclient.EnolaSvc.ModuleTypes.ModuleType_CRM;
+                var container = new enolasoapclient.AldedorSvc.CrmManagerConfig();
+                container.ClientId1 = (int)enolasoapclient.AldedorSvc.id1_types.id1_Client;
+                container.ModuleId = (int)enolasoapclient.AldedorSvc.ModuleTypes.ModuleType_CRM;
                 container.RoleKey = "";
-                container.SystemId = (int)enolasoapclient.EnolaSvc.enolasys_types.enolasys_MGR;
+                container.SystemId = (int)enolasoapclient.AldedorSvc.enolasys_types.enolasys_MGR;
                 
                 using var client = new IenolasvcClient();
                 
@@ -1885,7 +1885,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на legacy CRM конфигурация", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на legacy CRM конфигурация", response.Log) > 0) throw new ServiceException();
 
                 // Only a missing container is treated as failure. A container of another type
                 // passes this check.
@@ -1898,7 +1898,7 @@ namespace welnerio.Services
                 // If the returned container is not a CrmManagerConfig, the key-only object built
                 // above is returned instead of failing. Callers can therefore get an object
                 // holding just ClientId1, ModuleId, RoleKey and SystemId.
-                if (response.Container is enolasoapclient.EnolaSvc.CrmManagerConfig) container = response.Container as enolasoapclient.EnolaSvc.CrmManagerConfig;
+                if (response.Container is enolasoapclient.AldedorSvc.CrmManagerConfig) container = response.Container as enolasoapclient.AldedorSvc.CrmManagerConfig;
                 
                 return container;
             }
@@ -1916,7 +1916,7 @@ namespace welnerio.Services
         /// <summary>
         /// Command-only create request for the EnolaExpressAPI configuration.
         /// </summary>
-        public void CreateEnolaExpressAPIConfig()
+        public void CreateAldedorExpressAPIConfig()
         {
             try
             {
@@ -1935,7 +1935,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
             }
             catch (ServiceException)
             {
@@ -1970,7 +1970,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
 
                 if (response.EnolaExpressAPIConfig == null)
                 {
@@ -2015,7 +2015,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
             }
             catch (ServiceException)
             {
@@ -2029,10 +2029,10 @@ namespace welnerio.Services
         }
         
         /// <summary>
-        /// The target role and its parameters go in CreateEnolaExpressAPIRoleConfigReq, not in
+        /// The target role and its parameters go in CreateAldedorExpressAPIRoleConfigReq, not in
         /// AsRoleKey.
         /// </summary>
-        public void CreateEnolaExpressAPIRoleConfigForRole(CreateEnolaExpressAPIRoleConfigReq Req)
+        public void CreateAldedorExpressAPIRoleConfigForRole(CreateAldedorExpressAPIRoleConfigReq Req)
         {
             try
             {
@@ -2052,7 +2052,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
             }
             catch (ServiceException)
             {
@@ -2089,7 +2089,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
 
                 if (response.EnolaExpressAPIRoleConfig == null)
                 {
@@ -2133,7 +2133,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
 
                 if (response.EnolaExpressAPIRoleConfig == null)
                 {
@@ -2178,7 +2178,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за плащане", response.Log) > 0) throw new ServiceException();
             }
             catch (ServiceException)
             {
@@ -2213,7 +2213,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Създаване на конфигурация за амета.", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Създаване на конфигурация за амета.", response.Log) > 0) throw new ServiceException();
             }
             catch (ServiceException)
             {
@@ -2248,7 +2248,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Зареждане на конфигурация за амета.", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Зареждане на конфигурация за амета.", response.Log) > 0) throw new ServiceException();
 
                 if (response.AmetaCreatorConfig == null)
                 {
@@ -2292,7 +2292,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Създаване на конфигурация", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Създаване на конфигурация", response.Log) > 0) throw new ServiceException();
             }
             catch (ServiceException)
             {
@@ -2327,7 +2327,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на конфигурацията на модула за справки", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на конфигурацията на модула за справки", response.Log) > 0) throw new ServiceException();
 
                 if (response.DwRoleConfig == null)
                 {
@@ -2370,7 +2370,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Създаване на конфигурация за DDB", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Създаване на конфигурация за DDB", response.Log) > 0) throw new ServiceException();
             }
             catch (ServiceException)
             {
@@ -2405,7 +2405,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Зареждане на EDI конфигурация", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Зареждане на EDI конфигурация", response.Log) > 0) throw new ServiceException();
 
                 if (response.DdmConfig == null)
                 {
@@ -2449,7 +2449,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Създаване на конфигурация за EID", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Създаване на конфигурация за EID", response.Log) > 0) throw new ServiceException();
             }
             catch (ServiceException)
             {
@@ -2485,7 +2485,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Зареждане на EDI конфигурация", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Зареждане на EDI конфигурация", response.Log) > 0) throw new ServiceException();
 
                 if (response.RedConfig == null)
                 {
@@ -2529,7 +2529,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Зареждане на административната конфигурация", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Зареждане на административната конфигурация", response.Log) > 0) throw new ServiceException();
 
                 if (response.QuataZaRoleNavigatorConfig == null)
                 {
@@ -2572,7 +2572,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на WMS конфигурация", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на WMS конфигурация", response.Log) > 0) throw new ServiceException();
 
                 if (response.WmsCommonConfig == null)
                 {
@@ -2616,7 +2616,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на CDW конфигурация", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на CDW конфигурация", response.Log) > 0) throw new ServiceException();
 
                 if (response.CdRoleConfig == null)
                 {
@@ -2682,7 +2682,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на конфигурация", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на конфигурация", response.Log) > 0) throw new ServiceException();
 
                 if (response.GlRoleSimpleDealConfig == null)
                 {
@@ -2725,7 +2725,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на конфигурация", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на конфигурация", response.Log) > 0) throw new ServiceException();
 
                 if (response.BrirenexAvioRoleConfig == null)
                 {
@@ -2768,7 +2768,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на конфигурация", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на конфигурация", response.Log) > 0) throw new ServiceException();
 
                 if (response.BrirenexSeaRoleConfig == null)
                 {
@@ -2811,7 +2811,7 @@ namespace welnerio.Services
                     throw new ServiceException();
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на конфигурация", response.Log) > 0) throw new ServiceException();
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на конфигурация", response.Log) > 0) throw new ServiceException();
 
                 if (response.CodRoleConfig == null)
                 {

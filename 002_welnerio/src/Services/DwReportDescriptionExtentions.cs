@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 
 namespace welnerio.Services
 {

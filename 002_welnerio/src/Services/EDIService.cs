@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using welnerio.Forms;
 using welnerio.Utils;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 
 namespace welnerio.Services
 {
@@ -50,9 +50,9 @@ namespace welnerio.Services
             Command = RedControlActions.ListPeers
           } );
           if ( Res == null ) { mainForm.GetLogger().LogError( Misc.GetInternalErrorMessage( "сървъра не върна резултат (1)" ), true ); throw new ServiceException(); }
-          // LogEnolaResponse reports the server-side messages itself and returns how many count as
+          // LogAldedorResponse reports the server-side messages itself and returns how many count as
           // errors. Any nonzero count means the payload is not trusted, even if it is present.
-          if ( mainForm.GetLogger().LogEnolaResponse( "Извличане на информация за транспортните модули", Res.Log, true ) > 0 ) throw new ServiceException();
+          if ( mainForm.GetLogger().LogAldedorResponse( "Извличане на информация за транспортните модули", Res.Log, true ) > 0 ) throw new ServiceException();
           // An empty list is a valid answer and is returned as is; only null is treated as a
           // server fault.
           if ( Res.Peers == null ) { mainForm.GetLogger().LogError( Misc.GetInternalErrorMessage( "сървъра не върна резултат (2)" ), true ); throw new ServiceException(); }
@@ -75,7 +75,7 @@ namespace welnerio.Services
     /// The restriction is passed to the server unchanged; filtering and paging are decided there,
     /// not in this client.
     /// </summary>
-    public List<EDITrip> GetIncomingTrips( EnolaListRestriction ListRestriction )
+    public List<EDITrip> GetIncomingTrips( AldedorListRestriction ListRestriction )
     {
       try
       {
@@ -89,7 +89,7 @@ namespace welnerio.Services
             ListRestriction = ListRestriction
           } );
           if ( Res == null ) { mainForm.GetLogger().LogError( Misc.GetInternalErrorMessage( "сървъра не върна резултат (1)" ), true ); throw new ServiceException(); }
-          if ( mainForm.GetLogger().LogEnolaResponse( "Извличане на информация за транспортните модули", Res.Log, true ) > 0 ) throw new ServiceException();
+          if ( mainForm.GetLogger().LogAldedorResponse( "Извличане на информация за транспортните модули", Res.Log, true ) > 0 ) throw new ServiceException();
           if ( Res.EDITrips == null ) { mainForm.GetLogger().LogError( Misc.GetInternalErrorMessage( "сървъра не върна резултат (2)" ), true ); throw new ServiceException(); }
           return Res.EDITrips;
         }
@@ -121,7 +121,7 @@ namespace welnerio.Services
             TripId = Trip.TripId
           } );
           if ( Res == null ) { mainForm.GetLogger().LogError( Misc.GetInternalErrorMessage( "сървъра не върна резултат (1)" ), true ); throw new ServiceException(); }
-          if ( mainForm.GetLogger().LogEnolaResponse( "Извличане на информация за транспортните модули", Res.Log, true ) > 0 ) throw new ServiceException();
+          if ( mainForm.GetLogger().LogAldedorResponse( "Извличане на информация за транспортните модули", Res.Log, true ) > 0 ) throw new ServiceException();
           if ( Res.EDIShipments == null ) { mainForm.GetLogger().LogError( Misc.GetInternalErrorMessage( "сървъра не върна резултат (2)" ), true ); throw new ServiceException(); }
           return Res.EDIShipments;
         }
@@ -135,7 +135,7 @@ namespace welnerio.Services
     }
 
 
-    public List<EDIShipment> GetIncomingShipments( EnolaListRestriction ListRestriction )
+    public List<EDIShipment> GetIncomingShipments( AldedorListRestriction ListRestriction )
     {
       try
       {
@@ -149,7 +149,7 @@ namespace welnerio.Services
             ListRestriction = ListRestriction
           } );
           if ( Res == null ) { mainForm.GetLogger().LogError( Misc.GetInternalErrorMessage( "сървъра не върна резултат (1)" ), true ); throw new ServiceException(); }
-          if ( mainForm.GetLogger().LogEnolaResponse( "Извличане на информация за транспортните модули", Res.Log, true ) > 0 ) throw new ServiceException();
+          if ( mainForm.GetLogger().LogAldedorResponse( "Извличане на информация за транспортните модули", Res.Log, true ) > 0 ) throw new ServiceException();
           if ( Res.EDIShipments == null ) { mainForm.GetLogger().LogError( Misc.GetInternalErrorMessage( "сървъра не върна резултат (2)" ), true ); throw new ServiceException(); }
           return Res.EDIShipments;
         }
@@ -181,7 +181,7 @@ namespace welnerio.Services
             ShipmentId = Shipment.ShipmentId
           } );
           if ( Res == null ) { mainForm.GetLogger().LogError( Misc.GetInternalErrorMessage( "сървъра не върна резултат (1)" ), true ); throw new ServiceException(); }
-          if ( mainForm.GetLogger().LogEnolaResponse( "Извличане на информация за транспортните модули", Res.Log, true ) > 0 ) throw new ServiceException();
+          if ( mainForm.GetLogger().LogAldedorResponse( "Извличане на информация за транспортните модули", Res.Log, true ) > 0 ) throw new ServiceException();
           if ( Res.EDITugs == null ) { mainForm.GetLogger().LogError( Misc.GetInternalErrorMessage( "сървъра не върна резултат (2)" ), true ); throw new ServiceException(); }
           return Res.EDITugs;
         }
@@ -209,7 +209,7 @@ namespace welnerio.Services
             ShipmentId = Shipment.ShipmentId
           } );
           if ( Res == null ) { mainForm.GetLogger().LogError( Misc.GetInternalErrorMessage( "сървъра не върна резултат (1)" ), true ); throw new ServiceException(); }
-          if ( mainForm.GetLogger().LogEnolaResponse( "Извличане на информация за транспортните модули", Res.Log, true ) > 0 ) throw new ServiceException();
+          if ( mainForm.GetLogger().LogAldedorResponse( "Извличане на информация за транспортните модули", Res.Log, true ) > 0 ) throw new ServiceException();
           if ( Res.EDITus == null ) { mainForm.GetLogger().LogError( Misc.GetInternalErrorMessage( "сървъра не върна резултат (2)" ), true ); throw new ServiceException(); }
           return Res.EDITus;
         }
@@ -237,7 +237,7 @@ namespace welnerio.Services
             ShipmentId = Shipment.ShipmentId
           } );
           if ( Res == null ) { mainForm.GetLogger().LogError( Misc.GetInternalErrorMessage( "сървъра не върна резултат (1)" ), true ); throw new ServiceException(); }
-          if ( mainForm.GetLogger().LogEnolaResponse( "Извличане на информация за транспортните модули", Res.Log, true ) > 0 ) throw new ServiceException();
+          if ( mainForm.GetLogger().LogAldedorResponse( "Извличане на информация за транспортните модули", Res.Log, true ) > 0 ) throw new ServiceException();
           if ( Res.EDIShipmentFeedbacks == null ) { mainForm.GetLogger().LogError( Misc.GetInternalErrorMessage( "сървъра не върна резултат (2)" ), true ); throw new ServiceException(); }
           return Res.EDIShipmentFeedbacks;
         }
@@ -271,7 +271,7 @@ namespace welnerio.Services
           if ( Res == null ) { mainForm.GetLogger().LogError( Misc.GetInternalErrorMessage( "сървъра не върна резултат (1)" ), true ); throw new ServiceException(); }
           // An import is aborted on any reported server error, so a partially described result is
           // never returned to the caller.
-          if ( mainForm.GetLogger().LogEnolaResponse( "Импорт на пратка", Res.Log, true ) > 0 ) throw new ServiceException();
+          if ( mainForm.GetLogger().LogAldedorResponse( "Импорт на пратка", Res.Log, true ) > 0 ) throw new ServiceException();
           if ( Res.RedShipmentImportRes == null ) { mainForm.GetLogger().LogError( Misc.GetInternalErrorMessage( "сървъра не върна резултат (2)" ), true ); throw new ServiceException(); }
           return Res.RedShipmentImportRes;
         }
@@ -306,7 +306,7 @@ namespace welnerio.Services
           if ( Res == null ) { mainForm.GetLogger().LogError( Misc.GetInternalErrorMessage( "сървъра не върна резултат (1)" ), true ); throw new ServiceException(); }
           // Without a payload check, a non-null response whose log reports no errors counts as a
           // completed cancellation.
-          if ( mainForm.GetLogger().LogEnolaResponse( "Анулиране на входящ курс EDI", Res.Log, true ) > 0 ) throw new ServiceException();
+          if ( mainForm.GetLogger().LogAldedorResponse( "Анулиране на входящ курс EDI", Res.Log, true ) > 0 ) throw new ServiceException();
         }
       }
       catch ( ServiceException ) { throw; }
@@ -322,7 +322,7 @@ namespace welnerio.Services
     /// The outgoing lookups mirror the incoming ones and differ only in the command sent, so a
     /// change to the checks or the error handling has to be made in both sets.
     /// </summary>
-    public List<EDITrip> GetOutgoingTrips( EnolaListRestriction ListRestriction )
+    public List<EDITrip> GetOutgoingTrips( AldedorListRestriction ListRestriction )
     {
       try
       {
@@ -336,7 +336,7 @@ namespace welnerio.Services
             ListRestriction = ListRestriction
           } );
           if ( Res == null ) { mainForm.GetLogger().LogError( Misc.GetInternalErrorMessage( "сървъра не върна резултат (1)" ), true ); throw new ServiceException(); }
-          if ( mainForm.GetLogger().LogEnolaResponse( "Извличане на информация за транспортните модули", Res.Log, true ) > 0 ) throw new ServiceException();
+          if ( mainForm.GetLogger().LogAldedorResponse( "Извличане на информация за транспортните модули", Res.Log, true ) > 0 ) throw new ServiceException();
           if ( Res.EDITrips == null ) { mainForm.GetLogger().LogError( Misc.GetInternalErrorMessage( "сървъра не върна резултат (2)" ), true ); throw new ServiceException(); }
           return Res.EDITrips;
         }
@@ -368,7 +368,7 @@ namespace welnerio.Services
             TripId = Trip.TripId
           } );
           if ( Res == null ) { mainForm.GetLogger().LogError( Misc.GetInternalErrorMessage( "сървъра не върна резултат (1)" ), true ); throw new ServiceException(); }
-          if ( mainForm.GetLogger().LogEnolaResponse( "Извличане на информация за транспортните модули", Res.Log, true ) > 0 ) throw new ServiceException();
+          if ( mainForm.GetLogger().LogAldedorResponse( "Извличане на информация за транспортните модули", Res.Log, true ) > 0 ) throw new ServiceException();
           if ( Res.EDIShipments == null ) { mainForm.GetLogger().LogError( Misc.GetInternalErrorMessage( "сървъра не върна резултат (2)" ), true ); throw new ServiceException(); }
           return Res.EDIShipments;
         }
@@ -382,7 +382,7 @@ namespace welnerio.Services
     }
 
 
-    public List<EDIShipment> GetOutgoingShipments( EnolaListRestriction ListRestriction )
+    public List<EDIShipment> GetOutgoingShipments( AldedorListRestriction ListRestriction )
     {
       try
       {
@@ -396,7 +396,7 @@ namespace welnerio.Services
             ListRestriction = ListRestriction
           } );
           if ( Res == null ) { mainForm.GetLogger().LogError( Misc.GetInternalErrorMessage( "сървъра не върна резултат (1)" ), true ); throw new ServiceException(); }
-          if ( mainForm.GetLogger().LogEnolaResponse( "Извличане на информация за транспортните модули", Res.Log, true ) > 0 ) throw new ServiceException();
+          if ( mainForm.GetLogger().LogAldedorResponse( "Извличане на информация за транспортните модули", Res.Log, true ) > 0 ) throw new ServiceException();
           if ( Res.EDIShipments == null ) { mainForm.GetLogger().LogError( Misc.GetInternalErrorMessage( "сървъра не върна резултат (2)" ), true ); throw new ServiceException(); }
           return Res.EDIShipments;
         }
@@ -424,7 +424,7 @@ namespace welnerio.Services
             ShipmentId = Shipment.ShipmentId
           } );
           if ( Res == null ) { mainForm.GetLogger().LogError( Misc.GetInternalErrorMessage( "сървъра не върна резултат (1)" ), true ); throw new ServiceException(); }
-          if ( mainForm.GetLogger().LogEnolaResponse( "Извличане на информация за транспортните модули", Res.Log, true ) > 0 ) throw new ServiceException();
+          if ( mainForm.GetLogger().LogAldedorResponse( "Извличане на информация за транспортните модули", Res.Log, true ) > 0 ) throw new ServiceException();
           if ( Res.EDITugs == null ) { mainForm.GetLogger().LogError( Misc.GetInternalErrorMessage( "сървъра не върна резултат (2)" ), true ); throw new ServiceException(); }
           return Res.EDITugs;
         }
@@ -452,7 +452,7 @@ namespace welnerio.Services
             ShipmentId = Shipment.ShipmentId
           } );
           if ( Res == null ) { mainForm.GetLogger().LogError( Misc.GetInternalErrorMessage( "сървъра не върна резултат (1)" ), true ); throw new ServiceException(); }
-          if ( mainForm.GetLogger().LogEnolaResponse( "Извличане на информация за транспортните модули", Res.Log, true ) > 0 ) throw new ServiceException();
+          if ( mainForm.GetLogger().LogAldedorResponse( "Извличане на информация за транспортните модули", Res.Log, true ) > 0 ) throw new ServiceException();
           if ( Res.EDITus == null ) { mainForm.GetLogger().LogError( Misc.GetInternalErrorMessage( "сървъра не върна резултат (2)" ), true ); throw new ServiceException(); }
           return Res.EDITus;
         }
@@ -480,7 +480,7 @@ namespace welnerio.Services
             ShipmentId = Shipment.ShipmentId
           } );
           if ( Res == null ) { mainForm.GetLogger().LogError( Misc.GetInternalErrorMessage( "сървъра не върна резултат (1)" ), true ); throw new ServiceException(); }
-          if ( mainForm.GetLogger().LogEnolaResponse( "Извличане на информация за транспортните модули", Res.Log, true ) > 0 ) throw new ServiceException();
+          if ( mainForm.GetLogger().LogAldedorResponse( "Извличане на информация за транспортните модули", Res.Log, true ) > 0 ) throw new ServiceException();
           if ( Res.EDIShipmentFeedbacks == null ) { mainForm.GetLogger().LogError( Misc.GetInternalErrorMessage( "сървъра не върна резултат (2)" ), true ); throw new ServiceException(); }
           return Res.EDIShipmentFeedbacks;
         }
@@ -512,7 +512,7 @@ namespace welnerio.Services
             ExportCourseReq = Req
           } );
           if ( Res == null ) { mainForm.GetLogger().LogError( Misc.GetInternalErrorMessage( "сървъра не върна резултат (1)" ), true ); throw new ServiceException(); }
-          if ( mainForm.GetLogger().LogEnolaResponse( "Извличане на информация за транспортните модули", Res.Log, true ) > 0 ) throw new ServiceException();
+          if ( mainForm.GetLogger().LogAldedorResponse( "Извличане на информация за транспортните модули", Res.Log, true ) > 0 ) throw new ServiceException();
           if ( Res.ExportCourseRes == null ) { mainForm.GetLogger().LogError( Misc.GetInternalErrorMessage( "сървъра не върна резултат (2)" ), true ); throw new ServiceException(); }
           return Res.ExportCourseRes;
         }

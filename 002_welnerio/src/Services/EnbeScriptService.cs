@@ -10,9 +10,9 @@ namespace welnerio.Services {
     /// </summary>
     public class EnbeScriptService {
         IMainForm mainForm;
-        enolasoapclient.EnolaSvc.RoleContainer role;
+        enolasoapclient.AldedorSvc.RoleContainer role;
 
-        public EnbeScriptService(IMainForm MainForm, enolasoapclient.EnolaSvc.RoleContainer Role) {
+        public EnbeScriptService(IMainForm MainForm, enolasoapclient.AldedorSvc.RoleContainer Role) {
             this.mainForm = MainForm;
             this.role = Role;
         }
@@ -21,14 +21,14 @@ namespace welnerio.Services {
         /// Sends the library under the GetEnbeScriptLibrary command, the same command a load would
         /// use. Nothing is returned; success means only that no error was logged for the response.
         /// </summary>
-        public void SaveScriptLibrary(enolasoapclient.EnolaSvc.EnbeScriptLibrary ScriptLibrary) {
+        public void SaveScriptLibrary(enolasoapclient.AldedorSvc.EnbeScriptLibrary ScriptLibrary) {
             try {
-                using (enolasoapclient.EnolaSvc.IenolasvcClient client = new enolasoapclient.EnolaSvc.IenolasvcClient()) {
-                    enolasoapclient.EnolaSvc.COM_EnbeScriptControlRequest req = new enolasoapclient.EnolaSvc.COM_EnbeScriptControlRequest() {
+                using (enolasoapclient.AldedorSvc.IenolasvcClient client = new enolasoapclient.AldedorSvc.IenolasvcClient()) {
+                    enolasoapclient.AldedorSvc.COM_EnbeScriptControlRequest req = new enolasoapclient.AldedorSvc.COM_EnbeScriptControlRequest() {
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
 
-                        Command = enolasoapclient.EnolaSvc.EnbeScriptControlCommendTypes.GetEnbeScriptLibrary,
+                        Command = enolasoapclient.AldedorSvc.EnbeScriptControlCommendTypes.GetEnbeScriptLibrary,
                         ScriptLibrary = ScriptLibrary
                     };
 
@@ -40,9 +40,9 @@ namespace welnerio.Services {
                         throw new ServiceException();
                     }
 
-                    // A positive count from LogEnolaResponse means the server log held errors. Any
+                    // A positive count from LogAldedorResponse means the server log held errors. Any
                     // such count aborts the call, even when a result came back.
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на шаблони", result.Log, true) > 0) {
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на шаблони", result.Log, true) > 0) {
                         throw new ServiceException();
                     }
                 }
@@ -60,14 +60,14 @@ namespace welnerio.Services {
         /// Returns the script library of one group. A missing library is treated as an error, so
         /// the result is never null.
         /// </summary>
-        public enolasoapclient.EnolaSvc.EnbeScriptLibraryWMSGroup LoadWMSGroupScriptLibrary(int GroupId) {
+        public enolasoapclient.AldedorSvc.EnbeScriptLibraryWMSGroup LoadWMSGroupScriptLibrary(int GroupId) {
             try {
-                using (enolasoapclient.EnolaSvc.IenolasvcClient client = new enolasoapclient.EnolaSvc.IenolasvcClient()) {
-                    enolasoapclient.EnolaSvc.COM_EnbeScriptControlRequest req = new enolasoapclient.EnolaSvc.COM_EnbeScriptControlRequest() {
+                using (enolasoapclient.AldedorSvc.IenolasvcClient client = new enolasoapclient.AldedorSvc.IenolasvcClient()) {
+                    enolasoapclient.AldedorSvc.COM_EnbeScriptControlRequest req = new enolasoapclient.AldedorSvc.COM_EnbeScriptControlRequest() {
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
 
-                        Command = enolasoapclient.EnolaSvc.EnbeScriptControlCommendTypes.GetWMSGroupEnbeScriptLibrary,
+                        Command = enolasoapclient.AldedorSvc.EnbeScriptControlCommendTypes.GetWMSGroupEnbeScriptLibrary,
                         GroupId = GroupId,
                     };
 
@@ -77,7 +77,7 @@ namespace welnerio.Services {
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на шаблони", result.Log, true) > 0) {
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на шаблони", result.Log, true) > 0) {
                         throw new ServiceException();
                     }
 
@@ -103,14 +103,14 @@ namespace welnerio.Services {
         /// <summary>
         /// Same as the group load, keyed by warehouse id. The result is never null.
         /// </summary>
-        public enolasoapclient.EnolaSvc.EnbeScriptLibraryWMSWarehouse LoadWMSWarehouseScriptLibrary(int WarehouseId) {
+        public enolasoapclient.AldedorSvc.EnbeScriptLibraryWMSWarehouse LoadWMSWarehouseScriptLibrary(int WarehouseId) {
             try {
-                using (enolasoapclient.EnolaSvc.IenolasvcClient client = new enolasoapclient.EnolaSvc.IenolasvcClient()) {
-                    enolasoapclient.EnolaSvc.COM_EnbeScriptControlRequest req = new enolasoapclient.EnolaSvc.COM_EnbeScriptControlRequest() {
+                using (enolasoapclient.AldedorSvc.IenolasvcClient client = new enolasoapclient.AldedorSvc.IenolasvcClient()) {
+                    enolasoapclient.AldedorSvc.COM_EnbeScriptControlRequest req = new enolasoapclient.AldedorSvc.COM_EnbeScriptControlRequest() {
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
 
-                        Command = enolasoapclient.EnolaSvc.EnbeScriptControlCommendTypes.GetWMSWarehouseEnbeScriptLibrary,
+                        Command = enolasoapclient.AldedorSvc.EnbeScriptControlCommendTypes.GetWMSWarehouseEnbeScriptLibrary,
                         WarehouseId = WarehouseId
                     };
 
@@ -120,7 +120,7 @@ namespace welnerio.Services {
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на шаблони", result.Log, true) > 0) {
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на шаблони", result.Log, true) > 0) {
                         throw new ServiceException();
                     }
 
@@ -145,17 +145,17 @@ namespace welnerio.Services {
         /// The script text goes over the wire as Base64 so its content is not altered by the
         /// message encoding.
         /// </summary>
-        public void SaveScriptFile(enolasoapclient.EnolaSvc.EnbeScriptMetadata ScriptMetadata, string ScriptText) {
+        public void SaveScriptFile(enolasoapclient.AldedorSvc.EnbeScriptMetadata ScriptMetadata, string ScriptText) {
             try {
                 // Encoding happens before the client is opened, so a failure here is reported
                 // through the generic handler with no network call made.
                 string scriptTextBase64 = Misc.Base64Encode(ScriptText);
-                using (enolasoapclient.EnolaSvc.IenolasvcClient client = new enolasoapclient.EnolaSvc.IenolasvcClient()) {
-                    enolasoapclient.EnolaSvc.COM_EnbeScriptControlRequest req = new enolasoapclient.EnolaSvc.COM_EnbeScriptControlRequest() {
+                using (enolasoapclient.AldedorSvc.IenolasvcClient client = new enolasoapclient.AldedorSvc.IenolasvcClient()) {
+                    enolasoapclient.AldedorSvc.COM_EnbeScriptControlRequest req = new enolasoapclient.AldedorSvc.COM_EnbeScriptControlRequest() {
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
 
-                        Command = enolasoapclient.EnolaSvc.EnbeScriptControlCommendTypes.SaveEnbeScriptFile,
+                        Command = enolasoapclient.AldedorSvc.EnbeScriptControlCommendTypes.SaveEnbeScriptFile,
                         ScriptMetadata = ScriptMetadata,
                         ScriptTextBase64 = scriptTextBase64
                     };
@@ -166,7 +166,7 @@ namespace welnerio.Services {
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на шаблони", result.Log, true) > 0) {
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на шаблони", result.Log, true) > 0) {
                         throw new ServiceException();
                     }
                 }
@@ -184,14 +184,14 @@ namespace welnerio.Services {
         /// Returns the decoded text of one script. A null payload throws, but an empty Base64
         /// string is still decoded and returned.
         /// </summary>
-        public string LoadScriptFile(enolasoapclient.EnolaSvc.EnbeScriptMetadata ScriptMetadata) {
+        public string LoadScriptFile(enolasoapclient.AldedorSvc.EnbeScriptMetadata ScriptMetadata) {
             try {
-                using (enolasoapclient.EnolaSvc.IenolasvcClient client = new enolasoapclient.EnolaSvc.IenolasvcClient()) {
-                    enolasoapclient.EnolaSvc.COM_EnbeScriptControlRequest req = new enolasoapclient.EnolaSvc.COM_EnbeScriptControlRequest() {
+                using (enolasoapclient.AldedorSvc.IenolasvcClient client = new enolasoapclient.AldedorSvc.IenolasvcClient()) {
+                    enolasoapclient.AldedorSvc.COM_EnbeScriptControlRequest req = new enolasoapclient.AldedorSvc.COM_EnbeScriptControlRequest() {
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
 
-                        Command = enolasoapclient.EnolaSvc.EnbeScriptControlCommendTypes.LoadEnbeScriptFile,
+                        Command = enolasoapclient.AldedorSvc.EnbeScriptControlCommendTypes.LoadEnbeScriptFile,
                         ScriptMetadata = ScriptMetadata
                     };
 
@@ -201,7 +201,7 @@ namespace welnerio.Services {
                         throw new ServiceException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Извличане на шаблони", result.Log, true) > 0) {
+                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на шаблони", result.Log, true) > 0) {
                         throw new ServiceException();
                     }
 

@@ -13,18 +13,18 @@ namespace welnerio.Services {
     /// </summary>
     public class ExchangeWebService {
         IMainForm mainForm;
-        enolasoapclient.EnolaSvc.RoleContainer role;
+        enolasoapclient.AldedorSvc.RoleContainer role;
         IMessageReceiver messageReceiver;
 
         /// <summary>
         /// Holds the in-flight async client. While it is set, further async requests are dropped.
         /// </summary>
-        enolasoapclient.EnolaSvc.IenolasvcClient changeEmployeeSigatureClientAsync = null;
+        enolasoapclient.AldedorSvc.IenolasvcClient changeEmployeeSigatureClientAsync = null;
 
         /// <summary>
         /// MessageReceiver may be null, in which case async completion is only logged.
         /// </summary>
-        public ExchangeWebService(IMainForm MainForm, enolasoapclient.EnolaSvc.RoleContainer Role, IMessageReceiver MessageReceiver = null) {
+        public ExchangeWebService(IMainForm MainForm, enolasoapclient.AldedorSvc.RoleContainer Role, IMessageReceiver MessageReceiver = null) {
             this.mainForm = MainForm;
             this.role = Role;
             this.messageReceiver = MessageReceiver;
@@ -34,14 +34,14 @@ namespace welnerio.Services {
         /// Lists all signature templates. A null list is an error, so callers always receive a
         /// list.
         /// </summary>
-        public List<enolasoapclient.EnolaSvc.EmailSignatureTemplate> EnumSignatureTemplates() {
+        public List<enolasoapclient.AldedorSvc.EmailSignatureTemplate> EnumSignatureTemplates() {
             try {
-                using (enolasoapclient.EnolaSvc.IenolasvcClient client = new enolasoapclient.EnolaSvc.IenolasvcClient()) {
-                    enolasoapclient.EnolaSvc.COM_ExchangeWerServicesControlRequest req = new enolasoapclient.EnolaSvc.COM_ExchangeWerServicesControlRequest() {
+                using (enolasoapclient.AldedorSvc.IenolasvcClient client = new enolasoapclient.AldedorSvc.IenolasvcClient()) {
+                    enolasoapclient.AldedorSvc.COM_ExchangeWerServicesControlRequest req = new enolasoapclient.AldedorSvc.COM_ExchangeWerServicesControlRequest() {
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
 
-                        Command = enolasoapclient.EnolaSvc.ExchangeWerServicesControlCommandTypes.EnumExchangeSignatureTemplates,
+                        Command = enolasoapclient.AldedorSvc.ExchangeWerServicesControlCommandTypes.EnumExchangeSignatureTemplates,
                     };
 
                     var result = client.COM_ExchangeWerServicesControlRequest(req);
@@ -50,7 +50,7 @@ namespace welnerio.Services {
                         throw new ServiceCallException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на шаблоните", result.Log, true) > 0) {
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на шаблоните", result.Log, true) > 0) {
                         throw new ServiceCallException();
                     }
 
@@ -81,14 +81,14 @@ namespace welnerio.Services {
         /// </summary>
         public string CreateSignatureTemplate(string Name) {
             try {
-                enolasoapclient.EnolaSvc.EmailSignatureTemplate emailSignatureTemplate = new enolasoapclient.EnolaSvc.EmailSignatureTemplate() { Name = Name };
+                enolasoapclient.AldedorSvc.EmailSignatureTemplate emailSignatureTemplate = new enolasoapclient.AldedorSvc.EmailSignatureTemplate() { Name = Name };
 
-                using (enolasoapclient.EnolaSvc.IenolasvcClient client = new enolasoapclient.EnolaSvc.IenolasvcClient()) {
-                    enolasoapclient.EnolaSvc.COM_ExchangeWerServicesControlRequest req = new enolasoapclient.EnolaSvc.COM_ExchangeWerServicesControlRequest() {
+                using (enolasoapclient.AldedorSvc.IenolasvcClient client = new enolasoapclient.AldedorSvc.IenolasvcClient()) {
+                    enolasoapclient.AldedorSvc.COM_ExchangeWerServicesControlRequest req = new enolasoapclient.AldedorSvc.COM_ExchangeWerServicesControlRequest() {
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
 
-                        Command = enolasoapclient.EnolaSvc.ExchangeWerServicesControlCommandTypes.CreateExchangeSignatureTemplate,
+                        Command = enolasoapclient.AldedorSvc.ExchangeWerServicesControlCommandTypes.CreateExchangeSignatureTemplate,
                         Template = emailSignatureTemplate
                     };
 
@@ -98,7 +98,7 @@ namespace welnerio.Services {
                         throw new ServiceCallException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на шаблоните", result.Log, true) > 0) {
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на шаблоните", result.Log, true) > 0) {
                         throw new ServiceCallException();
                     }
 
@@ -124,14 +124,14 @@ namespace welnerio.Services {
         /// </summary>
         public void ChangeSignatureTemplateName(string TemplateId, string Name) {
             try {
-                enolasoapclient.EnolaSvc.EmailSignatureTemplate emailSignatureTemplate = new enolasoapclient.EnolaSvc.EmailSignatureTemplate() { TemplateId = TemplateId, Name = Name };
+                enolasoapclient.AldedorSvc.EmailSignatureTemplate emailSignatureTemplate = new enolasoapclient.AldedorSvc.EmailSignatureTemplate() { TemplateId = TemplateId, Name = Name };
 
-                using (enolasoapclient.EnolaSvc.IenolasvcClient client = new enolasoapclient.EnolaSvc.IenolasvcClient()) {
-                    enolasoapclient.EnolaSvc.COM_ExchangeWerServicesControlRequest req = new enolasoapclient.EnolaSvc.COM_ExchangeWerServicesControlRequest() {
+                using (enolasoapclient.AldedorSvc.IenolasvcClient client = new enolasoapclient.AldedorSvc.IenolasvcClient()) {
+                    enolasoapclient.AldedorSvc.COM_ExchangeWerServicesControlRequest req = new enolasoapclient.AldedorSvc.COM_ExchangeWerServicesControlRequest() {
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
 
-                        Command = enolasoapclient.EnolaSvc.ExchangeWerServicesControlCommandTypes.ChangeExchangeSignatureTemplateName,
+                        Command = enolasoapclient.AldedorSvc.ExchangeWerServicesControlCommandTypes.ChangeExchangeSignatureTemplateName,
                         Template = emailSignatureTemplate
                     };
 
@@ -141,7 +141,7 @@ namespace welnerio.Services {
                         throw new ServiceCallException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на шаблоните", result.Log, true) > 0) {
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на шаблоните", result.Log, true) > 0) {
                         throw new ServiceCallException();
                     }
                 }
@@ -160,14 +160,14 @@ namespace welnerio.Services {
         /// </summary>
         public void DeleteSignatureTemplate(string TemplateId) {
             try {
-                enolasoapclient.EnolaSvc.EmailSignatureTemplate emailSignatureTemplate = new enolasoapclient.EnolaSvc.EmailSignatureTemplate() { TemplateId = TemplateId };
+                enolasoapclient.AldedorSvc.EmailSignatureTemplate emailSignatureTemplate = new enolasoapclient.AldedorSvc.EmailSignatureTemplate() { TemplateId = TemplateId };
 
-                using (enolasoapclient.EnolaSvc.IenolasvcClient client = new enolasoapclient.EnolaSvc.IenolasvcClient()) {
-                    enolasoapclient.EnolaSvc.COM_ExchangeWerServicesControlRequest req = new enolasoapclient.EnolaSvc.COM_ExchangeWerServicesControlRequest() {
+                using (enolasoapclient.AldedorSvc.IenolasvcClient client = new enolasoapclient.AldedorSvc.IenolasvcClient()) {
+                    enolasoapclient.AldedorSvc.COM_ExchangeWerServicesControlRequest req = new enolasoapclient.AldedorSvc.COM_ExchangeWerServicesControlRequest() {
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
 
-                        Command = enolasoapclient.EnolaSvc.ExchangeWerServicesControlCommandTypes.DeleteExchangeSignatureTemplate,
+                        Command = enolasoapclient.AldedorSvc.ExchangeWerServicesControlCommandTypes.DeleteExchangeSignatureTemplate,
                         Template = emailSignatureTemplate
                     };
 
@@ -177,7 +177,7 @@ namespace welnerio.Services {
                         throw new ServiceCallException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на шаблоните", result.Log, true) > 0) {
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на шаблоните", result.Log, true) > 0) {
                         throw new ServiceCallException();
                     }
                 }
@@ -200,12 +200,12 @@ namespace welnerio.Services {
             try {
                 string fileAsBase64Stream = Misc.Base64Encode(File.ReadAllText(FileName));
 
-                using (enolasoapclient.EnolaSvc.IenolasvcClient client = new enolasoapclient.EnolaSvc.IenolasvcClient()) {
-                    enolasoapclient.EnolaSvc.COM_ExchangeWerServicesControlRequest req = new enolasoapclient.EnolaSvc.COM_ExchangeWerServicesControlRequest() {
+                using (enolasoapclient.AldedorSvc.IenolasvcClient client = new enolasoapclient.AldedorSvc.IenolasvcClient()) {
+                    enolasoapclient.AldedorSvc.COM_ExchangeWerServicesControlRequest req = new enolasoapclient.AldedorSvc.COM_ExchangeWerServicesControlRequest() {
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
 
-                        Command = enolasoapclient.EnolaSvc.ExchangeWerServicesControlCommandTypes.UploadExchangeSignatureTemplateFile,
+                        Command = enolasoapclient.AldedorSvc.ExchangeWerServicesControlCommandTypes.UploadExchangeSignatureTemplateFile,
                         TemplateId = TemplateId,
                         FileAsBase64Stream = fileAsBase64Stream
                     };
@@ -216,7 +216,7 @@ namespace welnerio.Services {
                         throw new ServiceCallException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на шаблоните", result.Log, true) > 0) {
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на шаблоните", result.Log, true) > 0) {
                         throw new ServiceCallException();
                     }
                 }
@@ -233,14 +233,14 @@ namespace welnerio.Services {
         /// <summary>
         /// Lists the employees assigned to a template. A null list is an error.
         /// </summary>
-        public List<enolasoapclient.EnolaSvc.EmployeeContainer> GetUsersOfTemplate(string TemplateId) {
+        public List<enolasoapclient.AldedorSvc.EmployeeContainer> GetUsersOfTemplate(string TemplateId) {
             try {
-                using (enolasoapclient.EnolaSvc.IenolasvcClient client = new enolasoapclient.EnolaSvc.IenolasvcClient()) {
-                    enolasoapclient.EnolaSvc.COM_ExchangeWerServicesControlRequest req = new enolasoapclient.EnolaSvc.COM_ExchangeWerServicesControlRequest() {
+                using (enolasoapclient.AldedorSvc.IenolasvcClient client = new enolasoapclient.AldedorSvc.IenolasvcClient()) {
+                    enolasoapclient.AldedorSvc.COM_ExchangeWerServicesControlRequest req = new enolasoapclient.AldedorSvc.COM_ExchangeWerServicesControlRequest() {
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
 
-                        Command = enolasoapclient.EnolaSvc.ExchangeWerServicesControlCommandTypes.EnumExchangeSignatureUsersForTemplate,
+                        Command = enolasoapclient.AldedorSvc.ExchangeWerServicesControlCommandTypes.EnumExchangeSignatureUsersForTemplate,
                         TemplateId = TemplateId
                     };
 
@@ -250,7 +250,7 @@ namespace welnerio.Services {
                         throw new ServiceCallException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на шаблоните", result.Log, true) > 0) {
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на шаблоните", result.Log, true) > 0) {
                         throw new ServiceCallException();
                     }
 
@@ -276,12 +276,12 @@ namespace welnerio.Services {
         /// </summary>
         public void SetEmployeeSigature(int EmployeeId, string TemplateId, string TemplateName) {
             try {
-                using (enolasoapclient.EnolaSvc.IenolasvcClient client = new enolasoapclient.EnolaSvc.IenolasvcClient()) {
-                    enolasoapclient.EnolaSvc.COM_ExchangeWerServicesControlRequest req = new enolasoapclient.EnolaSvc.COM_ExchangeWerServicesControlRequest() {
+                using (enolasoapclient.AldedorSvc.IenolasvcClient client = new enolasoapclient.AldedorSvc.IenolasvcClient()) {
+                    enolasoapclient.AldedorSvc.COM_ExchangeWerServicesControlRequest req = new enolasoapclient.AldedorSvc.COM_ExchangeWerServicesControlRequest() {
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
 
-                        Command = enolasoapclient.EnolaSvc.ExchangeWerServicesControlCommandTypes.SetExchangeEmployeeSignature,
+                        Command = enolasoapclient.AldedorSvc.ExchangeWerServicesControlCommandTypes.SetExchangeEmployeeSignature,
                         EmployeeId = EmployeeId,
                         TemplateId = TemplateId,
                         TemplateName = TemplateName
@@ -293,7 +293,7 @@ namespace welnerio.Services {
                         throw new ServiceCallException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на шаблоните", result.Log, true) > 0) {
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на шаблоните", result.Log, true) > 0) {
                         throw new ServiceCallException();
                     }
                 }
@@ -312,12 +312,12 @@ namespace welnerio.Services {
         /// </summary>
         public void ResetEmployeeSigature(int EmployeeId) {
             try {
-                using (enolasoapclient.EnolaSvc.IenolasvcClient client = new enolasoapclient.EnolaSvc.IenolasvcClient()) {
-                    enolasoapclient.EnolaSvc.COM_ExchangeWerServicesControlRequest req = new enolasoapclient.EnolaSvc.COM_ExchangeWerServicesControlRequest() {
+                using (enolasoapclient.AldedorSvc.IenolasvcClient client = new enolasoapclient.AldedorSvc.IenolasvcClient()) {
+                    enolasoapclient.AldedorSvc.COM_ExchangeWerServicesControlRequest req = new enolasoapclient.AldedorSvc.COM_ExchangeWerServicesControlRequest() {
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
 
-                        Command = enolasoapclient.EnolaSvc.ExchangeWerServicesControlCommandTypes.ResetExchangeEmployeeSignature,
+                        Command = enolasoapclient.AldedorSvc.ExchangeWerServicesControlCommandTypes.ResetExchangeEmployeeSignature,
                         EmployeeId = EmployeeId
                     };
 
@@ -327,7 +327,7 @@ namespace welnerio.Services {
                         throw new ServiceCallException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на шаблоните", result.Log, true) > 0) {
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на шаблоните", result.Log, true) > 0) {
                         throw new ServiceCallException();
                     }
                 }
@@ -346,12 +346,12 @@ namespace welnerio.Services {
         /// </summary>
         public void ChangeEmployeeSigature(int EmployeeId) {
             try {
-                using (enolasoapclient.EnolaSvc.IenolasvcClient client = new enolasoapclient.EnolaSvc.IenolasvcClient()) {
-                    enolasoapclient.EnolaSvc.COM_ExchangeWerServicesControlRequest req = new enolasoapclient.EnolaSvc.COM_ExchangeWerServicesControlRequest() {
+                using (enolasoapclient.AldedorSvc.IenolasvcClient client = new enolasoapclient.AldedorSvc.IenolasvcClient()) {
+                    enolasoapclient.AldedorSvc.COM_ExchangeWerServicesControlRequest req = new enolasoapclient.AldedorSvc.COM_ExchangeWerServicesControlRequest() {
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
 
-                        Command = enolasoapclient.EnolaSvc.ExchangeWerServicesControlCommandTypes.ChangeExchangeEmployeeSignature,
+                        Command = enolasoapclient.AldedorSvc.ExchangeWerServicesControlCommandTypes.ChangeExchangeEmployeeSignature,
                         EmployeeId = EmployeeId
                     };
 
@@ -361,7 +361,7 @@ namespace welnerio.Services {
                         throw new ServiceCallException();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на шаблоните", result.Log, true) > 0) {
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на шаблоните", result.Log, true) > 0) {
                         throw new ServiceCallException();
                     }
                 }
@@ -385,16 +385,16 @@ namespace welnerio.Services {
                 // runs, every later async call is ignored.
                 if (changeEmployeeSigatureClientAsync != null) { return; }
 
-                changeEmployeeSigatureClientAsync = new enolasoapclient.EnolaSvc.IenolasvcClient();
+                changeEmployeeSigatureClientAsync = new enolasoapclient.AldedorSvc.IenolasvcClient();
                 // The handler is attached before the request is sent, so the completion cannot be
                 // missed.
-                changeEmployeeSigatureClientAsync.COM_ExchangeWerServicesControlRequestCompleted += new EventHandler<enolasoapclient.EnolaSvc.COM_ExchangeWerServicesControlRequestCompletedEventArgs>(changeEmployeeSigatureClientAsync_COM_ExchangeWerServicesControlRequestCompleted);
+                changeEmployeeSigatureClientAsync.COM_ExchangeWerServicesControlRequestCompleted += new EventHandler<enolasoapclient.AldedorSvc.COM_ExchangeWerServicesControlRequestCompletedEventArgs>(changeEmployeeSigatureClientAsync_COM_ExchangeWerServicesControlRequestCompleted);
 
-                enolasoapclient.EnolaSvc.COM_ExchangeWerServicesControlRequest req = new enolasoapclient.EnolaSvc.COM_ExchangeWerServicesControlRequest() {
+                enolasoapclient.AldedorSvc.COM_ExchangeWerServicesControlRequest req = new enolasoapclient.AldedorSvc.COM_ExchangeWerServicesControlRequest() {
                     SessionKey = mainForm.GetSessionKey(),
                     RoleKey = role.Key,
 
-                    Command = enolasoapclient.EnolaSvc.ExchangeWerServicesControlCommandTypes.ChangeExchangeEmployeeSignature,
+                    Command = enolasoapclient.AldedorSvc.ExchangeWerServicesControlCommandTypes.ChangeExchangeEmployeeSignature,
                     EmployeeId = EmployeeId
                 };
                 // Returns at once. The outcome arrives only through the completion handler.
@@ -413,11 +413,11 @@ namespace welnerio.Services {
         /// Runs on async completion. It frees the client slot first, then logs and notifies the
         /// receiver with a completed message or a "completed with errors" message.
         /// </summary>
-        private void changeEmployeeSigatureClientAsync_COM_ExchangeWerServicesControlRequestCompleted(object sender, enolasoapclient.EnolaSvc.COM_ExchangeWerServicesControlRequestCompletedEventArgs e) {
+        private void changeEmployeeSigatureClientAsync_COM_ExchangeWerServicesControlRequestCompleted(object sender, enolasoapclient.AldedorSvc.COM_ExchangeWerServicesControlRequestCompletedEventArgs e) {
             try {
                 // Reading Result throws if the call faulted or was cancelled. The exception
                 // handler then reports the error, but the client slot stays occupied.
-                enolasoapclient.EnolaSvc.COM_ExchangeWerServicesControlResponse result = e.Result;
+                enolasoapclient.AldedorSvc.COM_ExchangeWerServicesControlResponse result = e.Result;
                 // Closed and cleared before the checks so that a new async call can start whatever
                 // the outcome.
                 changeEmployeeSigatureClientAsync.Close();
@@ -429,7 +429,7 @@ namespace welnerio.Services {
                     return;
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Зареждане на шаблоните", result.Log, true) > 0) {
+                if (mainForm.GetLogger().LogAldedorResponse("Зареждане на шаблоните", result.Log, true) > 0) {
                     if (messageReceiver != null) { messageReceiver.ProcessMessage("ExchangeWebService: ChangeEmployeeSigatureAsync completed with errors", null, this); }
                     return;
                 }

@@ -1,4 +1,4 @@
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio.Exceptions;
 using welnerio.Utils;
 using System;
@@ -79,10 +79,10 @@ namespace welnerio.Services
                     }
                     else
                     {
-                        // LogEnolaResponse returns the number of errors it logged. Any non-zero
+                        // LogAldedorResponse returns the number of errors it logged. Any non-zero
                         // count turns into a ServiceException here, so the container is only
                         // returned from a clean response.
-                        if (mainForm.GetLogger().LogEnolaResponse("Зареждане на конфигурация", response.Log, true) > 0)
+                        if (mainForm.GetLogger().LogAldedorResponse("Зареждане на конфигурация", response.Log, true) > 0)
                         {
                             throw new ServiceException();
                         }
@@ -121,7 +121,7 @@ namespace welnerio.Services
                     else
                     {
 
-                        if (mainForm.GetLogger().LogEnolaResponse("Извличане на шаблони", response.Log, true) > 0)
+                        if (mainForm.GetLogger().LogAldedorResponse("Извличане на шаблони", response.Log, true) > 0)
                         {
                             throw new ServiceException();
                         }
@@ -160,7 +160,7 @@ namespace welnerio.Services
                     }
                     else
                     {
-                        if (mainForm.GetLogger().LogEnolaResponse("Зареждане на артикулите", response.Log, true) > 0)
+                        if (mainForm.GetLogger().LogAldedorResponse("Зареждане на артикулите", response.Log, true) > 0)
                         {
                             throw new ServiceCallException();
                         }
@@ -280,7 +280,7 @@ namespace welnerio.Services
                     }
                     else
                     {
-                        if (mainForm.GetLogger().LogEnolaResponse("Извличане на права", response.Log, true) > 0)
+                        if (mainForm.GetLogger().LogAldedorResponse("Извличане на права", response.Log, true) > 0)
                         {
                             throw new ServiceException();
                         }
@@ -330,7 +330,7 @@ namespace welnerio.Services
                     }
                     else
                     {
-                        if (mainForm.GetLogger().LogEnolaResponse("Извличане на права", response.Log, true) > 0)
+                        if (mainForm.GetLogger().LogAldedorResponse("Извличане на права", response.Log, true) > 0)
                         {
                             throw new ServiceException();
                         }
@@ -372,7 +372,7 @@ namespace welnerio.Services
                     }
                     else
                     {
-                        if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за транпорт", response.Log, true) > 0)
+                        if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за транпорт", response.Log, true) > 0)
                         {
                             throw new ServiceException();
                         }
@@ -418,7 +418,7 @@ namespace welnerio.Services
                     }
                     else
                     {
-                        if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за транпорт", response.Log, true) > 0)
+                        if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за транпорт", response.Log, true) > 0)
                         {
                             throw new ServiceException();
                         }
@@ -466,7 +466,7 @@ namespace welnerio.Services
                     }
                     else
                     {
-                        if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за транпорт", response.Log, true) > 0)
+                        if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за транпорт", response.Log, true) > 0)
                         {
                             throw new ServiceException();
                         }

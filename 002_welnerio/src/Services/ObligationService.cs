@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using DevExpress.Utils;
 using welnerio.Forms.ProductionCycle;
 using welnerio.Forms.Documentation;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 
 namespace welnerio.Services
 {
@@ -34,14 +34,14 @@ namespace welnerio.Services
 
 				// Each call opens its own SOAP client and disposes it on leaving the block, so no
 				// channel is shared between calls or threads.
-				using (enolasoapclient.EnolaSvc.IenolasvcClient client = new enolasoapclient.EnolaSvc.IenolasvcClient())
+				using (enolasoapclient.AldedorSvc.IenolasvcClient client = new enolasoapclient.AldedorSvc.IenolasvcClient())
 				{
 
-					ACC_ObligationsControlResponse res = client.ACC_ObligationsControl(new enolasoapclient.EnolaSvc.ACC_ObligationsControlRequest()
+					ACC_ObligationsControlResponse res = client.ACC_ObligationsControl(new enolasoapclient.AldedorSvc.ACC_ObligationsControlRequest()
 					{
 						SessionKey = mainForm.GetSessionKey(),
 						RoleKey = role.Key,
-						Command = enolasoapclient.EnolaSvc.ObligationControlCommandTypes.GetShipmentObligations,
+						Command = enolasoapclient.AldedorSvc.ObligationControlCommandTypes.GetShipmentObligations,
 
 						ShipmentId = ShipmentId,
 					});
@@ -54,9 +54,9 @@ namespace welnerio.Services
 						throw new ServiceException();
 					}
 
-					// A positive count from LogEnolaResponse means the server log holds errors;
+					// A positive count from LogAldedorResponse means the server log holds errors;
 					// these are already reported there, so only the bare exception is thrown.
-					if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за транпорт", res.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за транпорт", res.Log, true) > 0)
 						throw new ServiceException();
 
 					// Marker (2) separates a missing list from a missing response; an empty list
@@ -92,14 +92,14 @@ namespace welnerio.Services
 			{
 
 				// Same request as for a shipment, but keyed by CourseId with the course command.
-				using (enolasoapclient.EnolaSvc.IenolasvcClient client = new enolasoapclient.EnolaSvc.IenolasvcClient())
+				using (enolasoapclient.AldedorSvc.IenolasvcClient client = new enolasoapclient.AldedorSvc.IenolasvcClient())
 				{
 
-					ACC_ObligationsControlResponse res = client.ACC_ObligationsControl(new enolasoapclient.EnolaSvc.ACC_ObligationsControlRequest()
+					ACC_ObligationsControlResponse res = client.ACC_ObligationsControl(new enolasoapclient.AldedorSvc.ACC_ObligationsControlRequest()
 					{
 						SessionKey = mainForm.GetSessionKey(),
 						RoleKey = role.Key,
-						Command = enolasoapclient.EnolaSvc.ObligationControlCommandTypes.GetCourseObligations,
+						Command = enolasoapclient.AldedorSvc.ObligationControlCommandTypes.GetCourseObligations,
 
 						CourseId = CourseId,
 					});
@@ -110,7 +110,7 @@ namespace welnerio.Services
 						throw new ServiceException();
 					}
 
-					if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за транпорт", res.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за транпорт", res.Log, true) > 0)
 						throw new ServiceException();
 
 					if (res.Obligations == null)
@@ -142,14 +142,14 @@ namespace welnerio.Services
 
 				// Obligations of shipments in a course come through the shipment control endpoint,
 				// not the obligations endpoint used above.
-				using (enolasoapclient.EnolaSvc.IenolasvcClient client = new enolasoapclient.EnolaSvc.IenolasvcClient())
+				using (enolasoapclient.AldedorSvc.IenolasvcClient client = new enolasoapclient.AldedorSvc.IenolasvcClient())
 				{
 
-					BRIRENEX_ShipmentControlResponse res = client.BRIRENEX_ShipmentControl(new enolasoapclient.EnolaSvc.BRIRENEX_ShipmentControlRequest()
+					BRIRENEX_ShipmentControlResponse res = client.BRIRENEX_ShipmentControl(new enolasoapclient.AldedorSvc.BRIRENEX_ShipmentControlRequest()
 					{
 						SessionKey = mainForm.GetSessionKey(),
 						RoleKey = role.Key,
-						Command = enolasoapclient.EnolaSvc.ShipmentControllCommandTypes.GetShipmentsInCourseObligations,
+						Command = enolasoapclient.AldedorSvc.ShipmentControllCommandTypes.GetShipmentsInCourseObligations,
 
 						CourseId = CourseId,
 					});
@@ -160,7 +160,7 @@ namespace welnerio.Services
 						throw new ServiceException();
 					}
 
-					if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък от възможности за транпорт", res.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък от възможности за транпорт", res.Log, true) > 0)
 						throw new ServiceException();
 
 					if (res.Obligations == null)

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using DevExpress.Utils;
 using welnerio.Forms.ProductionCycle;
 using welnerio.Forms.Documentation;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 
 namespace welnerio.Services
 {
@@ -41,14 +41,14 @@ namespace welnerio.Services
 
 				// Each call opens its own SOAP client and disposes it on leaving the block, so no
 				// channel is shared between calls.
-				using (enolasoapclient.EnolaSvc.IenolasvcClient client = new enolasoapclient.EnolaSvc.IenolasvcClient())
+				using (enolasoapclient.AldedorSvc.IenolasvcClient client = new enolasoapclient.AldedorSvc.IenolasvcClient())
 				{
 
-					COM_LoginControlResponse res = client.COM_LoginControl(new enolasoapclient.EnolaSvc.COM_LoginControlRequest()
+					COM_LoginControlResponse res = client.COM_LoginControl(new enolasoapclient.AldedorSvc.COM_LoginControlRequest()
 					{
 						SessionKey = mainForm.GetSessionKey(),
 						RoleKey = role.Key,
-						Command = enolasoapclient.EnolaSvc.LoginControlActions.LoadLogins,
+						Command = enolasoapclient.AldedorSvc.LoginControlActions.LoadLogins,
 
 						ListType = LoginListType.BusinessUsersOnly,
 						RequestedRoleKey = RoleKey,
@@ -63,7 +63,7 @@ namespace welnerio.Services
 						throw new ServiceException();
 					}
 
-					if (mainForm.GetLogger().LogEnolaResponse("Зареждане на конфигурация", res.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Зареждане на конфигурация", res.Log, true) > 0)
 						throw new ServiceException();
 
 					if (res.Items == null)
@@ -95,14 +95,14 @@ namespace welnerio.Services
 			try
 			{
 
-				using (enolasoapclient.EnolaSvc.IenolasvcClient client = new enolasoapclient.EnolaSvc.IenolasvcClient())
+				using (enolasoapclient.AldedorSvc.IenolasvcClient client = new enolasoapclient.AldedorSvc.IenolasvcClient())
 				{
 
-					COM_LoginControlResponse res = client.COM_LoginControl(new enolasoapclient.EnolaSvc.COM_LoginControlRequest()
+					COM_LoginControlResponse res = client.COM_LoginControl(new enolasoapclient.AldedorSvc.COM_LoginControlRequest()
 					{
 						SessionKey = mainForm.GetSessionKey(),
 						RoleKey = role.Key,
-						Command = enolasoapclient.EnolaSvc.LoginControlActions.LoadLogins,
+						Command = enolasoapclient.AldedorSvc.LoginControlActions.LoadLogins,
 
 						ListType = LoginListType.BusinessUsersOnly,
 						RequestedRoleKey = RoleKey,
@@ -115,7 +115,7 @@ namespace welnerio.Services
 						throw new ServiceException();
 					}
 
-					if (mainForm.GetLogger().LogEnolaResponse("Зареждане на конфигурация", res.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Зареждане на конфигурация", res.Log, true) > 0)
 						throw new ServiceException();
 
 					if (res.Items == null)
@@ -145,16 +145,16 @@ namespace welnerio.Services
 			try
 			{
 
-				using (enolasoapclient.EnolaSvc.IenolasvcClient client = new enolasoapclient.EnolaSvc.IenolasvcClient())
+				using (enolasoapclient.AldedorSvc.IenolasvcClient client = new enolasoapclient.AldedorSvc.IenolasvcClient())
 				{
 
 					// The server returns all business users; the exclusion list is applied on the
 					// client after the response arrives.
-					COM_LoginControlResponse res = client.COM_LoginControl(new enolasoapclient.EnolaSvc.COM_LoginControlRequest()
+					COM_LoginControlResponse res = client.COM_LoginControl(new enolasoapclient.AldedorSvc.COM_LoginControlRequest()
 					{
 						SessionKey = mainForm.GetSessionKey(),
 						RoleKey = role.Key,
-						Command = enolasoapclient.EnolaSvc.LoginControlActions.LoadLogins,
+						Command = enolasoapclient.AldedorSvc.LoginControlActions.LoadLogins,
 
 						ListType = LoginListType.BusinessUsersOnly,
 						RequestType = GetLoginsRequestTypes.AllLogins,
@@ -166,7 +166,7 @@ namespace welnerio.Services
 						throw new ServiceException();
 					}
 
-					if (mainForm.GetLogger().LogEnolaResponse("Зареждане на конфигурация", res.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Зареждане на конфигурация", res.Log, true) > 0)
 						throw new ServiceException();
 
 					if (res.Items == null)
@@ -204,14 +204,14 @@ namespace welnerio.Services
 			try
 			{
 
-				using (enolasoapclient.EnolaSvc.IenolasvcClient client = new enolasoapclient.EnolaSvc.IenolasvcClient())
+				using (enolasoapclient.AldedorSvc.IenolasvcClient client = new enolasoapclient.AldedorSvc.IenolasvcClient())
 				{
 
-					COM_RoleControlResponse res = client.COM_RoleControl(new enolasoapclient.EnolaSvc.COM_RoleControlRequest()
+					COM_RoleControlResponse res = client.COM_RoleControl(new enolasoapclient.AldedorSvc.COM_RoleControlRequest()
 					{
 						SessionKey = mainForm.GetSessionKey(),
 						RoleKey = role.Key,
-						Command = enolasoapclient.EnolaSvc.RoleControlActions.LoadRoles,
+						Command = enolasoapclient.AldedorSvc.RoleControlActions.LoadRoles,
 						GetScope = GetRolesScopes.AR_UserRolesOnly,
 
 						Login = LoginName,
@@ -224,7 +224,7 @@ namespace welnerio.Services
 						throw new ServiceException();
 					}
 
-					if (mainForm.GetLogger().LogEnolaResponse("Зареждане на роли", res.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Зареждане на роли", res.Log, true) > 0)
 						throw new ServiceException();
 
 					if (res.Items == null)
@@ -254,14 +254,14 @@ namespace welnerio.Services
 			try
 			{
 
-				using (enolasoapclient.EnolaSvc.IenolasvcClient client = new enolasoapclient.EnolaSvc.IenolasvcClient())
+				using (enolasoapclient.AldedorSvc.IenolasvcClient client = new enolasoapclient.AldedorSvc.IenolasvcClient())
 				{
 
-					COM_RoleControlResponse res = client.COM_RoleControl(new enolasoapclient.EnolaSvc.COM_RoleControlRequest()
+					COM_RoleControlResponse res = client.COM_RoleControl(new enolasoapclient.AldedorSvc.COM_RoleControlRequest()
 					{
 						SessionKey = mainForm.GetSessionKey(),
 						RoleKey = role.Key,
-						Command = enolasoapclient.EnolaSvc.RoleControlActions.LoadRoles,
+						Command = enolasoapclient.AldedorSvc.RoleControlActions.LoadRoles,
 						GetScope = GetRolesScopes.AR_AllRoles,
 
 						ListType = RoleListType.ActiveRolesOnly,
@@ -274,7 +274,7 @@ namespace welnerio.Services
 						throw new ServiceException();
 					}
 
-					if (mainForm.GetLogger().LogEnolaResponse("Зареждане на роли", res.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Зареждане на роли", res.Log, true) > 0)
 						throw new ServiceException();
 
 					if (res.Items == null)
@@ -311,14 +311,14 @@ namespace welnerio.Services
 			try
 			{
 
-				using (enolasoapclient.EnolaSvc.IenolasvcClient client = new enolasoapclient.EnolaSvc.IenolasvcClient())
+				using (enolasoapclient.AldedorSvc.IenolasvcClient client = new enolasoapclient.AldedorSvc.IenolasvcClient())
 				{
 
-					INFR_ControlResponse res = client.INFR_Control(new enolasoapclient.EnolaSvc.INFR_ControlRequest()
+					INFR_ControlResponse res = client.INFR_Control(new enolasoapclient.AldedorSvc.INFR_ControlRequest()
 					{
 						SessionKey = mainForm.GetSessionKey(),
 						RoleKey = role.Key,
-						Command = enolasoapclient.EnolaSvc.ControlCommandTypes.GetUacRules,
+						Command = enolasoapclient.AldedorSvc.ControlCommandTypes.GetUacRules,
 
 					});
 
@@ -328,7 +328,7 @@ namespace welnerio.Services
 						throw new ServiceException();
 					}
 
-					if (mainForm.GetLogger().LogEnolaResponse("Зареждане на роли", res.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Зареждане на роли", res.Log, true) > 0)
 						throw new ServiceException();
 
 					if (res.Uacs == null)
@@ -358,14 +358,14 @@ namespace welnerio.Services
 			try
 			{
 
-				using (enolasoapclient.EnolaSvc.IenolasvcClient client = new enolasoapclient.EnolaSvc.IenolasvcClient())
+				using (enolasoapclient.AldedorSvc.IenolasvcClient client = new enolasoapclient.AldedorSvc.IenolasvcClient())
 				{
 
-					INFR_ControlResponse res = client.INFR_Control(new enolasoapclient.EnolaSvc.INFR_ControlRequest()
+					INFR_ControlResponse res = client.INFR_Control(new enolasoapclient.AldedorSvc.INFR_ControlRequest()
 					{
 						SessionKey = mainForm.GetSessionKey(),
 						RoleKey = role.Key,
-						Command = enolasoapclient.EnolaSvc.ControlCommandTypes.GetUacRulesForLogin,
+						Command = enolasoapclient.AldedorSvc.ControlCommandTypes.GetUacRulesForLogin,
 						
 						UacUserName = UserName,
 					});
@@ -376,7 +376,7 @@ namespace welnerio.Services
 						throw new ServiceException();
 					}
 
-					if (mainForm.GetLogger().LogEnolaResponse("Зареждане на роли", res.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Зареждане на роли", res.Log, true) > 0)
 						throw new ServiceException();
 
 					if (res.Uacs == null)
@@ -406,14 +406,14 @@ namespace welnerio.Services
 			try
 			{
 
-				using (enolasoapclient.EnolaSvc.IenolasvcClient client = new enolasoapclient.EnolaSvc.IenolasvcClient())
+				using (enolasoapclient.AldedorSvc.IenolasvcClient client = new enolasoapclient.AldedorSvc.IenolasvcClient())
 				{
 
-					INFR_ControlResponse res = client.INFR_Control(new enolasoapclient.EnolaSvc.INFR_ControlRequest()
+					INFR_ControlResponse res = client.INFR_Control(new enolasoapclient.AldedorSvc.INFR_ControlRequest()
 					{
 						SessionKey = mainForm.GetSessionKey(),
 						RoleKey = role.Key,
-						Command = enolasoapclient.EnolaSvc.ControlCommandTypes.CreateUacRule,
+						Command = enolasoapclient.AldedorSvc.ControlCommandTypes.CreateUacRule,
 
 						UacId = UacId,
 						UacUserName = UacUserName,
@@ -429,7 +429,7 @@ namespace welnerio.Services
 
 					// Success means the server log reports no errors; nothing else is returned to
 					// confirm the write.
-					if (mainForm.GetLogger().LogEnolaResponse("Зареждане на роли", res.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Зареждане на роли", res.Log, true) > 0)
 						throw new ServiceException();
 
 				}
@@ -451,15 +451,15 @@ namespace welnerio.Services
 			try
 			{
 
-				using (enolasoapclient.EnolaSvc.IenolasvcClient client = new enolasoapclient.EnolaSvc.IenolasvcClient())
+				using (enolasoapclient.AldedorSvc.IenolasvcClient client = new enolasoapclient.AldedorSvc.IenolasvcClient())
 				{
 
 					// Only UacId identifies the rule to delete.
-					INFR_ControlResponse res = client.INFR_Control(new enolasoapclient.EnolaSvc.INFR_ControlRequest()
+					INFR_ControlResponse res = client.INFR_Control(new enolasoapclient.AldedorSvc.INFR_ControlRequest()
 					{
 						SessionKey = mainForm.GetSessionKey(),
 						RoleKey = role.Key,
-						Command = enolasoapclient.EnolaSvc.ControlCommandTypes.DeleteUacRule,
+						Command = enolasoapclient.AldedorSvc.ControlCommandTypes.DeleteUacRule,
 
 						UacId = UacId,
 					});
@@ -470,7 +470,7 @@ namespace welnerio.Services
 						throw new ServiceException();
 					}
 
-					if (mainForm.GetLogger().LogEnolaResponse("Зареждане на роли", res.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Зареждане на роли", res.Log, true) > 0)
 						throw new ServiceException();
 
 				}
@@ -492,14 +492,14 @@ namespace welnerio.Services
 			try
 			{
 
-				using (enolasoapclient.EnolaSvc.IenolasvcClient client = new enolasoapclient.EnolaSvc.IenolasvcClient())
+				using (enolasoapclient.AldedorSvc.IenolasvcClient client = new enolasoapclient.AldedorSvc.IenolasvcClient())
 				{
 
-					INFR_ControlResponse res = client.INFR_Control(new enolasoapclient.EnolaSvc.INFR_ControlRequest()
+					INFR_ControlResponse res = client.INFR_Control(new enolasoapclient.AldedorSvc.INFR_ControlRequest()
 					{
 						SessionKey = mainForm.GetSessionKey(),
 						RoleKey = role.Key,
-						Command = enolasoapclient.EnolaSvc.ControlCommandTypes.SetUacRule,
+						Command = enolasoapclient.AldedorSvc.ControlCommandTypes.SetUacRule,
 
 						UacId = UacId,
 						RuleKey = RuleKey,
@@ -512,7 +512,7 @@ namespace welnerio.Services
 						throw new ServiceException();
 					}
 
-					if (mainForm.GetLogger().LogEnolaResponse("Зареждане на роли", res.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Зареждане на роли", res.Log, true) > 0)
 						throw new ServiceException();
 
 				}
@@ -534,15 +534,15 @@ namespace welnerio.Services
 			try
 			{
 
-				using (enolasoapclient.EnolaSvc.IenolasvcClient client = new enolasoapclient.EnolaSvc.IenolasvcClient())
+				using (enolasoapclient.AldedorSvc.IenolasvcClient client = new enolasoapclient.AldedorSvc.IenolasvcClient())
 				{
 
 					// The whole container is sent, unlike EditUacRule, which changes one key.
-					INFR_ControlResponse res = client.INFR_Control(new enolasoapclient.EnolaSvc.INFR_ControlRequest()
+					INFR_ControlResponse res = client.INFR_Control(new enolasoapclient.AldedorSvc.INFR_ControlRequest()
 					{
 						SessionKey = mainForm.GetSessionKey(),
 						RoleKey = role.Key,
-						Command = enolasoapclient.EnolaSvc.ControlCommandTypes.SaveUacRule,
+						Command = enolasoapclient.AldedorSvc.ControlCommandTypes.SaveUacRule,
 
 						Uac = Uac
 					});
@@ -553,7 +553,7 @@ namespace welnerio.Services
 						throw new ServiceException();
 					}
 
-					if (mainForm.GetLogger().LogEnolaResponse("Зареждане на роли", res.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Зареждане на роли", res.Log, true) > 0)
 						throw new ServiceException();
 
 				}
@@ -570,19 +570,19 @@ namespace welnerio.Services
 
 
 		// Проверка за UAC правило
-		public CheckUacRuleResponse CheckUacRule(string UacId, string RuleKey)
+		public CheckUacRuleRes CheckUacRule(string UacId, string RuleKey)
 		{
 			try
 			{
 
-				using (enolasoapclient.EnolaSvc.IenolasvcClient client = new enolasoapclient.EnolaSvc.IenolasvcClient())
+				using (enolasoapclient.AldedorSvc.IenolasvcClient client = new enolasoapclient.AldedorSvc.IenolasvcClient())
 				{
 
-					INFR_ControlResponse res = client.INFR_Control(new enolasoapclient.EnolaSvc.INFR_ControlRequest()
+					INFR_ControlResponse res = client.INFR_Control(new enolasoapclient.AldedorSvc.INFR_ControlRequest()
 					{
 						SessionKey = mainForm.GetSessionKey(),
 						RoleKey = role.Key,
-						Command = enolasoapclient.EnolaSvc.ControlCommandTypes.CheckUacRule,
+						Command = enolasoapclient.AldedorSvc.ControlCommandTypes.CheckUacRule,
 
 						UacId = UacId,
 						RuleKey = RuleKey,
@@ -594,7 +594,7 @@ namespace welnerio.Services
 						throw new ServiceException();
 					}
 
-					if (mainForm.GetLogger().LogEnolaResponse("Зареждане на роли", res.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Зареждане на роли", res.Log, true) > 0)
 						throw new ServiceException();
 
 					// The check result is a separate object; if it is null, the call fails even
@@ -642,16 +642,16 @@ namespace welnerio.Services
 			try
 			{
 
-				using (enolasoapclient.EnolaSvc.IenolasvcClient client = new enolasoapclient.EnolaSvc.IenolasvcClient())
+				using (enolasoapclient.AldedorSvc.IenolasvcClient client = new enolasoapclient.AldedorSvc.IenolasvcClient())
 				{
 
 					// The request object is passed through unchanged; its fields are set by the
 					// caller.
-					COM_RoleControlResponse res = client.COM_RoleControl(new enolasoapclient.EnolaSvc.COM_RoleControlRequest()
+					COM_RoleControlResponse res = client.COM_RoleControl(new enolasoapclient.AldedorSvc.COM_RoleControlRequest()
 					{
 						SessionKey = mainForm.GetSessionKey(),
 						RoleKey = role.Key,
-						Command = enolasoapclient.EnolaSvc.RoleControlActions.GetUsersByRegTag,
+						Command = enolasoapclient.AldedorSvc.RoleControlActions.GetUsersByRegTag,
 
 						GetRoleTagUsersReq = Req,
 						
@@ -663,7 +663,7 @@ namespace welnerio.Services
 						throw new ServiceException();
 					}
 
-					if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък с потребители", res.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък с потребители", res.Log, true) > 0)
 						throw new ServiceException();
 
 					if (res.GetRoleTagUsersRes == null)

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio.Exceptions;
 using welnerio.LookupResolvers;
 using welnerio.Utils;
@@ -67,10 +67,10 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					// LogEnolaResponse writes the reply's own log and returns a count. Any value
+					// LogAldedorResponse writes the reply's own log and returns a count. Any value
 					// above zero is a failure, and since the entries are already logged, nothing
 					// more is written before the throw.
-					if (mainForm.GetLogger().LogEnolaResponse("Извличане на списъка със складове", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Извличане на списъка със складове", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -117,7 +117,7 @@ namespace welnerio.Services
 					mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 					throw new ServiceException();
 				}
-				if (mainForm.GetLogger().LogEnolaResponse("Извличане на данни за складова група", resp.Log, true) > 0)
+				if (mainForm.GetLogger().LogAldedorResponse("Извличане на данни за складова група", resp.Log, true) > 0)
 				{
 					throw new ServiceException();
 				}
@@ -152,7 +152,7 @@ namespace welnerio.Services
 					mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 					throw new ServiceException();
 				}
-				if (mainForm.GetLogger().LogEnolaResponse("Извличане на услуги", resp.Log, true) > 0)
+				if (mainForm.GetLogger().LogAldedorResponse("Извличане на услуги", resp.Log, true) > 0)
 				{
 					throw new ServiceException();
 				}
@@ -186,7 +186,7 @@ namespace welnerio.Services
 					mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 					throw new ServiceException();
 				}
-				if (mainForm.GetLogger().LogEnolaResponse("Извличане на данни за справка", resp.Log, true) > 0)
+				if (mainForm.GetLogger().LogAldedorResponse("Извличане на данни за справка", resp.Log, true) > 0)
 				{
 					throw new ServiceException();
 				}
@@ -221,7 +221,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Извличане на списъка със складове", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Извличане на списъка със складове", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -268,7 +268,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Установяване на периода за изпълнение", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Установяване на периода за изпълнение", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -307,7 +307,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Установяване на периода за изпълнение", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Установяване на периода за изпълнение", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -347,7 +347,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Установяване на периода за изпълнение", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Установяване на периода за изпълнение", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -395,7 +395,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Установяване на периода за изпълнение", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Установяване на периода за изпълнение", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -444,7 +444,7 @@ namespace welnerio.Services
 						Logger.LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), false);
 						throw new ServiceException();
 					}
-					if (Logger.LogEnolaResponse("Установяване на периода за изпълнение", resp.Log, false) > 0)
+					if (Logger.LogAldedorResponse("Установяване на периода за изпълнение", resp.Log, false) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -493,7 +493,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), false);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Извличане на артикул по баркод", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Извличане на артикул по баркод", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -544,7 +544,7 @@ namespace welnerio.Services
 							mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (3)"), true);
 							throw new ServiceException();
 						}
-						if (mainForm.GetLogger().LogEnolaResponse("Създване на баркод", resp.Log, true) > 0)
+						if (mainForm.GetLogger().LogAldedorResponse("Създване на баркод", resp.Log, true) > 0)
 						{
 							throw new ServiceException();
 						}
@@ -568,7 +568,7 @@ namespace welnerio.Services
 							mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (3)"), true);
 							throw new ServiceException();
 						}
-						if (mainForm.GetLogger().LogEnolaResponse("Редактиране на баркод", resp.Log, true) > 0)
+						if (mainForm.GetLogger().LogAldedorResponse("Редактиране на баркод", resp.Log, true) > 0)
 						{
 							throw new ServiceException();
 						}
@@ -617,7 +617,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (3)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Редактиране на баркод", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Редактиране на баркод", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -662,7 +662,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Справка за заети локации", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Справка за заети локации", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -762,7 +762,7 @@ namespace welnerio.Services
 					mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 					throw new ServiceException();
 				}
-				if (mainForm.GetLogger().LogEnolaResponse("Справка за заети локации", resp.Log, true) > 0)
+				if (mainForm.GetLogger().LogAldedorResponse("Справка за заети локации", resp.Log, true) > 0)
 				{
 					throw new ServiceException();
 				}
@@ -822,7 +822,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Извличане на справката", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Извличане на справката", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -865,7 +865,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Извличане на справката", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Извличане на справката", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -909,7 +909,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Извличане на справката", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Извличане на справката", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -952,7 +952,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Извличане на справката", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Извличане на справката", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -995,7 +995,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Извличане на справката", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Извличане на справката", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -1038,7 +1038,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Извличане на справката", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Извличане на справката", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -1085,7 +1085,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Установяване на периода за изпълнение", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Установяване на периода за изпълнение", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -1143,7 +1143,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Установяване на периода за изпълнение", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Установяване на периода за изпълнение", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -1186,7 +1186,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Установяване на периода за изпълнение", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Установяване на периода за изпълнение", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -1232,7 +1232,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Установяване на периода за изпълнение", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Установяване на периода за изпълнение", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -1250,7 +1250,7 @@ namespace welnerio.Services
 		}
 
 		/// <summary>
-		/// Passes false to LogError and LogException, while LogEnolaResponse gets true.
+		/// Passes false to LogError and LogException, while LogAldedorResponse gets true.
 		/// </summary>
 		public CreateTransportLabelsFreeFormRes CreateTransportLabelsFreeForm(CreateTransportLabelsFreeFormReq Req)
 		{
@@ -1271,7 +1271,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), false);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Установяване на периода за изпълнение", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Установяване на периода за изпълнение", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -1317,7 +1317,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Извличане на броя експортни опаковки", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Извличане на броя експортни опаковки", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -1362,7 +1362,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Извличане на информация за процесите", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Извличане на информация за процесите", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -1405,7 +1405,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ControllApiException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Зареждане на контролен блок", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Зареждане на контролен блок", resp.Log, true) > 0)
 					{
 						throw new ControllApiException();
 					}
@@ -1447,7 +1447,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ControllApiException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Зареждане на контролен блок", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Зареждане на контролен блок", resp.Log, true) > 0)
 					{
 						throw new ControllApiException();
 					}
@@ -1497,7 +1497,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Зареждане на данните за документа", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Зареждане на данните за документа", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -1543,7 +1543,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Зареждане на данните за документа", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Зареждане на данните за документа", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -1586,7 +1586,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Зареждане на данните за документа", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Зареждане на данните за документа", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -1622,7 +1622,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Зареждане на данните за документа", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Зареждане на данните за документа", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -1672,7 +1672,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Зареждане на данните за документа", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Зареждане на данните за документа", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -1715,7 +1715,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Зареждане на данните за документа", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Зареждане на данните за документа", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -1758,7 +1758,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Зареждане на данните за документа", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Зареждане на данните за документа", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -1801,7 +1801,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Зареждане на данните за документа", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Зареждане на данните за документа", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -1844,7 +1844,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Зареждане на данните за документа", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Зареждане на данните за документа", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -1893,7 +1893,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Извличане на наличности по артикул", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Извличане на наличности по артикул", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -1942,7 +1942,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Стартиране на ръчно резервиране по поръчка", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Стартиране на ръчно резервиране по поръчка", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -1988,7 +1988,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Активиране на ръчно резервиране по поръчка", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Активиране на ръчно резервиране по поръчка", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -2034,7 +2034,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Деактивиране на ръчно резервиране по поръчка", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Деактивиране на ръчно резервиране по поръчка", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -2074,7 +2074,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Резервиране на количества", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Резервиране на количества", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -2120,7 +2120,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Освобождаване на количества", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Освобождаване на количества", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -2166,7 +2166,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Приключване на ръчно резервиране по поръчка", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Приключване на ръчно резервиране по поръчка", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -2205,7 +2205,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Анулиране на ръчно резервиране по поръчка", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Анулиране на ръчно резервиране по поръчка", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -2245,7 +2245,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Стартиране на ръчно резервиране по поръчка", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Стартиране на ръчно резервиране по поръчка", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -2291,7 +2291,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Активиране на ръчно резервиране по поръчка", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Активиране на ръчно резервиране по поръчка", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -2334,7 +2334,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Деактивиране на ръчно резервиране по поръчка", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Деактивиране на ръчно резервиране по поръчка", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -2373,7 +2373,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Резервиране на количества", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Резервиране на количества", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -2419,7 +2419,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Освобождаване на количества", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Освобождаване на количества", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -2462,7 +2462,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Приключване на ръчно резервиране по поръчка", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Приключване на ръчно резервиране по поръчка", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -2498,7 +2498,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Анулиране на ръчно резервиране по поръчка", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Анулиране на ръчно резервиране по поръчка", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -2538,7 +2538,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Извличане на финансовите периоди", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Извличане на финансовите периоди", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -2581,7 +2581,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Извличане на финансовите периоди", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Извличане на финансовите периоди", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -2624,7 +2624,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Извличане на сделка", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Извличане на сделка", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -2667,7 +2667,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Извличане на финансовите позиции", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Извличане на финансовите позиции", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -2710,7 +2710,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Извличане на финансовите позиции за фактуриране", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Извличане на финансовите позиции за фактуриране", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -2753,7 +2753,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Извличане на финансовите позиции за фактуриране", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Извличане на финансовите позиции за фактуриране", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -2798,7 +2798,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Извличане на WMS тарифи", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Извличане на WMS тарифи", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -2841,7 +2841,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Зареждане на WMS тарифа", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Зареждане на WMS тарифа", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -2884,7 +2884,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Установяване на WMS тарифа", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Установяване на WMS тарифа", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -2920,7 +2920,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Изтриване на WMS тарифа", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Изтриване на WMS тарифа", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -2956,7 +2956,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Запис на WMS тарифа", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Запис на WMS тарифа", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -2995,7 +2995,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Извличане на финансови документи", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Извличане на финансови документи", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -3042,7 +3042,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Извличане на финансови документи", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Извличане на финансови документи", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -3085,7 +3085,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Извличане на основания за начисляване", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Извличане на основания за начисляване", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -3131,7 +3131,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Създаване на основание за начисляване", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Създаване на основание за начисляване", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -3174,7 +3174,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Анулиране на основание за начисляване", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Анулиране на основание за начисляване", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -3220,7 +3220,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Активиране на основание за начисляване", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Активиране на основание за начисляване", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -3256,7 +3256,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Извличане на конфигурация на склад", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Извличане на конфигурация на склад", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -3302,7 +3302,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Запис на конфигурация на склад", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Запис на конфигурация на склад", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -3338,7 +3338,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -3381,7 +3381,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}
@@ -3424,7 +3424,7 @@ namespace welnerio.Services
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Извличане на списък", resp.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Извличане на списък", resp.Log, true) > 0)
 					{
 						throw new ServiceException();
 					}

@@ -769,7 +769,7 @@ namespace welnerio.Subjects
             // 
             // subjectNavigatorBindingSource
             // 
-            this.subjectNavigatorBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.SubjectsNavigatorItem);
+            this.subjectNavigatorBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.SubjectsNavigatorItem);
             this.subjectNavigatorBindingSource.CurrentChanged += new System.EventHandler(this.subjectNavigatorBindingSource_CurrentChanged);
             // 
             // ic1

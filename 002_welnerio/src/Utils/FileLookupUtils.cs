@@ -1,4 +1,4 @@
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using System;
 using System.Collections.Generic;
 
@@ -41,9 +41,9 @@ namespace welnerio.Utils
                             $"Вътрешна грешка (RolesBrowser.RefillRolesForUser) - сървъра не върна резултат (1)", false);
                         return null;
                     }
-                    // LogEnolaResponse returns a count; anything above zero is treated as a failed
+                    // LogAldedorResponse returns a count; anything above zero is treated as a failed
                     // call.
-                    if (mainForm.GetLogger().LogEnolaResponse("Опресняване на ролите", r.Log, false) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Опресняване на ролите", r.Log, false) > 0)
                     {
                         return null;
                     }
@@ -84,7 +84,7 @@ namespace welnerio.Utils
                             $"Вътрешна грешка (RolesBrowser.RefillRolesForUser) - сървъра не върна резултат (1)", false);
                         return;
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Опресняване на ролите", r.Log, false) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Опресняване на ролите", r.Log, false) > 0)
                     {
                         return;
                     }
@@ -121,7 +121,7 @@ namespace welnerio.Utils
                             $"Вътрешна грешка (RolesBrowser.RefillRolesForUser) - сървъра не върна резултат (1)", false);
                         return null;
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Опресняване на ролите", r.Log, false) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Опресняване на ролите", r.Log, false) > 0)
                     {
                         return null;
                     }

@@ -1,4 +1,4 @@
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using System;
 
 namespace welnerio.Utils
@@ -9,7 +9,7 @@ namespace welnerio.Utils
         /// Returns the server change count for ObjectId. When the server reports errors, the
         /// request object with ChangeCount 0 is returned instead.
         /// </summary>
-        public static enolasoapclient.EnolaSvc.ObjectChangeCountContainer GetChangeCount(string SessionKey, 
+        public static enolasoapclient.AldedorSvc.ObjectChangeCountContainer GetChangeCount(string SessionKey, 
             string RoleKey, string ObjectId)
         {
             ObjectChangeCountContainer r = new ObjectChangeCountContainer()

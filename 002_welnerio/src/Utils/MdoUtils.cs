@@ -1,5 +1,5 @@
 using enolasoapclient;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio.Services;
 using DevExpress.XtraLayout.Helpers;
 using System;

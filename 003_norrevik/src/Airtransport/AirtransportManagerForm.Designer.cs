@@ -287,7 +287,7 @@ namespace norrevik.Airtransport
             // 
             this.btnShipmentNew.Caption = "Нова пратка";
             this.btnShipmentNew.Id = 10;
-            this.btnShipmentNew.ImageOptions.LargeImage = global::norrevik.Airtransport.Images.Plus_48;
+            this.btnShipmentNew.ImageOptions.LargeImage = global::norrevik.Images.Plus_48;
             this.btnShipmentNew.Name = "btnShipmentNew";
             this.btnShipmentNew.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnShipmentNew_ItemClick);
             // 
@@ -295,7 +295,7 @@ namespace norrevik.Airtransport
             // 
             this.btnShipmentsImport.Caption = "Импорт";
             this.btnShipmentsImport.Id = 11;
-            this.btnShipmentsImport.ImageOptions.LargeImage = global::norrevik.Airtransport.Images.Import_50;
+            this.btnShipmentsImport.ImageOptions.LargeImage = global::norrevik.Images.Import_50;
             this.btnShipmentsImport.Name = "btnShipmentsImport";
             this.btnShipmentsImport.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
             // 
@@ -303,7 +303,7 @@ namespace norrevik.Airtransport
             // 
             this.btnShipmentsExport.Caption = "Експорт";
             this.btnShipmentsExport.Id = 12;
-            this.btnShipmentsExport.ImageOptions.LargeImage = global::norrevik.Airtransport.Images.Export_50;
+            this.btnShipmentsExport.ImageOptions.LargeImage = global::norrevik.Images.Export_50;
             this.btnShipmentsExport.Name = "btnShipmentsExport";
             this.btnShipmentsExport.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
             // 
@@ -311,7 +311,7 @@ namespace norrevik.Airtransport
             // 
             this.btnShipmentsFind.Caption = "Търсене";
             this.btnShipmentsFind.Id = 13;
-            this.btnShipmentsFind.ImageOptions.LargeImage = global::norrevik.Airtransport.Images.Search50;
+            this.btnShipmentsFind.ImageOptions.LargeImage = global::norrevik.Images.Search50;
             this.btnShipmentsFind.Name = "btnShipmentsFind";
             this.btnShipmentsFind.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnShipmentsFind_ItemClick);
             // 
@@ -319,7 +319,7 @@ namespace norrevik.Airtransport
             // 
             this.btnInvoiceCreate.Caption = "Фактуриране";
             this.btnInvoiceCreate.Id = 14;
-            this.btnInvoiceCreate.ImageOptions.LargeImage = global::norrevik.Airtransport.Images.invoice_64;
+            this.btnInvoiceCreate.ImageOptions.LargeImage = global::norrevik.Images.invoice_64;
             this.btnInvoiceCreate.Name = "btnInvoiceCreate";
             this.btnInvoiceCreate.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnInvoiceCreate_ItemClick);
             // 
@@ -327,7 +327,7 @@ namespace norrevik.Airtransport
             // 
             this.btnCostdocCreate.Caption = "Закриване на разходи";
             this.btnCostdocCreate.Id = 15;
-            this.btnCostdocCreate.ImageOptions.LargeImage = global::norrevik.Airtransport.Images.index_48;
+            this.btnCostdocCreate.ImageOptions.LargeImage = global::norrevik.Images.index_48;
             this.btnCostdocCreate.ItemAppearance.Normal.Options.UseTextOptions = true;
             this.btnCostdocCreate.ItemAppearance.Normal.TextOptions.WordWrap = DevExpress.Utils.WordWrap.NoWrap;
             this.btnCostdocCreate.Name = "btnCostdocCreate";
@@ -337,7 +337,7 @@ namespace norrevik.Airtransport
             // 
             this.btnShipmentsListRefill.Caption = "Опресняване";
             this.btnShipmentsListRefill.Id = 21;
-            this.btnShipmentsListRefill.ImageOptions.LargeImage = global::norrevik.Airtransport.Images.Refresh_52;
+            this.btnShipmentsListRefill.ImageOptions.LargeImage = global::norrevik.Images.Refresh_52;
             this.btnShipmentsListRefill.Name = "btnShipmentsListRefill";
             this.btnShipmentsListRefill.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnShipmentsListRefill_ItemClick);
             // 
@@ -365,13 +365,13 @@ namespace norrevik.Airtransport
             // 
             // linesBS
             // 
-            this.linesBS.DataSource = typeof(enolasoapclient.EnolaSvc.NE_McoBrirenexLine);
+            this.linesBS.DataSource = typeof(enolasoapclient.AldedorSvc.NE_McoBrirenexLine);
             // 
             // btnIssueBulkInsurancePolicy
             // 
             this.btnIssueBulkInsurancePolicy.Caption = "Застрахователна сметка";
             this.btnIssueBulkInsurancePolicy.Id = 24;
-            this.btnIssueBulkInsurancePolicy.ImageOptions.LargeImage = global::norrevik.Airtransport.Images.checkFileBrirenex50;
+            this.btnIssueBulkInsurancePolicy.ImageOptions.LargeImage = global::norrevik.Images.checkFileBrirenex50;
             this.btnIssueBulkInsurancePolicy.ItemAppearance.Disabled.Options.UseTextOptions = true;
             this.btnIssueBulkInsurancePolicy.ItemAppearance.Disabled.TextOptions.WordWrap = DevExpress.Utils.WordWrap.NoWrap;
             this.btnIssueBulkInsurancePolicy.ItemAppearance.Normal.Options.UseTextOptions = true;
@@ -546,7 +546,7 @@ namespace norrevik.Airtransport
             // 
             // shipmentsBS
             // 
-            this.shipmentsBS.DataSource = typeof(enolasoapclient.EnolaSvc.NE_Shipment03DTO);
+            this.shipmentsBS.DataSource = typeof(enolasoapclient.AldedorSvc.NE_Shipment03DTO);
             this.shipmentsBS.CurrentChanged += new System.EventHandler(this.shipmentsBS_CurrentChanged);
             // 
             // shipmentsView
@@ -629,7 +629,7 @@ namespace norrevik.Airtransport
             // menuEdit
             // 
             this.menuEdit.AutoHeight = false;
-            editorButtonImageOptions1.Image = global::norrevik.Airtransport.Images.menu16;
+            editorButtonImageOptions1.Image = global::norrevik.Images.menu16;
             this.menuEdit.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", -1, true, true, false, editorButtonImageOptions1, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject1, serializableAppearanceObject2, serializableAppearanceObject3, serializableAppearanceObject4, "", null, null, DevExpress.Utils.ToolTipAnchor.Default)});
             this.menuEdit.Name = "menuEdit";

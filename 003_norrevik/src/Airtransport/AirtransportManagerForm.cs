@@ -9,7 +9,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using enolasoapclient;
 using welnerio;
 using welnerio.Interfaces;
@@ -47,9 +47,9 @@ namespace norrevik.Airtransport
         private ShipmentAvioDetailsControl shipmentAvioDetailsControl;
         private NE_ShipmentRouteComponent01 shipmentRouteComponent01;
         private NE_ShipmentFinancesControl shipmentFinancesControl;
-        private ShipmentDocumentsControl shipmentDocumentsControl;
-        private ShipmentReferencesControl shipmentReferencesControl;
-        private ShipmentTransportUnitsControl shipmentTransportUnitsControl;
+        private Parts.ShipmentDocumentsControl shipmentDocumentsControl;
+        private Parts.ShipmentReferencesControl shipmentReferencesControl;
+        private Parts.ShipmentTransportUnitsControl shipmentTransportUnitsControl;
         private ShipmentCustomsControl shipmentCustomsControl;
         private NE_ShipmentSearchForm searchShipmentForm;
 
@@ -270,7 +270,7 @@ namespace norrevik.Airtransport
                 {
                     if (shipmentDocumentsControl == null)
                     {
-                        shipmentDocumentsControl = new ShipmentDocumentsControl(mainForm, role);
+                        shipmentDocumentsControl = new Parts.ShipmentDocumentsControl(mainForm, role);
                         shipmentDocumentsControl.Parent = this.xtraTabPageD5;
                         shipmentDocumentsControl.Dock = DockStyle.Fill;
                     }
@@ -280,7 +280,7 @@ namespace norrevik.Airtransport
                 {
                     if (shipmentReferencesControl == null)
                     {
-                        shipmentReferencesControl = new ShipmentReferencesControl(mainForm, role);
+                        shipmentReferencesControl = new Parts.ShipmentReferencesControl(mainForm, role);
                         shipmentReferencesControl.Parent = this.xtraTabPageD6;
                         shipmentReferencesControl.Dock = DockStyle.Fill;
                     }
@@ -290,7 +290,7 @@ namespace norrevik.Airtransport
                 {
                     if (shipmentTransportUnitsControl == null)
                     {
-                        shipmentTransportUnitsControl = new ShipmentTransportUnitsControl(mainForm, role);
+                        shipmentTransportUnitsControl = new Parts.ShipmentTransportUnitsControl(mainForm, role);
                         shipmentTransportUnitsControl.Parent = this.xtraTabPageD7;
                         shipmentTransportUnitsControl.Dock = DockStyle.Fill;
                     }
@@ -909,11 +909,11 @@ namespace norrevik.Airtransport
 
                 // Custom periods open an editor that works on the same PeriodFilterItem instance,
                 // so accepted dates land in the item that is already in the combo.
-                if (pfi.ItemType == PeriodFilterItemTypes.Custom)
+                if (pfi.ItemType == PeriodFilterItemTypes.FromDateToDate)
                 {
                     PeriodFilterItem periodFilterItem = new PeriodFilterItem()
                     {
-                        ItemType = PeriodFilterItemTypes.Custom,
+                        ItemType = PeriodFilterItemTypes.FromDateToDate,
                         BegDate = pfi.BegDate,
                         EndDate = pfi.EndDate
                     };

@@ -456,7 +456,7 @@ namespace norrevik.CD
       // 
       // configBS
       // 
-      this.configBS.DataSource = typeof(enolasoapclient.EnolaSvc.CdRoleConfigItem);
+      this.configBS.DataSource = typeof(enolasoapclient.AldedorSvc.CdRoleConfigItem);
       // 
       // btnF13U
       // 

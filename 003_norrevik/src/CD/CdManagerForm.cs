@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using DevExpress.XtraBars.Ribbon;
 using welnerio;
 using DevExpress.XtraBars;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using norrevik.Shipments.ShipmentEditors;
 using norrevik.CD.Inserts;
 using welnerio.Utils;
@@ -16,6 +16,8 @@ using norrevik.Finances;
 using zendelio.AccountingDocuments.Wizards;
 using welnerio.NDoc;
 using norrevik.Shipments.ShipmentDetailDataBrowsers;
+using EnolaEnumsEnolaListRestrictions = enolasoapclient.AldedorSvc.AldedorEnumsAldedorListRestrictions;
+using EnolaListRestriction = enolasoapclient.AldedorSvc.AldedorListRestriction;
 
 namespace norrevik.CD
 {
@@ -282,7 +284,7 @@ namespace norrevik.CD
         // MonthsBack is the default restriction type. Only a FixedPeriod item switches it, so an
         // item of any other type leaves the dates and the month count unset.
         enolaListRestriction.RestrictionType = EnolaEnumsEnolaListRestrictions.MonthsBack;
-        if (periodFilterItem.ItemType == PeriodFilterItemTypes.MonthsBack)
+        if (periodFilterItem.ItemType == PeriodFilterItemTypes.Month)
         {
           enolaListRestriction.MonthsBack = periodFilterItem.MonthsBack;
           // The end date is tomorrow at midnight, so all of today falls inside the range. For
@@ -291,7 +293,7 @@ namespace norrevik.CD
           enolaListRestriction.EndDate = DateTime.Today.AddDays(1);
           enolaListRestriction.BegDate = enolaListRestriction.EndDate.AddMonths(-1 * enolaListRestriction.MonthsBack);
         }
-        if (periodFilterItem.ItemType == PeriodFilterItemTypes.FixedPeriod)
+        if (periodFilterItem.ItemType == PeriodFilterItemTypes.FromDateToDate)
         {
           // The month count is reset to 0 so that a fixed range never carries over a count from an
           // earlier item.
@@ -482,13 +484,13 @@ namespace norrevik.CD
 
         // A fixed period opens the editor on the item itself. The old dates are saved first and
         // restored if the user cancels, so a cancelled edit does not change the range.
-        if (periodFilterItem.ItemType == PeriodFilterItemTypes.FixedPeriod
+        if (periodFilterItem.ItemType == PeriodFilterItemTypes.FromDateToDate
         )
         {
           // The dates are copied into a separate item before the editor opens, because the editor
           // changes the original item in place.
           PeriodFilterItem periodFilterItemOld = new PeriodFilterItem();
-          periodFilterItemOld.ItemType = PeriodFilterItemTypes.FixedPeriod;
+          periodFilterItemOld.ItemType = PeriodFilterItemTypes.FromDateToDate;
           periodFilterItemOld.BegDate = periodFilterItem.BegDate;
           periodFilterItemOld.EndDate = periodFilterItem.EndDate;
           using (PeriodFilterItemEditor1 periodfilterItemEditor = new PeriodFilterItemEditor1(periodFilterItem))
@@ -571,11 +573,11 @@ namespace norrevik.CD
           return;
         }
 
-        if (periodFilterItem.ItemType == PeriodFilterItemTypes.FixedPeriod
+        if (periodFilterItem.ItemType == PeriodFilterItemTypes.FromDateToDate
         )
         {
           PeriodFilterItem periodFilterItemOld = new PeriodFilterItem();
-          periodFilterItemOld.ItemType = PeriodFilterItemTypes.FixedPeriod;
+          periodFilterItemOld.ItemType = PeriodFilterItemTypes.FromDateToDate;
           periodFilterItemOld.BegDate = periodFilterItem.BegDate;
           periodFilterItemOld.EndDate = periodFilterItem.EndDate;
           using (PeriodFilterItemEditor1 periodfilterItemEditor = new PeriodFilterItemEditor1(periodFilterItem))
@@ -692,13 +694,13 @@ namespace norrevik.CD
 
         PeriodFilterItem periodFilterItem = this.f23FilterL.EditValue as PeriodFilterItem;
         enolaListRestriction.RestrictionType = EnolaEnumsEnolaListRestrictions.MonthsBack;
-        if (periodFilterItem.ItemType == PeriodFilterItemTypes.MonthsBack)
+        if (periodFilterItem.ItemType == PeriodFilterItemTypes.Month)
         {
           enolaListRestriction.MonthsBack = periodFilterItem.MonthsBack;
           enolaListRestriction.EndDate = DateTime.Today.AddDays(1);
           enolaListRestriction.BegDate = enolaListRestriction.EndDate.AddMonths(-1 * enolaListRestriction.MonthsBack);
         }
-        if (periodFilterItem.ItemType == PeriodFilterItemTypes.FixedPeriod)
+        if (periodFilterItem.ItemType == PeriodFilterItemTypes.FromDateToDate)
         {
           enolaListRestriction.MonthsBack = 0;
           enolaListRestriction.BegDate = periodFilterItem.BegDate;

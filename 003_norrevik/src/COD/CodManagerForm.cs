@@ -13,7 +13,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using norrevik.Properties;
 using DevExpress.XtraGrid.Views.BandedGrid.ViewInfo;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
@@ -95,7 +94,7 @@ namespace norrevik.COD
                 // ever holds something other than a PeriodFilterItem, the "as" cast yields null
                 // and the next line throws, which lands in the general catch and is logged.
                 PeriodFilterItem filterItem = btnCod1ProtocolFilter2Edit.EditValue as PeriodFilterItem;
-                if (filterItem.ItemType == PeriodFilterItemTypes.PeriodFromToday)
+                if (filterItem.ItemType == PeriodFilterItemTypes.Month)
                 {
                     BegCdp1RegAt = BegCdp1RegAt.AddMonths(-1 * filterItem.MonthsBack);
                 }
@@ -138,7 +137,7 @@ namespace norrevik.COD
                 DateTime BegCdp1RegAt = DateTime.Today;
                 DateTime EndCdp1RegAt = BegCdp1RegAt.AddDays(1);
                 PeriodFilterItem filterItem = btnCod2ProtocolFilter2Edit.EditValue as PeriodFilterItem;
-                if (filterItem.ItemType == PeriodFilterItemTypes.PeriodFromToday)
+                if (filterItem.ItemType == PeriodFilterItemTypes.Month)
                 {
                     BegCdp1RegAt = BegCdp1RegAt.AddMonths(-1 * filterItem.MonthsBack);
                 }

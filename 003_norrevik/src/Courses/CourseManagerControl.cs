@@ -10,7 +10,7 @@ using welnerio;
 using welnerio.Services;
 using welnerio.Utils;
 using DevExpress.XtraEditors;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 
 namespace norrevik.Courses
 {
@@ -20,7 +20,7 @@ namespace norrevik.Courses
 		RoleContainer role;
 		IMessageReceiver messageReceiver;
 		welnerio.Services.AccountingService accountingService;
-		enolasoapclient.EnolaSvc.BrirenexRoleProfile profile;
+		enolasoapclient.AldedorSvc.BrirenexRoleProfile profile;
 
 		CourseBundle2Control		courseBundle2Control; 
 		BrirenexService					service;
@@ -211,17 +211,17 @@ namespace norrevik.Courses
 				var filter = new CourseListFilter();
 				if (this.periodFilterItem != null)
 				{
-					if (this.periodFilterItem.ItemType == PeriodFilterItemTypes.CurrentMonth)
+					if (this.periodFilterItem.ItemType == PeriodFilterItemTypes.Month)
 					{
 						filter.ListRestrictionType = CourseListRestrictionTypes.MonthsBack;
 						filter.MonthsBack = 1;
 					}
-					if (this.periodFilterItem.ItemType == PeriodFilterItemTypes.MonthsBack)
+					if (this.periodFilterItem.ItemType == PeriodFilterItemTypes.Month)
 					{
 						filter.ListRestrictionType = CourseListRestrictionTypes.MonthsBack;
 						filter.MonthsBack = this.periodFilterItem.MonthsBack;
 					}
-					if (this.periodFilterItem.ItemType == PeriodFilterItemTypes.ExactPeriod)
+					if (this.periodFilterItem.ItemType == PeriodFilterItemTypes.FromDateToDate)
 					{
 						filter.ListRestrictionType = CourseListRestrictionTypes.ExactPeriod;
 						filter.BegDate = this.periodFilterItem.BegDate;
@@ -282,18 +282,18 @@ namespace norrevik.Courses
 					// The three period kinds are checked one after another. Only one of them
 					// matches, so the last matching branch decides the restriction. A period item
 					// of any other kind leaves the filter at its defaults.
-					if (this.periodFilterItem.ItemType == PeriodFilterItemTypes.CurrentMonth)
+					if (this.periodFilterItem.ItemType == PeriodFilterItemTypes.Month)
 					{
 						// The current month is sent as a one-month lookback.
 						filter.ListRestrictionType = CourseListRestrictionTypes.MonthsBack;
 						filter.MonthsBack = 1;
 					}
-					if (this.periodFilterItem.ItemType == PeriodFilterItemTypes.MonthsBack)
+					if (this.periodFilterItem.ItemType == PeriodFilterItemTypes.Month)
 					{
 						filter.ListRestrictionType = CourseListRestrictionTypes.MonthsBack;
 						filter.MonthsBack = this.periodFilterItem.MonthsBack;
 					}
-					if (this.periodFilterItem.ItemType == PeriodFilterItemTypes.ExactPeriod)
+					if (this.periodFilterItem.ItemType == PeriodFilterItemTypes.FromDateToDate)
 					{
 						filter.ListRestrictionType = CourseListRestrictionTypes.ExactPeriod;
 						filter.BegDate = this.periodFilterItem.BegDate;
@@ -369,7 +369,7 @@ namespace norrevik.Courses
 			}
 		}
 
-		private void CreateCourseDocument(enolasoapclient.EnolaSvc.CreateCourseDocumentRequest Req)
+		private void CreateCourseDocument(enolasoapclient.AldedorSvc.CreateCourseDocumentRequest Req)
 		{ 
 			
 		}
@@ -1469,7 +1469,7 @@ namespace norrevik.Courses
 			// 
 			// roadCoursesBindingSource
 			// 
-			this.roadCoursesBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.RoadCourseContainer);
+			this.roadCoursesBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.RoadCourseContainer);
 			this.roadCoursesBindingSource.CurrentChanged += new System.EventHandler(this.roadCoursesBindingSource_CurrentChanged);
 			// 
 			// roadCoursesView
@@ -2223,7 +2223,7 @@ namespace norrevik.Courses
 			// 
 			// indexFiltersBindingSource
 			// 
-			this.indexFiltersBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.IndexFilterItem);
+			this.indexFiltersBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.IndexFilterItem);
 			// 
 			// indexFiltersView
 			// 

@@ -21,6 +21,7 @@ using DevExpress.XtraBars.Docking2010.Views.WindowsUI;
 using DevExpress.XtraBars.Docking2010.Views;
 using DevExpress.XtraBars.Docking;
 using DevExpress.Spreadsheet;
+using LookupResolvers = welnerio.LookupResolvers;
 
 namespace norrevik.Courses
 {

@@ -552,6 +552,13 @@ namespace norrevik.DealFinances {
         }
 
         /// <summary>
+        /// Въвеждане на разходен документ по текущата сделка.
+        /// </summary>
+        public void EnterCostDocument() {
+            this.btnEnterCostDocument2_ItemClick(this, null);
+        }
+
+        /// <summary>
         /// Реализация на IShipmentLocator.
         /// Моментно локира и показва заявлената пратка.
         /// </summary>

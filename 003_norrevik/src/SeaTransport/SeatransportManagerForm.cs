@@ -41,9 +41,9 @@ namespace norrevik.SeaTransport
         NE_ShipmentRouteComponent01 shipmentRouteComponent01;
         NE_ShipmentFinancesControl shipmentFinancesControl;
         ShipmentDocumentsControl shipmentDocumentsControl;
-        ShipmentReferencesControl shipmentReferencesControl;
+        Parts.ShipmentReferencesControl shipmentReferencesControl;
         ShipmentTransportUnitsControl shipmentTransportUnitsControl;
-        ShipmentCustomsControl shipmentCustomsControl;
+        Airtransport.Parts.ShipmentCustomsControl shipmentCustomsControl;
 
         NE_ShipmentSearchForm searchShipmentForm;
 
@@ -219,7 +219,7 @@ namespace norrevik.SeaTransport
                 {
                     if (shipmentReferencesControl == null)
                     {
-                        shipmentReferencesControl = new ShipmentReferencesControl(mainForm, role);
+                        shipmentReferencesControl = new Parts.ShipmentReferencesControl(mainForm, role);
                         shipmentReferencesControl.Parent = xtraTabPageD6;
                         shipmentReferencesControl.Dock = DockStyle.Fill;
                     }
@@ -241,7 +241,7 @@ namespace norrevik.SeaTransport
                 {
                     if (shipmentCustomsControl == null)
                     {
-                        shipmentCustomsControl = new ShipmentCustomsControl(mainForm, role);
+                        shipmentCustomsControl = new Airtransport.Parts.ShipmentCustomsControl(mainForm, role);
                         shipmentCustomsControl.Parent = xtraTabPageD8;
                         shipmentCustomsControl.Dock = DockStyle.Fill;
                     }
@@ -722,9 +722,9 @@ namespace norrevik.SeaTransport
                 if (!(this.backShipmentEdit.EditValue is PeriodFilterItem backShipment)) return;
                 // Only the from-to item asks the user for dates. Other periods refresh straight
                 // away.
-                if (backShipment.ItemType == PeriodFilterItemTypes.FROMTO)
+                if (backShipment.ItemType == PeriodFilterItemTypes.FromDateToDate)
                 {
-                    PeriodFilterItem newPeriod = new PeriodFilterItem() { ItemType = PeriodFilterItemTypes.FROMTO };
+                    PeriodFilterItem newPeriod = new PeriodFilterItem() { ItemType = PeriodFilterItemTypes.FromDateToDate };
                     newPeriod.BegDate = backShipment.BegDate;
                     newPeriod.EndDate = backShipment.EndDate;
                     using (PeriodFilterItemEditor1 form = new PeriodFilterItemEditor1(backShipment))

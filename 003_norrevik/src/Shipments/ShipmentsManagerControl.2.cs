@@ -14,7 +14,6 @@ using welnerio.Utils;
 using welnerio.Invoicing;
 using welnerio.Services;
 
-using norrevik.Facilities;
 
 using zendelio.AccountingDocuments.Commands;
 using zendelio.AccountingDocuments.Wizards;

@@ -2,7 +2,7 @@ using welnerio;
 using welnerio.CommonForms;
 using welnerio.Services;
 using DevExpress.XtraEditors;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using norrevik.Shipments.ShipmentDetailDataBrowsers;
 using DevExpress.XtraBars;
 using System;

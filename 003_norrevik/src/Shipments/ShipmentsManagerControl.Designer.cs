@@ -273,7 +273,7 @@ namespace norrevik.Shipments
 						OneLineShipmentsGrid.DragDrop += OneLineShipmentsGrid_DragDrop;
 						OneLineShipmentsGrid.DragEnter += OneLineShipmentsGrid_DragEnter;
 						OneLineShipmentsGrid.MouseMove += OneLineShipmentsGrid_MouseMove;
-						shipmentsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.ShipmentContainer);
+						shipmentsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.ShipmentContainer);
 						shipmentsBindingSource.CurrentChanged += ShipmentsBindingSource_CurrentChanged;
 						OneLineShipmentsView.Bands.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.GridBand[] { gridBand1, gridBand2, gridBand4, gridBand3 });
 						OneLineShipmentsView.Columns.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn[] { gridColumn1, colCodValue, colHasDamage, colStatusName, gridColumn12, gridColumn2, gridColumn3, gridColumn4, gridColumn6, colLoadingDateF, gridColumn5, colUnloadingDateF, gridColumn7, gridColumn8, gridColumn9, gridColumn10, gridColumn11, colProcess, colRegBy, colRegDate, colLpMemo1, colUpMemo1, colHasCod });
@@ -707,7 +707,7 @@ namespace norrevik.Shipments
 						connectedShipmentsGrid.DragDrop += OneLineShipmentsGrid_DragDrop;
 						connectedShipmentsGrid.DragEnter += OneLineShipmentsGrid_DragEnter;
 						connectedShipmentsGrid.MouseMove += OneLineShipmentsGrid_MouseMove;
-						connectedShipmentsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.ShipmentContainer);
+						connectedShipmentsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.ShipmentContainer);
 						connectedShipmentsView.Bands.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.GridBand[] { gridBand5, gridBand6, gridBand7, gridBand8 });
 						connectedShipmentsView.Columns.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn[] { bandedGridColumn2, bandedGridColumn4, bandedGridColumn1, bandedGridColumn3, bandedGridColumn5, bandedGridColumn6, bandedGridColumn7, bandedGridColumn8, bandedGridColumn9, bandedGridColumn10, bandedGridColumn11, bandedGridColumn12, bandedGridColumn13, bandedGridColumn14, bandedGridColumn15, bandedGridColumn18, bandedGridColumn16, bandedGridColumn17 });
 						connectedShipmentsView.DetailHeight = 431;
@@ -1014,7 +1014,7 @@ namespace norrevik.Shipments
 						indexFiltersGrid.Size = new System.Drawing.Size(298, 883);
 						indexFiltersGrid.TabIndex = 0;
 						indexFiltersGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { indexFiltersView });
-						indexFiltersBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.IndexFilterItem);
+						indexFiltersBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.IndexFilterItem);
 						indexFiltersBindingSource.CurrentChanged += shipmentFiltersBindingSource_CurrentChanged;
 						indexFiltersView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { colIsSelected1, colName });
 						indexFiltersView.DetailHeight = 431;

@@ -6,7 +6,6 @@ using welnerio.Lib;
 using welnerio.Services;
 using welnerio.Utils;
 using norrevik.Shipments.ShipmentDetailDataBrowsers;
-using norrevik.Shipments.ShipmentWorkflow;
 using renvomex.App.ManageLists;
 using System;
 using System.Collections.Generic;
@@ -253,20 +252,17 @@ namespace norrevik.Shipments
                 //  Филтри по времеви период
                 if (periodFilterItem != null)
                 {
-                    if (periodFilterItem.ItemType == PeriodFilterItemTypes.LastMonth)
+                    if (periodFilterItem.ItemType == PeriodFilterItemTypes.Month)
                     {
                         shipmentListFilter.ListRestrictionType = ShipmentListRestrictionTypes.ListMonth;
                         shipmentListFilter.MonthsBack = 1;
                     }
-                    if (periodFilterItem.ItemType == PeriodFilterItemTypes.LastXMonths)
+                    if (periodFilterItem.ItemType == PeriodFilterItemTypes.Month)
                     {
                         shipmentListFilter.ListRestrictionType = ShipmentListRestrictionTypes.ListMonth;
                         shipmentListFilter.MonthsBack = periodFilterItem.MonthsBack;
                     }
-                    // This condition tests the same LastXMonths value as the one above, so when it
-                    // matches, the month-based restriction set just before is replaced by a date
-                    // range.
-                    if (periodFilterItem.ItemType == PeriodFilterItemTypes.LastXMonths)
+                    if (periodFilterItem.ItemType == PeriodFilterItemTypes.FromDateToDate)
                     {
                         shipmentListFilter.ListRestrictionType = ShipmentListRestrictionTypes.ListRangeOfDates;
                         shipmentListFilter.BegDate = periodFilterItem.BegDate;

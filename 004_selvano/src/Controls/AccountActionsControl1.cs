@@ -105,8 +105,8 @@ namespace selvano.Controls
         {
             ShipmentRequestController shipmentRequestController = new ShipmentRequestController(this.mainForm, this.role);
             CRMActionShipmentRequestContainer shipmentRequest = shipmentRequestController.CreateCrmShipmentRequest(this.crmAccount.CRMAccountId, 0,
-                this.crmAccount.SubjectId, this.config.CrmSetCompanyAccountingId, this.config.BrirenexModuleId);
-            shipmentRequestController.EditShipmentRequest(this.config, shipmentRequest);
+                this.crmAccount.SubjectId, this.config.CrmSetCompanyAccountingId, this.config.BrirenexModuleId, true);
+            shipmentRequestController.EditShipmentRequest(this.config, shipmentRequest, false, false, false);
             this.Refill();
         }
 
@@ -120,7 +120,7 @@ namespace selvano.Controls
             CRMActionComplainContainer complain = new CRMActionComplainContainer()
             {
                 CRMAccountId = this.crmAccount.CRMAccountId,
-                Status = CRMActionStatusTypes.isNew,
+                Status = CRMActionStatusTypes.New,
                 Priority = 2,
                 ResponsableEmployeeId = this.mainForm.GetEmployeeInfo().EmployeeId
             };

@@ -93,7 +93,7 @@ namespace selvano.Controls
             // 
             // ContactsBindingSource
             // 
-            this.ContactsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.CRMContactContainer);
+            this.ContactsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.CRMContactContainer);
             // 
             // ContactsView
             // 

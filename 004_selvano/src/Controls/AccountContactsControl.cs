@@ -4,7 +4,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.ServiceModel;
 using welnerio;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio.Utils;
 using welnerio.Exceptions;
 
@@ -213,9 +213,9 @@ namespace selvano.Controls
             {
                 return;
             }
-            using (enolasoapclient.EnolaSvc.IenolasvcClient client = new enolasoapclient.EnolaSvc.IenolasvcClient())
+            using (enolasoapclient.AldedorSvc.IenolasvcClient client = new enolasoapclient.AldedorSvc.IenolasvcClient())
             {
-                enolasoapclient.EnolaSvc.CRM_AccountControlResponse resp = client.CRM_AccountControl(new CRM_AccountControlRequest() 
+                enolasoapclient.AldedorSvc.CRM_AccountControlResponse resp = client.CRM_AccountControl(new CRM_AccountControlRequest() 
                   { 
                       SessionKey = mainForm.GetSessionKey(), 
                       RoleKey = role.Key, 
@@ -261,9 +261,9 @@ namespace selvano.Controls
                     return;
                 }
 
-                using (enolasoapclient.EnolaSvc.IenolasvcClient client = new enolasoapclient.EnolaSvc.IenolasvcClient())
+                using (enolasoapclient.AldedorSvc.IenolasvcClient client = new enolasoapclient.AldedorSvc.IenolasvcClient())
                 {
-                    enolasoapclient.EnolaSvc.CRM_AccountContactsControlResponse resp = client.CRM_AccountContactsControl(new CRM_AccountContactsControlRequest()
+                    enolasoapclient.AldedorSvc.CRM_AccountContactsControlResponse resp = client.CRM_AccountContactsControl(new CRM_AccountContactsControlRequest()
                     {
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = string.Empty,

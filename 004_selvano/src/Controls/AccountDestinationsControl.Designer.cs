@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid;
 
 using welnerio;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio.Exceptions;
 
 using selvano.Editors;
@@ -133,7 +133,7 @@ namespace selvano.Controls {
             // 
             // DestinationsBindingSource
             // 
-            this.DestinationsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.CRMAccountBrirenexDetailContainer);
+            this.DestinationsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.CRMAccountBrirenexDetailContainer);
             // 
             // DestinationsView
             // 

@@ -7,7 +7,7 @@ using DevExpress.XtraEditors;
 
 using enolasoapclient;
 using welnerio;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio.Exceptions;
 
 

@@ -8,11 +8,11 @@ namespace selvano.Controls
     public partial class AccountDetailControl : XtraUserControl
     {
         private welnerio.IMainForm mainForm;
-        private enolasoapclient.EnolaSvc.RoleContainer role;
-        private enolasoapclient.EnolaSvc.CrmManagerConfig config;
+        private enolasoapclient.AldedorSvc.RoleContainer role;
+        private enolasoapclient.AldedorSvc.CrmManagerConfig config;
 
-        private enolasoapclient.EnolaSvc.CRMAccountBrowserContainer _Account;
-        public enolasoapclient.EnolaSvc.CRMAccountBrowserContainer Account
+        private enolasoapclient.AldedorSvc.CRMAccountBrowserContainer _Account;
+        public enolasoapclient.AldedorSvc.CRMAccountBrowserContainer Account
         {
             get => _Account;
             set
@@ -42,7 +42,7 @@ namespace selvano.Controls
         /// Wires each tab's child control to the main form, role and config. The shipment request
         /// browser is left to be created on first use.
         /// </summary>
-        public AccountDetailControl(welnerio.IMainForm MainForm, enolasoapclient.EnolaSvc.RoleContainer Role, enolasoapclient.EnolaSvc.CrmManagerConfig Config)
+        public AccountDetailControl(welnerio.IMainForm MainForm, enolasoapclient.AldedorSvc.RoleContainer Role, enolasoapclient.AldedorSvc.CrmManagerConfig Config)
         {
             InitializeComponent();
             shipmentRequestBrowserControl = null;
@@ -125,20 +125,20 @@ namespace selvano.Controls
                 // The browser is filtered by CRM account id, while the Shipments and Finances tabs
                 // are filtered by SubjectId; the two ids are not interchangeable.
                 List<int> ids = new List<int>() { Account.CRMAccountId };
-                var statuses = new List<enolasoapclient.EnolaSvc.ShipmentRequestStatusTypes>() {
-                        enolasoapclient.EnolaSvc.ShipmentRequestStatusTypes.Start, 
-                        enolasoapclient.EnolaSvc.ShipmentRequestStatusTypes.NoStock, 
-                        enolasoapclient.EnolaSvc.ShipmentRequestStatusTypes.Accepted, 
-                        enolasoapclient.EnolaSvc.ShipmentRequestStatusTypes.Basic,
-                        enolasoapclient.EnolaSvc.ShipmentRequestStatusTypes.Processing, 
-                        enolasoapclient.EnolaSvc.ShipmentRequestStatusTypes.Rejected, 
-                        enolasoapclient.EnolaSvc.ShipmentRequestStatusTypes.Canceled,
-                        enolasoapclient.EnolaSvc.ShipmentRequestStatusTypes.Inactive,
-                        enolasoapclient.EnolaSvc.ShipmentRequestStatusTypes.Error
+                var statuses = new List<enolasoapclient.AldedorSvc.ShipmentRequestStatusTypes>() {
+                        enolasoapclient.AldedorSvc.ShipmentRequestStatusTypes.Start, 
+                        enolasoapclient.AldedorSvc.ShipmentRequestStatusTypes.NoStock, 
+                        enolasoapclient.AldedorSvc.ShipmentRequestStatusTypes.Accepted, 
+                        enolasoapclient.AldedorSvc.ShipmentRequestStatusTypes.Basic,
+                        enolasoapclient.AldedorSvc.ShipmentRequestStatusTypes.Processing, 
+                        enolasoapclient.AldedorSvc.ShipmentRequestStatusTypes.Rejected, 
+                        enolasoapclient.AldedorSvc.ShipmentRequestStatusTypes.Canceled,
+                        enolasoapclient.AldedorSvc.ShipmentRequestStatusTypes.Inactive,
+                        enolasoapclient.AldedorSvc.ShipmentRequestStatusTypes.Error
                 };
                 // A 900-month window (75 years) combined with every status listed above
                 // effectively asks for the account's whole request history.
-                var restriction = new enolasoapclient.EnolaSvc.EnolaListRestriction() { RestrictionType = enolasoapclient.EnolaSvc.EnolaEnumsEnolaListRestrictions.LastMonths, MonthsBack = 900 };
+                var restriction = new enolasoapclient.AldedorSvc.EnolaListRestriction() { RestrictionType = enolasoapclient.AldedorSvc.EnolaEnumsEnolaListRestrictions.LastMonths, MonthsBack = 900 };
 
                 this.shipmentRequestBrowserControl.TryRefillRequestsListByCrmIds(ids: ids, statuses: statuses, restriction: restriction);
             }

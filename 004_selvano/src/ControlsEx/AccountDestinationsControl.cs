@@ -13,7 +13,6 @@ using DevExpress.XtraTab;
 
 using welnerio;
 using welnerio.Editors;
-using zendelio.ControlsEx;
 using enolasoapclient.AldedorSvc;
 using enolasoapclient;
 using DevExpress.XtraEditors.Controls;

@@ -4,16 +4,14 @@ using System.Drawing;
 using System.Windows.Forms;
 using welnerio;
 using norrevik;
-using selvano.Handling;
-using selvano.Utilities;
 
 namespace selvano.ControlsEx {
   public class AccountDetailControl : DevExpress.XtraEditors.XtraUserControl {
     private IMainForm mainForm;
-    private enolasoapclient.EnolaSvc.RoleContainer role;
+    private enolasoapclient.AldedorSvc.RoleContainer role;
 
-    private enolasoapclient.EnolaSvc.CRMAccountBrowserContainer _Account;
-    public enolasoapclient.EnolaSvc.CRMAccountBrowserContainer Account {
+    private enolasoapclient.AldedorSvc.CRMAccountBrowserContainer _Account;
+    public enolasoapclient.AldedorSvc.CRMAccountBrowserContainer Account {
       get { return _Account; }
       set {
         _Account = value;
@@ -29,7 +27,7 @@ namespace selvano.ControlsEx {
     private AccountShipmentsControl AccountShipmentsControl;
     private AccountFinancesControl AccountFinancesControl;
     private ShipmentRequest.ShipmentRequestBrowserControl shipmentRequestBrowserControl;
-    public enolasoapclient.EnolaSvc.CrmManagerConfig config;
+    public enolasoapclient.AldedorSvc.CrmManagerConfig config;
 
     private System.ComponentModel.IContainer components = null;
     private DevExpress.XtraTab.XtraTabControl xtraTabControl1;
@@ -52,7 +50,7 @@ namespace selvano.ControlsEx {
     /// Builds the child views for the summary, actions, shipments and finances tabs up front and
     /// docks each into its panel or tab page.
     /// </summary>
-    public AccountDetailControl(IMainForm MainForm, enolasoapclient.EnolaSvc.RoleContainer Role) {
+    public AccountDetailControl(IMainForm MainForm, enolasoapclient.AldedorSvc.RoleContainer Role) {
       InitializeComponent();
 
       // Stays null until the shipment requests tab is first opened; Refill relies on that null to
@@ -135,20 +133,20 @@ namespace selvano.ControlsEx {
         // passed so the browser shows requests whatever their status.
         var AccountsIds = new List<int>();
         AccountsIds.Add(Account.CRMAccountId);
-        var states = new List<enolasoapclient.EnolaSvc.ShipmentRequestStatusTypes>();
-        states.Add(enolasoapclient.EnolaSvc.ShipmentRequestStatusTypes.Nin);
-        states.Add(enolasoapclient.EnolaSvc.ShipmentRequestStatusTypes.PerConoscenza);
-        states.Add(enolasoapclient.EnolaSvc.ShipmentRequestStatusTypes.OnhandWr);
-        states.Add(enolasoapclient.EnolaSvc.ShipmentRequestStatusTypes.Quotazione);
-        states.Add(enolasoapclient.EnolaSvc.ShipmentRequestStatusTypes.Chiuso);
-        states.Add(enolasoapclient.EnolaSvc.ShipmentRequestStatusTypes.Gestione);
-        states.Add(enolasoapclient.EnolaSvc.ShipmentRequestStatusTypes.Entered);
-        states.Add(enolasoapclient.EnolaSvc.ShipmentRequestStatusTypes.Scheduled);
-        states.Add(enolasoapclient.EnolaSvc.ShipmentRequestStatusTypes.New);
+        var states = new List<enolasoapclient.AldedorSvc.ShipmentRequestStatusTypes>();
+        states.Add(enolasoapclient.AldedorSvc.ShipmentRequestStatusTypes.Nin);
+        states.Add(enolasoapclient.AldedorSvc.ShipmentRequestStatusTypes.PerConoscenza);
+        states.Add(enolasoapclient.AldedorSvc.ShipmentRequestStatusTypes.OnhandWr);
+        states.Add(enolasoapclient.AldedorSvc.ShipmentRequestStatusTypes.Quotazione);
+        states.Add(enolasoapclient.AldedorSvc.ShipmentRequestStatusTypes.Chiuso);
+        states.Add(enolasoapclient.AldedorSvc.ShipmentRequestStatusTypes.Gestione);
+        states.Add(enolasoapclient.AldedorSvc.ShipmentRequestStatusTypes.Entered);
+        states.Add(enolasoapclient.AldedorSvc.ShipmentRequestStatusTypes.Scheduled);
+        states.Add(enolasoapclient.AldedorSvc.ShipmentRequestStatusTypes.New);
 
         // A months-back window of 900 months is used so that, in effect, no request of the account
         // is cut off by age.
-        var pendingRestriction = new enolasoapclient.EnolaSvc.EnolaListRestriction() { RestrictionType = enolasoapclient.EnolaSvc.EnolaEnumsEnolaListRestrictions.Monthsback, MonthsBack = 900 };
+        var pendingRestriction = new enolasoapclient.AldedorSvc.EnolaListRestriction() { RestrictionType = enolasoapclient.AldedorSvc.EnolaEnumsEnolaListRestrictions.Monthsback, MonthsBack = 900 };
         shipmentRequestBrowserControl.TryRefillRequestsListByCrmIds(AccountsIds, states, pendingRestriction);
       }
     }

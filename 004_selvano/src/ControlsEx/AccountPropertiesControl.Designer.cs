@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraDataLayout;
 using welnerio;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 
 namespace selvano.ControlsEx
 {
@@ -166,7 +166,7 @@ namespace selvano.ControlsEx
             // 
             // AccountBindingSource
             // 
-            this.AccountBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.CRMAccountBrowserContainer);
+            this.AccountBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.CRMAccountBrowserContainer);
             // 
             // textEdit1
             // 

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using welnerio;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 
 namespace selvano.ControlsEx
 {
@@ -47,7 +47,7 @@ namespace selvano.ControlsEx
             {
                 // A new client is created and disposed for each load. No channel is kept between
                 // calls.
-                using (enolasoapclient.EnolaSvc.IenolasvcClient serviceClient = new enolasoapclient.EnolaSvc.IenolasvcClient())
+                using (enolasoapclient.AldedorSvc.IenolasvcClient serviceClient = new enolasoapclient.AldedorSvc.IenolasvcClient())
                 {
                     CRM_AccountControlRequest AccountControlRequest = new CRM_AccountControlRequest()
                     {

@@ -59,7 +59,7 @@ namespace selvano.DW
         {
             // Best is shown only while the thumbs-up button is down; any other state counts as
             // Worst.
-            StatisticsMode mode = btnThumUp.Down ? StatisticsMode.Best : StatisticsMode.Worst;
+            StatisticsMode mode = btnThumUp.Down ? StatisticsMode.Positive : StatisticsMode.Negative;
 
             shipmentRequestDash.RefillStatistics(begDate, endDate, mode);
 

@@ -12,8 +12,6 @@ using welnerio.Services;
 using welnerio.Utils;
 using selvano.Controllers;
 using selvano.Controls;
-using selvano.Controls.CommunicationToolbox;
-using selvano.Controls.TransportCatalog;
 using selvano.Editors;
 using selvano.ShipmentRequest;
 using System;

@@ -43,7 +43,7 @@ namespace selvano.OutgoingPhoneCall
             accountDetailControl = new Controls.AccountDetailControl(MainForm, Role, Config);
             accountDetailControl.Parent = c1_t1_Page2;
             accountDetailControl.Dock = System.Windows.Forms.DockStyle.Fill;
-            accountDetailControl.SetViewType(Controls.DailyActionsControl.DailyActionsControlViewTypes.TwoLines);                                
+            accountDetailControl.SetViewType(DailyActionsControl.DailyActionsControlViewTypes.TwoLines);                                
             mainForm = MainForm;
             role = Role;
             config = Config;

@@ -226,7 +226,7 @@ namespace selvano.ShipmentRequest
 			// 
 			// btnShowShipmentRequestsViewFilter
 			// 
-			this.btnShowShipmentRequestsViewFilter.Image = global::selvano.Properties.Images.FilterBlack16;
+			this.btnShowShipmentRequestsViewFilter.Image = global::selvano.Images.FilterBlack16;
 			this.btnShowShipmentRequestsViewFilter.Location = new System.Drawing.Point(1537, 5);
 			this.btnShowShipmentRequestsViewFilter.MaximumSize = new System.Drawing.Size(24, 0);
 			this.btnShowShipmentRequestsViewFilter.Name = "btnShowShipmentRequestsViewFilter";

@@ -18,7 +18,6 @@ using selvano.Controllers.Actions;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Alerter;
-using norrevik.Windows.Action;
 using System.ComponentModel;
 
 namespace selvano.ShipmentRequest

@@ -17,8 +17,6 @@ using DevExpress.XtraCharts.Designer;
 using System.ServiceModel;
 
 
-using selvano.DialogForms;
-using selvano.ShipmentOrders;
 
 using welnerio;
 using welnerio.Utils;

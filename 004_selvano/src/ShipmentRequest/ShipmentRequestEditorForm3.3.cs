@@ -18,7 +18,6 @@ using welnerio.Utils;
 using selvano.Controllers;
 using selvano.Controllers.Actions;
 using selvano.Editors;
-using selvano.Search;
 
 
 namespace selvano.ShipmentRequest

@@ -18,7 +18,6 @@ using enolasoapclient.AldedorSvc;
 using welnerio;
 using welnerio.Models;
 using welnerio.Utils;
-using norrevik.Models;
 using zendelio;
 
 namespace selvano.ShipmentRequest

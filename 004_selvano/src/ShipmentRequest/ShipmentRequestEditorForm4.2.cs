@@ -13,7 +13,6 @@ using welnerio.Formatters;
 using System.Collections.Generic;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using norrevik.TransportProposalRequests;
 using System.Text;
 
 

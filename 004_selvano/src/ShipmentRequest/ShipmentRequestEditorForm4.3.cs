@@ -2,7 +2,7 @@ using DevExpress.Utils;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio;
 using welnerio.CommonForms;
 using welnerio.Services;

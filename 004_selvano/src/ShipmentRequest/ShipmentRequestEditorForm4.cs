@@ -9,16 +9,13 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout.Customization;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio;
 using welnerio.CRM;
 using welnerio.ReferentDetailsEditorForms;
 using welnerio.Services;
-using welnerio.SRP_;
 using welnerio.Utils;
 using zendelio;
-using zendelio.Subjects;
-using WinApiEx;
 
 namespace selvano.ShipmentRequest
 {

@@ -256,7 +256,7 @@ namespace selvano.ShipmentRequest
             // 
             // shipmentRequestsBS
             // 
-            this.shipmentRequestsBS.DataSource = typeof(enolasoapclient.EnolaSvc.ShipmentRequestContainer);
+            this.shipmentRequestsBS.DataSource = typeof(enolasoapclient.AldedorSvc.ShipmentRequestContainer);
             this.shipmentRequestsBS.CurrentChanged += new System.EventHandler(this.ShipmentRequestsBindingSource_CurrentChanged);
             // 
             // shipmentRequestsView
@@ -722,7 +722,7 @@ namespace selvano.ShipmentRequest
             // 
             // feedbackBindingSource
             // 
-            this.feedbackBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.ShipmentRequestBabblerContainer);
+            this.feedbackBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.ShipmentRequestBabblerContainer);
             // 
             // feedView
             // 
@@ -860,7 +860,7 @@ namespace selvano.ShipmentRequest
             // 
             // historyBindingSource
             // 
-            this.historyBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.ShipmentRequestBabblerContainer);
+            this.historyBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.ShipmentRequestBabblerContainer);
             // 
             // historyView
             // 

@@ -1,4 +1,4 @@
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio;
 using welnerio.Common;
 using welnerio.Services;
@@ -158,7 +158,7 @@ namespace selvano.ShipmentRequest
                 using (var iclient = new IenolasvcClient())
                 {
                     var COM_ChatControlResponse = iclient.COM_ChatControl(
-                        new COM_ChatControlRequest() { SessionKey = mainForm.GetSessionKey(), RoleKey = role.Key, Command = enolasoapclient.EnolaSvc.ChatControlCommandTypes.GetChatItems, ChatId = current.InternalChatId });
+                        new COM_ChatControlRequest() { SessionKey = mainForm.GetSessionKey(), RoleKey = role.Key, Command = enolasoapclient.AldedorSvc.ChatControlCommandTypes.GetChatItems, ChatId = current.InternalChatId });
                     if (COM_ChatControlResponse == null) { mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (ShipmentRequestBrowserControl.TryRefillChatItems) - сървъра не върна резултат (1)", new object[] { }), true); return; }
                     if (mainForm.GetLogger().LogEnolaResponse("", COM_ChatControlResponse.Log, true) > 0) { return; }
                     if (COM_ChatControlResponse.ChatItems == null) { mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (ShipmentRequestBrowserControl.TryRefillChatItems) - сървъра не върна резултат (2)", new object[] { }), true); return; }

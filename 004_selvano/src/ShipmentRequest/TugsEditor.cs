@@ -8,13 +8,10 @@ using enolasoapclient.AldedorSvc;
 using welnerio;
 using welnerio.Services;
 using welnerio.Utils;
-using calverix.DEQClasses;
-using zendelio.FilterEditors.Common;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraLayout;
 using DevExpress.XtraEditors.Layout;
 using DevExpress.XtraLayout.Helpers;
-using selvano.Forms.Common;
 
 namespace selvano.ShipmentRequest
 {

@@ -83,7 +83,7 @@ namespace dordania.AdditionalForms {
             // 
             // paperDocumentsBindingSource
             // 
-            this.paperDocumentsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.DeliveryPaperDocumentContainer);
+            this.paperDocumentsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.DeliveryPaperDocumentContainer);
             this.paperDocumentsBindingSource.CurrentChanged += new System.EventHandler(this.paperDocumentsBindingSource_CurrentChanged);
             // 
             // paperDocumentsGrid

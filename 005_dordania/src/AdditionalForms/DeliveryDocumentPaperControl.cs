@@ -10,7 +10,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 
 using enolasoapclient;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 
 using welnerio;
 using welnerio.Excel;

@@ -108,7 +108,7 @@ namespace dordania.AdditionalForms
             // 
             // messagesBindingSource
             // 
-            this.messagesBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.ProcedureStepLog);
+            this.messagesBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.ProcedureStepLog);
             // 
             // MesagesView
             // 
@@ -272,7 +272,7 @@ namespace dordania.AdditionalForms
             // 
             // pickingDocumentsBindingSource
             // 
-            this.pickingDocumentsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.PickingDocumentContainer);
+            this.pickingDocumentsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.PickingDocumentContainer);
             // 
             // DeliveryDocumentsView
             // 

@@ -111,7 +111,7 @@ namespace dordania.AdditionalForms
             // 
             // messagesBindingSource
             // 
-            this.messagesBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.ProcedureStepLog);
+            this.messagesBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.ProcedureStepLog);
             // 
             // MesagesView
             // 
@@ -275,7 +275,7 @@ namespace dordania.AdditionalForms
             // 
             // pickingOrdersBindingSource
             // 
-            this.pickingOrdersBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.PickingOrderContainer);
+            this.pickingOrdersBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.PickingOrderContainer);
             // 
             // DeliveryDocumentsView
             // 

@@ -4,7 +4,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 
 namespace dordania.AdditionalForms
 {
@@ -100,7 +100,7 @@ namespace dordania.AdditionalForms
 
                 // A new service client is created and disposed for each order rather than shared
                 // across the batch.
-                using (enolasoapclient.EnolaSvc.IenolasvcClient svc = new enolasoapclient.EnolaSvc.IenolasvcClient())
+                using (enolasoapclient.AldedorSvc.IenolasvcClient svc = new enolasoapclient.AldedorSvc.IenolasvcClient())
                 {
 
                     var svcResult = svc.WMS_DocumentControl(new WMS_DocumentControlRequest()
@@ -181,7 +181,7 @@ namespace dordania.AdditionalForms
                     Order.DocumentNumber, Order.DocumentDate.ToShortDateString(), Order.CustomerName, Order.RowCount);
                 Application.DoEvents();
 
-                using (enolasoapclient.EnolaSvc.IenolasvcClient svc = new enolasoapclient.EnolaSvc.IenolasvcClient())
+                using (enolasoapclient.AldedorSvc.IenolasvcClient svc = new enolasoapclient.AldedorSvc.IenolasvcClient())
                 {
 
                     var svcResult = svc.WMS_DocumentControl(new WMS_DocumentControlRequest()
@@ -256,7 +256,7 @@ namespace dordania.AdditionalForms
                     Order.DocumentNumber, Order.DocumentDate.ToShortDateString(), Order.CustomerName, Order.RowCount);
                 Application.DoEvents();
 
-                using (enolasoapclient.EnolaSvc.IenolasvcClient svc = new enolasoapclient.EnolaSvc.IenolasvcClient())
+                using (enolasoapclient.AldedorSvc.IenolasvcClient svc = new enolasoapclient.AldedorSvc.IenolasvcClient())
                 {
 
                     var svcResult = svc.WMS_DocumentControl(new WMS_DocumentControlRequest()

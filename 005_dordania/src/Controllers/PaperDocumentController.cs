@@ -10,7 +10,7 @@ using welnerio.Exceptions;
 using welnerio.Utils;
 using welnerio.Services;
 
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 
 namespace dordania.Controllers
 {

@@ -458,7 +458,7 @@ namespace dordania.Editors
             // 
             // ecBindingSource
             // 
-            this.ecBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.DeliveryOrderContainer);
+            this.ecBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.DeliveryOrderContainer);
             // 
             // documentNumberTextEdit
             // 
@@ -508,7 +508,7 @@ namespace dordania.Editors
             // 
             // typesLookupBindingSource
             // 
-            this.typesLookupBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.DeliveryOrderDocumentTypeByWarehouseContainer);
+            this.typesLookupBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.DeliveryOrderDocumentTypeByWarehouseContainer);
             // 
             // supplierNameTextEdit
             // 
@@ -615,7 +615,7 @@ namespace dordania.Editors
             // 
             // currensiesBindingSource
             // 
-            this.currensiesBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.CurrencyContainer);
+            this.currensiesBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.CurrencyContainer);
             // 
             // ecItemsGrid
             // 
@@ -647,7 +647,7 @@ namespace dordania.Editors
             // 
             // ecItemsBindingSource
             // 
-            this.ecItemsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.DeliveryOrderItemContainer);
+            this.ecItemsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.DeliveryOrderItemContainer);
             this.ecItemsBindingSource.AddingNew += new System.ComponentModel.AddingNewEventHandler(this.ecItemsBindingSource_AddingNew);
             // 
             // ecItemsView
@@ -737,7 +737,7 @@ namespace dordania.Editors
             // 
             // skuLookupBindingSource
             // 
-            this.skuLookupBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.InventoryItemContainer);
+            this.skuLookupBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.InventoryItemContainer);
             // 
             // repositoryItemSearchLookUpEdit1View
             // 

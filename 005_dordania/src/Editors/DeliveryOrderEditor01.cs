@@ -14,7 +14,7 @@ namespace dordania.Editors
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraTreeList;
     using DevExpress.XtraTreeList.Nodes;
-    using enolasoapclient.EnolaSvc;
+    using enolasoapclient.AldedorSvc;
     using welnerio;
     using welnerio.Editors;
     using welnerio.Utils;
@@ -472,7 +472,7 @@ namespace dordania.Editors
         {
             try
             {
-                using (var client = new enolasoapclient.EnolaSvc.IenolasvcClient())
+                using (var client = new enolasoapclient.AldedorSvc.IenolasvcClient())
                 {
                     var response = client.WMS_DocumentTypeControl(new WMS_DocumentTypeControlRequest()
                     {
@@ -547,7 +547,7 @@ namespace dordania.Editors
         {
             try
             {
-                using (var client = new enolasoapclient.EnolaSvc.IenolasvcClient())
+                using (var client = new enolasoapclient.AldedorSvc.IenolasvcClient())
                 {
                     var response = client.WMS_InventoryControl(new WMS_InventoryControlRequest()
                     {
@@ -598,7 +598,7 @@ namespace dordania.Editors
         /// </summary>
         private void LoadCurrencyList()
         {
-            using (var client = new enolasoapclient.EnolaSvc.IenolasvcClient())
+            using (var client = new enolasoapclient.AldedorSvc.IenolasvcClient())
             {
                 var response = client.COM_GetCurrencyList(
                     new COM_GetCurrencyListRequest()
@@ -642,7 +642,7 @@ namespace dordania.Editors
         {
             try
             {
-                using (var client = new enolasoapclient.EnolaSvc.IenolasvcClient())
+                using (var client = new enolasoapclient.AldedorSvc.IenolasvcClient())
                 {
                     var response = client.WMS_DocumentControl(new WMS_DocumentControlRequest()
                     {

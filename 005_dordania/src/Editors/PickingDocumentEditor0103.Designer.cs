@@ -313,7 +313,7 @@ namespace dordania.Editors
             // 
             // ecBindingSource
             // 
-            this.ecBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.PickingDocumentContainer);
+            this.ecBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.PickingDocumentContainer);
             // 
             // deliveryContactEmailEdit
             // 
@@ -416,7 +416,7 @@ namespace dordania.Editors
             // 
             // countriesLookupBindingSource
             // 
-            this.countriesLookupBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.CountryContainer);
+            this.countriesLookupBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.CountryContainer);
             // 
             // hasCodEdit
             // 
@@ -447,7 +447,7 @@ namespace dordania.Editors
             // 
             // templatesBindingSource
             // 
-            this.templatesBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.TemplateCatalogItem);
+            this.templatesBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.TemplateCatalogItem);
             // 
             // documentDateEdit
             // 
@@ -490,7 +490,7 @@ namespace dordania.Editors
             // 
             // typesLookupBindingSource
             // 
-            this.typesLookupBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.PickingDocumentDocumentTypeByWarehouseContainer);
+            this.typesLookupBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.PickingDocumentDocumentTypeByWarehouseContainer);
             // 
             // customerNameEdit
             // 
@@ -821,7 +821,7 @@ namespace dordania.Editors
             // 
             // currensiesBindingSource
             // 
-            this.currensiesBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.CurrencyContainer);
+            this.currensiesBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.CurrencyContainer);
             // 
             // searchLookUpEdit1View
             // 

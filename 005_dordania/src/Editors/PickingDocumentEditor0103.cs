@@ -1,11 +1,10 @@
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraLayout.Utils;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio;
 using welnerio.Services;
 using welnerio.Utils;
 using dordania.Controllers;
-using dordania.Properties;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -19,7 +19,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio;
 using welnerio.Utils;
 
@@ -1262,11 +1262,11 @@ namespace dordania.Editors
             // 
             // documentBindingSource
             // 
-            this.documentBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.PickingDocumentContainer);
+            this.documentBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.PickingDocumentContainer);
             // 
             // warehouseToLookupBindingSource
             // 
-            this.warehouseToLookupBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.WarehouseContainer);
+            this.warehouseToLookupBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.WarehouseContainer);
             // 
             // documentDateEdit
             // 
@@ -1310,7 +1310,7 @@ namespace dordania.Editors
             // 
             // typesLookupBindingSource
             // 
-            this.typesLookupBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.PickingDocumentDocumentTypeByWarehouseContainer);
+            this.typesLookupBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.PickingDocumentDocumentTypeByWarehouseContainer);
             // 
             // layoutControlGroup1
             // 
@@ -1391,7 +1391,7 @@ namespace dordania.Editors
             // 
             // documentItemsBindingSource
             // 
-            this.documentItemsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.PickingDocumentItemContainer);
+            this.documentItemsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.PickingDocumentItemContainer);
             // 
             // ecItemsView
             // 
@@ -1565,7 +1565,7 @@ namespace dordania.Editors
             // 
             // currensiesBindingSource
             // 
-            this.currensiesBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.CurrencyContainer);
+            this.currensiesBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.CurrencyContainer);
             // 
             // netAmountEdit
             // 

@@ -479,7 +479,7 @@ namespace dordania.Editors
             // 
             // ecBindingSource
             // 
-            this.ecBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.PickingOrderContainer);
+            this.ecBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.PickingOrderContainer);
             // 
             // deliveryContactPhoneEdit
             // 
@@ -574,7 +574,7 @@ namespace dordania.Editors
             // 
             // countriesLookupBindingSource
             // 
-            this.countriesLookupBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.CountryContainer);
+            this.countriesLookupBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.CountryContainer);
             // 
             // hasCodEdit
             // 
@@ -646,7 +646,7 @@ namespace dordania.Editors
             // 
             // typesLookupBindingSource
             // 
-            this.typesLookupBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.PickingOrderDocumentTypeByWarehouseContainer);
+            this.typesLookupBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.PickingOrderDocumentTypeByWarehouseContainer);
             // 
             // customerNameTextEdit
             // 
@@ -877,7 +877,7 @@ namespace dordania.Editors
             // 
             // ecItemsBindingSource
             // 
-            this.ecItemsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.PickingOrderItemContainer);
+            this.ecItemsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.PickingOrderItemContainer);
             this.ecItemsBindingSource.AddingNew += new System.ComponentModel.AddingNewEventHandler(this.ecItemsBindingSource_AddingNew);
             // 
             // ecItemsView
@@ -960,7 +960,7 @@ namespace dordania.Editors
             // 
             // skuLookupBindingSource
             // 
-            this.skuLookupBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.InventoryItemContainer);
+            this.skuLookupBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.InventoryItemContainer);
             // 
             // repositoryItemSearchLookUpEdit1View
             // 
@@ -1284,7 +1284,7 @@ namespace dordania.Editors
             // 
             // currensiesBindingSource
             // 
-            this.currensiesBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.CurrencyContainer);
+            this.currensiesBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.CurrencyContainer);
             // 
             // searchLookUpEdit1View
             // 
@@ -1540,7 +1540,7 @@ namespace dordania.Editors
             // 
             // templatesBindingSource
             // 
-            this.templatesBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.TemplateCatalogItem);
+            this.templatesBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.TemplateCatalogItem);
             // 
             // PickingOrderEditor01
             // 

@@ -1,4 +1,4 @@
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio;
 using welnerio.Services;
 using welnerio.Utils;
@@ -285,13 +285,13 @@ namespace dordania.Editors
                     .ToList();
 
                 // вадим типовете документи
-                using (var ews = new enolasoapclient.EnolaSvc.IenolasvcClient())
+                using (var ews = new enolasoapclient.AldedorSvc.IenolasvcClient())
                 {
-                    var r = ews.WMS_DocumentTypeControl(new enolasoapclient.EnolaSvc.WMS_DocumentTypeControlRequest()
+                    var r = ews.WMS_DocumentTypeControl(new enolasoapclient.AldedorSvc.WMS_DocumentTypeControlRequest()
                     {
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
-                        Command = enolasoapclient.EnolaSvc.WMSDocumentTypeControlCommandTypes.GetWorkingTypesList,
+                        Command = enolasoapclient.AldedorSvc.WMSDocumentTypeControlCommandTypes.GetWorkingTypesList,
                         WarehouseId = roleConfig.WarehouseId
                     });
 
@@ -327,7 +327,7 @@ namespace dordania.Editors
                 }
 
                 // вадим държавите
-                using (var ews = new enolasoapclient.EnolaSvc.IenolasvcClient())
+                using (var ews = new enolasoapclient.AldedorSvc.IenolasvcClient())
                 {
                     var r = ews.COM_GetCountriesForLookup(new COM_GetCountriesForLookupRequest()
                     {
@@ -391,9 +391,9 @@ namespace dordania.Editors
                     inventoryListType = InventoryListTypes.ItmesByPositiveInventoryBalance;
                 }
 
-                using (var cla = new enolasoapclient.EnolaSvc.IenolasvcClient())
+                using (var cla = new enolasoapclient.AldedorSvc.IenolasvcClient())
                 {
-                    var r = cla.WMS_InventoryControl(new enolasoapclient.EnolaSvc.WMS_InventoryControlRequest()
+                    var r = cla.WMS_InventoryControl(new enolasoapclient.AldedorSvc.WMS_InventoryControlRequest()
                     {
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
@@ -437,9 +437,9 @@ namespace dordania.Editors
         private void LoadCurrencyList()
         {
             // Зареждане на валутите
-            using (var ews = new enolasoapclient.EnolaSvc.IenolasvcClient())
+            using (var ews = new enolasoapclient.AldedorSvc.IenolasvcClient())
             {
-                var r = ews.COM_GetCurrencyList(new enolasoapclient.EnolaSvc.COM_GetCurrencyListRequest()
+                var r = ews.COM_GetCurrencyList(new enolasoapclient.AldedorSvc.COM_GetCurrencyListRequest()
                 {
                     SessionKey = mainForm.GetSessionKey(),
                     RoleKey = role.Key,
@@ -472,15 +472,15 @@ namespace dordania.Editors
         {
             try
             {
-                using (var ews = new enolasoapclient.EnolaSvc.IenolasvcClient())
+                using (var ews = new enolasoapclient.AldedorSvc.IenolasvcClient())
                 {
                     // The existing container is sent so the service knows which order to load. The
                     // reply replaces it completely.
-                    var r = ews.WMS_DocumentControl(new enolasoapclient.EnolaSvc.WMS_DocumentControlRequest()
+                    var r = ews.WMS_DocumentControl(new enolasoapclient.AldedorSvc.WMS_DocumentControlRequest()
                     {
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
-                        Command = enolasoapclient.EnolaSvc.WmsDocumentControlCommandTypes.LoadPoEdior,
+                        Command = enolasoapclient.AldedorSvc.WmsDocumentControlCommandTypes.LoadPoEdior,
                         PickingOrderContainer = editorContainer
                     });
 
@@ -559,13 +559,13 @@ namespace dordania.Editors
 
             try
             {
-                using (var ews = new enolasoapclient.EnolaSvc.IenolasvcClient())
+                using (var ews = new enolasoapclient.AldedorSvc.IenolasvcClient())
                 {
-                    var r = ews.WMS_DocumentControl(new enolasoapclient.EnolaSvc.WMS_DocumentControlRequest()
+                    var r = ews.WMS_DocumentControl(new enolasoapclient.AldedorSvc.WMS_DocumentControlRequest()
                     {
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
-                        Command = enolasoapclient.EnolaSvc.WmsDocumentControlCommandTypes.SavePoEditor,
+                        Command = enolasoapclient.AldedorSvc.WmsDocumentControlCommandTypes.SavePoEditor,
                         PickingOrderContainer = editorContainer
                     });
 

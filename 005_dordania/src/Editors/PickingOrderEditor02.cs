@@ -28,6 +28,7 @@ namespace dordania.Editors
     using DevExpress.XtraSpreadsheet.Commands;
     using System;
     using enolasoapclient;
+    using AldedorSvc = enolasoapclient.AldedorSvc;
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Drawing;

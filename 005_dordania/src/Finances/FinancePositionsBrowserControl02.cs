@@ -10,6 +10,7 @@ using zendelio.OperationalFinance.FinancePositions;
 using zendelio.AccountingDocuments.Wizards;
 using welnerio;
 using enolasoapclient;
+using AldedorSvc = enolasoapclient.AldedorSvc;
 using DevExpress.XtraGrid.Columns;
 using System.ComponentModel;
 using DevExpress.XtraGrid;

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Linq;
 using DevExpress.XtraEditors;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using enolasoapclient;
 using welnerio;
 using welnerio.Exceptions;
@@ -157,7 +157,7 @@ namespace dordania.ImportExport
             {
 
                 case ImportExportFilterClasses.Excel:
-                    filterEngine = new WmsDeliveryOrderExport.ExcelExporter();
+                    filterEngine = new renvomex.ImportExportFilter.WMS.WmsDeliveryOrderExport.ExcelExporter();
                     // This form is passed as the logger, so the engine's log lines and progress
                     // updates land in this form's grid and progress bars.
                     filterEngine.SetParameters(filter, this, mainForm, role, fileName, orderIds);

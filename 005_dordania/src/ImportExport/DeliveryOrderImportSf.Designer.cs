@@ -113,7 +113,7 @@ namespace dordania.ImportExport
             // 
             // loggerBindingSource
             // 
-            this.loggerBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.ProcedureStepLog);
+            this.loggerBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.ProcedureStepLog);
             // 
             // LogGrid
             // 
@@ -205,7 +205,7 @@ namespace dordania.ImportExport
             // 
             // importExportFiltersBindingSource
             // 
-            this.importExportFiltersBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.ImportExportFilterCatalogItem);
+            this.importExportFiltersBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.ImportExportFilterCatalogItem);
             // 
             // IoFilterView
             // 

@@ -32,12 +32,12 @@ namespace dordania.ImportExport
         private bool InAction = false;
         private string fileName;
         private welnerio.IMainForm mainForm;
-        private enolasoapclient.EnolaSvc.RoleContainer role;
+        private enolasoapclient.AldedorSvc.RoleContainer role;
         private int warehouseId;
-        private enolasoapclient.EnolaSvc.WarehoseConfigTemplate warehoseConfig;
-        private enolasoapclient.EnolaSvc.ImportExportFilter filter;
+        private enolasoapclient.AldedorSvc.WarehoseConfigTemplate warehoseConfig;
+        private enolasoapclient.AldedorSvc.ImportExportFilter filter;
         private renvomex.ImportExportFilter.WMS.IImport filterEngine;
-        private enolasoapclient.EnolaSvc.ProcedureLog loggerContainer;
+        private enolasoapclient.AldedorSvc.ProcedureLog loggerContainer;
         #endregion
 
 
@@ -56,7 +56,7 @@ namespace dordania.ImportExport
         /// This form is its own ILogger. The log container is created here, and the grid is bound
         /// to the same list that the Log methods append to.
         /// </summary>
-        public DeliveryOrderImportSf(welnerio.IMainForm MainForm, enolasoapclient.EnolaSvc.RoleContainer Role, int WarehouseId)
+        public DeliveryOrderImportSf(welnerio.IMainForm MainForm, enolasoapclient.AldedorSvc.RoleContainer Role, int WarehouseId)
         {
             InitializeComponent();
 
@@ -64,8 +64,8 @@ namespace dordania.ImportExport
             mainForm = MainForm;
             role = Role;
             warehouseId = WarehouseId;
-            loggerContainer = new enolasoapclient.EnolaSvc.ProcedureLog();
-            loggerContainer.ProcedureStepLog = new List<enolasoapclient.EnolaSvc.ProcedureStepLog>();
+            loggerContainer = new enolasoapclient.AldedorSvc.ProcedureLog();
+            loggerContainer.ProcedureStepLog = new List<enolasoapclient.AldedorSvc.ProcedureStepLog>();
             loggerBindingSource.DataSource = loggerContainer.ProcedureStepLog;
         }
         #endregion
@@ -104,21 +104,21 @@ namespace dordania.ImportExport
             fileName = ImportFileNameEdit.Text;
 
             //3. Проверки за филтър
-            enolasoapclient.EnolaSvc.ImportExportFilterCatalogItem filterItem = importExportFiltersBindingSource.Current as enolasoapclient.EnolaSvc.ImportExportFilterCatalogItem;
+            enolasoapclient.AldedorSvc.ImportExportFilterCatalogItem filterItem = importExportFiltersBindingSource.Current as enolasoapclient.AldedorSvc.ImportExportFilterCatalogItem;
             if (filterItem == null)
             {
                 string serverErrText = string.Format("Импорт на артикули: не е избран филтър");
                 ImportFileNameEdit.ErrorText = serverErrText;
                 throw new CheckPrerequiresException(serverErrText);
             }
-            using (enolasoapclient.EnolaSvc.IenolasvcClient svc = new enolasoapclient.EnolaSvc.IenolasvcClient())
+            using (enolasoapclient.AldedorSvc.IenolasvcClient svc = new enolasoapclient.AldedorSvc.IenolasvcClient())
             {
-                enolasoapclient.EnolaSvc.COM_MdoControlRequest rnq = new enolasoapclient.EnolaSvc.COM_MdoControlRequest();
-                enolasoapclient.EnolaSvc.COM_MdoControlResponse rsp;
+                enolasoapclient.AldedorSvc.COM_MdoControlRequest rnq = new enolasoapclient.AldedorSvc.COM_MdoControlRequest();
+                enolasoapclient.AldedorSvc.COM_MdoControlResponse rsp;
 
                 rnq.SessionKey = mainForm.GetSessionKey();
                 rnq.RoleKey = role.Key;
-                rnq.Command = enolasoapclient.EnolaSvc.MdoControlActions.ImportExportFilterRead;
+                rnq.Command = enolasoapclient.AldedorSvc.MdoControlActions.ImportExportFilterRead;
                 rnq.FilterTypeId = (int)filterItem.TypeId;
                 rnq.FilterId = filterItem.FilterId;
                 rsp = svc.COM_MdoControl(rnq);
@@ -145,7 +145,7 @@ namespace dordania.ImportExport
         {
             // An engine is created only for the Excel filter class. For any other class,
             // filterEngine is not assigned here.
-            if (filter.FilterClass == enolasoapclient.EnolaSvc.ImportExportFilterClasses.ExcelFilter)
+            if (filter.FilterClass == enolasoapclient.AldedorSvc.ImportExportFilterClasses.ExcelFilter)
             {
                 filterEngine = new renvomex.ImportExportFilter.WMS.WmsDeliveryOrderImport.ExcelImporter();
                 // The engine receives warehoseConfig.Config, so GetWarehouseConfig must have
@@ -169,15 +169,15 @@ namespace dordania.ImportExport
         {
             try
             {
-                using (enolasoapclient.EnolaSvc.IenolasvcClient svc = new enolasoapclient.EnolaSvc.IenolasvcClient())
+                using (enolasoapclient.AldedorSvc.IenolasvcClient svc = new enolasoapclient.AldedorSvc.IenolasvcClient())
                 {
-                    enolasoapclient.EnolaSvc.WMS_WarehouseControlRequest rnq = new enolasoapclient.EnolaSvc.WMS_WarehouseControlRequest();
-                    enolasoapclient.EnolaSvc.WMS_WarehouseControlResponse rsp;
+                    enolasoapclient.AldedorSvc.WMS_WarehouseControlRequest rnq = new enolasoapclient.AldedorSvc.WMS_WarehouseControlRequest();
+                    enolasoapclient.AldedorSvc.WMS_WarehouseControlResponse rsp;
                     bool fatalIssue;
 
                     rnq.SessionKey = mainForm.GetSessionKey();
                     rnq.RoleKey = role.Key;
-                    rnq.Command = enolasoapclient.EnolaSvc.WarehouseControlCommandTypes.WarehouseAndStorageConfigRead;
+                    rnq.Command = enolasoapclient.AldedorSvc.WarehouseControlCommandTypes.WarehouseAndStorageConfigRead;
                     rnq.WarehouseId = warehouseId;
                     rsp = svc.WMS_WarehouseControl(rnq);
                     if (rsp == null)
@@ -197,10 +197,10 @@ namespace dordania.ImportExport
                     // A missing catalog is replaced by an empty list so the filter query below
                     // does not fail. The grid is then empty, and CheckPrerequires reports that no
                     // filter is selected.
-                    if (warehoseConfig.Config.FiltersCatalog == null) warehoseConfig.Config.FiltersCatalog = new List<enolasoapclient.EnolaSvc.ImportExportFilterCatalogItem>();
+                    if (warehoseConfig.Config.FiltersCatalog == null) warehoseConfig.Config.FiltersCatalog = new List<enolasoapclient.AldedorSvc.ImportExportFilterCatalogItem>();
                     // Only delivery-order Excel import filters are offered. ToList snapshots the
                     // matches for the binding source.
-                    importExportFiltersBindingSource.DataSource = warehoseConfig.Config.FiltersCatalog.Where(w=>w.TypeId == enolasoapclient.EnolaSvc.ImportExportFilterTypes.ExcelImportDeliveryOrders).ToList();
+                    importExportFiltersBindingSource.DataSource = warehoseConfig.Config.FiltersCatalog.Where(w=>w.TypeId == enolasoapclient.AldedorSvc.ImportExportFilterTypes.ExcelImportDeliveryOrders).ToList();
                 }
             }
             catch (Exception ex)
@@ -264,8 +264,8 @@ namespace dordania.ImportExport
 
         public void LogInfo(string Message, bool ShowToUser = false)
         {
-            enolasoapclient.EnolaSvc.ProcedureStepLog plog;
-            plog = new enolasoapclient.EnolaSvc.ProcedureStepLog();
+            enolasoapclient.AldedorSvc.ProcedureStepLog plog;
+            plog = new enolasoapclient.AldedorSvc.ProcedureStepLog();
             plog.EventMessage = string.Format("{0}", Message);
             loggerContainer.ProcedureStepLog.Add(plog);
             // A plain List raises no change events, so the grid sees the new row only after
@@ -279,8 +279,8 @@ namespace dordania.ImportExport
 
         public void LogWarning(string Message, bool ShowToUser = false)
         {
-            enolasoapclient.EnolaSvc.ProcedureStepLog plog;
-            plog = new enolasoapclient.EnolaSvc.ProcedureStepLog();
+            enolasoapclient.AldedorSvc.ProcedureStepLog plog;
+            plog = new enolasoapclient.AldedorSvc.ProcedureStepLog();
             // The color tags are drawn, not shown as text, because eventMessageEdit has
             // AllowHtmlDraw set. The raw message is passed on without tags to the main logger.
             plog.EventMessage = string.Format("<color=yellow>{0}</color>", Message);
@@ -292,8 +292,8 @@ namespace dordania.ImportExport
 
         public void LogError(string Message, bool ShowToUser = false)
         {
-            enolasoapclient.EnolaSvc.ProcedureStepLog plog;
-            plog = new enolasoapclient.EnolaSvc.ProcedureStepLog();
+            enolasoapclient.AldedorSvc.ProcedureStepLog plog;
+            plog = new enolasoapclient.AldedorSvc.ProcedureStepLog();
             plog.EventMessage = string.Format("<color=red>{0}</color>", Message);
             loggerContainer.ProcedureStepLog.Add(plog);
             // ErrorCount decides whether the form may auto-close after the import, so every
@@ -306,8 +306,8 @@ namespace dordania.ImportExport
 
         public void LogException(string Message, Exception ex, bool ShowToUser = false)
         {
-            enolasoapclient.EnolaSvc.ProcedureStepLog plog;
-            plog = new enolasoapclient.EnolaSvc.ProcedureStepLog();
+            enolasoapclient.AldedorSvc.ProcedureStepLog plog;
+            plog = new enolasoapclient.AldedorSvc.ProcedureStepLog();
             plog.EventMessage = string.Format("<color=red>{0}</color>", Message);
             loggerContainer.ProcedureStepLog.Add(plog);
             loggerContainer.ErrorCount++;
@@ -318,8 +318,8 @@ namespace dordania.ImportExport
 
         public void LogDebug(string Message, int DebugLevel, bool ShowToUser = false)
         {
-            enolasoapclient.EnolaSvc.ProcedureStepLog plog;
-            plog = new enolasoapclient.EnolaSvc.ProcedureStepLog();
+            enolasoapclient.AldedorSvc.ProcedureStepLog plog;
+            plog = new enolasoapclient.AldedorSvc.ProcedureStepLog();
             plog.EventMessage = string.Format("{0}", Message);
             loggerContainer.ProcedureStepLog.Add(plog);
             loggerBindingSource.ResetBindings(false);
@@ -327,40 +327,40 @@ namespace dordania.ImportExport
             Application.DoEvents();
         }
 
-        public int LogEnolaResponse(string ProcessName, enolasoapclient.EnolaSvc.ProcedureLog EnolaLog, bool ShowToUser = false)
+        public int LogEnolaResponse(string ProcessName, enolasoapclient.AldedorSvc.ProcedureLog EnolaLog, bool ShowToUser = false)
         {
-            enolasoapclient.EnolaSvc.ProcedureStepLog plog;
+            enolasoapclient.AldedorSvc.ProcedureStepLog plog;
             // Server entries are copied into this form's log by event type. Diagnostic and Info
             // stay plain, Warning and ApplicationWarning turn yellow, and the four error and
             // exception kinds turn red and count as errors. Any other type is added plain and not
             // counted.
-            foreach (enolasoapclient.EnolaSvc.ProcedureStepLog log in EnolaLog.ProcedureStepLog)
+            foreach (enolasoapclient.AldedorSvc.ProcedureStepLog log in EnolaLog.ProcedureStepLog)
             {
-                if ((log.EventType == enolasoapclient.EnolaSvc.EventTypes.Diagnostic) || (log.EventType == enolasoapclient.EnolaSvc.EventTypes.Info))
+                if ((log.EventType == enolasoapclient.AldedorSvc.EventTypes.Diagnostic) || (log.EventType == enolasoapclient.AldedorSvc.EventTypes.Info))
                 {
-                    plog = new enolasoapclient.EnolaSvc.ProcedureStepLog();
+                    plog = new enolasoapclient.AldedorSvc.ProcedureStepLog();
                     plog.EventMessage = string.Format("{0}", log.EventMessage);
                     loggerContainer.ProcedureStepLog.Add(plog);
                 }
-                else if ((log.EventType == enolasoapclient.EnolaSvc.EventTypes.Warning) || (log.EventType == enolasoapclient.EnolaSvc.EventTypes.ApplicationWarning))
+                else if ((log.EventType == enolasoapclient.AldedorSvc.EventTypes.Warning) || (log.EventType == enolasoapclient.AldedorSvc.EventTypes.ApplicationWarning))
                 {
-                    plog = new enolasoapclient.EnolaSvc.ProcedureStepLog();
+                    plog = new enolasoapclient.AldedorSvc.ProcedureStepLog();
                     plog.EventMessage = string.Format("<color=yellow>{0}</color>", log.EventMessage);
                     loggerContainer.ProcedureStepLog.Add(plog);
                 }
-                else if ((log.EventType == enolasoapclient.EnolaSvc.EventTypes.Error) ||
-                         (log.EventType == enolasoapclient.EnolaSvc.EventTypes.Exception) ||
-                         (log.EventType == enolasoapclient.EnolaSvc.EventTypes.ApplicationError) ||
-                         (log.EventType == enolasoapclient.EnolaSvc.EventTypes.ApplicationException))
+                else if ((log.EventType == enolasoapclient.AldedorSvc.EventTypes.Error) ||
+                         (log.EventType == enolasoapclient.AldedorSvc.EventTypes.Exception) ||
+                         (log.EventType == enolasoapclient.AldedorSvc.EventTypes.ApplicationError) ||
+                         (log.EventType == enolasoapclient.AldedorSvc.EventTypes.ApplicationException))
                 {
-                    plog = new enolasoapclient.EnolaSvc.ProcedureStepLog();
+                    plog = new enolasoapclient.AldedorSvc.ProcedureStepLog();
                     plog.EventMessage = string.Format("<color=red>{0}</color>", log.EventMessage);
                     loggerContainer.ProcedureStepLog.Add(plog);
                     loggerContainer.ErrorCount++;
                 }
                 else
                 {
-                    plog = new enolasoapclient.EnolaSvc.ProcedureStepLog();
+                    plog = new enolasoapclient.AldedorSvc.ProcedureStepLog();
                     plog.EventMessage = string.Format("{0}", log.EventMessage);
                     loggerContainer.ProcedureStepLog.Add(plog);
                 }

@@ -6,7 +6,7 @@ using System.Linq;
 using welnerio;
 using welnerio.Utils;
 using DevExpress.XtraEditors;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using renvomex.ImportExportFilter.WMS.WmsExternalInventory;
 using welnerio.Excel;
 using dordania.ExternalInventory;
@@ -30,11 +30,11 @@ namespace dordania.ImportExport
 		private IMainForm mainForm;
 		private RoleContainer role;
 		private int warehouseId;
-		private enolasoapclient.EnolaSvc.WarehoseConfigTemplate warehoseConfig;
-		private enolasoapclient.EnolaSvc.ImportExportFilter filter;
+		private enolasoapclient.AldedorSvc.WarehoseConfigTemplate warehoseConfig;
+		private enolasoapclient.AldedorSvc.ImportExportFilter filter;
 		private renvomex.ImportExportFilter.WMS.IImport filterEngine;
 		private ExternalInventoryImportResult еxternalInventoryImportResult;
-		enolasoapclient.EnolaSvc.ProcedureLog loggerContainer;
+		enolasoapclient.AldedorSvc.ProcedureLog loggerContainer;
 
 		public ExternalInventoryImportSf()
 		{
@@ -99,12 +99,12 @@ namespace dordania.ImportExport
 				throw new welnerio.Exceptions.CheckPrerequiresException(errMsg);
 			}
 
-			using (var service = new enolasoapclient.EnolaSvc.IenolasvcClient())
+			using (var service = new enolasoapclient.AldedorSvc.IenolasvcClient())
 			{
-				var req = new enolasoapclient.EnolaSvc.COM_MdoControlRequest();
+				var req = new enolasoapclient.AldedorSvc.COM_MdoControlRequest();
 				req.SessionKey = this.mainForm.GetSessionKey();
 				req.RoleKey = this.role.Key;
-				req.Command = enolasoapclient.EnolaSvc.MdoControlActions.GetFilter;
+				req.Command = enolasoapclient.AldedorSvc.MdoControlActions.GetFilter;
 				req.FilterTypeId = (int)fltr.TypeId;
 				req.FilterId = fltr.FilterId;
 
@@ -163,14 +163,14 @@ namespace dordania.ImportExport
 		{
 			try
 			{
-				using (enolasoapclient.EnolaSvc.IenolasvcClient service = new enolasoapclient.EnolaSvc.IenolasvcClient())
+				using (enolasoapclient.AldedorSvc.IenolasvcClient service = new enolasoapclient.AldedorSvc.IenolasvcClient())
 				{
-					enolasoapclient.EnolaSvc.WMS_WarehouseControlRequest reqst = new enolasoapclient.EnolaSvc.WMS_WarehouseControlRequest();
+					enolasoapclient.AldedorSvc.WMS_WarehouseControlRequest reqst = new enolasoapclient.AldedorSvc.WMS_WarehouseControlRequest();
 					reqst.SessionKey = this.mainForm.GetSessionKey();
 					reqst.RoleKey = this.role.Key;
-					reqst.Command = enolasoapclient.EnolaSvc.WarehouseControlCommandTypes.GetConfig;
+					reqst.Command = enolasoapclient.AldedorSvc.WarehouseControlCommandTypes.GetConfig;
 					reqst.WarehouseId = warehouseId;
-					enolasoapclient.EnolaSvc.WMS_WarehouseControlResponse servret = service.WMS_WarehouseControl(reqst);
+					enolasoapclient.AldedorSvc.WMS_WarehouseControlResponse servret = service.WMS_WarehouseControl(reqst);
 					if (servret == null)
 					{
 						this.mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
@@ -327,20 +327,20 @@ namespace dordania.ImportExport
 		/// Each server step is copied into the grid with a colour by type. The returned count comes
 		/// from the main logger, and callers treat any value above 0 as a failed call.
 		/// </summary>
-		public int LogEnolaResponse(string ProcessName, enolasoapclient.EnolaSvc.ProcedureLog EnolaLog, bool ShowToUser = false)
+		public int LogEnolaResponse(string ProcessName, enolasoapclient.AldedorSvc.ProcedureLog EnolaLog, bool ShowToUser = false)
 		{
-			foreach (enolasoapclient.EnolaSvc.ProcedureStepLog psl in EnolaLog.ProcedureStepLog)
+			foreach (enolasoapclient.AldedorSvc.ProcedureStepLog psl in EnolaLog.ProcedureStepLog)
 			{
-				if (psl.EventType == enolasoapclient.EnolaSvc.EventTypes.Info || psl.EventType == enolasoapclient.EnolaSvc.EventTypes.DBInfo)
+				if (psl.EventType == enolasoapclient.AldedorSvc.EventTypes.Info || psl.EventType == enolasoapclient.AldedorSvc.EventTypes.DBInfo)
 				{
 					loggerContainer.ProcedureStepLog.Add(new ProcedureStepLog() { EventMessage = string.Format("{0}", psl.EventMessage) });
 				}
-				else if (psl.EventType == enolasoapclient.EnolaSvc.EventTypes.Warning || psl.EventType == enolasoapclient.EnolaSvc.EventTypes.DBWarning)
+				else if (psl.EventType == enolasoapclient.AldedorSvc.EventTypes.Warning || psl.EventType == enolasoapclient.AldedorSvc.EventTypes.DBWarning)
 				{
 					loggerContainer.ProcedureStepLog.Add(new ProcedureStepLog() { EventMessage = string.Format("<color=yellow>{0}</color>", psl.EventMessage) });
 				}
-				else if (psl.EventType == enolasoapclient.EnolaSvc.EventTypes.Error || psl.EventType == enolasoapclient.EnolaSvc.EventTypes.Exception
-						|| psl.EventType == enolasoapclient.EnolaSvc.EventTypes.DBError || psl.EventType == enolasoapclient.EnolaSvc.EventTypes.DBException)
+				else if (psl.EventType == enolasoapclient.AldedorSvc.EventTypes.Error || psl.EventType == enolasoapclient.AldedorSvc.EventTypes.Exception
+						|| psl.EventType == enolasoapclient.AldedorSvc.EventTypes.DBError || psl.EventType == enolasoapclient.AldedorSvc.EventTypes.DBException)
 				{
 					loggerContainer.ProcedureStepLog.Add(new ProcedureStepLog() { EventMessage = string.Format("<color=red>{0}</color>", psl.EventMessage) });
 					loggerContainer.ErrorCount++;

@@ -144,7 +144,7 @@ namespace dordania.ImportExport
         {
             if (filter.FilterClass == ImportExportFilterClasses.Excel)
             {
-                filterEngine = new WmsPickingOrderImport.ExcelImporter();
+                filterEngine = new renvomex.ImportExportFilter.WMS.WmsPickingOrderImport.ExcelImporter();
                 // SetParameters receives this form as the logger, so the engine's progress and log
                 // calls land in this form's bars and grid.
                 filterEngine.SetParameters(filter, this, mainForm, role, fileName, new object[] { warehoseConfig.Config });

@@ -12,7 +12,6 @@ using welnerio.Excel;
 using welnerio.Exceptions;
 using welnerio.DAF;
 using welnerio.Utils;
-using dordania.Messages;
 using zendelio;
 using System.ServiceModel;
 using renvomex.ImportExportFilter.WMS;

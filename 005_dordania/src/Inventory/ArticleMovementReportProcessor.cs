@@ -1,7 +1,7 @@
 using DevExpress.Utils;
 using DevExpress.XtraCharts;
 using enolasoapclient;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio;
 using welnerio.Utils;
 using dordania.Reports;

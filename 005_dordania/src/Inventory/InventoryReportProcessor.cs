@@ -14,8 +14,8 @@ namespace dordania.Inventory
     public class InventoryReportProcessor
     {
         private IMainForm mainForm;
-        private enolasoapclient.EnolaSvc.RoleContainer role;
-        private enolasoapclient.EnolaSvc.IenolasvcClient asyncClient;
+        private enolasoapclient.AldedorSvc.RoleContainer role;
+        private enolasoapclient.AldedorSvc.IenolasvcClient asyncClient;
 
         private string waitDescription;
         private string reportTitle;
@@ -29,7 +29,7 @@ namespace dordania.Inventory
         /// The wait panel and the service client are kept for the life of the object, so the
         /// completion handler can close the same panel.
         /// </summary>
-        public InventoryReportProcessor(IMainForm MainForm, enolasoapclient.EnolaSvc.RoleContainer Role, Control Parent, IMessageReceiver MessageReceiver)
+        public InventoryReportProcessor(IMainForm MainForm, enolasoapclient.AldedorSvc.RoleContainer Role, Control Parent, IMessageReceiver MessageReceiver)
         {
             this.mainForm = MainForm;
             this.role = Role;
@@ -60,7 +60,7 @@ namespace dordania.Inventory
                     reportTitle = string.Format("Справка за наличности към дата {0}", ReportSettings.ForDate.ToShortDateString());
                 }
 
-                enolasoapclient.EnolaSvc.InventoryReport ir = new enolasoapclient.EnolaSvc.InventoryReport
+                enolasoapclient.AldedorSvc.InventoryReport ir = new enolasoapclient.AldedorSvc.InventoryReport
                 {
                     WarehouseId = ReportSettings.WarehouseId,
                     ShowItemsWithZeroInventory = ReportSettings.ShowItemsWithZeroInventory,
@@ -76,17 +76,17 @@ namespace dordania.Inventory
                 // attach the handler more than once.
                 if (this.asyncClient == null)
                 {
-                    this.asyncClient = new enolasoapclient.EnolaSvc.IenolasvcClient();
-                    asyncClient.WMS_InventoryControlCompleted += new EventHandler<enolasoapclient.EnolaSvc.WMS_InventoryControlCompletedEventArgs>(asyncClient_WMS_InventoryControlCompleted);
+                    this.asyncClient = new enolasoapclient.AldedorSvc.IenolasvcClient();
+                    asyncClient.WMS_InventoryControlCompleted += new EventHandler<enolasoapclient.AldedorSvc.WMS_InventoryControlCompletedEventArgs>(asyncClient_WMS_InventoryControlCompleted);
                 }
 
                 // The call returns right away; the wait panel stays open until the completion
                 // handler runs.
-                asyncClient.WMS_InventoryControlAsync(new enolasoapclient.EnolaSvc.WMS_InventoryControlRequest
+                asyncClient.WMS_InventoryControlAsync(new enolasoapclient.AldedorSvc.WMS_InventoryControlRequest
                 {
                     SessionKey = mainForm.GetSessionKey(),
                     RoleKey = this.role.Key,
-                    Command = enolasoapclient.EnolaSvc.WMS_InventoryControlCommandTypes.InventoryReport,
+                    Command = enolasoapclient.AldedorSvc.WMS_InventoryControlCommandTypes.InventoryReport,
                     InventoryReport = ir
                 });
             }
@@ -101,7 +101,7 @@ namespace dordania.Inventory
         /// Runs when the background call finishes; the panel is hidden first so it closes on every
         /// path, including a failed call.
         /// </summary>
-        private void asyncClient_WMS_InventoryControlCompleted(object sender, enolasoapclient.EnolaSvc.WMS_InventoryControlCompletedEventArgs e)
+        private void asyncClient_WMS_InventoryControlCompleted(object sender, enolasoapclient.AldedorSvc.WMS_InventoryControlCompletedEventArgs e)
         {
             try
             {
@@ -109,7 +109,7 @@ namespace dordania.Inventory
 
                 // Reading the result throws if the call failed or was cancelled; the catch below
                 // logs that.
-                enolasoapclient.EnolaSvc.WMS_InventoryControlResponse cmdResp = e.Result;
+                enolasoapclient.AldedorSvc.WMS_InventoryControlResponse cmdResp = e.Result;
                 if (cmdResp == null)
                 {
                     mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);

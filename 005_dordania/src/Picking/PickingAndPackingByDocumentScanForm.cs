@@ -11,7 +11,6 @@ using DevExpress.XtraPrinting;
 using System.Drawing;
 using static DevExpress.XtraEditors.Mask.MaskSettings;
 using DevExpress.XtraEditors;
-using dordania.ThisClasses;
 
 namespace dordania.Picking
 {

@@ -335,7 +335,7 @@ namespace dordania.Picking
             // 
             // DocumentBindingSource
             // 
-            this.DocumentBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.PickingDocumentContainer);
+            this.DocumentBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.PickingDocumentContainer);
             // 
             // DocumentDateDateEdit
             // 
@@ -462,7 +462,7 @@ namespace dordania.Picking
             // 
             // controlBlockAnnouncedItemsBindingSource
             // 
-            this.controlBlockAnnouncedItemsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.PickingControlBlockAnnouncedItemContainer);
+            this.controlBlockAnnouncedItemsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.PickingControlBlockAnnouncedItemContainer);
             this.controlBlockAnnouncedItemsBindingSource.CurrentChanged += new System.EventHandler(this.ControlBlockItemsBindingSource_CurrentChanged);
             // 
             // ControlBlockItemsView

@@ -212,7 +212,7 @@ namespace dordania.Picking {
 			// 
 			// pickingControlBlockAnnouncedItemsBindingSource
 			// 
-			this.pickingControlBlockAnnouncedItemsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.PickingControlBlockAnnouncedItemContainer);
+			this.pickingControlBlockAnnouncedItemsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.PickingControlBlockAnnouncedItemContainer);
 			this.pickingControlBlockAnnouncedItemsBindingSource.CurrentChanged += new System.EventHandler(this.pickingControlBlockAnnouncedItemsBindingSource_CurrentChanged);
 			// 
 			// otherAddressEdit

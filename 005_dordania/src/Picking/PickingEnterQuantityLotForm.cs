@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using DevExpress.Spreadsheet;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio;
 using welnerio.Utils;
 

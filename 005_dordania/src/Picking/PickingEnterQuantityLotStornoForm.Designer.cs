@@ -167,7 +167,7 @@ namespace dordania.Picking
             // 
             // pickingControlBlockAnnouncedItemsBindingSource
             // 
-            this.pickingControlBlockAnnouncedItemsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.PickingControlBlockAnnouncedItemContainer);
+            this.pickingControlBlockAnnouncedItemsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.PickingControlBlockAnnouncedItemContainer);
             // 
             // announcedItemsGrid
             // 

@@ -53,7 +53,7 @@ namespace dordania.Picking
 
 						if (res == null)
 						{
-							mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
+							mainForm.GetLogger().LogError(welnerio.Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 							return;
 						}
 						else if (mainForm.GetLogger().LogAldedorResponse("Опресняване на списъците", res.Log, true) > 0)
@@ -63,7 +63,7 @@ namespace dordania.Picking
 
 						if (res.PickingPaperDocuments == null)
 						{
-							mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true);
+							mainForm.GetLogger().LogError(welnerio.Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true);
 							return;
 						}
 
@@ -89,7 +89,7 @@ namespace dordania.Picking
 				}
 				catch (Exception ex)
 				{
-					mainForm.GetLogger().LogException(Utils.Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true);
+					mainForm.GetLogger().LogException(welnerio.Utils.Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true);
 				}
 			}
 
@@ -179,7 +179,7 @@ namespace dordania.Picking
 
 					if (res == null)
 					{
-						mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
+						mainForm.GetLogger().LogError(welnerio.Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						return;
 					}
 					else if (mainForm.GetLogger().LogAldedorResponse("Опресняване на списъците", res.Log, true) > 0)
@@ -198,7 +198,7 @@ namespace dordania.Picking
 			}
 			catch (Exception ex)
 			{
-				mainForm.GetLogger().LogException(Utils.Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true);
+				mainForm.GetLogger().LogException(welnerio.Utils.Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true);
 			}
 
 		}
@@ -229,7 +229,7 @@ namespace dordania.Picking
 					// and (2), so the two cases can be told apart in the log.
 					if (dres == null)
 					{
-						mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
+						mainForm.GetLogger().LogError(welnerio.Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						return;
 					}
 					else if (mainForm.GetLogger().LogAldedorResponse("Зареждане на данните на документ за експедиция", dres.Log, true) > 0)
@@ -240,7 +240,7 @@ namespace dordania.Picking
 
 					if (dres.PickingDocumentContainer == null)
 					{
-						mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true);
+						mainForm.GetLogger().LogError(welnerio.Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true);
 						return;
 					}
 
@@ -251,7 +251,7 @@ namespace dordania.Picking
 			}
 			catch (Exception ex)
 			{
-				mainForm.GetLogger().LogException(Utils.Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true);
+				mainForm.GetLogger().LogException(welnerio.Utils.Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true);
 			}
 		}
 
@@ -282,7 +282,7 @@ namespace dordania.Picking
 
 						if (res == null)
 						{
-							mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
+							mainForm.GetLogger().LogError(welnerio.Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 							return;
 						}
 						else if (mainForm.GetLogger().LogAldedorResponse("Извличане на хартиен документ", res.Log, true) > 0)
@@ -292,7 +292,7 @@ namespace dordania.Picking
 
 						if (res.PickingPaperDocuments == null)
 						{
-							mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true);
+							mainForm.GetLogger().LogError(welnerio.Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true);
 							return;
 						}
 
@@ -315,7 +315,7 @@ namespace dordania.Picking
 				}
 				catch (Exception ex)
 				{
-					mainForm.GetLogger().LogException(Utils.Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true);
+					mainForm.GetLogger().LogException(welnerio.Utils.Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true);
 				}
 			}
 
@@ -368,7 +368,7 @@ namespace dordania.Picking
 
 					if (res == null)
 					{
-						mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
+						mainForm.GetLogger().LogError(welnerio.Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						return;
 					}
 					else if (mainForm.GetLogger().LogAldedorResponse("Създаване на опаковъчен лист", res.Log, true) > 0)
@@ -384,7 +384,7 @@ namespace dordania.Picking
 			}
 			catch (Exception ex)
 			{
-				mainForm.GetLogger().LogException(Utils.Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true);
+				mainForm.GetLogger().LogException(welnerio.Utils.Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true);
 			}
 		}
 
@@ -411,7 +411,7 @@ namespace dordania.Picking
 
 					if (dres == null)
 					{
-						mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
+						mainForm.GetLogger().LogError(welnerio.Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						return;
 					}
 					else if (mainForm.GetLogger().LogAldedorResponse("Зареждане на данните на документ за експедиция", dres.Log, true) > 0)
@@ -422,7 +422,7 @@ namespace dordania.Picking
 
 					if (dres.PickingDocumentContainer == null)
 					{
-						mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true);
+						mainForm.GetLogger().LogError(welnerio.Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true);
 						return;
 					}
 
@@ -431,7 +431,7 @@ namespace dordania.Picking
 			}
 			catch (Exception ex)
 			{
-				mainForm.GetLogger().LogException(Utils.Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true);
+				mainForm.GetLogger().LogException(welnerio.Utils.Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true);
 			}
 
 		}
@@ -462,7 +462,7 @@ namespace dordania.Picking
 
 						if (res == null)
 						{
-							mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
+							mainForm.GetLogger().LogError(welnerio.Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 							return;
 						}
 						else if (mainForm.GetLogger().LogAldedorResponse("Извличане на хартиен документ", res.Log, true) > 0)
@@ -472,7 +472,7 @@ namespace dordania.Picking
 
 						if (res.PickingPaperDocuments == null)
 						{
-							mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true);
+							mainForm.GetLogger().LogError(welnerio.Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true);
 							return;
 						}
 
@@ -497,7 +497,7 @@ namespace dordania.Picking
 				}
 				catch (Exception ex)
 				{
-					mainForm.GetLogger().LogException(Utils.Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true);
+					mainForm.GetLogger().LogException(welnerio.Utils.Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true);
 				}
 			}
 
@@ -558,7 +558,7 @@ namespace dordania.Picking
 
 					if (res == null)
 					{
-						mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
+						mainForm.GetLogger().LogError(welnerio.Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						return;
 					}
 					else if (mainForm.GetLogger().LogAldedorResponse("Създаване на опаковъчен лист", res.Log, true) > 0)
@@ -574,7 +574,7 @@ namespace dordania.Picking
 			}
 			catch (Exception ex)
 			{
-				mainForm.GetLogger().LogException(Utils.Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true);
+				mainForm.GetLogger().LogException(welnerio.Utils.Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true);
 			}
 		}
 
@@ -601,7 +601,7 @@ namespace dordania.Picking
 
 					if (dres == null)
 					{
-						mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
+						mainForm.GetLogger().LogError(welnerio.Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						return;
 					}
 					else if (mainForm.GetLogger().LogAldedorResponse("Зареждане на данните на документ за експедиция", dres.Log, true) > 0)
@@ -612,7 +612,7 @@ namespace dordania.Picking
 
 					if (dres.PickingDocumentContainer == null)
 					{
-						mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true);
+						mainForm.GetLogger().LogError(welnerio.Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true);
 						return;
 					}
 
@@ -621,7 +621,7 @@ namespace dordania.Picking
 			}
 			catch (Exception ex)
 			{
-				mainForm.GetLogger().LogException(Utils.Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true);
+				mainForm.GetLogger().LogException(welnerio.Utils.Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true);
 			}
 		}
 	}

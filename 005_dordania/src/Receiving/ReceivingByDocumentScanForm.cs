@@ -1,4 +1,5 @@
 using System; using System.Collections.Generic; using System.ComponentModel; using System.Drawing; using System.Linq; using System.Text; using System.Windows.Forms; using System.IO; using enolasoapclient; using enolasoapclient.AldedorSvc; using welnerio; using welnerio.Utils; using DevExpress.XtraEditors; using dordania.AdditionalForms;
+using Exceptions = welnerio.Exceptions;
 
 namespace dordania.Receiving {
     public class ReceivingByDocumentScanForm : DevExpress.XtraBars.Ribbon.RibbonForm {

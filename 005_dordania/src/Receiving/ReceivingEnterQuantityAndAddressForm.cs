@@ -1,5 +1,5 @@
 using DevExpress.XtraGrid.Views.Grid;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio;
 using welnerio.Utils;
 using System;

@@ -222,7 +222,7 @@ namespace dordania.Receiving
             // 
             // inventoryLocationsBindingSource
             // 
-            this.inventoryLocationsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.InventoryLocationItemContainer);
+            this.inventoryLocationsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.InventoryLocationItemContainer);
             // 
             // inventoryLocationsView
             // 
@@ -287,7 +287,7 @@ namespace dordania.Receiving
             // 
             // locationsBindingSource
             // 
-            this.locationsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.WarehouseLocationContainer);
+            this.locationsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.WarehouseLocationContainer);
             // 
             // locationsView
             // 

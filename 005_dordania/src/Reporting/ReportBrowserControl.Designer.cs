@@ -71,7 +71,7 @@ namespace dordania.Reporting
             // 
             // wmsReportingItemsBindingSource
             // 
-            this.wmsReportingItemsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.WmsReportingNavigatorItem);
+            this.wmsReportingItemsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.WmsReportingNavigatorItem);
             this.wmsReportingItemsBindingSource.CurrentChanged += new System.EventHandler(this.wmsReportingItemsBindingSource_CurrentChanged);
             // 
             // navChange

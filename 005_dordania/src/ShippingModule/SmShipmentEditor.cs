@@ -11,7 +11,7 @@ using welnerio.Validation;
 using enolasoapclient;
 
 using DevExpress.XtraEditors;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using DevExpress.XtraBars;
 using welnerio.LookupResolvers;
 
@@ -414,6 +414,55 @@ namespace dordania.ShippingModule
 
         private void SaveShipment(bool DoClose)
         {
+            shipmentBindingSource.EndEdit();
+            if (shipmentValidator != null)
+            {
+                try
+                {
+                    shipmentValidator.Validate(shipment);
+                }
+                catch (welnerio.Exceptions.ValidationException ex)
+                {
+                    DevExpress.XtraEditors.XtraMessageBox.Show(ex.GetValidationItemsAsString(), "Валидация на данните", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
+            }
+            try
+            {
+                using (IenolasvcClient sc = new IenolasvcClient())
+                {
+                    BRIRENEX_ShipmentOrderControlResponse response = sc.BRIRENEX_ShipmentOrderControl(new BRIRENEX_ShipmentOrderControlRequest()
+                    {
+                        SessionKey = mainForm.GetSessionKey(),
+                        RoleKey = this.role.Key,
+                        Command = ShipmentOrderControllCommandTypes.SearchOrCreate,
+                        Shipments = new System.Collections.Generic.List<ShipmentContainer>() { shipment }
+                    });
+                    if (response == null)
+                    {
+                        mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
+                        return;
+                    }
+                    if (mainForm.GetLogger().LogAldedorResponse("Запис на пратка", response.Log, true) > 0)
+                    {
+                        return;
+                    }
+                    // The stored shipment carries the id that the transport units and documents
+                    // are looked up by.
+                    if (response.Shipments != null && response.Shipments.Count > 0)
+                    {
+                        shipment.ShipmentId = response.Shipments[0].ShipmentId;
+                    }
+                }
+                if (DoClose)
+                {
+                    DialogResult = DialogResult.OK;
+                }
+            }
+            catch (Exception ex)
+            {
+                mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true);
+            }
         }
         
         /// <summary>

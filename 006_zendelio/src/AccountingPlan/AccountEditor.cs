@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using enolasoapclient;
+using AldedorSvc = enolasoapclient.AldedorSvc;
 using welnerio;
 
 namespace zendelio.AccountingPlan

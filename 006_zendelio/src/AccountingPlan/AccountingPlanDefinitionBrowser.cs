@@ -5,7 +5,6 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.Utils;
-using zendelio.Editors;
 using enolasoapclient.AldedorSvc;
 using welnerio;
 using renvomex;

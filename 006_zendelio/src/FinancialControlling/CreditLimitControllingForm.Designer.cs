@@ -264,7 +264,7 @@ namespace zendelio.FinancialControlling
 			// 
 			// customerCrediLimitsBindingSource
 			// 
-			this.customerCrediLimitsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.CustomerCrediLimitContainer);
+			this.customerCrediLimitsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.CustomerCrediLimitContainer);
 			this.customerCrediLimitsBindingSource.CurrentChanged += new System.EventHandler(this.customerCrediLimitsBindingSource_CurrentChanged);
 			// 
 			// customerCrediLimitsView
@@ -508,7 +508,7 @@ namespace zendelio.FinancialControlling
 			// 
 			// customerCrediLimitDetailsBindingSource
 			// 
-			this.customerCrediLimitDetailsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.CustomerCrediLimitDetailContainer);
+			this.customerCrediLimitDetailsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.CustomerCrediLimitDetailContainer);
 			// 
 			// customerCrediLimitDetailsView
 			// 

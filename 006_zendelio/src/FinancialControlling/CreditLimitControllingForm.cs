@@ -1,5 +1,5 @@
 using DevExpress.XtraBars;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio;
 using welnerio.ApplicationMenu;
 using welnerio.Utils;
@@ -31,7 +31,7 @@ namespace zendelio.FinancialControlling
 		{
 			try
 			{
-				using (var proxy = new enolasoapclient.EnolaSvc.IenolasvcClient())
+				using (var proxy = new enolasoapclient.AldedorSvc.IenolasvcClient())
 				{
 					var response = proxy.ACC_FinancialControllingControl(new ACC_FinancialControllingControlRequest()
 					{
@@ -73,7 +73,7 @@ namespace zendelio.FinancialControlling
 				// Current is null when the list is empty, so the null reference thrown below lands
 				// in the catch and gets logged.
 				var customerCrediLimit = customerCrediLimitsBindingSource.Current as CustomerCrediLimitContainer;
-				using (var proxy = new enolasoapclient.EnolaSvc.IenolasvcClient())
+				using (var proxy = new enolasoapclient.AldedorSvc.IenolasvcClient())
 				{
 					var response = proxy.ACC_FinancialControllingControl(new ACC_FinancialControllingControlRequest()
 					{

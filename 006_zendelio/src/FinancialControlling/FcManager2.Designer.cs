@@ -228,7 +228,7 @@ namespace zendelio.FinancialControlling
             // 
             this.btnRfl.Caption = "Опресняване";
             this.btnRfl.Id = 2;
-            this.btnRfl.ImageOptions.LargeImage = global::zendelio.Properties.Images.Refresh48;
+            this.btnRfl.ImageOptions.LargeImage = global::zendelio.Images.Refresh48;
             this.btnRfl.Name = "btnRfl";
             this.btnRfl.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnRfl_ItemClick);
             // 
@@ -239,7 +239,7 @@ namespace zendelio.FinancialControlling
             this.btnMainFilter1.Down = true;
             this.btnMainFilter1.GroupIndex = 4;
             this.btnMainFilter1.Id = 3;
-            this.btnMainFilter1.ImageOptions.LargeImage = global::zendelio.Properties.Images.accFilter48;
+            this.btnMainFilter1.ImageOptions.LargeImage = global::zendelio.Images.accFilter48;
             this.btnMainFilter1.Name = "btnMainFilter1";
             this.btnMainFilter1.DownChanged += new DevExpress.XtraBars.ItemClickEventHandler(this.btnMainFilter2_DownChanged);
             // 
@@ -249,7 +249,7 @@ namespace zendelio.FinancialControlling
             this.btnMainFilter2.Caption = "Всички фирми";
             this.btnMainFilter2.GroupIndex = 4;
             this.btnMainFilter2.Id = 4;
-            this.btnMainFilter2.ImageOptions.LargeImage = global::zendelio.Properties.Images.accFilter48;
+            this.btnMainFilter2.ImageOptions.LargeImage = global::zendelio.Images.accFilter48;
             this.btnMainFilter2.Name = "btnMainFilter2";
             this.btnMainFilter2.DownChanged += new DevExpress.XtraBars.ItemClickEventHandler(this.btnMainFilter2_DownChanged);
             // 
@@ -259,7 +259,7 @@ namespace zendelio.FinancialControlling
             this.btnOverdueFilter15.Caption = "Просрочие до 15 дена";
             this.btnOverdueFilter15.GroupIndex = 5;
             this.btnOverdueFilter15.Id = 5;
-            this.btnOverdueFilter15.ImageOptions.LargeImage = global::zendelio.Properties.Images.accFilter48;
+            this.btnOverdueFilter15.ImageOptions.LargeImage = global::zendelio.Images.accFilter48;
             this.btnOverdueFilter15.Name = "btnOverdueFilter15";
             this.btnOverdueFilter15.DownChanged += new DevExpress.XtraBars.ItemClickEventHandler(this.btnOverdueFilter15_DownChanged);
             // 
@@ -269,7 +269,7 @@ namespace zendelio.FinancialControlling
             this.btnOverdueFilter30.Caption = "Просрочие от 15 до 30 дена";
             this.btnOverdueFilter30.GroupIndex = 5;
             this.btnOverdueFilter30.Id = 6;
-            this.btnOverdueFilter30.ImageOptions.LargeImage = global::zendelio.Properties.Images.accFilter48;
+            this.btnOverdueFilter30.ImageOptions.LargeImage = global::zendelio.Images.accFilter48;
             this.btnOverdueFilter30.Name = "btnOverdueFilter30";
             this.btnOverdueFilter30.DownChanged += new DevExpress.XtraBars.ItemClickEventHandler(this.btnOverdueFilter15_DownChanged);
             // 
@@ -279,7 +279,7 @@ namespace zendelio.FinancialControlling
             this.btnOverdueFilter60.Caption = "Просрочие от 30 до 60 дена";
             this.btnOverdueFilter60.GroupIndex = 5;
             this.btnOverdueFilter60.Id = 7;
-            this.btnOverdueFilter60.ImageOptions.LargeImage = global::zendelio.Properties.Images.accFilter48;
+            this.btnOverdueFilter60.ImageOptions.LargeImage = global::zendelio.Images.accFilter48;
             this.btnOverdueFilter60.Name = "btnOverdueFilter60";
             this.btnOverdueFilter60.DownChanged += new DevExpress.XtraBars.ItemClickEventHandler(this.btnOverdueFilter15_DownChanged);
             // 
@@ -289,7 +289,7 @@ namespace zendelio.FinancialControlling
             this.btnOverdueFilterOver60.Caption = "Просрочие над 60 дена";
             this.btnOverdueFilterOver60.GroupIndex = 5;
             this.btnOverdueFilterOver60.Id = 8;
-            this.btnOverdueFilterOver60.ImageOptions.LargeImage = global::zendelio.Properties.Images.accFilter48;
+            this.btnOverdueFilterOver60.ImageOptions.LargeImage = global::zendelio.Images.accFilter48;
             this.btnOverdueFilterOver60.Name = "btnOverdueFilterOver60";
             this.btnOverdueFilterOver60.DownChanged += new DevExpress.XtraBars.ItemClickEventHandler(this.btnOverdueFilter15_DownChanged);
             // 
@@ -300,7 +300,7 @@ namespace zendelio.FinancialControlling
             this.btnOverdueFilterAll.Down = true;
             this.btnOverdueFilterAll.GroupIndex = 5;
             this.btnOverdueFilterAll.Id = 9;
-            this.btnOverdueFilterAll.ImageOptions.LargeImage = global::zendelio.Properties.Images.accFilter48;
+            this.btnOverdueFilterAll.ImageOptions.LargeImage = global::zendelio.Images.accFilter48;
             this.btnOverdueFilterAll.Name = "btnOverdueFilterAll";
             this.btnOverdueFilterAll.DownChanged += new DevExpress.XtraBars.ItemClickEventHandler(this.btnOverdueFilter15_DownChanged);
             // 
@@ -317,7 +317,7 @@ namespace zendelio.FinancialControlling
             this.btnFilter21.Caption = "До 30 дена";
             this.btnFilter21.GroupIndex = 700;
             this.btnFilter21.Id = 11;
-            this.btnFilter21.ImageOptions.LargeImage = global::zendelio.Properties.Images.accFilter48;
+            this.btnFilter21.ImageOptions.LargeImage = global::zendelio.Images.accFilter48;
             this.btnFilter21.Name = "btnFilter21";
             this.btnFilter21.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnFilter21_ItemClick);
             // 
@@ -327,7 +327,7 @@ namespace zendelio.FinancialControlling
             this.btnFilter22.Caption = "От 30 до 60 дена";
             this.btnFilter22.GroupIndex = 700;
             this.btnFilter22.Id = 12;
-            this.btnFilter22.ImageOptions.LargeImage = global::zendelio.Properties.Images.accFilter48;
+            this.btnFilter22.ImageOptions.LargeImage = global::zendelio.Images.accFilter48;
             this.btnFilter22.Name = "btnFilter22";
             this.btnFilter22.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnFilter22_ItemClick);
             // 
@@ -338,7 +338,7 @@ namespace zendelio.FinancialControlling
             this.btnFilter23.Down = true;
             this.btnFilter23.GroupIndex = 700;
             this.btnFilter23.Id = 13;
-            this.btnFilter23.ImageOptions.LargeImage = global::zendelio.Properties.Images.accFilter48;
+            this.btnFilter23.ImageOptions.LargeImage = global::zendelio.Images.accFilter48;
             this.btnFilter23.Name = "btnFilter23";
             this.btnFilter23.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnFilter23_ItemClick);
             // 
@@ -348,7 +348,7 @@ namespace zendelio.FinancialControlling
             this.btnFilter24.Caption = "Над 90 дена";
             this.btnFilter24.GroupIndex = 700;
             this.btnFilter24.Id = 14;
-            this.btnFilter24.ImageOptions.LargeImage = global::zendelio.Properties.Images.accFilter48;
+            this.btnFilter24.ImageOptions.LargeImage = global::zendelio.Images.accFilter48;
             this.btnFilter24.Name = "btnFilter24";
             this.btnFilter24.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnFilter24_ItemClick);
             // 
@@ -356,7 +356,7 @@ namespace zendelio.FinancialControlling
             // 
             this.btnRfl2.Caption = "Опресняване";
             this.btnRfl2.Id = 15;
-            this.btnRfl2.ImageOptions.LargeImage = global::zendelio.Properties.Images.Refresh48;
+            this.btnRfl2.ImageOptions.LargeImage = global::zendelio.Images.Refresh48;
             this.btnRfl2.Name = "btnRfl2";
             this.btnRfl2.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnRfl2_ItemClick);
             // 
@@ -364,7 +364,7 @@ namespace zendelio.FinancialControlling
             // 
             this.btnExport2.Caption = "Експорт";
             this.btnExport2.Id = 16;
-            this.btnExport2.ImageOptions.LargeImage = global::zendelio.Properties.Images.export_50;
+            this.btnExport2.ImageOptions.LargeImage = global::zendelio.Images.export_50;
             this.btnExport2.Name = "btnExport2";
             this.btnExport2.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnExport2_ItemClick);
             // 
@@ -374,7 +374,7 @@ namespace zendelio.FinancialControlling
             this.btnFilter2Custom.Caption = "От - до";
             this.btnFilter2Custom.GroupIndex = 700;
             this.btnFilter2Custom.Id = 17;
-            this.btnFilter2Custom.ImageOptions.LargeImage = global::zendelio.Properties.Images.accFilter48;
+            this.btnFilter2Custom.ImageOptions.LargeImage = global::zendelio.Images.accFilter48;
             this.btnFilter2Custom.Name = "btnFilter2Custom";
             this.btnFilter2Custom.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnFilter2Custom_ItemClick);
             // 
@@ -382,8 +382,8 @@ namespace zendelio.FinancialControlling
             // 
             this.btnShipmentSearch.Caption = "Търсене на пратка";
             this.btnShipmentSearch.Id = 18;
-            this.btnShipmentSearch.ImageOptions.Image = global::zendelio.Properties.Images.Search64;
-            this.btnShipmentSearch.ImageOptions.LargeImage = global::zendelio.Properties.Images.Search64;
+            this.btnShipmentSearch.ImageOptions.Image = global::zendelio.Images.Search64;
+            this.btnShipmentSearch.ImageOptions.LargeImage = global::zendelio.Images.Search64;
             this.btnShipmentSearch.Name = "btnShipmentSearch";
             this.btnShipmentSearch.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnShipmentSearch_ItemClick);
             // 
@@ -391,8 +391,8 @@ namespace zendelio.FinancialControlling
             // 
             this.btnCourseSearch.Caption = "Търсене на курс";
             this.btnCourseSearch.Id = 19;
-            this.btnCourseSearch.ImageOptions.Image = global::zendelio.Properties.Images.Search64;
-            this.btnCourseSearch.ImageOptions.LargeImage = global::zendelio.Properties.Images.Search64;
+            this.btnCourseSearch.ImageOptions.Image = global::zendelio.Images.Search64;
+            this.btnCourseSearch.ImageOptions.LargeImage = global::zendelio.Images.Search64;
             this.btnCourseSearch.Name = "btnCourseSearch";
             this.btnCourseSearch.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnCourseSearch_ItemClick);
             // 

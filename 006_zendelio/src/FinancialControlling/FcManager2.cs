@@ -19,7 +19,7 @@ namespace zendelio.FinancialControlling
         private IMainForm mainForm;
         private RoleContainer role;
 
-        private ApplicationMenu.ApplicationMenuControl amc;
+        private welnerio.ApplicationMenu.ApplicationMenuControl amc;
         private welnerio.Services.DWService dWService;
         private AccountingService accountingService;
         private zendelio.FinancialControlling.DocumentsDueDate.DocumentsDueDateSummaryReport documentsDueDateSummaryReport;

@@ -2,7 +2,7 @@
 
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using enolasoapclient;
+using AldedorSvc = enolasoapclient.AldedorSvc;
 using enolasoapclient.AldedorSvc;
 using welnerio;
 using welnerio.Services;

@@ -219,7 +219,7 @@ namespace calverix.Editors
             // 
             // warehouseGroupsBindingSource
             // 
-            this.warehouseGroupsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.WarehouseGroupContainer);
+            this.warehouseGroupsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.WarehouseGroupContainer);
             // 
             // warehouseGroupsView
             // 
@@ -359,7 +359,7 @@ namespace calverix.Editors
             // 
             // roleOperatorsBindingSource
             // 
-            this.roleOperatorsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.RoleContainer);
+            this.roleOperatorsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.RoleContainer);
             // 
             // roleMrpEdit
             // 
@@ -379,7 +379,7 @@ namespace calverix.Editors
             // 
             // roleMrpBindingSource
             // 
-            this.roleMrpBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.RoleContainer);
+            this.roleMrpBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.RoleContainer);
             // 
             // roleManagerEdit
             // 
@@ -399,7 +399,7 @@ namespace calverix.Editors
             // 
             // roleManagerBindingSource
             // 
-            this.roleManagerBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.RoleContainer);
+            this.roleManagerBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.RoleContainer);
             // 
             // labelControl9
             // 
@@ -518,7 +518,7 @@ namespace calverix.Editors
             // 
             // warehoseConfigTemplateBindingSource
             // 
-            this.warehoseConfigTemplateBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.WarehoseConfigTemplate);
+            this.warehoseConfigTemplateBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.WarehoseConfigTemplate);
             // 
             // btnPage5and6Enable
             // 

@@ -1,4 +1,4 @@
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using System;
 using System.Linq;
 using System.Collections.Generic;
@@ -15,6 +15,7 @@ using calverix.QuataZa.Editors;
 
 namespace calverix.Editors
 {
+    using Utils = welnerio.Utils;
     public partial class AddNewCustomerWebPortalGroupWizardForm : DevExpress.XtraEditors.XtraForm
     {
         #region Member data

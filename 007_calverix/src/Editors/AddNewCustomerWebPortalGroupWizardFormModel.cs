@@ -1,5 +1,3 @@
-using dalnovel_common_aldedor_rep_object.Form_Classes;
-using renvomex.Editors;
 using enolasoapclient.AldedorSvc;
 using System.Collections.Generic;
 

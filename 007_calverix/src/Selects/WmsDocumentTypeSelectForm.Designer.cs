@@ -146,7 +146,7 @@ namespace calverix.Selects
       // 
       // doTypesBindingSource
       // 
-      this.doTypesBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.DeliveryOrderDocumentTypeContainer);
+      this.doTypesBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.DeliveryOrderDocumentTypeContainer);
       // 
       // doTypesView
       // 
@@ -201,7 +201,7 @@ namespace calverix.Selects
       // 
       // ddTypesBindingSource
       // 
-      this.ddTypesBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.DeliveryDocumentDocumentTypeContainer);
+      this.ddTypesBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.DeliveryDocumentDocumentTypeContainer);
       // 
       // ddTypesView
       // 
@@ -256,7 +256,7 @@ namespace calverix.Selects
       // 
       // poTypesBindingSource
       // 
-      this.poTypesBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.PickingOrderDocumentTypeContainer);
+      this.poTypesBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.PickingOrderDocumentTypeContainer);
       // 
       // poTypesView
       // 
@@ -309,7 +309,7 @@ namespace calverix.Selects
       // 
       // pdTypesBindingSource
       // 
-      this.pdTypesBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.PickingDocumentDocumentTypeContainer);
+      this.pdTypesBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.PickingDocumentDocumentTypeContainer);
       // 
       // pdTypesView
       // 

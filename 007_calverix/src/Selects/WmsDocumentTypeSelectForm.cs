@@ -3,7 +3,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using enolasoapclient;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
+using EnolaSvc = enolasoapclient.AldedorSvc;
 using System.Linq;
 
 
@@ -24,30 +25,30 @@ namespace calverix.Selects
     /// </summary>
     public class WmsDeliveryOrderTypeSelectFormResult
       {
-      public enolasoapclient.EnolaSvc.DeliveryOrderDocumentTypeContainer SelectedItem { get; set; }
+      public enolasoapclient.AldedorSvc.DeliveryOrderDocumentTypeContainer SelectedItem { get; set; }
       public Boolean HasMultipleSelection { get; set; }
-      public List<enolasoapclient.EnolaSvc.DeliveryOrderDocumentTypeContainer> SelectedItems { get; set; }
+      public List<enolasoapclient.AldedorSvc.DeliveryOrderDocumentTypeContainer> SelectedItems { get; set; }
       }
 
     public class WmsDeliveryDocumentTypeSelectFormResult
       {
-      public enolasoapclient.EnolaSvc.DeliveryDocumentDocumentTypeContainer SelectedItem { get; set; }
+      public enolasoapclient.AldedorSvc.DeliveryDocumentDocumentTypeContainer SelectedItem { get; set; }
       public Boolean HasMultipleSelection { get; set; }
-      public List<enolasoapclient.EnolaSvc.DeliveryDocumentDocumentTypeContainer> SelectedItems { get; set; }
+      public List<enolasoapclient.AldedorSvc.DeliveryDocumentDocumentTypeContainer> SelectedItems { get; set; }
       }
 
     public class WmsPickingOrderTypeSelectFormResult
       {
-      public enolasoapclient.EnolaSvc.PickingOrderDocumentTypeContainer SelectedItem { get; set; }
+      public enolasoapclient.AldedorSvc.PickingOrderDocumentTypeContainer SelectedItem { get; set; }
       public Boolean HasMultipleSelection { get; set; }
-      public List<enolasoapclient.EnolaSvc.PickingOrderDocumentTypeContainer> SelectedItems { get; set; }
+      public List<enolasoapclient.AldedorSvc.PickingOrderDocumentTypeContainer> SelectedItems { get; set; }
       }
 
     public class WmsPickingDocumentTypeSelectFormResult
       {
-      public enolasoapclient.EnolaSvc.PickingDocumentDocumentTypeContainer SelectedItem { get; set; }
+      public enolasoapclient.AldedorSvc.PickingDocumentDocumentTypeContainer SelectedItem { get; set; }
       public Boolean HasMultipleSelection { get; set; }
-      public List<enolasoapclient.EnolaSvc.PickingDocumentDocumentTypeContainer> SelectedItems { get; set; }
+      public List<enolasoapclient.AldedorSvc.PickingDocumentDocumentTypeContainer> SelectedItems { get; set; }
       }
     #endregion
     #region Public Static Methods - SelectDoType/SelectDdType/SelectPoType/SelectPdType

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 
 namespace calverix.Utils
 {

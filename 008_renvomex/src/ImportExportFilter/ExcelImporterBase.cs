@@ -19,7 +19,7 @@ namespace renvomex.ImportExportFilter
         protected IMainForm mainForm;
         protected RoleContainer role;
 
-        protected ImportExportFilter filter;
+        protected enolasoapclient.AldedorSvc.ImportExportFilter filter;
         protected List<ImportExportFilterColumnMapping> mappings;
         protected Dictionary<string, int> columns;
         protected Dictionary<string, int> props;

@@ -7,6 +7,7 @@ using DevExpress.Utils;
 using DevExpress.XtraDataLayout;
 
 using enolasoapclient.AldedorSvc;
+using calverix.QuataZa.Browsers;
 
 namespace renvomex.ImportExportFilter
 {

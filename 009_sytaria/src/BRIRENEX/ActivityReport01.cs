@@ -197,5 +197,10 @@ namespace sytaria.BRIRENEX {
 		private void usersFilter1_EditValueChanged(object sender, EventArgs e) {
 			this.Rfl();
 		}
+
+		private void usersFilter1Edit_EditValueChanged(object sender, EventArgs e) {
+			// Commits the check box at once, so the bar item's EditValueChanged refills the report.
+			this.ribbon.Manager.ActiveEditItemLink.PostEditor();
+		}
 	}
 }

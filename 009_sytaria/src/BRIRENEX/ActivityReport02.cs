@@ -271,5 +271,11 @@ namespace sytaria.BRIRENEX
         {
             this.Rfl();
         }
+
+        private void usersFilter1Edit_EditValueChanged(object sender, EventArgs e)
+        {
+            // Commits the check box at once, so the bar item's EditValueChanged refills the report.
+            this.ribbon.Manager.ActiveEditItemLink.PostEditor();
+        }
     }
 }

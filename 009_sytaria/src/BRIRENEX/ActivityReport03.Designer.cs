@@ -249,7 +249,7 @@ namespace sytaria.BRIRENEX
             // 
             // dataBS
             // 
-            this.dataBS.DataSource = typeof(enolasoapclient.EnolaSvc.ActivityReportItem03DTO);
+            this.dataBS.DataSource = typeof(enolasoapclient.AldedorSvc.ActivityReportItem03DTO);
             // 
             // dataGrid
             // 

@@ -92,7 +92,7 @@ namespace sytaria.BRIRENEX
                 {
                     SessionKey = mainForm.GetSessionKey() ,
                     RoleKey = role.Key ,
-                    Command = AldedorSOAPClient.DWControlCommandTypes.GetBrirenexObligations ,
+                    Command = AldedorSOAPClient.DWControlCommandTypes.DwGetBrirenexObligations ,
                     DwGetBrirenexObligationsReq = getBrirenexReq
                 });
             }

@@ -1,6 +1,5 @@
 using enolasoapclient.AldedorSvc;
 using welnerio;
-using welnerio.Controls;
 using welnerio.CommonForms;
 using welnerio.Services;
 using welnerio.Utils;
@@ -81,7 +80,7 @@ namespace sytaria.BRIRENEX
 				{
 					SessionKey = this.mainForm.GetSessionKey(),
 					RoleKey = role.Key,
-					Command = DWControlCommandTypes.DW_GET_BRIRENEX_OBLIGATIONS,
+					Command = DWControlCommandTypes.DwGetBrirenexObligations,
 					DwGetBrirenexObligationsReq = dwGetBrirenexObligationsReq
 				});
 			}

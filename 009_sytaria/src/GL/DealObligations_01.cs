@@ -72,7 +72,7 @@ namespace sytaria.GL
 
                 DwGetDealObligationsReq DwGetDealObligationsReq = new DwGetDealObligationsReq() { BegDate = (DateTime)begDateEdit.EditValue, EndDate = (DateTime)endDateEdit.EditValue, ModeId = dwReportDescription.GetParamAsString("ReportType"), CompanyId = dwReportDescription.GetParamAsInt("CompanyId")};
 
-                aldedorSOAPClient.COM_DWControlAsync( new COM_DWControlRequest() { SessionKey = mainForm.GetSessionKey(), RoleKey = role.Key, Command = enolasoapclient.AldedorSvc.DWControlCommandTypes.DEALOBLIGATIONS, DwGetDealObligationsReq = DwGetDealObligationsReq });
+                aldedorSOAPClient.COM_DWControlAsync( new COM_DWControlRequest() { SessionKey = mainForm.GetSessionKey(), RoleKey = role.Key, Command = enolasoapclient.AldedorSvc.DWControlCommandTypes.DwGetDealObligations, DwGetDealObligationsReq = DwGetDealObligationsReq });
             }
             catch (Exception ex)
             {

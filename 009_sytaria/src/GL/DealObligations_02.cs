@@ -123,7 +123,7 @@ namespace sytaria.GL
                 {
                     SessionKey = mainForm.GetSessionKey(),
                     RoleKey = role.Key,
-                    Command = DWControlCommandTypes.COM_DW_GetDealObligations,
+                    Command = DWControlCommandTypes.DwGetDealObligations,
                     DwGetDealObligationsReq = dwGetDealObligationsReq
                 });
             }

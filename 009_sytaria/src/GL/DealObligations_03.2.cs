@@ -88,7 +88,7 @@ namespace sytaria.GL
                 {
                     SessionKey = mainForm.GetSessionKey(),
                     RoleKey = role.Key,
-                    Command = DWControlCommandTypes.DW_GetDealObligations,
+                    Command = DWControlCommandTypes.DwGetDealObligations,
                     DwGetDealObligationsReq = dwGetDealObligationsReq,
                 });
             }

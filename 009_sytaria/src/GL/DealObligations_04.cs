@@ -76,7 +76,7 @@ public void Rfl()
   dataReq.CompanyId = dwReportDescription.GetParamAsInt("CompanyId");
  
   aldedorSOAPClient.COM_DWControlAsync(new COM_DWControlRequest() 
-  { SessionKey=mainForm.GetSessionKey(), RoleKey=role.Key, Command=DWControlCommandTypes.DW_CommandGetDealObligations, DwGetDealObligationsReq=dataReq });
+  { SessionKey=mainForm.GetSessionKey(), RoleKey=role.Key, Command=DWControlCommandTypes.DwGetDealObligations, DwGetDealObligationsReq=dataReq });
  }
  catch (ServiceException) { ; }
  catch (Exception exc) { mainForm.GetLogger().LogException(exc.Message, exc, true); }

@@ -133,7 +133,7 @@ namespace sytaria.GL
                 {
                     SessionKey = mainForm.GetSessionKey(),
                     RoleKey = role.Key,
-                    Command = DWControlCommandTypes.OBLIGARIONS_SELECT_V1,
+                    Command = DWControlCommandTypes.ObligarionsSelectV1,
                     ObligarionsSelectV1Req = request,
                 });
             }

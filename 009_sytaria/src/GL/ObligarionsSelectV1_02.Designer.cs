@@ -299,7 +299,7 @@ namespace sytaria.GL
             // 
             // dataBS
             // 
-            this.dataBS.DataSource = typeof(enolasoapclient.EnolaSvc.ObligarionsSelectV1DTO);
+            this.dataBS.DataSource = typeof(enolasoapclient.AldedorSvc.ObligarionsSelectV1DTO);
             // 
             // fieldAmountIncSC
             // 

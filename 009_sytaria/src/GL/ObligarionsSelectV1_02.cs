@@ -6,7 +6,7 @@ using DevExpress.XtraPivotGrid;
 using System.IO;
 using System.Diagnostics;
 
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio;
 using welnerio.Utils;
 using welnerio.Services;

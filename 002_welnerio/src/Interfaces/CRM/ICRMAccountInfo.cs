@@ -1,5 +1,5 @@
 using System.Windows.Forms;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 
 namespace welnerio.Interfaces.CRM
 {

@@ -119,6 +119,21 @@ namespace welnerio.Subjects.Inserts
             this.groupItemsBindingSource.DataSource = this.group.Items;
         }
 
+        /// <summary>
+        /// Loads the subjects group with the given id; a group that does not load empties the grid.
+        /// </summary>
+        public void Refill(int GroupId)
+        {
+            try
+            {
+                this.group = new GroupContainer() { GroupId = GroupId };
+                this.Refill();
+            }
+            catch
+            {
+            }
+        }
+
         public void RegisterGroupMember()
         {
             try

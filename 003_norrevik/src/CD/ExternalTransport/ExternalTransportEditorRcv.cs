@@ -24,7 +24,6 @@ using welnerio;
 using welnerio.Utils;
 using welnerio.Forms;
 using norrevik.Shipments.ShipmentEditors;
-using norrevik.Tarification;
 using norrevik.Shipments.ShipmentSearch;
 
 namespace norrevik.CD.ExternalTransport

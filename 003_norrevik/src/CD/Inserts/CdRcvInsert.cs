@@ -1,4 +1,4 @@
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio;
 using welnerio.Services;
 using norrevik.CD.ExternalTransport;
@@ -11,6 +11,7 @@ using norrevik.Shipments.ShipmentEditors;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using EnolaListRestriction = enolasoapclient.AldedorSvc.AldedorListRestriction;
 
 namespace norrevik.CD.Inserts;
 
@@ -813,7 +814,7 @@ public class CdRcvInsert : DevExpress.XtraEditors.XtraUserControl, IMessageRecei
         // 
         // cDItemsBS
         // 
-        this.cDItemsBS.DataSource = typeof(enolasoapclient.EnolaSvc.CDItemDTO);
+        this.cDItemsBS.DataSource = typeof(enolasoapclient.AldedorSvc.CDItemDTO);
         this.cDItemsBS.CurrentChanged += new System.EventHandler(this.cdRexObjectsBindingSource_CurrentChanged);
         // 
         // cdRexObjectsView

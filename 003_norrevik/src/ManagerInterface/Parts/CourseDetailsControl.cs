@@ -6,7 +6,7 @@ using DevExpress.XtraTab;
 using DevExpress.XtraLayout;
 
 using welnerio;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio.Services;
 using norrevik.ManagerInterface.Parts;
 

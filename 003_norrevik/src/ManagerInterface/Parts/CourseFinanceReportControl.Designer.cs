@@ -50,7 +50,7 @@ namespace norrevik.ManagerInterface.Parts
             // 
             // obligationsBS
             // 
-            this.obligationsBS.DataSource = typeof(enolasoapclient.EnolaSvc.ObligationCourseDTO);
+            this.obligationsBS.DataSource = typeof(enolasoapclient.AldedorSvc.ObligationCourseDTO);
             // 
             // obligationsView
             // 

@@ -7,7 +7,7 @@ using DevExpress.XtraVerticalGrid.Events;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 using welnerio;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio.Services;
 
 namespace norrevik.ManagerInterface.Parts

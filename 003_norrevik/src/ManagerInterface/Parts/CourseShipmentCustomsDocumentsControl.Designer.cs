@@ -72,7 +72,7 @@ namespace norrevik.ManagerInterface.Parts
             // 
             // eadDocumentsBS
             // 
-            this.eadDocumentsBS.DataSource = typeof(enolasoapclient.EnolaSvc.SpCustomsDocument);
+            this.eadDocumentsBS.DataSource = typeof(enolasoapclient.AldedorSvc.SpCustomsDocument);
             // 
             // colCaCode
             // 

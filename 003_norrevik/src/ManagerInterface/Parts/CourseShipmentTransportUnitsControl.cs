@@ -8,7 +8,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using enolasoapclient.AldedorSvc;
 using welnerio;
 using welnerio.Services;
-using norrevik.XtraForms;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -518,7 +518,7 @@ namespace norrevik.NE.BrirenexManager {
       // 
       // linesBS
       // 
-      this.linesBS.DataSource = typeof(enolasoapclient.EnolaSvc.NE_McoBrirenexLine);
+      this.linesBS.DataSource = typeof(enolasoapclient.AldedorSvc.NE_McoBrirenexLine);
       // 
       // btnIssueBulkInvoice
       // 
@@ -817,7 +817,7 @@ namespace norrevik.NE.BrirenexManager {
       // 
       // ediBS
       // 
-      this.ediBS.DataSource = typeof(enolasoapclient.EnolaSvc.EDIProfile);
+      this.ediBS.DataSource = typeof(enolasoapclient.AldedorSvc.EDIProfile);
       // 
       // btnCoursesFilter6
       // 

@@ -1,6 +1,6 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio;
 using welnerio.ApplicationMenu;
 using welnerio.Extentions;
@@ -22,6 +22,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using EnolaEnumsEnolaListRestrictions = enolasoapclient.AldedorSvc.AldedorEnumsAldedorListRestrictions;
+using EnolaEnumsEnolaListScope = enolasoapclient.AldedorSvc.AldedorEnumsAldedorListScope;
+using EnolaListRestriction = enolasoapclient.AldedorSvc.AldedorListRestriction;
+using EnolaListRestrictionFilterCondition = enolasoapclient.AldedorSvc.AldedorListRestrictionFilterCondition;
 
 namespace norrevik.NE.BrirenexManager {
   public partial class NE_BrirenexManagerForm : RibbonForm, IMessageReceiver, IBrirenexContextSelector {
@@ -491,7 +495,7 @@ namespace norrevik.NE.BrirenexManager {
           ir.MonthsBack = pfi.MonthsBack;
         }
         // Only an interval sends explicit dates; the other item types send a month count.
-        if (pfi.ItemType == PeriodFilterItemTypes.Interval) {
+        if (pfi.ItemType == PeriodFilterItemTypes.FromDateToDate) {
           ir.RestrictionType = EnolaEnumsEnolaListRestrictions.ByDateInterval;
           ir.BegDate = pfi.BegDate;
           ir.EndDate = pfi.EndDate;
@@ -756,9 +760,9 @@ namespace norrevik.NE.BrirenexManager {
         if (pfi == null) {
           return;
         }
-        if (pfi.ItemType == PeriodFilterItemTypes.Interval) {
+        if (pfi.ItemType == PeriodFilterItemTypes.FromDateToDate) {
           var newPfi = new PeriodFilterItem();
-          newPfi.ItemType = PeriodFilterItemTypes.Interval;
+          newPfi.ItemType = PeriodFilterItemTypes.FromDateToDate;
           newPfi.BegDate = pfi.BegDate;
           newPfi.EndDate = pfi.EndDate;
           // The editor edits pfi in place. Cancelling restores the default item, and nothing is
@@ -787,9 +791,9 @@ namespace norrevik.NE.BrirenexManager {
         if (pfi == null) {
           return;
         }
-        if (pfi.ItemType == PeriodFilterItemTypes.Interval) {
+        if (pfi.ItemType == PeriodFilterItemTypes.FromDateToDate) {
           var newPfi = new PeriodFilterItem();
-          newPfi.ItemType = PeriodFilterItemTypes.Interval;
+          newPfi.ItemType = PeriodFilterItemTypes.FromDateToDate;
           newPfi.BegDate = pfi.BegDate;
           newPfi.EndDate = pfi.EndDate;
           using (var pfif = new PeriodFilterItemEditor1(pfi)) {

@@ -613,7 +613,7 @@ namespace norrevik.Red.Export
             // 
             // transportUnitsGroupsBindingSource
             // 
-            this.transportUnitsGroupsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.EDITug);
+            this.transportUnitsGroupsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.EDITug);
             // 
             // transportUnitsGroupsView
             // 
@@ -847,7 +847,7 @@ namespace norrevik.Red.Export
             // 
             // transportUnitsBindingSource
             // 
-            this.transportUnitsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.EDITu);
+            this.transportUnitsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.EDITu);
             // 
             // transportUnitsView
             // 
@@ -1055,7 +1055,7 @@ namespace norrevik.Red.Export
             // 
             // feedbackBindingSource
             // 
-            this.feedbackBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.EDIShipmentFeedback);
+            this.feedbackBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.EDIShipmentFeedback);
             // 
             // shipmentFeedbackView
             // 

@@ -1,7 +1,7 @@
 using welnerio;
 using welnerio.Services;
 using welnerio.Utils;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 
 namespace norrevik.Red.Export
 {

@@ -1,11 +1,12 @@
 namespace norrevik.Red.Export
 {
     using DevExpress.XtraEditors;
-    using enolasoapclient.EnolaSvc;
+    using enolasoapclient.AldedorSvc;
     using welnerio;
     using welnerio.Services;
     using System;
     using System.ComponentModel;
+    using EnolaListRestriction = enolasoapclient.AldedorSvc.AldedorListRestriction;
 
 
     /// <summary>
@@ -293,7 +294,7 @@ namespace norrevik.Red.Export
             // 
             // eDITripsBS
             // 
-            this.eDITripsBS.DataSource = typeof(enolasoapclient.EnolaSvc.EDITrip);
+            this.eDITripsBS.DataSource = typeof(enolasoapclient.AldedorSvc.EDITrip);
             this.eDITripsBS.CurrentChanged += new System.EventHandler(this.eDITripsBS_CurrentChanged);
             // 
             // eDITripView

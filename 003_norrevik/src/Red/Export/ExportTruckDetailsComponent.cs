@@ -8,7 +8,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio.Utils;
 using welnerio;
 using DevExpress.Data;
@@ -21,9 +21,9 @@ namespace norrevik.Red.Export
     public partial class ExportTruckDetailsComponent : DevExpress.XtraEditors.XtraUserControl
     {
         private welnerio.IMainForm mainForm;
-        private enolasoapclient.EnolaSvc.RoleContainer role;
+        private enolasoapclient.AldedorSvc.RoleContainer role;
         private ExportShipmentsListHorizontalComponent exportShipmentsListHorizontal;
-        private enolasoapclient.EnolaSvc.EDITrip eDITrip;
+        private enolasoapclient.AldedorSvc.EDITrip eDITrip;
 
         public ExportTruckDetailsComponent()
         {
@@ -34,7 +34,7 @@ namespace norrevik.Red.Export
         /// mainForm and role are kept only to build the shipment list. The parameterless
         /// constructor leaves them null, so a list created from it gets null for both.
         /// </summary>
-        public ExportTruckDetailsComponent(welnerio.IMainForm MainForm, enolasoapclient.EnolaSvc.RoleContainer Role)
+        public ExportTruckDetailsComponent(welnerio.IMainForm MainForm, enolasoapclient.AldedorSvc.RoleContainer Role)
         {
             InitializeComponent();
             this.mainForm = MainForm;
@@ -57,7 +57,7 @@ namespace norrevik.Red.Export
         /// Loads one trip into both tabs. The trip must be non-null, because FormatDetails reads
         /// its members without a check.
         /// </summary>
-        public void Rfl(enolasoapclient.EnolaSvc.EDITrip EDITrip)
+        public void Rfl(enolasoapclient.AldedorSvc.EDITrip EDITrip)
         {
             this.eDITrip = EDITrip;
             ShowImportShipmentsListHorizontal();

@@ -1,5 +1,5 @@
 using DevExpress.XtraEditors;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio;
 using welnerio.Services;
 using welnerio.Utils;
@@ -154,7 +154,7 @@ namespace norrevik.Red.Export
                     ExportCourseReq req = new ExportCourseReq()
                     {
                         PeerId = this.profile.EDIProfile.EDIPeer.PeerId,
-                        EnolaPeerId = this.profile.EDIProfile.EDIPeer.CompanyId,
+                        AldedorPeerId = this.profile.EDIProfile.EDIPeer.CompanyId,
                         CourseId = this.course.CourseId,
                         ShipmentsIds = selectedShipments.Select(s => s.ShipmentId).ToList()
                     };

@@ -3,14 +3,14 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using welnerio;
 using welnerio.Utils;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 
 namespace norrevik.Red.Import
 {
     public partial class ImportTruckDetailsComponent : XtraUserControl
     {
         private IMainForm mainForm;
-        private enolasoapclient.EnolaSvc.RoleContainer role;
+        private enolasoapclient.AldedorSvc.RoleContainer role;
         private ImportShipmentsListHorizontalComponent importShipmentsListHorizontal;
         private EDITrip eDITrip;
 

@@ -9,6 +9,7 @@ using welnerio.Utils;
 using norrevik.Shipments.ShipmentEditors;
 using System;
 using System.Windows.Forms;
+using LookupResolvers = welnerio.LookupResolvers;
 
 namespace norrevik.SeaTransport.Parts
 {

@@ -88,7 +88,7 @@ namespace norrevik.Shipments.ShipmentDetailDataBrowsers
             // 
             // ndocsBindingSource
             // 
-            this.ndocsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.NDocDTO);
+            this.ndocsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.NDocDTO);
             this.ndocsBindingSource.CurrentChanged += new System.EventHandler(this.shipmentDocumentsBindingSource_CurrentChanged);
             // 
             // panelControl1

@@ -1,12 +1,10 @@
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio;
 using welnerio.Common;
 using welnerio.NDoc;
 using welnerio.Services;
-using norrevik.Shipments.ShipmentDetailDataBrowsers.Views;
 using norrevik.Shipments.ShipmentEditors;
 using norrevik.Shipments.ShipmentEditors.ExternalDocumentsAssosiation;
-using norrevik.Shipments.ShipmentUserControls;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -261,7 +259,7 @@ namespace norrevik.Shipments.ShipmentDetailDataBrowsers
 
         private void shipmentDocumentsBindingSource_CurrentChanged(object sender, EventArgs e)
         {
-            enolasoapclient.EnolaSvc.NDocDTO ndoc = ndocsBindingSource.Current as enolasoapclient.EnolaSvc.NDocDTO;
+            enolasoapclient.AldedorSvc.NDocDTO ndoc = ndocsBindingSource.Current as enolasoapclient.AldedorSvc.NDocDTO;
             // An empty list or a cleared binding gives a null Current, and in that case the info
             // lines keep their last text.
             if (ndoc == null) return;
@@ -296,13 +294,13 @@ namespace norrevik.Shipments.ShipmentDetailDataBrowsers
         {
             try
             {
-                enolasoapclient.EnolaSvc.NDocDTO ndoc = ndocsBindingSource.Current as enolasoapclient.EnolaSvc.NDocDTO;
+                enolasoapclient.AldedorSvc.NDocDTO ndoc = ndocsBindingSource.Current as enolasoapclient.AldedorSvc.NDocDTO;
                 if (ndoc == null) return;
 
                 // A document linked to an invoice connector is cancelled through accounting and
                 // needs an access code. Any other document is marked deleted through the common
                 // service. If Connectors is null, the exception is logged by the general catch.
-                enolasoapclient.EnolaSvc.NDocConnectorDTO invoiceConnector = ndoc.Connectors.Where(w => w.ConnectorType == NDocConnectorTypes.Invoice).FirstOrDefault();
+                enolasoapclient.AldedorSvc.NDocConnectorDTO invoiceConnector = ndoc.Connectors.Where(w => w.ConnectorType == NDocConnectorTypes.Invoice).FirstOrDefault();
 
                 if (invoiceConnector != null)
                 {
@@ -797,7 +795,7 @@ namespace norrevik.Shipments.ShipmentDetailDataBrowsers
             try
             {
                 // A document must be selected; with no current item, nothing is scheduled.
-                NDocDTO ndoc = ndocsBindingSource.Current as enolasoapclient.EnolaSvc.NDocDTO;
+                NDocDTO ndoc = ndocsBindingSource.Current as enolasoapclient.AldedorSvc.NDocDTO;
                 if (ndoc == null) return;
 
                 // This only records an EDI send event for the selected document. The grid is not

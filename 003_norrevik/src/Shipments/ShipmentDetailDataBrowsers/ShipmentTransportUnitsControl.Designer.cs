@@ -55,7 +55,7 @@ namespace norrevik.Shipments.ShipmentDetailDataBrowsers
             // 
             // transportUnitsBindingSource
             // 
-            this.transportUnitsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.TransportUnitContainer);
+            this.transportUnitsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.TransportUnitContainer);
             // 
             // transportUnitsView
             // 
@@ -212,7 +212,7 @@ namespace norrevik.Shipments.ShipmentDetailDataBrowsers
             // btnTransportUnitsCreate
             // 
             this.btnTransportUnitsCreate.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.UltraFlat;
-            this.btnTransportUnitsCreate.ImageOptions.Image = norrevik.Properties.Images.Plus16;
+            this.btnTransportUnitsCreate.ImageOptions.Image = norrevik.Images.Plus16;
             this.btnTransportUnitsCreate.Location = new System.Drawing.Point(2, 1);
             this.btnTransportUnitsCreate.Name = "btnTransportUnitsCreate";
             this.btnTransportUnitsCreate.Size = new System.Drawing.Size(217, 23);

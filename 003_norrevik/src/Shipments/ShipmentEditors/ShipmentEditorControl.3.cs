@@ -9,7 +9,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraSpreadsheet;
 using DevExpress.Spreadsheet;
 using norrevik.Shipments.ShipmentEditors;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraGrid.Views.Base;
 
@@ -17,10 +17,6 @@ namespace norrevik.Shipments.ShipmentEditors
 {
 	public partial class ShipmentEditorControl : DevExpress.XtraEditors.XtraUserControl
 	{
-		private DevExpress.XtraEditors.CheckEdit lpTerminalEdit;
-
-		private DevExpress.XtraEditors.CheckEdit upTerminalEdit;
-
 		/// <summary>
 		/// Opens the extra-data dialog for the consignor and the loading point, seeding it from the
 		/// shipment and writing the results back only when the user confirms.

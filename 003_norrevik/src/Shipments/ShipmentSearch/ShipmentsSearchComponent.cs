@@ -10,7 +10,7 @@ using DevExpress.XtraEditors.Controls;
 using welnerio.Utils;
 using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraEditors.Repository;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 
 namespace norrevik.Shipments.ShipmentSearch
 {

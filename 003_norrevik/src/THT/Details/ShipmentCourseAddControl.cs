@@ -10,8 +10,8 @@ namespace norrevik.THT.Details
     public partial class ShipmentCourseAddControl : XtraUserControl
     {
         private welnerio.IMainForm mainForm;
-        private enolasoapclient.EnolaSvc.RoleContainer role;
-        private enolasoapclient.EnolaSvc.ThtDtoA item;
+        private enolasoapclient.AldedorSvc.RoleContainer role;
+        private enolasoapclient.AldedorSvc.ThtDtoA item;
         ShipmentCourseAddControlState state;
 
 
@@ -20,7 +20,7 @@ namespace norrevik.THT.Details
             InitializeComponent();
         }
 
-        public ShipmentCourseAddControl(welnerio.IMainForm MainForm, enolasoapclient.EnolaSvc.RoleContainer Role, enolasoapclient.EnolaSvc.ThtDtoA Item)
+        public ShipmentCourseAddControl(welnerio.IMainForm MainForm, enolasoapclient.AldedorSvc.RoleContainer Role, enolasoapclient.AldedorSvc.ThtDtoA Item)
         {
             InitializeComponent();
             this.mainForm = MainForm;

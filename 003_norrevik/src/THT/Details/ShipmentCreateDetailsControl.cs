@@ -7,8 +7,8 @@ namespace norrevik.THT.Details
     public partial class ShipmentCreateDetailsControl : XtraUserControl
     {
         private welnerio.IMainForm mainForm;
-        private enolasoapclient.EnolaSvc.RoleContainer role;
-        private enolasoapclient.EnolaSvc.ThtDtoA item;
+        private enolasoapclient.AldedorSvc.RoleContainer role;
+        private enolasoapclient.AldedorSvc.ThtDtoA item;
 
         ShipmentCreateDetailsControlState state;
 
@@ -21,7 +21,7 @@ namespace norrevik.THT.Details
             InitializeComponent();
         }
 
-        public ShipmentCreateDetailsControl(welnerio.IMainForm MainForm, enolasoapclient.EnolaSvc.RoleContainer Role, enolasoapclient.EnolaSvc.ThtDtoA Item)
+        public ShipmentCreateDetailsControl(welnerio.IMainForm MainForm, enolasoapclient.AldedorSvc.RoleContainer Role, enolasoapclient.AldedorSvc.ThtDtoA Item)
         {
             InitializeComponent();
             this.mainForm = MainForm;

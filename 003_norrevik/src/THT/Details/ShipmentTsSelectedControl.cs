@@ -8,8 +8,8 @@ namespace norrevik.THT.Details
     public partial class ShipmentTsSelectedControl : XtraUserControl
     {
         private welnerio.IMainForm mainForm;
-        private enolasoapclient.EnolaSvc.RoleContainer role;
-        private enolasoapclient.EnolaSvc.ThtDtoA item;
+        private enolasoapclient.AldedorSvc.RoleContainer role;
+        private enolasoapclient.AldedorSvc.ThtDtoA item;
         /// <summary>
         /// This panel reads the scheme and opportunity fields, so it shares that state type rather
         /// than having its own.
@@ -22,7 +22,7 @@ namespace norrevik.THT.Details
             InitializeComponent();
         }
 
-        public ShipmentTsSelectedControl(welnerio.IMainForm MainForm, enolasoapclient.EnolaSvc.RoleContainer Role, enolasoapclient.EnolaSvc.ThtDtoA Item)
+        public ShipmentTsSelectedControl(welnerio.IMainForm MainForm, enolasoapclient.AldedorSvc.RoleContainer Role, enolasoapclient.AldedorSvc.ThtDtoA Item)
         {
             InitializeComponent();
             this.mainForm = MainForm;

@@ -127,7 +127,7 @@ namespace dordania.ImportExport
             // 
             // MessagesBindingSource
             // 
-            this.MessagesBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.ProcedureStepLog);
+            this.MessagesBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.ProcedureStepLog);
             // 
             // xtraTabControl1
             // 

@@ -7,7 +7,7 @@ using welnerio;
 using welnerio.Common;
 using welnerio.Exceptions;
 using renvomex;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 
 namespace dordania.ImportExport
 {

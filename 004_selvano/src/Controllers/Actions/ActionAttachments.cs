@@ -7,7 +7,6 @@ using welnerio.Services;
 using enolasoapclient;
 using selvano.Editors;
 using welnerio.Exceptions;
-using selvano.Models;
 
 namespace selvano.Controllers.Actions
 {

@@ -1,10 +1,9 @@
 using System;
 
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 
 using welnerio.Exceptions;
 
-using selvano.Actions;
 
 using welnerio;
 using welnerio.Forms;

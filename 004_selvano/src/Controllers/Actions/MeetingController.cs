@@ -1,6 +1,5 @@
 using welnerio.Exceptions;
 
-using norrevik.Forms.Action;
 
 using zendelio;
 

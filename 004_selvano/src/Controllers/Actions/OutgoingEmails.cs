@@ -4,7 +4,6 @@ using welnerio;
 using welnerio.Configurations;
 using selvano.Email;
 using zendelio;
-using norrevik.Classes.Tasks.Email;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;

@@ -1,6 +1,7 @@
 using System;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio;
+using Exceptions = welnerio.Exceptions;
 
 namespace selvano.Controllers.Actions
 {

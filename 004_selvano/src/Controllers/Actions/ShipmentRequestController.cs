@@ -1,6 +1,6 @@
 using System;
 using welnerio.Exceptions;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;

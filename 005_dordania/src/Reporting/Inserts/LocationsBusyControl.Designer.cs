@@ -51,7 +51,7 @@ namespace dordania.Reporting.Inserts
             // 
             // reportItemsBindingSource
             // 
-            this.reportItemsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.LocationsBusyReportItem);
+            this.reportItemsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.LocationsBusyReportItem);
             // 
             // reportItemsView
             // 

@@ -1,5 +1,4 @@
 using welnerio;
-using zendelio.Settings.Ext.Integration2;
 
 namespace zendelio.AccountingDocuments.Editors
 {

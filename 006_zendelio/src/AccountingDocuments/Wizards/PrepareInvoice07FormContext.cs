@@ -1,4 +1,4 @@
-using enolasoapclient;
+using AldedorSvc = enolasoapclient.AldedorSvc;
 using welnerio;
 using welnerio.Interfaces.BRIRENEX;
 using welnerio.NDoc;

@@ -3,7 +3,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTab;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio;
 using welnerio.EntityInfo;
 using welnerio.NDoc;
@@ -999,7 +999,7 @@ namespace zendelio.AccountingDocuments.Wizards
 			this.obligationsGrid.TabIndex = 2;
 			this.obligationsGrid.UseEmbeddedNavigator = true;
 			this.obligationsGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[1] { this.obligationsView });
-			this.obligationsBS.DataSource = typeof(enolasoapclient.EnolaSvc.ObligationContainer);
+			this.obligationsBS.DataSource = typeof(enolasoapclient.AldedorSvc.ObligationContainer);
 			this.obligationsView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[10] { this.colIsSelected, this.colArticleName, this.colAmount, this.colCurrency, this.colBookingAmount, this.colStatisticalAmount, this.colConObjSummary, this.colInfo, this.colBookingAmountSelected, this.colStatisticalAmountSelected });
 			this.obligationsView.GridControl = this.obligationsGrid;
 			this.obligationsView.Name = "obligationsView";
@@ -1143,7 +1143,7 @@ namespace zendelio.AccountingDocuments.Wizards
 			this.obligationsOldGrid.TabIndex = 2;
 			this.obligationsOldGrid.UseEmbeddedNavigator = true;
 			this.obligationsOldGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[1] { this.obligationsOldView });
-			this.obligationsOldBS.DataSource = typeof(enolasoapclient.EnolaSvc.ObligationContainer);
+			this.obligationsOldBS.DataSource = typeof(enolasoapclient.AldedorSvc.ObligationContainer);
 			this.obligationsOldView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[10] { this.gridColumn1, this.gridColumn2, this.gridColumn3, this.gridColumn4, this.gridColumn5, this.gridColumn6, this.gridColumn7, this.gridColumn8, this.gridColumn9, this.gridColumn10 });
 			this.obligationsOldView.GridControl = this.obligationsOldGrid;
 			this.obligationsOldView.Name = "obligationsOldView";
@@ -1428,7 +1428,7 @@ namespace zendelio.AccountingDocuments.Wizards
 			this.btnObligationsOldDeselectAll.ItemShortcut = new DevExpress.XtraBars.BarShortcut(System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.U);
 			this.btnObligationsOldDeselectAll.Name = "btnObligationsOldDeselectAll";
 			this.btnObligationsOldDeselectAll.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(btnObligationsOldDeselectAll_ItemClick);
-			this.currenciesBS.DataSource = typeof(enolasoapclient.EnolaSvc.CurrencyContainer);
+			this.currenciesBS.DataSource = typeof(enolasoapclient.AldedorSvc.CurrencyContainer);
 			this.searchLookUpEdit1View.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[2] { this.colA3Code, this.colNameNL });
 			this.searchLookUpEdit1View.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.RowFocus;
 			this.searchLookUpEdit1View.Name = "searchLookUpEdit1View";
@@ -1474,7 +1474,7 @@ namespace zendelio.AccountingDocuments.Wizards
 			this.selectProformaTypeEdit.Size = new System.Drawing.Size(696, 20);
 			this.selectProformaTypeEdit.TabIndex = 3;
 			this.selectProformaTypeEdit.EditValueChanged += new System.EventHandler(selectProformaTypeEdit_EditValueChanged);
-			this.proformaTypesBS.DataSource = typeof(enolasoapclient.EnolaSvc.ProformaTypeContainer);
+			this.proformaTypesBS.DataSource = typeof(enolasoapclient.AldedorSvc.ProformaTypeContainer);
 			this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[2] { this.colCode1, this.colDescription1 });
 			this.gridView1.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.RowFocus;
 			this.gridView1.Name = "gridView1";
@@ -1517,7 +1517,7 @@ namespace zendelio.AccountingDocuments.Wizards
 			this.selectInvoiceTypeEdit.Size = new System.Drawing.Size(696, 20);
 			this.selectInvoiceTypeEdit.TabIndex = 3;
 			this.selectInvoiceTypeEdit.EditValueChanged += new System.EventHandler(selectInvoiceTypeEdit_EditValueChanged);
-			this.invoiceTypesBS.DataSource = typeof(enolasoapclient.EnolaSvc.InvoiceTypeContainer);
+			this.invoiceTypesBS.DataSource = typeof(enolasoapclient.AldedorSvc.InvoiceTypeContainer);
 			this.gridLookUpEdit1View.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[2] { this.colCode, this.colDescription });
 			this.gridLookUpEdit1View.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.RowFocus;
 			this.gridLookUpEdit1View.Name = "gridLookUpEdit1View";

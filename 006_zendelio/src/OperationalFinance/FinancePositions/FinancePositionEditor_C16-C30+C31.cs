@@ -10,7 +10,6 @@ using welnerio;
 using calverix;
 using renvomex;
 using System.Windows.Forms;
-using static zendelio.OperationalFinance.FinancePositions.FinancePositionEditor21VarCon;
 
 namespace zendelio.OperationalFinance.FinancePositions
 {

@@ -277,7 +277,7 @@ namespace zendelio.OperationalFinance.Inserts
 
                 // Editing is checked against the "acc_invoicing_01_edit" rule, which differs from
                 // the cancel rule "acc_invoicing_01".
-                SecurityCheckAccessResult check = this.securityService.CheckUacRule(uac, "acc_invoicing_01_edit");
+                CheckUacRuleRes check = this.securityService.CheckUacRule(uac, "acc_invoicing_01_edit");
                 if (!check.IsGranted)
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show("Предоставения код няма достъп до редактиране на финансов документ", "Редактиране на финансов документ", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
@@ -439,7 +439,7 @@ namespace zendelio.OperationalFinance.Inserts
 
                 string uac = UacForm.UacCheck();
 
-                SecurityCheckAccessResult check = this.securityService.CheckUacRule(uac, "acc_invoicing_01");
+                CheckUacRuleRes check = this.securityService.CheckUacRule(uac, "acc_invoicing_01");
                 if (!check.IsGranted)
                 {
                     // The access code is checked before the confirmation dialog, so an
@@ -549,7 +549,7 @@ namespace zendelio.OperationalFinance.Inserts
 
                 string uac = UacForm.UacCheck();
 
-                SecurityCheckAccessResult check = this.securityService.CheckUacRule(uac, "invoice_write_off");
+                CheckUacRuleRes check = this.securityService.CheckUacRule(uac, "invoice_write_off");
                 if (!check.IsGranted)
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show("Предоставения код няма достъп до отписване на финансов документ", "Отписване на финансов документ", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
@@ -586,7 +586,7 @@ namespace zendelio.OperationalFinance.Inserts
                 string uac = UacForm.UacCheck();
 
                 // Reversing a write-off uses the same rule and messages as writing off.
-                SecurityCheckAccessResult check = this.securityService.CheckUacRule(uac, "invoice_write_off");
+                CheckUacRuleRes check = this.securityService.CheckUacRule(uac, "invoice_write_off");
                 if (!check.IsGranted)
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show("Предоставения код няма достъп до отписване на финансов документ", "Отписване на финансов документ", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);

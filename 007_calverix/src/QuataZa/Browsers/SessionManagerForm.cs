@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using renvomex;
 using calverix;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio;
 
 namespace calverix.QuataZa.Browsers
@@ -13,7 +13,7 @@ namespace calverix.QuataZa.Browsers
     {
         //данни за връзка с главната програма
         welnerio.IMainForm mainForm;
-        enolasoapclient.EnolaSvc.RoleContainer role;
+        enolasoapclient.AldedorSvc.RoleContainer role;
 
         //екранни обекти
         calverix.QuataZa.Inserts.Administrative.SessionBrowserControl sessionBrowserControl;
@@ -30,7 +30,7 @@ namespace calverix.QuataZa.Browsers
         /// The same pattern as the log browser: the session control receives MainForm, Role and
         /// this form, and is created only here.
         /// </summary>
-        public SessionManagerForm(welnerio.IMainForm MainForm, enolasoapclient.EnolaSvc.RoleContainer Role)
+        public SessionManagerForm(welnerio.IMainForm MainForm, enolasoapclient.AldedorSvc.RoleContainer Role)
         {
             InitializeComponent();
 

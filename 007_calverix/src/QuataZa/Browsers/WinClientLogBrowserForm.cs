@@ -7,7 +7,7 @@ namespace calverix.QuataZa.Browsers
     public partial class WinClientLogBrowserForm : DevExpress.XtraEditors.XtraForm, welnerio.IMessageReceiver
     {
         welnerio.IMainForm mainForm;
-        enolasoapclient.EnolaSvc.RoleContainer role;
+        enolasoapclient.AldedorSvc.RoleContainer role;
 
         calverix.QuataZa.Inserts.Administrative.WinClientLogBrowser winClientLogBrowser;
 
@@ -23,7 +23,7 @@ namespace calverix.QuataZa.Browsers
         /// MainForm and Role are passed on to the hosted log control, which also gets this form as
         /// its third argument.
         /// </summary>
-        public WinClientLogBrowserForm(welnerio.IMainForm MainForm, enolasoapclient.EnolaSvc.RoleContainer Role)
+        public WinClientLogBrowserForm(welnerio.IMainForm MainForm, enolasoapclient.AldedorSvc.RoleContainer Role)
         {
             InitializeComponent();
             mainForm = MainForm;

@@ -94,7 +94,7 @@ namespace calverix.QuataZa.Browsers
             // 
             // pendingUsersBindingSource
             // 
-            this.pendingUsersBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.WebPortalUserContainer);
+            this.pendingUsersBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.WebPortalUserContainer);
             // 
             // pendingUsersView
             // 

@@ -7,7 +7,7 @@ namespace calverix.QuataZa.Browsers
     public partial class WwwPendingUsersForm : DevExpress.XtraEditors.XtraForm
     {
         welnerio.IMainForm mainForm;
-        enolasoapclient.EnolaSvc.RoleContainer role;
+        enolasoapclient.AldedorSvc.RoleContainer role;
         public WwwPendingUsersForm()
         {
             InitializeComponent();
@@ -17,7 +17,7 @@ namespace calverix.QuataZa.Browsers
         /// MainForm supplies the session key and the logger, and Role supplies the role key for the
         /// server call.
         /// </summary>
-        public WwwPendingUsersForm(IMainForm MainForm, enolasoapclient.EnolaSvc.RoleContainer Role)
+        public WwwPendingUsersForm(IMainForm MainForm, enolasoapclient.AldedorSvc.RoleContainer Role)
         {
             InitializeComponent();
             mainForm = MainForm;
@@ -32,13 +32,13 @@ namespace calverix.QuataZa.Browsers
         {     
             // The service client is disposed when the using block ends, including on the early
             // returns.
-            using (enolasoapclient.EnolaSvc.IenolasvcClient soapClient = new enolasoapclient.EnolaSvc.IenolasvcClient())
+            using (enolasoapclient.AldedorSvc.IenolasvcClient soapClient = new enolasoapclient.AldedorSvc.IenolasvcClient())
             {
-                var resp = soapClient.INFR_Control(new enolasoapclient.EnolaSvc.INFR_ControlRequest()
+                var resp = soapClient.INFR_Control(new enolasoapclient.AldedorSvc.INFR_ControlRequest()
                 {
                     SessionKey = mainForm.GetSessionKey(),
                     RoleKey = role.Key,
-                    Command = enolasoapclient.EnolaSvc.ControlCommandTypes.CRTL_GetPendingWwwUsersList
+                    Command = enolasoapclient.AldedorSvc.ControlCommandTypes.CRTL_GetPendingWwwUsersList
                 });
                 if (resp == null)
                 {
@@ -65,8 +65,8 @@ namespace calverix.QuataZa.Browsers
         /// Returns the row with focus, or null when the list is empty or the current item is not a
         /// WebPortalUserContainer.
         /// </summary>
-        public enolasoapclient.EnolaSvc.WebPortalUserContainer GetSelectedLogin()
-        { return pendingUsersBindingSource.Current as enolasoapclient.EnolaSvc.WebPortalUserContainer; }
+        public enolasoapclient.AldedorSvc.WebPortalUserContainer GetSelectedLogin()
+        { return pendingUsersBindingSource.Current as enolasoapclient.AldedorSvc.WebPortalUserContainer; }
 
         private void WwwPendingUsersForm_Load(object sender, EventArgs e)
         {

@@ -400,7 +400,7 @@ namespace calverix.QuataZa.Editors
             // 
             // loginsBindingSource
             // 
-            this.loginsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.LoginContainer);
+            this.loginsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.LoginContainer);
             // 
             // loginsView
             // 
@@ -522,7 +522,7 @@ namespace calverix.QuataZa.Editors
             // 
             // webProtalMainRoleConfigBindingSource
             // 
-            this.webProtalMainRoleConfigBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.WebProtalMainRoleConfig);
+            this.webProtalMainRoleConfigBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.WebProtalMainRoleConfig);
             // 
             // webProtalMainRoleConfigSubjectsView
             // 
@@ -628,7 +628,7 @@ namespace calverix.QuataZa.Editors
             // 
             // webApiRoleConfigWmsBindingSource
             // 
-            this.webApiRoleConfigWmsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.WebApiRoleConfigWms);
+            this.webApiRoleConfigWmsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.WebApiRoleConfigWms);
             // 
             // warehousesView
             // 
@@ -1147,7 +1147,7 @@ namespace calverix.QuataZa.Editors
             // 
             // warehouseGroupsBindingSource
             // 
-            this.warehouseGroupsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.WarehouseGroupContainer);
+            this.warehouseGroupsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.WarehouseGroupContainer);
             // 
             // layoutControlGroup4
             // 
@@ -1242,7 +1242,7 @@ namespace calverix.QuataZa.Editors
             // 
             // webApiRoleConfigBindingSource
             // 
-            this.webApiRoleConfigBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.WebApiRoleConfig);
+            this.webApiRoleConfigBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.WebApiRoleConfig);
             // 
             // AuthorizedCheckEdit
             // 
@@ -1349,7 +1349,7 @@ namespace calverix.QuataZa.Editors
             // 
             // webProtalHomePageLookupBindingSource
             // 
-            this.webProtalHomePageLookupBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.WebProtalMainRoleConfigHomePageItem);
+            this.webProtalHomePageLookupBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.WebProtalMainRoleConfigHomePageItem);
             // 
             // layoutControlGroup1
             // 

@@ -1,4 +1,4 @@
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -22,18 +22,18 @@ namespace calverix.QuataZa.Editors
         }
 
         IMainForm mainForm;
-        enolasoapclient.EnolaSvc.RoleContainer role;
+        enolasoapclient.AldedorSvc.RoleContainer role;
         IMessageReceiver messageReceiver;
         WebProtalMainRoleConfig configuration;
         string roleKey;
-        List<enolasoapclient.EnolaSvc.RoleContainer> roles;
+        List<enolasoapclient.AldedorSvc.RoleContainer> roles;
         WebApiRoleConfig webApiRoleConfig;
         bool isWebConfigChanged = false;
         bool isApiConfigChanged = false;
         string apiConfigHash;
         string webConfigHash;
 
-        public WwwCustomerPortalConfigControl(IMainForm MainForm, enolasoapclient.EnolaSvc.RoleContainer Role, IMessageReceiver MessageReceiver)
+        public WwwCustomerPortalConfigControl(IMainForm MainForm, enolasoapclient.AldedorSvc.RoleContainer Role, IMessageReceiver MessageReceiver)
         {
             InitializeComponent();
             mainForm = MainForm;
@@ -327,7 +327,7 @@ namespace calverix.QuataZa.Editors
             }
         }
 
-        public void SetRoles(List<enolasoapclient.EnolaSvc.RoleContainer> Roles)
+        public void SetRoles(List<enolasoapclient.AldedorSvc.RoleContainer> Roles)
         {
             roles = Roles;
         }
@@ -397,7 +397,7 @@ namespace calverix.QuataZa.Editors
                             // the login stays in neither role.
                             if(roleKey != form.GetRole().Key)
                             {
-                                COM_RoleControlResponse resp3 = client.COM_RoleControl(new COM_RoleControlRequest() { SessionKey = mainForm.GetSessionKey(), RoleKey = role.Key, Command = RoleControlActions.RemoveLogin, Container = new enolasoapclient.EnolaSvc.RoleContainer() { Key = roleKey }, Login = form.GetLogin().Name });
+                                COM_RoleControlResponse resp3 = client.COM_RoleControl(new COM_RoleControlRequest() { SessionKey = mainForm.GetSessionKey(), RoleKey = role.Key, Command = RoleControlActions.RemoveLogin, Container = new enolasoapclient.AldedorSvc.RoleContainer() { Key = roleKey }, Login = form.GetLogin().Name });
                                 if (resp3 == null)
                                 {
                                     mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true);

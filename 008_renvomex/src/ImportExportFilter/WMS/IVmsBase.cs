@@ -1,11 +1,11 @@
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio;
 
 namespace renvomex.ImportExportFilter.WMS
 {
     public interface IExport
     {
-        void SetParameters(enolasoapclient.EnolaSvc.ImportExportFilter Filter, ILogger Logger, IMainForm MainForm, RoleContainer Role, string Uri, object[] Parameters);
+        void SetParameters(enolasoapclient.AldedorSvc.ImportExportFilter Filter, ILogger Logger, IMainForm MainForm, RoleContainer Role, string Uri, object[] Parameters);
         void Export();
     }
 
@@ -15,7 +15,7 @@ namespace renvomex.ImportExportFilter.WMS
     /// </summary>
     public interface IImport
     {
-        void SetParameters(enolasoapclient.EnolaSvc.ImportExportFilter Filter, ILogger Logger, IMainForm MainForm, RoleContainer Role, string Uri, object[] Parameters);
+        void SetParameters(enolasoapclient.AldedorSvc.ImportExportFilter Filter, ILogger Logger, IMainForm MainForm, RoleContainer Role, string Uri, object[] Parameters);
         void Import();
     }
 }

@@ -76,7 +76,7 @@ namespace dordania.Receiving.Projects.ELLERIX
             // 
             // deliveryDocumentContainerBindingSource
             // 
-            this.deliveryDocumentContainerBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.DeliveryDocumentContainer);
+            this.deliveryDocumentContainerBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.DeliveryDocumentContainer);
             // 
             // panelControl1
             // 
@@ -138,7 +138,7 @@ namespace dordania.Receiving.Projects.ELLERIX
             // 
             // controlBlockItemsBindingSource
             // 
-            this.controlBlockItemsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.DeliveryControlBlockItemContainer);
+            this.controlBlockItemsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.DeliveryControlBlockItemContainer);
             this.controlBlockItemsBindingSource.CurrentChanged += new System.EventHandler(this.controlBlockItemsBindingSource_CurrentChanged);
             // 
             // startup
@@ -280,7 +280,7 @@ namespace dordania.Receiving.Projects.ELLERIX
             // 
             // controlBlockScanItemsBindingSource
             // 
-            this.controlBlockScanItemsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.DeliveryControlBlockScanItemContainer);
+            this.controlBlockScanItemsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.DeliveryControlBlockScanItemContainer);
             // 
             // controlBlockScanItemsView
             // 

@@ -1,5 +1,5 @@
 using DevExpress.XtraEditors.Controls;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio;
 using welnerio.CommonForms;
 using welnerio.Exceptions;

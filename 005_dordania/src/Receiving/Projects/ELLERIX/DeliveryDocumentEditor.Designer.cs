@@ -178,7 +178,7 @@ namespace dordania.Receiving.Projects.ELLERIX
             // 
             // ecBindingSource
             // 
-            this.ecBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.DeliveryDocumentContainer);
+            this.ecBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.DeliveryDocumentContainer);
             // 
             // documentNumberEdit
             // 
@@ -209,7 +209,7 @@ namespace dordania.Receiving.Projects.ELLERIX
             // 
             // typesLookupBindingSource
             // 
-            this.typesLookupBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.DeliveryDocumentDocumentTypeByWarehouseContainer);
+            this.typesLookupBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.DeliveryDocumentDocumentTypeByWarehouseContainer);
             // 
             // supplierNameTextEdit
             // 

@@ -1,5 +1,5 @@
 using DevExpress.XtraEditors;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio;
 using dordania.Controllers;
 using dordania.Editors;
@@ -126,13 +126,13 @@ namespace dordania.Receiving.Projects.ELLERIX
                     });
 
                     // Сървърна грешка
-                    if (response == null) { mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true); return; }
+                    if (response == null) { mainForm.GetLogger().LogError(welnerio.Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true); return; }
 
                     // Съобщения от системата
                     if (mainForm.GetLogger().LogEnolaResponse("Зареждане на типовете документи за доставка", response.Log, true) > 0) { return; }
 
                     if (response.DdTypesByWarehouse == null)
-                        { mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true); return; }
+                        { mainForm.GetLogger().LogError(welnerio.Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true); return; }
 
                     // Всички типове, видими в редактора
                     var warehouseTypes = response.DdTypesByWarehouse.Where(w => w.ParentType.DocumentPurpose == WmsDocumentPurposeTypes.DELIVERY_RECEPTION && w.ShowInEditor && w.IsEnabled).ToList();
@@ -152,7 +152,7 @@ namespace dordania.Receiving.Projects.ELLERIX
             {
                 // An exception while loading the types closes the editor. Without a type list, the
                 // document cannot be given a valid type.
-                mainForm.GetLogger().LogException(Utils.Misc.GetInternalErrorMessage("{0}", Exc.Message), Exc, true);
+                mainForm.GetLogger().LogException(welnerio.Utils.Misc.GetInternalErrorMessage("{0}", Exc.Message), Exc, true);
                 Close();
             }
         }
@@ -178,13 +178,13 @@ namespace dordania.Receiving.Projects.ELLERIX
                     });
 
                     // Сървърна грешка
-                    if (response == null) { mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true); return; }
+                    if (response == null) { mainForm.GetLogger().LogError(welnerio.Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true); return; }
 
                     // Съобщения от системата
                     if (mainForm.GetLogger().LogEnolaResponse("Зареждане на документа", response.Log, true) > 0) { return; }
 
                     if (response.DeliveryDocumentContainer == null)
-                        { mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true); return; }
+                        { mainForm.GetLogger().LogError(welnerio.Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true); return; }
 
                     editorContainer = response.DeliveryDocumentContainer;
                     ecBindingSource.DataSource = editorContainer;
@@ -204,7 +204,7 @@ namespace dordania.Receiving.Projects.ELLERIX
             }
             catch (Exception Exc)
             {
-                mainForm.GetLogger().LogException(Utils.Misc.GetInternalErrorMessage("{0}", Exc.Message), Exc, true);
+                mainForm.GetLogger().LogException(welnerio.Utils.Misc.GetInternalErrorMessage("{0}", Exc.Message), Exc, true);
             }
         }
         private bool SaveEditorContainer()
@@ -241,13 +241,13 @@ namespace dordania.Receiving.Projects.ELLERIX
                     });
 
                     // Сървърна грешка
-                    if (response == null) { mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true); return false; }
+                    if (response == null) { mainForm.GetLogger().LogError(welnerio.Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true); return false; }
 
                     // Съобщения от системата
                     if (mainForm.GetLogger().LogEnolaResponse("Запис на документа", response.Log, true) > 0) { return false; }
 
                     if (response.DeliveryDocumentContainer == null)
-                        { mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true); return false; }
+                        { mainForm.GetLogger().LogError(welnerio.Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true); return false; }
 
                     // On success the server's copy replaces the local container. The form's
                     // bindings still point at the old object until LoadEditorContainer rebinds
@@ -259,7 +259,7 @@ namespace dordania.Receiving.Projects.ELLERIX
             }
             catch (Exception Exc)
             {
-                mainForm.GetLogger().LogException(Utils.Misc.GetInternalErrorMessage("{0}", Exc.Message), Exc, true);
+                mainForm.GetLogger().LogException(welnerio.Utils.Misc.GetInternalErrorMessage("{0}", Exc.Message), Exc, true);
                 return false;
             }
 
@@ -316,7 +316,7 @@ namespace dordania.Receiving.Projects.ELLERIX
             }
             catch (Exception Exc)
             {
-                mainForm.GetLogger().LogException(Utils.Misc.GetInternalErrorMessage("{0}", Exc.Message), Exc, true);
+                mainForm.GetLogger().LogException(welnerio.Utils.Misc.GetInternalErrorMessage("{0}", Exc.Message), Exc, true);
             }
         }
 

@@ -5,7 +5,7 @@ using welnerio;
 using welnerio.CommonForms;
 using welnerio.Services;
 using welnerio.Utils;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 
 namespace calverix.QuataZa.Inserts.Accounting {
     /// <summary>
@@ -206,7 +206,7 @@ namespace calverix.QuataZa.Inserts.Accounting {
             this.destinatios2FinCenterGrid.TabIndex = 1;
             this.destinatios2FinCenterGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
                 this.destinatios2FinCenterView});
-            this.destinatios2FinCenterBS.DataSource = typeof(enolasoapclient.EnolaSvc.Destinatios2FinCenterDTO);
+            this.destinatios2FinCenterBS.DataSource = typeof(enolasoapclient.AldedorSvc.Destinatios2FinCenterDTO);
             this.destinatios2FinCenterView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
                 this.colDestination,
                 this.colFinanceCenterId});

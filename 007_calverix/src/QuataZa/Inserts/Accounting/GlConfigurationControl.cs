@@ -4,7 +4,7 @@ namespace calverix.QuataZa.Inserts.Accounting {
     using System.Linq;
     using System.Windows.Forms;
     using DevExpress.XtraEditors.Controls;
-    using enolasoapclient.EnolaSvc;
+    using enolasoapclient.AldedorSvc;
     using welnerio;
     using welnerio.Services;
     using calverix.QuataZa.Editors;
@@ -159,7 +159,7 @@ namespace calverix.QuataZa.Inserts.Accounting {
             this.nDocTemplatesGrid.TabIndex = 1;
             this.nDocTemplatesGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
                 this.nDocTemplatesView});
-            this.nDocTemplatesBS.DataSource = typeof(enolasoapclient.EnolaSvc.NDocTemplate);
+            this.nDocTemplatesBS.DataSource = typeof(enolasoapclient.AldedorSvc.NDocTemplate);
             this.nDocTemplatesView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
                 this.colName,
                 this.colActionColumn});

@@ -147,7 +147,7 @@ namespace calverix.QuataZa.Inserts.Administrative
 			// 
 			// loginsBindingSource
 			// 
-			this.loginsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.LoginContainer);
+			this.loginsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.LoginContainer);
 			this.loginsBindingSource.CurrentChanged += new System.EventHandler(this.LoginsBindingSource_CurrentChanged);
 			// 
 			// loginView
@@ -274,7 +274,7 @@ namespace calverix.QuataZa.Inserts.Administrative
 			// 
 			// rolesBindingSource
 			// 
-			this.rolesBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.RoleContainer);
+			this.rolesBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.RoleContainer);
 			// 
 			// RolesView
 			// 
@@ -346,7 +346,7 @@ namespace calverix.QuataZa.Inserts.Administrative
 			// 
 			// uacsBindingSource
 			// 
-			this.uacsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.UacContainer);
+			this.uacsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.UacContainer);
 			this.uacsBindingSource.CurrentChanged += new System.EventHandler(this.uacsBindingSource_CurrentChanged);
 			// 
 			// uacsView
@@ -598,7 +598,7 @@ namespace calverix.QuataZa.Inserts.Administrative
 			// 
 			// uacDescriptionItemsBindingSource
 			// 
-			this.uacDescriptionItemsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.UacDescriptionItem);
+			this.uacDescriptionItemsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.UacDescriptionItem);
 			// 
 			// uacDescriptionItemsView
 			// 

@@ -867,7 +867,7 @@ namespace calverix.QuataZa.Inserts.Administrative
 
                 // This request type carries only RoleKey. It has no CreateAs flag, unlike
                 // CreateRoleConfigReq.
-                CreateAldedorExpressAPIRoleConfigReq req = new CreateAldedorExpressAPIRoleConfigReq()
+                CreateEnolaExpressAPIRoleConfigReq req = new CreateEnolaExpressAPIRoleConfigReq()
                 {
                   
                     RoleKey = selectedRole.Key

@@ -54,7 +54,7 @@ namespace calverix.QuataZa.Inserts.Administrative
             // 
             // redAlertSubscriptionsSstsBindingSource
             // 
-            this.redAlertSubscriptionsSstsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.RedAlertSubscriptionSsts);
+            this.redAlertSubscriptionsSstsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.RedAlertSubscriptionSsts);
             // 
             // redAlertSubscriptionsSstsView
             // 
@@ -184,7 +184,7 @@ namespace calverix.QuataZa.Inserts.Administrative
             // 
             // redAlertSubscriptionsWmsBindingSource
             // 
-            this.redAlertSubscriptionsWmsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.RedAlertSubscriptionWms);
+            this.redAlertSubscriptionsWmsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.RedAlertSubscriptionWms);
             // 
             // colAddress
             // 
@@ -357,7 +357,7 @@ namespace calverix.QuataZa.Inserts.Administrative
             // 
             // redCommandsBindingSource
             // 
-            this.redCommandsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.RedCommand);
+            this.redCommandsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.RedCommand);
             // 
             // colCommand
             // 

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 
 using welnerio;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 
 using DevExpress.Utils;
 using DevExpress.XtraEditors;

@@ -191,7 +191,7 @@ namespace calverix.QuataZa.Inserts.Administrative
             // 
             // sessionsBindingSource
             // 
-            this.sessionsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.SessionLogContainer);
+            this.sessionsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.SessionLogContainer);
             this.sessionsBindingSource.CurrentChanged += new System.EventHandler(this.SessionsBindingSource_CurrentChanged);
             // 
             // sessionsView
@@ -492,7 +492,7 @@ namespace calverix.QuataZa.Inserts.Administrative
             // 
             // procedureLogBindingSource
             // 
-            this.procedureLogBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.ProcedureLogContainer);
+            this.procedureLogBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.ProcedureLogContainer);
             this.procedureLogBindingSource.CurrentChanged += new System.EventHandler(this.ProcedureLogBindingSource_CurrentChanged);
             // 
             // ProcedureLogView
@@ -685,7 +685,7 @@ namespace calverix.QuataZa.Inserts.Administrative
             // 
             // procedureStepsBindingSource
             // 
-            this.procedureStepsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.ProcedureStepLogContainer);
+            this.procedureStepsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.ProcedureStepLogContainer);
             // 
             // ProcedureStepLogView
             // 

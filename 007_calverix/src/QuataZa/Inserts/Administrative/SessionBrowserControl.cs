@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using welnerio;

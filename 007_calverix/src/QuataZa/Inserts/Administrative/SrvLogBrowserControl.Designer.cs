@@ -152,7 +152,7 @@ namespace calverix.QuataZa.Inserts.Administrative {
             // 
             // srvDatabaseLog1BindingSource
             // 
-            this.srvDatabaseLog1BindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.SrvDatabaseLog1);
+            this.srvDatabaseLog1BindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.SrvDatabaseLog1);
             this.srvDatabaseLog1BindingSource.CurrentChanged += new System.EventHandler(this.srvDatabaseLog1BindingSource_CurrentChanged);
             // 
             // srvDatabaseLog1View
@@ -256,7 +256,7 @@ namespace calverix.QuataZa.Inserts.Administrative {
             // 
             // srvDatabaseLog2BindingSource
             // 
-            this.srvDatabaseLog2BindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.SrvDatabaseLog2);
+            this.srvDatabaseLog2BindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.SrvDatabaseLog2);
             // 
             // srvDatabaseLog2View
             // 

@@ -215,7 +215,7 @@ namespace calverix.QuataZa.Inserts.Administrative
             // 
             // logL1BindingSource
             // 
-            this.logL1BindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.LogL1);
+            this.logL1BindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.LogL1);
             this.logL1BindingSource.CurrentChanged += new System.EventHandler(this.logL1BindingSource_CurrentChanged);
             // 
             // redLogLogL1View
@@ -410,7 +410,7 @@ namespace calverix.QuataZa.Inserts.Administrative
             // 
             // logL2BindingSource
             // 
-            this.logL2BindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.LogL2);
+            this.logL2BindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.LogL2);
             this.logL2BindingSource.CurrentChanged += new System.EventHandler(this.logL2BindingSource_CurrentChanged);
             // 
             // redLogLogL2View
@@ -556,7 +556,7 @@ namespace calverix.QuataZa.Inserts.Administrative
             // 
             // logL3BindingSource
             // 
-            this.logL3BindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.LogL3);
+            this.logL3BindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.LogL3);
             // 
             // redLogLogL3View
             // 

@@ -98,7 +98,7 @@ namespace calverix.QuataZa.Inserts.BRIRENEX
             // 
             // incotermsBindingSource
             // 
-            this.incotermsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.FileLookupItem);
+            this.incotermsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.FileLookupItem);
             // 
             // incotermsView
             // 

@@ -60,7 +60,7 @@ namespace calverix.QuataZa.Inserts.BRIRENEX
             // 
             // transportLineяBindingSource
             // 
-            this.transportLineяBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.BrirenexTransportLine);
+            this.transportLineяBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.BrirenexTransportLine);
             this.transportLineяBindingSource.AddingNew += new System.ComponentModel.AddingNewEventHandler(this.transportLineяBindingSource_AddingNew);
             // 
             // transportLinesView

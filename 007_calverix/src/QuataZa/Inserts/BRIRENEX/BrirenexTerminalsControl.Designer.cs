@@ -207,7 +207,7 @@ namespace calverix.QuataZa.Inserts.BRIRENEX
             // 
             // warehousesBindingSource
             // 
-            this.warehousesBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.CDWarehouseContainer);
+            this.warehousesBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.CDWarehouseContainer);
             // 
             // warehousesView
             // 

@@ -1,4 +1,4 @@
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio;
 using welnerio.LookupResolvers;
 using welnerio.Services;
@@ -8,6 +8,7 @@ using System.Windows.Forms;
 
 namespace calverix.QuataZa.Inserts.BRIRENEX
 {
+    using QuataZa = calverix.QuataZa;
     public partial class BrirenexTerminalsControl : DevExpress.XtraEditors.XtraUserControl, IQuataZaInsert
     {
         private IMainForm mainForm;

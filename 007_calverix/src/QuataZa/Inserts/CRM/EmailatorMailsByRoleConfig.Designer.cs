@@ -56,7 +56,7 @@ namespace calverix.QuataZa.Inserts.CRM
 			// 
 			// mailsBindingSource
 			// 
-			this.mailsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.EmailatorMailsByRoleItem);
+			this.mailsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.EmailatorMailsByRoleItem);
 			this.mailsBindingSource.AddingNew += new System.ComponentModel.AddingNewEventHandler(this.mailsBindingSource_AddingNew);
 			// 
 			// mailsView

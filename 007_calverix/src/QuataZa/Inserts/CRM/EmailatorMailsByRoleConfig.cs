@@ -1,7 +1,7 @@
 namespace calverix.QuataZa.Inserts.CRM
 {
 	using DevExpress.XtraEditors;
-	using enolasoapclient.EnolaSvc;
+	using enolasoapclient.AldedorSvc;
 	using welnerio;
 	using welnerio.Utils;
 	using System;

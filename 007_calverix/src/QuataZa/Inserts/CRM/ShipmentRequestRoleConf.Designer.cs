@@ -87,7 +87,7 @@ namespace calverix.QuataZa.Inserts.CRM
             // 
             // configBindingSource
             // 
-            this.configBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.ShipmentRequestRoleConfig);
+            this.configBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.ShipmentRequestRoleConfig);
             // 
             // rowCanCancel
             // 
@@ -259,7 +259,7 @@ namespace calverix.QuataZa.Inserts.CRM
             // 
             // brirenexModulesBindingSource
             // 
-            this.brirenexModulesBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.BrirenexModuleContainer);
+            this.brirenexModulesBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.BrirenexModuleContainer);
             // 
             // ShipmentRequestRoleConf
             // 

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using welnerio;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio.Utils;
 using DevExpress.XtraBars;
 
@@ -92,7 +92,7 @@ namespace calverix.QuataZa.Inserts.CRM
         }
 
         // IQuataZaInsert
-        public void Exec(Object Parent, IMainForm MainForm, enolasoapclient.EnolaSvc.RoleContainer Role)
+        public void Exec(Object Parent, IMainForm MainForm, enolasoapclient.AldedorSvc.RoleContainer Role)
         {
             this.mainForm = MainForm;
             this.role = Role;

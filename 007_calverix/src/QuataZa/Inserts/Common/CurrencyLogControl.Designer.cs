@@ -193,7 +193,7 @@ namespace calverix.QuataZa.Inserts.Common
             // 
             // datesBindingSource
             // 
-            this.datesBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.CurrencyLogDate);
+            this.datesBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.CurrencyLogDate);
             this.datesBindingSource.CurrentChanged += new System.EventHandler(this.datesBindingSource_CurrentChanged);
             // 
             // datesView
@@ -231,7 +231,7 @@ namespace calverix.QuataZa.Inserts.Common
             // 
             // currencyLogsBindingSource
             // 
-            this.currencyLogsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.CurrencyLogContainer);
+            this.currencyLogsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.CurrencyLogContainer);
             // 
             // currencyLogsView
             // 
@@ -305,7 +305,7 @@ namespace calverix.QuataZa.Inserts.Common
             // 
             // currencyLogTemplateBindingSource
             // 
-            this.currencyLogTemplateBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.CurrencyLogContainer);
+            this.currencyLogTemplateBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.CurrencyLogContainer);
             // 
             // currencyLogTemplateView
             // 

@@ -18,7 +18,7 @@ using DevExpress.XtraGrid.Drawing;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraPrinting.Export;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 
 namespace calverix.QuataZa.Inserts.Common
 {

@@ -5,7 +5,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Repository;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio;
 using calverix.QuataZa.Editors;
 using System.Drawing;
@@ -25,7 +25,7 @@ namespace calverix.QuataZa.Inserts.Common
         /// Its Key goes into every request together with the session key. Exec sets this field, so
         /// no service call may run before Exec.
         /// </summary>
-        private enolasoapclient.EnolaSvc.RoleContainer role;
+        private enolasoapclient.AldedorSvc.RoleContainer role;
 
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
@@ -638,7 +638,7 @@ namespace calverix.QuataZa.Inserts.Common
             // 
             // measurementUnitsBindingSource
             // 
-            this.measurementUnitsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.MeasurementUnitContainer);
+            this.measurementUnitsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.MeasurementUnitContainer);
             // 
             // measurementUnitsView
             // 
@@ -850,7 +850,7 @@ namespace calverix.QuataZa.Inserts.Common
             // 
             // measurementUnitGroupsBindingSource
             // 
-            this.measurementUnitGroupsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.MeasurementUnitGroupContainer);
+            this.measurementUnitGroupsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.MeasurementUnitGroupContainer);
             this.measurementUnitGroupsBindingSource.CurrentChanged += new System.EventHandler(this.measurementUnitGroupsBindingSource_CurrentChanged);
             // 
             // measurementUnitsGroupsView

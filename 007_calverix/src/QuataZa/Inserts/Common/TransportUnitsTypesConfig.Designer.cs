@@ -220,7 +220,7 @@ namespace calverix.QuataZa.Inserts.Common
             // 
             // transportUnitTypesBindingSource
             // 
-            this.transportUnitTypesBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.TransportUnitTypeContainer);
+            this.transportUnitTypesBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.TransportUnitTypeContainer);
             // 
             // transportUnitTypesView
             // 
@@ -410,7 +410,7 @@ namespace calverix.QuataZa.Inserts.Common
             // 
             // warehousesBindingSource
             // 
-            this.warehousesBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.WarehouseContainer);
+            this.warehousesBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.WarehouseContainer);
             this.warehousesBindingSource.CurrentChanged += new System.EventHandler(this.warehousesBindingSource_CurrentChanged);
             // 
             // warehousesView
@@ -586,7 +586,7 @@ namespace calverix.QuataZa.Inserts.Common
             // 
             // wmsTransportUnitTypesBindingSource
             // 
-            this.wmsTransportUnitTypesBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.WmsTransportUnitTypeContainer);
+            this.wmsTransportUnitTypesBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.WmsTransportUnitTypeContainer);
             // 
             // wmsTransportUnitTypesView
             // 
@@ -792,7 +792,7 @@ namespace calverix.QuataZa.Inserts.Common
             // 
             // transportUnitTypesBrirenexBindingSource
             // 
-            this.transportUnitTypesBrirenexBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.TransportUnitTypeContainer);
+            this.transportUnitTypesBrirenexBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.TransportUnitTypeContainer);
             // 
             // gridView2
             // 
@@ -1041,7 +1041,7 @@ namespace calverix.QuataZa.Inserts.Common
             // 
             // transportUnitTypesNonBrirenexBindingSource
             // 
-            this.transportUnitTypesNonBrirenexBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.TransportUnitTypeContainer);
+            this.transportUnitTypesNonBrirenexBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.TransportUnitTypeContainer);
             // 
             // TransportUnitsTypesConfig
             // 

@@ -1,6 +1,6 @@
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio;
 using welnerio.Services;
 using calverix.QuataZa.Editors;

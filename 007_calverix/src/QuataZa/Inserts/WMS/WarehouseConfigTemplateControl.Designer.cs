@@ -112,7 +112,7 @@ namespace calverix.QuataZa.Inserts.WMS
             // 
             // warehoseConfigTemplateBindingSource
             // 
-            this.warehoseConfigTemplateBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.WarehoseConfigTemplate);
+            this.warehoseConfigTemplateBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.WarehoseConfigTemplate);
             // 
             // btnRenameTemplate
             // 

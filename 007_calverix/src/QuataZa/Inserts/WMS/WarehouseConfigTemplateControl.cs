@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraTab;
 using welnerio;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using calverix.QuataZa.Inserts.WMS.UserControls;
 
 namespace calverix.QuataZa.Inserts.WMS

@@ -1,6 +1,6 @@
 using ComponentPro.Excel;
 using enolasoapclient;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio;
 using renvomex.ImportExportFilter.WMS;
 using System;
@@ -27,7 +27,7 @@ namespace renvomex.ImportExportFilter.WMS.WmsDeliveryDocumentImport
         /// hold a WmsWarehouseConfig, otherwise an ArgumentException is thrown. If several are
         /// passed, the last one wins.
         /// </summary>
-        public void SetParameters(enolasoapclient.EnolaSvc.ImportExportFilter Filter, ILogger Logger, IMainForm MainForm, RoleContainer Role, string Uri, object[] Parameters)
+        public void SetParameters(enolasoapclient.AldedorSvc.ImportExportFilter Filter, ILogger Logger, IMainForm MainForm, RoleContainer Role, string Uri, object[] Parameters)
         {
             filter = Filter;
             logger = Logger;

@@ -4,7 +4,7 @@ using System.Linq;
 
 using ComponentPro.Excel;
 
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio;
 
 namespace renvomex.ImportExportFilter.WMS.WmsDeliveryOrderExport
@@ -26,7 +26,7 @@ namespace renvomex.ImportExportFilter.WMS.WmsDeliveryOrderExport
         /// Parameters must be non-empty and contain a List&lt;int&gt; of order ids; when several
         /// lists are given, the last one wins.
         /// </summary>
-        public void SetParameters(ImportExportFilter Filter, ILogger Logger, IMainForm MainForm,
+        public void SetParameters(enolasoapclient.AldedorSvc.ImportExportFilter Filter, ILogger Logger, IMainForm MainForm,
             RoleContainer Role, string Uri, object[] Parameters)
         {
             this.filter = Filter;

@@ -1,6 +1,6 @@
 using ComponentPro.Excel;
 using DevExpress.XtraEditors;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio;
 using System;
 using System.Collections.Generic;
@@ -26,7 +26,7 @@ namespace renvomex.ImportExportFilter.WMS.WmsDeliveryOrderImport
         /// Must be called before Import. Parameters must be non-empty and contain a
         /// WmsWarehouseConfig; when several are given, the last one wins.
         /// </summary>
-        public void SetParameters(ImportExportFilter Filter, ILogger Logger, IMainForm MainForm,
+        public void SetParameters(enolasoapclient.AldedorSvc.ImportExportFilter Filter, ILogger Logger, IMainForm MainForm,
             RoleContainer Role, string Uri, object[] Parameters)
         {
             this.filter = Filter;

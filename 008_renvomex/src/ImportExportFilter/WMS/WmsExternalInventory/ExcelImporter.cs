@@ -1,6 +1,6 @@
 using ComponentPro.Excel;
 using enolasoapclient;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio;
 using welnerio.Exceptions;
 using renvomex.ImportExportFilter.WMS;
@@ -30,7 +30,7 @@ namespace renvomex.ImportExportFilter.WMS.WmsExternalInventory
         /// It also calls the service right away to load the warehouses of the configured group, and
         /// throws if the response is null, has no Log or items, or reports errors.
         /// </summary>
-        public void SetParameters(enolasoapclient.EnolaSvc.ImportExportFilter Filter, ILogger Logger, IMainForm MainForm, RoleContainer Role, string Uri, object[] Parameters)
+        public void SetParameters(enolasoapclient.AldedorSvc.ImportExportFilter Filter, ILogger Logger, IMainForm MainForm, RoleContainer Role, string Uri, object[] Parameters)
         {
             filter = Filter;
             logger = Logger;
@@ -52,7 +52,7 @@ namespace renvomex.ImportExportFilter.WMS.WmsExternalInventory
             if(externalInventoryImportResult == null) { throw new ArgumentException($"Вътрешна грешка: не е подаден контейнер за резултат."); }
             using (var service = new IenolasvcClient())
             {
-                var rx = service.WMS_WarehouseControl(new enolasoapclient.EnolaSvc.WMS_WarehouseControlRequest() { SessionKey = mainForm.GetSessionKey(), RoleKey = role.Key, Command = WarehouseControlCommandTypes.GetWarehouses, WarehouseGroupId = wmsConfig.WarehouseGroupId });
+                var rx = service.WMS_WarehouseControl(new enolasoapclient.AldedorSvc.WMS_WarehouseControlRequest() { SessionKey = mainForm.GetSessionKey(), RoleKey = role.Key, Command = WarehouseControlCommandTypes.GetWarehouses, WarehouseGroupId = wmsConfig.WarehouseGroupId });
                 if (rx == null) { throw new ServiceCallCompletedWithServerErrors("Вътрешна грешка при зареждане на параметрите (1)"); }
                 if (rx.Log == null) { throw new ServiceCallCompletedWithServerErrors("Вътрешна грешка при зареждане на параметрите (2)"); }
                 if (rx.WarehouseItems == null) { throw new ServiceCallCompletedWithServerErrors("Вътрешна грешка при зареждане на параметрите (3)"); }

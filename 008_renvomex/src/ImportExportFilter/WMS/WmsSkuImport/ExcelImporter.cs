@@ -5,12 +5,8 @@ namespace renvomex.ImportExportFilter.WMS.WmsSkuImport
     using enolasoapclient;
     using enolasoapclient.AldedorSvc;
     using welnerio;
-    using welnerio.Controls;
-    using welnerio.Controls.AldedorControls.CustomControls;
     using welnerio.Exceptions;
     using ComponentPro.Excel;
-    using dalnovel.Common;
-    using dalnovel.Controls;
     using System;
     using System.Collections.Generic;
     using System.Data;
@@ -39,7 +35,7 @@ namespace renvomex.ImportExportFilter.WMS.WmsSkuImport
         /// <param name="Role"></param>
         /// <param name="Uri"></param>
         /// <param name="Parameters"></param>
-        public void SetParameters(ImportExportFilter Filter, ILogger Logger, IMainForm MainForm, RoleContainer Role, string Uri, object[] Parameters)
+        public void SetParameters(enolasoapclient.AldedorSvc.ImportExportFilter Filter, ILogger Logger, IMainForm MainForm, RoleContainer Role, string Uri, object[] Parameters)
         {
             this.filter = Filter;
             this.logger = Logger;

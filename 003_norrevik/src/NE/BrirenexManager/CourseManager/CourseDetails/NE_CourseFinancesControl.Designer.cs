@@ -225,7 +225,7 @@ namespace norrevik.NE.BrirenexManager.CourseManager.CourseDetails
 			// 
 			// incomesBindingSource
 			// 
-			this.incomesBindingSource.DataSource = typeof(global::enolasoapclient.EnolaSvc.ObligationContainer);
+			this.incomesBindingSource.DataSource = typeof(global::enolasoapclient.AldedorSvc.ObligationContainer);
 			// 
 			// splitContainerControl1
 			// 
@@ -417,7 +417,7 @@ namespace norrevik.NE.BrirenexManager.CourseManager.CourseDetails
 			// 
 			// costsBindingSource
 			// 
-			this.costsBindingSource.DataSource = typeof(global::enolasoapclient.EnolaSvc.ObligationContainer);
+			this.costsBindingSource.DataSource = typeof(global::enolasoapclient.AldedorSvc.ObligationContainer);
 			// 
 			// costView
 			// 

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio;
 using welnerio.Exceptions;
 using welnerio.NE;

@@ -81,7 +81,7 @@ namespace norrevik.NE.BrirenexManager.ShipmentManager.ShipmentDetails {
             // 
             // eadDocumentsBS
             // 
-            this.eadDocumentsBS.DataSource = typeof(enolasoapclient.EnolaSvc.SpCustomsDocument);
+            this.eadDocumentsBS.DataSource = typeof(enolasoapclient.AldedorSvc.SpCustomsDocument);
             // 
             // colCaCode
             // 

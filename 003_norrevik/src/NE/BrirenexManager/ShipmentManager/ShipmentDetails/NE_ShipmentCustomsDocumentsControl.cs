@@ -1,4 +1,4 @@
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio;
 using welnerio.NE;
 using welnerio.Services;
@@ -8,7 +8,7 @@ using System.Windows.Forms;
 namespace norrevik.NE.BrirenexManager.ShipmentManager.ShipmentDetails {
     public partial class NE_ShipmentCustomsDocumentsControl : DevExpress.XtraEditors.XtraUserControl {
         private StartupContext startupContext;
-        private enolasoapclient.EnolaSvc.Sg sg;
+        private enolasoapclient.AldedorSvc.Sg sg;
         private BrirenexService brirenexService;
 
         public NE_ShipmentCustomsDocumentsControl() { InitializeComponent(); }
@@ -34,7 +34,7 @@ namespace norrevik.NE.BrirenexManager.ShipmentManager.ShipmentDetails {
             }
         }
 
-        public void SetDataSource(enolasoapclient.EnolaSvc.Sg Sg) {
+        public void SetDataSource(enolasoapclient.AldedorSvc.Sg Sg) {
             sg = Sg;
 
             // Shipments that need no clearance clear the grid and return before the loading check,

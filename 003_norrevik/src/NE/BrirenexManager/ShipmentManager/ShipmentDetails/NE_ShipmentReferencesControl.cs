@@ -7,7 +7,7 @@ using welnerio.NE;
 using welnerio.Utils;
 using welnerio.Services;
 using welnerio.LookupResolvers;
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using norrevik.Shipments.ShipmentEditors;
 
 namespace norrevik.NE.BrirenexManager.ShipmentManager.ShipmentDetails
@@ -326,7 +326,7 @@ namespace norrevik.NE.BrirenexManager.ShipmentManager.ShipmentDetails
             // 
             // refsBindingSource
             // 
-            refsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.SpRef);
+            refsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.SpRef);
             // 
             // shipmentReferencesView
             // 

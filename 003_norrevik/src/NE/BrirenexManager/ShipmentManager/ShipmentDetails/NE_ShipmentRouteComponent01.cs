@@ -11,8 +11,6 @@ using welnerio.CommonForms;
 using norrevik.NE.BrirenexManager.ShipmentManager.ScheduleManipulate;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using norrevik.NE.COURSE;
-using norrevik.NE.BrirenexManager.ShipmentManager.ShipmentBasement;
 using welnerio.CommonForms.GridSelectorForm;
 using DevExpress.XtraBars;
 using norrevik.NE.TS;

@@ -1,4 +1,4 @@
-using enolasoapclient.EnolaSvc;
+using enolasoapclient.AldedorSvc;
 using welnerio.NE;
 using System;
 using System.ComponentModel;
@@ -143,7 +143,7 @@ namespace norrevik.NE.BrirenexManager.ShipmentManager.ShipmentDetails {
             this.transportUnitsGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.transportUnitsView});
             
-            this.transportUnitsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.TransportUnitContainer);
+            this.transportUnitsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.TransportUnitContainer);
             
             this.transportUnitsView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.colSeqNumber,

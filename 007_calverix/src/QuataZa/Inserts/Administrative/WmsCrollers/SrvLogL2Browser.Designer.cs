@@ -37,7 +37,7 @@ namespace calverix.QuataZa.Inserts.Administrative.WmsCrollers
             // 
             // srvDatabaseLog2BindingSource
             // 
-            this.srvDatabaseLog2BindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.SrvDatabaseLog2);
+            this.srvDatabaseLog2BindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.SrvDatabaseLog2);
             // 
             // srvDatabaseLog2Grid
             // 

@@ -117,7 +117,7 @@ namespace calverix.QuataZa.Inserts.Administrative.WmsCrollers
             // 
             // wmsInspectDdItemBindingSource
             // 
-            this.wmsInspectDdItemBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.WmsInspectDdItem);
+            this.wmsInspectDdItemBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.WmsInspectDdItem);
             this.wmsInspectDdItemBindingSource.CurrentChanged += new System.EventHandler(this.wmsInspectDdItemBindingSource_CurrentChanged);
             // 
             // wmsInspectDdItemView

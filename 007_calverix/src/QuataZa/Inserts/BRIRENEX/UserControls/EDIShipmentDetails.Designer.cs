@@ -368,7 +368,7 @@ namespace calverix.QuataZa.Inserts.BRIRENEX.UserControls
 			// 
 			// shipmentsBindingSource
 			// 
-			this.shipmentsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.EDIShipment);
+			this.shipmentsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.EDIShipment);
 			// 
 			// ribbonControl1
 			// 
@@ -1680,7 +1680,7 @@ namespace calverix.QuataZa.Inserts.BRIRENEX.UserControls
 			// 
 			// transportUnitsGroupsBindingSource
 			// 
-			this.transportUnitsGroupsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.EDITug);
+			this.transportUnitsGroupsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.EDITug);
 			// 
 			// transportUnitsGroupsView
 			// 
@@ -1822,7 +1822,7 @@ namespace calverix.QuataZa.Inserts.BRIRENEX.UserControls
 			// 
 			// transportUnitsBindingSource
 			// 
-			this.transportUnitsBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.EDITu);
+			this.transportUnitsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.EDITu);
 			// 
 			// transportUnitsView
 			// 
@@ -1939,7 +1939,7 @@ namespace calverix.QuataZa.Inserts.BRIRENEX.UserControls
 			// 
 			// feedbackBindingSource
 			// 
-			this.feedbackBindingSource.DataSource = typeof(enolasoapclient.EnolaSvc.EDIShipmentFeedback);
+			this.feedbackBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.EDIShipmentFeedback);
 			// 
 			// shipmentFeedbackView
 			// 

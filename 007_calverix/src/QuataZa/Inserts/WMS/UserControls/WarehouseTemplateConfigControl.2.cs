@@ -8,7 +8,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using calverix.QuataZa.Editors;
-using calverix.QuataZa.Inserts.UserControls;
 
 namespace calverix.QuataZa.Inserts.WMS.UserControls
 {

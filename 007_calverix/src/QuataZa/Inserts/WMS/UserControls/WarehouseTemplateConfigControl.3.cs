@@ -6,6 +6,7 @@ using AldedorSvc = enolasoapclient.AldedorSvc;
 
 namespace calverix.QuataZa.Inserts.WMS.UserControls
 {
+    using QuataZa = calverix.QuataZa;
     /// <summary>
     /// Конфигурация на шаблони за WMS модула
     /// </summary>

@@ -1,0 +1,56 @@
+using enolasoapclient.AldedorSvc;
+using System.Collections;
+using welnerio.CommonForms;
+using welnerio.Services;
+
+namespace welnerio.Subjects.Companies
+{
+    /// <summary>
+    /// Списък на физическите лица; GetSubjectsList го зарежда асинхронно.
+    /// </summary>
+    public class PersonsListBrowser : ListInsert, IMessageReceiver
+    {
+        private SubjectService service;
+        private IMessageReceiver messageReceiver;
+        private WaitComponent wait = new WaitComponent();
+
+        public PersonsListBrowser(IMainForm MainForm, RoleContainer Role, IMessageReceiver MessageReceiver)
+        {
+            service = new SubjectService(MainForm, Role);
+            messageReceiver = MessageReceiver;
+        }
+
+        public void GetSubjectsList(SubjectListFilterConditions Conditions)
+        {
+            try
+            {
+                wait.ShowPP(this, "Опресняване", "Извличане на списъка с лица...");
+                // Conditions are not sent: the persons list goes with the restriction's default scope.
+                service.GetAllPersonsAsync(new AldedorListRestriction(), this);
+            }
+            catch
+            {
+                wait.HidePP();
+            }
+        }
+
+        public void ProcessMessage(string MessageText, object MessageContent, object Sender)
+        {
+            switch (MessageText)
+            {
+                case "GetAllPersonsAsync completed":
+                    wait.HidePP();
+                    SetItems(MessageContent as IList);
+                    break;
+                case "Hide wait":
+                case "GetAllPersonsAsync failed":
+                    wait.HidePP();
+                    break;
+            }
+            if (messageReceiver != null)
+            {
+                messageReceiver.ProcessMessage(MessageText, MessageContent, this);
+            }
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using enolasoapclient.AldedorSvc;
+using welnerio;
+
+namespace zendelio.AccountingDocuments.Editors
+{
+    /// <summary>
+    /// Shows a proforma invoice and its rows; the settings say whether unit prices are shown.
+    /// </summary>
+    public class ProformaEditor01Form : FdDocumentViewForm
+    {
+        private int proformaId;
+
+        public ProformaEditor01Form(IMainForm MainForm, RoleContainer Role, int ProformaId, FdDocumentEditorFormSettings Settings)
+            : base(MainForm, Role, "Проформа фактура", Settings.ShowUnitPrice
+                ? new[] { "Name", "Услуга", "Quantity", "Количество", "UnitPrice", "Ед. цена", "Amount", "Сума" }
+                : new[] { "Name", "Услуга", "Quantity", "Количество", "Amount", "Сума" })
+        {
+            proformaId = ProformaId;
+        }
+
+        protected override void Rfl()
+        {
+            ProformaContainer proforma = service.LoadProforma(proformaId);
+            headerLabel.Text = string.Format("Проформа {0} от {1}, клиент {2}", proforma.DocNum, proforma.DocDate, proforma.CustomerName);
+            itemsBindingSource.DataSource = service.GetProformaContent(proformaId);
+        }
+    }
+}

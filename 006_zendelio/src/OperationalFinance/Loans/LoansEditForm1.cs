@@ -1,0 +1,24 @@
+using enolasoapclient.AldedorSvc;
+using welnerio;
+using zendelio.OperationalFinance.Leasings;
+
+namespace zendelio.OperationalFinance.Loans
+{
+    /// <summary>
+    /// Registers or edits a loan (0053_Loans): the leasing editor under the loans' name.
+    /// </summary>
+    public class LoansEditForm1 : LeasingEditForm1
+    {
+        public LoansEditForm1(IMainForm MainForm, RoleContainer Role, AccountingPeriodContainer AccountingPeriod)
+            : base(MainForm, Role, AccountingPeriod)
+        {
+            Text = "Нов кредит";
+        }
+
+        public LoansEditForm1(IMainForm MainForm, RoleContainer Role, LeasingOrLoanContainer Loan)
+            : base(MainForm, Role, Loan)
+        {
+            Text = "Редактиране на кредит";
+        }
+    }
+}

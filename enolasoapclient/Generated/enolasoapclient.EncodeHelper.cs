@@ -1,0 +1,4 @@
+// Service reference of the application server (Ienolasvc): data contracts, service contract and client.
+namespace enolasoapclient.EncodeHelper
+{
+}

@@ -1,0 +1,29 @@
+// Stand-in for the DevExpress WinForms suite (commercial, not served): plain members the project's files use.
+namespace DevExpress.Data
+{
+    public enum ColumnSortOrder
+    {
+        Ascending,
+        None,
+    }
+    public partial class RowDeletedEventArgs : global::System.EventArgs
+    {
+    }
+    public delegate void RowDeletedEventHandler(object sender, global::System.EventArgs e);
+    public partial class SelectionChangedEventArgs
+    {
+    }
+    public enum SummaryItemType
+    {
+        Sum,
+        Count,
+    }
+    public enum UnboundColumnType
+    {
+        Integer,
+        String,
+        Decimal,
+        Boolean,
+        Object,
+    }
+}

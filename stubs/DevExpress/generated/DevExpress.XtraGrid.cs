@@ -1,0 +1,85 @@
+// Stand-in for the DevExpress WinForms suite (commercial, not served): plain members the project's files use.
+namespace DevExpress.XtraGrid
+{
+    public partial class Append : global::System.Windows.Forms.Control
+    {
+        public virtual string Hint { get; set; }
+    }
+    public partial class Buttons
+    {
+        public virtual global::DevExpress.XtraGrid.Append Append { get; set; }
+        public virtual global::DevExpress.XtraGrid.CancelEdit CancelEdit { get; set; }
+        public virtual global::DevExpress.XtraGrid.Edit Edit { get; set; }
+        public virtual global::DevExpress.XtraGrid.EndEdit EndEdit { get; set; }
+        public virtual global::DevExpress.XtraGrid.Remove Remove { get; set; }
+    }
+    public partial class CancelEdit : global::System.Windows.Forms.Control
+    {
+        public virtual string Hint { get; set; }
+    }
+    public partial class Edit : global::System.Windows.Forms.Control
+    {
+        public virtual string Hint { get; set; }
+    }
+    public partial class EmbeddedNavigator : global::System.Windows.Forms.Control
+    {
+        public virtual global::DevExpress.Utils.DefaultBoolean AllowHtmlTextInToolTip { get; set; }
+        private global::DevExpress.XtraGrid.Buttons _buttons;
+        public virtual global::DevExpress.XtraGrid.Buttons Buttons { get => _buttons ??= new global::DevExpress.XtraGrid.Buttons(); set => _buttons = value; }
+        public virtual global::DevExpress.XtraEditors.NavigatorButtonsTextLocation TextLocation { get; set; }
+        public virtual string TextStringFormat { get; set; }
+        public virtual string ToolTip { get; set; }
+        public virtual global::DevExpress.Utils.ToolTipIconType ToolTipIconType { get; set; }
+        public virtual string ToolTipTitle { get; set; }
+    }
+    public partial class EndEdit : global::System.Windows.Forms.Control
+    {
+        public virtual string Hint { get; set; }
+    }
+    public partial class GridColumnSummaryItem : global::DevExpress.XtraGrid.GridSummaryItem
+    {
+        public GridColumnSummaryItem() { }
+        public GridColumnSummaryItem(global::DevExpress.Data.SummaryItemType p0) { }
+        public GridColumnSummaryItem(global::DevExpress.Data.SummaryItemType p0, string p1, string p2) { }
+    }
+    public partial class GridControl : global::System.ComponentModel.ISupportInitialize
+    {
+        public virtual global::DevExpress.XtraGrid.EmbeddedNavigator EmbeddedNavigator { get; set; }
+        private global::DevExpress.XtraGrid.LevelTree _levelTree;
+        public virtual global::DevExpress.XtraGrid.LevelTree LevelTree { get => _levelTree ??= new global::DevExpress.XtraGrid.LevelTree(); set => _levelTree = value; }
+        private global::DevExpress.XtraBars.Ribbon.RibbonControl _menuManager;
+        public virtual global::DevExpress.XtraBars.Ribbon.RibbonControl MenuManager { get => _menuManager ??= new global::DevExpress.XtraBars.Ribbon.RibbonControl(); set => _menuManager = value; }
+        public virtual bool UseEmbeddedNavigator { get; set; }
+    }
+    public partial class GridFormatRule : global::DevExpress.XtraGrid.Views.Grid.FormatRule
+    {
+        public virtual bool ApplyToRow { get; set; }
+        public virtual global::DevExpress.XtraGrid.Columns.GridColumn Column { get; set; }
+        public virtual global::DevExpress.XtraGrid.Columns.GridColumn ColumnApplyTo { get; set; }
+        private global::DevExpress.XtraEditors.FormatConditionRuleValue _rule;
+        public virtual global::DevExpress.XtraEditors.FormatConditionRuleValue Rule { get => _rule ??= new global::DevExpress.XtraEditors.FormatConditionRuleValue(); set => _rule = value; }
+        public virtual bool StopIfTrue { get; set; }
+    }
+    public partial class GridLevelNode
+    {
+        private global::DevExpress.XtraGrid.Views.Grid.GridView _levelTemplate;
+        public virtual global::DevExpress.XtraGrid.Views.Grid.GridView LevelTemplate { get => _levelTemplate ??= new global::DevExpress.XtraGrid.Views.Grid.GridView(); set => _levelTemplate = value; }
+        public virtual string RelationName { get; set; }
+    }
+    public partial class GridSummaryItem
+    {
+    }
+    public partial class LevelTree
+    {
+        private global::DevExpress.XtraGrid.NodesCollection _nodes;
+        public virtual global::DevExpress.XtraGrid.NodesCollection Nodes { get => _nodes ??= new global::DevExpress.XtraGrid.NodesCollection(); set => _nodes = value; }
+    }
+    public partial class NodesCollection
+    {
+        public virtual void AddRange(global::DevExpress.XtraGrid.GridLevelNode[] p0) {  }
+    }
+    public partial class Remove : global::System.Windows.Forms.Control
+    {
+        public virtual string Hint { get; set; }
+    }
+}

@@ -1,0 +1,617 @@
+// Stand-in for the DevExpress WinForms suite (commercial, not served): plain WinForms-based replacement.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Globalization;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+
+namespace DevExpress.XtraGrid
+{
+    /// <summary>Grid over a DataGridView: shows the DataSource rows in the MainView's visible columns.</summary>
+    public partial class GridControl : UserControl, ISupportInitialize, IFindFilterClient
+    {
+        public const int InvalidRowHandle = int.MinValue;
+        public const int NewItemRowHandle = int.MinValue + 1;
+
+        internal readonly DataGridView Grid;
+        object dataSource;
+        string dataMember = "";
+        BaseView mainView;
+        int initCount, updateCount;
+        string findText = "";
+
+        public GridControl()
+        {
+            Grid = new DataGridView
+            {
+                Dock = DockStyle.Fill,
+                AutoGenerateColumns = false,
+                AllowUserToAddRows = false,
+                AllowUserToDeleteRows = false,
+                AllowUserToResizeRows = false,
+                SelectionMode = DataGridViewSelectionMode.FullRowSelect,
+                MultiSelect = false,
+                RowHeadersWidth = 24,
+                BackgroundColor = SystemColors.Window,
+                EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2,
+            };
+            Grid.DataError += (s, e) => e.ThrowException = false;
+            Grid.DataBindingComplete += (s, e) => ApplyFindFilter(findText);
+            Controls.Add(Grid);
+            ViewCollection = new ViewRepositoryCollection(this);
+            RepositoryItems = new RepositoryItemCollection();
+        }
+
+        public object DataSource
+        {
+            get => dataSource;
+            set { dataSource = value; Bind(); }
+        }
+
+        public string DataMember
+        {
+            get => dataMember;
+            set { dataMember = value ?? ""; Bind(); }
+        }
+
+        public BaseView MainView
+        {
+            get => mainView;
+            set
+            {
+                if (mainView == value) return;
+                mainView = value;
+                if (value != null)
+                {
+                    if (!ViewCollection.Contains(value)) ViewCollection.Add(value);
+                    value.GridControl = this;
+                }
+                Bind();
+            }
+        }
+
+        public BaseView DefaultView => mainView;
+        public BaseView FocusedView { get => mainView; set { } }
+        public ViewRepositoryCollection ViewCollection { get; }
+        public RepositoryItemCollection RepositoryItems { get; }
+
+        public void BeginInit() => initCount++;
+        public void EndInit() { if (initCount > 0 && --initCount == 0) Bind(); }
+        public void BeginUpdate() => updateCount++;
+        public void EndUpdate() { if (updateCount > 0 && --updateCount == 0) Bind(); }
+
+        public BaseView GetViewAt(Point point) => mainView;
+
+        internal bool IsLoading => initCount > 0 || updateCount > 0;
+
+        internal void Bind()
+        {
+            if (!IsLoading) mainView?.Attach();
+        }
+
+        /// <summary>The bound list (before the DataGridView has rows, e.g. while not yet on a form).</summary>
+        internal IList List => dataSource == null ? null : DevExpress.Data.ListHelper.GetList(dataSource, dataMember);
+
+        /// <summary>Hides the rows that contain the text in none of the shown cells.</summary>
+        public void ApplyFindFilter(string text)
+        {
+            findText = text ?? "";
+            var cm = Grid.DataSource == null || Grid.BindingContext == null ? null : Grid.BindingContext[Grid.DataSource, Grid.DataMember] as CurrencyManager;
+            cm?.SuspendBinding();
+            try
+            {
+                foreach (DataGridViewRow row in Grid.Rows)
+                {
+                    bool show = findText.Length == 0;
+                    for (int i = 0; !show && i < row.Cells.Count; i++)
+                        show = System.Convert.ToString(row.Cells[i].FormattedValue, CultureInfo.CurrentCulture).IndexOf(findText, StringComparison.CurrentCultureIgnoreCase) >= 0;
+                    if (row.Visible != show) row.Visible = show;
+                }
+            }
+            catch (InvalidOperationException) { }
+            finally { cm?.ResumeBinding(); }
+        }
+    }
+
+    public partial class ViewRepositoryCollection : CollectionBase
+    {
+        readonly GridControl owner;
+        internal ViewRepositoryCollection(GridControl owner) { this.owner = owner; }
+        public BaseView this[int index] => (BaseView)List[index];
+        public int Add(BaseView view) => List.Add(view);
+        public void AddRange(BaseView[] views) { foreach (var v in views) if (!List.Contains(v)) List.Add(v); }
+        public bool Contains(BaseView view) => List.Contains(view);
+        public void Remove(BaseView view) => List.Remove(view);
+        protected override void OnInsertComplete(int index, object value)
+        {
+            var view = (BaseView)value;
+            if (view.GridControl == null) view.GridControl = owner;
+        }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    /// <summary>Base of the grid views: the events of the grid beneath.</summary>
+    public partial class BaseView : Component, ISupportInitialize
+    {
+        GridControl gridControl;
+        int initCount;
+
+        public string Name { get; set; }
+        public object Tag { get; set; }
+
+        public GridControl GridControl
+        {
+            get => gridControl;
+            set
+            {
+                if (gridControl == value) return;
+                gridControl = value;
+                if (value != null) HookGrid(value.Grid);
+            }
+        }
+
+        public virtual void BeginInit() => initCount++;
+        public virtual void EndInit() { if (initCount > 0 && --initCount == 0 && IsShown) gridControl.Bind(); }
+        public void BeginUpdate() => BeginInit();
+        public void EndUpdate() => EndInit();
+
+        internal bool IsLoading => initCount > 0;
+        internal bool IsShown => gridControl != null && gridControl.MainView == this;
+        internal DataGridView Grid => gridControl?.Grid;
+
+        public event EventHandler Click;
+        public event EventHandler DoubleClick;
+        public event MouseEventHandler MouseDown;
+        public event MouseEventHandler MouseUp;
+        public event MouseEventHandler MouseMove;
+        public event KeyEventHandler KeyDown;
+        public event KeyEventHandler KeyUp;
+
+        /// <summary>Shows the data in the grid beneath.</summary>
+        internal virtual void Attach() { }
+
+        protected virtual void HookGrid(DataGridView g)
+        {
+            g.Click += (s, e) => { if (IsShown) Click?.Invoke(this, e); };
+            g.DoubleClick += (s, e) => { if (IsShown) DoubleClick?.Invoke(this, e); };
+            g.MouseDown += (s, e) => { if (IsShown) OnGridMouseDown(e); };
+            g.MouseUp += (s, e) => { if (IsShown) OnGridMouseUp(e); };
+            g.MouseMove += (s, e) => { if (IsShown) MouseMove?.Invoke(this, e); };
+            g.KeyDown += (s, e) => { if (IsShown) KeyDown?.Invoke(this, e); };
+            g.KeyUp += (s, e) => { if (IsShown) KeyUp?.Invoke(this, e); };
+        }
+
+        internal virtual void OnGridMouseDown(MouseEventArgs e) => MouseDown?.Invoke(this, e);
+        internal virtual void OnGridMouseUp(MouseEventArgs e) => MouseUp?.Invoke(this, e);
+
+        public virtual ViewInfo.BaseHitInfo CalcHitInfo(Point point) => new ViewInfo.BaseHitInfo();
+        public BaseView GetViewAt(Point point) => this;
+
+        public void Focus() => gridControl?.Grid.Focus();
+    }
+
+    /// <summary>A view of rows and columns: focused and selected rows, cell values.</summary>
+    public partial class ColumnView : BaseView
+    {
+        bool hooked;
+        readonly Dictionary<GridColumn, BaseEdit> inplaceEditors = new Dictionary<GridColumn, BaseEdit>();
+        bool rowDirty;
+
+        public ColumnView()
+        {
+            Columns = new GridColumnCollection(this);
+        }
+
+        public GridColumnCollection Columns { get; }
+
+        public event CellValueChangedEventHandler CellValueChanged;
+        public event CellValueChangedEventHandler CellValueChanging;
+        public event RowObjectEventHandler RowUpdated;
+        public event DevExpress.Data.SelectionChangedEventHandler SelectionChanged;
+
+        internal void OnColumnsChanged()
+        {
+            if (!IsLoading && IsShown && !GridControl.IsLoading) BuildColumns();
+        }
+
+        /// <summary>The columns shown, in their order.</summary>
+        internal virtual IEnumerable<GridColumn> DisplayColumns()
+        {
+            return Columns.Cast<GridColumn>().Select((c, i) => new { c, i })
+                .Where(x => x.c.Visible)
+                .OrderBy(x => x.c.VisibleIndex < 0 ? int.MaxValue : x.c.VisibleIndex).ThenBy(x => x.i)
+                .Select(x => x.c);
+        }
+
+        internal override void Attach()
+        {
+            var g = Grid;
+            if (g == null) return;
+            g.MultiSelect = BaseEdit.GetSetting(this, "OptionsSelection.MultiSelect") as bool? ?? false;
+            g.RowHeadersVisible = BaseEdit.GetSetting(this, "OptionsView.ShowIndicator") as bool? ?? true;
+            BuildColumns();
+            var ds = GridControl.DataSource;
+            var dm = GridControl.DataMember;
+            if (!ReferenceEquals(g.DataSource, ds) || g.DataMember != dm)
+            {
+                g.DataSource = null;
+                g.DataMember = dm;
+                g.DataSource = ds;
+            }
+            else if (ds != null && g.BindingContext != null && g.BindingContext[ds, dm] is CurrencyManager cm) cm.Refresh();
+        }
+
+        internal void BuildColumns()
+        {
+            var g = Grid;
+            var props = GridControl.DataSource == null ? new PropertyDescriptorCollection(null) : DevExpress.Data.ListHelper.GetItemProperties(GridControl.DataSource, GridControl.DataMember);
+            bool autoWidth = BaseEdit.GetSetting(this, "OptionsView.ColumnAutoWidth") as bool? ?? true;
+            g.Columns.Clear();
+            foreach (var col in DisplayColumns())
+            {
+                var pd = string.IsNullOrEmpty(col.FieldName) ? null : props.Find(col.FieldName, true);
+                var c = MakeColumn(col, pd);
+                c.Name = string.IsNullOrEmpty(col.Name) ? col.FieldName : col.Name;
+                c.HeaderText = string.IsNullOrEmpty(col.Caption) ? col.FieldName : col.Caption;
+                c.DataPropertyName = pd == null ? "" : pd.Name;
+                c.Tag = col;
+                c.ReadOnly = !IsEditable(col);
+                if (col.Width > 0)
+                {
+                    c.Width = col.Width;
+                    c.FillWeight = col.Width;
+                }
+                g.Columns.Add(c);
+            }
+            g.AutoSizeColumnsMode = autoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+        }
+
+        static DataGridViewColumn MakeColumn(GridColumn col, PropertyDescriptor pd)
+        {
+            var edit = col.ColumnEdit;
+            var type = pd == null ? null : Nullable.GetUnderlyingType(pd.PropertyType) ?? pd.PropertyType;
+            if (edit is RepositoryItemCheckEdit check)
+                return new DataGridViewCheckBoxColumn { TrueValue = check.ValueChecked, FalseValue = check.ValueUnchecked, ThreeState = check.AllowGrayed };
+            if (edit == null && type == typeof(bool))
+                return new DataGridViewCheckBoxColumn { ThreeState = pd.PropertyType != typeof(bool) };
+            if (edit is RepositoryItemHyperLinkEdit link)
+                return new DataGridViewLinkColumn { TrackVisitedState = false, UseColumnTextForLinkValue = !string.IsNullOrEmpty(link.Caption), Text = link.Caption };
+            if (edit != null && edit.GetType() == typeof(RepositoryItemButtonEdit))
+            {
+                var be = (RepositoryItemButtonEdit)edit;
+                var first = be.Buttons.Cast<EditorButton>().FirstOrDefault(b => b.Visible);
+                return new DataGridViewButtonColumn { UseColumnTextForButtonValue = be.TextEditStyle == TextEditStyles.HideTextEditor, Text = first?.DisplayText ?? "…" };
+            }
+            if (edit is RepositoryItemLookUpEditBase lookUp && lookUp.DataSource != null && !col.ReadOnlyForBuild)
+                return new DataGridViewComboBoxColumn { DataSource = new ArrayList(lookUp.GetRows()), DisplayMember = lookUp.DisplayMember, ValueMember = lookUp.ValueMember, DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing };
+            return new DataGridViewTextBoxColumn();
+        }
+
+        internal bool IsEditable(GridColumn col)
+        {
+            return (BaseEdit.GetSetting(this, "OptionsBehavior.Editable") as bool? ?? true)
+                && !(BaseEdit.GetSetting(this, "OptionsBehavior.ReadOnly") as bool? ?? false)
+                && !col.ReadOnlyForBuild;
+        }
+
+        protected override void HookGrid(DataGridView g)
+        {
+            base.HookGrid(g);
+            if (hooked) return;
+            hooked = true;
+            g.CellFormatting += (s, e) => { if (IsShown) FormatCell(e); };
+            g.CellBeginEdit += (s, e) => { if (IsShown && !IsEditable(ColumnAt(e.ColumnIndex))) e.Cancel = true; };
+            g.CurrentCellDirtyStateChanged += (s, e) =>
+            {
+                if (!IsShown || !g.IsCurrentCellDirty) return;
+                var col = ColumnAt(g.CurrentCell.ColumnIndex);
+                CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(g.CurrentCell.RowIndex, col, g.CurrentCell.EditedFormattedValue));
+                if (g.CurrentCell is DataGridViewCheckBoxCell || g.CurrentCell is DataGridViewComboBoxCell) g.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            };
+            g.CellValueChanged += (s, e) =>
+            {
+                if (!IsShown || e.RowIndex < 0) return;
+                rowDirty = true;
+                var col = ColumnAt(e.ColumnIndex);
+                var value = g.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+                if (col?.ColumnEdit != null)
+                {
+                    var editor = InplaceEditor(col, value);
+                    col.ColumnEdit.RaiseEditValueChanged(editor, EventArgs.Empty);
+                    if (col.ColumnEdit is RepositoryItemCheckEdit check)
+                    {
+                        check.RaiseCheckedChanged(editor);
+                        check.RaiseCheckStateChanged(editor);
+                    }
+                }
+                CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, col, value));
+            };
+            g.RowValidated += (s, e) =>
+            {
+                if (!IsShown || !rowDirty) return;
+                rowDirty = false;
+                RowUpdated?.Invoke(this, new RowObjectEventArgs(e.RowIndex, GetRow(e.RowIndex)));
+            };
+            g.CellContentClick += (s, e) => { if (IsShown && e.RowIndex >= 0) CellContentClick(e.RowIndex, e.ColumnIndex); };
+            g.SelectionChanged += (s, e) => { if (IsShown) SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle)); };
+        }
+
+        GridColumn ColumnAt(int index) => index >= 0 && index < Grid.Columns.Count ? Grid.Columns[index].Tag as GridColumn : null;
+
+        BaseEdit InplaceEditor(GridColumn col, object value)
+        {
+            if (!inplaceEditors.TryGetValue(col, out var editor) || editor.Properties != col.ColumnEdit)
+                inplaceEditors[col] = editor = col.ColumnEdit.CreateEditor();
+            editor.SetValueSilently(value);
+            return editor;
+        }
+
+        void CellContentClick(int row, int column)
+        {
+            var col = ColumnAt(column);
+            if (col?.ColumnEdit == null) return;
+            FocusedRowHandle = row;
+            var editor = InplaceEditor(col, GetRowCellValue(row, col));
+            if (col.ColumnEdit is RepositoryItemHyperLinkEdit link) link.RaiseClick(editor);
+            else if (col.ColumnEdit is RepositoryItemButtonEdit be && Grid.Columns[column] is DataGridViewButtonColumn)
+            {
+                var buttons = be.Buttons.Cast<EditorButton>().Where(b => b.Visible && b.Enabled).ToList();
+                if (buttons.Count == 1) RaiseButton(be, editor, buttons[0]);
+                else if (buttons.Count > 1)
+                {
+                    var menu = new ContextMenuStrip();
+                    foreach (var b in buttons)
+                        menu.Items.Add(b.Caption.Length > 0 ? b.Caption : System.Convert.ToString(b.Tag ?? b.Kind), b.Image, (s, e) => RaiseButton(be, editor, b));
+                    menu.Show(Cursor.Position);
+                }
+            }
+        }
+
+        static void RaiseButton(RepositoryItemButtonEdit be, BaseEdit editor, EditorButton button)
+        {
+            var args = new ButtonPressedEventArgs(button);
+            be.RaiseButtonPressed(editor, args);
+            be.RaiseButtonClick(editor, args);
+        }
+
+        void FormatCell(DataGridViewCellFormattingEventArgs e)
+        {
+            var col = ColumnAt(e.ColumnIndex);
+            if (col == null || e.RowIndex < 0) return;
+            var value = e.Value;
+            if (Grid.Columns[e.ColumnIndex].DataPropertyName.Length == 0 && !string.IsNullOrEmpty(col.FieldName))
+                value = GetRowCellValue(e.RowIndex, col);
+            if (!(Grid.Columns[e.ColumnIndex] is DataGridViewTextBoxColumn)) return;
+            if (col.ColumnEdit is RepositoryItemLookUpEditBase lookUp && lookUp.DataSource != null)
+                value = lookUp.GetDisplayValueByKeyValue(value) ?? value;
+            else if (col.ColumnEdit is RepositoryItemComboBox combo)
+                foreach (var item in combo.Items)
+                {
+                    var itemValue = BaseEdit.GetSetting(item, "Value");
+                    if (itemValue != null && RepositoryItemLookUpEditBase.ValueEquals(itemValue, value)) { value = BaseEdit.GetSetting(item, "Description") ?? value; break; }
+                }
+            var format = BaseEdit.GetSetting(col, "DisplayFormat.FormatString") as string;
+            if (!string.IsNullOrEmpty(format) && value is IFormattable f)
+                value = format.Contains("{0") ? string.Format(CultureInfo.CurrentCulture, format, value) : f.ToString(format, CultureInfo.CurrentCulture);
+            if (!ReferenceEquals(value, e.Value))
+            {
+                e.Value = value == null || value is DBNull ? "" : System.Convert.ToString(value, CultureInfo.CurrentCulture);
+                e.FormattingApplied = true;
+            }
+        }
+
+        bool InGrid(int rowHandle) => Grid != null && rowHandle >= 0 && rowHandle < Grid.Rows.Count;
+
+        public int RowCount => Grid != null && Grid.Rows.Count > 0 ? Grid.Rows.Count : GridControl?.List?.Count ?? 0;
+        public int DataRowCount => RowCount;
+
+        public virtual object GetRow(int rowHandle)
+        {
+            if (InGrid(rowHandle)) return Grid.Rows[rowHandle].DataBoundItem;
+            var list = GridControl?.List;
+            return list != null && (Grid == null || Grid.Rows.Count == 0) && rowHandle >= 0 && rowHandle < list.Count ? list[rowHandle] : null;
+        }
+
+        public object GetFocusedRow() => GetRow(FocusedRowHandle);
+
+        public int FocusedRowHandle
+        {
+            get
+            {
+                var g = Grid;
+                if (g == null) return GridControl.InvalidRowHandle;
+                if (g.CurrentCell != null) return g.CurrentCell.RowIndex;
+                if (g.CurrentRow != null) return g.CurrentRow.Index;
+                return g.Rows.Count > 0 || (GridControl?.List?.Count ?? 0) == 0 ? GridControl.InvalidRowHandle : 0;
+            }
+            set
+            {
+                if (!InGrid(value)) return;
+                var row = Grid.Rows[value];
+                var cell = row.Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
+                try
+                {
+                    if (cell != null && row.Visible) Grid.CurrentCell = cell;
+                    if (!Grid.MultiSelect) Grid.ClearSelection();
+                    row.Selected = true;
+                }
+                catch (InvalidOperationException) { }
+            }
+        }
+
+        public GridColumn FocusedColumn
+        {
+            get => Grid?.CurrentCell == null ? null : ColumnAt(Grid.CurrentCell.ColumnIndex);
+            set
+            {
+                int row = FocusedRowHandle;
+                if (value == null || !InGrid(row)) return;
+                foreach (DataGridViewColumn c in Grid.Columns)
+                    if (c.Tag == value) { Grid.CurrentCell = Grid.Rows[row].Cells[c.Index]; return; }
+            }
+        }
+
+        public object FocusedValue => FocusedColumn == null ? null : GetRowCellValue(FocusedRowHandle, FocusedColumn);
+
+        public object GetRowCellValue(int rowHandle, string fieldName) => GetValue(GetRow(rowHandle), fieldName);
+        public object GetRowCellValue(int rowHandle, GridColumn column) => column == null ? null : GetRowCellValue(rowHandle, column.FieldName);
+        public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(FocusedRowHandle, fieldName);
+        public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(FocusedRowHandle, column);
+
+        internal static object GetValue(object row, string path)
+        {
+            if (row == null || string.IsNullOrEmpty(path)) return null;
+            foreach (var name in path.Split('.'))
+            {
+                if (row == null) return null;
+                var pd = TypeDescriptor.GetProperties(row).Find(name, true);
+                if (pd == null) return null;
+                row = pd.GetValue(row);
+            }
+            return row;
+        }
+
+        public void SetRowCellValue(int rowHandle, string fieldName, object value) => SetRowCellValue(rowHandle, Columns[fieldName] ?? new GridColumn { FieldName = fieldName }, value);
+
+        public void SetRowCellValue(int rowHandle, GridColumn column, object value)
+        {
+            var row = GetRow(rowHandle);
+            if (row == null || column == null || string.IsNullOrEmpty(column.FieldName)) return;
+            int dot = column.FieldName.LastIndexOf('.');
+            var owner = dot < 0 ? row : GetValue(row, column.FieldName.Substring(0, dot));
+            var pd = owner == null ? null : TypeDescriptor.GetProperties(owner).Find(column.FieldName.Substring(dot + 1), true);
+            if (pd == null || pd.IsReadOnly) return;
+            pd.SetValue(owner, ConvertTo(value, pd.PropertyType));
+            if (InGrid(rowHandle)) Grid.InvalidateRow(rowHandle);
+            rowDirty = true;
+            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
+        }
+
+        public void SetFocusedRowCellValue(string fieldName, object value) => SetRowCellValue(FocusedRowHandle, fieldName, value);
+        public void SetFocusedRowCellValue(GridColumn column, object value) => SetRowCellValue(FocusedRowHandle, column, value);
+
+        static object ConvertTo(object value, Type type)
+        {
+            if (value == null || value is DBNull) return type == typeof(object) || !type.IsValueType || Nullable.GetUnderlyingType(type) != null ? null : value;
+            var target = Nullable.GetUnderlyingType(type) ?? type;
+            if (target.IsInstanceOfType(value)) return value;
+            try { return target.IsEnum ? Enum.ToObject(target, value) : System.Convert.ChangeType(value, target, CultureInfo.CurrentCulture); }
+            catch (Exception ex) when (ex is InvalidCastException || ex is FormatException || ex is OverflowException) { return value; }
+        }
+
+        public int[] GetSelectedRows()
+        {
+            var g = Grid;
+            if (g == null) return new int[0];
+            var rows = g.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index)
+                .Concat(g.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex))
+                .Where(i => i >= 0).Distinct().OrderBy(i => i).ToArray();
+            if (rows.Length == 0 && InGrid(FocusedRowHandle)) rows = new[] { FocusedRowHandle };
+            return rows;
+        }
+
+        public int SelectedRowsCount => GetSelectedRows().Length;
+
+        public void ClearSelection() => Grid?.ClearSelection();
+
+        public void SelectRow(int rowHandle) { if (InGrid(rowHandle)) Grid.Rows[rowHandle].Selected = true; }
+
+        public int LocateByValue(string fieldName, object value) => LocateByValue(0, fieldName, value);
+        public int LocateByValue(int startRowHandle, GridColumn column, object value) => column == null ? GridControl.InvalidRowHandle : LocateByValue(startRowHandle, column.FieldName, value);
+
+        int LocateByValue(int start, string fieldName, object value)
+        {
+            for (int i = Math.Max(0, start); i < RowCount; i++)
+                if (RepositoryItemLookUpEditBase.ValueEquals(GetRowCellValue(i, fieldName), value)) return i;
+            return GridControl.InvalidRowHandle;
+        }
+
+        public void MakeRowVisible(int rowHandle)
+        {
+            if (!InGrid(rowHandle) || Grid.Rows[rowHandle].Displayed || !Grid.Rows[rowHandle].Visible) return;
+            try { Grid.FirstDisplayedScrollingRowIndex = rowHandle; } catch (InvalidOperationException) { }
+        }
+
+        public void MoveNext() { if (InGrid(FocusedRowHandle + 1)) FocusedRowHandle++; }
+        public void MovePrev() { if (InGrid(FocusedRowHandle - 1)) FocusedRowHandle--; }
+        public void MoveFirst() => FocusedRowHandle = 0;
+        public void MoveLast() => FocusedRowHandle = RowCount - 1;
+
+        public void CloseEditor() => Grid?.EndEdit();
+        public bool PostEditor() => Grid == null || Grid.EndEdit();
+
+        /// <summary>Ends the edit of the focused row and writes it to the data source.</summary>
+        public bool UpdateCurrentRow()
+        {
+            var g = Grid;
+            if (g == null) return true;
+            bool ok = g.EndEdit();
+            var ds = GridControl.DataSource;
+            if (ds != null && g.BindingContext != null && g.BindingContext[ds, GridControl.DataMember] is CurrencyManager cm)
+            {
+                try { cm.EndCurrentEdit(); } catch (Exception ex) when (!(ex is OutOfMemoryException)) { return false; }
+            }
+            if (rowDirty && InGrid(FocusedRowHandle))
+            {
+                rowDirty = false;
+                RowUpdated?.Invoke(this, new RowObjectEventArgs(FocusedRowHandle, GetFocusedRow()));
+            }
+            return ok;
+        }
+
+        /// <summary>Re-reads the rows of the data source.</summary>
+        public void RefreshData()
+        {
+            var ds = GridControl?.DataSource;
+            if (ds != null && Grid.BindingContext != null && Grid.BindingContext[ds, GridControl.DataMember] is CurrencyManager cm) cm.Refresh();
+            else Grid?.Refresh();
+        }
+    }
+
+    public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
+    public partial class CellValueChangedEventArgs : EventArgs
+    {
+        public CellValueChangedEventArgs(int rowHandle, GridColumn column, object value) { RowHandle = rowHandle; Column = column; Value = value; }
+        public int RowHandle { get; }
+        public GridColumn Column { get; }
+        public object Value { get; }
+    }
+
+    public delegate void RowObjectEventHandler(object sender, RowObjectEventArgs e);
+    public partial class RowObjectEventArgs : EventArgs
+    {
+        public RowObjectEventArgs(int rowHandle, object row) { RowHandle = rowHandle; Row = row; }
+        public int RowHandle { get; }
+        public object Row { get; }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Base.ViewInfo
+{
+    public partial class BaseHitInfo
+    {
+        public Point HitPoint { get; set; }
+    }
+}
+
+namespace DevExpress.Data
+{
+    public delegate void SelectionChangedEventHandler(object sender, SelectionChangedEventArgs e);
+    public partial class SelectionChangedEventArgs : EventArgs
+    {
+        public SelectionChangedEventArgs() : this(CollectionChangeAction.Refresh, int.MinValue) { }
+        public SelectionChangedEventArgs(CollectionChangeAction action, int controllerRow) { Action = action; ControllerRow = controllerRow; }
+        public CollectionChangeAction Action { get; }
+        public int ControllerRow { get; }
+    }
+}

@@ -1,0 +1,263 @@
+// Stand-in for the DevExpress WinForms suite (commercial, not served): plain WinForms-based replacement.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+
+namespace DevExpress.XtraGrid.Columns
+{
+    public partial class GridColumn : Component
+    {
+        string fieldName = "", caption = "";
+        bool visible;
+        int visibleIndex = -1, width = 75;
+        RepositoryItem columnEdit;
+
+        public string Name { get; set; }
+        public object Tag { get; set; }
+        internal GridColumnCollection Collection;
+        public ColumnView View => Collection?.View;
+
+        public string FieldName { get => fieldName; set { fieldName = value ?? ""; Changed(); } }
+        public string Caption { get => caption; set { caption = value ?? ""; Changed(); } }
+        public string GetCaption() => caption.Length > 0 ? caption : fieldName;
+        public int Width { get => width; set { width = value; Changed(); } }
+
+        public bool Visible
+        {
+            get => visible;
+            set { visible = value; if (!value) visibleIndex = -1; Changed(); }
+        }
+
+        public int VisibleIndex
+        {
+            get => visibleIndex;
+            set { visibleIndex = value; visible = value >= 0; Changed(); }
+        }
+
+        public RepositoryItem ColumnEdit
+        {
+            get => columnEdit;
+            set
+            {
+                if (columnEdit != null) columnEdit.PropertiesChanged -= EditChanged;
+                columnEdit = value;
+                if (columnEdit != null) columnEdit.PropertiesChanged += EditChanged;
+                Changed();
+            }
+        }
+
+        public int AbsoluteIndex => Collection == null ? -1 : Collection.IndexOf(this);
+
+        void EditChanged(object sender, EventArgs e) => Changed();
+        void Changed() => Collection?.View?.OnColumnsChanged();
+
+        /// <summary>OptionsColumn.AllowEdit false or ReadOnly true.</summary>
+        internal bool ReadOnlyForBuild => !(BaseEdit.GetSetting(this, "OptionsColumn.AllowEdit") as bool? ?? true) || (BaseEdit.GetSetting(this, "OptionsColumn.ReadOnly") as bool? ?? false);
+    }
+
+    public partial class GridColumnCollection : CollectionBase, IEnumerable<GridColumn>
+    {
+        internal GridColumnCollection(ColumnView view) { View = view; }
+        public ColumnView View { get; }
+
+        public GridColumn this[int index] => (GridColumn)List[index];
+        public GridColumn this[string fieldName] => ColumnByFieldName(fieldName);
+        public GridColumn ColumnByFieldName(string fieldName) => this.FirstOrDefault(c => string.Equals(c.FieldName, fieldName, StringComparison.Ordinal)) ?? this.FirstOrDefault(c => string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase));
+        public GridColumn ColumnByName(string name) => this.FirstOrDefault(c => c.Name == name);
+        public int Add(GridColumn column) => List.Add(column);
+        public void AddRange(GridColumn[] columns) { foreach (var c in columns) if (!List.Contains(c)) List.Add(c); }
+        public GridColumn AddField(string fieldName) { var c = new GridColumn { FieldName = fieldName }; Add(c); return c; }
+        public GridColumn AddVisible(string fieldName) => AddVisible(fieldName, fieldName);
+        public GridColumn AddVisible(string fieldName, string caption) { var c = new GridColumn { FieldName = fieldName, Caption = caption, Visible = true }; Add(c); return c; }
+        public void Remove(GridColumn column) => List.Remove(column);
+        public bool Contains(GridColumn column) => List.Contains(column);
+        public int IndexOf(GridColumn column) => List.IndexOf(column);
+
+        IEnumerator<GridColumn> IEnumerable<GridColumn>.GetEnumerator() => InnerList.Cast<GridColumn>().GetEnumerator();
+
+        protected override void OnInsertComplete(int index, object value) { ((GridColumn)value).Collection = this; View?.OnColumnsChanged(); }
+        protected override void OnRemoveComplete(int index, object value) { ((GridColumn)value).Collection = null; View?.OnColumnsChanged(); }
+        protected override void OnClearComplete() => View?.OnColumnsChanged();
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public enum GridMenuType { Column, Group, Summary, User, Row, GroupRow, AutoFilter }
+
+    /// <summary>The table view: a right click asks PopupMenuShowing for a menu.</summary>
+    public partial class GridView : ColumnView
+    {
+        public GridView() { }
+        public GridView(GridControl gridControl) { GridControl = gridControl; }
+
+        public event PopupMenuShowingEventHandler PopupMenuShowing;
+
+        public override Base.ViewInfo.BaseHitInfo CalcHitInfo(Point point) => CalcGridHitInfo(point);
+
+        GridHitInfo CalcGridHitInfo(Point point)
+        {
+            var info = new GridHitInfo { HitPoint = point, RowHandle = GridControl.InvalidRowHandle, HitTest = GridHitTest.None };
+            var g = Grid;
+            if (g == null) return info;
+            var hit = g.HitTest(point.X, point.Y);
+            if (hit.ColumnIndex >= 0) info.Column = g.Columns[hit.ColumnIndex].Tag as Columns.GridColumn;
+            if (hit.RowIndex >= 0) info.RowHandle = hit.RowIndex;
+            switch (hit.Type)
+            {
+                case DataGridViewHitTestType.Cell: info.HitTest = GridHitTest.RowCell; break;
+                case DataGridViewHitTestType.RowHeader: info.HitTest = GridHitTest.RowIndicator; break;
+                case DataGridViewHitTestType.ColumnHeader: info.HitTest = GridHitTest.Column; break;
+                case DataGridViewHitTestType.None: info.HitTest = GridHitTest.EmptyRow; break;
+            }
+            return info;
+        }
+
+        internal override void OnGridMouseDown(MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Right)
+            {
+                var info = CalcGridHitInfo(e.Location);
+                if (info.InRow && !Grid.Rows[info.RowHandle].Selected) FocusedRowHandle = info.RowHandle;
+            }
+            base.OnGridMouseDown(e);
+        }
+
+        internal override void OnGridMouseUp(MouseEventArgs e)
+        {
+            base.OnGridMouseUp(e);
+            if (e.Button != MouseButtons.Right || PopupMenuShowing == null) return;
+            var info = CalcGridHitInfo(e.Location);
+            var type = info.HitTest == GridHitTest.Column ? GridMenuType.Column : info.InRow ? GridMenuType.Row : GridMenuType.User;
+            PopupMenuShowing(this, new PopupMenuShowingEventArgs(type, info, e.Location));
+        }
+    }
+
+    public delegate void PopupMenuShowingEventHandler(object sender, PopupMenuShowingEventArgs e);
+    public partial class PopupMenuShowingEventArgs : EventArgs
+    {
+        public PopupMenuShowingEventArgs(GridMenuType menuType, GridHitInfo hitInfo, Point point) { MenuType = menuType; HitInfo = hitInfo; Point = point; }
+        public GridMenuType MenuType { get; }
+        public GridHitInfo HitInfo { get; }
+        public Point Point { get; }
+        public bool Allow { get; set; } = true;
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
+{
+    public enum GridHitTest { None, Row, RowCell, RowIndicator, RowDetailIndicator, Column, ColumnButton, EmptyRow, GroupPanel, Footer, RowFooter }
+
+    public partial class GridHitInfo : Base.ViewInfo.BaseHitInfo
+    {
+        public GridHitTest HitTest { get; set; }
+        public int RowHandle { get; set; }
+        public Columns.GridColumn Column { get; set; }
+        public bool InRow => RowHandle >= 0 && (HitTest == GridHitTest.RowCell || HitTest == GridHitTest.RowIndicator || HitTest == GridHitTest.Row);
+        public bool InRowCell => RowHandle >= 0 && HitTest == GridHitTest.RowCell;
+        public bool InColumn => HitTest == GridHitTest.Column;
+        public bool InColumnPanel => HitTest == GridHitTest.Column;
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.BandedGrid
+{
+    public partial class BandedGridColumn : Columns.GridColumn
+    {
+        public GridBand OwnerBand { get; internal set; }
+    }
+
+    public partial class GridBand : Component
+    {
+        string caption = "";
+        bool visible = true;
+        int visibleIndex = -1;
+
+        public GridBand() { Columns = new GridBandColumnCollection(this); }
+
+        public string Name { get; set; }
+        public string Caption { get => caption; set => caption = value ?? ""; }
+        public int Width { get; set; }
+        public GridBandColumnCollection Columns { get; }
+        internal BandedGridView View;
+
+        public bool Visible { get => visible; set { visible = value; View?.OnColumnsChanged(); } }
+        public int VisibleIndex { get => visibleIndex; set { visibleIndex = value; View?.OnColumnsChanged(); } }
+    }
+
+    public partial class GridBandColumnCollection : CollectionBase
+    {
+        readonly GridBand band;
+        internal GridBandColumnCollection(GridBand band) { this.band = band; }
+        public BandedGridColumn this[int index] => (BandedGridColumn)List[index];
+        public int Add(BandedGridColumn column) => List.Add(column);
+        public void AddRange(BandedGridColumn[] columns) { foreach (var c in columns) List.Add(c); }
+        public void Remove(BandedGridColumn column) => List.Remove(column);
+        public bool Contains(BandedGridColumn column) => List.Contains(column);
+        protected override void OnInsertComplete(int index, object value) { ((BandedGridColumn)value).OwnerBand = band; band.View?.OnColumnsChanged(); }
+        protected override void OnRemoveComplete(int index, object value) { ((BandedGridColumn)value).OwnerBand = null; band.View?.OnColumnsChanged(); }
+    }
+
+    public partial class GridBandCollection : CollectionBase
+    {
+        readonly BandedGridView view;
+        internal GridBandCollection(BandedGridView view) { this.view = view; }
+        public GridBand this[int index] => (GridBand)List[index];
+        public GridBand this[string name] { get { foreach (GridBand b in List) if (b.Name == name) return b; return null; } }
+        public int Add(GridBand band) => List.Add(band);
+        public GridBand AddBand(string caption) { var b = new GridBand { Caption = caption }; Add(b); return b; }
+        public void AddRange(GridBand[] bands) { foreach (var b in bands) List.Add(b); }
+        public void Remove(GridBand band) => List.Remove(band);
+        protected override void OnInsertComplete(int index, object value) { ((GridBand)value).View = view; view.OnColumnsChanged(); }
+        protected override void OnRemoveComplete(int index, object value) => view.OnColumnsChanged();
+    }
+
+    /// <summary>Grid view whose columns stand in bands: the shown columns follow the bands' order.</summary>
+    public partial class BandedGridView : Grid.GridView
+    {
+        public BandedGridView() { Bands = new GridBandCollection(this); }
+        public BandedGridView(GridControl gridControl) : this() { GridControl = gridControl; }
+        public GridBandCollection Bands { get; }
+
+        internal override IEnumerable<Columns.GridColumn> DisplayColumns()
+        {
+            if (Bands.Count == 0) return base.DisplayColumns();
+            return Bands.Cast<GridBand>().Select((b, i) => new { b, i })
+                .Where(x => x.b.Visible)
+                .OrderBy(x => x.b.VisibleIndex < 0 ? int.MaxValue : x.b.VisibleIndex).ThenBy(x => x.i)
+                .SelectMany(x => x.b.Columns.Cast<BandedGridColumn>())
+                .Where(c => c.Visible && Columns.Contains(c));
+        }
+    }
+
+    public partial class AdvBandedGridView : BandedGridView
+    {
+        public AdvBandedGridView() { }
+        public AdvBandedGridView(GridControl gridControl) : this() { GridControl = gridControl; }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.WinExplorer
+{
+    /// <summary>Item view: shown as a plain table of its columns.</summary>
+    public partial class WinExplorerView : ColumnView { }
+}
+
+namespace DevExpress.XtraGrid.Views.Layout
+{
+    /// <summary>Card view: shown as a plain table of its columns.</summary>
+    public partial class LayoutView : ColumnView { }
+}
+
+namespace DevExpress.XtraGrid.Columns
+{
+    public partial class LayoutViewColumn : GridColumn { }
+}

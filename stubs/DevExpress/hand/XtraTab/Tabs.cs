@@ -1,0 +1,172 @@
+// Stand-in for the DevExpress WinForms suite (commercial, not served): plain WinForms-based replacement.
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraTab
+{
+    /// <summary>Tab control whose pages can be hidden (PageVisible) and whose page changes can be refused.</summary>
+    public partial class XtraTabControl : TabControl, ISupportInitialize
+    {
+        XtraTabPage prevPage;
+        bool syncing;
+
+        public XtraTabControl() { TabPages = new XtraTabPageCollection(this); }
+
+        public new XtraTabPageCollection TabPages { get; }
+
+        public event TabPageChangedEventHandler SelectedPageChanged;
+        public event TabPageChangingEventHandler SelectedPageChanging;
+
+        public void BeginInit() { }
+        public void EndInit() => SyncPages();
+
+        public XtraTabPage SelectedTabPage
+        {
+            get => SelectedTab as XtraTabPage;
+            set { if (value != null && value.PageVisible && TabPages.Contains(value)) SelectedTab = value; }
+        }
+
+        public int SelectedTabPageIndex
+        {
+            get => TabPages.IndexOf(SelectedTabPage);
+            set { if (value >= 0 && value < TabPages.Count) SelectedTabPage = TabPages[value]; }
+        }
+
+        /// <summary>Shows the visible pages, in their order.</summary>
+        internal void SyncPages()
+        {
+            var visible = TabPages.Cast<XtraTabPage>().Where(p => p.PageVisible).ToArray();
+            if (base.TabPages.Cast<TabPage>().SequenceEqual(visible)) return;
+            var selected = SelectedTabPage;
+            syncing = true;
+            try
+            {
+                base.TabPages.Clear();
+                base.TabPages.AddRange(visible);
+                if (selected != null && visible.Contains(selected)) SelectedTab = selected;
+            }
+            finally { syncing = false; }
+            if (SelectedTabPage != selected) RaiseChanged();
+        }
+
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            if (!syncing && e.Control is XtraTabPage page && !TabPages.Contains(page)) TabPages.Add(page);
+        }
+
+        protected override void OnSelecting(TabControlCancelEventArgs e)
+        {
+            base.OnSelecting(e);
+            if (syncing || SelectedPageChanging == null) return;
+            var args = new TabPageChangingEventArgs(prevPage, e.TabPage as XtraTabPage);
+            SelectedPageChanging(this, args);
+            e.Cancel = args.Cancel;
+        }
+
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            base.OnSelectedIndexChanged(e);
+            if (!syncing) RaiseChanged();
+        }
+
+        void RaiseChanged()
+        {
+            var page = SelectedTabPage;
+            if (page == prevPage) return;
+            var prev = prevPage;
+            prevPage = page;
+            SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(prev, page));
+        }
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            if (prevPage == null) prevPage = SelectedTabPage;
+        }
+    }
+
+    public partial class XtraTabPage : TabPage
+    {
+        bool pageVisible = true;
+        internal XtraTabControl Owner;
+
+        public XtraTabPage() { UseVisualStyleBackColor = true; }
+
+        public bool PageVisible
+        {
+            get => pageVisible;
+            set { pageVisible = value; Owner?.SyncPages(); }
+        }
+
+        public bool PageEnabled { get => Enabled; set => Enabled = value; }
+        public XtraTabControl TabControl => Owner;
+    }
+
+    public partial class XtraTabPageCollection : CollectionBase
+    {
+        readonly XtraTabControl owner;
+        internal XtraTabPageCollection(XtraTabControl owner) { this.owner = owner; }
+        public XtraTabPage this[int index] => (XtraTabPage)List[index];
+        public int Add(XtraTabPage page) => List.Add(page);
+        public XtraTabPage Add(string text) { var p = new XtraTabPage { Text = text }; Add(p); return p; }
+        public void AddRange(XtraTabPage[] pages) { foreach (var p in pages) if (!List.Contains(p)) List.Add(p); }
+        public void Insert(int index, XtraTabPage page) => List.Insert(index, page);
+        public void Remove(XtraTabPage page) => List.Remove(page);
+        public bool Contains(XtraTabPage page) => List.Contains(page);
+        public int IndexOf(XtraTabPage page) => page == null ? -1 : List.IndexOf(page);
+        protected override void OnInsertComplete(int index, object value) { ((XtraTabPage)value).Owner = owner; owner.SyncPages(); }
+        protected override void OnRemoveComplete(int index, object value) { ((XtraTabPage)value).Owner = null; owner.SyncPages(); }
+        protected override void OnClearComplete() => owner.SyncPages();
+    }
+
+    public delegate void TabPageChangedEventHandler(object sender, TabPageChangedEventArgs e);
+    public partial class TabPageChangedEventArgs : EventArgs
+    {
+        public TabPageChangedEventArgs(XtraTabPage prevPage, XtraTabPage page) { PrevPage = prevPage; Page = page; }
+        public XtraTabPage PrevPage { get; }
+        public XtraTabPage Page { get; }
+    }
+
+    public delegate void TabPageChangingEventHandler(object sender, TabPageChangingEventArgs e);
+    public partial class TabPageChangingEventArgs : TabPageChangedEventArgs
+    {
+        public TabPageChangingEventArgs(XtraTabPage prevPage, XtraTabPage page) : base(prevPage, page) { }
+        public bool Cancel { get; set; }
+    }
+}
+
+namespace DevExpress.XtraTabbedMdi
+{
+    /// <summary>MDI children shown one at a time (maximized).</summary>
+    public partial class XtraTabbedMdiManager : Component, ISupportInitialize
+    {
+        Form mdiParent;
+
+        public XtraTabbedMdiManager() { }
+        public XtraTabbedMdiManager(IContainer container) { container?.Add(this); }
+
+        public Form MdiParent
+        {
+            get => mdiParent;
+            set
+            {
+                if (mdiParent != null) mdiParent.MdiChildActivate -= ChildActivated;
+                mdiParent = value;
+                if (mdiParent != null) mdiParent.MdiChildActivate += ChildActivated;
+            }
+        }
+
+        void ChildActivated(object sender, EventArgs e)
+        {
+            var child = mdiParent.ActiveMdiChild;
+            if (child != null && child.WindowState != FormWindowState.Maximized) child.WindowState = FormWindowState.Maximized;
+        }
+
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+}

@@ -1,0 +1,59 @@
+// Stand-in for the DevExpress WinForms suite (commercial, not served): the grid's XLSX export (ClosedXML) and
+// PDF export (a plain table) of the main view's visible columns and rows.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+
+namespace DevExpress.XtraGrid
+{
+    public partial class GridControl
+    {
+        List<GridColumn> ExportColumns() =>
+            (MainView as ColumnView)?.Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList() ?? new List<GridColumn>();
+
+        public void ExportToXlsx(string filePath)
+        {
+            using (var stream = File.Create(filePath)) ExportToXlsx(stream);
+        }
+
+        public void ExportToXlsx(Stream stream)
+        {
+            var view = MainView as ColumnView;
+            var columns = ExportColumns();
+            using (var book = new ClosedXML.Excel.XLWorkbook())
+            {
+                var sheet = book.Worksheets.Add("Sheet1");
+                for (int c = 0; c < columns.Count; c++)
+                {
+                    sheet.Cell(1, c + 1).Value = columns[c].GetCaption();
+                    sheet.Cell(1, c + 1).Style.Font.Bold = true;
+                }
+                for (int r = 0; view != null && r < view.RowCount; r++)
+                    for (int c = 0; c < columns.Count; c++)
+                    {
+                        var value = view.GetRowCellValue(r, columns[c]);
+                        var cell = sheet.Cell(r + 2, c + 1);
+                        if (value == null) continue;
+                        if (value is DateTime || value is bool || value is string) cell.Value = value;
+                        else if (value is IConvertible && !(value is Enum)) cell.Value = Convert.ToDouble(value, CultureInfo.InvariantCulture);
+                        else cell.Value = Convert.ToString(value, CultureInfo.CurrentCulture);
+                    }
+                book.SaveAs(stream);
+            }
+        }
+
+        public void ExportToPdf(string filePath)
+        {
+            var view = MainView as ColumnView;
+            var columns = ExportColumns();
+            var lines = new List<string[]> { columns.Select(c => c.GetCaption()).ToArray() };
+            for (int r = 0; view != null && r < view.RowCount; r++)
+                lines.Add(columns.Select(c => Convert.ToString(view.GetRowCellValue(r, c), CultureInfo.CurrentCulture)).ToArray());
+            DevExpress.XtraPrinting.SimplePdf.WriteTable(filePath, lines);
+        }
+    }
+}

@@ -1,0 +1,317 @@
+// Stand-in for the enola application server (enolasvc): the plain data store. Containers are kept per
+// type name, loaded at start from the seed file and changed only by what the program sends.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
+using System.Text.RegularExpressions;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace enolasvc
+{
+    /// <summary>
+    /// A login of the stand-in: name, password, its employee and the keys of its roles.
+    /// </summary>
+    public class Login
+    {
+        public string Name { get; set; }
+        public string Password { get; set; }
+        public int EmployeeId { get; set; }
+        public bool IsDisabled { get; set; }
+        public List<string> Roles { get; set; } = new List<string>();
+    }
+
+    public class Store
+    {
+        private static readonly Regex keyLikeName = new Regex("(Id|ID|Key|Code)[0-9]*$");
+
+        private readonly Dictionary<string, List<object>> items = new Dictionary<string, List<object>>();
+        private readonly Dictionary<Type, PropertyInfo> identities = new Dictionary<Type, PropertyInfo>();
+
+        public Assembly Contracts { get; }
+        public List<Login> Logins { get; } = new List<Login>();
+
+        public Store(Assembly Contracts)
+        {
+            this.Contracts = Contracts;
+        }
+
+        #region Seed
+
+        /// <summary>
+        /// Reads { "Logins": [...], "Containers": { "TypeName": [ {...}, ... ] } }. A type that the
+        /// service reference doesn't hold, or a member that doesn't fit it, is skipped and reported.
+        /// </summary>
+        public void LoadSeed(string FileName)
+        {
+            var root = JObject.Parse(File.ReadAllText(FileName));
+            var serializer = new JsonSerializer();
+            serializer.Error += (s, e) =>
+            {
+                if (e.CurrentObject == e.ErrorContext.OriginalObject)
+                {
+                    Console.WriteLine("seed: пропуснато {0}: {1}", e.ErrorContext.Path, e.ErrorContext.Error.Message.Split('\n')[0]);
+                }
+                e.ErrorContext.Handled = true;
+            };
+
+            var logins = root["Logins"] as JArray;
+            if (logins != null)
+            {
+                Logins.AddRange(logins.ToObject<List<Login>>());
+            }
+
+            var containers = root["Containers"] as JObject;
+            if (containers == null)
+            {
+                return;
+            }
+            foreach (var entry in containers.Properties())
+            {
+                var type = FindType(entry.Name);
+                if (type == null)
+                {
+                    Console.WriteLine("seed: типът {0} липсва в enolasoapclient, пропуснат", entry.Name);
+                    continue;
+                }
+                foreach (var row in entry.Value.Children<JObject>())
+                {
+                    var container = row.ToObject(type, serializer);
+                    if (container != null)
+                    {
+                        Save(container);
+                    }
+                }
+            }
+        }
+
+        public Type FindType(string Name)
+        {
+            return Contracts.GetType("enolasoapclient.AldedorSvc." + Name, false);
+        }
+
+        #endregion Seed
+
+        #region Type rules
+
+        /// <summary>
+        /// A container is a data contract class of the service reference that isn't a collection, a
+        /// request, a response, a request/response part (…Req/…Res) or a procedure log.
+        /// </summary>
+        public bool IsContainerType(Type t)
+        {
+            if (t == null || !t.IsClass || t.Assembly != Contracts || t.GetCustomAttribute<DataContractAttribute>() == null || typeof(IEnumerable).IsAssignableFrom(t))
+            {
+                return false;
+            }
+            var name = t.Name;
+            return !(name.EndsWith("Request") || name.EndsWith("Response") || name.EndsWith("Req") || name.EndsWith("Res") || IsLogType(t));
+        }
+
+        public static bool IsLogType(Type t)
+        {
+            for (; t != null; t = t.BaseType)
+            {
+                if (t.Name == "ProcedureLog")
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// The element type of a List&lt;T&gt; property, or null.
+        /// </summary>
+        public static Type ListElementType(Type t)
+        {
+            return t.IsGenericType && t.GetGenericTypeDefinition() == typeof(List<>) ? t.GetGenericArguments()[0] : null;
+        }
+
+        public static bool IsScalarType(Type t)
+        {
+            t = Nullable.GetUnderlyingType(t) ?? t;
+            return t.IsPrimitive || t.IsEnum || t == typeof(string) || t == typeof(decimal) || t == typeof(DateTime) || t == typeof(Guid);
+        }
+
+        /// <summary>
+        /// The data members of a contract type (properties marked DataMember, or all public ones).
+        /// </summary>
+        public static IEnumerable<PropertyInfo> Members(Type t)
+        {
+            return t.GetProperties(BindingFlags.Public | BindingFlags.Instance)
+                .Where(p => p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0);
+        }
+
+        public static bool IsDefault(object value)
+        {
+            if (value == null)
+            {
+                return true;
+            }
+            if (value is string s)
+            {
+                return s.Length == 0;
+            }
+            var t = value.GetType();
+            return t.IsValueType && value.Equals(Activator.CreateInstance(t));
+        }
+
+        public static string Text(object value)
+        {
+            if (value == null)
+            {
+                return null;
+            }
+            if (value is IFormattable f && !(value is Enum))
+            {
+                return f.ToString(null, System.Globalization.CultureInfo.InvariantCulture);
+            }
+            return value.ToString();
+        }
+
+        /// <summary>
+        /// The identity of a container: the int property named after the type (RoleContainer → RoleId,
+        /// RoleKey), else Id or Key, else the longest int …Id/…Key property whose name starts the type
+        /// name (SubjectBrowserContainer → SubjectId). Null when none fits.
+        /// </summary>
+        public PropertyInfo Identity(Type t)
+        {
+            if (identities.TryGetValue(t, out var found))
+            {
+                return found;
+            }
+            var stem = Regex.Replace(t.Name, "(Container|Configuration|Config|Item|Info)$", "");
+            var ints = Members(t).Where(p => p.PropertyType == typeof(int) && (p.Name.EndsWith("Id") || p.Name.EndsWith("Key"))).ToList();
+            found = ints.FirstOrDefault(p => p.Name == stem + "Id" || p.Name == stem + "Key")
+                ?? ints.FirstOrDefault(p => p.Name == "Id" || p.Name == "Key")
+                ?? ints.Where(p => stem.StartsWith(p.Name.Substring(0, p.Name.Length - (p.Name.EndsWith("Id") ? 2 : 3))) && p.Name.Length > 3)
+                       .OrderByDescending(p => p.Name.Length).FirstOrDefault();
+            identities[t] = found;
+            return found;
+        }
+
+        /// <summary>
+        /// The scalar members whose names end in Id/Key/Code (ClientId1, RoleKey, …): the composite key of
+        /// a container without an identity, and the fields a container sent with a read command selects by.
+        /// </summary>
+        public static IEnumerable<PropertyInfo> KeyLike(Type t)
+        {
+            return Members(t).Where(p => keyLikeName.IsMatch(p.Name) && (IsScalarType(p.PropertyType) || p.PropertyType == typeof(object)));
+        }
+
+        #endregion Type rules
+
+        #region Data
+
+        /// <summary>
+        /// The stored items that are of the given type (subclasses included).
+        /// </summary>
+        public IEnumerable<object> Items(Type t)
+        {
+            return items.Values.SelectMany(l => l).Where(t.IsInstanceOfType);
+        }
+
+        private List<object> ListOf(Type t)
+        {
+            if (!items.TryGetValue(t.Name, out var list))
+            {
+                items[t.Name] = list = new List<object>();
+            }
+            return list;
+        }
+
+        /// <summary>
+        /// True when each filter field that the item holds under the same name has the same value.
+        /// </summary>
+        public static bool Matches(object item, IEnumerable<KeyValuePair<string, object>> filter)
+        {
+            foreach (var f in filter)
+            {
+                var p = item.GetType().GetProperty(f.Key, BindingFlags.Public | BindingFlags.Instance);
+                if (p == null || p.GetIndexParameters().Length > 0)
+                {
+                    continue;
+                }
+                if (!string.Equals(Text(p.GetValue(item)), Text(f.Value), StringComparison.OrdinalIgnoreCase))
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// The stored item that the container stands for: the one with the same identity, or, for a
+        /// type without identity, the one with the same Id/Key/Code-named fields.
+        /// </summary>
+        public object FindSame(object container)
+        {
+            var t = container.GetType();
+            var list = ListOf(t);
+            var identity = Identity(t);
+            if (identity != null)
+            {
+                var key = (int)identity.GetValue(container);
+                return key == 0 ? null : list.FirstOrDefault(i => (int)identity.GetValue(i) == key);
+            }
+            // Without Id/Key/Code fields, only an equal container is the same.
+            var fields = KeyLike(t).ToList();
+            if (fields.Count == 0)
+            {
+                fields = Members(t).Where(p => IsScalarType(p.PropertyType) || p.PropertyType == typeof(object)).ToList();
+            }
+            var keys = fields.Select(p => new KeyValuePair<string, object>(p.Name, p.GetValue(container))).ToList();
+            return list.FirstOrDefault(i => Matches(i, keys));
+        }
+
+        /// <summary>
+        /// Stores the container: a new key when its identity is 0, else it replaces the stored one.
+        /// </summary>
+        public object Save(object container)
+        {
+            var t = container.GetType();
+            var list = ListOf(t);
+            var identity = Identity(t);
+            if (identity != null && (int)identity.GetValue(container) == 0)
+            {
+                identity.SetValue(container, list.Select(i => (int)identity.GetValue(i)).DefaultIfEmpty(0).Max() + 1);
+            }
+            var same = FindSame(container);
+            if (same != null)
+            {
+                list[list.IndexOf(same)] = container;
+            }
+            else
+            {
+                list.Add(container);
+            }
+            return container;
+        }
+
+        public bool Remove(object container)
+        {
+            var same = FindSame(container);
+            return same != null && ListOf(container.GetType()).Remove(same);
+        }
+
+        /// <summary>
+        /// The stored items whose identity field has a value among the given fields (a delete
+        /// command that sends only DocumentId = 5, say).
+        /// </summary>
+        public List<object> FindByIdentity(IList<KeyValuePair<string, object>> fields)
+        {
+            return items.Values.SelectMany(l => l).Where(i =>
+            {
+                var identity = Identity(i.GetType());
+                return identity != null && fields.Any(f => f.Key == identity.Name && Text(f.Value) == Text(identity.GetValue(i)));
+            }).ToList();
+        }
+
+        #endregion Data
+    }
+}
