@@ -200,7 +200,7 @@ namespace dalnovel
             }
         }
 
-        public object GetMainForm()
+        public Form GetMainForm()
         {
             return this;
         }

@@ -8,7 +8,7 @@ using System;
 /// </summary>
 public static class ExceptionMessageFormatter
 {
-    public static string FormatExceptionMessage(Exception ex)
+    public static string FormatExceptionMessage(this Exception ex)
     {
         // A null ex throws here; the caller must pass a real exception.
         string s = ex.Message;

@@ -21,7 +21,7 @@ namespace welnerio
             (String Message, Exception ex, bool ShowToUser = false);
 
         void LogDebug
-            (String Message, int DebugLevel, bool ShowToUser = false);
+            (String Message, int DebugLevel = 0, bool ShowToUser = false);
 
         /// <summary>
         /// Returns an int for the logged procedure result so callers can branch on it.
@@ -32,7 +32,7 @@ namespace welnerio
         /// <summary>
         /// Call before SetProgress so values for this ProgressId have a range.
         /// </summary>
-        void SetProgressBounds(int ProgressId, int MinValue, int MaxValue, string TitleText, string SummaryText);
-        void SetProgress(int ProgressId, int ProgressValue, string TitleText, string SummaryText);
+        void SetProgressBounds(int ProgressId, int MinValue, int MaxValue, string TitleText = null, string SummaryText = null);
+        void SetProgress(int ProgressId, int ProgressValue, string TitleText = null, string SummaryText = null);
     }
 }

@@ -12,7 +12,7 @@ namespace welnerio
     /// </summary>
     public interface IMainForm
     {
-        object GetMainForm
+        Form GetMainForm
             ();
 
         List<Form> GetOpenedForms

@@ -36,7 +36,7 @@ namespace selvano
             this.mainForm = MainForm;
             role = Role;
             config = Config;
-            cRMService = new CRMService(mainForm, role);
+            cRMService = new CRMService(mainForm, role, null);
             accountDetailControl = new AccountDetailControl(MainForm, Role, Config);
             accountDetailControl.Parent = infoPanel;
             accountDetailControl.Dock = DockStyle.Fill;

@@ -283,9 +283,9 @@ namespace selvano
                         mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (AccountsControl.AsyncRefillClient_CRM_AccountControlCompleted) - сървъра не върна резултат (1)"), true);
                         return;
                     }
-                    // A positive count from LogEnolaResponse means the server reported errors and
+                    // A positive count from LogAldedorResponse means the server reported errors and
                     // they have already been shown. The list is left as it was.
-                    if (mainForm.GetLogger().LogEnolaResponse("Опресняване на списъците", RefillResult.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Опресняване на списъците", RefillResult.Log, true) > 0)
                         return;
                     if (RefillResult.Items == null)
                     {
@@ -548,7 +548,7 @@ namespace selvano
                         mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (AccountsControl.ActivateAccount) - сървъра не върна резултат (1)"), true);
                         return;
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на акаунт", SetResult.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на акаунт", SetResult.Log, true) > 0)
                         return;
                 }
             }
@@ -782,7 +782,7 @@ namespace selvano
                         mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (AccountsControl.ChangeResponsebleEmployee) - сървъра не върна резултат (1)"), true);
                         return;
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Промяна на отговорника на маркетинг акаунт", Response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Промяна на отговорника на маркетинг акаунт", Response.Log, true) > 0)
                         return;
 
                     if (Response.Items == null)
@@ -921,7 +921,7 @@ namespace selvano
                         mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (AccountsControl.AttachFile) - сървъра не върна резултат (1)"), true);
                         return;
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Прикачане на файл към маркетинг акаунт", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Прикачане на файл към маркетинг акаунт", response.Log, true) > 0)
                         return;
 
                 }
@@ -1130,9 +1130,9 @@ namespace selvano
                     // The request asks for a 900-month window, which is 75 years. Together with
                     // the explicit list of statuses, this effectively loads every request for the
                     // account.
-                    var el = new EnolaListRestriction()
+                    var el = new AldedorListRestriction()
                     {
-                        RestrictionType = EnolaEnumsEnolaListRestrictions.DateTimeSpanByMonthsBacks,
+                        RestrictionType = AldedorEnumsAldedorListRestrictions.DateTimeSpanByMonthsBacks,
                         MonthsBack = 900
                     };
                     shipmentRequestBrowserControl.TryRefillRequestsListByCrmIds(

@@ -177,10 +177,10 @@ namespace selvano
 
         private void CreateDailyActionsControl()
         {
-            this.mainForm.GetLogger().LogDebug("създаване на модула на дневните активности - начало");
+            this.mainForm.GetLogger().LogDebug("създаване на модула на дневните активности - начало", 5);
             if (this.crmManagerRoleConfig.DailyActivityPage_Enabled)
             {
-                this.mainForm.GetLogger().LogDebug("модула на дневните активности е разрешен, създаване...");
+                this.mainForm.GetLogger().LogDebug("модула на дневните активности е разрешен, създаване...", 5);
                 this.dailyActionsControl = new DailyActionsControl(this.mainForm, this.role, null);
                 this.dailyActionsControl.SearchLineVisible = false;
                 this.dailyActionsControl.PreviewVisible = true;
@@ -195,7 +195,7 @@ namespace selvano
             }
             else
             {
-                this.mainForm.GetLogger().LogDebug("модула на дневните активности е забранен.");
+                this.mainForm.GetLogger().LogDebug("модула на дневните активности е забранен.", 5);
             }
             // The flag is set even when the page is disabled by the role. Without it, the finish
             // poller would never stop and the page handler would never run.
@@ -204,15 +204,15 @@ namespace selvano
             // register commands follow the role's per-process flags, and the view and filter
             // commands are turned on unconditionally.
             this.UpdateDailyActivityCommands();
-            this.mainForm.GetLogger().LogDebug("създаване на модула на дневните активности - край");
+            this.mainForm.GetLogger().LogDebug("създаване на модула на дневните активности - край", 5);
         }
 
         private void CreatePlannerControl()
         {
-            this.mainForm.GetLogger().LogDebug("създаване на календара - начало");
+            this.mainForm.GetLogger().LogDebug("създаване на календара - начало", 5);
             if (this.crmManagerRoleConfig.PlannerPage_Enabled)
             {
-                this.mainForm.GetLogger().LogDebug("календара е разрешен, създаване...");
+                this.mainForm.GetLogger().LogDebug("календара е разрешен, създаване...", 5);
                 this.PlannerControl = new PlannerControl(this.mainForm, this.role);
                 this.PlannerControl.Parent = this.xtraTabPage2_Calendar;
                 this.PlannerControl.Dock = DockStyle.Fill;
@@ -221,19 +221,19 @@ namespace selvano
             }
             else
             {
-                this.mainForm.GetLogger().LogDebug("календара е забранен.");
+                this.mainForm.GetLogger().LogDebug("календара е забранен.", 5);
             }
             // Set whether or not the planner was built, so the finish poller can complete.
             this.PlannerControlCreated = true;
-            this.mainForm.GetLogger().LogDebug("създаване на календара - край");
+            this.mainForm.GetLogger().LogDebug("създаване на календара - край", 5);
         }
 
         private void CreateAccountsControl()
         {
-            this.mainForm.GetLogger().LogDebug("създаване на мениджъра на акаунти - начало");
+            this.mainForm.GetLogger().LogDebug("създаване на мениджъра на акаунти - начало", 5);
             if (this.crmManagerRoleConfig.AccountsPage_Enabled)
             {
-                this.mainForm.GetLogger().LogDebug("мениджъра на акаунти е разрешен, създаване...");
+                this.mainForm.GetLogger().LogDebug("мениджъра на акаунти е разрешен, създаване...", 5);
                 this.AccountsControl = new AccountsControl(this.mainForm, this.role, AccountsControl.AccountControlSearchModeTypes.Client, AccountsControl.AccountControlEditModeTypes.MasterAndDetailEditOptions, this);
                 this.AccountsControl.Parent = this.xtraTabPage3_Accounts;
                 this.AccountsControl.Dock = DockStyle.Fill;
@@ -242,11 +242,11 @@ namespace selvano
             }
             else
             {
-                this.mainForm.GetLogger().LogDebug("мениджъра на акаунти е забранен.");
+                this.mainForm.GetLogger().LogDebug("мениджъра на акаунти е забранен.", 5);
             }
             // Set whether or not the accounts page was built, so the finish poller can complete.
             this.AccountsControlCreated = true;
-            this.mainForm.GetLogger().LogDebug("създаване на мениджъра на акаунти - край");
+            this.mainForm.GetLogger().LogDebug("създаване на мениджъра на акаунти - край", 5);
         }
 
         /// <summary>
@@ -257,9 +257,9 @@ namespace selvano
         /// </summary>
         private void LoadConfiguration()
         {
-            this.mainForm.GetLogger().LogDebug("зареждане на конфигурацията - начало");
+            this.mainForm.GetLogger().LogDebug("зареждане на конфигурацията - начало", 5);
 
-            this.mainForm.GetLogger().LogDebug("зареждане на общата конфигурация");
+            this.mainForm.GetLogger().LogDebug("зареждане на общата конфигурация", 5);
             this.SetStatusText("Зареждане на конфигурацията...");
 
             if (this.crmManagerConfig == null)
@@ -302,7 +302,7 @@ namespace selvano
                 }
             }
 
-            this.mainForm.GetLogger().LogDebug("зареждане на конфигурацията на роля");
+            this.mainForm.GetLogger().LogDebug("зареждане на конфигурацията на роля", 5);
             this.SetStatusText("Зареждане на конфигурацията на роля...");
 
             if (this.crmManagerRoleConfig == null)
@@ -355,7 +355,7 @@ namespace selvano
 
 
             SetStatusText("");
-            this.mainForm.GetLogger().LogDebug("зареждане на конфигурацията - край");
+            this.mainForm.GetLogger().LogDebug("зареждане на конфигурацията - край", 5);
         }
 
         /// <summary>
@@ -367,7 +367,7 @@ namespace selvano
         /// </summary>
         private void CreateSubControls()
         {
-            this.mainForm.GetLogger().LogDebug("създаване на модулите - начало");
+            this.mainForm.GetLogger().LogDebug("създаване на модулите - начало", 5);
             this.SetStatusText("Създаване на CRM модулите...");
 
             this.DailyActivityPage.Visible = this.crmManagerRoleConfig.DailyActivityPage_Enabled;
@@ -379,12 +379,12 @@ namespace selvano
             this.p3Create.Enabled = true;
             this.pCreationFinished.Enabled = true;
 
-            this.mainForm.GetLogger().LogDebug("създаване на модулите - край");
+            this.mainForm.GetLogger().LogDebug("създаване на модулите - край", 5);
         }
 
         private void InitSubControls()
         {
-            this.mainForm.GetLogger().LogDebug("инициализация на модулите - начало");
+            this.mainForm.GetLogger().LogDebug("инициализация на модулите - начало", 5);
             this.SetStatusText("");
 
             if (this.crmManagerRoleConfig.DailyActivityPage_Enabled)
@@ -405,12 +405,12 @@ namespace selvano
                 return;
             }
             this.RibbonControl_SelectedPageChanged(null, null);
-            this.mainForm.GetLogger().LogDebug("инициализация на модулите - край");
+            this.mainForm.GetLogger().LogDebug("инициализация на модулите - край", 5);
         }
 
         private void RefillDailyActionsControl()
         {
-            this.mainForm.GetLogger().LogDebug(string.Format("опресняване на дневните активности"));
+            this.mainForm.GetLogger().LogDebug(string.Format("опресняване на дневните активности"), 5);
             this.dailyActionsControl.SetFiltersDockPanelVisibility(this.btnDailyActivityFilterByEmployee.Down);
 
             ActionsControlCommandTypes commandType = ActionsControlCommandTypes.ShowUncompleted;
@@ -436,18 +436,18 @@ namespace selvano
                 // The combo is filled in the constructor and starts on its first item, so
                 // EditValue is expected to be a PeriodFilterItem here.
                 PeriodFilterItem  dailyActivityPeriodBack = this.dailyActivityPeriodBack.EditValue as PeriodFilterItem;
-                if (dailyActivityPeriodBack.ItemType == PeriodFilterItemTypes.AllTime)
+                if (dailyActivityPeriodBack.ItemType == PeriodFilterItemTypes.All)
                 {
                     // A very large month count goes together with ListAll for the all-time choice.
                     elr.MonthsBack = 9999999;
                     elr.RestrictionType = AldedorEnumsAldedorListRestrictions.ListAll;
                 }
-                if (dailyActivityPeriodBack.ItemType == PeriodFilterItemTypes.MonthsBack)
+                if (dailyActivityPeriodBack.ItemType == PeriodFilterItemTypes.Month)
                 {
                     elr.MonthsBack = dailyActivityPeriodBack.MonthsBack;
                     elr.RestrictionType = AldedorEnumsAldedorListRestrictions.ListLastMonths;
                 }
-                if (dailyActivityPeriodBack.ItemType == PeriodFilterItemTypes.Custom)
+                if (dailyActivityPeriodBack.ItemType == PeriodFilterItemTypes.FromDateToDate)
                 {
                     // A custom period sends explicit begin and end dates, and the month count is
                     // zeroed.
@@ -461,17 +461,17 @@ namespace selvano
             // The "mine" flag and the by-employee flag come from the same exclusive button group
             // (GroupIndex 123), so at most one of them is down.
             this.dailyActionsControl.TryRefillAll(commandType, this.BtnDailyActivityFilterMine.Down, this.btnDailyActivityFilterByEmployee.Down, elr);
-            this.mainForm.GetLogger().LogDebug("опресняване на дневните активности - край");
+            this.mainForm.GetLogger().LogDebug("опресняване на дневните активности - край", 5);
         }
 
         private void RefillPlannerControl(bool DontMindAutorefreshDelay)
         {
-            this.mainForm.GetLogger().LogDebug(string.Format("опресняване на календара, DontMindAutorefreshDelay: {0}", DontMindAutorefreshDelay.ToString()));
+            this.mainForm.GetLogger().LogDebug(string.Format("опресняване на календара, DontMindAutorefreshDelay: {0}", DontMindAutorefreshDelay.ToString()), 5);
 
             this.PlannerControl.Refill();
 
             this.PlannerPageLastRefreshMoment = DateTime.Now;
-            this.mainForm.GetLogger().LogDebug("опресняване на календара - край");
+            this.mainForm.GetLogger().LogDebug("опресняване на календара - край", 5);
         }
 
         /// <summary>
@@ -540,10 +540,10 @@ namespace selvano
 
         private void RefillActionListControl(bool DontMindAutorefreshDelay)
         {
-            this.mainForm.GetLogger().LogDebug(string.Format("опресняване на action lists, DontMindAutorefreshDelay: {0}", DontMindAutorefreshDelay.ToString()));
+            this.mainForm.GetLogger().LogDebug(string.Format("опресняване на action lists, DontMindAutorefreshDelay: {0}", DontMindAutorefreshDelay.ToString()), 5);
 
             
-            this.mainForm.GetLogger().LogDebug("опресняване на action lists - край");
+            this.mainForm.GetLogger().LogDebug("опресняване на action lists - край", 5);
         }
 
         private void DisableCommands()
@@ -734,9 +734,9 @@ namespace selvano
         {
             this.StartupTimer.Enabled = false;
 
-            this.mainForm.GetLogger().LogDebug("стартиране...");
+            this.mainForm.GetLogger().LogDebug("стартиране...", 5);
 
-            this.mainForm.GetLogger().LogDebug("зареждане на конфигурацията");
+            this.mainForm.GetLogger().LogDebug("зареждане на конфигурацията", 5);
             this.TryLoadPersonalConfig();
 
             try
@@ -1384,9 +1384,9 @@ namespace selvano
             PeriodFilterItem pfi1 = this.dailyActivityPeriodBack.EditValue as PeriodFilterItem;
             if (pfi1 == null) { return; }
 
-            if (pfi1.ItemType == PeriodFilterItemTypes.Custom)
+            if (pfi1.ItemType == PeriodFilterItemTypes.FromDateToDate)
             {
-                PeriodFilterItem pfi2 = new PeriodFilterItem() { ItemType = PeriodFilterItemTypes.Custom, BegDate = pfi1.BegDate, EndDate = pfi1.EndDate };
+                PeriodFilterItem pfi2 = new PeriodFilterItem() { ItemType = PeriodFilterItemTypes.FromDateToDate, BegDate = pfi1.BegDate, EndDate = pfi1.EndDate };
 
                 using (PeriodFilterItemEditor1 pfie = new PeriodFilterItemEditor1(pfi1))
                 {

@@ -18,7 +18,7 @@ namespace selvano {
         private ActionsControlCommandTypes refillCommand;
         private bool showMineOnly;
         private bool filterByResponsableEmployees;
-        private EnolaListRestriction listRestrictions;
+        private AldedorListRestriction listRestrictions;
         private bool filtersDockPanelVisibility;
         private bool previewVisible;
         private bool inAdminMode;
@@ -393,7 +393,7 @@ namespace selvano {
             FiltersDockPanel.Visibility = Visible ? DevExpress.XtraBars.Docking.DockVisibility.Visible : DevExpress.XtraBars.Docking.DockVisibility.Hidden;
         }
 
-        public void TryRefillAll(ActionsControlCommandTypes Command, bool ShowMineOnly, bool FilterByResponsableEmployees, EnolaListRestriction ListRestrictions) {
+        public void TryRefillAll(ActionsControlCommandTypes Command, bool ShowMineOnly, bool FilterByResponsableEmployees, AldedorListRestriction ListRestrictions) {
             try {
                 // The filter fields are stored before the refill so TryRefill can read them. They
                 // persist for later refills in the same mode.

@@ -82,13 +82,13 @@ namespace selvano
                     // practical limit for the All choice.
                     list_restriction.MonthsBack = 99999999;
                 }
-                else if (item.ItemType == PeriodFilterItemTypes.PeriodBehind)
+                else if (item.ItemType == PeriodFilterItemTypes.Month)
                 {
                     list_restriction.RestrictionType = AldedorEnumsAldedorListRestrictions.Until;
                     list_restriction.RestrictionScope = AldedorEnumsAldedorListScope.Any;
                     list_restriction.MonthsBack = item.MonthsBack;
                 }
-                else if (item.ItemType == PeriodFilterItemTypes.PeriodInFuture)
+                else if (item.ItemType == PeriodFilterItemTypes.FromDateToDate)
                 {
                     list_restriction.RestrictionType = AldedorEnumsAldedorListRestrictions.Between;
                     list_restriction.RestrictionScope = AldedorEnumsAldedorListScope.Any;

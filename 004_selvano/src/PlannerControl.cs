@@ -332,7 +332,7 @@ namespace selvano
                         mainForm.GetLogger().LogError(String.Format("Вътрешна грешка (AppointmentEditForm.LoadAction) - сървъра не върна резултат (1)"), true);
                         return false;
                     }
-                    if (this.mainForm.GetLogger().LogEnolaResponse("Извличане на информацията за планирано събитие", response.Log, true) > 0)
+                    if (this.mainForm.GetLogger().LogAldedorResponse("Извличане на информацията за планирано събитие", response.Log, true) > 0)
                         return false;
                     if (response.Container == null)
                     {

@@ -189,7 +189,7 @@ namespace dordania {
                     return;
                 }
 
-                if(mainForm.GetLogger().LogEnolaResponse("Зареждане на данните за документа", result.Log, true) > 0) {
+                if(mainForm.GetLogger().LogAldedorResponse("Зареждане на данните за документа", result.Log, true) > 0) {
                     return;
                 }
 
@@ -269,7 +269,7 @@ namespace dordania {
                         return;
                     }
 
-                    if(mainForm.GetLogger().LogEnolaResponse("Зареждане на данните за документа", res.Log, true) > 0) {
+                    if(mainForm.GetLogger().LogAldedorResponse("Зареждане на данните за документа", res.Log, true) > 0) {
                         return;
                     }
 
@@ -310,7 +310,7 @@ namespace dordania {
                         return;
                     }
 
-                    if(mainForm.GetLogger().LogEnolaResponse("Опресняване на списъците", result.Log, true) > 0) {
+                    if(mainForm.GetLogger().LogAldedorResponse("Опресняване на списъците", result.Log, true) > 0) {
                         return;
                     }
 
@@ -411,7 +411,7 @@ namespace dordania {
                         return;
                     }
 
-                    if(mainForm.GetLogger().LogEnolaResponse("", res.Log, true) > 0) {
+                    if(mainForm.GetLogger().LogAldedorResponse("", res.Log, true) > 0) {
                         return;
                     }
                 }
@@ -444,7 +444,7 @@ namespace dordania {
                         return;
                     }
 
-                    if(mainForm.GetLogger().LogEnolaResponse("", res.Log, true) > 0) {
+                    if(mainForm.GetLogger().LogAldedorResponse("", res.Log, true) > 0) {
                         return;
                     }
                 }
@@ -473,7 +473,7 @@ namespace dordania {
                         return;
                     }
 
-                    if(mainForm.GetLogger().LogEnolaResponse("Закриване на поръчка за доставка", res.Log, true) > 0) {
+                    if(mainForm.GetLogger().LogAldedorResponse("Закриване на поръчка за доставка", res.Log, true) > 0) {
                         return;
                     }
                 }
@@ -511,7 +511,7 @@ namespace dordania {
                         throw new PassException();
                     }
 
-                    if(mainForm.GetLogger().LogEnolaResponse("Зареждане на списъците с документи", doResponse.Log, true) > 0) {
+                    if(mainForm.GetLogger().LogAldedorResponse("Зареждане на списъците с документи", doResponse.Log, true) > 0) {
                         throw new PassException();
                     }
 

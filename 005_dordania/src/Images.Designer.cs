@@ -298,5 +298,71 @@ namespace dordania {
                 return ((System.Drawing.Bitmap)(ResourceManager.GetObject("User", resourceCulture)));
             }
         }
+
+        internal static System.Drawing.Bitmap accInvoice16 {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("accInvoice16", resourceCulture)));
+            }
+        }
+
+        internal static System.Drawing.Bitmap accMinus16 {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("accMinus16", resourceCulture)));
+            }
+        }
+
+        internal static System.Drawing.Bitmap accPlus16 {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("accPlus16", resourceCulture)));
+            }
+        }
+
+        internal static System.Drawing.Bitmap anydesk_16 {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("anydesk_16", resourceCulture)));
+            }
+        }
+
+        internal static System.Drawing.Bitmap edit_48 {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("edit_48", resourceCulture)));
+            }
+        }
+
+        internal static System.Drawing.Bitmap menuAcc16 {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("menuAcc16", resourceCulture)));
+            }
+        }
+
+        internal static System.Drawing.Bitmap minus32 {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("minus32", resourceCulture)));
+            }
+        }
+
+        internal static System.Drawing.Bitmap plus32 {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("plus32", resourceCulture)));
+            }
+        }
+
+        internal static System.Drawing.Bitmap print32 {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("print32", resourceCulture)));
+            }
+        }
+
+        internal static System.Drawing.Bitmap print48 {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("print48", resourceCulture)));
+            }
+        }
+
+        internal static System.Drawing.Bitmap send_email_50 {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("send_email_50", resourceCulture)));
+            }
+        }
     }
 }

@@ -92,9 +92,9 @@ namespace dordania
                         return;
                     }
 
-                    // A positive result from LogEnolaResponse means the service reported problems.
+                    // A positive result from LogAldedorResponse means the service reported problems.
                     // The method then returns early, so the grid keeps its previous rows.
-                    if (mainForm.GetLogger().LogEnolaResponse(
+                    if (mainForm.GetLogger().LogAldedorResponse(
                         "Опресняване на списъците",
                         response.Log, true) > 0)
                         return;
@@ -144,7 +144,7 @@ namespace dordania
                         return;
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse(
+                    if (mainForm.GetLogger().LogAldedorResponse(
                         "Опресняване на списъците",
                         response.Log, true) > 0)
                         return;

@@ -163,9 +163,9 @@ namespace dordania {
                     return;
                 }
 
-                // A positive result from LogEnolaResponse is treated as errors already reported to
+                // A positive result from LogAldedorResponse is treated as errors already reported to
                 // the user, and processing stops.
-                if(mainForm.GetLogger().LogEnolaResponse("Запис на артикул", res.Log, true) > 0) {
+                if(mainForm.GetLogger().LogAldedorResponse("Запис на артикул", res.Log, true) > 0) {
                     return;
                 }
 
@@ -302,7 +302,7 @@ namespace dordania {
                     return;
                 }
 
-                if(mainForm.GetLogger().LogEnolaResponse("Зареждане на наличностите", res.Log, true) > 0) {
+                if(mainForm.GetLogger().LogAldedorResponse("Зареждане на наличностите", res.Log, true) > 0) {
                     return;
                 }
 
@@ -404,7 +404,7 @@ namespace dordania {
                     return;
                 }
 
-                if(mainForm.GetLogger().LogEnolaResponse("Зареждане на складовите локации", res.Log, true) > 0) {
+                if(mainForm.GetLogger().LogAldedorResponse("Зареждане на складовите локации", res.Log, true) > 0) {
                     return;
                 }
 
@@ -728,7 +728,7 @@ namespace dordania {
                         return;
                     }
 
-                    if(mainForm.GetLogger().LogEnolaResponse("Зареждане на документа", res.Log, true) > 0) {
+                    if(mainForm.GetLogger().LogAldedorResponse("Зареждане на документа", res.Log, true) > 0) {
                         return;
                     }
 
@@ -811,7 +811,7 @@ namespace dordania {
                         return;
                     }
 
-                    if(mainForm.GetLogger().LogEnolaResponse("Зареждане на документа", res.Log, true) > 0) {
+                    if(mainForm.GetLogger().LogAldedorResponse("Зареждане на документа", res.Log, true) > 0) {
                         return;
                     }
 
@@ -888,6 +888,12 @@ namespace dordania {
 
         private void xtraTabControl2_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e) {
             RefillSelectedInventoryTab();
+        }
+
+        private void xtraTabControl2_CloseButtonClick(object sender, EventArgs e) {
+            // A closed report tab is only hidden; the next report shows it again.
+            ((DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)e).Page.PageVisible = false;
+            xtraTabControl2.SelectedTabPage = xtraTabPage1;
         }
 
         private void processEdit_ButtonClick(object sender, ButtonPressedEventArgs e) {

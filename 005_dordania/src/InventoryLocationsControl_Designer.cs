@@ -84,10 +84,10 @@ namespace dordania {	public class InventoryLocationsControl : DevExpress.XtraEdi
 					// Each early return below leaves the binding source unchanged, so the grid
 					// keeps showing the previous list when the call fails or returns nothing.
 					if (response == null) { mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true); return; }
-					// A positive result from LogEnolaResponse stops the refresh before the item
+					// A positive result from LogAldedorResponse stops the refresh before the item
 					// list is read, so a response that carries log entries counting above zero is
 					// never bound.
-					if (mainForm.GetLogger().LogEnolaResponse("Опресняване на наличността по адреси", response.Log, true) > 0) return;
+					if (mainForm.GetLogger().LogAldedorResponse("Опресняване на наличността по адреси", response.Log, true) > 0) return;
 					if (response.InventoryLocationItems == null) { mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true); return; }
 					locationInventoryBindingSource.DataSource = response.InventoryLocationItems;
 				}

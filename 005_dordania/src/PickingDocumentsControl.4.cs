@@ -222,7 +222,7 @@ namespace dordania
                 // module. In any other usage no menu opens.
                 case PickingDocumentHistoryStatusTypes.fullReserved:
                     
-                    if (pickingDocumentsControlUsage == PickingDocumentsControlUsageTypes.InWarehouse)
+                    if (pickingDocumentsControlUsage == PickingDocumentsControlUsageTypes.InWarehouseManager)
                     {
                         Process4Popup.ShowPopup(Cursor.Position);
                     }

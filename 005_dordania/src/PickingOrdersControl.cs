@@ -304,9 +304,9 @@ namespace dordania
                     return;
                 }
 
-                // A positive count from LogEnolaResponse means the server reported problems, which
+                // A positive count from LogAldedorResponse means the server reported problems, which
                 // have already been shown; the list is left unchanged.
-                if (mainForm.GetLogger().LogEnolaResponse("Опресняване на списъците", res.Log, true) > 0)
+                if (mainForm.GetLogger().LogAldedorResponse("Опресняване на списъците", res.Log, true) > 0)
                     return;
 
                 if (res.PickingOrderItems == null)
@@ -414,7 +414,7 @@ namespace dordania
                         return;
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Опресняване на съдържанието на документ", res.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Опресняване на съдържанието на документ", res.Log, true) > 0)
                         return;
 
                     if (res.PickingOrderContainer == null)
@@ -515,7 +515,7 @@ namespace dordania
                         return;
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Резервиране", res.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Резервиране", res.Log, true) > 0)
                         return;
 
                     Refill();
@@ -551,7 +551,7 @@ namespace dordania
                         return;
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Резервиране", res.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Резервиране", res.Log, true) > 0)
                         return;
                 }
                 // The reload runs after the using block, so the service client is already disposed
@@ -588,7 +588,7 @@ namespace dordania
                         return;
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Резервиране", res.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Резервиране", res.Log, true) > 0)
                         return;
                 }
                 Refill();
@@ -623,7 +623,7 @@ namespace dordania
                         return;
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Резервиране", res.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Резервиране", res.Log, true) > 0)
                         return;
                 }
                 Refill();

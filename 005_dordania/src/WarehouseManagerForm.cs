@@ -68,17 +68,17 @@ namespace dordania
                 DateTime endDate = DateTime.MinValue;
                 PeriodFilterItem pfi = backDDEdit.EditValue as PeriodFilterItem;
 
-                // Resolves the period editor into Refill arguments. BackAllTime passes 9999999
-                // months so that no age limit applies. BackMonth passes its MonthsBack value.
-                // BackCustom passes 0 months and its own begin and end dates. Any other item type
+                // Resolves the period editor into Refill arguments. All passes 9999999
+                // months so that no age limit applies. Month passes its MonthsBack value.
+                // FromDateToDate passes 0 months and its own begin and end dates. Any other item type
                 // keeps the default of 1 month with both dates at DateTime.MinValue.
-                if (pfi.ItemType == PeriodFilterItemTypes.BackAllTime)
+                if (pfi.ItemType == PeriodFilterItemTypes.All)
                     iMonthsForFilter = 9999999;
 
-                if (pfi.ItemType == PeriodFilterItemTypes.BackMonth)
+                if (pfi.ItemType == PeriodFilterItemTypes.Month)
                     iMonthsForFilter = pfi.MonthsBack;
 
-                if (pfi.ItemType == PeriodFilterItemTypes.BackCustom)
+                if (pfi.ItemType == PeriodFilterItemTypes.FromDateToDate)
                 {
                     iMonthsForFilter = 0;
                     begDate = pfi.BegDate;
@@ -179,13 +179,13 @@ namespace dordania
 
                 // Same period mapping as for delivery documents: all time is 9999999 months, a
                 // custom range is 0 months plus explicit dates, and any other type keeps 1 month.
-                if (pfi.ItemType == PeriodFilterItemTypes.BackAllTime)
+                if (pfi.ItemType == PeriodFilterItemTypes.All)
                     iMonthsForFilter = 9999999;
 
-                if (pfi.ItemType == PeriodFilterItemTypes.BackMonth)
+                if (pfi.ItemType == PeriodFilterItemTypes.Month)
                     iMonthsForFilter = pfi.MonthsBack;
 
-                if (pfi.ItemType == PeriodFilterItemTypes.BackCustom)
+                if (pfi.ItemType == PeriodFilterItemTypes.FromDateToDate)
                 {
                     iMonthsForFilter = 0;
                     begDate = pfi.BegDate;
@@ -261,13 +261,13 @@ namespace dordania
                 PeriodFilterItem pfi = backPDEdit.EditValue as PeriodFilterItem;
 
                 // Same period mapping as the other lists, read from backPDEdit.
-                if (pfi.ItemType == PeriodFilterItemTypes.BackAllTime)
+                if (pfi.ItemType == PeriodFilterItemTypes.All)
                     iMonthsForFilter = 9999999;
 
-                if (pfi.ItemType == PeriodFilterItemTypes.BackMonth)
+                if (pfi.ItemType == PeriodFilterItemTypes.Month)
                     iMonthsForFilter = pfi.MonthsBack;
 
-                if (pfi.ItemType == PeriodFilterItemTypes.BackCustom)
+                if (pfi.ItemType == PeriodFilterItemTypes.FromDateToDate)
                 {
                     iMonthsForFilter = 0;
                     begDate = pfi.BegDate;

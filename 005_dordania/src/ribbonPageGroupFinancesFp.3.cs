@@ -149,7 +149,7 @@ namespace dordania
                         }
                         // A positive return is taken as errors in the response log, so the type
                         // list is not used.
-                        if (mainForm.GetLogger().LogEnolaResponse("Зареждане на типовете документи за доставка", response.Log, true) > 0)
+                        if (mainForm.GetLogger().LogAldedorResponse("Зареждане на типовете документи за доставка", response.Log, true) > 0)
                             return;
 
                         if (response.PdTypesByWarehouse == null)
@@ -293,11 +293,11 @@ namespace dordania
                 // The cast gives null for a missing or different edit value; reading ItemType then
                 // throws and the exception is logged below.
                 PeriodFilterItem timeV = backDOEdit.EditValue as PeriodFilterItem;
-                if (timeV.ItemType == PeriodFilterItemTypes.PeriodLast)
+                if (timeV.ItemType == PeriodFilterItemTypes.All)
                     monthsBack = 9999999;
-                if (timeV.ItemType == PeriodFilterItemTypes.PeriodMonth)
+                if (timeV.ItemType == PeriodFilterItemTypes.Month)
                     monthsBack = timeV.MonthsBack;
-                if (timeV.ItemType == PeriodFilterItemTypes.PeriodSelect)
+                if (timeV.ItemType == PeriodFilterItemTypes.FromDateToDate)
                 {
                     // For a selected period monthsBack is 0 and the explicit dates are passed; in
                     // the other cases both dates stay DateTime.MinValue.

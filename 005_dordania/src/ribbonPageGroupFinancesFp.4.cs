@@ -43,12 +43,12 @@ namespace dordania {
                 }
                 // Only a custom dates interval opens the editor. Preset periods go straight to the
                 // refill with their own dates.
-                if (periodFilterItem.ItemType == welnerio.Utils.PeriodFilterItemTypes.DatesInterval) {
+                if (periodFilterItem.ItemType == welnerio.Utils.PeriodFilterItemTypes.FromDateToDate) {
                     // A copy of the dates is taken before the editor opens, because the editor is
                     // given the same PeriodFilterItem instance the bar item holds. Any change it
                     // makes is on that instance.
                     welnerio.Utils.PeriodFilterItem customPeriod = (new welnerio.Utils.PeriodFilterItem() {
-                        ItemType = welnerio.Utils.PeriodFilterItemTypes.DatesInterval,
+                        ItemType = welnerio.Utils.PeriodFilterItemTypes.FromDateToDate,
                         BegDate = periodFilterItem.BegDate,
                         EndDate = periodFilterItem.EndDate
                     });
@@ -94,11 +94,11 @@ namespace dordania {
                 if (periodFilterItem == null) {
                     return;
                 }
-                if (periodFilterItem.ItemType == welnerio.Utils.PeriodFilterItemTypes.DatesInterval) {
+                if (periodFilterItem.ItemType == welnerio.Utils.PeriodFilterItemTypes.FromDateToDate) {
                     // Same snapshot as for delivery orders: the editor works on the shared
                     // instance, so the dates are copied first so they can be put back on cancel.
                     welnerio.Utils.PeriodFilterItem customPeriod = (new welnerio.Utils.PeriodFilterItem() {
-                        ItemType = welnerio.Utils.PeriodFilterItemTypes.DatesInterval,
+                        ItemType = welnerio.Utils.PeriodFilterItemTypes.FromDateToDate,
                         BegDate = periodFilterItem.BegDate,
                         EndDate = periodFilterItem.EndDate
                     });
@@ -120,11 +120,11 @@ namespace dordania {
                 if (periodFilterItem == null) {
                     return;
                 }
-                if (periodFilterItem.ItemType == welnerio.Utils.PeriodFilterItemTypes.DatesInterval) {
+                if (periodFilterItem.ItemType == welnerio.Utils.PeriodFilterItemTypes.FromDateToDate) {
                     // Same snapshot-and-restore as for the other period pickers, this time for
                     // picking orders.
                     welnerio.Utils.PeriodFilterItem customPeriod = (new welnerio.Utils.PeriodFilterItem() {
-                        ItemType = welnerio.Utils.PeriodFilterItemTypes.DatesInterval,
+                        ItemType = welnerio.Utils.PeriodFilterItemTypes.FromDateToDate,
                         BegDate = periodFilterItem.BegDate,
                         EndDate = periodFilterItem.EndDate
                     });
@@ -146,11 +146,11 @@ namespace dordania {
                 if (periodFilterItem == null) {
                     return;
                 }
-                if (periodFilterItem.ItemType == welnerio.Utils.PeriodFilterItemTypes.DatesInterval) {
+                if (periodFilterItem.ItemType == welnerio.Utils.PeriodFilterItemTypes.FromDateToDate) {
                     // Same snapshot-and-restore as for the other period pickers, this time for
                     // picking documents.
                     welnerio.Utils.PeriodFilterItem customPeriod = (new welnerio.Utils.PeriodFilterItem() {
-                        ItemType = welnerio.Utils.PeriodFilterItemTypes.DatesInterval,
+                        ItemType = welnerio.Utils.PeriodFilterItemTypes.FromDateToDate,
                         BegDate = periodFilterItem.BegDate,
                         EndDate = periodFilterItem.EndDate
                     });
@@ -479,11 +479,11 @@ namespace dordania {
                 if (periodFilterItem == null) {
                     return;
                 }
-                if (periodFilterItem.ItemType == welnerio.Utils.PeriodFilterItemTypes.DatesInterval) {
+                if (periodFilterItem.ItemType == welnerio.Utils.PeriodFilterItemTypes.FromDateToDate) {
                     // Same snapshot-and-restore as for the other period pickers, this time for
                     // shipments.
                     welnerio.Utils.PeriodFilterItem customPeriod = (new welnerio.Utils.PeriodFilterItem() {
-                        ItemType = welnerio.Utils.PeriodFilterItemTypes.DatesInterval,
+                        ItemType = welnerio.Utils.PeriodFilterItemTypes.FromDateToDate,
                         BegDate = periodFilterItem.BegDate,
                         EndDate = periodFilterItem.EndDate
                     });

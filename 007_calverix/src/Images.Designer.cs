@@ -17,6 +17,12 @@ namespace calverix {
             }
         }
 
+        internal static System.Drawing.Bitmap Add {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("Add", resourceCulture)));
+            }
+        }
+
         internal static System.Drawing.Bitmap AddCC {
             get {
                 return ((System.Drawing.Bitmap)(ResourceManager.GetObject("AddCC", resourceCulture)));
@@ -206,6 +212,12 @@ namespace calverix {
         internal static System.Drawing.Bitmap Pen_50 {
             get {
                 return ((System.Drawing.Bitmap)(ResourceManager.GetObject("Pen_50", resourceCulture)));
+            }
+        }
+
+        internal static System.Drawing.Bitmap Refresh {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("Refresh", resourceCulture)));
             }
         }
 

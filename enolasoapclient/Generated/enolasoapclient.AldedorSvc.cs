@@ -36,7 +36,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.AccountingsControlCommandTypes Command { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CompanyAccountingId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ForRoleKey { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.GetАccountingByCompanyIdReq GetАccountingByCompanyIdReq { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public object GetАccountingByCompanyIdReq { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ListType ListType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
@@ -71,6 +71,7 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public object AccountId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.AnalyticalFeatureContainer AnalyticalFeature { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int AnalyticalFeatureId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.AnalyticityContainer Analyticity { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object AnalyticityId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.AnalyticityControlCommandTypes Command { get; set; }
@@ -362,7 +363,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.DealTypeContainer> DealTypes { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.InvoiceReportCreateRes InvoiceReportCreateRes { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ProcedureLog Log { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Obligation Obligation { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ObligationContainer Obligation { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ObligationContainer> Obligations { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.UninvoicedObligationReportCreateRes UninvoicedObligationReportCreateRes { get; set; }
     }
@@ -392,7 +393,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class AccountablePersonAdvanceContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public object ReasonType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.AccountablePersonAdvanceReasonTypes ReasonType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ReasonTypeName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -406,7 +407,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class AccountablePersonContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public object AccountablePersonType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.AccountablePersonTypes AccountablePersonType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string AccountablePersonTypeName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -454,7 +455,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class AccountContainer
     {
         [global::System.Runtime.Serialization.DataMember] public string AccountCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object AccountId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int AccountId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object AccountName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int AnalyticityId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CompanyAccountingId { get; set; }
@@ -562,6 +563,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] correctiveAccountType,
     }
     [global::System.Runtime.Serialization.DataContract]
+    [global::System.Runtime.Serialization.KnownType(typeof(GlDealConfigActionMap))]
     public partial class ActionMap
     {
         [global::System.Runtime.Serialization.DataMember] public bool CanCancelCostdoc { get; set; }
@@ -740,10 +742,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] EXTERNAL,
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class AdditionalCommand
-    {
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class AddNew3PLCustomerWizardContainer
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ConfigTemplate ConfigTemplate { get; set; }
@@ -752,7 +750,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public bool IsNewCustomer { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int OperatorId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object OperatorName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Roles Roles { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.AddNew3PLCustomerWizardRoleContainer> Roles { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class AddNew3PLCustomerWizardRoleContainer
@@ -765,7 +763,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class AddNew3PLWarehouseWizardContainer
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ConfigTemplate ConfigTemplate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Roles Roles { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.AddNew3PLWarehouseWizardRoleContainer> Roles { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseGroupId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object WarehouseGroupName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WarehouseName WarehouseName { get; set; }
@@ -785,6 +783,8 @@ namespace enolasoapclient.AldedorSvc
     public partial class Agenda
     {
         [global::System.Runtime.Serialization.DataMember] public int Count { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PorNo { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Text { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class AgendaItem
@@ -824,6 +824,13 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] ByDateInterval,
         [global::System.Runtime.Serialization.EnumMember] Months,
         [global::System.Runtime.Serialization.EnumMember] DateInterval,
+        [global::System.Runtime.Serialization.EnumMember] LastMonths,
+        [global::System.Runtime.Serialization.EnumMember] DateTimeSpanByMonthsBacks,
+        [global::System.Runtime.Serialization.EnumMember] Monthsback,
+        [global::System.Runtime.Serialization.EnumMember] AllPeriod,
+        [global::System.Runtime.Serialization.EnumMember] Filtered,
+        [global::System.Runtime.Serialization.EnumMember] MAX_COUNT,
+        [global::System.Runtime.Serialization.EnumMember] DatesBetweenInclusive,
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum AldedorEnumsAldedorListScope
@@ -849,23 +856,26 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] done,
         [global::System.Runtime.Serialization.EnumMember] cancel,
         [global::System.Runtime.Serialization.EnumMember] esAll,
+        [global::System.Runtime.Serialization.EnumMember] Org,
+        [global::System.Runtime.Serialization.EnumMember] Unactive,
     }
     [global::System.Runtime.Serialization.DataContract]
+    [global::System.Runtime.Serialization.KnownType(typeof(EnolaListRestriction))]
     public partial class AldedorListRestriction
     {
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime BegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime EndDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.AldedorListRestrictionFilterCondition> FilterConditions { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int MonthsBack { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ProcessIndexParts ProcessIndexParts { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<string> ProcessIndexParts { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.AldedorEnumsAldedorListScope RestrictionScope { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.AldedorEnumsAldedorListRestrictions RestrictionType { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class AldedorListRestrictionFilterCondition
     {
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.AldedorListRestriction FieldName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.AldedorListRestriction FieldValue { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string FieldName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string FieldValue { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class AllowedDdTypes
@@ -886,10 +896,12 @@ namespace enolasoapclient.AldedorSvc
     {
     }
     [global::System.Runtime.Serialization.DataContract]
+    [global::System.Runtime.Serialization.KnownType(typeof(PickingDocumentDocumentTypeByWarehouseContainer))]
     public partial class AllowedPdType
     {
     }
     [global::System.Runtime.Serialization.DataContract]
+    [global::System.Runtime.Serialization.KnownType(typeof(PickingOrderDocumentTypeByWarehouseContainer))]
     public partial class AllowedPoType
     {
     }
@@ -943,6 +955,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class AnalyticalFeatureContainer
     {
         [global::System.Runtime.Serialization.DataMember] public int Accuracy { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int AnalyticalFeatureId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object AnalyticityName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
     }
@@ -989,11 +1002,6 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ApplyAlternativeScheduleRequest
     {
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class ArchiveDocuments
-    {
-        public virtual object GetBarItemVisibility() {  return default; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ArchiveNdocReq
@@ -1065,7 +1073,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public bool HasTemperatureConditions { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int HumidityPercentMax { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int HumidityPercentMin { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object InterfaceId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string InterfaceId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string InterfaceName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsDeleted { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsService { get; set; }
@@ -1075,19 +1083,19 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string RowIndex { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShelfDays { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int TemperatureMax { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object TemperatureMeasurementUnitId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int? TemperatureMeasurementUnitId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string TemperatureMeasurementUnitName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int TemperatureMin { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Usr3 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Volume { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int VolumeAccuracy { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object VolumeMeasurementUnitId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int? VolumeMeasurementUnitId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string VolumeMeasurementUnitName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseGroupId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ArticleWarehouseParameterContainer> WarehouseParameters { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Weight { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WeightAccuracy { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object WeightMeasurementUnitId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int? WeightMeasurementUnitId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string WeightMeasurementUnitName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -1280,7 +1288,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class ArticleWarehouseParameterContainer
     {
         [global::System.Runtime.Serialization.DataMember] public int AdditionalMeasurementUnitAccuracy { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object AdditionalMeasurementUnitId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int AdditionalMeasurementUnitId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasAdditionalMeasurementUnitOnEnter { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasAdditionalMeasurementUnitOnExit { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasExpieryDate { get; set; }
@@ -1354,8 +1362,8 @@ namespace enolasoapclient.AldedorSvc
     public partial class AttachmentContent
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.AttachmentFileTypes AttachmentType { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int Content { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object FileNameExt { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public byte[] Content { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string FileNameExt { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum AttachmentFileTypes
@@ -1381,7 +1389,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class BanInfo
     {
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Items Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SbpSubjectBanInfoItem> Items { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum BankAccountTypes
@@ -1396,11 +1404,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class Banks
     {
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Items Items { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class BankStatment
-    {
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SbpSubjectBankInfoItem> Items { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class BankStatmentContainer
@@ -1420,7 +1424,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class BankStatmentItemContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public object TransactionType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.BankStatmentItemTransactionTypes TransactionType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string TransactionTypeName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -1444,16 +1448,10 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class BrandedService
     {
-        [global::System.Runtime.Serialization.DataMember] public object Code { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Code { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object Description { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object MoreInfoUri { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Name { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class BrandedServices
-    {
-        public virtual void Add(global::enolasoapclient.AldedorSvc.BrandedService p0) {  }
-        public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WhereItem> Where(global::System.Delegate p0) {  return default; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
     }
     public delegate void BRIRENEX_CDWarehouseControlCompletedEventHandler(object sender, global::enolasoapclient.AldedorSvc.BRIRENEX_CDWarehouseControlCompletedEventArgs e);
     [global::System.Runtime.Serialization.DataContract]
@@ -1483,7 +1481,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CDWarehouseControlCommandTypes Command { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CountryCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.GetRoadCourseLupShipmentLinkContainerReq GetRoadCourseLupShipmentLinkContainerReq { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.EnolaListRestriction ListRestrictions { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.AldedorListRestriction ListRestrictions { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int LupId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.NE_CdwCourseExpedatePauseBackReq NE_CdwCourseExpedatePauseBackReq { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.NE_CdwCourseExpedatePauseReq NE_CdwCourseExpedatePauseReq { get; set; }
@@ -2089,7 +2087,7 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Log Log { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ShipmentBlockingContainer> ShipmentBlockings { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentPeerInfoList ShipmentPeerInfoList { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ShipmentPeerInfo> ShipmentPeerInfoList { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ShipmentContainer> Shipments { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentsGetRes ShipmentsGetRes { get; set; }
     }
@@ -2196,7 +2194,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.TransportUnitContainer TransportUnit { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int TransportUnitId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.TransportUnitTypeContainer TransportUnitType { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object TransportUnitTypeId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string TransportUnitTypeId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class BRIRENEX_ShipmentTransportUnitsControlResponse
@@ -2215,10 +2213,10 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class BrirenexAvioRoleConfigProfile
     {
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.AllowedFinanceCentersId> AllowedFinanceCentersIds { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CompanyId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<int> AllowedFinanceCentersIds { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CompanyId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ServiceGroupId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ServiceGroupId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentDestinations ShipmentDestinations { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -2249,6 +2247,12 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int BrirenexModuleId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
+    public partial class BrirenexPersonPreference
+    {
+        [global::System.Runtime.Serialization.DataMember] public int ConfigId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int PersonId { get; set; }
+    }
+    [global::System.Runtime.Serialization.DataContract]
     public enum BrirenexPickingDocumentConsolidationPolicyTypes
     {
         [global::System.Runtime.Serialization.EnumMember] ManyDocumentsManyClients,
@@ -2259,16 +2263,16 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class BrirenexRoleConfig
     {
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CDProfiles CDProfiles { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.CdBrirenexRoleProfile> CDProfiles { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ConfigManagers ConfigManagers { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.PersonPreferences PersonPreferences { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.BrirenexPersonPreference> PersonPreferences { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Profiles Profiles { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class BrirenexRoleProfile
     {
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<int> AllowedFinanceCentersIds { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CdWarehouseId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CdWarehouseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.IndexFilterItem> CFilters { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.IndexValueFilterItem CFormatters { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CompanyId { get; set; }
@@ -2279,11 +2283,11 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int DefaultFinanceCenterId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.EDIProfile EDIProfile { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string FolderOu { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Id { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int? Id { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.IncomeOt IncomeOt { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.IndexFilterItem> S1Filters { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ServiceGroupId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ServiceGroupId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.IndexFilterItem> SFilters { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SFilters2Item> SFilters2 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentDestinations ShipmentDestinations { get; set; }
@@ -2297,10 +2301,10 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class BrirenexSeaRoleConfigProfile
     {
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.AllowedFinanceCentersId> AllowedFinanceCentersIds { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CompanyId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<int> AllowedFinanceCentersIds { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CompanyId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ServiceGroupId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ServiceGroupId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentDestinations ShipmentDestinations { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -2335,6 +2339,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class BullshitsSelectReq
     {
+        [global::System.Runtime.Serialization.DataMember] public int CompanyId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Lang { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool MakeExcelBytes { get; set; }
     }
@@ -2349,7 +2354,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int CaId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ExNoteHardCopyProp> ExNoteHardCopyProps { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.InvoiceHardCopyProp> InvoiceHardCopyProps { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.PenaltyDocsConfigItem> PenaltyDocsConfig { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.GlPenaltyDocConfig> PenaltyDocsConfig { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum CallListControlCommandTypes
@@ -2391,12 +2396,12 @@ namespace enolasoapclient.AldedorSvc
     {
     }
     [global::System.Runtime.Serialization.DataContract]
-    public enum CallListItemNegativeResult
+    public partial class CallListItemNegativeResult
     {
-        [global::System.Runtime.Serialization.EnumMember] NegativeResultDescription,
-        [global::System.Runtime.Serialization.EnumMember] CloseItem,
-        [global::System.Runtime.Serialization.EnumMember] DontCallTillDate,
-        [global::System.Runtime.Serialization.EnumMember] NegativeDestinations,
+        [global::System.Runtime.Serialization.DataMember] public bool CloseItem { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DontCallTillDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.CallListItemDestination> NegativeDestinations { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string NegativeResultDescription { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CallListSourceContainer
@@ -2452,7 +2457,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CashOrBankAccountContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public object BankAccountType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.BankAccountTypes BankAccountType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string BankAccountTypeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CashOrBankAccountId { get; set; }
     }
@@ -2471,13 +2476,14 @@ namespace enolasoapclient.AldedorSvc
     public partial class CdBrirenexRoleProfile
     {
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<int> AllowedFinanceCentersIds { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CdWarehouseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CompanyId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CostOt CostOt { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DefaultCurrencyCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int DefaultFinanceCenterId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string FolderOu { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.IncomeOt IncomeOt { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ServiceGroupId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ServiceGroupId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CdConfigLoadReq
@@ -2664,10 +2670,6 @@ namespace enolasoapclient.AldedorSvc
     {
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class CDWarehouse : global::enolasoapclient.AldedorSvc.CDWarehouseContainer
-    {
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class CdWarehouseAccountingPeriodsGetReq
     {
         [global::System.Runtime.Serialization.DataMember] public int CdWarehouseId { get; set; }
@@ -2686,10 +2688,10 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string AddressResume { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string AddressSiteName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CDWarehouseId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CDWarehouseType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CDWarehouseTypes CDWarehouseType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CDWarehouseTypeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object OwnerId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int OwnerId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string OwnerName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -2792,6 +2794,10 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public bool HideShipmentEdit { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
+    public partial class CDWarehouses
+    {
+    }
+    [global::System.Runtime.Serialization.DataContract]
     public enum CDWarehouseStatus
     {
     }
@@ -2822,11 +2828,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public bool IsChatCreator { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class ChatAttendants
-    {
-        public virtual void Add(global::enolasoapclient.AldedorSvc.ChatAttendantContainer p0) {  }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class ChatContainer
     {
     }
@@ -2851,10 +2852,14 @@ namespace enolasoapclient.AldedorSvc
     public partial class ChatItemContainer
     {
         [global::System.Runtime.Serialization.DataMember] public string Body { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ChatAttendants ChatAttendants { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ChatAttendantContainer> ChatAttendants { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object ChatId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object RegByName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RegDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegDate { get; set; }
+    }
+    [global::System.Runtime.Serialization.DataContract]
+    public partial class ChatItemContainerChatAttendants
+    {
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CheckUacRuleRes : global::enolasoapclient.AldedorSvc.SecurityRuleResultContainer
@@ -3160,13 +3165,18 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public object Protocols { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
+    [global::System.Runtime.Serialization.KnownType(typeof(Protocol))]
     public partial class CodProtocol1DTO
     {
-        [global::System.Runtime.Serialization.DataMember] public object CodProtocol1Id { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CodProtocol1Id { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int? ConformedAt { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object DocNum { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CodProtocol1Types ProtocolType { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Shipments Shipments { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.CodProtocol1ShipmentDTO> Shipments { get; set; }
+    }
+    [global::System.Runtime.Serialization.DataContract]
+    public partial class CodProtocol1DTOShipments
+    {
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CodProtocol1ShipmentDTO
@@ -3181,19 +3191,19 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CodProtocol2DTO
     {
-        [global::System.Runtime.Serialization.DataMember] public object CodProtocol2Id { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CodProtocol2Id { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int? ConformedAt { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object Protocols { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CodProtocol3DTO
     {
-        [global::System.Runtime.Serialization.DataMember] public object CodProtocol3Id { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CodProtocol3Id { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CodRoleConfig
     {
-        [global::System.Runtime.Serialization.DataMember] public object CdWarehouseId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CdWarehouseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CdWarehouseName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.UIConfig UIConfig { get; set; }
     }
@@ -3555,7 +3565,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string AsRoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int BrirenexModuleId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.MdoControlActions Command { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SmtpEmployeeConfig Container { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Mdo Container { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.MdoPersonal ContainerPersonal { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CrmWeekCallListConfig CrmWeekCallListConfig { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CrmWeekCallListRoleConfig CrmWeekCallListRoleConfig { get; set; }
@@ -3690,7 +3700,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public object InvoiceOverdueAlertId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object L1Id { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object L2Id { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.EnolaListRestriction ListRestriction { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.AldedorListRestriction ListRestriction { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime NextNotificationDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
@@ -3711,7 +3721,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.InvoiceOverdueAlertHistory> InvoiceOverdueAlertHistory { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.InvoiceOverdueAlert> InvoiceOverdueAlerts { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ProcedureLog Log { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.LogL1Records LogL1Records { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.LogL1> LogL1Records { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object LogL2Records { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object LogL3Records { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.EDIPeer> Peers { get; set; }
@@ -3788,7 +3798,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.GroupContainer Group { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.GroupItem GroupItem { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ProcedureLog Log { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Persons Persons { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SubjectBrowserContainer> Persons { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SubjectBrowserContainer> SearchResults { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SubjectInspection> SubjectInspections { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SubjectParametersHistory SubjectParametersHistory { get; set; }
@@ -3822,7 +3832,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class COM_WinClientLogControlResponse
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ProcedureLog Log { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.LogRecords LogRecords { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WinClientLog> LogRecords { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum CommandTypes
@@ -3847,10 +3857,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] PERSONALEMAIL,
         [global::System.Runtime.Serialization.EnumMember] PERSONALSKYPE,
         [global::System.Runtime.Serialization.EnumMember] FAX,
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class Companies
-    {
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CompaniesForInvoice02SelectReq
@@ -3886,7 +3892,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SubjectParametersContainer Parameters { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.PromoteToCrmAccountRequest PromoteToCrmAccount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object Registration { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.RowIndexItem> RowIndex { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RowIndex { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int SubjectId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -3918,7 +3924,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CompanyPaymentConditionsAsSupplierSelectRes
     {
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.PaymentConditions PaymentConditions { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.TransportPaymentCondition> PaymentConditions { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class Conclusion
@@ -3927,11 +3933,11 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class Conclusions
     {
+        [global::System.Runtime.Serialization.DataMember] public string AssignedTo { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int Count { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class Config
-    {
+        [global::System.Runtime.Serialization.DataMember] public object DueDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Item { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PorNo { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ConfigManagers
@@ -3945,9 +3951,10 @@ namespace enolasoapclient.AldedorSvc
     {
     }
     [global::System.Runtime.Serialization.DataContract]
+    [global::System.Runtime.Serialization.KnownType(typeof(WarehoseConfigTemplate))]
     public partial class ConfigTemplate
     {
-        [global::System.Runtime.Serialization.DataMember] public object TemplateName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string TemplateName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum ConfigurationControlCommandTypes
@@ -4026,9 +4033,14 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string Container { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
+    [global::System.Runtime.Serialization.KnownType(typeof(WebApiRoleConfigWms))]
     public partial class ConfigWms
     {
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Warehouses Warehouses { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public object Warehouses { get; set; }
+    }
+    [global::System.Runtime.Serialization.DataContract]
+    public partial class ConfigWmsWarehouses
+    {
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class Connector : global::enolasoapclient.AldedorSvc.NDocConnectorDTO
@@ -4054,10 +4066,6 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SbpSubjectContact> Items { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Language { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class Container
-    {
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum ControlCommandTypes
@@ -4092,7 +4100,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CostdocAllSelectRes
     {
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.InvoicesId> InvoicesIds { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<int> InvoicesIds { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CostdocContainer
@@ -4106,7 +4114,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CostdocCreditNoteCreateReq
     {
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.DTO DTO { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public object DTO { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CostdocCreditNoteCreateRes
@@ -4115,10 +4123,13 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CostdocCreditNoteObligationDTO
     {
-        [global::System.Runtime.Serialization.DataMember] public object CourseId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object DealId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal AmountDc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CourseId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal CreditedAmountDc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int DealId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal DesiredAmountDc { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ObjectDescription { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ShipmentId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CostdocCreditNotePrepareReq
@@ -4128,7 +4139,24 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CostdocCreditNotePrepareRes
     {
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.DTO DTO { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CostdocCreditNotePrepareResDTO DTO { get; set; }
+    }
+    [global::System.Runtime.Serialization.DataContract]
+    public partial class CostdocCreditNotePrepareResDTO
+    {
+        [global::System.Runtime.Serialization.DataMember] public decimal Amount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime CreditNoteDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CreditNoteDocNum { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomerName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DocDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public object DocNum { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DocTypeCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.CostdocCreditNoteObligationDTO> Obligations { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.PrevCreditNote> PrevCreditNotes { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SupplierName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Total { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Vat { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CostdocEtlReq
@@ -4155,12 +4183,12 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CostdocProformaTypeContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public object CostdocProformaTypeId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CostdocProformaTypeId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CostdocTypeContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public object CostdocTypeId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CostdocTypeId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CostdocWriteOffReq
@@ -4172,14 +4200,9 @@ namespace enolasoapclient.AldedorSvc
     {
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class CostMassFormExec
-    {
-        public virtual object GetBarItemVisibility() {  return default; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class CostOt
     {
-        [global::System.Runtime.Serialization.DataMember] public object RowIndex { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RowIndex { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CountryContainer
@@ -4217,17 +4240,17 @@ namespace enolasoapclient.AldedorSvc
     public partial class CourierScheduleContainer
     {
         [global::System.Runtime.Serialization.DataMember] public string CollectionKey { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CourierName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CourierName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CourierScheduleId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object DateF { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object DateT { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DateF { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DateT { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DeliveryKey { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CourierScheduleCustomerRecord
     {
-        [global::System.Runtime.Serialization.DataMember] public object CustomerId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CustomerName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CustomerId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomerName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShipmentsCount { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -4245,7 +4268,7 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public string Caption2 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CarrierName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CourseId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CourseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RegPlate1 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RegPlate2 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int RegPlatesNumber { get; set; }
@@ -4253,7 +4276,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CourseActiveSelectRes
     {
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.CoursesId> CoursesIds { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<int> CoursesIds { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CourseCustomsLoadingAllowedGetReq
@@ -4321,13 +4344,13 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public object Obligations { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public enum CourseListFilter
+    public partial class CourseListFilter
     {
-        [global::System.Runtime.Serialization.EnumMember] ListRestrictionType,
-        [global::System.Runtime.Serialization.EnumMember] MonthsBack,
-        [global::System.Runtime.Serialization.EnumMember] BegDate,
-        [global::System.Runtime.Serialization.EnumMember] EndDate,
-        [global::System.Runtime.Serialization.EnumMember] CourseIndexList,
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime BegDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.IndexFilterItem> CourseIndexList { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime EndDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CourseListRestrictionTypes ListRestrictionType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int MonthsBack { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum CourseListRestrictionTypes
@@ -4397,10 +4420,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.Course> Courses { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class CoursesId
-    {
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class CourseStatrsChangeReq
     {
         [global::System.Runtime.Serialization.DataMember] public int CourseId { get; set; }
@@ -4416,25 +4435,25 @@ namespace enolasoapclient.AldedorSvc
     {
     }
     [global::System.Runtime.Serialization.DataContract]
-    public enum CreateCostdocOptions
+    public partial class CreateCostdocOptions
     {
-        [global::System.Runtime.Serialization.EnumMember] TypeId,
-        [global::System.Runtime.Serialization.EnumMember] DocNum,
-        [global::System.Runtime.Serialization.EnumMember] DocDate,
-        [global::System.Runtime.Serialization.EnumMember] CurrencyCode,
-        [global::System.Runtime.Serialization.EnumMember] FolderOu,
-        [global::System.Runtime.Serialization.EnumMember] ApId,
-        [global::System.Runtime.Serialization.EnumMember] CostdocProformasIds,
+        [global::System.Runtime.Serialization.DataMember] public int ApId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<int> CostdocProformasIds { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DocDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DocNum { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string FolderOu { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int TypeId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public enum CreateCostdocProformaOptions
+    public partial class CreateCostdocProformaOptions
     {
-        [global::System.Runtime.Serialization.EnumMember] TypeId,
-        [global::System.Runtime.Serialization.EnumMember] DocNum,
-        [global::System.Runtime.Serialization.EnumMember] DocDate,
-        [global::System.Runtime.Serialization.EnumMember] CurrencyCode,
-        [global::System.Runtime.Serialization.EnumMember] FolderOu,
-        [global::System.Runtime.Serialization.EnumMember] ApId,
+        [global::System.Runtime.Serialization.DataMember] public int ApId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DocDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DocNum { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string FolderOu { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int TypeId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CreateCourierConsolidationManualReq
@@ -4468,26 +4487,27 @@ namespace enolasoapclient.AldedorSvc
     {
     }
     [global::System.Runtime.Serialization.DataContract]
+    [global::System.Runtime.Serialization.KnownType(typeof(CreateAldedorExpressAPIRoleConfigReq))]
     public partial class CreateEnolaExpressAPIRoleConfigReq
     {
         [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public enum CreateInvoiceOptions
+    public partial class CreateInvoiceOptions
     {
-        [global::System.Runtime.Serialization.EnumMember] CurrencyCode,
-        [global::System.Runtime.Serialization.EnumMember] ExternalSystemName,
-        [global::System.Runtime.Serialization.EnumMember] ExternalSystemDocumentType,
-        [global::System.Runtime.Serialization.EnumMember] VatPercent,
-        [global::System.Runtime.Serialization.EnumMember] ApId,
-        [global::System.Runtime.Serialization.EnumMember] FolderOu,
+        [global::System.Runtime.Serialization.DataMember] public int ApId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ExternalSystemDocumentType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ExternalSystemName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string FolderOu { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal VatPercent { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public enum CreateProformaOptions
+    public partial class CreateProformaOptions
     {
-        [global::System.Runtime.Serialization.EnumMember] TypeId,
-        [global::System.Runtime.Serialization.EnumMember] CurrencyCode,
-        [global::System.Runtime.Serialization.EnumMember] FolderOu,
+        [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string FolderOu { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int TypeId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CreateRoadCourseReq
@@ -4602,7 +4622,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<int> EmailMessageIds { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<string> FilterByEmails { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool FilterByResponsableEmployees { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.EnolaListRestriction ListRestrictions { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.AldedorListRestriction ListRestrictions { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int NewResponsableEmployee { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object NewThreadMemeberId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object OfferId { get; set; }
@@ -4670,7 +4690,7 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.AttachmentBinary Attachment { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Log Log { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Relations Relations { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.DciRelationToCrmAccountContainer> Relations { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CRM_DwControlRequest
@@ -4820,6 +4840,10 @@ namespace enolasoapclient.AldedorSvc
     {
     }
     [global::System.Runtime.Serialization.DataContract]
+    [global::System.Runtime.Serialization.KnownType(typeof(CRMActionComplainContainer))]
+    [global::System.Runtime.Serialization.KnownType(typeof(CRMActionContactContainer))]
+    [global::System.Runtime.Serialization.KnownType(typeof(CRMActionMeetingContainer))]
+    [global::System.Runtime.Serialization.KnownType(typeof(CRMActionShipmentRequestContainer))]
     public partial class CRMActionContainer
     {
         [global::System.Runtime.Serialization.DataMember] public string AccountName { get; set; }
@@ -4843,13 +4867,27 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string StatusName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
+    public partial class CRMActionMeetingAgendaItem
+    {
+        [global::System.Runtime.Serialization.DataMember] public string PorNo { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Text { get; set; }
+    }
+    [global::System.Runtime.Serialization.DataContract]
+    public partial class CRMActionMeetingConclusionItem
+    {
+        [global::System.Runtime.Serialization.DataMember] public string AssignedTo { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public object DueDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Item { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PorNo { get; set; }
+    }
+    [global::System.Runtime.Serialization.DataContract]
     public partial class CRMActionMeetingContainer : global::enolasoapclient.AldedorSvc.CRMActionContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Agenda Agenda { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Conclusions Conclusions { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.Agenda> Agenda { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.Conclusions> Conclusions { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string MeetingPlace { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string MeetingSubject { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Participiants Participiants { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.CRMActionMeetingParticipiantContainer> Participiants { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CRMActionMeetingParticipiantContainer
@@ -4909,7 +4947,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CrmActiveActionsSelectRes
     {
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.Item> Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.CRMActionContainer> Items { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CrmCallListSourceConditionContainer
@@ -5156,14 +5194,9 @@ namespace enolasoapclient.AldedorSvc
     {
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class CurrencyCode
-    {
-        [global::System.Runtime.Serialization.DataMember] public int Length { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class CurrencyContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public object A3Code { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string A3Code { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object NameNL { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -5214,7 +5247,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CustomerCrediLimitContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public object CustomerCrediLimitId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CustomerCrediLimitId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CustomerCrediLimitDetailContainer
@@ -5261,28 +5294,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string Login { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class Customs
-    {
-        [global::System.Runtime.Serialization.DataMember] public string BorderCaCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object BorderCrossDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string BorderPointName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime CmCaCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CmDate CmDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime CmNumber { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime CmStatia { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int CountryOfOriginCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string EadCaCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object EadDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object EadDocuments { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string EadNumber { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime Fcustoms { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public bool IsFreeForLoading { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public bool IsFreeForUnloading { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string NeedsCustomsClearance { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string SuretyDocNumber { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime Tcustoms { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class DamageToShipmentDeleteReq
     {
     }
@@ -5299,10 +5310,11 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public object CRMAccountId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object CRMActionId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object DciRelationToCrmAccountId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int DciRelationToCrmAccountId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int DocumentCatalogItemId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocumentFormat { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.DocumentCatalogItemTypes DocumentType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsDeleted { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Title { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -5322,21 +5334,23 @@ namespace enolasoapclient.AldedorSvc
         public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WhereItem> Where(global::System.Delegate p0) {  return default; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class Deal
-    {
-        [global::System.Runtime.Serialization.DataMember] public int DealId { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class DealContainer
     {
         [global::System.Runtime.Serialization.DataMember] public object AccountingPeriodId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CompanyAccountingId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CorespondentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object CorespondentName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal CostBC { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal CostSC { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int DealId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.DealProps DealProps { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool ExclusiveCorespondent { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal IncomeBC { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal IncomeSC { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsCanceled { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal ProfitBC { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal ProfitSC { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int TemplateId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string TemplateName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -5390,9 +5404,9 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class DeliveryControlBlockContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public object DeliveryControlBlockId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int DeliveryControlBlockId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ExpiryDateOnEnter ExpieryDatePolicy { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Items Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.DeliveryControlBlockItemContainer> Items { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.LotOnEnter LotPolicy { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WarehouseReceivingExtraExpieryPolicyTypes ReceivingExtraExpieryPolicy { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WarehouseReceivingExtraLotPolicyTypes ReceivingExtraLotPolicy { get; set; }
@@ -5400,7 +5414,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string ReceivingProcedureId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object ReceivingProcessingSchema { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WarehouseReceivingQuantityPolicyTypes ReceivingQuantityPolicy { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ScanItem> ScanItems { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.DeliveryControlBlockScanItemContainer> ScanItems { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool WorksWithExpieryDates { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool WorksWithLot { get; set; }
@@ -5420,34 +5434,35 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int ArticleId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ArticleMmu { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object ArticleName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ExpireDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ExpireDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasExpieryDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasLot { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool HasTemperatureConditions { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsCounted { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsOvercounted { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Lot { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Lot { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool MultipleSpecificAttributes { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int QuantityCounted { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int QuantityDocument { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object QuantityLeft { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ScanItems ScanItems { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal QuantityCounted { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal QuantityDocument { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal QuantityLeft { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.DeliveryControlBlockScanItemContainer> ScanItems { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class DeliveryControlBlockScanItemContainer
     {
         [global::System.Runtime.Serialization.DataMember] public string ArticleCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int? ArticleId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ArticleMmu { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object ArticleName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object DeliveryControlBlockId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ExpireDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ExpireDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object LocationDescription { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Lot { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Lot { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int PackageNum { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int QuantityCounted { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal QuantityCounted { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Usr1 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object Usr2 { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object WarehouseLocationId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int WarehouseLocationId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class DeliveryDocumentContainer
@@ -5464,9 +5479,12 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.DeliveryDocumentItemContainer> Items { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool MustAutoNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WmsDeliveryPriorityTypes Priority { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PriorityTypeAsString { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int PriorityTypeIconIndex { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object ReceivingProcessingSchema { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object RowCount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.DeliveryDocumentHistoryStatusTypes Status { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string StatusName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SupplierName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool SuppressStatisticsUpdate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Usr1 { get; set; }
@@ -5480,21 +5498,24 @@ namespace enolasoapclient.AldedorSvc
     public partial class DeliveryDocumentDocumentTypeByWarehouseContainer
     {
         [global::System.Runtime.Serialization.DataMember] public string DeleteCommand { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object DocumentTypeCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DocumentTypeCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object DocumentTypeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string EditCommand { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsEnabled { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool MustAutoNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool MustHaveUniqueNumber { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ParentType ParentType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool ShowInEditor { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class DeliveryDocumentDocumentTypeContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public object Code { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Code { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object DocumentPurpose { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocumentPurposeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsSystem { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class DeliveryDocumentFlatItemContainer
@@ -5519,7 +5540,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DocumentDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocumentNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocumentTypeCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime ExpireDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ExpireDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LineUsr1 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LineUsr2 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LineUsr3 { get; set; }
@@ -5626,6 +5647,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public bool MustAutoNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WmsDeliveryPriorityTypes Priority { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.DeliveryOrderHistoryStatusTypes Status { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string StatusName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SupplierName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool SuppressStatisticsUpdate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Usr1 { get; set; }
@@ -5643,19 +5665,21 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public object DocumentTypeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string EditCommand { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ExpiryDateOnEnter ExpieryDatePolicy { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsEnabled { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.LotOnEnter LotPolicy { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool MustAutoNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool MustHaveUniqueNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ParentType ParentType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SerialsOnEnter SerialsPolicy { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool ShowInEditor { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class DeliveryOrderDocumentTypeContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public object Code { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Code { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsSystem { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class DeliveryOrderFlatItemContainer
@@ -5665,13 +5689,13 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string ArticleDescription { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ArticleEdd { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ArticleGp { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleHed { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleHgp { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleHhc { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleHl { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool ArticleHed { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool ArticleHgp { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool ArticleHhc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool ArticleHl { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal ArticleHpMax { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal ArticleHpMin { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleHtc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool ArticleHtc { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ArticleMuId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ArticleSd { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal ArticleTMax { get; set; }
@@ -5767,14 +5791,15 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class DeliveryPaperDocumentContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Childs Childs { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.DeliveryPaperDocumentContainer> Childs { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int? DelDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object DeliveryDocumentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int DeliveryPaperDocumentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string OriginalFileExtention { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string OriginalFileName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object PaperDocumentType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.DeliveryPaperDocumentTypes PaperDocumentType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object RegBy { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RegDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Title { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string TypeName { get; set; }
     }
@@ -5813,17 +5838,18 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class Destinatios2FinCenterDTO
     {
-        [global::System.Runtime.Serialization.DataMember] public object Destinatios2FinCenterId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int Destinatios2FinCenterId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class Destinatios2FinCenterSetReq
     {
         [global::System.Runtime.Serialization.DataMember] public object Destinatios2FinCenterId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int FinanceCenterId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class DimDateRuller
     {
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.Item> Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.DimDateRullerItem> Items { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class DimDateRullerItem : global::enolasoapclient.AldedorSvc.Item
@@ -5834,11 +5860,6 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class Doc : global::enolasoapclient.AldedorSvc.NDocDTO
     {
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class DocDate
-    {
-        public virtual object ToShortDateString() {  return default; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class Document
@@ -6052,7 +6073,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class DocumentDueDateSummaryDTO
     {
-        [global::System.Runtime.Serialization.DataMember] public object CustomerId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CustomerId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class DocumentsByUserReportReq
@@ -6088,6 +6109,11 @@ namespace enolasoapclient.AldedorSvc
     public enum DocumentTypes
     {
         [global::System.Runtime.Serialization.EnumMember] ExternalDocument,
+        [global::System.Runtime.Serialization.EnumMember] PaperDocument,
+        [global::System.Runtime.Serialization.EnumMember] PDF,
+        [global::System.Runtime.Serialization.EnumMember] Attachment,
+        [global::System.Runtime.Serialization.EnumMember] Regular,
+        [global::System.Runtime.Serialization.EnumMember] Allfile,
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class DoTypes
@@ -6100,26 +6126,6 @@ namespace enolasoapclient.AldedorSvc
     public partial class DoTypesByWarehouse
     {
         public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WhereItem> Where(global::System.Delegate p0) {  return default; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class DTO
-    {
-        [global::System.Runtime.Serialization.DataMember] public object Amount { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime CreditNoteDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string CreditNoteDocNum { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string CustomerName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DocDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object DocNum { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string DocTypeCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.NDocFormats ImageFormat { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object NDocId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.CostdocCreditNoteObligationDTO> Obligations { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.PrevCreditNote> PrevCreditNotes { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string SupplierName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string Title { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Total { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Vat { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum DWControlCommandTypes
@@ -6203,9 +6209,9 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class EDIPeer
     {
-        [global::System.Runtime.Serialization.DataMember] public object CompanyId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CompanyId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.AldedorListRestriction PeerId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PeerId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class EDIProfile
@@ -6221,7 +6227,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class EDIShipment
     {
         [global::System.Runtime.Serialization.DataMember] public string AldedorCustomerId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object AldedorShipmentId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int AldedorShipmentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object ChargableWeight { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object CodAmount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CodCurrencyCode { get; set; }
@@ -6236,7 +6242,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public object CustomerName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Description { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string EnolaCustomerId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object EnolaShipmentId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int EnolaShipmentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasCod { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasCustomsFormalities { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Incoterms { get; set; }
@@ -6256,7 +6262,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public object PeerConsigneeCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object PeerConsignorCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object PeerCustomerCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object PeerCustomerId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int PeerCustomerId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PeerId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PeerShipmentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ProcessedAt { get; set; }
@@ -6264,8 +6270,8 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string ProcessedBySystemId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object Quantity { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string QuantityMu { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ShipmentId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object TripId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int TripId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string UpAddress { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string UpContacts { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string UpCountryCode { get; set; }
@@ -6343,30 +6349,27 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentTrackingEELoadRes ShipmentTrackingEELoadRes { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class Email
-    {
-        [global::System.Runtime.Serialization.DataMember] public string Department { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class EmailatorConfigurationGroup
     {
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.Item> Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.EmailatorMailsByRoleItem> Items { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class EmailatorMailsByRole : global::enolasoapclient.AldedorSvc.Mdo
     {
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.Email> Emails { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.EmailatorMailsByRoleItem> Emails { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ModuleId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int SystemId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class EmailatorMailsByRoleItem
     {
+        [global::System.Runtime.Serialization.DataMember] public string Department { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Email { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class EmailatorRoleGroup
     {
-        [global::System.Runtime.Serialization.DataMember] public object Group { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.EmailatorConfigurationGroup Group { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class EmailMessage
@@ -6384,10 +6387,10 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public bool IsHtml { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsReviewed { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Process { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ReceivedDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime ReceivedDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ReviewedBy { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object ReviewedByName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int? ReviewedOn { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ReviewedOn { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Subject { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object To { get; set; }
     }
@@ -6453,6 +6456,8 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] LoadEnbeScriptFile,
     }
     [global::System.Runtime.Serialization.DataContract]
+    [global::System.Runtime.Serialization.KnownType(typeof(EnbeScriptLibraryWMSGroup))]
+    [global::System.Runtime.Serialization.KnownType(typeof(EnbeScriptLibraryWMSWarehouse))]
     public partial class EnbeScriptLibrary
     {
     }
@@ -6462,7 +6467,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public bool IsCategory { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Scripts Scripts { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object TypeDescriptor { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object TypeDescriptorId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int TypeDescriptorId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class EnbeScriptLibraryWMSGroup : global::enolasoapclient.AldedorSvc.EnbeScriptLibrary
@@ -6691,7 +6696,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ExNoteHardCopyProp
     {
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.Template> Templates { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.NDocTemplate> Templates { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum ExpiryDateOnEnter
@@ -6719,11 +6724,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] ExpiryDateOnEnteringOutbound,
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class Export
-    {
-        public virtual object GetBarItemVisibility() {  return default; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class ExportCourseReq
     {
         [global::System.Runtime.Serialization.DataMember] public object AldedorPeerId { get; set; }
@@ -6737,6 +6737,10 @@ namespace enolasoapclient.AldedorSvc
     {
     }
     [global::System.Runtime.Serialization.DataContract]
+    public partial class ExtendedShipmentFilter
+    {
+    }
+    [global::System.Runtime.Serialization.DataContract]
     public enum ExternalDocumentClasses
     {
         [global::System.Runtime.Serialization.EnumMember] CompanyAdvanceEntry,
@@ -6747,16 +6751,12 @@ namespace enolasoapclient.AldedorSvc
         public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.OrderByDescendingItem> OrderByDescending(global::System.Delegate p0) {  return default; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class ExternalInventory
-    {
-        [global::System.Runtime.Serialization.DataMember] public object ExternalInventoryCreatedAt { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ExternalInventoryItemContainer> Items { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object WarehouseName { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class ExternalInventoryContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime ExternalInventoryCreatedAt { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int InventoryComparisonId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ExternalInventoryItemContainer> Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public object WarehouseName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ExternalInventoryFlatContainer
@@ -6829,8 +6829,8 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string CdWarehouseName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime CmCaCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CmDate CmDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CmId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime CmNumber { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CmId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CmNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ExternalTransportId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object ForwarderId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object ForwarderName { get; set; }
@@ -6843,7 +6843,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class ExternalTransportEmptyCMRCreateReq
     {
         [global::System.Runtime.Serialization.DataMember] public int ExBrirovioId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object SrcCDWarehouseId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int SrcCDWarehouseId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ExternalTransportEmptyCMRCreateRes
@@ -6908,7 +6908,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ExternalTransportShipmentDTO
     {
-        [global::System.Runtime.Serialization.DataMember] public object ExternalTransportShipmentLinkId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ExternalTransportShipmentLinkId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsCdShipment { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
     }
@@ -7013,6 +7013,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class FcDetailsSelectReq
     {
+        [global::System.Runtime.Serialization.DataMember] public int CompanyId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ReqType { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -7024,6 +7025,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class FcFcSelectReq
     {
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime BegDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CompanyId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime EndDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ReqType { get; set; }
     }
@@ -7035,8 +7037,10 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class FdContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public int CustomerId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DocDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocNum { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int SupplierId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SupplierName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object TotalAmount { get; set; }
     }
@@ -7047,6 +7051,8 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class FdDwDTO
     {
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime FdDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int NativeId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class FdPaymentInfo
@@ -7081,11 +7087,8 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int Severity { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
+    [global::System.Runtime.Serialization.KnownType(typeof(EnolaListRestrictionFilterCondition))]
     public partial class FilterCondition
-    {
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class FilterLookupItem
     {
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -7099,21 +7102,21 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class Fin : global::enolasoapclient.AldedorSvc.SpFin
     {
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DocumentsToReturn { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DocumentsToReturn { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasDocumentsToReturn { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasPackingToReturn { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string HasToBeInsured { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int InsuranceCurrencyCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int InsuranceValue { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int InvoiceCurrencyCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int InvoiceValue { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string IsInvoiceValueInsuranceValue { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime PackingToReturn { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool HasToBeInsured { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string InsuranceCurrencyCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal InsuranceValue { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string InvoiceCurrencyCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal InvoiceValue { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsInvoiceValueInsuranceValue { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PackingToReturn { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class FinanceCenter
     {
-        [global::System.Runtime.Serialization.DataMember] public object Id { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int Id { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class FinanceConfig
@@ -7122,7 +7125,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int CompanyId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string FdOu { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.FinanceCenter> FinanceCenters { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object NewIncomeObligationIndex { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string NewIncomeObligationIndex { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ObligationsGroup { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -7217,7 +7220,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class GetCompanyPayCondAsCustomerRes
     {
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.PaymentConditions PaymentConditions { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.TransportPaymentCondition> PaymentConditions { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class GetControlBlockReq
@@ -7242,7 +7245,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class GetCourseDocumentContentResponse
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.AttachmentContent AttachmentContent { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int DocumentContent { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public byte[] DocumentContent { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.DocumentTypes DocumentType { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -7266,7 +7269,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class GetFdDwRes
     {
-        [global::System.Runtime.Serialization.DataMember] public object Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.FdDwDTO> Items { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class GetFdObligationsRequest
@@ -7294,10 +7297,17 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class GetNdocContentRes
     {
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.DTO DTO { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.GetNdocContentResDTO DTO { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.NDocData NDocData { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.NDocHardCopy NDocHardCopy { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int NDocImage { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public byte[] NDocImage { get; set; }
+    }
+    [global::System.Runtime.Serialization.DataContract]
+    public partial class GetNdocContentResDTO
+    {
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.NDocFormats ImageFormat { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int NDocId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Title { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class GetNdocsReq
@@ -7527,16 +7537,18 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.CaConfiguration> CaConfigurations { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
+    [global::System.Runtime.Serialization.KnownType(typeof(CaConfiguration))]
     public partial class GlConfigurationCaConfig
     {
-        [global::System.Runtime.Serialization.DataMember] public object LeasesExNoteFolder { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string LeasesExNoteFolder { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class GlDealConfig
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ActionMap ActionMap { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CaId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CurrencyCode DefaultCurrency { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DefaultCurrency { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int Id { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.GlObligationLibraryItem> ObligationLibrary { get; set; }
     }
@@ -7547,7 +7559,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class GlObligationLibraryItem
     {
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CurrencyCode CurrencyCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CustomerId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CustomerName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CustomerProfitCenterId { get; set; }
@@ -7561,7 +7573,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class GlPenaltyDocConfig
     {
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.Template> Templates { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.NDocTemplate> Templates { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class GlRoleConfiguration
@@ -7576,7 +7588,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string CompanyName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CompanyProfitCenterId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CompanyProfitCenterName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CurrencyCode DefaultCurency { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DefaultCurency { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string FolderOu { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -7608,7 +7620,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class GroundsForAccrualContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public object AccountingPeriodId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int AccountingPeriodId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object AccrualClassName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ArticleName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CollectionSchemeCode { get; set; }
@@ -7616,7 +7628,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int GroundsForAccrualId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object Note { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ValuationTraceLog { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object WarehouseId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object WmstdClass { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -7848,6 +7860,16 @@ namespace enolasoapclient.AldedorSvc
         global::enolasoapclient.AldedorSvc.WMS_TaskManagementControlResponse WMS_TaskManagementControl(global::enolasoapclient.AldedorSvc.WMS_TaskManagementControlRequest request);
         [global::System.ServiceModel.OperationContract]
         global::enolasoapclient.AldedorSvc.WMS_WarehouseControlResponse WMS_WarehouseControl(global::enolasoapclient.AldedorSvc.WMS_WarehouseControlRequest request);
+        [global::System.ServiceModel.OperationContract]
+        global::enolasoapclient.AldedorSvc.ProcedureLogContainer GetProcedureLogByClientKey(string p0);
+        [global::System.ServiceModel.OperationContract]
+        void GetProceduresLogsByClientsKeysAsync(global::System.Collections.Generic.List<string> p0);
+        [global::System.ServiceModel.OperationContract]
+        global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.LanguageItem> INFR_GetLanguages();
+        [global::System.ServiceModel.OperationContract]
+        object LoadProcedureLogSteps(string p0);
+        [global::System.ServiceModel.OperationContract]
+        object SetCancelationRequest(string p0);
     }
 
     public partial class ACC_AccontingPeriodControlCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs
@@ -8265,6 +8287,12 @@ namespace enolasoapclient.AldedorSvc
         public IenolasvcClient(string endpointConfigurationName) : base(endpointConfigurationName) { }
         public IenolasvcClient(global::System.ServiceModel.Channels.Binding binding, global::System.ServiceModel.EndpointAddress remoteAddress) : base(binding, remoteAddress) { }
         public string GetServerVersion() { return base.Channel.GetServerVersion(); }
+        public void Dispose() { ((global::System.IDisposable)this).Dispose(); }
+        public global::enolasoapclient.AldedorSvc.ProcedureLogContainer GetProcedureLogByClientKey(string p0) { return base.Channel.GetProcedureLogByClientKey(p0); }
+        public void GetProceduresLogsByClientsKeysAsync(global::System.Collections.Generic.List<string> p0) { base.Channel.GetProceduresLogsByClientsKeysAsync(p0); }
+        public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.LanguageItem> INFR_GetLanguages() { return base.Channel.INFR_GetLanguages(); }
+        public object LoadProcedureLogSteps(string p0) { return base.Channel.LoadProcedureLogSteps(p0); }
+        public object SetCancelationRequest(string p0) { return base.Channel.SetCancelationRequest(p0); }
 
         public global::enolasoapclient.AldedorSvc.ACC_AccontingPeriodControlResponse ACC_AccontingPeriodControl(global::enolasoapclient.AldedorSvc.ACC_AccontingPeriodControlRequest request) { return base.Channel.ACC_AccontingPeriodControl(request); }
         public event global::System.EventHandler<ACC_AccontingPeriodControlCompletedEventArgs> ACC_AccontingPeriodControlCompleted;
@@ -8553,11 +8581,6 @@ namespace enolasoapclient.AldedorSvc
         }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class Import
-    {
-        public virtual object GetBarItemVisibility() {  return default; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class ImportExportFilter
     {
         [global::System.Runtime.Serialization.DataMember] public int ClientId1 { get; set; }
@@ -8649,21 +8672,18 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class IncomeOt
     {
-        [global::System.Runtime.Serialization.DataMember] public object RowIndex { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RowIndex { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
+    [global::System.Runtime.Serialization.KnownType(typeof(SFilters2Item))]
     public partial class IndexFilterItem
     {
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.AdditionalCommand> AdditionalCommands { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<string> AdditionalCommands { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int GroupId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.IndexFilters IndexFilters { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.IndexValueFilterItem> IndexFilters { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsSelected { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string MGUID { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object Name { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class IndexFilters : global::System.Collections.Generic.List<object>
-    {
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class IndexItemFormatter
@@ -8677,7 +8697,9 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class IndexValueFilterItem
     {
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ExtendedShipmentFilter ExtendedShipmentFilter { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.Filter2Item> Filter2Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string IndexValue { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class INFR_ControlRequest
@@ -8786,12 +8808,14 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public string ArticleCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ArticleId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleIndex { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object ArticleMmuName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ArticleName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object HasEU { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object HasExpieryDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object HasLot { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object HasSerials { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool HasTemperatureConditions { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int InventoryItemId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -8870,7 +8894,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class InvoiceAllSelectRes
     {
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.InvoicesId> InvoicesIds { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<int> InvoicesIds { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class InvoiceCancelReq
@@ -8892,10 +8916,10 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public object CanceledByName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object CreatedBy { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object CreatedByName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CreationDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime CreationDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CustomerId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object CustomerName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.DocDate DocDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DocDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocNum { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.DocumentBody DocumentBody { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int? DueDate { get; set; }
@@ -8925,7 +8949,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public object DocType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string FolderOu { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.InvoiceCreateHardCopyTypeReq HardCopyTypeReq { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ObligationsId> ObligationsIds { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<int> ObligationsIds { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object SupplierId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool UseHardCopyTypeReq { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object WarehouseGroupId { get; set; }
@@ -8947,7 +8971,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class InvoiceCreditNoteCreateReq
     {
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.DTO DTO { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public object DTO { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class InvoiceCreditNoteCreateRes
@@ -8965,7 +8989,12 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class InvoiceCreditNotePrepareRes
     {
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.DTO DTO { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.InvoiceCreditNotePrepareResDTO DTO { get; set; }
+    }
+    [global::System.Runtime.Serialization.DataContract]
+    public partial class InvoiceCreditNotePrepareResDTO
+    {
+        [global::System.Runtime.Serialization.DataMember] public object Obligations { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class InvoiceCreditNotePrevCreditNoteDTO
@@ -8983,7 +9012,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class InvoiceDebitNoteCreateReq
     {
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.DTO DTO { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public object DTO { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class InvoiceDebitNoteCreateRes
@@ -8997,7 +9026,12 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class InvoiceDebitNotePrepareRes
     {
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.DTO DTO { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.InvoiceDebitNotePrepareResDTO DTO { get; set; }
+    }
+    [global::System.Runtime.Serialization.DataContract]
+    public partial class InvoiceDebitNotePrepareResDTO
+    {
+        [global::System.Runtime.Serialization.DataMember] public object Obligations { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class InvoiceEtlReq
@@ -9010,7 +9044,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class InvoiceHardCopyProp
     {
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.Template> Templates { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.NDocTemplate> Templates { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum InvoiceHardCopyTypes
@@ -9028,7 +9062,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class InvoiceIMSAllSelectRes
     {
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.InvoicesId> InvoicesIds { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<int> InvoicesIds { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class InvoiceItemContainer
@@ -9045,12 +9079,12 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public int ExceptionType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool InvoiceAbandoned { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object InvoiceCustomerId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int InvoiceCustomerId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string InvoiceCustomerName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime InvoiceDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object InvoiceId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int InvoiceId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string InvoiceNumber { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object InvoiceOverdueAlertId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int InvoiceOverdueAlertId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LastNotificationStatus { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LastNotificationStatusName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string NextNotificationType { get; set; }
@@ -9124,10 +9158,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public object Items { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class InvoicesId
-    {
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public enum InvoiceTypeClassTypes
     {
         [global::System.Runtime.Serialization.EnumMember] Normal,
@@ -9143,7 +9173,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string ForbiddenCurrencyCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasCurrency { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.InvoiceTypeClassTypes InvoiceTypeClass { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object InvoiceTypeId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int InvoiceTypeId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object VatPercent { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object VatStatment { get; set; }
@@ -9158,11 +9188,7 @@ namespace enolasoapclient.AldedorSvc
     {
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class IssueBulkInsurancePolicy
-    {
-        public virtual object GetBarItemVisibility() {  return default; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
+    [global::System.Runtime.Serialization.KnownType(typeof(DimDateRullerItem))]
     public partial class Item : global::enolasoapclient.AldedorSvc.SbpCommItem
     {
         [global::System.Runtime.Serialization.DataMember] public int AttachmentsCount { get; set; }
@@ -9179,8 +9205,9 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public object Email { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object EventDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object FdDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object GroundsForAccrualClassId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int GroundsForAccrualClassId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Key Key { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int Length { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LpAddress { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LpCityName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LpCountryCode { get; set; }
@@ -9188,7 +9215,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string LpResume { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object MonthName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object Name { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object NativeId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int NativeId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object RegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object RegisteredOn { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CRMAccountStatusTypes Status { get; set; }
@@ -9199,6 +9226,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public object SupplierOrCustomerName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.InventoryTransactionTypes TransactionTypeCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string TransactionTypeName { get; set; }
+        public virtual string Trim() {  return default; }
         [global::System.Runtime.Serialization.DataMember] public string UpAddress { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string UpCityName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string UpCountryCode { get; set; }
@@ -9293,12 +9321,12 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public object Brand { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CompanyId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CompanyName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CurrencyCode CurrencyCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CustomerProfitCenterId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CustomerProfitCenterName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object Description { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object InventoryId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object LeasingObjectType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int InventoryId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.LeasingObjectTypes LeasingObjectType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LeasingObjectTypeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int LeasingOrLoanId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LeasorName { get; set; }
@@ -9397,7 +9425,6 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class LockInfo : global::enolasoapclient.AldedorSvc.SbpSubjectLockInfo
     {
-        [global::System.Runtime.Serialization.DataMember] public bool LockedForModifications { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class Log : global::enolasoapclient.AldedorSvc.ProcedureLog
@@ -9409,7 +9436,7 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public string Description { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Employee Employee { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string EmployeeId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int EmployeeId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsDisabled { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsInArchive { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsLocked { get; set; }
@@ -9459,7 +9486,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class LogL1
     {
-        [global::System.Runtime.Serialization.DataMember] public object L1Id { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int L1Id { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class LogL1Records
@@ -9469,21 +9496,11 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class LogL2
     {
-        [global::System.Runtime.Serialization.DataMember] public object L2Id { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int L2Id { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class LogL3
     {
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class LogRecords
-    {
-        public virtual void RemoveAll(global::System.Delegate p0) {  }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class Lookups
-    {
-        public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WhereItem> Where(global::System.Delegate p0) {  return default; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class LotAndExpiryDateLabel
@@ -9528,8 +9545,8 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int CDWarehouseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CountryCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsWriteProtected { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int LoadingDateF { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int LoadingDateT { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? LoadingDateF { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? LoadingDateT { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool LpDateIsFixed { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool LpNeedsTiltLift { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string OwnerName { get; set; }
@@ -9541,14 +9558,14 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class Lup1
     {
-        [global::System.Runtime.Serialization.DataMember] public int? ATA { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int? ETA1 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ATA { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ETA1 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LupIndex { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class Main
     {
-        [global::System.Runtime.Serialization.DataMember] public int BrandedServiceCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string BrandedServiceCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ConsigneeId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ConsigneeLaAddress { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ConsigneeLaCity { get; set; }
@@ -9564,9 +9581,9 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int CopiedFromShipmentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CustomerId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CustomerName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int Incoterms { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int IncotermsCountryCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime IncotermsPlace { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Incoterms { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string IncotermsCountryCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string IncotermsPlace { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsWriteProtected { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object KeyAccountsHistory { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
@@ -9574,14 +9591,9 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public object PartnerName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object RegNum { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ShipmentIndex { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int TransportPaymentConditionCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string TransportPaymentConditionCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.UIRestrictions UIRestrictions { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object VatNum { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class MakeInvoice
-    {
-        public virtual object GetBarItemVisibility() {  return default; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class MakeRealTransportUnitConsolidationRequest
@@ -9603,12 +9615,31 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class MarketingAccount
     {
-        [global::System.Runtime.Serialization.DataMember] public object CRMAccountId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CRMAccountId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
+    [global::System.Runtime.Serialization.KnownType(typeof(AccountingManagerConfig))]
+    [global::System.Runtime.Serialization.KnownType(typeof(ApplicationEmployeeConfig))]
+    [global::System.Runtime.Serialization.KnownType(typeof(BrirenexTransportLines))]
+    [global::System.Runtime.Serialization.KnownType(typeof(CrmManagerConfig))]
+    [global::System.Runtime.Serialization.KnownType(typeof(CrmManagerKACConfig))]
+    [global::System.Runtime.Serialization.KnownType(typeof(CrmManagerRoleConfig))]
+    [global::System.Runtime.Serialization.KnownType(typeof(CustomerServiceList))]
+    [global::System.Runtime.Serialization.KnownType(typeof(EmailatorMailsByRole))]
+    [global::System.Runtime.Serialization.KnownType(typeof(MdoLookup))]
+    [global::System.Runtime.Serialization.KnownType(typeof(PeriodBack))]
+    [global::System.Runtime.Serialization.KnownType(typeof(PrintServers))]
+    [global::System.Runtime.Serialization.KnownType(typeof(QuataZaRoleNavigator))]
+    [global::System.Runtime.Serialization.KnownType(typeof(RoleSettingsPermission))]
+    [global::System.Runtime.Serialization.KnownType(typeof(ShipmentRequestRoleConfig))]
+    [global::System.Runtime.Serialization.KnownType(typeof(SmtpEmployeeConfig))]
+    [global::System.Runtime.Serialization.KnownType(typeof(SpeditorList))]
+    [global::System.Runtime.Serialization.KnownType(typeof(WebProtalMainRoleConfig))]
+    [global::System.Runtime.Serialization.KnownType(typeof(WmsWarehouseRoleConfig))]
+    [global::System.Runtime.Serialization.KnownType(typeof(XmppEmployeeConfig))]
     public partial class Mdo
     {
-        [global::System.Runtime.Serialization.DataMember] public object RoleId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int RoleId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -9675,6 +9706,12 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string StrCode { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
+    [global::System.Runtime.Serialization.KnownType(typeof(CrmManager1PersonalConfig))]
+    [global::System.Runtime.Serialization.KnownType(typeof(CrmManager2PersonalConfig))]
+    [global::System.Runtime.Serialization.KnownType(typeof(CrmManager3PersonalConfig))]
+    [global::System.Runtime.Serialization.KnownType(typeof(CrmPersonalConfig))]
+    [global::System.Runtime.Serialization.KnownType(typeof(InvoiceOverdueAlertBrowserPersonalConfig))]
+    [global::System.Runtime.Serialization.KnownType(typeof(WmsManager1PersonalConfig))]
     public partial class MdoPersonal
     {
     }
@@ -9711,8 +9748,8 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class Memo
     {
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime AirportOfArrival { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime AirportOfDeparture { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string AirportOfArrival { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string AirportOfDeparture { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object AvioSchedule { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CMR_13 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CMR_19 { get; set; }
@@ -9722,33 +9759,33 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string ConsignorLaAddressLT { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ConsignorLaCityLT { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ConsignorNameLT { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime ContainerAgent { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime ContainerLine { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime ContainerNumber { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int ContainerType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ContainerAgent { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ContainerLine { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ContainerNumber { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ContainerType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object CustomerSpecialConditions { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime HAWB { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime HBL { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.LatestAcceptanceTime LatestAcceptanceTime { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string HAWB { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string HBL { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? LatestAcceptanceTime { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LpAddressCommentLT { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime LpContactEmails { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime LpContactPhones { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime LpContacts { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string LpContactEmails { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string LpContactPhones { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string LpContacts { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LpMemo { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LpPointNameLT { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LpSiteNameLT { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime MAWB { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime MBL { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime POD { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime POL { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string MAWB { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string MBL { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string POD { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string POL { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SeaSchedule SeaSchedule { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string UpAddressCommentLT { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime UpContactEmails { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime UpContactPhones { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime UpContacts { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string UpContactEmails { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string UpContactPhones { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string UpContacts { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string UpMemo { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string UpPointNameLT { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Ups Ups { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SpUp> Ups { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string UpSiteNameLT { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -9763,14 +9800,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string Title { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class Misc
-    {
-        public virtual global::enolasoapclient.AldedorSvc.CRMActionShipmentRequestContainer CopyObject(global::enolasoapclient.AldedorSvc.CRMActionShipmentRequestContainer p0) {  return default; }
-        public virtual string GetInternalErrorMessage(string p0, string p1) {  return default; }
-        public virtual object GetObjectHash(global::enolasoapclient.AldedorSvc.ShipmentRequestContainer p0) {  return default; }
-        public virtual object GetObjectHashN(global::enolasoapclient.AldedorSvc.ShipmentRequestContainer p0, string[] p1) {  return default; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class MiscInfo
     {
     }
@@ -9779,11 +9808,11 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.BanInfo BanInfo { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Banks Banks { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Comms Comms { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SbpComms Comms { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Contacts Contacts { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SbpSubjectCreditExposition CreditExposition { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CRMAccountId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.LockInfo LockInfo { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SbpSubjectLockInfo LockInfo { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Main Main { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int SubjectId { get; set; }
     }
@@ -9900,26 +9929,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int CompanyId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class MultyBelmelor4
-    {
-        public virtual object GetBarItemVisibility() {  return default; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class MultyCancel
-    {
-        public virtual object GetBarItemVisibility() {  return default; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class MultyConfirm
-    {
-        public virtual object GetBarItemVisibility() {  return default; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class MultyConfirmBack
-    {
-        public virtual object GetBarItemVisibility() {  return default; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class Name
     {
         [global::System.Runtime.Serialization.DataMember] public int Length { get; set; }
@@ -9934,12 +9943,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] ExecNdd,
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class NDoc
-    {
-        [global::System.Runtime.Serialization.DataMember] public object NDocId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string Title { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
+    [global::System.Runtime.Serialization.KnownType(typeof(Connector))]
     public partial class NDocConnectorDTO
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.NDocConnectorTypes ConnectorType { get; set; }
@@ -10002,12 +10006,15 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] Cancelled,
     }
     [global::System.Runtime.Serialization.DataContract]
+    [global::System.Runtime.Serialization.KnownType(typeof(Child))]
+    [global::System.Runtime.Serialization.KnownType(typeof(Doc))]
+    [global::System.Runtime.Serialization.KnownType(typeof(WhereItem))]
     public partial class NDocDTO
     {
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.NDocDTO> Childs { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.Connector> Connectors { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool ForInternalUse { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object HasImage { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool HasImage { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object NDocFormat { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object NDocFormatName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int NDocId { get; set; }
@@ -10015,7 +10022,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string NDocTypeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object Options { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object RegByName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RegDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Title { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int Version { get; set; }
         public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WhereItem> Where(global::System.Delegate p0) {  return default; }
@@ -10057,8 +10064,10 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public object NDocId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
+    [global::System.Runtime.Serialization.KnownType(typeof(Template))]
     public partial class NDocTemplate
     {
+        [global::System.Runtime.Serialization.DataMember] public int Id { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum NDocTypes
@@ -10499,17 +10508,17 @@ namespace enolasoapclient.AldedorSvc
     public partial class NE_McoBrirenexLine
     {
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<int> AllowedFinanceCentersIds { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string CompanyId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CompanyId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CostOt CostOt { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int DefaultFinanceCenterId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CurrencyCode DefCurrencyCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DefCurrencyCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.EDIProfiles EDIProfiles { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string FolderOu { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.IncomeOt IncomeOt { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LineCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LineName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SelectorsInfoItem> SelectorsInfo { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ServiceGroupId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ServiceGroupId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentDestinations ShipmentTemplates { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool WorskWithRoundTripCourses { get; set; }
     }
@@ -10808,11 +10817,6 @@ namespace enolasoapclient.AldedorSvc
     {
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class New
-    {
-        public virtual object GetBarItemVisibility() {  return default; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class Notes
     {
         [global::System.Runtime.Serialization.DataMember] public int Length { get; set; }
@@ -10888,7 +10892,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public decimal BookingAmount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int FdId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ObligationId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RowIndex { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RowIndex { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal StatisticalAmount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int SupplierId { get; set; }
     }
@@ -10896,31 +10900,33 @@ namespace enolasoapclient.AldedorSvc
     public partial class ObligationContainer
     {
         [global::System.Runtime.Serialization.DataMember] public int AccountingPeriodId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int Amount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Amount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ArticleCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object ArticleCommonName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object ArticleCommonNameLT { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ArticleId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ArticleName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ArticleNameLT { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int BalanceAmount { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int BalanceBookingAmount { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int BalanceDocumentAmount { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int BalanceStatisticalAmount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal BalanceAmount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal BalanceBookingAmount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal BalanceDocumentAmount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal BalanceStatisticalAmount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object BeneficiaryFinCenterId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string BeneficiaryFinCenterName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string BeneficiaryFullName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal BookingAmount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string BookingCurrencyCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal BookingFixing { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ConObjSummary { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CourseId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CurrencyCode CurrencyCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object CustomerFullName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CustomerId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CustomerName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CustomerProfitCenterId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CustomerProfitCenterName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int DealId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int DocumentAmount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal DocumentAmount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ExternalTransportId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string FdDt { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int FdId { get; set; }
@@ -10935,11 +10941,13 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ObligationDestinationTypes Odt { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int OdtId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string OdtName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int Quantity { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RowIndex { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Quantity { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RowIndex { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SpecialConditions { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal StatisticalAmount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string StatisticalCurrencyCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal StatisticalFixing { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object SupplierFullName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int SupplierId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SupplierName { get; set; }
@@ -10949,7 +10957,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public bool SysAmountSet { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int SysUnitPrice { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Uac { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int UnitPrice { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal UnitPrice { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum ObligationControlCommandTypes
@@ -11017,10 +11025,6 @@ namespace enolasoapclient.AldedorSvc
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ObligationsGroup
-    {
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class ObligationsId
     {
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -11118,12 +11122,20 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class PartialDispatchProtocolContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Items Items { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object PartialDispatchProtocolId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.PartialDispatchProtocolItemContainer> Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int PartialDispatchProtocolId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int PickingPaperDocumentId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ProtocolDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime ProtocolDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.PartialDispatchProtocolStatusTypes Status { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string StatusName { get; set; }
+    }
+    [global::System.Runtime.Serialization.DataContract]
+    public partial class PartialDispatchProtocolItemContainer
+    {
+        [global::System.Runtime.Serialization.DataMember] public string ArticleCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Quantity { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal RemainingQuantity { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum PartialDispatchProtocolStatusTypes
@@ -11152,7 +11164,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class PartnerDTO
     {
-        [global::System.Runtime.Serialization.DataMember] public object PartnerId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int PartnerId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class PartnerSelectReq
@@ -11166,12 +11178,6 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class PauseReceivingShipmentReq
     {
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class PaymentConditions
-    {
-        public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.OrderByDescendingItem> OrderByDescending(global::System.Delegate p0) {  return default; }
-        public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WhereItem> Where(global::System.Delegate p0) {  return default; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class PaymentDueDate
@@ -11255,6 +11261,7 @@ namespace enolasoapclient.AldedorSvc
         public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.OrderByItem> OrderBy(global::System.Delegate p0) {  return default; }
     }
     [global::System.Runtime.Serialization.DataContract]
+    [global::System.Runtime.Serialization.KnownType(typeof(PersonContainer))]
     public partial class Person
     {
         [global::System.Runtime.Serialization.DataMember] public string Email { get; set; }
@@ -11270,11 +11277,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int Length { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class PersonPreferences
-    {
-        public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WhereItem> Where(global::System.Delegate p0) {  return default; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class Persons
     {
         public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.OrderByItem> OrderBy(global::System.Delegate p0) {  return default; }
@@ -11288,7 +11290,13 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class PhraseLibrary
     {
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.Topic> Topics { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.PhraseLibraryTopic> Topics { get; set; }
+    }
+    [global::System.Runtime.Serialization.DataContract]
+    public partial class PhraseLibraryTopic
+    {
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.Phrase> Phrases { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Topic { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class PickingControlBlock
@@ -11311,7 +11319,7 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.PickingControlBlockAnnouncedItemContainer> AnnouncedItems { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.PickingControlBlockItemContainer> Items { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object PickingControlBlockId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int PickingControlBlockId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool WorksWithExpieryDates { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool WorksWithLot { get; set; }
     }
@@ -11346,7 +11354,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string PackageId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int PickingControlBlockAnnouncedItemId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object PickingControlBlockId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int QuantityCounted { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal QuantityCounted { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class PickingDocumentContainer
@@ -11377,13 +11385,17 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public bool PartiallyDispatched { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int PickingDocumentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WarehousePickingProcessingSchema PickingProcessingSchema { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WmsPickingPriorityTypes PriorityType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PriorityTypeAsString { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int PriorityTypeIconIndex { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WmsPickingDocumentReservationSchemaTypes ReservationSchema { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object RowCount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool SaveHeadOnly { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShipmentCount { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShippingTemplate ShippingTemplate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ShippingTemplate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object ShippingTemplateName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.PickingDocumentHistoryStatusTypes Status { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string StatusName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object SupplierName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool SuppressStatisticsUpdate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal TotalAmount { get; set; }
@@ -11400,11 +11412,13 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string DocumentTypeCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object DocumentTypeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string EditCommand { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsEnabled { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool MustAutoNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool MustHaveUniqueNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ParentType ParentType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WmsPickingDocumentReservationPolicyLotTypes ReservationPolicyLot { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WmsPickingDocumentReservationSchemaTypes ReservationSchema { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool ShowInEditor { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -11414,7 +11428,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public object DocumentPurpose { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocumentPurposeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsSystem { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class PickingDocumentFlatItemContainer
@@ -11431,7 +11445,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public object ArticleHpMax { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object ArticleHpMin { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object ArticleHtc { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleMuId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ArticleMuId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object ArticleSd { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object ArticleTMax { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object ArticleTMin { get; set; }
@@ -11449,7 +11463,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DocumentDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocumentNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocumentTypeCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime ExpireDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ExpireDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasCod { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasShipping { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LineUsr1 { get; set; }
@@ -11457,7 +11471,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string LineUsr3 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Lot { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal QuantityDocument { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShippingTemplate ShippingTemplate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ShippingTemplate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal TotalAmount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal UnitPrice { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Usr1 { get; set; }
@@ -11598,12 +11612,12 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.PickingOrderItemContainer> Items { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool MustAutoNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int PickingOrderId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object PriorityType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WmsPickingPriorityTypes PriorityType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PriorityTypeAsString { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int PriorityTypeIconIndex { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object RowCount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object ShippingTemplateName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Status { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.PickingOrderHistoryStatusTypes Status { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string StatusName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SupplierName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool SuppressStatisticsUpdate { get; set; }
@@ -11617,10 +11631,12 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string DocumentTypeCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object DocumentTypeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string EditCommand { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsEnabled { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool MustAutoNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool MustHaveUniqueNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ParentType ParentType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WmsPickingDocumentReservationPolicyLotTypes ReservationPolicyLot { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool ShowInEditor { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -11628,7 +11644,7 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public string Code { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsSystem { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class PickingOrderFlatItemContainer
@@ -11678,6 +11694,8 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class PickingOrderHistoryContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.PickingOrderHistoryStatusTypes Status { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string StatusName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class PickingOrderHistoryItem
@@ -11747,15 +11765,17 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class PickingPaperDocumentContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Childs Childs { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.PickingPaperDocumentContainer> Childs { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public object DelDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsOrderDocument { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object OriginalFileExtention { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.PickingPaperDocumentTypes PaperDocumentType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int PickingDocumentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int PickingPaperDocumentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object RegBy { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RegDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Title { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string TypeName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class PickingPaperDocuments
@@ -11864,15 +11884,16 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.PrintServerConfiguration> Servers { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
+    [global::System.Runtime.Serialization.KnownType(typeof(Log))]
     public partial class ProcedureLog
     {
-        [global::System.Runtime.Serialization.DataMember] public object ActivityCount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ActivityCount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime BegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ClientKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime EndDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ErrorCount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ProcedureStepLog> ProcedureStepLog { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object WarningCount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int WarningCount { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ProcedureLogContainer
@@ -11883,7 +11904,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int? EndDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ErrorCount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int MaxIterations { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ProcedureLogId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ProcedureLogId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarningCount { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -11935,7 +11956,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public bool HasCurrency { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ProformaTypeClassTypes ProformaTypeClass { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ProformaTypeId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ProformaTypeId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object VatPercent { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object VatStatment { get; set; }
     }
@@ -11953,8 +11974,8 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string EvalByName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime EvalDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SpTsEvalInfoItemTypes EvalType { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Obligations Obligations { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ObligationsCost ObligationsCost { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ObligationContainer> Obligations { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ObligationContainer> ObligationsCost { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Opportunity Opportunity { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -12080,11 +12101,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public object RoutePointLibItemId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class Relations
-    {
-        public virtual void RemoveAll(global::System.Delegate p0) {  }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class Report
     {
         [global::System.Runtime.Serialization.DataMember] public object Items { get; set; }
@@ -12140,7 +12156,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class RoadCourseCargoManifestPartnersSelectRes
     {
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.CDWarehouse> CDWarehouses { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.CDWarehouseContainer> CDWarehouses { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class RoadCourseCargoManifestShipmentsCreateReq
@@ -12149,7 +12165,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int CourseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object OwnerId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<int> ShipmentsDOWIds { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SelectItem> ShipmentsForTerminalIds { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<int> ShipmentsForTerminalIds { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class RoadCourseCargoManifestShipmentsCreateRes
@@ -12167,7 +12183,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class RoadCourseCargoManifestShipmentsSelectRes
     {
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ShipmentContainer> ShipmentsDOW { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentsForTerminal ShipmentsForTerminal { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ShipmentContainer> ShipmentsForTerminal { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class RoadCourseCMRCreateReq
@@ -12194,6 +12210,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ShipmentsForTerminal> ShipmentsForTerminals { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
+    [global::System.Runtime.Serialization.KnownType(typeof(RoadCourse))]
     public partial class RoadCourseContainer : global::enolasoapclient.AldedorSvc.ShipmentContainer
     {
         [global::System.Runtime.Serialization.DataMember] public string AdditionalConditions { get; set; }
@@ -12209,12 +12226,12 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string CarrierName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime CmCaCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CmDate CmDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CmId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime CmNumber { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CmId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CmNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CourseHash { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CourseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CourseIndex { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Destinations Destinations { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.RoadCourseDestinationContainer> Destinations { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool DoubleDrivers { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Driver1Contacts { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object Driver1LoginName { get; set; }
@@ -12230,15 +12247,15 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public decimal HiredVolume { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal HiredWeight { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsRoundTrip { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Lup1 Lup1 { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.RoadCourseLupShipmentLinkContainer> Lups { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.RoadCourseLupContainer Lup1 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.RoadCourseLupContainer> Lups { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object MasterDestination { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal OcupiedLoadingMeters { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal OcupiedOveralVolume { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal OcupiedVolume { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string OcupiedWeight { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal OcupiedWeight { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PaymentConditionCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime PaymentDueDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? PaymentDueDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object RegBy { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RegPlate1 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RegPlate2 { get; set; }
@@ -12324,13 +12341,15 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class RoadCourseDestinationContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public string Destination { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DestinationIndex { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object DestinationSummary { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class RoadCourseDocumentContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public object CourseId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CourseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int RoadCourseDocumentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Title { get; set; }
     }
@@ -12349,6 +12368,7 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public int CourseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ForwarderId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int SrcCDWarehouseId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class RoadCourseEmptyCMRCreateRes
@@ -12418,24 +12438,27 @@ namespace enolasoapclient.AldedorSvc
     {
     }
     [global::System.Runtime.Serialization.DataContract]
+    [global::System.Runtime.Serialization.KnownType(typeof(RoadCourseLupShipmentLinkContainer))]
     public partial class RoadCourseLupContainer
     {
         [global::System.Runtime.Serialization.DataMember] public string AddressComment { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ATA ATA { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ATA { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string AtaSummary { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ATD ATD { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ATD { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string AtdSummary { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CDWarehouseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object CDWarehouseName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CDWarehouseTypes CDWarehouseType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CountryCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ETA1 ETA1 { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ETA2 ETA2 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ETA1 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ETA2 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string EtaSummary { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ETD1 ETD1 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ETD2 ETD2 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string EtdSummary { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string EventSummary { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string LupIndex { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public object LupOrder { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PointName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PostCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int RoadCourseLupId { get; set; }
@@ -12445,8 +12468,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class RoadCourseLupShipmentLinkContainer : global::enolasoapclient.AldedorSvc.RoadCourseLupContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public object LupOrder { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object LupType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.RoadCourseLupTypes LupType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LupTypeName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -12470,7 +12492,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class RoadCourseObligationsIncomeSuppliersGetRes
     {
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Items Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.CompanyFinanceCenterContainer> Items { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class RoadCourseOrderToCarrierCreateReq
@@ -12571,7 +12593,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string Key { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int RoleId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.RoleType RoleType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.RoleTypes RoleType { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum RoleControlActions
@@ -12638,6 +12660,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] WebClientFree,
         [global::System.Runtime.Serialization.EnumMember] WebClientRolePattern,
         [global::System.Runtime.Serialization.EnumMember] WebClientRolesPerSistaMember,
+        [global::System.Runtime.Serialization.EnumMember] BackOffice,
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class RoleUserDTO
@@ -12684,7 +12707,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string LupCountryCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LupPostCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LupSiteName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoutePointLibItemId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int RoutePointLibItemId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class RowIndexItem
@@ -12750,21 +12773,24 @@ namespace enolasoapclient.AldedorSvc
     {
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class SbpComm : global::enolasoapclient.AldedorSvc.Item
+    public partial class SbpComm
     {
-        [global::System.Runtime.Serialization.DataMember] public object InvoiceAndTransportDocumentsParams { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.Item> Items { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object SbpCommInvoiceParams { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object SbpCommShipmentDocumentsSet { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SbpCommTypes CommType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SbpCommParamInvoiceAndTransportDocuments InvoiceAndTransportDocumentsParams { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SbpCommItem> Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SbpCommInvoiceParams SbpCommInvoiceParams { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SbpCommShipmentDocumentsSet SbpCommShipmentDocumentsSet { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class SbpCommInvoiceParams
     {
     }
     [global::System.Runtime.Serialization.DataContract]
+    [global::System.Runtime.Serialization.KnownType(typeof(DimDateRullerItem))]
+    [global::System.Runtime.Serialization.KnownType(typeof(Item))]
     public partial class SbpCommItem
     {
-        [global::System.Runtime.Serialization.DataMember] public object CommItemType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SbpCommItemTypes CommItemType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object ContactValue { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -12779,8 +12805,9 @@ namespace enolasoapclient.AldedorSvc
     {
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class SbpComms : global::enolasoapclient.AldedorSvc.Comms
+    public partial class SbpComms
     {
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SbpComm> Items { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class SbpCommShipmentDocumentsSet
@@ -12820,8 +12847,11 @@ namespace enolasoapclient.AldedorSvc
     public partial class SbpSubjectBanInfoItem
     {
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime BanDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime BanLiftedDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string BannedBy { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object BannedByName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string BannedLiftedBy { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string BannedLiftedByName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class SbpSubjectBankInfoItem
@@ -12843,17 +12873,18 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string ContactAddress { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ContactCountryCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ContactPostCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ContactRoles ContactRoles { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.Contact> Contacts { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SubjectContactRole> ContactRoles { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SbpSubjectContactItem> Contacts { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ContactSiteName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.PersonName PersonName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Position Position { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PersonName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Position { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SbpSubjectContactId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
+    [global::System.Runtime.Serialization.KnownType(typeof(Contact))]
     public partial class SbpSubjectContactItem
     {
-        [global::System.Runtime.Serialization.DataMember] public object ContactType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SbpSubjectContactItemTypes ContactType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ContactValue { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -12877,8 +12908,10 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string SubjectPaymentConditionCode { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
+    [global::System.Runtime.Serialization.KnownType(typeof(LockInfo))]
     public partial class SbpSubjectLockInfo
     {
+        [global::System.Runtime.Serialization.DataMember] public bool LockedForModifications { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ScanItem
@@ -12911,11 +12944,6 @@ namespace enolasoapclient.AldedorSvc
     {
         public virtual void Add(global::enolasoapclient.AldedorSvc.EnbeScriptMetadata p0) {  }
         public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WhereItem> Where(global::System.Delegate p0) {  return default; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class Search
-    {
-        public virtual object GetBarItemVisibility() {  return default; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class SearchCoursesReq
@@ -12968,6 +12996,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] IsGranted,
     }
     [global::System.Runtime.Serialization.DataContract]
+    [global::System.Runtime.Serialization.KnownType(typeof(CheckUacRuleRes))]
     public partial class SecurityRuleResultContainer
     {
         [global::System.Runtime.Serialization.DataMember] public bool IsGranted { get; set; }
@@ -13043,6 +13072,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public object BegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int? EndDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int SessionCountOnThisLogin { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string UserId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class SessionItems
@@ -13052,7 +13082,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class SessionLogContainer
     {
         [global::System.Runtime.Serialization.DataMember] public object EndDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object SessionLogId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int SessionLogId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class SetMasterStatusQreqReq
@@ -13092,7 +13122,9 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class SetShipmentEventAtadReq
     {
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime Ata { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.AtadManipulationTypes AtaManipulationType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime Atd { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.AtadManipulationTypes AtdManipulationType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object LegId { get; set; }
     }
@@ -13134,11 +13166,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class SfiltersIndex
-    {
-        public virtual object GetBarItemVisibility() {  return default; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class SfiltersSeaCheckReq
     {
     }
@@ -13151,7 +13178,7 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public bool AirSeaFlag1 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool AirSeaFlag2 { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Customs Customs { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SgCustoms Customs { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Fin Fin { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Lp Lp { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Main Main { get; set; }
@@ -13161,12 +13188,34 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShipmentRequestId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object TemplateId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int TemplateId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Ts Ts { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Tugs Tugs { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.TugsR TugsR { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SpTugs Tugs { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SpTugs TugsR { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Up Up { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Usr Usr { get; set; }
+    }
+    [global::System.Runtime.Serialization.DataContract]
+    public partial class SgCustoms
+    {
+        [global::System.Runtime.Serialization.DataMember] public string BorderCaCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public object BorderCrossDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string BorderPointName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CmCaCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? CmDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CmNumber { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CmStatia { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CountryOfOriginCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string EadCaCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public object EadDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public object EadDocuments { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string EadNumber { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Fcustoms { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsFreeForLoading { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsFreeForUnloading { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool NeedsCustomsClearance { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SuretyDocNumber { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Tcustoms { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class SgHistory
@@ -13205,7 +13254,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class Shipment
     {
-        [global::System.Runtime.Serialization.DataMember] public object ShipmentId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object Status { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string StatusName { get; set; }
     }
@@ -13217,7 +13266,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentActiveSelectRes
     {
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ShipmentsId> ShipmentsIds { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<int> ShipmentsIds { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentAnnexCreateReq
@@ -13306,7 +13355,13 @@ namespace enolasoapclient.AldedorSvc
     public partial class ShipmentConfirmRes
     {
         [global::System.Runtime.Serialization.DataMember] public bool ConformationDocumentCreated { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.NDoc NDoc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentConfirmResNDoc NDoc { get; set; }
+    }
+    [global::System.Runtime.Serialization.DataContract]
+    public partial class ShipmentConfirmResNDoc
+    {
+        [global::System.Runtime.Serialization.DataMember] public int NDocId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Title { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentConformationDocumentEnCreateReq
@@ -13317,10 +13372,18 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentConformationDocumentEnCreateRes
     {
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.NDoc NDoc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentConformationDocumentEnCreateResNDoc NDoc { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class ShipmentContainer : global::enolasoapclient.AldedorSvc.ShipmentRequestContainer
+    public partial class ShipmentConformationDocumentEnCreateResNDoc
+    {
+        [global::System.Runtime.Serialization.DataMember] public int NDocId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Title { get; set; }
+    }
+    [global::System.Runtime.Serialization.DataContract]
+    [global::System.Runtime.Serialization.KnownType(typeof(RoadCourse))]
+    [global::System.Runtime.Serialization.KnownType(typeof(RoadCourseContainer))]
+    public partial class ShipmentContainer
     {
         [global::System.Runtime.Serialization.DataMember] public int BrirenexModuleId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ConsigneeName { get; set; }
@@ -13328,6 +13391,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string CountryOfOriginCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CourseLinkId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CustomerId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomerName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CustomerRegistration { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Description { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Destination { get; set; }
@@ -13335,13 +13399,14 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public bool HasToBeInsured { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Incoterms { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string IncotermsPlace { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int InternalChatId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsInvoiceValueCodValue { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsInvoiceValueInsuranceValue { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsSelected { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object LegId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object LoadingDateF { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.LoadingDateT LoadingDateT { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int LoadingMeters { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int LegId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? LoadingDateF { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? LoadingDateT { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal LoadingMeters { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int LoadingPointId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LpAddress { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LpContacts { get; set; }
@@ -13349,7 +13414,8 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string LpName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LpPostCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object LupOrder { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.Obligation> Obligations { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool NeedsCustomsClearance { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ObligationContainer> Obligations { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int PartnerId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int Quantity { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object RealLoadingMeters { get; set; }
@@ -13358,14 +13424,19 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public object RealWeight { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RefCustomer { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RefPartner { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ShipmentIndex { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object SiId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ShipmentRequestId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SiId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Sis { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SisF { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SisI { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentStatusTypes Status { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public object StatusName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public object TransportUnitGroups { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string TransportUnitTypeName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object UnloadingDateF { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.UnloadingDateT UnloadingDateT { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? UnloadingDateF { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? UnloadingDateT { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int UnloadingPointId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string UpAddress { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string UpCityName { get; set; }
@@ -13373,6 +13444,8 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string UpCountryCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string UpName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string UpPostCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Volume { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Weight { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.BrirenexTransportUnitsPolicyTypes WmsTransportUnitsPolicy { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -13556,7 +13629,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentDestination
     {
-        [global::System.Runtime.Serialization.DataMember] public object TemplateId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int TemplateId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentDestinations : global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ShipmentDestination>
@@ -13574,10 +13647,11 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentDocumentContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public object DocumentType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentDocumentTypes DocumentType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocumentTypeName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
+    [global::System.Runtime.Serialization.KnownType(typeof(CreateDocumentResponse))]
     public partial class ShipmentDocumentContentContainer
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.NDocDTO NDoc { get; set; }
@@ -13653,7 +13727,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentEventsGetRes
     {
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.Leg> Legs { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ShipmentRouteLegDTO> Legs { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentEventsHistoryGetReq
@@ -13705,13 +13779,13 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.AmetaShipment> Shipments { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public enum ShipmentListFilter
+    public partial class ShipmentListFilter
     {
-        [global::System.Runtime.Serialization.EnumMember] ShipmentIndexList,
-        [global::System.Runtime.Serialization.EnumMember] ListRestrictionType,
-        [global::System.Runtime.Serialization.EnumMember] MonthsBack,
-        [global::System.Runtime.Serialization.EnumMember] BegDate,
-        [global::System.Runtime.Serialization.EnumMember] EndDate,
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime BegDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime EndDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentListRestrictionTypes ListRestrictionType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int MonthsBack { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.IndexFilterItem> ShipmentIndexList { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum ShipmentListRestrictionTypes
@@ -13793,6 +13867,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentPeerInfo
     {
+        [global::System.Runtime.Serialization.DataMember] public string PeerId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PeerShipmentId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -13857,14 +13932,14 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentRequestBabblerContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public object NewStatus { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentRequestStatusTypes NewStatus { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string NewStatusName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object OldStatus { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentRequestStatusTypes OldStatus { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string OldStatusName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RecordType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentRequestBabblerRecordTypes RecordType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RecordTypeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object RegDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.UpdateSignatureItem> UpdateSignature { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string UpdateSignature { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string UpdateSignatureText { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -13941,7 +14016,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.LoadingDateTo LoadingDateTo { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool NeedsCustomsClearance { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int NonEuropalleteCount { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Notes Notes { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Notes { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object RegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShipmentRequestId { get; set; }
@@ -13989,12 +14064,12 @@ namespace enolasoapclient.AldedorSvc
     public partial class ShipmentRequestOfferConformationContainer
     {
         [global::System.Runtime.Serialization.DataMember] public int CRMActionShipmentRequestId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object DciRelationToCrmAccountId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int DciRelationToCrmAccountId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string HtmlEmailText { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.IEnumerable Pdfs { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PlainEmailText { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Subject { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.To To { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string To { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentRequestOfferCreateReq
@@ -14016,7 +14091,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentRequestOrderCreateRes
     {
-        [global::System.Runtime.Serialization.DataMember] public object ShipmentId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentRequestRoleConfig : global::enolasoapclient.AldedorSvc.Mdo
@@ -14105,11 +14180,11 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentRouteLegDTO
     {
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ATD ATD { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ATD { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CourseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsUp { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentRouteLegTypes LegType { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ShipmentId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShipmentRouteLegId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string TagTranzit3 { get; set; }
     }
@@ -14121,10 +14196,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] EXTERNAL,
         [global::System.Runtime.Serialization.EnumMember] AVIZO,
         [global::System.Runtime.Serialization.EnumMember] Loading,
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class Shipments : global::System.Collections.Generic.List<object>
-    {
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentSadInfoSelectReq
@@ -14183,11 +14254,13 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public object CDWarehouse { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int? CDWarehouseId { get; set; }
         public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SelectItem> Select(global::System.Delegate p0) {  return default; }
+        [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object Shipments { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentsGetExReq
     {
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ExtendedShipmentFilter ExtendedShipmentFilter { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string MGuid { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -14200,30 +14273,26 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentsGetRes
     {
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.Shipment> Shipments { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class ShipmentsId
-    {
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ShipmentContainer> Shipments { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentsListGlobalUIConfig
     {
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ArchiveDocuments ArchiveDocuments { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CostMassFormExec CostMassFormExec { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Export Export { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Import Import { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.IssueBulkInsurancePolicy IssueBulkInsurancePolicy { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.MakeInvoice MakeInvoice { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.MultyBelmelor4 MultyBelmelor4 { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.MultyCancel MultyCancel { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.MultyConfirm MultyConfirm { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.MultyConfirmBack MultyConfirmBack { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.New New { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Search Search { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SfiltersIndex SfiltersIndex { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.TemplateEdit TemplateEdit { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.TemplateNew TemplateNew { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.UIConfigItem ArchiveDocuments { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.UIConfigItem CostMassFormExec { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.UIConfigItem Export { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.UIConfigItem Import { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.UIConfigItem IssueBulkInsurancePolicy { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.UIConfigItem MakeInvoice { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.UIConfigItem MultyBelmelor4 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.UIConfigItem MultyCancel { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.UIConfigItem MultyConfirm { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.UIConfigItem MultyConfirmBack { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.UIConfigItem New { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.UIConfigItem Search { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.UIConfigItem SfiltersIndex { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.UIConfigItem TemplateEdit { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.UIConfigItem TemplateNew { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentsSadInfoSaveReq
@@ -14261,7 +14330,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentTemplate
     {
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.BrandedServices BrandedServices { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.BrandedService> BrandedServices { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Governor Governor { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.TsDefaults TsDefaults { get; set; }
     }
@@ -14395,7 +14464,7 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public decimal Height { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Length { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object PackageId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int PackageId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShippingPackageId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Weight { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Width { get; set; }
@@ -14455,6 +14524,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] WMS_SkuSimpleSave,
     }
     [global::System.Runtime.Serialization.DataContract]
+    [global::System.Runtime.Serialization.KnownType(typeof(WebProtalMainRoleConfig))]
     public partial class SmtpEmployeeConfig : global::enolasoapclient.AldedorSvc.Mdo
     {
         [global::System.Runtime.Serialization.DataMember] public bool Authorized { get; set; }
@@ -14512,10 +14582,11 @@ namespace enolasoapclient.AldedorSvc
         public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WhereItem> Where(global::System.Delegate p0) {  return default; }
     }
     [global::System.Runtime.Serialization.DataContract]
+    [global::System.Runtime.Serialization.KnownType(typeof(Fin))]
     public partial class SpFin
     {
-        [global::System.Runtime.Serialization.DataMember] public int? CodCurrencyCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int CodValue { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CodCurrencyCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal CodValue { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasCod { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsInvoiceValueCodValue { get; set; }
     }
@@ -14545,6 +14616,7 @@ namespace enolasoapclient.AldedorSvc
     {
     }
     [global::System.Runtime.Serialization.DataContract]
+    [global::System.Runtime.Serialization.KnownType(typeof(Reference))]
     public partial class SpRef
     {
         [global::System.Runtime.Serialization.DataMember] public object Refrerence { get; set; }
@@ -14561,11 +14633,17 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public string Description { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DescriptionLT { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal LoadingMeters { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal TotalVolume { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal TotalWeight { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int UnitCount { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class SpTugs : global::enolasoapclient.AldedorSvc.Tugs
+    public partial class SpTugs
     {
+        [global::System.Runtime.Serialization.DataMember] public bool IsWriteProtected { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SpTug> Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.UIRestrictions UIRestrictions { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class SpTugsUIRestriction : global::enolasoapclient.AldedorSvc.UIRestrictions
@@ -14638,7 +14716,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class SrgLoadRes
     {
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentContainer ShipmentContainer { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentRequestContainer ShipmentContainer { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Srg Srg { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -14649,6 +14727,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public bool SaveProposal { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
+    [global::System.Runtime.Serialization.KnownType(typeof(Destination))]
     public partial class SrpDestination
     {
         [global::System.Runtime.Serialization.DataMember] public string DocumentsToReturn { get; set; }
@@ -14681,6 +14760,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public object Width { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
+    [global::System.Runtime.Serialization.KnownType(typeof(Tugs))]
     public partial class SrpTugs
     {
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SrpTug> Items { get; set; }
@@ -14720,9 +14800,11 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class StatCompanyAmount
     {
-        [global::System.Runtime.Serialization.DataMember] public object CompanyDimId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CompanyDimId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object CompanyName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Id { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CompanyNativeId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int Id { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int OverdueInDaysAsCustomer { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class StatCompanyAmountDetail
@@ -14742,7 +14824,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class StatCompanyAmountGetterRes
     {
-        [global::System.Runtime.Serialization.DataMember] public object CompanyAmounts { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.StatCompanyAmount> CompanyAmounts { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class StatCompanyAmountsDetailsGetDetailsReq
@@ -14772,6 +14854,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class StatementOfAccountContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public int CompanyId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class StepManualReservationReq
@@ -14790,6 +14873,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public byte[] ExcelBytes { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
+    [global::System.Runtime.Serialization.KnownType(typeof(WebProtalMainRoleConfigCompanyItem))]
     public partial class Subject
     {
         [global::System.Runtime.Serialization.DataMember] public int? SubjectId { get; set; }
@@ -14802,6 +14886,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class SubjectBrowserContainer
     {
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public object NormalizedName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int SubjectId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -14817,9 +14902,11 @@ namespace enolasoapclient.AldedorSvc
     public partial class SubjectContactRole
     {
         [global::System.Runtime.Serialization.DataMember] public object Code { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsMember { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object Name { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
+    [global::System.Runtime.Serialization.KnownType(typeof(BranchOfficeContainer))]
     public partial class SubjectContainer
     {
         [global::System.Runtime.Serialization.DataMember] public object Name { get; set; }
@@ -14933,11 +15020,6 @@ namespace enolasoapclient.AldedorSvc
     {
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class Subjects
-    {
-        public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SelectItem> Select(global::System.Delegate p0) {  return default; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class SubjectsNavigatorItem
     {
         [global::System.Runtime.Serialization.DataMember] public object ItemType { get; set; }
@@ -14947,7 +15029,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class SubjectsRoleConfiguration
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CompanyInfoPermissions CompanyInfoPermissions { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CRMSetId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CRMSetId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object SubjectsNavigator { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -14996,7 +15078,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class TemplateCatalogItem
     {
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DeletedAt { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? DeletedAt { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object DeletedFrom { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsDeleted { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object Name { get; set; }
@@ -15077,21 +15159,17 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] TC_SaveXlsxTemplate,
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class TemplateEdit
-    {
-        public virtual object GetBarItemVisibility() {  return default; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class TemplateNew
-    {
-        public virtual object GetBarItemVisibility() {  return default; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class Templates
     {
         public virtual void Add(global::enolasoapclient.AldedorSvc.TemplateCatalogItem p0) {  }
         public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SelectItem> Select(global::System.Delegate p0) {  return default; }
         public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WhereItem> Where(global::System.Delegate p0) {  return default; }
+    }
+    [global::System.Runtime.Serialization.DataContract]
+    public partial class Text
+    {
+        [global::System.Runtime.Serialization.DataMember] public int Length { get; set; }
+        public virtual string Trim() {  return default; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ThtDtoA
@@ -15105,11 +15183,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int Length { get; set; }
         public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SplitItem> Split(char p0, char p1) {  return default; }
         public virtual string Trim() {  return default; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class Topic
-    {
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.Phrase> Phrases { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class TradeDocumentContainer
@@ -15147,13 +15220,15 @@ namespace enolasoapclient.AldedorSvc
     public partial class TransportLineDTO
     {
         [global::System.Runtime.Serialization.DataMember] public string CMRField { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object PartnerId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int PartnerId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Tag { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class TransportPaymentCondition
     {
         [global::System.Runtime.Serialization.DataMember] public string Code { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int DaysOfDeferredPayment { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsDefault { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class TransportUnit
@@ -15202,7 +15277,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public bool IsBrirenexUnit { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Length { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object Name { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object TransportUnitTypeId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string TransportUnitTypeId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Width { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -15212,9 +15287,10 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string OpportunityShortName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
+    [global::System.Runtime.Serialization.KnownType(typeof(ShipmentTemplateTsDefaults))]
     public partial class TsDefaults
     {
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DefaultOpporunityId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DefaultOpporunityId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class TsEvaluateByShipmentReq
@@ -15307,11 +15383,11 @@ namespace enolasoapclient.AldedorSvc
     public partial class TsResObligation
     {
         [global::System.Runtime.Serialization.DataMember] public int Amount { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CurrencyCode CurrencyCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CustomerFcId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CustomerId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object CustomerSummary { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.RowIndexItem> RowIndex { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RowIndex { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ServiceCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ServiceName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int SupplierFcId { get; set; }
@@ -15389,6 +15465,11 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public bool ShowReport01 { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
+    public partial class UIConfigItem
+    {
+        [global::System.Runtime.Serialization.DataMember] public bool Visible { get; set; }
+    }
+    [global::System.Runtime.Serialization.DataContract]
     public partial class UIModuleConfig
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.BrirenexShipmentsContextlUIConfig ShipmentsListContextUIConfig { get; set; }
@@ -15403,6 +15484,9 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public bool ShowShipments { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
+    [global::System.Runtime.Serialization.KnownType(typeof(SpLpUpUIRestriction))]
+    [global::System.Runtime.Serialization.KnownType(typeof(SpMainUIRestriction))]
+    [global::System.Runtime.Serialization.KnownType(typeof(SpTugsUIRestriction))]
     public partial class UIRestrictions
     {
         [global::System.Runtime.Serialization.DataMember] public bool AddEnabled { get; set; }
@@ -15413,7 +15497,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public bool CountryEditEnabled { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool CustomerEditEnabled { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool DeleteEnabled { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object EditEnabled { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool EditEnabled { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HeightEditEnabled { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IncotermsEditEnabled { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool LengthEditEnabled { get; set; }
@@ -15494,8 +15578,8 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string PostCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SiteName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.UIRestrictions UIRestrictions { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int UnloadingDateF { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int UnloadingDateT { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? UnloadingDateF { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? UnloadingDateT { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool UpDateIsFixed { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool UpNeedsTiltLift { get; set; }
     }
@@ -15545,14 +15629,9 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class Usr
     {
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime Usr1 { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime Usr2 { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime Usr3 { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class Utils
-    {
-        [global::System.Runtime.Serialization.DataMember] public static global::enolasoapclient.AldedorSvc.Misc Misc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Usr1 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Usr2 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Usr3 { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ValidationResult
@@ -15574,8 +15653,8 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class WarehoseConfigTemplate : global::enolasoapclient.AldedorSvc.ConfigTemplate
     {
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.AllowedDdTypes AllowedDdTypes { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.AllowedDoTypes AllowedDoTypes { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public object AllowedDdTypes { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public object AllowedDoTypes { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.AllowedPdType> AllowedPdTypes { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.AllowedPoType> AllowedPoTypes { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WmsWarehouseConfig Config { get; set; }
@@ -15585,7 +15664,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class WarehoseConfigTemplates
     {
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Configs Configs { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WarehoseConfigTemplate> Configs { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class WarehouseAccountingPeriodsGetReq
@@ -15662,14 +15741,19 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class WarehouseDealGetRes
     {
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Deal Deal { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WarehouseDealGetResDeal Deal { get; set; }
+    }
+    [global::System.Runtime.Serialization.DataContract]
+    public partial class WarehouseDealGetResDeal
+    {
+        [global::System.Runtime.Serialization.DataMember] public int DealId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class WarehouseGroupContainer
     {
         [global::System.Runtime.Serialization.DataMember] public int WarehouseGroupId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object WarehouseGroupOperatorId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object WarehouseGroupOwnerId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int WarehouseGroupOperatorId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int WarehouseGroupOwnerId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object WarehouseGroupOwnerName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -15713,7 +15797,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int Row { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int Shelf { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal VolumeCapacity { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object WarehouseLocationId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int WarehouseLocationId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Widht { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -15866,12 +15950,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] Accepting_MoreQuantities,
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class Warehouses
-    {
-        public virtual void Add(global::enolasoapclient.AldedorSvc.WebApiRoleConfigWmsWarehouseItem p0) {  }
-        public virtual void Clear() {  }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public enum WarehouseShortageProcessTypes
     {
         [global::System.Runtime.Serialization.EnumMember] WithoutConfirmation,
@@ -15959,7 +16037,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class WhereItem : global::enolasoapclient.AldedorSvc.NDocDTO
     {
-        [global::System.Runtime.Serialization.DataMember] public object ConfigId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ConfigId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocumentTypeCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime ExpireDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Fixing { get; set; }
@@ -16036,26 +16114,30 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.DeliveryControlBlockContainer DeliveryControlBlock { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.DeliveryDocumentContainer DeliveryDocumentContainer { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int DeliveryDocumentId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.DeliveryDocumentItem> DeliveryDocumentItems { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.DeliveryDocumentContainer> DeliveryDocumentItems { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.DeliveryOrderContainer DeliveryOrderContainer { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.DeliveryOrderFlatItemContainer> DeliveryOrderFlatItems { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.DeliveryOrderItem> DeliveryOrderItems { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.DeliveryOrderContainer> DeliveryOrderItems { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.DeliveryControlBlockScanItemContainer> DeliveryScanItems { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.GetPackagesByPickingDocumentIdCountRes GetPackagesByPickingDocumentIdCountRes { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Log Log { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.PickingControlBlockContainer PickingControlBlock { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.PickingDocumentContainer PickingDocumentContainer { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.PickingDocumentItem> PickingDocumentItems { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.PickingDocumentContainer> PickingDocumentItems { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.PickingDocumentItlSelectRes PickingDocumentItlSelectRes { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.PickingListExCreateRes PickingListExCreateRes { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.PickingOrderContainer PickingOrderContainer { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.PickingOrderHistoryItem> PickingOrderHistoryItems { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.PickingOrderHistoryContainer> PickingOrderHistoryItems { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.PickingOrderContainer> PickingOrderItems { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object PickingScanItems { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object ShippingPackageItems { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShippingProtocolExCreateRes ShippingProtocolExCreateRes { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.StockReceiptExCreateRes StockReceiptExCreateRes { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Subjects Subjects { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SubjectBrowserContainer> Subjects { get; set; }
+    }
+    [global::System.Runtime.Serialization.DataContract]
+    public partial class WMS_DocumentControlResponseSubjects
+    {
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class WMS_DocumentTypeControlRequest
@@ -16072,15 +16154,15 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class WMS_DocumentTypeControlResponse
     {
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.DdTypes DdTypes { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.DdTypesByWarehouse DdTypesByWarehouse { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.DoTypes DoTypes { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.DoTypesByWarehouse DoTypesByWarehouse { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.DeliveryDocumentDocumentTypeContainer> DdTypes { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.DeliveryDocumentDocumentTypeByWarehouseContainer> DdTypesByWarehouse { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.DeliveryOrderDocumentTypeContainer> DoTypes { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.DeliveryOrderDocumentTypeByWarehouseContainer> DoTypesByWarehouse { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Log Log { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.PdTypes PdTypes { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.PdTypesByWarehouse PdTypesByWarehouse { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.PoTypes PoTypes { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.PoTypesByWarehouse PoTypesByWarehouse { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.PickingDocumentDocumentTypeContainer> PdTypes { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.PickingDocumentDocumentTypeByWarehouseContainer> PdTypesByWarehouse { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.PickingOrderDocumentTypeContainer> PoTypes { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.PickingOrderDocumentTypeByWarehouseContainer> PoTypesByWarehouse { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum WMS_DwConrtolCommandTypes
@@ -16249,10 +16331,10 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.DeliveryDocumentsWithItemCountAndQantitiesReportRes DeliveryDocumentsWithItemCountAndQantitiesReportRes { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.DocumentsByUserReportRes DocumentsByUserReportRes { get; set; }
         [global::System.Runtime.Serialization.DataMember] public byte[] ExcelStream { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ExternalInventories ExternalInventories { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ExternalInventory ExternalInventory { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ExternalInventoryContainer> ExternalInventories { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ExternalInventoryContainer ExternalInventory { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int InventoryComparisonId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.InventoryItems InventoryItems { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.InventoryItemContainer> InventoryItems { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.InventoryLocationItemContainer> InventoryLocationItems { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object InventoryMovementReport { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object InventoryReport { get; set; }
@@ -16261,6 +16343,10 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ReservationsByArticleSelectRes ReservationsByArticleSelectRes { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.UsersPickingTimeReportRes UsersPickingTimeReportRes { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WmsTransportUnitTypeContainer> WmsTransportUnitTypes { get; set; }
+    }
+    [global::System.Runtime.Serialization.DataContract]
+    public partial class WMS_InventoryControlResponseExternalInventory
+    {
     }
     public delegate void WMS_LocationControlCompletedEventHandler(object sender, global::enolasoapclient.AldedorSvc.WMS_LocationControlCompletedEventArgs e);
     [global::System.Runtime.Serialization.DataContract]
@@ -16356,13 +16442,13 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CreateTransportLabelsFreeFormRes CreateTransportLabelsFreeFormRes { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.DeliveryPaperDocumentContainer DeliveryPaperDocument { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int DeliveryPaperDocumentId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.DeliveryPaperDocument> DeliveryPaperDocuments { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.DeliveryPaperDocumentContainer> DeliveryPaperDocuments { get; set; }
         [global::System.Runtime.Serialization.DataMember] public byte[] DocumentContent { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ProcedureLog Log { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.PaperDocumentContainer PaperDocumentContainer { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.PickingPaperDocumentContainer PickingPaperDocument { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int PickingPaperDocumentId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.PickingPaperDocument> PickingPaperDocuments { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.PickingPaperDocumentContainer> PickingPaperDocuments { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class WMS_PartialDispatchControlRequest
@@ -16405,8 +16491,12 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public object Documents { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ProcedureLog Log { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentContainer Shipment { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Shipments Shipments { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ShipmentContainer> Shipments { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShippingPackageContainer ShippingPackage { get; set; }
+    }
+    [global::System.Runtime.Serialization.DataContract]
+    public partial class WMS_ShippingControlResponseShipments
+    {
     }
     public delegate void WMS_SkuControlCompletedEventHandler(object sender, global::enolasoapclient.AldedorSvc.WMS_SkuControlCompletedEventArgs e);
     [global::System.Runtime.Serialization.DataContract]
@@ -16424,7 +16514,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class WMS_SkuControlResponse
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ArticleLabelsPDF ArticleLabelsPDF { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticlesList { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ArticleContainer> ArticlesList { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Log Log { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SkuContainer SkuContainer { get; set; }
     }
@@ -16476,7 +16566,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.GroundsForAccrualReportCreateRes GroundsForAccrualReportCreateRes { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Log Log { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WmsRoleNavigator RoleNavigator { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Templates Templates { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.TemplateCatalogItem> Templates { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string TemplateUri { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WarehoseConfigTemplate WarehoseConfigTemplate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WarehoseConfigTemplates WarehoseConfigTemplates { get; set; }
@@ -16494,6 +16584,7 @@ namespace enolasoapclient.AldedorSvc
     {
     }
     [global::System.Runtime.Serialization.DataContract]
+    [global::System.Runtime.Serialization.KnownType(typeof(WmsArticlePaperDocumentPrinter))]
     public partial class WmsArticlePaperDocumentPrinters
     {
         [global::System.Runtime.Serialization.DataMember] public bool AutoPrint { get; set; }
@@ -16510,12 +16601,12 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class WmsCommonAccountingPeriodsGetRes
     {
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Periods Periods { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.AccountingPeriodContainer> Periods { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class WmsCommonConfig
     {
-        [global::System.Runtime.Serialization.DataMember] public object CompanyId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CompanyId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class WmsCommonFinanceDocumentsSelectReq
@@ -16934,6 +17025,7 @@ namespace enolasoapclient.AldedorSvc
     {
     }
     [global::System.Runtime.Serialization.DataContract]
+    [global::System.Runtime.Serialization.KnownType(typeof(WmsPickingPaperDocumentsPrinter))]
     public partial class WmsPickingPaperDocumentsPrinters
     {
         [global::System.Runtime.Serialization.DataMember] public bool AutoPrint { get; set; }
@@ -16992,12 +17084,13 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class WmsRoleNavigator
     {
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Items Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WmsRoleNavigatorItem> Items { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class WmsRoleNavigatorItem
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WmsWarehouseConfig Config { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public object GFactor { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WmsWarehouseRoleConfig RoleConfig { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object WarehouseName { get; set; }
     }
@@ -17022,7 +17115,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class WmsTarifLoadRes
     {
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WmstdIwoPerArticleCount TarifDescriptor { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WmstdBase TarifDescriptor { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class WmsTarifSaveReq
@@ -17052,7 +17145,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] user,
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class WmstdAdmPerArticleCount
+    public partial class WmstdAdmPerArticleCount : global::enolasoapclient.AldedorSvc.WmstdBase
     {
         [global::System.Runtime.Serialization.DataMember] public int ArticleId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CollectionSchemeId { get; set; }
@@ -17063,7 +17156,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public decimal Value { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class WmstdAdmPerDocCount
+    public partial class WmstdAdmPerDocCount : global::enolasoapclient.AldedorSvc.WmstdBase
     {
         [global::System.Runtime.Serialization.DataMember] public int ArticleId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CollectionSchemeId { get; set; }
@@ -17074,7 +17167,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public decimal Value { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class WmstdAdmPerOrderline
+    public partial class WmstdAdmPerOrderline : global::enolasoapclient.AldedorSvc.WmstdBase
     {
         [global::System.Runtime.Serialization.DataMember] public int ArticleId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CollectionSchemeId { get; set; }
@@ -17085,12 +17178,22 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public decimal Value { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
+    [global::System.Runtime.Serialization.KnownType(typeof(WmstdAdmPerArticleCount))]
+    [global::System.Runtime.Serialization.KnownType(typeof(WmstdAdmPerDocCount))]
+    [global::System.Runtime.Serialization.KnownType(typeof(WmstdAdmPerOrderline))]
+    [global::System.Runtime.Serialization.KnownType(typeof(WmstdCommissioning))]
+    [global::System.Runtime.Serialization.KnownType(typeof(WmstdHandlingPerPallet))]
+    [global::System.Runtime.Serialization.KnownType(typeof(WmstdHandlingPerVolume))]
+    [global::System.Runtime.Serialization.KnownType(typeof(WmstdHandlingPerWeight))]
+    [global::System.Runtime.Serialization.KnownType(typeof(WmstdIwoPerArticleCount))]
+    [global::System.Runtime.Serialization.KnownType(typeof(WmstdStoragePerDay))]
     public partial class WmstdBase
     {
-        [global::System.Runtime.Serialization.DataMember] public object WmstdId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public object WmstdClass { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int WmstdId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class WmstdCommissioning
+    public partial class WmstdCommissioning : global::enolasoapclient.AldedorSvc.WmstdBase
     {
         [global::System.Runtime.Serialization.DataMember] public int ArticleId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CollectionSchemeId { get; set; }
@@ -17099,10 +17202,9 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal PalletizingValue { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal UrgentMultiplier { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object WmstdClass { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class WmstdHandlingPerPallet
+    public partial class WmstdHandlingPerPallet : global::enolasoapclient.AldedorSvc.WmstdBase
     {
         [global::System.Runtime.Serialization.DataMember] public int ArticleId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CollectionSchemeId { get; set; }
@@ -17113,7 +17215,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public decimal Value { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class WmstdHandlingPerVolume
+    public partial class WmstdHandlingPerVolume : global::enolasoapclient.AldedorSvc.WmstdBase
     {
         [global::System.Runtime.Serialization.DataMember] public int ArticleId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CollectionSchemeId { get; set; }
@@ -17124,7 +17226,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public decimal Value { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class WmstdHandlingPerWeight
+    public partial class WmstdHandlingPerWeight : global::enolasoapclient.AldedorSvc.WmstdBase
     {
         [global::System.Runtime.Serialization.DataMember] public int ArticleId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CollectionSchemeId { get; set; }
@@ -17135,7 +17237,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public decimal Value { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class WmstdIwoPerArticleCount
+    public partial class WmstdIwoPerArticleCount : global::enolasoapclient.AldedorSvc.WmstdBase
     {
         [global::System.Runtime.Serialization.DataMember] public int ArticleId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CollectionSchemeId { get; set; }
@@ -17144,16 +17246,15 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal UrgentMultiplier { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Value { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object WmstdClass { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class WmstdStoragePerDay
+    public partial class WmstdStoragePerDay : global::enolasoapclient.AldedorSvc.WmstdBase
     {
-        [global::System.Runtime.Serialization.DataMember] public object ArticleId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CollectionSchemeId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Currency { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ArticleId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CollectionSchemeId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Currency { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object Items { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class WmsTemplateTarifsEnumRes
@@ -17164,7 +17265,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class WmsTransportUnitTypeContainer
     {
         [global::System.Runtime.Serialization.DataMember] public object AliasName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object TransportUnitTypeId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string TransportUnitTypeId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object WarehouseId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -17172,13 +17273,13 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public bool BrirenexModuleEnabled { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DefaultLocationForReceiving { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object DefaultLocationForReceivingId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.FiltersCatalog FiltersCatalog { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.PickingPriorities PickingPriorities { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int DefaultLocationForReceivingId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ImportExportFilterCatalogItem> FiltersCatalog { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WmsPickingPriorityTypeItem> PickingPriorities { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PickingPrioritiesString { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SkuBarcodeScanners SkuBarcodeScanners { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SkuBarcodeScannersSummary { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Templates Templates { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.TemplateCatalogItem> Templates { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool UsesPickingScheduleManagement { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool UseTaskManagerForPicking { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Usr1OnArticleTitle { get; set; }

@@ -27,7 +27,7 @@ namespace welnerio.Exceptions
         /// This overload does not pass a message to the base class, so Message is the default text;
         /// the details are in the properties.
         /// </summary>
-        public ServiceCallCompletedWithServerErrors(String ServiceName, ProcedureLog ServiceCallProcedureLog, String ProcedureName, String ErrorTitle)
+        public ServiceCallCompletedWithServerErrors(String ServiceName, ProcedureLog ServiceCallProcedureLog, String ProcedureName, String ErrorTitle = "")
         {
             this.ServiceCallProcedureLog = ServiceCallProcedureLog;
             this.ServiceName = ServiceName;

@@ -44,7 +44,7 @@ namespace welnerio.Services
         /// Arguments are stored as given, and none are checked for null. A null main form or role
         /// only fails on the first request.
         /// </summary>
-        public CRMService(IMainForm MainForm, RoleContainer Role, IMessageReceiver MessageReceiver)
+        public CRMService(IMainForm MainForm, RoleContainer Role, IMessageReceiver MessageReceiver = null)
         {
             mainForm = MainForm;
             role = Role;

@@ -26,7 +26,7 @@ namespace welnerio.Utils
         /// Returns null both when the settings did not exist and when they were just created, so
         /// callers get no values on a first run.
         /// </summary>
-        public Mdo LoadMdo(Mdo Mdo, bool CreateIfNotExists)
+        public Mdo LoadMdo(Mdo Mdo, bool CreateIfNotExists = false)
         {
             using (IenolasvcClient client = new IenolasvcClient())
             {

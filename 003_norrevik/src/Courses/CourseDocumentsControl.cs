@@ -12,6 +12,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
+using CourseDocumentTypes = enolasoapclient.AldedorSvc.DocumentTypes;
 
 namespace norrevik.Courses
 {

@@ -46,7 +46,7 @@ namespace norrevik.Courses
         {
             if (!base.Accept())
                 return false;
-            CDWarehouse terminal = (CDWarehouse)PickedItem;
+            CDWarehouseContainer terminal = (CDWarehouseContainer)PickedItem;
             try
             {
                 RoadCourseFreeCargoManifestCreateRes createRes = brirenexService.RoadCourseFreeCargoManifestCreate(new RoadCourseFreeCargoManifestCreateReq

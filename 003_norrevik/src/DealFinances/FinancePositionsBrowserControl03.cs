@@ -110,7 +110,7 @@ namespace norrevik.DealFinances {
                 if (item == null) {
                     return;
                 }
-                ObligationContainer[] list = this.accountingService.GetDealObligations(item.DealId);
+                var list = this.accountingService.GetDealObligations(item.DealId);
                 this.obligationsBS.DataSource = list;
             } catch { }
         }

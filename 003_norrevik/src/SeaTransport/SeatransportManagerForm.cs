@@ -40,9 +40,9 @@ namespace norrevik.SeaTransport
         ShipmentSeaDetailsControl shipmentAvioDetailsControl;
         NE_ShipmentRouteComponent01 shipmentRouteComponent01;
         NE_ShipmentFinancesControl shipmentFinancesControl;
-        ShipmentDocumentsControl shipmentDocumentsControl;
+        Airtransport.Parts.ShipmentDocumentsControl shipmentDocumentsControl;
         Parts.ShipmentReferencesControl shipmentReferencesControl;
-        ShipmentTransportUnitsControl shipmentTransportUnitsControl;
+        Airtransport.Parts.ShipmentTransportUnitsControl shipmentTransportUnitsControl;
         Airtransport.Parts.ShipmentCustomsControl shipmentCustomsControl;
 
         NE_ShipmentSearchForm searchShipmentForm;
@@ -208,7 +208,7 @@ namespace norrevik.SeaTransport
                 {
                     if (shipmentDocumentsControl == null)
                     {
-                        shipmentDocumentsControl = new ShipmentDocumentsControl(mainForm, role);
+                        shipmentDocumentsControl = new Airtransport.Parts.ShipmentDocumentsControl(mainForm, role);
                         shipmentDocumentsControl.Parent = xtraTabPageD5;
                         shipmentDocumentsControl.Dock = DockStyle.Fill;
                     }
@@ -230,7 +230,7 @@ namespace norrevik.SeaTransport
                 {
                     if (shipmentTransportUnitsControl == null)
                     {
-                        shipmentTransportUnitsControl = new ShipmentTransportUnitsControl(mainForm, role);
+                        shipmentTransportUnitsControl = new Airtransport.Parts.ShipmentTransportUnitsControl(mainForm, role);
                         shipmentTransportUnitsControl.Parent = xtraTabPageD7;
                         shipmentTransportUnitsControl.Dock = DockStyle.Fill;
                     }
@@ -586,7 +586,7 @@ namespace norrevik.SeaTransport
                     FolderOu = currentLine.FolderOu
                 };
 
-                string supplierId = ro.CompanyId;
+                int supplierId = ro.CompanyId;
 
                 // The list is not refreshed after this wizard, unlike the insurance wizard.
                 using (PrepareInvoice06Form form = new PrepareInvoice06Form(

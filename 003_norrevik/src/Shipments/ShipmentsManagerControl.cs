@@ -148,6 +148,15 @@ namespace norrevik.Shipments
         }
 
 
+        /// <summary>
+        /// Shows the given shipments, as the caller prepared them, instead of loading a list.
+        /// </summary>
+        public void Refill(List<ShipmentContainer> Shipments)
+        {
+            shipmentsBindingSource.DataSource = Shipments;
+            shipmentsBindingSource.ResetBindings(false);
+        }
+
         public void Refill(PeriodFilterItem PeriodFilterItem)
         {
             this.periodFilterItem = PeriodFilterItem;

@@ -150,18 +150,18 @@ namespace selvano.CallLists
                 PeriodFilterItem periodBackFilterItem = this.periodBackEdit.EditValue as PeriodFilterItem;
 
                 //1 NoFilter
-                if (periodBackFilterItem.ItemType == PeriodFilterItemTypes.AllTime)
+                if (periodBackFilterItem.ItemType == PeriodFilterItemTypes.All)
                 {
                     restriction.RestrictionType = AldedorEnumsAldedorListRestrictions.NoFilter;
                 }
                 //2 MonthsBack
-                if (periodBackFilterItem.ItemType == PeriodFilterItemTypes.LastNumberOfMonths)
+                if (periodBackFilterItem.ItemType == PeriodFilterItemTypes.Month)
                 {
                     restriction.RestrictionType = AldedorEnumsAldedorListRestrictions.MonthsBack;
                     restriction.MonthsBack = periodBackFilterItem.MonthsBack;
                 }
                 //3 TimeInterval
-                if (periodBackFilterItem.ItemType == PeriodFilterItemTypes.SetupPeriod)
+                if (periodBackFilterItem.ItemType == PeriodFilterItemTypes.FromDateToDate)
                 {
                     restriction.RestrictionType = AldedorEnumsAldedorListRestrictions.TimeInterval;
 
@@ -752,11 +752,11 @@ namespace selvano.CallLists
                 {
                     return;
                 }
-                if (filterItem.ItemType == PeriodFilterItemTypes.SetupPeriod)
+                if (filterItem.ItemType == PeriodFilterItemTypes.FromDateToDate)
                 {
                     // The dates are copied first so that a cancel in the editor puts them back;
                     // otherwise half-edited dates would stay in the shared combo item.
-                    PeriodFilterItem snapshotFilterItem = new PeriodFilterItem { ItemType = PeriodFilterItemTypes.SetupPeriod, BegDate = filterItem.BegDate, EndDate = filterItem.EndDate };
+                    PeriodFilterItem snapshotFilterItem = new PeriodFilterItem { ItemType = PeriodFilterItemTypes.FromDateToDate, BegDate = filterItem.BegDate, EndDate = filterItem.EndDate };
                     using (PeriodFilterItemEditor1 f = new PeriodFilterItemEditor1(filterItem))
                     {
                         if (f.ShowDialog() != DialogResult.OK)

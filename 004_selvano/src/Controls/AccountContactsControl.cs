@@ -228,7 +228,7 @@ namespace selvano.Controls
                     return;
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Опресняване на списъците", resp.Log, true) > 0)
+                if (mainForm.GetLogger().LogAldedorResponse("Опресняване на списъците", resp.Log, true) > 0)
                 {
                     return;
                 }

@@ -219,7 +219,7 @@ namespace selvano.Controls {
                         return;
                     }
 
-                    if( this.MainForm.GetLogger().LogEnolaResponse( "Изтриване на дестинация", Rpl.Log, true ) > 0 ) {
+                    if( this.MainForm.GetLogger().LogAldedorResponse( "Изтриване на дестинация", Rpl.Log, true ) > 0 ) {
                         return;
                     }
 

@@ -138,9 +138,9 @@ namespace selvano.Controls
                 };
                 // A 900-month window (75 years) combined with every status listed above
                 // effectively asks for the account's whole request history.
-                var restriction = new enolasoapclient.AldedorSvc.EnolaListRestriction() { RestrictionType = enolasoapclient.AldedorSvc.EnolaEnumsEnolaListRestrictions.LastMonths, MonthsBack = 900 };
+                var restriction = new enolasoapclient.AldedorSvc.AldedorListRestriction() { RestrictionType = enolasoapclient.AldedorSvc.AldedorEnumsAldedorListRestrictions.LastMonths, MonthsBack = 900 };
 
-                this.shipmentRequestBrowserControl.TryRefillRequestsListByCrmIds(ids: ids, statuses: statuses, restriction: restriction);
+                this.shipmentRequestBrowserControl.TryRefillRequestsListByCrmIds(ids, statuses, restriction);
             }
 
         }

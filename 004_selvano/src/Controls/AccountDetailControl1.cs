@@ -58,7 +58,7 @@ namespace selvano.Controls
             this.messageReceiver = MessageReceiver;
 
             // One service instance per control, shared by every tab refill.
-            this.crmService = new CRMService(this.mainForm, this.role);
+            this.crmService = new CRMService(this.mainForm, this.role, this);
 
             this.accountPropertiesControl = null;
             this.accountContactsControl = null;

@@ -60,7 +60,7 @@ namespace selvano.ControlsEx
       catch (Exception exc)
       {
         ContactsBindingSource.Clear();
-        string str = string.Format("Проблем при зареждане на действията за клиент {0}: {1}", CRMAccountName, exc.FormatExceptionMessage());
+        string str = string.Format("Проблем при зареждане на действията за клиент {0}: {1}", CRMAccountName, ExceptionMessageFormatter.FormatExceptionMessage(exc));
         tty.Visible = true;
         tty.Text = str;
       }
@@ -104,14 +104,14 @@ namespace selvano.ControlsEx
       catch (welnerio.Exceptions.ServiceCallCompletedWithInternalErrors exc)
       {
         ContactsBindingSource.Clear();
-        string str = string.Format("Проблем при зареждане на действията за клиент {0}: {1}", CRMAccountName, exc.FormatExceptionMessage());
+        string str = string.Format("Проблем при зареждане на действията за клиент {0}: {1}", CRMAccountName, ExceptionMessageFormatter.FormatExceptionMessage(exc));
         tty.Visible = true;
         tty.Text = str;
       }
       catch (Exception exc)
       {
         ContactsBindingSource.Clear();
-        string str = string.Format("Проблем при зареждане на действията за клиент {0}: {1}", CRMAccountName, exc.FormatExceptionMessage());
+        string str = string.Format("Проблем при зареждане на действията за клиент {0}: {1}", CRMAccountName, ExceptionMessageFormatter.FormatExceptionMessage(exc));
         tty.Visible = true;
         tty.Text = str;
       }
@@ -232,7 +232,7 @@ namespace selvano.ControlsEx
       }
       catch (Exception exc)
       {
-        XtraMessageBox.Show(string.Format("Проблем при изтриване на контакт за клиент {0}: {1}", CRMAccountName, exc.FormatExceptionMessage()),
+        XtraMessageBox.Show(string.Format("Проблем при изтриване на контакт за клиент {0}: {1}", CRMAccountName, ExceptionMessageFormatter.FormatExceptionMessage(exc)),
           "Изтриване на контакт", MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
     }

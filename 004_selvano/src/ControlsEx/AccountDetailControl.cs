@@ -146,7 +146,7 @@ namespace selvano.ControlsEx {
 
         // A months-back window of 900 months is used so that, in effect, no request of the account
         // is cut off by age.
-        var pendingRestriction = new enolasoapclient.AldedorSvc.EnolaListRestriction() { RestrictionType = enolasoapclient.AldedorSvc.EnolaEnumsEnolaListRestrictions.Monthsback, MonthsBack = 900 };
+        var pendingRestriction = new enolasoapclient.AldedorSvc.AldedorListRestriction() { RestrictionType = enolasoapclient.AldedorSvc.AldedorEnumsAldedorListRestrictions.Monthsback, MonthsBack = 900 };
         shipmentRequestBrowserControl.TryRefillRequestsListByCrmIds(AccountsIds, states, pendingRestriction);
       }
     }

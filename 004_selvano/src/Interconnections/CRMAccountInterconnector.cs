@@ -29,7 +29,7 @@ namespace selvano.Interconnections
                 if (oForm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     oRet.SelectedItem = oForm.SelectedAccount;
-                    oRet.Result = InterconnectorSelectResultTypes.Select;
+                    oRet.Result = InterconnectorSelectResultTypes.Ok;
                 }
                 else
                 {

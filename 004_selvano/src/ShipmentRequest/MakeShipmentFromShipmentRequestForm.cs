@@ -8,7 +8,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using enolasoapclient.AldedorSvc;
 using welnerio;
-using welnerio.Utils;
 
 namespace selvano.ShipmentRequest
 {
@@ -51,7 +50,7 @@ namespace selvano.ShipmentRequest
 
             try
             {
-                var transportLines = new MdoUtils(MainForm, Role).LoadMdo(new BrirenexTransportLines { SystemId = 20, ModuleId = 421, Authorized = true, Title = "Списък на транспортните линии" }, false) as BrirenexTransportLines;
+                var transportLines = new welnerio.Utils.MdoUtils(MainForm, Role).LoadMdo(new BrirenexTransportLines { SystemId = 20, ModuleId = 421, Authorized = true, Title = "Списък на транспортните линии" }, false) as BrirenexTransportLines;
                 if (transportLines != null && transportLines.Lines != null)
                     lines = transportLines.Lines;
             }
@@ -79,7 +78,7 @@ namespace selvano.ShipmentRequest
 
         void Filter()
         {
-            string text = Misc.Normalize(searchEdit.Text);
+            string text = welnerio.Utils.Misc.Normalize(searchEdit.Text);
             linesBindingSource.DataSource = lines.Where(l => text.Length == 0 || (l.Destination ?? "").IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0).ToList();
         }
     }

@@ -193,17 +193,17 @@ namespace selvano.ShipmentRequest
 
                 // Starts as the last one month. Each branch below overwrites it, so this value
                 // only stands when the period item has a type none of the three branches handle.
-                var restriction = new EnolaListRestriction() { RestrictionType = EnolaEnumsEnolaListRestrictions.LastMonths, MonthsBack = 1 };
+                var restriction = new AldedorListRestriction() { RestrictionType = AldedorEnumsAldedorListRestrictions.LastMonths, MonthsBack = 1 };
                 var periodFilter = backEdit.EditValue as PeriodFilterItem;
-                if (periodFilter.ItemType == PeriodFilterItemTypes.AllPeriod) restriction.RestrictionType = EnolaEnumsEnolaListRestrictions.AllPeriod;
-                if (periodFilter.ItemType == PeriodFilterItemTypes.LastMonths)
+                if (periodFilter.ItemType == PeriodFilterItemTypes.All) restriction.RestrictionType = AldedorEnumsAldedorListRestrictions.AllPeriod;
+                if (periodFilter.ItemType == PeriodFilterItemTypes.Month)
                 {
-                    restriction.RestrictionType = EnolaEnumsEnolaListRestrictions.LastMonths;
+                    restriction.RestrictionType = AldedorEnumsAldedorListRestrictions.LastMonths;
                     restriction.MonthsBack = periodFilter.MonthsBack;
                 }
-                if (periodFilter.ItemType == PeriodFilterItemTypes.Filtered)
+                if (periodFilter.ItemType == PeriodFilterItemTypes.FromDateToDate)
                 {
-                    restriction.RestrictionType = EnolaEnumsEnolaListRestrictions.Filtered;
+                    restriction.RestrictionType = AldedorEnumsAldedorListRestrictions.Filtered;
                     restriction.BegDate = periodFilter.BegDate;
                     restriction.EndDate = periodFilter.EndDate;
                 }
@@ -530,12 +530,12 @@ namespace selvano.ShipmentRequest
         {
             PeriodFilterItem sp = backEdit.EditValue as PeriodFilterItem;
             if (sp == null) return;
-            if (sp.ItemType == PeriodFilterItemTypes.Filtered)
+            if (sp.ItemType == PeriodFilterItemTypes.FromDateToDate)
             {
                 // This is a copy of the dates, because the editor changes sp in place.
                 PeriodFilterItem spOld = new PeriodFilterItem()
                 {
-                    ItemType = PeriodFilterItemTypes.Filtered,
+                    ItemType = PeriodFilterItemTypes.FromDateToDate,
                     BegDate = sp.BegDate,
                     EndDate = sp.EndDate
                 };

@@ -210,14 +210,14 @@ namespace selvano.ShipmentRequest
 
                     var pf = (filter1ClosedSettings.EditValue as PeriodFilterItem);
 
-                    if (pf.ItemType == PeriodFilterItemTypes.AllPeriods)
+                    if (pf.ItemType == PeriodFilterItemTypes.All)
                     {
                         // The fixed bounds stand for "all periods" in the query.
                         begDate = new DateTime(2000, 1, 1);
                         endDate = new DateTime(2030, 1, 1);
                     }
 
-                    if (pf.ItemType == PeriodFilterItemTypes.DateRange)
+                    if (pf.ItemType == PeriodFilterItemTypes.FromDateToDate)
                     {
                         begDate = pf.BegDate;
                         endDate = pf.EndDate;
@@ -226,7 +226,7 @@ namespace selvano.ShipmentRequest
                     // The range ends at tomorrow's midnight, so all of today is included. Example:
                     // DaysBack = 7 gives begDate = today - 6 days and endDate = today + 1 day,
                     // which covers seven whole days including today.
-                    if (pf.ItemType == PeriodFilterItemTypes.DaysBack)
+                    if (pf.ItemType == PeriodFilterItemTypes.Day)
                     {
                         endDate = DateTime.Today.AddDays(1);
                         begDate = endDate.Value.AddDays(pf.DaysBack * -1);
@@ -235,7 +235,7 @@ namespace selvano.ShipmentRequest
 
                     // The month count works the same way, back from tomorrow's midnight. Example:
                     // MonthsBack = 1 gives begDate = (today + 1 day) - 1 month.
-                    if (pf.ItemType == PeriodFilterItemTypes.MonthsBack)
+                    if (pf.ItemType == PeriodFilterItemTypes.Month)
                     {
                         endDate = DateTime.Today.AddDays(1);
                         begDate = endDate.Value.AddMonths(pf.MonthsBack * -1);
@@ -669,11 +669,11 @@ namespace selvano.ShipmentRequest
                 return;
             }
 
-            if (pf.ItemType == PeriodFilterItemTypes.DateRange)
+            if (pf.ItemType == PeriodFilterItemTypes.FromDateToDate)
             {
                 // The editor dialog changes pf in place. The old dates are copied here so they can
                 // be put back if the dialog is cancelled.
-                var old = new PeriodFilterItem() { ItemType = PeriodFilterItemTypes.DateRange, BegDate = pf.BegDate, EndDate = pf.EndDate };
+                var old = new PeriodFilterItem() { ItemType = PeriodFilterItemTypes.FromDateToDate, BegDate = pf.BegDate, EndDate = pf.EndDate };
 
                 using (var f = new PeriodFilterItemEditor1(pf))
                 {

@@ -553,6 +553,49 @@ namespace selvano.ShipmentRequest
             return true;
         }
 
+        /// <summary>
+        /// An offer is made from the saved request with its computed price, so the request data must
+        /// be valid and the transport schema must have run on the current parameters.
+        /// </summary>
+        private bool CrmaValidateDataForOffer()
+        {
+            if (!CrmaValidateData())
+                return false;
+            if (!cRMShipmentRequest.ShipmentRequestContainer.IsTsExecuted || cRMShipmentRequest.ShipmentRequestContainer.TsPriceDirty)
+            {
+                mainForm.GetLogger().LogError("Цената и възможността не са пресметнати за текущите параметри на запитването.", true);
+                return false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Validates and saves the request; on success the editor shows the server's copy. False when
+        /// the data is invalid or the save failed (the failure is already shown).
+        /// </summary>
+        private bool CrmaSaveAction()
+        {
+            if (!CrmaValidateData())
+                return false;
+            try
+            {
+                var saved = cRMService.SaveAccountAction(cRMShipmentRequest) as enolasoapclient.AldedorSvc.CRMActionShipmentRequestContainer;
+                if (saved == null)
+                    return false;
+                cRMShipmentRequest = saved;
+                CrmaNewAction();
+                return true;
+            }
+            catch (welnerio.Services.ServiceException)
+            {
+            }
+            catch (Exception ex)
+            {
+                mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(ex.Message), ex, true);
+            }
+            return false;
+        }
+
         private bool CrmaValidateDataForOrder()
         {
             StringBuilder stringBuilder = new StringBuilder();

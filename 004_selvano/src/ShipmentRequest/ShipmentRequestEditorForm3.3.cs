@@ -215,7 +215,7 @@ namespace selvano.ShipmentRequest
                 // picked. That person is added to ChatItem.ChatAttendants and sent with the post.
                 if (ChatAttendants.Where(p => p.Attendant != mainForm.GetLogin()).Count() == 0)
                 {
-                    using (SpeditorListSearchForm form = new SpeditorListSearchForm(mainForm, role, config.BrirenexModuleId))
+                    using (SpeditorListSearchForm form = new SpeditorListSearchForm(mainForm, role, config.BrirenexModuleId, null))
                     {
                         // Cancelling the correspondent picker, or picking nobody, returns before
                         // anything is posted.

@@ -386,7 +386,7 @@ namespace selvano.ShipmentRequest
             // cRMShipmentRequestO keeps whatever Utils.Misc.CopyObject returns for the request as
             // it was passed in. Edits are made through cRMShipmentRequest, not through this
             // object.
-            cRMShipmentRequestO = Utils.Misc.CopyObject(cRMShipmentRequest);
+            cRMShipmentRequestO = Misc.CopyObject(cRMShipmentRequest);
 
             calledFromCustomerServiceBrowser = CalledFromCustomerServiceBrowser;
 
@@ -444,7 +444,7 @@ namespace selvano.ShipmentRequest
         /// </summary>
         private void CvaRequestModified()
         {                      
-            var newMainObjectHash = Utils.Misc.GetObjectHash(cRMShipmentRequest.ShipmentRequestContainer);
+            var newMainObjectHash = Misc.GetObjectHash(cRMShipmentRequest.ShipmentRequestContainer);
 
             // This is a plain string comparison, so the result depends only on
             // Utils.Misc.GetObjectHash giving equal strings for equal content.
@@ -482,7 +482,7 @@ namespace selvano.ShipmentRequest
         /// </summary>
         private void CvaTsParamChangedC()
         {
-            var newObjectHashN = Utils.Misc.GetObjectHashN(cRMShipmentRequest.ShipmentRequestContainer, fieldsImportantForTs);
+            var newObjectHashN = Misc.GetObjectHashN(cRMShipmentRequest.ShipmentRequestContainer, fieldsImportantForTs);
             cRMShipmentRequest.ShipmentRequestContainer.TsPriceDirty = originalObjectHashTable[originalObjectHashTypes.TransportSchemaParams] != newObjectHashN;
             // TsPriceDirty is assigned before CvaTsParamChangedU runs, so that method sees the
             // value just computed.

@@ -203,6 +203,22 @@ namespace selvano.ShipmentRequest
             return true;
         }
 
+        /// <summary>
+        /// An offer is made from the request's price proposal, so the transport data must be valid and a
+        /// proposal must be there.
+        /// </summary>
+        bool CrmaValidateDataForOffer()
+        {
+            if (!CrmaValidateDataForTs())
+                return false;
+            if (srgLoadRes.Srg.Proposal == null)
+            {
+                mainForm.GetLogger().LogError("Няма предложение за цена по запитването.", true);
+                return false;
+            }
+            return true;
+        }
+
         bool CrmaValidateDataForOrder()
         {
             StringBuilder issues = new StringBuilder();

@@ -464,7 +464,7 @@ namespace selvano.ShipmentRequest
             // errors. The new request is then created from the same CRM action.
             BtnSave_ItemClick(this, null);
             var crmMgrCfg = new welnerio.Services.ConfigurationService(mainForm, role).LoadCrmManagerConfig();
-            var res = new ShipmentRequestController(mainForm, role).CreateCrmShipmentRequest1(crmMgrCfg, cRMShipmentRequest, false);
+            new ShipmentRequestController(mainForm, role).CreateCrmShipmentRequest1(crmMgrCfg, cRMShipmentRequest, false);
         }
 
         private void btnEmailAdditionalInfo_ItemClick(object sender, ItemClickEventArgs e)

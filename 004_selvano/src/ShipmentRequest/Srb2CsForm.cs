@@ -409,11 +409,11 @@ namespace selvano.ShipmentRequest
 
 				if (pfi == null) return;
 
-				if (pfi.ItemType == welnerio.Utils.PeriodFilterItemTypes.Custom)
+				if (pfi.ItemType == welnerio.Utils.PeriodFilterItemTypes.FromDateToDate)
 				{
 					var customDates = new welnerio.Utils.PeriodFilterItem()
 					{
-						ItemType = welnerio.Utils.PeriodFilterItemTypes.Custom,
+						ItemType = welnerio.Utils.PeriodFilterItemTypes.FromDateToDate,
 						BegDate = pfi.BegDate,
 						EndDate = pfi.EndDate
 					};

@@ -132,9 +132,9 @@ namespace selvano.ShipmentRequest
                     BRIRENEX_ShipmentRequestControlResponse shipmentRequestControlResponse = iclient.BRIRENEX_ShipmentRequestControl(
                         new BRIRENEX_ShipmentRequestControlRequest() { SessionKey = mainForm.GetSessionKey(), RoleKey = role.Key, Command = BRIRENEX_ShipmentRequestControlCommandTypes.GetShipmentRequestFeedBack, ShipmentRequestId = current.ShipmentRequestId });
                     if (shipmentRequestControlResponse == null) { mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (ShipmentRequestBrowserControl.TryRefillFeedback) - сървъра не върна резултат (1)", new object[] { }), true); return; }
-                    // A positive return from LogEnolaResponse stops before binding. The feedback
+                    // A positive return from LogAldedorResponse stops before binding. The feedback
                     // grid then keeps whatever it showed before.
-                    if (mainForm.GetLogger().LogEnolaResponse("", shipmentRequestControlResponse.Log, true) > 0) { return; }
+                    if (mainForm.GetLogger().LogAldedorResponse("", shipmentRequestControlResponse.Log, true) > 0) { return; }
                     // A response with no error log but a null list is still treated as an error,
                     // so an empty result must come back as an empty list.
                     if (shipmentRequestControlResponse.Feedbacks == null) { mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (ShipmentRequestBrowserControl.TryRefillFeedback) - сървъра не върна резултат (2)", new object[] { }), true); return; }
@@ -160,7 +160,7 @@ namespace selvano.ShipmentRequest
                     var COM_ChatControlResponse = iclient.COM_ChatControl(
                         new COM_ChatControlRequest() { SessionKey = mainForm.GetSessionKey(), RoleKey = role.Key, Command = enolasoapclient.AldedorSvc.ChatControlCommandTypes.GetChatItems, ChatId = current.InternalChatId });
                     if (COM_ChatControlResponse == null) { mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (ShipmentRequestBrowserControl.TryRefillChatItems) - сървъра не върна резултат (1)", new object[] { }), true); return; }
-                    if (mainForm.GetLogger().LogEnolaResponse("", COM_ChatControlResponse.Log, true) > 0) { return; }
+                    if (mainForm.GetLogger().LogAldedorResponse("", COM_ChatControlResponse.Log, true) > 0) { return; }
                     if (COM_ChatControlResponse.ChatItems == null) { mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (ShipmentRequestBrowserControl.TryRefillChatItems) - сървъра не върна резултат (2)", new object[] { }), true); return; }
                     chatBindingSource.DataSource = welnerio.Formatters.ShipmentRequestChatFormat1.ConvertChatItems(COM_ChatControlResponse.ChatItems);
                     // This forces the chat grid to re-read the converted rows and recalculate the
@@ -187,7 +187,7 @@ namespace selvano.ShipmentRequest
                     BRIRENEX_ShipmentRequestControlResponse shipmentRequestControlResponse = iclient.BRIRENEX_ShipmentRequestControl(
                         new BRIRENEX_ShipmentRequestControlRequest() { SessionKey = mainForm.GetSessionKey(), RoleKey = role.Key, Command = BRIRENEX_ShipmentRequestControlCommandTypes.GetShipmentRequestHistory, ShipmentRequestId = current.ShipmentRequestId });
                     if (shipmentRequestControlResponse == null) { mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (ShipmentRequestBrowserControl.TryRefillFeedback) - сървъра не върна резултат (1)", new object[] { }), true); return; }
-                    if (mainForm.GetLogger().LogEnolaResponse("", shipmentRequestControlResponse.Log, true) > 0) { return; }
+                    if (mainForm.GetLogger().LogAldedorResponse("", shipmentRequestControlResponse.Log, true) > 0) { return; }
                     if (shipmentRequestControlResponse.History == null) { mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (ShipmentRequestBrowserControl.TryRefillFeedback) - сървъра не върна резултат (2)", new object[] { }), true); return; }
                     // Formatting is applied to the server list before the newest-first copy is
                     // taken.

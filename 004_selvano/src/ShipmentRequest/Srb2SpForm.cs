@@ -345,11 +345,11 @@ namespace selvano.ShipmentRequest
                 if (periodFilterItem == null) { return; }
                 // Only an individual period opens the date editor. Preset items are refreshed
                 // directly.
-                if (periodFilterItem.ItemType == welnerio.Utils.PeriodFilterItemTypes.IndividualPeriod)
+                if (periodFilterItem.ItemType == welnerio.Utils.PeriodFilterItemTypes.FromDateToDate)
                 {
                     // The editor changes the item in place, so the dates are copied first and
                     // written back if the dialog is not confirmed.
-                    welnerio.Utils.PeriodFilterItem bkpPeriodFilterItem = new welnerio.Utils.PeriodFilterItem() { ItemType = welnerio.Utils.PeriodFilterItemTypes.IndividualPeriod, BegDate = periodFilterItem.BegDate, EndDate = periodFilterItem.EndDate };
+                    welnerio.Utils.PeriodFilterItem bkpPeriodFilterItem = new welnerio.Utils.PeriodFilterItem() { ItemType = welnerio.Utils.PeriodFilterItemTypes.FromDateToDate, BegDate = periodFilterItem.BegDate, EndDate = periodFilterItem.EndDate };
                     using (welnerio.Utils.PeriodFilterItemEditor1 f = new welnerio.Utils.PeriodFilterItemEditor1(periodFilterItem))
                         if (f.ShowDialog() != DialogResult.OK)
                         {

@@ -87,7 +87,7 @@ namespace dordania.AdditionalForms {
 
                     // A result above zero means the server log held errors that have already been
                     // shown. The list is then left as it was.
-                    if(mainForm.GetLogger().LogEnolaResponse("Опресняване", response.Log, true) > 0) {
+                    if(mainForm.GetLogger().LogAldedorResponse("Опресняване", response.Log, true) > 0) {
                         return;
                     }
 
@@ -160,7 +160,7 @@ namespace dordania.AdditionalForms {
             ctlr.PreviewDeliveryPaperDocument(
                 Document.DeliveryPaperDocumentId,
                 Document.Title,
-                isNew: true
+                Do321: true
             );
 
         }
@@ -190,7 +190,7 @@ namespace dordania.AdditionalForms {
                         return;
                     }
 
-                    if(mainForm.GetLogger().LogEnolaResponse("Прикачане на файл", response.Log, true) > 0) {
+                    if(mainForm.GetLogger().LogAldedorResponse("Прикачане на файл", response.Log, true) > 0) {
                         return;
                     }
 
@@ -285,7 +285,7 @@ namespace dordania.AdditionalForms {
                         return;
                     }
 
-                    if(mainForm.GetLogger().LogEnolaResponse("Прикачане на файл", response.Log, true) > 0) {
+                    if(mainForm.GetLogger().LogAldedorResponse("Прикачане на файл", response.Log, true) > 0) {
                         return;
                     }
 
@@ -391,9 +391,9 @@ namespace dordania.AdditionalForms {
 
             controller.CreateAndDisplayStockReceipt(
                 deliveryDocument,
-                createConfirmationRequest: true,
-                addAcceptanceComissionPaper: false,
-                isNew: true
+                ShowReceipt: true,
+                AskToShow: false,
+                RecreateIfExsists: true
             );
 
             // The list is reloaded so that a receipt made by the controller appears here.

@@ -5,6 +5,7 @@ using System.Linq;
 
 using welnerio;
 using welnerio.CommonForms;
+using welnerio.NDoc;
 using welnerio.Common;
 using welnerio.Exceptions;
 using welnerio.Utils;
@@ -67,9 +68,9 @@ namespace dordania.Controllers
 						this.mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (PaperDocumentController.PreviewPickingPaperDocument) - сървъра не върна резултат (1)"), true);
 						return;
 					}
-					// A non-zero count from LogEnolaResponse means the server reported errors,
+					// A non-zero count from LogAldedorResponse means the server reported errors,
 					// which have already been shown, so the preview stops.
-					if (this.mainForm.GetLogger().LogEnolaResponse("Зареждане на артикулите", response.Log, true) > 0)
+					if (this.mainForm.GetLogger().LogAldedorResponse("Зареждане на артикулите", response.Log, true) > 0)
 						return;
 					if (response.DeliveryPaperDocument == null)
 					{
@@ -101,7 +102,7 @@ namespace dordania.Controllers
 						this.mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (PaperDocumentController.PreviewPickingPaperDocument) - сървъра не върна резултат (1)"), true);
 						return;
 					}
-					if (this.mainForm.GetLogger().LogEnolaResponse("Зареждане на артикулите", response.Log, true) > 0)
+					if (this.mainForm.GetLogger().LogAldedorResponse("Зареждане на артикулите", response.Log, true) > 0)
 						return;
 					WorkstationMdo mdo = response.WorkstationMdo;
 				}
@@ -193,7 +194,7 @@ namespace dordania.Controllers
 						// twice.
 						throw new ServiceCallException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Зареждане на документ", response.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Зареждане на документ", response.Log, true) > 0)
 						throw new ServiceCallException();
 					if (response.PaperDocumentContainer == null)
 					{
@@ -252,7 +253,7 @@ namespace dordania.Controllers
 					}
 					// A non-zero count means the server log held errors that have already been
 					// shown, so the preview stops.
-					if (this.mainForm.GetLogger().LogEnolaResponse("Зареждане на артикулите", response.Log, true) > 0)
+					if (this.mainForm.GetLogger().LogAldedorResponse("Зареждане на артикулите", response.Log, true) > 0)
 						return;
 					if (response.PickingPaperDocument == null)
 					{
@@ -285,7 +286,7 @@ namespace dordania.Controllers
 						this.mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (PaperDocumentController.PreviewPickingPaperDocument) - сървъра не върна резултат (1)"), true);
 						return;
 					}
-					if (this.mainForm.GetLogger().LogEnolaResponse("Зареждане на артикулите", response.Log, true) > 0)
+					if (this.mainForm.GetLogger().LogAldedorResponse("Зареждане на артикулите", response.Log, true) > 0)
 						return;
 					mdo = response.WorkstationMdo;
 				}
@@ -395,7 +396,7 @@ namespace dordania.Controllers
 						this.mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						throw new ServiceCallException();
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Зареждане на артикулите", response.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Зареждане на артикулите", response.Log, true) > 0)
 						throw new ServiceCallException();
 					if (response.PaperDocumentContainer == null)
 					{
@@ -483,7 +484,7 @@ namespace dordania.Controllers
 						this.mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						return;
 					}
-					if (this.mainForm.GetLogger().LogEnolaResponse("Нова пратка", response.Log, true) > 0)
+					if (this.mainForm.GetLogger().LogAldedorResponse("Нова пратка", response.Log, true) > 0)
 						return;
 					// A document id of 0 is treated as the server having produced no label
 					// document.
@@ -571,7 +572,7 @@ namespace dordania.Controllers
 						this.mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						return;
 					}
-					if (this.mainForm.GetLogger().LogEnolaResponse("Нова пратка", response.Log, true) > 0)
+					if (this.mainForm.GetLogger().LogAldedorResponse("Нова пратка", response.Log, true) > 0)
 						return;
 					if (response.ArticleLabelsPDF == null)
 					{

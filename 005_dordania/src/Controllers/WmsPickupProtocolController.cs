@@ -73,7 +73,7 @@ namespace dordania.Controllers
 							string docname = string.Format("Предавателен протокол за документ {0}, клиент {1}", PickingDocument.DocumentNumber, PickingDocument.CustomerName);
 
 							var pr = new PaperDocumentController(this.mainForm, this.role);
-							pr.PreviewPickingPaperDocument(doc.PickingPaperDocumentId, docname, true);
+							pr.PreviewPickingPaperDocument(doc.PickingPaperDocumentId, docname, true, false);
 
 							// Returning here keeps a second copy of the protocol from being
 							// created.
@@ -157,7 +157,7 @@ namespace dordania.Controllers
 					var controllerPaperDoc = new PaperDocumentController(this.mainForm, this.role);
 					// False here versus true when reusing a saved protocol tells the preview
 					// whether the paper already existed.
-					controllerPaperDoc.PreviewPickingPaperDocument(resp.PickingPaperDocumentId, docname, false);
+					controllerPaperDoc.PreviewPickingPaperDocument(resp.PickingPaperDocumentId, docname, false, false);
 				}
 			}
 			catch (Exception ex)

@@ -491,9 +491,9 @@ namespace dordania.Editors
                         return;
                     }
 
-                    // LogEnolaResponse returning more than zero is taken as an error reported by
+                    // LogAldedorResponse returning more than zero is taken as an error reported by
                     // the server.
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на списъците с документи", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на списъците с документи", response.Log, true) > 0)
                     {
                         Close();
                         return;
@@ -568,7 +568,7 @@ namespace dordania.Editors
                         return;
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на артикулите", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на артикулите", response.Log, true) > 0)
                     {
                         Close();
                         return;
@@ -617,7 +617,7 @@ namespace dordania.Editors
                 }
 
                 // This logs under the same caption as the order load.
-                if (mainForm.GetLogger().LogEnolaResponse("Зареждане на документа", response.Log, true) > 0)
+                if (mainForm.GetLogger().LogAldedorResponse("Зареждане на документа", response.Log, true) > 0)
                 {
                     return;
                 }
@@ -664,7 +664,7 @@ namespace dordania.Editors
                         return;
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на документа", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на документа", response.Log, true) > 0)
                     {
                         Close();
                         return;

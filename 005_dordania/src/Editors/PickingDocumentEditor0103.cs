@@ -224,9 +224,9 @@ namespace dordania.Editors
                         return;
                     }
 
-                    // A non-zero result from LogEnolaResponse means the service reported errors
+                    // A non-zero result from LogAldedorResponse means the service reported errors
                     // that are already logged, so loading stops there.
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на типовете документи за експедиция", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на типовете документи за експедиция", response.Log, true) > 0)
                         return;
 
                     if (response.PdTypesByWarehouse == null)
@@ -288,7 +288,7 @@ namespace dordania.Editors
                     return;
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Зареждане на документа", response.Log, true) > 0)
+                if (mainForm.GetLogger().LogAldedorResponse("Зареждане на документа", response.Log, true) > 0)
                     return;
 
                 if (response.Items == null)
@@ -325,7 +325,7 @@ namespace dordania.Editors
                         return;
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на документа", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на документа", response.Log, true) > 0)
                         return;
 
                     if (response.PickingDocumentContainer == null)
@@ -404,7 +404,7 @@ namespace dordania.Editors
                         return false;
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Запис на документа", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Запис на документа", response.Log, true) > 0)
                         return false;
 
                     if (response.PickingDocumentContainer == null)

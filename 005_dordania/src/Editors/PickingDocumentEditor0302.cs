@@ -344,7 +344,7 @@ namespace dordania.Editors
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         return;
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на типовете документи за експедиция", Response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на типовете документи за експедиция", Response.Log, true) > 0)
                     {
                         return;
                     }
@@ -397,7 +397,7 @@ namespace dordania.Editors
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         return;
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на типовете поръчки за експедиция", Response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на типовете поръчки за експедиция", Response.Log, true) > 0)
                     {
                         return;
                     }
@@ -441,7 +441,7 @@ namespace dordania.Editors
                     mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                     return;
                 }
-                if (mainForm.GetLogger().LogEnolaResponse("Зареждане на документа", Response.Log, true) > 0)
+                if (mainForm.GetLogger().LogAldedorResponse("Зареждане на документа", Response.Log, true) > 0)
                 {
                     return;
                 }
@@ -478,7 +478,7 @@ namespace dordania.Editors
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         return;
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на документа", Response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на документа", Response.Log, true) > 0)
                     {
                         return;
                     }
@@ -555,7 +555,7 @@ namespace dordania.Editors
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         return false;
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Запис на документа", Response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Запис на документа", Response.Log, true) > 0)
                     {
                         return false;
                     }
@@ -634,7 +634,7 @@ namespace dordania.Editors
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         return;
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Запис на документа", Response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Запис на документа", Response.Log, true) > 0)
                     {
                         return;
                     }

@@ -301,7 +301,7 @@ namespace dordania.Editors
                         return;
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на типовете поръчки за експедиция", r.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на типовете поръчки за експедиция", r.Log, true) > 0)
                     {
                         return;
                     }
@@ -343,7 +343,7 @@ namespace dordania.Editors
                         return;
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на типовете поръчки за експедиция", r.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на типовете поръчки за експедиция", r.Log, true) > 0)
                     {
                         return;
                     }
@@ -408,7 +408,7 @@ namespace dordania.Editors
                         return;
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на артикулите", r.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на артикулите", r.Log, true) > 0)
                     {
                         return;
                     }
@@ -452,7 +452,7 @@ namespace dordania.Editors
                     return;
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Зареждане на документа", r.Log, true) > 0)
+                if (mainForm.GetLogger().LogAldedorResponse("Зареждане на документа", r.Log, true) > 0)
                 {
                     return;
                 }
@@ -493,7 +493,7 @@ namespace dordania.Editors
                         return;
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на документа", r.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на документа", r.Log, true) > 0)
                     {
                         this.Close();
                         return;
@@ -575,7 +575,7 @@ namespace dordania.Editors
                         return false;
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Запис на документа", r.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Запис на документа", r.Log, true) > 0)
                     {
                         return false;
                     }

@@ -143,7 +143,7 @@ namespace dordania.Finances
                 InvoiceContainer invoice = invoicesBindingSource.Current as InvoiceContainer;
                 if (invoice == null) return;
                 string uac = UacForm.UacCheck();
-                SecurityCheckAccessResult check = securityService.CheckUacRule(uac, "acc_invoicing_01_edit");
+                CheckUacRuleRes check = securityService.CheckUacRule(uac, "acc_invoicing_01_edit");
                 if (!check.IsGranted)
                 {
                     XtraMessageBox.Show("Предоставения код няма достъп до редактиране на финансов документ", "Редактиране на финансов документ", MessageBoxButtons.OK, MessageBoxIcon.Warning);

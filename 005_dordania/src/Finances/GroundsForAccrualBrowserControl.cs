@@ -405,7 +405,7 @@ namespace dordania.Finances
                 if (DevExpress.XtraEditors.XtraMessageBox.Show(string.Format("Избрахте активиране на основание за начисление '{0} - {1}'. Моля потвърдете.", gfa.ArticleName, gfa.Note), "Активиране на основание за начисление.", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                     return;
 
-                var outData = wmsWarehouseService.GroundsForAccrualActivate(new GroundsForAccrualActivateReq()
+                wmsWarehouseService.GroundsForAccrualActivate(new GroundsForAccrualActivateReq()
                     {
                     GroundsForAccrualId = gfa.GroundsForAccrualId
                     });

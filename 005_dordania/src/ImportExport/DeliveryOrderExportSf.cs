@@ -125,9 +125,9 @@ namespace dordania.ImportExport
                     throw new ServiceCallCompletedWithInternalErrors();
                 }
 
-                // A positive count from LogEnolaResponse means the server log held errors, so the
+                // A positive count from LogAldedorResponse means the server log held errors, so the
                 // filter is not used.
-                if (mainForm.GetLogger().LogEnolaResponse("Зареждане на типовете документи за доставка", response.Log, true) > 0)
+                if (mainForm.GetLogger().LogAldedorResponse("Зареждане на типовете документи за доставка", response.Log, true) > 0)
                 {
                     throw new ServiceCallCompletedWithInternalErrors();
                 }
@@ -160,7 +160,7 @@ namespace dordania.ImportExport
                     filterEngine = new renvomex.ImportExportFilter.WMS.WmsDeliveryOrderExport.ExcelExporter();
                     // This form is passed as the logger, so the engine's log lines and progress
                     // updates land in this form's grid and progress bars.
-                    filterEngine.SetParameters(filter, this, mainForm, role, fileName, orderIds);
+                    filterEngine.SetParameters(filter, this, mainForm, role, fileName, new object[] { orderIds });
                     break;
 
             }
@@ -191,7 +191,7 @@ namespace dordania.ImportExport
                         throw new ServiceCallCompletedWithInternalErrors();
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на типовете документи за доставка", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на типовете документи за доставка", response.Log, true) > 0)
                     {
                         throw new ServiceCallCompletedWithInternalErrors();
                     }
@@ -321,7 +321,7 @@ namespace dordania.ImportExport
         /// red. Only the red ones add to ErrorCount. Unknown types stay plain. The return value is
         /// the count from the main form's logger, not from this form's log.
         /// </summary>
-        public int LogEnolaResponse(string ProcessName, ProcedureLog EnolaLog, bool ShowToUser = false)
+        public int LogAldedorResponse(string ProcessName, ProcedureLog EnolaLog, bool ShowToUser = false)
         {
             foreach (ProcedureStepLog step in EnolaLog.ProcedureStepLog)
             {
@@ -361,7 +361,7 @@ namespace dordania.ImportExport
             loggerBindingSource.ResetBindings(false);
             Application.DoEvents();
 
-            return mainForm.GetLogger().LogEnolaResponse(ProcessName, EnolaLog, ShowToUser);
+            return mainForm.GetLogger().LogAldedorResponse(ProcessName, EnolaLog, ShowToUser);
         }
         #endregion ILogger methods
 

@@ -130,7 +130,7 @@ namespace dordania.ImportExport
 
                 // A count above zero means the server logged errors, and the call is treated as
                 // failed.
-                if (mainForm.GetLogger().LogEnolaResponse("Зареждане на типовете документи за доставка", rsp.Log, true) > 0) throw new ServiceCallCompletedWithInternalErrors();
+                if (mainForm.GetLogger().LogAldedorResponse("Зареждане на типовете документи за доставка", rsp.Log, true) > 0) throw new ServiceCallCompletedWithInternalErrors();
                 if (rsp.ImportExportFilter == null)
                 {
                     string serverErrText = string.Format("Импорт на артикули: проблем при зареждане на описанието на филтъра");
@@ -150,7 +150,7 @@ namespace dordania.ImportExport
                 filterEngine = new renvomex.ImportExportFilter.WMS.WmsDeliveryOrderImport.ExcelImporter();
                 // The engine receives warehoseConfig.Config, so GetWarehouseConfig must have
                 // succeeded before an import can start.
-                filterEngine.SetParameters( filter, this, mainForm, role, fileName, warehoseConfig.Config);
+                filterEngine.SetParameters( filter, this, mainForm, role, fileName, new object[] { warehoseConfig.Config });
             }
         }
 
@@ -186,7 +186,7 @@ namespace dordania.ImportExport
                         throw new ServiceCallCompletedWithInternalErrors();
                     }
 
-                    fatalIssue = (mainForm.GetLogger().LogEnolaResponse("Зареждане на типовете документи за доставка", rsp.Log, true) > 0);
+                    fatalIssue = (mainForm.GetLogger().LogAldedorResponse("Зареждане на типовете документи за доставка", rsp.Log, true) > 0);
                     if (fatalIssue) throw new ServiceCallCompletedWithInternalErrors();
                     if (rsp.WarehoseConfigTemplate == null)
                     {
@@ -327,7 +327,7 @@ namespace dordania.ImportExport
             Application.DoEvents();
         }
 
-        public int LogEnolaResponse(string ProcessName, enolasoapclient.AldedorSvc.ProcedureLog EnolaLog, bool ShowToUser = false)
+        public int LogAldedorResponse(string ProcessName, enolasoapclient.AldedorSvc.ProcedureLog EnolaLog, bool ShowToUser = false)
         {
             enolasoapclient.AldedorSvc.ProcedureStepLog plog;
             // Server entries are copied into this form's log by event type. Diagnostic and Info
@@ -371,7 +371,7 @@ namespace dordania.ImportExport
             Application.DoEvents();
             // The result is the main logger's count. Callers treat a value above zero as a failed
             // service call.
-            return mainForm.GetLogger().LogEnolaResponse(ProcessName, EnolaLog, ShowToUser);
+            return mainForm.GetLogger().LogAldedorResponse(ProcessName, EnolaLog, ShowToUser);
         }
 
         public void SetProgressBounds(int ProgressId, int MinValue, int MaxValue, string TitleText, string SummaryText)

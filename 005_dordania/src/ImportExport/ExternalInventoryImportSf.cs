@@ -115,7 +115,7 @@ namespace dordania.ImportExport
 					throw new welnerio.Exceptions.ServiceCallCompletedWithInternalErrors();
 				}
 
-				if (this.mainForm.GetLogger().LogEnolaResponse("Зареждане на типовете документи за доставка", service_ret.Log, true) > 0)
+				if (this.mainForm.GetLogger().LogAldedorResponse("Зареждане на типовете документи за доставка", service_ret.Log, true) > 0)
 				{
 					throw new welnerio.Exceptions.ServiceCallCompletedWithInternalErrors();
 				}
@@ -177,7 +177,7 @@ namespace dordania.ImportExport
 						throw new welnerio.Exceptions.ServiceCallCompletedWithInternalErrors();
 					}
 
-					if (this.mainForm.GetLogger().LogEnolaResponse("Зареждане на типовете документи за доставка", servret.Log, true) > 0)
+					if (this.mainForm.GetLogger().LogAldedorResponse("Зареждане на типовете документи за доставка", servret.Log, true) > 0)
 					{
 						throw new welnerio.Exceptions.ServiceCallCompletedWithInternalErrors();
 					}
@@ -327,7 +327,7 @@ namespace dordania.ImportExport
 		/// Each server step is copied into the grid with a colour by type. The returned count comes
 		/// from the main logger, and callers treat any value above 0 as a failed call.
 		/// </summary>
-		public int LogEnolaResponse(string ProcessName, enolasoapclient.AldedorSvc.ProcedureLog EnolaLog, bool ShowToUser = false)
+		public int LogAldedorResponse(string ProcessName, enolasoapclient.AldedorSvc.ProcedureLog EnolaLog, bool ShowToUser = false)
 		{
 			foreach (enolasoapclient.AldedorSvc.ProcedureStepLog psl in EnolaLog.ProcedureStepLog)
 			{
@@ -356,7 +356,7 @@ namespace dordania.ImportExport
 			loggerBindingSource.ResetBindings(false);
 			System.Windows.Forms.Application.DoEvents();
 
-			return this.mainForm.GetLogger().LogEnolaResponse(ProcessName, EnolaLog, ShowToUser);
+			return this.mainForm.GetLogger().LogAldedorResponse(ProcessName, EnolaLog, ShowToUser);
 		}
 
 

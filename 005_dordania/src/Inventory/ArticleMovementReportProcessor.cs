@@ -74,7 +74,7 @@ namespace dordania.Inventory
 
                     // A positive count from the logger means the server log held errors that were
                     // already shown, so no report is returned.
-                    if (mainForm.GetLogger().LogEnolaResponse("Изготвяне на справка за движение",
+                    if (mainForm.GetLogger().LogAldedorResponse("Изготвяне на справка за движение",
                                 commandResponse.Log, true) > 0)
                         return null;
 

@@ -130,7 +130,7 @@ namespace dordania.Inventory
 
                 // A count above zero means the server log held errors that are already reported,
                 // so the report is not passed on.
-                if (this.mainForm.GetLogger().LogEnolaResponse("Изготвяне на справка за наличност", res.Log, true) > 0)
+                if (this.mainForm.GetLogger().LogAldedorResponse("Изготвяне на справка за наличност", res.Log, true) > 0)
                 {
                     return;
                 }

@@ -116,7 +116,7 @@ namespace dordania.Inventory
                     return;
                 }
 
-                if (mainForm.GetLogger().LogEnolaResponse("Изготвяне на справка за наличност", cmdResp.Log, true) > 0)
+                if (mainForm.GetLogger().LogAldedorResponse("Изготвяне на справка за наличност", cmdResp.Log, true) > 0)
                     return;
 
                 if (cmdResp.InventoryReport == null)

@@ -786,7 +786,7 @@ namespace dordania.Picking
 			catch (ServiceCallCompletedWithServerErrors Exp)
 			{
 				MainForm.GetLogger().LogException(Exp.ServiceName, Exp, false);
-				MainForm.ShowProcessMessages(Exp.ServiceCallProcedureLog, Title:Exp.ErrorTitle, Context: Exp.ProcedureName);
+				MainForm.ShowProcessMessages(Exp.ServiceCallProcedureLog, Title:Exp.ErrorTitle, ProcessMessage: Exp.ProcedureName);
 				Close();
 			}
 			catch (Exception Exp)

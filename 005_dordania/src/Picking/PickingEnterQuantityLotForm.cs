@@ -51,11 +51,11 @@ namespace dordania.Picking {
 				// the zero check below then rejects.
 				quantity = (int)QuantityEdit.Value;
 				if (quantity == 0) {
-					mainForm.GetLogger().LogError(string.Format("Стойността на полето 'Количество' е нула. Полето се попълва със стойности по-големи от нула."), showModalBox: true);
+					mainForm.GetLogger().LogError(string.Format("Стойността на полето 'Количество' е нула. Полето се попълва със стойности по-големи от нула."), ShowToUser: true);
 					return;
 				}
 				if (quantity < 0) {
-					mainForm.GetLogger().LogError(string.Format("Стойността на полето 'Количество' е отрицателна. Полето се попълва със стойности по-големи от нула."), showModalBox: true);
+					mainForm.GetLogger().LogError(string.Format("Стойността на полето 'Количество' е отрицателна. Полето се попълва със стойности по-големи от нула."), ShowToUser: true);
 					return;
 				}
 
@@ -85,11 +85,11 @@ namespace dordania.Picking {
 					WMS_DocumentControlResponse response = client.WMS_DocumentControl(request);
 
 					if (response == null) {
-						mainForm.GetLogger().LogError(welnerio.Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), showModalBox: true);
+						mainForm.GetLogger().LogError(welnerio.Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), ShowToUser: true);
 						return;
 					}
 
-					if (mainForm.GetLogger().LogEnolaResponse("Регистриране на сканиран ред", response.Log, showModalBox: true) > 0) {
+					if (mainForm.GetLogger().LogAldedorResponse("Регистриране на сканиран ред", response.Log, ShowToUser: true) > 0) {
 						return;
 					}
 					// The dialog closes with OK only after the server response logs no errors; on
@@ -98,7 +98,7 @@ namespace dordania.Picking {
 					DialogResult = DialogResult.OK;
 				}
 			} catch (Exception Ex) {
-				mainForm.GetLogger().LogException(welnerio.Utils.Misc.GetInternalErrorMessage("{0}", Ex.Message), Ex, showModalBox: true);
+				mainForm.GetLogger().LogException(welnerio.Utils.Misc.GetInternalErrorMessage("{0}", Ex.Message), Ex, ShowToUser: true);
 			}
 		}
 		private void EnterQuantityForm_Load(object Sender, EventArgs E) {

@@ -95,7 +95,7 @@ namespace dordania.Picking
 
                     // A positive count means the server logged errors, so the dialog stays open
                     // and nothing is marked as done.
-                    int error = mainForm.GetLogger().LogEnolaResponse("Регистриране на сторно сканиран ред", response.Log, true);
+                    int error = mainForm.GetLogger().LogAldedorResponse("Регистриране на сторно сканиран ред", response.Log, true);
                     if (error > 0)
                     {
                         return;

@@ -55,7 +55,7 @@ namespace dordania.Receiving
                         }
 
                         // A positive count means the server logged errors, and the caller stops.
-                        if (this.mainForm.GetLogger().LogEnolaResponse("Опресняване на списъците", resp.Log, true) > 0)
+                        if (this.mainForm.GetLogger().LogAldedorResponse("Опресняване на списъците", resp.Log, true) > 0)
                             return;
 
 
@@ -172,7 +172,7 @@ namespace dordania.Receiving
                         return;
                     }
 
-                    if (this.mainForm.GetLogger().LogEnolaResponse("Опресняване на списъците", resp.Log, true) > 0)
+                    if (this.mainForm.GetLogger().LogAldedorResponse("Опресняване на списъците", resp.Log, true) > 0)
                         return;
 
 
@@ -227,7 +227,7 @@ namespace dordania.Receiving
                         return;
                     }
 
-                    if (this.mainForm.GetLogger().LogEnolaResponse("Опресняване на списъците", resp.Log, true) > 0)
+                    if (this.mainForm.GetLogger().LogAldedorResponse("Опресняване на списъците", resp.Log, true) > 0)
                         return;
 
 

@@ -148,7 +148,7 @@ namespace dordania.Receiving
 
                     // A positive result means the server log held errors; the dialog then stays
                     // open so the user can correct and retry.
-                    if (mainForm.GetLogger().LogEnolaResponse("Регистриране на сканиран ред", Resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Регистриране на сканиран ред", Resp.Log, true) > 0)
                     {
                         return;
                     }
@@ -196,7 +196,7 @@ namespace dordania.Receiving
                         return;
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Опресняване на наличността по адреси", Resp.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Опресняване на наличността по адреси", Resp.Log, true) > 0)
                     {
                         return;
                     }

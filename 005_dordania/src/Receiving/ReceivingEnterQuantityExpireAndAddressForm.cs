@@ -194,9 +194,9 @@ namespace dordania.Receiving
                         return;
                     }
 
-                    // A result above zero from LogEnolaResponse stops here, so the dialog stays
+                    // A result above zero from LogAldedorResponse stops here, so the dialog stays
                     // open for correction and does not close as OK.
-                    if (mainForm.GetLogger().LogEnolaResponse("Регистриране на сканиран ред", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Регистриране на сканиран ред", response.Log, true) > 0)
                         return;
 
                     // Setting DialogResult closes the modal form, and this is the only path that
@@ -236,7 +236,7 @@ namespace dordania.Receiving
                         return;
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Опресняване на наличността по адреси", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Опресняване на наличността по адреси", response.Log, true) > 0)
                         return;
 
                     if (response.InventoryLocationItems == null)

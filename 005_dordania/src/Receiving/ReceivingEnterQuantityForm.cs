@@ -67,7 +67,7 @@ namespace dordania.Receiving
             {
                 Controls.Add(new LabelControl() { Left = 12, Top = top + 3, Width = 120, Text = "Срок на годност:" });
                 expireEdit = new DateEdit() { Left = 140, Top = top, Width = 262 };
-                if (item != null && item.ExpireDate > DateTime.MinValue) expireEdit.DateTime = item.ExpireDate;
+                if (item != null && item.ExpireDate.HasValue) expireEdit.DateTime = item.ExpireDate.Value;
                 Controls.Add(expireEdit);
                 top += 30;
             }

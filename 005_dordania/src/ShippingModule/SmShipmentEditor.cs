@@ -358,9 +358,9 @@ namespace dordania.ShippingModule
                     return;
                 }
 
-                // A non-zero count from LogEnolaResponse means errors were logged and shown. The
+                // A non-zero count from LogAldedorResponse means errors were logged and shown. The
                 // method then returns and leaves the previous currency list in place.
-                if (mainForm.GetLogger().LogEnolaResponse("Зареждане на документа", xx.Log, true) > 0)
+                if (mainForm.GetLogger().LogAldedorResponse("Зареждане на документа", xx.Log, true) > 0)
                 {
                     return;
                 }
@@ -491,7 +491,7 @@ namespace dordania.ShippingModule
                         return;
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Нова пратка", xx.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Нова пратка", xx.Log, true) > 0)
                     {
                         return;
                     }                    
@@ -530,7 +530,7 @@ namespace dordania.ShippingModule
                         return;
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Опресняване на наличността по адреси", xx.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Опресняване на наличността по адреси", xx.Log, true) > 0)
                     {
                         return;
                     }
@@ -588,7 +588,7 @@ namespace dordania.ShippingModule
                         return;
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Редактиране на транспотна единица", xx.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Редактиране на транспотна единица", xx.Log, true) > 0)
                     {
                         return;
                     }
@@ -639,7 +639,7 @@ namespace dordania.ShippingModule
                         return;
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Опресняване на наличността по адреси", xx.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Опресняване на наличността по адреси", xx.Log, true) > 0)
                     {
                         return;
                     }

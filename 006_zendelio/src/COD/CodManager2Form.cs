@@ -87,7 +87,7 @@ namespace zendelio.COD
                 // EditValue is set to the first item in the constructor, so pfi is expected to be
                 // non-null here.
                 PeriodFilterItem pfi = btnCod2ProtocolFilter2Edit.EditValue as PeriodFilterItem;
-                if (pfi.ItemType == PeriodFilterItemTypes.Months)
+                if (pfi.ItemType == PeriodFilterItemTypes.Month)
                     closedBegDate = closedBegDate.AddMonths(-1 * pfi.MonthsBack);
 
                 // Clears the courier protocol grid first so it never shows the children of a
@@ -121,7 +121,7 @@ namespace zendelio.COD
                 DateTime closedBegDate = DateTime.Today;
                 DateTime closedEndDate = closedBegDate.AddDays(1);
                 PeriodFilterItem pfi = btnCod3ProtocolFilter2Edit.EditValue as PeriodFilterItem;
-                if (pfi.ItemType == PeriodFilterItemTypes.Months)
+                if (pfi.ItemType == PeriodFilterItemTypes.Month)
                     closedBegDate = closedBegDate.AddMonths(-1 * pfi.MonthsBack);
 
                 // Shipments are cleared before the reload because cod3ShipmentsBS is bound through

@@ -44,9 +44,9 @@ namespace zendelio.FinancialControlling
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						return;
 					}
-					// A positive count from LogEnolaResponse means the server reported errors,
+					// A positive count from LogAldedorResponse means the server reported errors,
 					// which have already been shown, so the list is left as it was.
-					if (mainForm.GetLogger().LogEnolaResponse("Опресняване на списъците", response.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Опресняване на списъците", response.Log, true) > 0)
 					{
 						return;
 					}
@@ -87,7 +87,7 @@ namespace zendelio.FinancialControlling
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
 						return;
 					}
-					if (mainForm.GetLogger().LogEnolaResponse("Опресняване на списъците", response.Log, true) > 0)
+					if (mainForm.GetLogger().LogAldedorResponse("Опресняване на списъците", response.Log, true) > 0)
 					{
 						return;
 					}

@@ -23,6 +23,7 @@ namespace zendelio.FinancialControlling
     using DevExpress.XtraLayout;
     using DevExpress.XtraLayout.Customization;
     using DevExpress.XtraTab;
+    using Images = zendelio.Images;
     using DevExpress.XtraGrid.Views.BandedGrid;
 
     public class FcManager : RibbonForm

@@ -568,10 +568,10 @@ namespace zendelio.ImportExport
 			foreach (var file in di.EnumerateFiles())
 			{
 				// Every file in the folder is deserialized. Only filters of type
-				// DocumentForDeliveryImport are offered. The Filter field is reused here as a
+				// ExcelAccOutgoingDocuments are offered. The Filter field is reused here as a
 				// scratch variable.
 				Filter = IoFilter.XMLDeserializeFromFile(file.FullName);
-				if (Filter.FilterType == IoFilterTypes.DocumentForDeliveryImport)
+				if (Filter.FilterType == IoFilterTypes.ExcelAccOutgoingDocuments)
 				{
 					filters.Add(Filter);
 				}

@@ -200,9 +200,9 @@ namespace calverix.Editors
                     }
 
 
-                    // A positive count from LogEnolaResponse is treated as a server-side failure
+                    // A positive count from LogAldedorResponse is treated as a server-side failure
                     // that has already been reported.
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на типовете документи за доставка", res.Log) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на типовете документи за доставка", res.Log) > 0)
                         return;
 
                     if (res.WarehouseGroupItems == null)
@@ -242,7 +242,7 @@ namespace calverix.Editors
                         return;
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на типовете документи за доставка", res.Log) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на типовете документи за доставка", res.Log) > 0)
                         return;
 
                     if (res.Items == null)
@@ -283,7 +283,7 @@ namespace calverix.Editors
                         return;
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на типовете документи за доставка", res.Log) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на типовете документи за доставка", res.Log) > 0)
                         return;
 
                     if (res.Items == null)
@@ -322,7 +322,7 @@ namespace calverix.Editors
                         return;
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на типовете документи за доставка", res.Log) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на типовете документи за доставка", res.Log) > 0)
                         return;
 
                     if (res.Items == null)
@@ -373,7 +373,7 @@ namespace calverix.Editors
                     }
 
 
-                    if (mainForm.GetLogger().LogEnolaResponse("", res.Log) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("", res.Log) > 0)
                         return;
 
                     if (res.WarehoseConfigTemplates == null)
@@ -728,7 +728,7 @@ namespace calverix.Editors
                     // On failure, each procedure step message is listed so the user sees where
                     // creation stopped. The passed false appears to turn off the logger's own
                     // display for this call.
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на типовете документи за доставка", res.Log,false) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на типовете документи за доставка", res.Log,false) > 0)
                     {
                         foreach (var step in res.Log.ProcedureStepLog)
                             sb.AppendFormat("<br>{0}", step.EventMessage);

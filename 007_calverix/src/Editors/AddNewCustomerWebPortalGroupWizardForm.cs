@@ -445,7 +445,7 @@ namespace calverix.Editors
                     if (response == null) { mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true); return; }
                     // A count above zero means the server logged errors. Returning here leaves
                     // isFinished false, so the operator is asked to confirm on close.
-                    if (mainForm.GetLogger().LogEnolaResponse("Опресняване на списъците", response.Log, true) > 0) return;
+                    if (mainForm.GetLogger().LogAldedorResponse("Опресняване на списъците", response.Log, true) > 0) return;
                 }
 
                 isFinished = true;
@@ -473,7 +473,7 @@ namespace calverix.Editors
                 });
 
                 if (response == null) { mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true); return; }
-                if (mainForm.GetLogger().LogEnolaResponse("Опресняване на списъците", response.Log, true) > 0) return;
+                if (mainForm.GetLogger().LogAldedorResponse("Опресняване на списъците", response.Log, true) > 0) return;
                 if (response.WebProtalMainRoleConfigHomePageCatalog == null) { mainForm.GetLogger().LogError(Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true); return; }
                 homePageCatalog = response.WebProtalMainRoleConfigHomePageCatalog;
             }

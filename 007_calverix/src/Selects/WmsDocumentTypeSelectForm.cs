@@ -277,9 +277,9 @@ namespace calverix.Selects
             mainForm.GetLogger().LogError("Вътрешна грешка (WarehouseDocumentTypesControl.TryRefillDoTypes) - сървъра не върна резултат (1)", true);
             return 0;
             }
-          // A positive return from LogEnolaResponse is treated as a server-side error. The grid is
+          // A positive return from LogAldedorResponse is treated as a server-side error. The grid is
           // then left unbound.
-          if (mainForm.GetLogger().LogEnolaResponse("Зареждане на типовете поръчки за доставка", r.Log, true) > 0) return 0;
+          if (mainForm.GetLogger().LogAldedorResponse("Зареждане на типовете поръчки за доставка", r.Log, true) > 0) return 0;
           if (r.DoTypes == null)
             {
             mainForm.GetLogger().LogError("Вътрешна грешка (WarehouseDocumentTypesControl.TryRefillDoTypes) - сървъра не върна резултат (2)", true);
@@ -322,7 +322,7 @@ namespace calverix.Selects
             mainForm.GetLogger().LogError("Вътрешна грешка (WarehouseDocumentTypesControl.TryRefillDdTypes) - сървъра не върна резултат (1)", true);
             return 0;
             }
-          if (mainForm.GetLogger().LogEnolaResponse("Зареждане на типовете документи за доставка", r.Log, true) > 0) return 0;
+          if (mainForm.GetLogger().LogAldedorResponse("Зареждане на типовете документи за доставка", r.Log, true) > 0) return 0;
           if (r.DdTypes == null)
             {
             mainForm.GetLogger().LogError("Вътрешна грешка (WarehouseDocumentTypesControl.TryRefillDdTypes) - сървъра не върна резултат (2)", true);
@@ -360,7 +360,7 @@ namespace calverix.Selects
             mainForm.GetLogger().LogError("Вътрешна грешка (WarehouseDocumentTypesControl.TryRefillPoTypes) - сървъра не върна резултат (1)", true);
             return 0;
             }
-          if (mainForm.GetLogger().LogEnolaResponse("Зареждане на типовете поръчки за експедиция", r.Log, true) > 0) return 0;
+          if (mainForm.GetLogger().LogAldedorResponse("Зареждане на типовете поръчки за експедиция", r.Log, true) > 0) return 0;
           if (r.PoTypes == null)
             {
             mainForm.GetLogger().LogError("Вътрешна грешка (WarehouseDocumentTypesControl.TryRefillPoTypes) - сървъра не върна резултат (2)", true);
@@ -397,7 +397,7 @@ namespace calverix.Selects
             mainForm.GetLogger().LogError("Вътрешна грешка (WarehouseDocumentTypesControl.TryRefillPdTypes) - сървъра не върна резултат (1)", true);
             return 0;
             }
-          if (mainForm.GetLogger().LogEnolaResponse("Зареждане на типовете документи за експедиция", r.Log, true) > 0) return 0;
+          if (mainForm.GetLogger().LogAldedorResponse("Зареждане на типовете документи за експедиция", r.Log, true) > 0) return 0;
           if (r.PdTypes == null)
             {
             mainForm.GetLogger().LogError("Вътрешна грешка (WarehouseDocumentTypesControl.TryRefillPdTypes) - сървъра не върна резултат (2)", true);

@@ -103,7 +103,7 @@ namespace calverix.Utils
                         MainForm.GetLogger().LogError(string.Format("Вътрешна грешка (WarehouseDocumentTypesControl.TryRefillDdTypes) - сървъра не върна резултат (1)"), true);
                         return null;
                     }
-                    else if (MainForm.GetLogger().LogEnolaResponse("Зареждане на типовете документи за доставка", response.Log, true) > 0)
+                    else if (MainForm.GetLogger().LogAldedorResponse("Зареждане на типовете документи за доставка", response.Log, true) > 0)
                         return null;
                     else if (response.DdTypes == null)
                     {
@@ -148,7 +148,7 @@ namespace calverix.Utils
                         MainForm.GetLogger().LogError(string.Format("Вътрешна грешка (WarehouseDocumentTypesControl.TryRefillPoTypes) - сървъра не върна резултат (1)"), true);
                         return null;
                     }
-                    else if (MainForm.GetLogger().LogEnolaResponse("Зареждане на типовете поръчки за експедиция", response.Log, true) > 0)
+                    else if (MainForm.GetLogger().LogAldedorResponse("Зареждане на типовете поръчки за експедиция", response.Log, true) > 0)
                         return null;
                     else if (response.PoTypes == null)
                     {
@@ -193,7 +193,7 @@ namespace calverix.Utils
                         MainForm.GetLogger().LogError(string.Format("Вътрешна грешка (WarehouseDocumentTypesControl.TryRefillPdTypes) - сървъра не върна резултат (1)"), true);
                         return null;
                     }
-                    else if (MainForm.GetLogger().LogEnolaResponse("Зареждане на типовете документи за експедиция", response.Log, true) > 0)
+                    else if (MainForm.GetLogger().LogAldedorResponse("Зареждане на типовете документи за експедиция", response.Log, true) > 0)
                         return null;
                     else if (response.PdTypes == null)
                     {

@@ -128,7 +128,7 @@ namespace sytaria.GL
 
                 // A count above zero means the server logged errors. Those errors have already
                 // been shown, so processing stops here.
-                if (mainForm.GetLogger().LogEnolaResponse("Извличане на данни", res.Log, true) > 0)
+                if (mainForm.GetLogger().LogAldedorResponse("Извличане на данни", res.Log, true) > 0)
                 {
                     throw new ServiceException();
                 }

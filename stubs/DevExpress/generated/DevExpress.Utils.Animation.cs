@@ -9,8 +9,16 @@ namespace DevExpress.Utils.Animation
     }
     public partial class ClockTransition : global::DevExpress.Utils.Animation.ITransitionAnimator
     {
-        private global::DevExpress.Utils.Animation.Parameters _parameters;
-        public virtual global::DevExpress.Utils.Animation.Parameters Parameters { get => _parameters ??= new global::DevExpress.Utils.Animation.Parameters(); set => _parameters = value; }
+        private global::DevExpress.Utils.Animation.ClockTransitionParameters _parameters;
+        public virtual global::DevExpress.Utils.Animation.ClockTransitionParameters Parameters { get => _parameters ??= new global::DevExpress.Utils.Animation.ClockTransitionParameters(); set => _parameters = value; }
+    }
+    public partial class ClockTransitionParameters
+    {
+        public virtual global::DevExpress.Utils.Animation.ClockEffectOptions EffectOptions { get; set; }
+        public virtual int FrameInterval { get; set; }
+        public virtual bool Inward { get; set; }
+        public virtual bool UnCover { get; set; }
+        public virtual bool Vertical { get; set; }
     }
     public partial class CombTransition : global::DevExpress.Utils.Animation.ITransitionAnimator
     {
@@ -30,14 +38,22 @@ namespace DevExpress.Utils.Animation
     }
     public partial class CoverTransition : global::DevExpress.Utils.Animation.ITransitionAnimator
     {
-        private global::DevExpress.Utils.Animation.Parameters _parameters;
-        public virtual global::DevExpress.Utils.Animation.Parameters Parameters { get => _parameters ??= new global::DevExpress.Utils.Animation.Parameters(); set => _parameters = value; }
+        private global::DevExpress.Utils.Animation.CoverTransitionParameters _parameters;
+        public virtual global::DevExpress.Utils.Animation.CoverTransitionParameters Parameters { get => _parameters ??= new global::DevExpress.Utils.Animation.CoverTransitionParameters(); set => _parameters = value; }
+    }
+    public partial class CoverTransitionParameters
+    {
+        public virtual global::DevExpress.Utils.Animation.CoverEffectOptions EffectOptions { get; set; }
+        public virtual int FrameInterval { get; set; }
+        public virtual bool Inward { get; set; }
+        public virtual bool UnCover { get; set; }
+        public virtual bool Vertical { get; set; }
     }
     public partial class CustomTransitionEventArgs : global::System.EventArgs
     {
         public virtual global::DevExpress.Utils.Animation.ITransitionAnimator TransitionType { get; set; }
     }
-    public delegate void CustomTransitionEventHandler(object sender, global::System.EventArgs e);
+    public delegate void CustomTransitionEventHandler(global::DevExpress.Utils.Animation.ITransition transition, global::DevExpress.Utils.Animation.CustomTransitionEventArgs e);
     public partial class DissolveTransition : global::DevExpress.Utils.Animation.ITransitionAnimator
     {
         private global::DevExpress.Utils.Animation.Parameters _parameters;
@@ -85,8 +101,16 @@ namespace DevExpress.Utils.Animation
     }
     public partial class ShapeTransition : global::DevExpress.Utils.Animation.ITransitionAnimator
     {
-        private global::DevExpress.Utils.Animation.Parameters _parameters;
-        public virtual global::DevExpress.Utils.Animation.Parameters Parameters { get => _parameters ??= new global::DevExpress.Utils.Animation.Parameters(); set => _parameters = value; }
+        private global::DevExpress.Utils.Animation.ShapeTransitionParameters _parameters;
+        public virtual global::DevExpress.Utils.Animation.ShapeTransitionParameters Parameters { get => _parameters ??= new global::DevExpress.Utils.Animation.ShapeTransitionParameters(); set => _parameters = value; }
+    }
+    public partial class ShapeTransitionParameters
+    {
+        public virtual global::DevExpress.Utils.Animation.ShapeEffectOptions EffectOptions { get; set; }
+        public virtual int FrameInterval { get; set; }
+        public virtual bool Inward { get; set; }
+        public virtual bool UnCover { get; set; }
+        public virtual bool Vertical { get; set; }
     }
     public partial class SlideFadeTransition : global::DevExpress.Utils.Animation.ITransitionAnimator
     {

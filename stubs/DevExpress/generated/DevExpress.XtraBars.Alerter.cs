@@ -3,13 +3,13 @@ namespace DevExpress.XtraBars.Alerter
 {
     public partial class AlertClickEventArgs : global::System.EventArgs
     {
-        public virtual global::DevExpress.XtraBars.Alerter.AlertForm AlertForm { get; set; }
+        private global::DevExpress.XtraBars.Alerter.AlertForm _alertForm;
+        public virtual global::DevExpress.XtraBars.Alerter.AlertForm AlertForm { get => _alertForm ??= new global::DevExpress.XtraBars.Alerter.AlertForm(); set => _alertForm = value; }
         public virtual global::DevExpress.XtraBars.Alerter.Info Info { get; set; }
     }
-    public delegate void AlertClickEventHandler(object sender, global::System.EventArgs e);
-    public partial class AlertControl : global::System.Windows.Forms.Control
+    public delegate void AlertClickEventHandler(object sender, global::DevExpress.XtraBars.Alerter.AlertClickEventArgs e);
+    public partial class AlertControl
     {
-        public AlertControl() { }
         public AlertControl(global::System.ComponentModel.IContainer p0) { }
         public event global::DevExpress.XtraBars.Alerter.AlertClickEventHandler AlertClick;
         public virtual global::DevExpress.XtraBars.Alerter.AppearanceCaption AppearanceCaption { get; set; }
@@ -19,26 +19,24 @@ namespace DevExpress.XtraBars.Alerter
         public virtual bool AutoHeight { get; set; }
         public event global::DevExpress.XtraBars.Alerter.AlertFormEventHandler BeforeFormShow;
         public virtual global::DevExpress.XtraBars.Alerter.AlertFormLocation FormLocation { get; set; }
-        private global::DevExpress.XtraBars.Alerter.AlertFormShowingEffect _formShowingEffect;
-        public virtual global::DevExpress.XtraBars.Alerter.AlertFormShowingEffect FormShowingEffect { get => _formShowingEffect ??= new global::DevExpress.XtraBars.Alerter.AlertFormShowingEffect(); set => _formShowingEffect = value; }
+        public virtual global::DevExpress.XtraBars.Alerter.AlertFormShowingEffect FormShowingEffect { get; set; }
     }
-    public partial class AlertForm : global::System.Windows.Forms.Control
+    public partial class AlertForm : global::System.Windows.Forms.Form
     {
-        public virtual void Close() {  }
-        public virtual double Opacity { get; set; }
     }
     public partial class AlertFormEventArgs : global::System.EventArgs
     {
-        public virtual global::DevExpress.XtraBars.Alerter.AlertForm AlertForm { get; set; }
+        private global::DevExpress.XtraBars.Alerter.AlertForm _alertForm;
+        public virtual global::DevExpress.XtraBars.Alerter.AlertForm AlertForm { get => _alertForm ??= new global::DevExpress.XtraBars.Alerter.AlertForm(); set => _alertForm = value; }
     }
-    public delegate void AlertFormEventHandler(object sender, global::System.EventArgs e);
+    public delegate void AlertFormEventHandler(object sender, global::DevExpress.XtraBars.Alerter.AlertFormEventArgs e);
     public enum AlertFormLocation
     {
         TopRight,
     }
-    public partial class AlertFormShowingEffect
+    public enum AlertFormShowingEffect
     {
-        public static global::DevExpress.XtraBars.Alerter.AlertFormShowingEffect SlideHorizontal { get; set; }
+        SlideHorizontal,
     }
     public partial class AppearanceCaption : global::System.Windows.Forms.Control
     {

@@ -43,7 +43,7 @@ namespace DevExpress.XtraBars.Docking
     {
         public virtual bool Cancel { get; set; }
     }
-    public delegate void DockPanelCancelEventHandler(object sender, global::System.EventArgs e);
+    public delegate void DockPanelCancelEventHandler(object sender, global::DevExpress.XtraBars.Docking.DockPanelCancelEventArgs e);
     public partial class HiddenPanels
     {
         public virtual void AddRange(global::DevExpress.XtraBars.Docking.DockPanel[] p0) {  }

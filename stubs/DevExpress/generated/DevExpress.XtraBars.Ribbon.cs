@@ -116,7 +116,7 @@ namespace DevExpress.XtraBars.Ribbon
     public partial class RibbonPageGroupEventArgs : global::System.EventArgs
     {
     }
-    public delegate void RibbonPageGroupEventHandler(object sender, global::System.EventArgs e);
+    public delegate void RibbonPageGroupEventHandler(object sender, global::DevExpress.XtraBars.Ribbon.RibbonPageGroupEventArgs e);
     public enum RibbonQuickAccessToolbarLocation
     {
         Hidden,

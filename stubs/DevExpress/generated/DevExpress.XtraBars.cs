@@ -129,10 +129,14 @@ namespace DevExpress.XtraBars
     {
         public virtual void AddRange(global::DevExpress.XtraBars.BarManagerCategory[] p0) {  }
     }
+    public partial class ControlsCollection
+    {
+        public virtual void Add(global::System.Windows.Forms.ToolStrip p0) {  }
+    }
     public partial class DefaultDropDownLinkChangedEventArgs : global::System.EventArgs
     {
     }
-    public delegate void DefaultDropDownLinkChangedEventHandler(object sender, global::System.EventArgs e);
+    public delegate void DefaultDropDownLinkChangedEventHandler(object sender, global::DevExpress.XtraBars.DefaultDropDownLinkChangedEventArgs e);
     public partial class Disabled : global::System.Windows.Forms.Control
     {
         public virtual int FontSizeDelta { get; set; }
@@ -160,7 +164,7 @@ namespace DevExpress.XtraBars
     {
         public virtual global::System.Drawing.Image Image { get; set; }
         public virtual int ImageIndex { get; set; }
-        public virtual global::System.Drawing.Bitmap LargeImage { get; set; }
+        public virtual global::System.Drawing.Image LargeImage { get; set; }
     }
     public partial class Item
     {

@@ -44,32 +44,11 @@ namespace DevExpress.XtraDataLayout
         public virtual void Add(global::DevExpress.XtraEditors.SimpleButton p0) {  }
         public virtual void Add(global::DevExpress.XtraEditors.ComboBoxEdit p0) {  }
     }
-    public partial class DataLayoutControl : global::System.ComponentModel.ISupportInitialize
+    public partial class DataLayoutControl : global::DevExpress.XtraLayout.LayoutControl, global::System.ComponentModel.ISupportInitialize
     {
         void global::System.ComponentModel.ISupportInitialize.BeginInit() { }
         void global::System.ComponentModel.ISupportInitialize.EndInit() { }
-        private global::DevExpress.XtraDataLayout.Appearance _appearance;
-        public virtual global::DevExpress.XtraDataLayout.Appearance Appearance { get => _appearance ??= new global::DevExpress.XtraDataLayout.Appearance(); set => _appearance = value; }
-        public virtual bool AutoScroll { get; set; }
-        private global::DevExpress.XtraDataLayout.ControlsCollection _controls;
-        public virtual global::DevExpress.XtraDataLayout.ControlsCollection Controls { get => _controls ??= new global::DevExpress.XtraDataLayout.ControlsCollection(); set => _controls = value; }
         public virtual global::System.Windows.Forms.BindingSource DataSource { get; set; }
-        public virtual global::System.Windows.Forms.DockStyle Dock { get; set; }
-        public virtual bool Enabled { get; set; } = true;
-        public virtual global::System.Drawing.Point Location { get; set; }
-        public virtual global::System.Windows.Forms.Padding Margin { get; set; }
-        public virtual string Name { get; set; }
-        private global::DevExpress.XtraDataLayout.OptionsPrint _optionsPrint;
-        public virtual global::DevExpress.XtraDataLayout.OptionsPrint OptionsPrint { get => _optionsPrint ??= new global::DevExpress.XtraDataLayout.OptionsPrint(); set => _optionsPrint = value; }
-        private global::DevExpress.XtraDataLayout.OptionsView _optionsView;
-        public virtual global::DevExpress.XtraDataLayout.OptionsView OptionsView { get => _optionsView ??= new global::DevExpress.XtraDataLayout.OptionsView(); set => _optionsView = value; }
-        public virtual void ResumeLayout(bool p0) {  }
-        private global::DevExpress.XtraLayout.LayoutControlGroup _root;
-        public virtual global::DevExpress.XtraLayout.LayoutControlGroup Root { get => _root ??= new global::DevExpress.XtraLayout.LayoutControlGroup(); set => _root = value; }
-        public virtual global::System.Drawing.Size Size { get; set; }
-        public virtual void SuspendLayout() {  }
-        public virtual int TabIndex { get; set; }
-        public virtual string Text { get; set; }
     }
     public partial class DisabledLayoutGroupCaption
     {

@@ -22,10 +22,10 @@ namespace DevExpress.XtraEditors.Controls
         Default,
         Style15,
     }
-    public enum EditorButtonImageOptions
+    public partial class EditorButtonImageOptions : global::System.Windows.Forms.Control
     {
-        Image,
-        Location,
+        public virtual global::System.Drawing.Image Image { get; set; }
+        public new global::DevExpress.XtraEditors.ImageLocation Location { get; set; }
     }
     public enum EditValueChangedFiringMode
     {

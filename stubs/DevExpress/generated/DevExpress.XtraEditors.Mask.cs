@@ -4,6 +4,9 @@ namespace DevExpress.XtraEditors.Mask
     public enum AutoCompleteType
     {
     }
+    public partial class MaskSettings
+    {
+    }
     public enum MaskType
     {
         Numeric,

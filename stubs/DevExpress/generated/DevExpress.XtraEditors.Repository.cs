@@ -57,7 +57,7 @@ namespace DevExpress.XtraEditors.Repository
         public virtual string NullValuePrompt { get; set; }
         public virtual bool NullValuePromptShowForEmptyValue { get; set; }
     }
-    public partial class ClearButton
+    public partial class ClearButton : global::DevExpress.XtraEditors.Controls.EditorButton
     {
     }
     public partial class ColumnsCollection
@@ -206,6 +206,12 @@ namespace DevExpress.XtraEditors.Repository
         public virtual global::DevExpress.XtraEditors.Repository.AppearanceReadOnly AppearanceReadOnly { get => _appearanceReadOnly ??= new global::DevExpress.XtraEditors.Repository.AppearanceReadOnly(); set => _appearanceReadOnly = value; }
         public virtual global::System.Windows.Forms.ScrollBars ScrollBars { get; set; }
     }
+    public partial class RepositoryItemPictureEdit
+    {
+        public virtual global::DevExpress.Utils.AppearanceObject Appearance { get; set; }
+        public virtual global::DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+        public virtual global::DevExpress.XtraEditors.Controls.PictureSizeMode SizeMode { get; set; }
+    }
     public partial class RepositoryItemProgressBar : global::System.ComponentModel.ISupportInitialize
     {
         public virtual string AccessibleDescription { get; set; }
@@ -300,7 +306,11 @@ namespace DevExpress.XtraEditors.Repository
         public virtual global::DevExpress.XtraEditors.Repository.Tokens Tokens { get => _tokens ??= new global::DevExpress.XtraEditors.Repository.Tokens(); set => _tokens = value; }
         public virtual bool ValidateOnEnterKey { get; set; }
     }
-    public partial class SearchButton
+    public partial class RepositoryItemTimeEdit
+    {
+        public virtual global::DevExpress.XtraEditors.Repository.TimeEditStyle TimeEditStyle { get; set; }
+    }
+    public partial class SearchButton : global::DevExpress.XtraEditors.Controls.EditorButton
     {
     }
     public partial class Separators

@@ -107,14 +107,14 @@ namespace DevExpress.XtraEditors
         public virtual global::DevExpress.XtraEditors.Controls.BorderStyles ButtonStyle { get; set; }
         private global::DevExpress.XtraEditors.ImageOptions _imageOptions;
         public virtual global::DevExpress.XtraEditors.ImageOptions ImageOptions { get => _imageOptions ??= new global::DevExpress.XtraEditors.ImageOptions(); set => _imageOptions = value; }
-        public virtual global::DevExpress.XtraLayout.LayoutControl StyleController { get; set; }
+        private global::DevExpress.XtraLayout.LayoutControl _styleController;
+        public virtual global::DevExpress.XtraLayout.LayoutControl StyleController { get => _styleController ??= new global::DevExpress.XtraLayout.LayoutControl(); set => _styleController = value; }
     }
     public partial class CheckEdit
     {
-        private global::DevExpress.XtraBars.BarManager _menuManager;
-        public virtual global::DevExpress.XtraBars.BarManager MenuManager { get => _menuManager ??= new global::DevExpress.XtraBars.BarManager(); set => _menuManager = value; }
-        private global::DevExpress.XtraDataLayout.DataLayoutControl _styleController;
-        public virtual global::DevExpress.XtraDataLayout.DataLayoutControl StyleController { get => _styleController ??= new global::DevExpress.XtraDataLayout.DataLayoutControl(); set => _styleController = value; }
+        public virtual object MenuManager { get; set; }
+        private global::DevExpress.XtraLayout.LayoutControl _styleController;
+        public virtual global::DevExpress.XtraLayout.LayoutControl StyleController { get => _styleController ??= new global::DevExpress.XtraLayout.LayoutControl(); set => _styleController = value; }
         private global::DevExpress.Utils.SuperToolTip _superTip;
         public virtual global::DevExpress.Utils.SuperToolTip SuperTip { get => _superTip ??= new global::DevExpress.Utils.SuperToolTip(); set => _superTip = value; }
         public virtual string ToolTip { get; set; }
@@ -205,8 +205,7 @@ namespace DevExpress.XtraEditors
     public partial class DropDownButton
     {
         public virtual global::DevExpress.XtraEditors.DropDownArrowStyle DropDownArrowStyle { get; set; }
-        private global::DevExpress.XtraBars.BarManager _menuManager;
-        public virtual global::DevExpress.XtraBars.BarManager MenuManager { get => _menuManager ??= new global::DevExpress.XtraBars.BarManager(); set => _menuManager = value; }
+        public virtual object MenuManager { get; set; }
     }
     public partial class EditFormat
     {
@@ -239,12 +238,12 @@ namespace DevExpress.XtraEditors
         public virtual global::DevExpress.XtraEditors.Icons Icons { get => _icons ??= new global::DevExpress.XtraEditors.Icons(); set => _icons = value; }
         public virtual global::DevExpress.XtraEditors.FormatConditionValueType ValueType { get; set; }
     }
-    public enum FormatConditionIconSetIcon
+    public partial class FormatConditionIconSetIcon
     {
-        Icon,
-        PredefinedName,
-        Value,
-        ValueComparison,
+        public virtual global::System.Drawing.Image Icon { get; set; }
+        public virtual string PredefinedName { get; set; }
+        public virtual decimal Value { get; set; }
+        public virtual global::DevExpress.XtraEditors.FormatConditionComparisonType ValueComparison { get; set; }
     }
     public partial class FormatConditionRuleDataBar : global::DevExpress.XtraEditors.FormatConditionRuleValue
     {
@@ -271,6 +270,7 @@ namespace DevExpress.XtraEditors
     public partial class FormIconOptions
     {
         public virtual global::System.Drawing.Icon Icon { get; set; }
+        public virtual global::System.Drawing.Image Image { get; set; }
     }
     public partial class GridLookUpEdit
     {
@@ -300,7 +300,7 @@ namespace DevExpress.XtraEditors
     }
     public partial class ImageOptions
     {
-        public virtual global::System.Drawing.Bitmap Image { get; set; }
+        public virtual global::System.Drawing.Image Image { get; set; }
     }
     public partial class Item
     {
@@ -315,10 +315,12 @@ namespace DevExpress.XtraEditors
     public partial class LabelControl
     {
         public virtual global::DevExpress.XtraEditors.Appearance Appearance { get; set; }
+        public new global::DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         private global::DevExpress.Utils.ImageCollection _htmlImages;
         public virtual global::DevExpress.Utils.ImageCollection HtmlImages { get => _htmlImages ??= new global::DevExpress.Utils.ImageCollection(); set => _htmlImages = value; }
         public event global::DevExpress.Utils.HyperlinkClickEventHandler HyperlinkClick;
-        public virtual global::DevExpress.XtraLayout.LayoutControl StyleController { get; set; }
+        private global::DevExpress.XtraLayout.LayoutControl _styleController;
+        public virtual global::DevExpress.XtraLayout.LayoutControl StyleController { get => _styleController ??= new global::DevExpress.XtraLayout.LayoutControl(); set => _styleController = value; }
         private global::DevExpress.Utils.SuperToolTip _superTip;
         public virtual global::DevExpress.Utils.SuperToolTip SuperTip { get => _superTip ??= new global::DevExpress.Utils.SuperToolTip(); set => _superTip = value; }
     }
@@ -371,6 +373,7 @@ namespace DevExpress.XtraEditors
     public partial class PanelControl : global::System.ComponentModel.ISupportInitialize
     {
         public virtual global::DevExpress.XtraEditors.Appearance Appearance { get; set; }
+        public new global::DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
     }
     public partial class PanelControlControls
     {
@@ -506,8 +509,7 @@ namespace DevExpress.XtraEditors
         void global::System.ComponentModel.ISupportInitialize.EndInit() { }
         private global::DevExpress.XtraEditors.Repository.TrackBarRange _editValue;
         public virtual global::DevExpress.XtraEditors.Repository.TrackBarRange EditValue { get => _editValue ??= new global::DevExpress.XtraEditors.Repository.TrackBarRange(); set => _editValue = value; }
-        private global::DevExpress.XtraBars.Ribbon.RibbonControl _menuManager;
-        public virtual global::DevExpress.XtraBars.Ribbon.RibbonControl MenuManager { get => _menuManager ??= new global::DevExpress.XtraBars.Ribbon.RibbonControl(); set => _menuManager = value; }
+        public virtual global::System.ComponentModel.IComponent MenuManager { get; set; }
         public virtual global::DevExpress.XtraEditors.Properties Properties { get; set; }
         private global::DevExpress.XtraEditors.Repository.TrackBarRange _value;
         public virtual global::DevExpress.XtraEditors.Repository.TrackBarRange Value { get => _value ??= new global::DevExpress.XtraEditors.Repository.TrackBarRange(); set => _value = value; }
@@ -517,8 +519,8 @@ namespace DevExpress.XtraEditors
     {
         public virtual global::DevExpress.XtraEditors.Properties Properties { get; set; }
         public virtual decimal Rating { get; set; }
-        private global::DevExpress.XtraDataLayout.DataLayoutControl _styleController;
-        public virtual global::DevExpress.XtraDataLayout.DataLayoutControl StyleController { get => _styleController ??= new global::DevExpress.XtraDataLayout.DataLayoutControl(); set => _styleController = value; }
+        private global::DevExpress.XtraLayout.LayoutControl _styleController;
+        public virtual global::DevExpress.XtraLayout.LayoutControl StyleController { get => _styleController ??= new global::DevExpress.XtraLayout.LayoutControl(); set => _styleController = value; }
     }
     public enum RatingItemFillPrecision
     {
@@ -545,7 +547,8 @@ namespace DevExpress.XtraEditors
         public virtual global::DevExpress.XtraEditors.ImageOptions ImageOptions { get => _imageOptions ??= new global::DevExpress.XtraEditors.ImageOptions(); set => _imageOptions = value; }
         private global::DevExpress.XtraEditors.LookAndFeelCollection _lookAndFeel;
         public virtual global::DevExpress.XtraEditors.LookAndFeelCollection LookAndFeel { get => _lookAndFeel ??= new global::DevExpress.XtraEditors.LookAndFeelCollection(); set => _lookAndFeel = value; }
-        public virtual global::DevExpress.XtraLayout.LayoutControl StyleController { get; set; }
+        private global::DevExpress.XtraLayout.LayoutControl _styleController;
+        public virtual global::DevExpress.XtraLayout.LayoutControl StyleController { get => _styleController ??= new global::DevExpress.XtraLayout.LayoutControl(); set => _styleController = value; }
         private global::DevExpress.Utils.SuperToolTip _superTip;
         public virtual global::DevExpress.Utils.SuperToolTip SuperTip { get => _superTip ??= new global::DevExpress.Utils.SuperToolTip(); set => _superTip = value; }
     }
@@ -557,10 +560,9 @@ namespace DevExpress.XtraEditors
     }
     public partial class TextEdit
     {
-        private global::DevExpress.XtraBars.Ribbon.RibbonControl _menuManager;
-        public virtual global::DevExpress.XtraBars.Ribbon.RibbonControl MenuManager { get => _menuManager ??= new global::DevExpress.XtraBars.Ribbon.RibbonControl(); set => _menuManager = value; }
-        private global::DevExpress.XtraDataLayout.DataLayoutControl _styleController;
-        public virtual global::DevExpress.XtraDataLayout.DataLayoutControl StyleController { get => _styleController ??= new global::DevExpress.XtraDataLayout.DataLayoutControl(); set => _styleController = value; }
+        public virtual global::System.ComponentModel.IComponent MenuManager { get; set; }
+        private global::DevExpress.XtraLayout.LayoutControl _styleController;
+        public virtual global::DevExpress.XtraLayout.LayoutControl StyleController { get => _styleController ??= new global::DevExpress.XtraLayout.LayoutControl(); set => _styleController = value; }
     }
     public partial class TextOptions
     {
@@ -589,13 +591,14 @@ namespace DevExpress.XtraEditors
         public virtual string Description { get; set; }
         public virtual bool IsValid { get; set; }
     }
-    public delegate void TokenEditValidateTokenEventHandler(object sender, global::System.EventArgs e);
+    public delegate void TokenEditValidateTokenEventHandler(object sender, global::DevExpress.XtraEditors.TokenEditValidateTokenEventArgs e);
     public partial class Tokens
     {
         public virtual void Add(global::DevExpress.XtraEditors.TokenEditToken p0) {  }
     }
     public partial class XtraForm
     {
+        public virtual global::DevExpress.Utils.AppearanceObject Appearance { get; set; }
         private global::DevExpress.XtraEditors.FormIconOptions _iconOptions;
         public virtual global::DevExpress.XtraEditors.FormIconOptions IconOptions { get => _iconOptions ??= new global::DevExpress.XtraEditors.FormIconOptions(); set => _iconOptions = value; }
     }

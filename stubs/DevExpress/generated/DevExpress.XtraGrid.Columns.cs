@@ -66,11 +66,6 @@ namespace DevExpress.XtraGrid.Columns
         public GridColumnSortInfo() { }
         public GridColumnSortInfo(global::DevExpress.XtraGrid.Columns.GridColumn p0, global::DevExpress.Data.ColumnSortOrder p1) { }
     }
-    public partial class GridControl
-    {
-        private global::DevExpress.XtraGrid.Columns.RepositoryItems _repositoryItems;
-        public virtual global::DevExpress.XtraGrid.Columns.RepositoryItems RepositoryItems { get => _repositoryItems ??= new global::DevExpress.XtraGrid.Columns.RepositoryItems(); set => _repositoryItems = value; }
-    }
     public partial class LayoutViewColumn
     {
         private global::DevExpress.XtraGrid.Views.Layout.LayoutViewField _layoutViewField;
@@ -122,7 +117,6 @@ namespace DevExpress.XtraGrid.Columns
     }
     public partial class View
     {
-        private global::DevExpress.XtraGrid.Columns.GridControl _gridControl;
-        public virtual global::DevExpress.XtraGrid.Columns.GridControl GridControl { get => _gridControl ??= new global::DevExpress.XtraGrid.Columns.GridControl(); set => _gridControl = value; }
+        public virtual object GridControl { get; set; }
     }
 }

@@ -8,10 +8,8 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
     }
     public partial class Appearance
     {
-        private global::DevExpress.XtraGrid.Views.BandedGrid.BandPanel _bandPanel;
-        public virtual global::DevExpress.XtraGrid.Views.BandedGrid.BandPanel BandPanel { get => _bandPanel ??= new global::DevExpress.XtraGrid.Views.BandedGrid.BandPanel(); set => _bandPanel = value; }
-        private global::DevExpress.XtraGrid.Views.BandedGrid.FooterPanel _footerPanel;
-        public virtual global::DevExpress.XtraGrid.Views.BandedGrid.FooterPanel FooterPanel { get => _footerPanel ??= new global::DevExpress.XtraGrid.Views.BandedGrid.FooterPanel(); set => _footerPanel = value; }
+        public virtual global::DevExpress.XtraGrid.Views.BandedGrid.BandPanel BandPanel { get; set; }
+        public virtual global::DevExpress.XtraGrid.Views.BandedGrid.FooterPanel FooterPanel { get; set; }
         private global::DevExpress.XtraGrid.Views.BandedGrid.HeaderPanel _headerPanel;
         public virtual global::DevExpress.XtraGrid.Views.BandedGrid.HeaderPanel HeaderPanel { get => _headerPanel ??= new global::DevExpress.XtraGrid.Views.BandedGrid.HeaderPanel(); set => _headerPanel = value; }
         public virtual global::DevExpress.XtraGrid.Views.BandedGrid.Row Row { get; set; }
@@ -26,8 +24,10 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
     public partial class BandedGridView : global::System.ComponentModel.ISupportInitialize
     {
     }
-    public partial class BandPanel
+    public partial class BandPanel : global::System.Windows.Forms.Control
     {
+        private global::DevExpress.XtraGrid.Views.BandedGrid.Options _options;
+        public virtual global::DevExpress.XtraGrid.Views.BandedGrid.Options Options { get => _options ??= new global::DevExpress.XtraGrid.Views.BandedGrid.Options(); set => _options = value; }
     }
     public partial class Bands
     {
@@ -37,8 +37,10 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
     {
         public virtual void AddRange(global::DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn[] p0) {  }
     }
-    public partial class FooterPanel
+    public partial class FooterPanel : global::System.Windows.Forms.Control
     {
+        private global::DevExpress.XtraGrid.Views.BandedGrid.Options _options;
+        public virtual global::DevExpress.XtraGrid.Views.BandedGrid.Options Options { get => _options ??= new global::DevExpress.XtraGrid.Views.BandedGrid.Options(); set => _options = value; }
     }
     public partial class FormatRulesCollection
     {
@@ -53,9 +55,15 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
     }
     public partial class HeaderPanel
     {
+        private global::DevExpress.XtraGrid.Views.BandedGrid.Options _options;
+        public virtual global::DevExpress.XtraGrid.Views.BandedGrid.Options Options { get => _options ??= new global::DevExpress.XtraGrid.Views.BandedGrid.Options(); set => _options = value; }
+        private global::DevExpress.XtraGrid.Views.BandedGrid.TextOptions _textOptions;
+        public virtual global::DevExpress.XtraGrid.Views.BandedGrid.TextOptions TextOptions { get => _textOptions ??= new global::DevExpress.XtraGrid.Views.BandedGrid.TextOptions(); set => _textOptions = value; }
     }
     public partial class Options
     {
+        public virtual bool UseFont { get; set; }
+        public virtual bool UseTextOptions { get; set; }
     }
     public partial class OptionsBand
     {
@@ -106,5 +114,9 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
     {
         private global::DevExpress.XtraGrid.Views.BandedGrid.Options _options;
         public virtual global::DevExpress.XtraGrid.Views.BandedGrid.Options Options { get => _options ??= new global::DevExpress.XtraGrid.Views.BandedGrid.Options(); set => _options = value; }
+    }
+    public partial class TextOptions
+    {
+        public virtual global::DevExpress.Utils.WordWrap WordWrap { get; set; }
     }
 }

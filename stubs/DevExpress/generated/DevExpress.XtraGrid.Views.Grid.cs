@@ -32,7 +32,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public virtual object CheckedComboBox { get; set; }
     }
-    public delegate void FilterPopupCheckedListBoxEventHandler(object sender, global::System.EventArgs e);
+    public delegate void FilterPopupCheckedListBoxEventHandler(object sender, global::DevExpress.XtraGrid.Views.Grid.FilterPopupCheckedListBoxEventArgs e);
     public partial class FocusedCell : global::System.Windows.Forms.Control
     {
         private global::DevExpress.XtraGrid.Views.Grid.Options _options;
@@ -82,8 +82,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public virtual int DetailHeight { get; set; }
         public virtual void ExportToXlsx(string p0) {  }
         public virtual global::DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle FocusRectStyle { get; set; }
-        private global::System.Collections.Generic.List<global::DevExpress.XtraGrid.Views.Grid.FormatRule> _formatRules;
-        public virtual global::System.Collections.Generic.List<global::DevExpress.XtraGrid.Views.Grid.FormatRule> FormatRules { get => _formatRules ??= new global::System.Collections.Generic.List<global::DevExpress.XtraGrid.Views.Grid.FormatRule>(); set => _formatRules = value; }
+        public virtual global::DevExpress.XtraGrid.GridFormatRuleCollection FormatRules { get; set; }
         public virtual int GroupCount { get; set; }
         private global::DevExpress.Utils.ImageCollection _htmlImages;
         public virtual global::DevExpress.Utils.ImageCollection HtmlImages { get => _htmlImages ??= new global::DevExpress.Utils.ImageCollection(); set => _htmlImages = value; }

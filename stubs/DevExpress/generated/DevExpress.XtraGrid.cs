@@ -47,8 +47,7 @@ namespace DevExpress.XtraGrid
         public virtual global::DevExpress.XtraGrid.EmbeddedNavigator EmbeddedNavigator { get; set; }
         private global::DevExpress.XtraGrid.LevelTree _levelTree;
         public virtual global::DevExpress.XtraGrid.LevelTree LevelTree { get => _levelTree ??= new global::DevExpress.XtraGrid.LevelTree(); set => _levelTree = value; }
-        private global::DevExpress.XtraBars.Ribbon.RibbonControl _menuManager;
-        public virtual global::DevExpress.XtraBars.Ribbon.RibbonControl MenuManager { get => _menuManager ??= new global::DevExpress.XtraBars.Ribbon.RibbonControl(); set => _menuManager = value; }
+        public virtual global::System.ComponentModel.IComponent MenuManager { get; set; }
         public virtual bool UseEmbeddedNavigator { get; set; }
     }
     public partial class GridFormatRule : global::DevExpress.XtraGrid.Views.Grid.FormatRule

@@ -48,14 +48,13 @@ namespace DevExpress.XtraSpreadsheet
     {
         public virtual bool Cancel { get; set; }
     }
-    public delegate void SpreadsheetCellCancelEventHandler(object sender, global::System.EventArgs e);
+    public delegate void SpreadsheetCellCancelEventHandler(object sender, global::DevExpress.XtraSpreadsheet.SpreadsheetCellCancelEventArgs e);
     public partial class SpreadsheetControl
     {
         public virtual void BeginUpdate() {  }
         public event global::DevExpress.XtraSpreadsheet.SpreadsheetCellCancelEventHandler CellBeginEdit;
         public virtual void EndUpdate() {  }
-        private global::DevExpress.XtraBars.Ribbon.RibbonControl _menuManager;
-        public virtual global::DevExpress.XtraBars.Ribbon.RibbonControl MenuManager { get => _menuManager ??= new global::DevExpress.XtraBars.Ribbon.RibbonControl(); set => _menuManager = value; }
+        public virtual global::System.ComponentModel.IComponent MenuManager { get; set; }
         private global::DevExpress.XtraSpreadsheet.Options _options;
         public virtual global::DevExpress.XtraSpreadsheet.Options Options { get => _options ??= new global::DevExpress.XtraSpreadsheet.Options(); set => _options = value; }
         public virtual void SaveDocument(global::System.IO.MemoryStream p0, global::DevExpress.Spreadsheet.DocumentFormat p1) {  }

@@ -5,17 +5,13 @@ namespace DevExpress.XtraTreeList
     {
         public virtual void AddRange(global::DevExpress.XtraTreeList.Columns.TreeListBand[] p0) {  }
     }
-    public enum DrawFocusRectStyle
-    {
-        RowFullFocus,
-    }
     public enum FilterMode
     {
         Smart,
         ParentBranch,
         Matches,
     }
-    public partial class FormatRulesCollection
+    public partial class FormatRulesCollection : global::System.Collections.Generic.List<global::DevExpress.XtraTreeList.StyleFormatConditions.TreeListFormatRule>
     {
     }
     public partial class GetSelectImageEventArgs : global::System.EventArgs
@@ -24,7 +20,7 @@ namespace DevExpress.XtraTreeList
         public virtual global::DevExpress.XtraTreeList.Node Node { get => _node ??= new global::DevExpress.XtraTreeList.Node(); set => _node = value; }
         public virtual int NodeImageIndex { get; set; }
     }
-    public delegate void GetSelectImageEventHandler(object sender, global::System.EventArgs e);
+    public delegate void GetSelectImageEventHandler(object sender, global::DevExpress.XtraTreeList.GetSelectImageEventArgs e);
     public partial class Node
     {
         public virtual bool Selected { get; set; }
@@ -55,7 +51,7 @@ namespace DevExpress.XtraTreeList
         public virtual bool AllowBandColumnsMultiRow { get; set; }
         public virtual bool EnableAppearanceEvenRow { get; set; }
         public virtual bool EnableAppearanceOddRow { get; set; }
-        public virtual global::DevExpress.XtraTreeList.DrawFocusRectStyle FocusRectStyle { get; set; }
+        public virtual object FocusRectStyle { get; set; }
         public virtual bool ShowAutoFilterRow { get; set; }
         public virtual global::DevExpress.Utils.DefaultBoolean ShowBandsMode { get; set; }
         public virtual bool ShowColumns { get; set; }
@@ -78,9 +74,6 @@ namespace DevExpress.XtraTreeList
     {
         ShowAlways,
         ShowOnlyInEditor,
-    }
-    public partial class StyleFormatConditions
-    {
     }
     public partial class TreeList : global::DevExpress.XtraGrid.GridControl, global::System.ComponentModel.ISupportInitialize
     {

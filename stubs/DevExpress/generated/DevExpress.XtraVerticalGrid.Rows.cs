@@ -49,8 +49,8 @@ namespace DevExpress.XtraVerticalGrid.Rows
     {
         public virtual string Caption { get; set; }
         public virtual string FieldName { get; set; }
-        private global::DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit _rowEdit;
-        public virtual global::DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit RowEdit { get => _rowEdit ??= new global::DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit(); set => _rowEdit = value; }
+        private global::DevExpress.XtraEditors.Repository.RepositoryItem _rowEdit;
+        public virtual global::DevExpress.XtraEditors.Repository.RepositoryItem RowEdit { get => _rowEdit ??= new global::DevExpress.XtraEditors.Repository.RepositoryItem(); set => _rowEdit = value; }
         public virtual string UnboundExpression { get; set; }
         public virtual global::DevExpress.Data.UnboundColumnType UnboundType { get; set; }
     }

@@ -21,6 +21,9 @@ namespace DevExpress.XtraWaitForm
         public virtual bool UseBackColor { get; set; }
         public virtual bool UseFont { get; set; }
     }
+    public partial class Parent : global::System.Windows.Forms.Control
+    {
+    }
     public partial class ProgressPanel : global::DevExpress.XtraGrid.GridControl
     {
         public virtual global::DevExpress.XtraWaitForm.Appearance Appearance { get; set; }
@@ -28,5 +31,8 @@ namespace DevExpress.XtraWaitForm
         public virtual global::DevExpress.XtraWaitForm.AppearanceDescription AppearanceDescription { get; set; }
         public virtual string Caption { get; set; }
         public virtual string Description { get; set; }
+    }
+    public partial class Size : global::System.Windows.Forms.Control
+    {
     }
 }

@@ -157,7 +157,7 @@ namespace norrevik.Airtransport.Parts
 			}
 			catch (Exception ex)
 			{
-				mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", ex.Message), ex, ShowMessageBox: true);
+				mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", ex.Message), ex, ShowToUser: true);
 			}
 		}
 
@@ -193,7 +193,7 @@ namespace norrevik.Airtransport.Parts
 			}
 			catch (Exception ex)
 			{
-				mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", ex.Message), ex, ShowMessageBox: true);
+				mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", ex.Message), ex, ShowToUser: true);
 			}
 		}
 
@@ -221,7 +221,7 @@ namespace norrevik.Airtransport.Parts
 			}
 			catch (Exception ex)
 			{
-				mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", ex.Message), ex, ShowMessageBox: true);
+				mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", ex.Message), ex, ShowToUser: true);
 			}
 		}
 

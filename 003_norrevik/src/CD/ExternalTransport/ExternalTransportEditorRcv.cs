@@ -292,7 +292,7 @@ namespace norrevik.CD.ExternalTransport
             }
         }
 
-        private void shipmentsView_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
+        private void shipmentsView_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
         {
             // Only row and user-area right-clicks open the shipment menu. Other grid menus, such
             // as column headers, get their default handling.

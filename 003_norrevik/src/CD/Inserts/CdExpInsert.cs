@@ -219,7 +219,7 @@ public class CdExpInsert : XtraUserControl, IMessageReceiver
 		}
 		catch (Exception ex)
 		{
-			mainForm.GetLogger().LogException(ex.Message, ex, showUser: true);
+			mainForm.GetLogger().LogException(ex.Message, ex, ShowToUser: true);
 			SetRflInProgress(RflInProgress: false);
 		}
 	}
@@ -237,11 +237,11 @@ public class CdExpInsert : XtraUserControl, IMessageReceiver
 			case "CDItemsForExpeditionGetOK":
 				cDItemsBS.DataSource = ((CDItemsForExpeditionGetRes)MessageContent).Items;
 				SetRflInProgress(RflInProgress: false);
-				cdManagerForm.EnableUActions(Enable: true);
+				cdManagerForm.EnableUActions(Enabled: true);
 				break;
 			case "CDItemsForExpeditionGetFail":
 				SetRflInProgress(RflInProgress: false);
-				cdManagerForm.EnableUActions(Enable: true);
+				cdManagerForm.EnableUActions(Enabled: true);
 				break;
 			}
 		}
@@ -250,7 +250,7 @@ public class CdExpInsert : XtraUserControl, IMessageReceiver
 		}
 		catch (Exception ex)
 		{
-			mainForm.GetLogger().LogException(ex.Message, ex, showUser: true);
+			mainForm.GetLogger().LogException(ex.Message, ex, ShowToUser: true);
 		}
 	}
 
@@ -424,7 +424,7 @@ public class CdExpInsert : XtraUserControl, IMessageReceiver
 		}
 		catch (Exception ex)
 		{
-			mainForm.GetLogger().LogException(ex.Message, ex, showUser: true);
+			mainForm.GetLogger().LogException(ex.Message, ex, ShowToUser: true);
 		}
 	}
 

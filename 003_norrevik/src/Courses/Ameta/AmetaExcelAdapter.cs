@@ -35,7 +35,7 @@ namespace norrevik.Courses.Ameta
         /// </summary>
         void FillSheet1()
         {
-            Workbook wb = this.excel.GetWorkbook();
+            IWorkbook wb = this.excel.GetWorkbook();
             Worksheet ws = wb.Worksheets[0];
             int row = 2;
             ws.Cells[row, 1].Value = "Курс";
@@ -92,7 +92,7 @@ namespace norrevik.Courses.Ameta
                 this.excel.GetWorkbook().Worksheets.Add("Details");
             }
 
-            Workbook wb = this.excel.GetWorkbook();
+            IWorkbook wb = this.excel.GetWorkbook();
             // Index 1 is valid here only because the check above guarantees at least two sheets
             // whenever the workbook started with one.
             Worksheet ws = wb.Worksheets[1];

@@ -9,6 +9,7 @@ using welnerio.CommonForms;
 using welnerio.NDoc;
 using welnerio.Services;
 using welnerio.Tasks;
+using CourseDocumentTypes = enolasoapclient.AldedorSvc.DocumentTypes;
 
 namespace norrevik.ManagerInterface.Parts
 {
@@ -50,7 +51,7 @@ namespace norrevik.ManagerInterface.Parts
             }
             catch (Exception ex)
             {
-                mainForm.GetLogger().LogException(ex.Message, ex, showForm: true);
+                mainForm.GetLogger().LogException(ex.Message, ex, ShowToUser: true);
             }
         }
 
@@ -78,7 +79,7 @@ namespace norrevik.ManagerInterface.Parts
             }
             catch (Exception ex)
             {
-                mainForm.GetLogger().LogException(ex.Message, ex, showForm: true);
+                mainForm.GetLogger().LogException(ex.Message, ex, ShowToUser: true);
             }
         }
         private void ShowDocument()
@@ -99,7 +100,7 @@ namespace norrevik.ManagerInterface.Parts
             }
             catch (Exception ex)
             {
-                mainForm.GetLogger().LogException(ex.Message, ex, showForm: true);
+                mainForm.GetLogger().LogException(ex.Message, ex, ShowToUser: true);
             }
         }
 
@@ -169,7 +170,7 @@ namespace norrevik.ManagerInterface.Parts
             }
             catch (Exception ex)
             {
-                mainForm.GetLogger().LogException(ex.Message, ex, showForm: true);
+                mainForm.GetLogger().LogException(ex.Message, ex, ShowToUser: true);
             }
         }
         private void EditDocument()
@@ -193,7 +194,7 @@ namespace norrevik.ManagerInterface.Parts
             }
             catch (Exception ex)
             {
-                mainForm.GetLogger().LogException(ex.Message, ex, showForm: true);
+                mainForm.GetLogger().LogException(ex.Message, ex, ShowToUser: true);
             }
         }
 
@@ -210,7 +211,7 @@ namespace norrevik.ManagerInterface.Parts
             }
             catch (Exception ex)
             {
-                mainForm.GetLogger().LogException(ex.Message, ex, showForm: true);
+                mainForm.GetLogger().LogException(ex.Message, ex, ShowToUser: true);
             }
         }
         private void PrintDocument()
@@ -233,7 +234,7 @@ namespace norrevik.ManagerInterface.Parts
             }
             catch (Exception ex)
             {
-                mainForm.GetLogger().LogException(ex.Message, ex, showForm: true);
+                mainForm.GetLogger().LogException(ex.Message, ex, ShowToUser: true);
             }
         }
 
@@ -257,7 +258,7 @@ namespace norrevik.ManagerInterface.Parts
             }
             catch (Exception ex)
             {
-                mainForm.GetLogger().LogException(ex.Message, ex, showForm: true);
+                mainForm.GetLogger().LogException(ex.Message, ex, ShowToUser: true);
             }
         }
 
@@ -317,7 +318,7 @@ namespace norrevik.ManagerInterface.Parts
             }
             catch (Exception ex)
             {
-                mainForm.GetLogger().LogException(ex.Message, ex, showForm: true);
+                mainForm.GetLogger().LogException(ex.Message, ex, ShowToUser: true);
             }
         }
 
@@ -358,7 +359,7 @@ namespace norrevik.ManagerInterface.Parts
             }
             catch (Exception ex)
             {
-                mainForm.GetLogger().LogException(ex.Message, ex, showForm: true);
+                mainForm.GetLogger().LogException(ex.Message, ex, ShowToUser: true);
             }
         }
 
@@ -395,7 +396,7 @@ namespace norrevik.ManagerInterface.Parts
             }
             catch (Exception ex)
             {
-                mainForm.GetLogger().LogException(ex.Message, ex, showForm: true);
+                mainForm.GetLogger().LogException(ex.Message, ex, ShowToUser: true);
             }
         }
 
@@ -424,7 +425,7 @@ namespace norrevik.ManagerInterface.Parts
             }
             catch (Exception ex)
             {
-                mainForm.GetLogger().LogException(ex.Message, ex, showForm: true);
+                mainForm.GetLogger().LogException(ex.Message, ex, ShowToUser: true);
             }
         }
 
@@ -452,7 +453,7 @@ namespace norrevik.ManagerInterface.Parts
             }
             catch (Exception ex)
             {
-                mainForm.GetLogger().LogException(ex.Message, ex, showForm: true);
+                mainForm.GetLogger().LogException(ex.Message, ex, ShowToUser: true);
             }
         }
 
@@ -475,7 +476,7 @@ namespace norrevik.ManagerInterface.Parts
             }
             catch (Exception ex)
             {
-                mainForm.GetLogger().LogException(ex.Message, ex, showForm: true);
+                mainForm.GetLogger().LogException(ex.Message, ex, ShowToUser: true);
             }
         }
 
@@ -498,7 +499,7 @@ namespace norrevik.ManagerInterface.Parts
             }
             catch (Exception ex)
             {
-                mainForm.GetLogger().LogException(ex.Message, ex, showForm: true);
+                mainForm.GetLogger().LogException(ex.Message, ex, ShowToUser: true);
             }
         }
 
@@ -521,7 +522,7 @@ namespace norrevik.ManagerInterface.Parts
             }
             catch (Exception ex)
             {
-                mainForm.GetLogger().LogException(ex.Message, ex, showForm: true);
+                mainForm.GetLogger().LogException(ex.Message, ex, ShowToUser: true);
             }
         }
 
@@ -544,7 +545,7 @@ namespace norrevik.ManagerInterface.Parts
             }
             catch (Exception ex)
             {
-                mainForm.GetLogger().LogException(ex.Message, ex, showForm: true);
+                mainForm.GetLogger().LogException(ex.Message, ex, ShowToUser: true);
             }
         }
     }

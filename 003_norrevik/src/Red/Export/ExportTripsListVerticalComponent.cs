@@ -7,6 +7,7 @@ namespace norrevik.Red.Export
     using System;
     using System.ComponentModel;
     using EnolaListRestriction = enolasoapclient.AldedorSvc.AldedorListRestriction;
+    using Images = norrevik.Images;
 
 
     /// <summary>

@@ -64,7 +64,7 @@ namespace norrevik.Shipments.ShipmentEditors
             {
                 mainForm
                     .GetLogger()
-                    .LogException(Utils.Misc.GetInternalErrorMessage("{0}", exc.Message), exc, true);
+                    .LogException(welnerio.Utils.Misc.GetInternalErrorMessage("{0}", exc.Message), exc, true);
             }
         }
         public void PostData()

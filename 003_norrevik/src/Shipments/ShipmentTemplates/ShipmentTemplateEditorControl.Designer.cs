@@ -15,9 +15,6 @@ namespace norrevik.Shipments.ShipmentTemplates
 {
     partial class ShipmentTemplateEditorControl
     {
-        private IContainer components = null;
-
-
         private void InitializeComponent()
         {
             components = new Container();

@@ -63,7 +63,7 @@ namespace selvano.Controllers.Actions
                 if (result.Items == null) throw new ServiceCallCompletedWithInternalErrors("OutgoingEmails.SendEmailForMoreData", $"сървъра не върна резултат (2)");
                 if (result.Log == null) throw new ServiceCallCompletedWithInternalErrors("OutgoingEmails.SendEmailForMoreData", $"сървъра не върна резултат (3)");
                 if (result.Log.ErrorCount > 0) throw new ServiceCallCompletedWithServerErrors("OutgoingEmails.SendEmailForMoreData", result.Log,
-                    $"Изпращане на e-mail за допърнитерни данни (1)");
+                    $"Изпращане на e-mail за допърнитерни данни (1)", "");
 
                 emailsThread = result.Items;
             }
@@ -95,7 +95,7 @@ namespace selvano.Controllers.Actions
                     if (result.Container == null) throw new ServiceCallCompletedWithInternalErrors("OutgoingEmails.SendEmailForMoreData", $"сървъра не върна резултат (2)");
                     if (result.Log == null) throw new ServiceCallCompletedWithInternalErrors("OutgoingEmails.SendEmailForMoreData", $"сървъра не върна резултат (3)");
                     if (result.Log.ErrorCount > 0) throw new ServiceCallCompletedWithServerErrors("OutgoingEmails.SendEmailForMoreData", result.Log,
-                        $"Изпращане на e-mail за допърнитерни данни (1)");
+                        $"Изпращане на e-mail за допърнитерни данни (1)", "");
 
                     // The server's returned copy replaces the local one, so the quote uses its
                     // values. If the container is some other type, the "as" cast yields null, and
@@ -175,7 +175,7 @@ namespace selvano.Controllers.Actions
                         if (result.Container == null) throw new ServiceCallCompletedWithInternalErrors("OutgoingEmails.SendEmailForMoreData", $"сървъра не върна резултат (2)");
                         if (result.Log == null) throw new ServiceCallCompletedWithInternalErrors("OutgoingEmails.SendEmailForMoreData", $"сървъра не върна резултат (3)");
                         if (result.Log.ErrorCount > 0) throw new ServiceCallCompletedWithServerErrors("OutgoingEmails.SendEmailForMoreData", result.Log,
-                            $"Изпращане на e-mail за допърнитерни данни (1)");
+                            $"Изпращане на e-mail за допърнитерни данни (1)", "");
                     }
                 }
             }
@@ -208,7 +208,7 @@ namespace selvano.Controllers.Actions
                 if (result.Items == null) throw new ServiceCallCompletedWithInternalErrors("OutgoingEmails.SendEmailForMoreData", $"сървъра не върна резултат (2)");
                 if (result.Log == null) throw new ServiceCallCompletedWithInternalErrors("OutgoingEmails.SendEmailForMoreData", $"сървъра не върна резултат (3)");
                 if (result.Log.ErrorCount > 0) throw new ServiceCallCompletedWithServerErrors("OutgoingEmails.SendEmailForMoreData", result.Log,
-                    $"Изпращане на e-mail за допърнитерни данни (1)");
+                    $"Изпращане на e-mail за допърнитерни данни (1)", "");
 
                 emailsThread = result.Items;
             }
@@ -239,7 +239,7 @@ namespace selvano.Controllers.Actions
                     if (result.Container == null) throw new ServiceCallCompletedWithInternalErrors("OutgoingEmails.SendEmailForMoreData", $"сървъра не върна резултат (2)");
                     if (result.Log == null) throw new ServiceCallCompletedWithInternalErrors("OutgoingEmails.SendEmailForMoreData", $"сървъра не върна резултат (3)");
                     if (result.Log.ErrorCount > 0) throw new ServiceCallCompletedWithServerErrors("OutgoingEmails.SendEmailForMoreData", result.Log,
-                        $"Изпращане на e-mail за допърнитерни данни (1)");
+                        $"Изпращане на e-mail за допърнитерни данни (1)", "");
 
                     emailFromClient = result.Container as CRMActionContactContainer;
                 }
@@ -309,7 +309,7 @@ namespace selvano.Controllers.Actions
                         if (result.Container == null) throw new ServiceCallCompletedWithInternalErrors("OutgoingEmails.SendEmailForMoreData", $"сървъра не върна резултат (2)");
                         if (result.Log == null) throw new ServiceCallCompletedWithInternalErrors("OutgoingEmails.SendEmailForMoreData", $"сървъра не върна резултат (3)");
                         if (result.Log.ErrorCount > 0) throw new ServiceCallCompletedWithServerErrors("OutgoingEmails.SendEmailForMoreData", result.Log,
-                            $"Изпращане на e-mail за допърнитерни данни (1)");
+                            $"Изпращане на e-mail за допърнитерни данни (1)", "");
                     }
 
                     // Cancellation runs only after the email insert has passed all of its checks,
@@ -336,7 +336,7 @@ namespace selvano.Controllers.Actions
                         if (result == null) throw new ServiceCallCompletedWithInternalErrors("OutgoingEmails.SendEmailForMoreData", $"сървъра не върна резултат (1)");
                         if (result.Log == null) throw new ServiceCallCompletedWithInternalErrors("OutgoingEmails.SendEmailForMoreData", $"сървъра не върна резултат (3)");
                         if (result.Log.ErrorCount > 0) throw new ServiceCallCompletedWithServerErrors("OutgoingEmails.SendEmailForMoreData", result.Log,
-                            $"Изпращане на e-mail за допърнитерни данни (1)");
+                            $"Изпращане на e-mail за допърнитерни данни (1)", "");
                     }
                 }
             }

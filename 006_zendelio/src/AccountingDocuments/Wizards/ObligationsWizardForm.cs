@@ -104,6 +104,31 @@ namespace zendelio.AccountingDocuments.Wizards
             return Fill(() => obligationService.GetShipmentsInCourseObligations(CourseId).Where(w => w.FdId == 0), SelectAll);
         }
 
+        /// <summary>
+        /// Positions the caller has already read (e.g. those of a leasing or loan).
+        /// </summary>
+        public int RflObligations(List<ObligationContainer> Obligations, bool SelectAll = false)
+        {
+            return Fill(() => Obligations, SelectAll);
+        }
+
+        /// <summary>
+        /// The positions of an external transport not yet on a document, of the side RowMarker names.
+        /// </summary>
+        public int RflExBrirovioObligations(int ExBrirovioId, bool SelectAll = false)
+        {
+            return Fill(() => new BrirenexService(mainForm, role, null).ExternalTransportObligationsLoad(new ExternalTransportObligationsLoadReq() { ExternalTransportId = ExBrirovioId }).Obligations
+                .Where(w => w.RowIndex != null && w.RowIndex.Contains(RowMarker) && w.FdId == 0), SelectAll);
+        }
+
+        /// <summary>
+        /// The RowIndex mark of the positions the wizard takes: incomes, unless it makes a cost document.
+        /// </summary>
+        protected virtual string RowMarker
+        {
+            get { return "0020-TsIncome"; }
+        }
+
         protected int Fill(Func<IEnumerable<ObligationContainer>> Load, bool SelectAll)
         {
             try

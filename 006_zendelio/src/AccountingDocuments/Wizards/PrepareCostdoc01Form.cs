@@ -31,6 +31,11 @@ namespace zendelio.AccountingDocuments.Wizards
             btnProforma = AddResultButton("Проформа", DialogResult.Yes);
         }
 
+        protected override string RowMarker
+        {
+            get { return "0021-TsCost"; }
+        }
+
         /// <summary>
         /// Takes away the way on to the proforma wizard.
         /// </summary>

@@ -83,7 +83,7 @@ namespace zendelio.AccountingDocuments.Wizards
         /// which is swallowed. Each one must be called before the dialog is shown, because the
         /// handlers read obligations.
         /// </summary>
-        public int RflDealObligations(int DealId, bool SelectAll)
+        public int RflDealObligations(int DealId, bool SelectAll = false)
         {
             try
             {

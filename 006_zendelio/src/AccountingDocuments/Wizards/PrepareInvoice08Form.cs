@@ -9,7 +9,6 @@ using welnerio.EntityInfo;
 using welnerio.NDoc;
 using welnerio.Services;
 using welnerio.Util;
-using calverix.SimpleModule;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -16,7 +16,6 @@ using welnerio.Global;
 using welnerio.Services;
 using calverix;
 using renvomex;
-using calverix.Global;
 
 #endregion
 

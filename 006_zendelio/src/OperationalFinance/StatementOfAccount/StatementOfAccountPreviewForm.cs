@@ -14,7 +14,6 @@ using welnerio.Global;
 using welnerio.Services;
 using calverix;
 using renvomex;
-using calverix.Global;
 
 #endregion
 

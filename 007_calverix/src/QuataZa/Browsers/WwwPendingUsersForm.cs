@@ -45,9 +45,9 @@ namespace calverix.QuataZa.Browsers
                     mainForm.GetLogger().LogError(welnerio.Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"),true);
                     return;
                 }
-                // A positive count from LogEnolaResponse is treated as a server-reported error, so
+                // A positive count from LogAldedorResponse is treated as a server-reported error, so
                 // the list is not bound.
-                if (mainForm.GetLogger().LogEnolaResponse("Опресняване на списъците", resp.Log, true) > 0)
+                if (mainForm.GetLogger().LogAldedorResponse("Опресняване на списъците", resp.Log, true) > 0)
                     return;
 
                 // A response with a null list counts as an error, while an empty list is bound and

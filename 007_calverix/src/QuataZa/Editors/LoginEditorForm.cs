@@ -705,7 +705,7 @@ namespace calverix.QuataZa.Editors
             // so both buttons need a Tag.
             if (e.Button.Tag.ToString() == "1")
             {
-                using (Selects.EmployeeSelectForm form = new Selects.EmployeeSelectForm(mainForm, role, 0))
+                using (welnerio.Subjects.Companies.EmployeeSelectForm form = new welnerio.Subjects.Companies.EmployeeSelectForm(mainForm, role, 0))
                 {
                     if (form.ShowDialog() == DialogResult.OK)
                     {

@@ -66,7 +66,7 @@ namespace calverix.QuataZa.Editors
                     mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (RolesBrowser.DeactivateRole) - сървъра не върна резултат (1)"), true);
                     return;
                 }
-                if (mainForm.GetLogger().LogEnolaResponse("Зареждане на данните", resp3.Log, true) > 0) return;
+                if (mainForm.GetLogger().LogAldedorResponse("Зареждане на данните", resp3.Log, true) > 0) return;
 
                 webProtalHomePageLookupBindingSource.DataSource = resp3.WebProtalMainRoleConfigHomePageCatalog.HomePages;
             }
@@ -79,7 +79,7 @@ namespace calverix.QuataZa.Editors
                     mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (RolesBrowser.DeactivateRole) - сървъра не върна резултат (1)"), true);
                     return;
                 }
-                if (mainForm.GetLogger().LogEnolaResponse("Зареждане на данните", resp3.Log, true) > 0) return;
+                if (mainForm.GetLogger().LogAldedorResponse("Зареждане на данните", resp3.Log, true) > 0) return;
 
                 warehouseGroupsBindingSource.DataSource = resp3.WarehouseGroupItems;
             }
@@ -98,7 +98,7 @@ namespace calverix.QuataZa.Editors
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         return;
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на данните", resp3.Log, true) > 0) return;
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на данните", resp3.Log, true) > 0) return;
 
                     if (resp3.WebProtalMainRoleConfig == null)
                     {
@@ -226,7 +226,7 @@ namespace calverix.QuataZa.Editors
                             mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (RolesBrowser.DeactivateRole) - сървъра не върна резултат (1)"), true);
                             return;
                         }
-                        if (mainForm.GetLogger().LogEnolaResponse("Зареждане на данните", resp.Log, true) > 0) return;
+                        if (mainForm.GetLogger().LogAldedorResponse("Зареждане на данните", resp.Log, true) > 0) return;
                     }
 
                     // After a successful save the dirty flags and stored hashes stay as they were.
@@ -253,7 +253,7 @@ namespace calverix.QuataZa.Editors
                             mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (RolesBrowser.DeactivateRole) - сървъра не върна резултат (1)"), true);
                             return;
                         }
-                        if (mainForm.GetLogger().LogEnolaResponse("Зареждане на данните", resp.Log, true) > 0) return;
+                        if (mainForm.GetLogger().LogAldedorResponse("Зареждане на данните", resp.Log, true) > 0) return;
                     }
 
                     if (messageReceiver != null) messageReceiver.ProcessMessage("Save_Disable", null, this);
@@ -310,7 +310,7 @@ namespace calverix.QuataZa.Editors
                         mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (RolesBrowser.RefillUsersInRole) - сървъра не върна резултат (1)"), true);
                         return;
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Опресняване на ролите", response3.Log, true) > 0) return;
+                    if (mainForm.GetLogger().LogAldedorResponse("Опресняване на ролите", response3.Log, true) > 0) return;
                     if (response3.Items == null)
                     {
                         mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (RolesBrowser.RefillUsersInRole) - сървъра не върна резултат (2)"), true);
@@ -389,7 +389,7 @@ namespace calverix.QuataZa.Editors
                                 mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                                 return;
                             }
-                            if (mainForm.GetLogger().LogEnolaResponse("Опресняване на списъците", resp.Log, true) > 0) return;
+                            if (mainForm.GetLogger().LogAldedorResponse("Опресняване на списъците", resp.Log, true) > 0) return;
 
                             // The role membership is touched only when the dialog's role differs
                             // from roleKey. The login is removed from the old role first and then
@@ -403,7 +403,7 @@ namespace calverix.QuataZa.Editors
                                     mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true);
                                     return;
                                 }
-                                if (mainForm.GetLogger().LogEnolaResponse("Опресняване на списъците", resp3.Log, true) > 0) return;
+                                if (mainForm.GetLogger().LogAldedorResponse("Опресняване на списъците", resp3.Log, true) > 0) return;
 
                                 COM_RoleControlResponse resp4 = client.COM_RoleControl(new COM_RoleControlRequest() { SessionKey = mainForm.GetSessionKey(), RoleKey = role.Key, Command = RoleControlActions.AddLogin, Container = form.GetRole(), Login = form.GetLogin().Name });
                                 if (resp4 == null)
@@ -411,7 +411,7 @@ namespace calverix.QuataZa.Editors
                                     mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (3)"), true);
                                     return;
                                 }
-                                if (mainForm.GetLogger().LogEnolaResponse("Опресняване на списъците", resp4.Log, true) > 0) return;
+                                if (mainForm.GetLogger().LogAldedorResponse("Опресняване на списъците", resp4.Log, true) > 0) return;
                             }
                         }
 
@@ -446,7 +446,7 @@ namespace calverix.QuataZa.Editors
                         mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (LoginsBrowser.TryDeactivateLogin) - сървъра не върна резултат (1)"), true);
                         return;
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Деактивиране на потребител", response3.Log, true) > 0) return;
+                    if (mainForm.GetLogger().LogAldedorResponse("Деактивиране на потребител", response3.Log, true) > 0) return;
                     RefillLogins();
                 }
             }
@@ -473,7 +473,7 @@ namespace calverix.QuataZa.Editors
                         mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (LoginsBrowser.TryActivateRole) - сървъра не върна резултат (1)"), true);
                         return;
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Активиране на потребител", response3.Log, true) > 0) return;
+                    if (mainForm.GetLogger().LogAldedorResponse("Активиране на потребител", response3.Log, true) > 0) return;
 
                     // The list is reloaded so that the archive state, drawn as strikeout, and the
                     // popup menu entries reflect the change.
@@ -509,7 +509,7 @@ namespace calverix.QuataZa.Editors
                                 mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                                 return;
                             }
-                            if (mainForm.GetLogger().LogEnolaResponse("Опресняване на списъците", resp.Log, true) > 0) return;
+                            if (mainForm.GetLogger().LogAldedorResponse("Опресняване на списъците", resp.Log, true) > 0) return;
                         }
                     }
                 }
@@ -543,7 +543,7 @@ namespace calverix.QuataZa.Editors
                     mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (RolesBrowser.DeactivateRole) - сървъра не върна резултат (1)"), true);
                     return;
                 }
-                if (mainForm.GetLogger().LogEnolaResponse("Зареждане на данните", resp3.Log, true) > 0) return;
+                if (mainForm.GetLogger().LogAldedorResponse("Зареждане на данните", resp3.Log, true) > 0) return;
 
                 if (resp3.WarehouseItems == null)
                 {

@@ -424,9 +424,9 @@ namespace calverix.QuataZa.Inserts
                             mainForm.GetLogger().LogError($"Вътрешна грешка (WarehouseTemplateConfigControl.CreateShipmentTemplate) - сървъра не върна резултат (1)", true);
                             return;
                         }
-                        // A positive count from LogEnolaResponse means the server reported errors.
+                        // A positive count from LogAldedorResponse means the server reported errors.
                         // In that case the template is not added to the local catalogue.
-                        if (mainForm.GetLogger().LogEnolaResponse("Запис на шаблон", result.Log, true) > 0)
+                        if (mainForm.GetLogger().LogAldedorResponse("Запис на шаблон", result.Log, true) > 0)
                             return;
 
                         if (warehoseConfigTemplate.Config.Templates == null)
@@ -538,7 +538,7 @@ namespace calverix.QuataZa.Inserts
                                     mainForm.GetLogger().LogError($"Вътрешна грешка (WarehouseTemplateConfigControl.CreateShipmentTemplate) - сървъра не върна резултат (1)", true);
                                     return;
                                 }
-                                if (mainForm.GetLogger().LogEnolaResponse("Запис на шаблон", result.Log, true) > 0)
+                                if (mainForm.GetLogger().LogAldedorResponse("Запис на шаблон", result.Log, true) > 0)
                                     return;
 
                                 // The server's returned item replaces the locally built one, so
@@ -611,7 +611,7 @@ namespace calverix.QuataZa.Inserts
                                     mainForm.GetLogger().LogError(welnerio.Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                                     return;
                                 }
-                                if (mainForm.GetLogger().LogEnolaResponse("Запис на шаблон", result.Log, true) > 0)
+                                if (mainForm.GetLogger().LogAldedorResponse("Запис на шаблон", result.Log, true) > 0)
                                     return;
 
                                 // The stored copy from the server replaces the local one before it

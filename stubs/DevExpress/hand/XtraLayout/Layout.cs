@@ -52,7 +52,6 @@ namespace DevExpress.XtraLayout
         }
     }
 
-    public partial class DataLayoutControl : LayoutControl { }
 
     public partial class BaseLayoutItem : Component, ISupportInitialize
     {

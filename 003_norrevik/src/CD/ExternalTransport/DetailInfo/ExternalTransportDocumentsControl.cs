@@ -14,6 +14,7 @@ using welnerio.Services;
 using norrevik.Courses.CourseDocumentEditors;
 using norrevik.CD.ExternalTransport.DetailInfo.Editors;
 using norrevik.Shipments.ShipmentDetailDataBrowsers;
+using CourseDocumentTypes = enolasoapclient.AldedorSvc.DocumentTypes;
 #endregion
 
 namespace norrevik.CD.ExternalTransport.DetailInfo

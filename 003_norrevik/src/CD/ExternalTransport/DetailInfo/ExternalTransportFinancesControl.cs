@@ -285,11 +285,11 @@ namespace norrevik.CD.ExternalTransport.DetailInfo
 				obligationContainer.BalanceAmount = 0;
 				obligationContainer.CurrencyCode = this.cdRoleConfigItem.CdBrirenexRoleProfile.DefaultCurrencyCode;
 				// A missing CarrierId becomes 0 through GetValueOrDefault, not null.
-				obligationContainer.CustomerId = new int?(externalTransportLoadRe.ExternalTransportDTO.CarrierId.GetValueOrDefault());
+				obligationContainer.CustomerId = externalTransportLoadRe.ExternalTransportDTO.CarrierId.GetValueOrDefault();
 				obligationContainer.CustomerName = externalTransportLoadRe.ExternalTransportDTO.CarrierName;
 
 				obligationContainer.ObligationType = new ObligationTypes?(ObligationTypes._1_Main);
-				obligationContainer.Quantity = new decimal?(1);
+				obligationContainer.Quantity = 1;
 
 				obligationContainer.ExternalTransportId = this.exBrirovioId;
 				// RowIndex comes from the profile's income type. Rfl only shows this item if that
@@ -345,12 +345,12 @@ namespace norrevik.CD.ExternalTransport.DetailInfo
 				obligationContainer.Amount = 0;
 				obligationContainer.BalanceAmount = 0;
 				obligationContainer.CurrencyCode = this.cdRoleConfigItem.CdBrirenexRoleProfile.DefaultCurrencyCode;
-                obligationContainer.SupplierId = new int?(externalTransportLoadRe.ExternalTransportDTO.CarrierId.GetValueOrDefault());
+                obligationContainer.SupplierId = externalTransportLoadRe.ExternalTransportDTO.CarrierId.GetValueOrDefault();
 				obligationContainer.SupplierName = externalTransportLoadRe.ExternalTransportDTO.CarrierName;
 
 				obligationContainer.ObligationType = new ObligationTypes?(ObligationTypes._1_Main);
 
-				obligationContainer.Quantity = new decimal?(1);
+				obligationContainer.Quantity = 1;
                 obligationContainer.ExternalTransportId = this.exBrirovioId;
 				// RowIndex comes from the profile's cost type. Rfl places the item in the cost
 				// grid only if that value contains the cost marker.

@@ -600,7 +600,7 @@ public class NE_ShipmentsManagerControl : XtraUserControl
 		}
 		catch (Exception ex)
 		{
-			startupContext.MainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(ex.Message), ex, showDialog: false);
+			startupContext.MainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(ex.Message), ex, ShowToUser: false);
 		}
 	}
 
@@ -630,7 +630,7 @@ public class NE_ShipmentsManagerControl : XtraUserControl
 		}
 		catch (Exception ex)
 		{
-			startupContext.MainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(ex.Message), ex, showDialog: false);
+			startupContext.MainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(ex.Message), ex, ShowToUser: false);
 		}
 	}
 
@@ -694,7 +694,7 @@ public class NE_ShipmentsManagerControl : XtraUserControl
 		catch (Exception ex)
 		{
 			waitPlease.HidePP();
-			startupContext.MainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(ex.Message), ex, showDialog: false);
+			startupContext.MainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(ex.Message), ex, ShowToUser: false);
 		}
 	}
 
@@ -728,7 +728,7 @@ public class NE_ShipmentsManagerControl : XtraUserControl
 		catch (Exception ex)
 		{
 			waitPlease.HidePP();
-			startupContext.MainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(ex.Message), ex, showDialog: false);
+			startupContext.MainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(ex.Message), ex, ShowToUser: false);
 		}
 	}
 
@@ -760,7 +760,7 @@ public class NE_ShipmentsManagerControl : XtraUserControl
 		catch (Exception ex)
 		{
 			waitPlease.HidePP();
-			startupContext.MainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(ex.Message), ex, showDialog: false);
+			startupContext.MainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(ex.Message), ex, ShowToUser: false);
 		}
 	}
 
@@ -792,7 +792,7 @@ public class NE_ShipmentsManagerControl : XtraUserControl
 		catch (Exception ex)
 		{
 			waitPlease.HidePP();
-			startupContext.MainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(ex.Message), ex, showDialog: false);
+			startupContext.MainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(ex.Message), ex, ShowToUser: false);
 		}
 	}
 
@@ -824,7 +824,7 @@ public class NE_ShipmentsManagerControl : XtraUserControl
 		catch (Exception ex)
 		{
 			waitPlease.HidePP();
-			startupContext.MainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(ex.Message), ex, showDialog: false);
+			startupContext.MainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(ex.Message), ex, ShowToUser: false);
 		}
 	}
 
@@ -856,7 +856,7 @@ public class NE_ShipmentsManagerControl : XtraUserControl
 		catch (Exception ex)
 		{
 			waitPlease.HidePP();
-			startupContext.MainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(ex.Message), ex, showDialog: false);
+			startupContext.MainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(ex.Message), ex, ShowToUser: false);
 		}
 	}
 
@@ -900,7 +900,7 @@ public class NE_ShipmentsManagerControl : XtraUserControl
 		}
 		catch (Exception ex)
 		{
-			startupContext.MainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(ex.Message), ex, showDialog: false);
+			startupContext.MainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(ex.Message), ex, ShowToUser: false);
 		}
 	}
 
@@ -933,7 +933,7 @@ public class NE_ShipmentsManagerControl : XtraUserControl
 		}
 		catch (Exception ex)
 		{
-			startupContext.MainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(ex.Message), ex, showDialog: false);
+			startupContext.MainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(ex.Message), ex, ShowToUser: false);
 		}
 	}
 
@@ -964,7 +964,7 @@ public class NE_ShipmentsManagerControl : XtraUserControl
 		catch (Exception ex)
 		{
 			waitPlease.HidePP();
-			startupContext.MainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(ex.Message), ex, showDialog: false);
+			startupContext.MainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(ex.Message), ex, ShowToUser: false);
 		}
 	}
 
@@ -1005,7 +1005,7 @@ public class NE_ShipmentsManagerControl : XtraUserControl
 		}
 		catch (Exception ex)
 		{
-			startupContext.MainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(ex.Message), ex, showDialog: false);
+			startupContext.MainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(ex.Message), ex, ShowToUser: false);
 		}
 	}
 

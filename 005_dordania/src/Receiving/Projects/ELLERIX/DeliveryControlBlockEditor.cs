@@ -89,9 +89,9 @@ namespace dordania.Receiving.Projects.ELLERIX
                     mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                     throw new ServiceCallException();
                 }
-                // A positive return value from LogEnolaResponse is treated as a failure. The
+                // A positive return value from LogAldedorResponse is treated as a failure. The
                 // response log has already been shown, so only the exception is thrown.
-                if (mainForm.GetLogger().LogEnolaResponse("Зареждане на контролен блок", result.Log, true) > 0)
+                if (mainForm.GetLogger().LogAldedorResponse("Зареждане на контролен блок", result.Log, true) > 0)
                 {
                     throw new ServiceCallException();
                 }
@@ -172,7 +172,7 @@ namespace dordania.Receiving.Projects.ELLERIX
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceCallException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Регистриране на сканиран ред", result.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Регистриране на сканиран ред", result.Log, true) > 0)
                     {
                         throw new ServiceCallException();
                     }
@@ -258,7 +258,7 @@ namespace dordania.Receiving.Projects.ELLERIX
                     mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                     throw new ServiceCallException();
                 }
-                if (mainForm.GetLogger().LogEnolaResponse("Регистриране на сканиран ред", result.Log, true) > 0)
+                if (mainForm.GetLogger().LogAldedorResponse("Регистриране на сканиран ред", result.Log, true) > 0)
                 {
                     throw new ServiceCallException();
                 }
@@ -374,7 +374,7 @@ namespace dordania.Receiving.Projects.ELLERIX
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceCallException();
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Регистриране на сторно сканиран ред", result.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Регистриране на сторно сканиран ред", result.Log, true) > 0)
                     {
                         throw new ServiceCallException();
                     }
@@ -407,7 +407,7 @@ namespace dordania.Receiving.Projects.ELLERIX
                     mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                     throw new ServiceCallException();
                 }
-                if (mainForm.GetLogger().LogEnolaResponse("Край на приемането", result.Log, true) > 0)
+                if (mainForm.GetLogger().LogAldedorResponse("Край на приемането", result.Log, true) > 0)
                 {
                     throw new ServiceCallException();
                 }
@@ -430,7 +430,7 @@ namespace dordania.Receiving.Projects.ELLERIX
                     mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                     throw new ServiceCallException();
                 }
-                if (mainForm.GetLogger().LogEnolaResponse("Прекъсване на сортирането", result.Log, true) > 0)
+                if (mainForm.GetLogger().LogAldedorResponse("Прекъсване на сортирането", result.Log, true) > 0)
                 {
                     throw new ServiceCallException();
                 }

@@ -129,7 +129,7 @@ namespace dordania.Receiving.Projects.ELLERIX
                     if (response == null) { mainForm.GetLogger().LogError(welnerio.Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true); return; }
 
                     // Съобщения от системата
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на типовете документи за доставка", response.Log, true) > 0) { return; }
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на типовете документи за доставка", response.Log, true) > 0) { return; }
 
                     if (response.DdTypesByWarehouse == null)
                         { mainForm.GetLogger().LogError(welnerio.Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true); return; }
@@ -181,7 +181,7 @@ namespace dordania.Receiving.Projects.ELLERIX
                     if (response == null) { mainForm.GetLogger().LogError(welnerio.Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true); return; }
 
                     // Съобщения от системата
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на документа", response.Log, true) > 0) { return; }
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на документа", response.Log, true) > 0) { return; }
 
                     if (response.DeliveryDocumentContainer == null)
                         { mainForm.GetLogger().LogError(welnerio.Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true); return; }
@@ -244,7 +244,7 @@ namespace dordania.Receiving.Projects.ELLERIX
                     if (response == null) { mainForm.GetLogger().LogError(welnerio.Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true); return false; }
 
                     // Съобщения от системата
-                    if (mainForm.GetLogger().LogEnolaResponse("Запис на документа", response.Log, true) > 0) { return false; }
+                    if (mainForm.GetLogger().LogAldedorResponse("Запис на документа", response.Log, true) > 0) { return false; }
 
                     if (response.DeliveryDocumentContainer == null)
                         { mainForm.GetLogger().LogError(welnerio.Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true); return false; }

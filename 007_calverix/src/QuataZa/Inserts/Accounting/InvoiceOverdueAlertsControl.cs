@@ -105,7 +105,7 @@ namespace calverix.QuataZa.Inserts.Accounting
                     elr.RestrictionScope = AldedorEnumsAldedorListScope.MonthsBack;
 
                     welnerio.Utils.PeriodFilterItem pf = backEdit.EditValue as welnerio.Utils.PeriodFilterItem;
-                    if (pf.ItemType == welnerio.Utils.PeriodFilterItemTypes.LastAvailable)
+                    if (pf.ItemType == welnerio.Utils.PeriodFilterItemTypes.All)
                     {
                         elr.RestrictionType = AldedorEnumsAldedorListRestrictions.MonthsBack;
                         // A months-back value this large asks for the whole available history
@@ -114,14 +114,14 @@ namespace calverix.QuataZa.Inserts.Accounting
                         elr.MonthsBack = 99999999;
                     }
 
-                    if (pf.ItemType == welnerio.Utils.PeriodFilterItemTypes.MonthsBack)
+                    if (pf.ItemType == welnerio.Utils.PeriodFilterItemTypes.Month)
                     {
                         elr.RestrictionType = AldedorEnumsAldedorListRestrictions.MonthsBack;
                         elr.MonthsBack = pf.MonthsBack;
                     }
                     // For a custom range, the begin and end dates come from the period item
                     // itself. backEdit_HiddenEditor edits them in place.
-                    if (pf.ItemType == welnerio.Utils.PeriodFilterItemTypes.DateFromTo)
+                    if (pf.ItemType == welnerio.Utils.PeriodFilterItemTypes.FromDateToDate)
                     {
                         elr.RestrictionType = AldedorEnumsAldedorListRestrictions.DateFromTo;
                         elr.BegDate = pf.BegDate;
@@ -885,14 +885,14 @@ namespace calverix.QuataZa.Inserts.Accounting
                 return;
             }
 
-            if (pf.ItemType == welnerio.Utils.PeriodFilterItemTypes.DateFromTo)
+            if (pf.ItemType == welnerio.Utils.PeriodFilterItemTypes.FromDateToDate)
             {
                 // The editor changes the dates of the shared period item in place. The copy allows
                 // the old range to be put back when the dialog is cancelled, so a cancel still
                 // reloads with the unchanged range.
                 welnerio.Utils.PeriodFilterItem pfiSave = new welnerio.Utils.PeriodFilterItem()
                 {
-                    ItemType = welnerio.Utils.PeriodFilterItemTypes.DateFromTo,
+                    ItemType = welnerio.Utils.PeriodFilterItemTypes.FromDateToDate,
                     BegDate = pf.BegDate,
                     EndDate = pf.EndDate
                 };

@@ -1,5 +1,3 @@
-using static welnerio.Services.IconService;
-
 namespace calverix.QuataZa.Inserts.Administrative
 {
 	partial class LoginsBrowser

@@ -14,9 +14,6 @@ using System.Linq;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using static welnerio.MainForm;
-using static welnerio.Services.IconService;
-using static welnerio.Services.TimeService;
 using DevExpress.XtraGrid;
 using welnerio.Services.Mapper;
 using calverix.Selects;
@@ -74,9 +71,9 @@ namespace calverix.QuataZa.Inserts.Administrative
 						return;
 					}
 
-					// A positive result from LogEnolaResponse means the response log was reported
+					// A positive result from LogAldedorResponse means the response log was reported
 					// with errors. The grid then keeps its previous contents.
-					if (this.mainForm.GetLogger().LogEnolaResponse("Опресняване на потребителите", resp.Log, true) > 0)
+					if (this.mainForm.GetLogger().LogAldedorResponse("Опресняване на потребителите", resp.Log, true) > 0)
 					{
 						return;
 					}
@@ -155,7 +152,7 @@ namespace calverix.QuataZa.Inserts.Administrative
 						return;
 					}
 
-					if (this.mainForm.GetLogger().LogEnolaResponse("Опресняване на ролите", resp.Log, true) > 0)
+					if (this.mainForm.GetLogger().LogAldedorResponse("Опресняване на ролите", resp.Log, true) > 0)
 					{
 						return;
 					}
@@ -298,7 +295,7 @@ namespace calverix.QuataZa.Inserts.Administrative
 						return;
 					}
 
-					if (this.mainForm.GetLogger().LogEnolaResponse("Деактивиране на потребител", resp.Log, true) > 0)
+					if (this.mainForm.GetLogger().LogAldedorResponse("Деактивиране на потребител", resp.Log, true) > 0)
 					{
 						return;
 					}
@@ -339,7 +336,7 @@ namespace calverix.QuataZa.Inserts.Administrative
                         return;
                     }
 
-                    if (this.mainForm.GetLogger().LogEnolaResponse("Активиране на потребител", resp.Log, true) > 0)
+                    if (this.mainForm.GetLogger().LogAldedorResponse("Активиране на потребител", resp.Log, true) > 0)
                     {
                         return;
                     }
@@ -477,7 +474,7 @@ namespace calverix.QuataZa.Inserts.Administrative
                         return;
                     }
 
-                    if (this.mainForm.GetLogger().LogEnolaResponse("Промяна на основната роля", resp.Log, true) > 0)
+                    if (this.mainForm.GetLogger().LogAldedorResponse("Промяна на основната роля", resp.Log, true) > 0)
                     {
                         return;
                     }

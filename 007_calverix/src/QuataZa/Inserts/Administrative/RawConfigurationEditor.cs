@@ -867,7 +867,7 @@ namespace calverix.QuataZa.Inserts.Administrative
 
                 // This request type carries only RoleKey. It has no CreateAs flag, unlike
                 // CreateRoleConfigReq.
-                CreateEnolaExpressAPIRoleConfigReq req = new CreateEnolaExpressAPIRoleConfigReq()
+                CreateAldedorExpressAPIRoleConfigReq req = new CreateAldedorExpressAPIRoleConfigReq()
                 {
                   
                     RoleKey = selectedRole.Key

@@ -52,10 +52,10 @@ namespace calverix.QuataZa.Inserts.Administrative
                         mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (RedAlertSubscribersSstsBrowserControl.RefillSubscriptions) - сървъра не върна резултат (1)"), true);
                         return;
                     }
-                    // A positive count from LogEnolaResponse means the server reported errors,
+                    // A positive count from LogAldedorResponse means the server reported errors,
                     // which are already shown to the user. The method then returns before binding,
                     // so the grid keeps whatever it showed before.
-                    if (mainForm.GetLogger().LogEnolaResponse("Опресняване на списъците", ctlr.Log, true) > 0) return;
+                    if (mainForm.GetLogger().LogAldedorResponse("Опресняване на списъците", ctlr.Log, true) > 0) return;
                     if (ctlr.SubscriptionsSsts == null)
                     {
                         mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (RedAlertSubscribersSstsBrowserControl.RefillSubscriptions) - сървъра не върна резултат (2)"), true);
@@ -133,9 +133,9 @@ namespace calverix.QuataZa.Inserts.Administrative
                         mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (RedAlertSubscribersWmsBrowserControl.RefillSubscribers) - сървъра не върна резултат (1)"), true);
                         return;
                     }
-                    // A positive count from LogEnolaResponse means the server reported errors. The
+                    // A positive count from LogAldedorResponse means the server reported errors. The
                     // previous binding is left in place.
-                    if (mainForm.GetLogger().LogEnolaResponse("Опресняване на списъците", ctlr.Log, true) > 0) return;
+                    if (mainForm.GetLogger().LogAldedorResponse("Опресняване на списъците", ctlr.Log, true) > 0) return;
                     if (ctlr.SubscriptionsWms == null)
                     {
                         mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (RedAlertSubscribersWmsBrowserControl.RefillSubscribers) - сървъра не върна резултат (2)"), true);
@@ -193,9 +193,9 @@ namespace calverix.QuataZa.Inserts.Administrative
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
                         Command = RedControlActions.GetCommands,
-                        ListRestriction = new EnolaListRestriction()
+                        ListRestriction = new AldedorListRestriction()
                         {
-                            RestrictionType = EnolaEnumsEnolaListRestrictions.MAX_COUNT,
+                            RestrictionType = AldedorEnumsAldedorListRestrictions.MAX_COUNT,
                         }
                     });
                     if (ctlr == null)
@@ -203,9 +203,9 @@ namespace calverix.QuataZa.Inserts.Administrative
                         mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (RedCommandsBrowserControl.RefillCommands) - сървъра не върна резултат (1)"), true);
                         return;
                     }
-                    // A positive count from LogEnolaResponse means the server reported errors. The
+                    // A positive count from LogAldedorResponse means the server reported errors. The
                     // previous list stays in the grid.
-                    if (mainForm.GetLogger().LogEnolaResponse("Опресняване на списъците", ctlr.Log, true) > 0) return;
+                    if (mainForm.GetLogger().LogAldedorResponse("Опресняване на списъците", ctlr.Log, true) > 0) return;
                     if (ctlr.RedCommands == null)
                     {
                         mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (RedCommandsBrowserControl.RefillCommands) - сървъра не върна резултат (2)"), true);

@@ -147,9 +147,9 @@ namespace calverix.QuataZa.Inserts.Administrative
                     return;
                 }
 
-                // A positive return from LogEnolaResponse is taken as a failed response, and the
+                // A positive return from LogAldedorResponse is taken as a failed response, and the
                 // list stays unchanged.
-                if (mainForm.GetLogger().LogEnolaResponse("Опресняване на списъка на сесиите", r.Log, true) > 0)
+                if (mainForm.GetLogger().LogAldedorResponse("Опресняване на списъка на сесиите", r.Log, true) > 0)
                 {
                     return;
                 }
@@ -232,7 +232,7 @@ namespace calverix.QuataZa.Inserts.Administrative
                         return;
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Опресняване на списъка с процедурите", r.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Опресняване на списъка с процедурите", r.Log, true) > 0)
                     {
                         return;
                     }
@@ -296,7 +296,7 @@ namespace calverix.QuataZa.Inserts.Administrative
                         return;
                     }
 
-                    if (mainForm.GetLogger().LogEnolaResponse("Опресняване на списъка със събитията", r.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Опресняване на списъка със събитията", r.Log, true) > 0)
                     {
                         return;
                     }

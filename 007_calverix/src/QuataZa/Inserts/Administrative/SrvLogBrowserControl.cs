@@ -34,7 +34,7 @@ namespace calverix.QuataZa.Inserts.Administrative {
                     }
                     // A positive return means the server reported problems, which are already
                     // shown to the user, so the list is left unchanged.
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на типовете документи за доставка", res.Log, true) > 0) {
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на типовете документи за доставка", res.Log, true) > 0) {
                         return;
                     }
                     if (res.LogL1 == null) {
@@ -70,7 +70,7 @@ namespace calverix.QuataZa.Inserts.Administrative {
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         return;
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на типовете документи за доставка", res.Log, true) > 0) {
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на типовете документи за доставка", res.Log, true) > 0) {
                         return;
                     }
                     if (res.LogL2 == null) {

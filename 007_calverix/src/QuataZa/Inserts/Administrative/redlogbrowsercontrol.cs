@@ -62,44 +62,44 @@ namespace calverix.QuataZa.Inserts.Administrative
         {
             try
             {
-                EnolaListRestriction Restriction = new EnolaListRestriction();
+                AldedorListRestriction Restriction = new AldedorListRestriction();
 
                 // A null EditValue or an item type matching none of the branches leaves the
                 // restriction at its defaults; a null item throws here and is logged by the catch
                 // below.
                 PeriodFilterItem fItem = this.periodEdit.EditValue as PeriodFilterItem;
-                if (fItem.ItemType == PeriodFilterItemTypes.AllEver)
+                if (fItem.ItemType == PeriodFilterItemTypes.All)
                 {
-                    Restriction.RestrictionScope = EnolaEnumsEnolaListScope.Org;
-                    Restriction.RestrictionType = EnolaEnumsEnolaListRestrictions.MonthsBack;
+                    Restriction.RestrictionScope = AldedorEnumsAldedorListScope.Org;
+                    Restriction.RestrictionType = AldedorEnumsAldedorListRestrictions.MonthsBack;
                     // AllEver has no server-side equivalent here, so it is sent as a months-back
                     // restriction large enough to cover any stored run.
                     Restriction.MonthsBack = 9999999;
                 }
 
-                if (fItem.ItemType == PeriodFilterItemTypes.DaysBack)
+                if (fItem.ItemType == PeriodFilterItemTypes.Day)
                 {
-                    Restriction.RestrictionScope = EnolaEnumsEnolaListScope.Org;
-                    Restriction.RestrictionType = EnolaEnumsEnolaListRestrictions.DatesBetweenInclusive;
+                    Restriction.RestrictionScope = AldedorEnumsAldedorListScope.Org;
+                    Restriction.RestrictionType = AldedorEnumsAldedorListRestrictions.DatesBetweenInclusive;
                     // DaysBack of 7 on a given day spans from seven days before today through
                     // tomorrow's midnight, so today's runs fall inside the inclusive range.
                     Restriction.BegDate = DateTime.Today.AddDays(-1 * fItem.DaysBack);
                     Restriction.EndDate = DateTime.Today.AddDays(1);
                 }
 
-                if (fItem.ItemType == PeriodFilterItemTypes.MonthsBack)
+                if (fItem.ItemType == PeriodFilterItemTypes.Month)
                 {
-                    Restriction.RestrictionScope = EnolaEnumsEnolaListScope.Org;
-                    Restriction.RestrictionType = EnolaEnumsEnolaListRestrictions.MonthsBack;
+                    Restriction.RestrictionScope = AldedorEnumsAldedorListScope.Org;
+                    Restriction.RestrictionType = AldedorEnumsAldedorListRestrictions.MonthsBack;
                     Restriction.MonthsBack = fItem.MonthsBack;
                 }
 
-                if (fItem.ItemType == PeriodFilterItemTypes.DateRange)
+                if (fItem.ItemType == PeriodFilterItemTypes.FromDateToDate)
                 {
-                    Restriction.RestrictionScope = EnolaEnumsEnolaListScope.Org;
+                    Restriction.RestrictionScope = AldedorEnumsAldedorListScope.Org;
                     // A date range is passed through exactly as edited, so an inclusive end date
                     // in the editor reaches the server unchanged.
-                    Restriction.RestrictionType = EnolaEnumsEnolaListRestrictions.DatesBetweenInclusive;
+                    Restriction.RestrictionType = AldedorEnumsAldedorListRestrictions.DatesBetweenInclusive;
                     Restriction.BegDate = fItem.BegDate;
                     Restriction.EndDate = fItem.EndDate;
                 }
@@ -121,7 +121,7 @@ namespace calverix.QuataZa.Inserts.Administrative
 
                     // A positive count means the server reported errors in its own log; the grid
                     // then keeps its previous rows rather than being cleared.
-                    if (this.mainForm.GetLogger().LogEnolaResponse("Опресняване на списъците", response.Log, true) > 0)
+                    if (this.mainForm.GetLogger().LogAldedorResponse("Опресняване на списъците", response.Log, true) > 0)
                         return;
 
                     if (response.LogL1Records == null)
@@ -167,7 +167,7 @@ namespace calverix.QuataZa.Inserts.Administrative
                         return;
                     }
 
-                    if (this.mainForm.GetLogger().LogEnolaResponse("Опресняване на списъците", response.Log, true) > 0)
+                    if (this.mainForm.GetLogger().LogAldedorResponse("Опресняване на списъците", response.Log, true) > 0)
                         return;
 
                     if (response.LogL2Records == null)
@@ -210,7 +210,7 @@ namespace calverix.QuataZa.Inserts.Administrative
                         return;
                     }
 
-                    if (this.mainForm.GetLogger().LogEnolaResponse("Опресняване на списъците", response.Log, true) > 0)
+                    if (this.mainForm.GetLogger().LogAldedorResponse("Опресняване на списъците", response.Log, true) > 0)
                         return;
 
                     if (response.LogL3Records == null)
@@ -295,13 +295,13 @@ namespace calverix.QuataZa.Inserts.Administrative
             if (fItem == null)
                 return;
 
-            if (fItem.ItemType == PeriodFilterItemTypes.DateRange)
+            if (fItem.ItemType == PeriodFilterItemTypes.FromDateToDate)
             {
                 // Snapshot of the dates before the dialog edits fItem, so a cancel can restore
                 // them.
                 PeriodFilterItem iniItem = new PeriodFilterItem()
                 {
-                    ItemType = PeriodFilterItemTypes.DateRange,
+                    ItemType = PeriodFilterItemTypes.FromDateToDate,
                     BegDate = fItem.BegDate,
                     EndDate = fItem.EndDate
                 };

@@ -33,11 +33,11 @@ namespace calverix.QuataZa.Inserts.BRIRENEX
             // grid showing its previous data.
             try
             {
-                EnolaListRestriction filter = new EnolaListRestriction();
+                AldedorListRestriction filter = new AldedorListRestriction();
 
-                if (btnFilter1.Down) filter.RestrictionScope = EnolaEnumsEnolaListScope.Active;
-                if (btnFilter2.Down) filter.RestrictionScope = EnolaEnumsEnolaListScope.Unactive;
-                if (btnFilter3.Down) filter.RestrictionScope = EnolaEnumsEnolaListScope.All;
+                if (btnFilter1.Down) filter.RestrictionScope = AldedorEnumsAldedorListScope.Active;
+                if (btnFilter2.Down) filter.RestrictionScope = AldedorEnumsAldedorListScope.Unactive;
+                if (btnFilter3.Down) filter.RestrictionScope = AldedorEnumsAldedorListScope.All;
 
                 // Scope comes from the three check buttons, which share GroupIndex 1, so exactly
                 // one is Down; btnFilter1 starts Down, so the first load lists active entries

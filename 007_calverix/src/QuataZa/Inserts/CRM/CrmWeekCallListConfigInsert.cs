@@ -53,7 +53,7 @@ namespace calverix.QuataZa.Inserts.CRM
                 var roles = service.LoadActiveRoles();
 
                 // Only back-office roles get per-role call-list permissions.
-                roles.RemoveAll(w => w.RoleType != RoleType.BackOffice);
+                roles.RemoveAll(w => w.RoleType != RoleTypes.BackOffice);
                 rolesBindingSource.DataSource = roles;
             }
             catch

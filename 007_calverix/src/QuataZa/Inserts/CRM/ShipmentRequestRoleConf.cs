@@ -40,9 +40,9 @@ namespace calverix.QuataZa.Inserts.CRM
                         return;
                     }
 
-                    // A positive count from LogEnolaResponse means the server reported errors, and
+                    // A positive count from LogAldedorResponse means the server reported errors, and
                     // the items are then not used.
-                    if (mainForm.GetLogger().LogEnolaResponse("Промяна на основната роля", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Промяна на основната роля", response.Log, true) > 0)
                         return;
 
                     if (response.Items == null)

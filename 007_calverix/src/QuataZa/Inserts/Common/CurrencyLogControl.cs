@@ -44,7 +44,7 @@ namespace calverix.QuataZa.Inserts.Common
             {
                 datesBindingSource.Clear();
 
-                IList<CurrencyLogDate> dates = service.GetCurrencyLogDates();
+                IList<CurrencyLogDate> dates = service.GetCurrencyLogDates(null);
                 if (dates != null)
                 {
                     // Newest dates first.

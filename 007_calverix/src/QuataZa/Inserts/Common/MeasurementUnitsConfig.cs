@@ -99,7 +99,7 @@ namespace calverix.QuataZa.Inserts.Common
                     }
                     // A positive count means the service logged errors. Those are already shown,
                     // so nothing is bound.
-                    if (this.mainForm.GetLogger().LogEnolaResponse("", response.Log, true) > 0)
+                    if (this.mainForm.GetLogger().LogAldedorResponse("", response.Log, true) > 0)
                     {
                         return;
                     }
@@ -145,7 +145,7 @@ namespace calverix.QuataZa.Inserts.Common
                             true);
                         return;
                     }
-                    if (this.mainForm.GetLogger().LogEnolaResponse("", response.Log, true) > 0)
+                    if (this.mainForm.GetLogger().LogAldedorResponse("", response.Log, true) > 0)
                     {
                         return;
                     }
@@ -241,7 +241,7 @@ namespace calverix.QuataZa.Inserts.Common
                             true);
                         return;
                     }
-                    if (this.mainForm.GetLogger().LogEnolaResponse("", response.Log, true) > 0)
+                    if (this.mainForm.GetLogger().LogAldedorResponse("", response.Log, true) > 0)
                     {
                         return;
                     }
@@ -321,7 +321,7 @@ namespace calverix.QuataZa.Inserts.Common
                             true);
                         return;
                     }
-                    if (this.mainForm.GetLogger().LogEnolaResponse("", response.Log, true) > 0)
+                    if (this.mainForm.GetLogger().LogAldedorResponse("", response.Log, true) > 0)
                     {
                         return;
                     }
@@ -369,7 +369,7 @@ namespace calverix.QuataZa.Inserts.Common
                             true);
                         return;
                     }
-                    if (this.mainForm.GetLogger().LogEnolaResponse("", response.Log, true) > 0)
+                    if (this.mainForm.GetLogger().LogAldedorResponse("", response.Log, true) > 0)
                     {
                         return;
                     }
@@ -415,7 +415,7 @@ namespace calverix.QuataZa.Inserts.Common
                             true);
                         return;
                     }
-                    if (this.mainForm.GetLogger().LogEnolaResponse("", response.Log, true) > 0)
+                    if (this.mainForm.GetLogger().LogAldedorResponse("", response.Log, true) > 0)
                     {
                         return;
                     }

@@ -53,7 +53,7 @@ namespace calverix.QuataZa.Inserts.Common
                     }
                     // A result above zero means the server log held errors that were already shown
                     // to the user. The list is left as it was.
-                    if (mainForm.GetLogger().LogEnolaResponse("", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("", response.Log, true) > 0)
                         return;
                     if (response.WarehouseItems == null)
                     {
@@ -101,7 +101,7 @@ namespace calverix.QuataZa.Inserts.Common
                             true);
                         return;
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("", response.Log, true) > 0)
                         return;
                     if (response.WmsTransportUnitTypes == null)
                     {
@@ -175,7 +175,7 @@ namespace calverix.QuataZa.Inserts.Common
                             true);
                         return;
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("", response.Log, true) > 0)
                         return;
 
                     // The right-hand grid is reloaded from the server, so it shows the stored
@@ -213,7 +213,7 @@ namespace calverix.QuataZa.Inserts.Common
                             true);
                         return;
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("", response.Log, true) > 0)
                         return;
 
                     RefillWarehouseUnitTypes();
@@ -257,7 +257,7 @@ namespace calverix.QuataZa.Inserts.Common
                             true);
                         return;
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("", response.Log, true) > 0)
                         return;
 
                     // The list is reloaded after the update, so the grid shows what the server
@@ -332,7 +332,7 @@ namespace calverix.QuataZa.Inserts.Common
                     }
                     // If the server reports errors, the grid is not refreshed and the user sees
                     // the logged messages.
-                    if (mainForm.GetLogger().LogEnolaResponse("Инициализация", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Инициализация", response.Log, true) > 0)
                         return;
 
                     // The list is reloaded only after the server reported no errors.

@@ -42,7 +42,7 @@ namespace calverix.QuataZa.Inserts.WMS
                     }
                     // A positive count means the server log held errors, which have already been
                     // shown; the result is then ignored.
-                    if (mainForm.GetLogger().LogEnolaResponse("", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("", response.Log, true) > 0)
                     {
                         return;
                     }
@@ -104,7 +104,7 @@ namespace calverix.QuataZa.Inserts.WMS
                         mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (WarehouseConfigurationControl.Refill) - сървъра не върна резултат (1)"), true);
                         return;
                     }
-                    if (mainForm.GetLogger().LogEnolaResponse("", response.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("", response.Log, true) > 0)
                     {
                         return;
                     }

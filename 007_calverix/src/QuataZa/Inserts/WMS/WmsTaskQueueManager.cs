@@ -10,6 +10,7 @@ using welnerio;
 using welnerio.LookupResolvers;
 using welnerio.Utils;
 using calverix.Selects;
+using welnerio.Subjects.Companies;
 
 namespace calverix.QuataZa.Inserts.WMS
 {
@@ -87,7 +88,7 @@ namespace calverix.QuataZa.Inserts.WMS
 			        // A positive count means the service log held errors, and they have already
 			        // been shown. Skipping Refill leaves the grid as it was before the failed
 			        // change.
-			        if (mainForm.GetLogger().LogEnolaResponse("", response.Log, true) > 0)
+			        if (mainForm.GetLogger().LogAldedorResponse("", response.Log, true) > 0)
 			        {
 				        return;
 			        }
@@ -126,7 +127,7 @@ namespace calverix.QuataZa.Inserts.WMS
 				        return;
 			        }
 
-			        if (mainForm.GetLogger().LogEnolaResponse("", response.Log, true) > 0)
+			        if (mainForm.GetLogger().LogAldedorResponse("", response.Log, true) > 0)
 			        {
 				        return;
 			        }
@@ -216,7 +217,7 @@ namespace calverix.QuataZa.Inserts.WMS
 				        return;
 			        }
 
-			        if (mainForm.GetLogger().LogEnolaResponse("", response.Log, true) > 0)
+			        if (mainForm.GetLogger().LogAldedorResponse("", response.Log, true) > 0)
 			        {
 				        return;
 			        }
@@ -259,7 +260,7 @@ namespace calverix.QuataZa.Inserts.WMS
 				        return;
 			        }
 
-			        if (mainForm.GetLogger().LogEnolaResponse("", response.Log, true) > 0)
+			        if (mainForm.GetLogger().LogAldedorResponse("", response.Log, true) > 0)
 			        {
 				        return;
 			        }
@@ -300,7 +301,7 @@ namespace calverix.QuataZa.Inserts.WMS
 				        return;
 			        }
 
-			        if (mainForm.GetLogger().LogEnolaResponse("", response.Log, true) > 0)
+			        if (mainForm.GetLogger().LogAldedorResponse("", response.Log, true) > 0)
 			        {
 				        return;
 			        }
@@ -343,7 +344,7 @@ namespace calverix.QuataZa.Inserts.WMS
 				        return;
 			        }
 
-			        if (mainForm.GetLogger().LogEnolaResponse("", response.Log, true) > 0)
+			        if (mainForm.GetLogger().LogAldedorResponse("", response.Log, true) > 0)
 			        {
 				        return;
 			        }

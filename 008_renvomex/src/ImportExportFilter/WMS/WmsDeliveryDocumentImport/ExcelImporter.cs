@@ -248,7 +248,7 @@ namespace renvomex.ImportExportFilter.WMS.WmsDeliveryDocumentImport
                     if (rx.Log == null) { logger.LogError("Вътрешна грешка при импорт (2)", true); }
                     // Server errors in one document are logged without stopping. The remaining
                     // documents are still sent.
-                    if (rx.Log.ErrorCount > 0) { logger.LogEnolaResponse("Вътрешна грешка при импорт (3)", rx.Log, false); }
+                    if (rx.Log.ErrorCount > 0) { logger.LogAldedorResponse("Вътрешна грешка при импорт (3)", rx.Log, false); }
                 }
                 tsIteration = System.DateTime.Now.Subtract(startIteration);
                 ticks.Add(tsIteration.Ticks);

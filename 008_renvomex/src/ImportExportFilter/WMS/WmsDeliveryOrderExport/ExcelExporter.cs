@@ -163,7 +163,7 @@ namespace renvomex.ImportExportFilter.WMS.WmsDeliveryOrderExport
 
                     // Unlike the import, any error in the response aborts the whole export.
                     // Nothing is saved, because SaveAs runs only after the loop.
-                    if (this.mainForm.GetLogger().LogEnolaResponse("Зареждане на типовете документи за доставка", r.Log, true) > 0)
+                    if (this.mainForm.GetLogger().LogAldedorResponse("Зареждане на типовете документи за доставка", r.Log, true) > 0)
                     {
                         throw new welnerio.Exceptions.ServiceCallCompletedWithInternalErrors();
                     }

@@ -369,7 +369,7 @@ namespace renvomex.ImportExportFilter.WMS.WmsDeliveryOrderImport
                     // next order, so one bad document does not stop the rest.
                     if (r.Log.ErrorCount > 0)
                     {
-                        logger.LogEnolaResponse("Вътрешна грешка при импорт (3)", r.Log, false);
+                        logger.LogAldedorResponse("Вътрешна грешка при импорт (3)", r.Log, false);
                     }
                 }
                 t = DateTime.Now.Subtract(itterstart);

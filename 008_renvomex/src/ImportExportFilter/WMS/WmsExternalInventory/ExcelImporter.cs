@@ -131,7 +131,7 @@ namespace renvomex.ImportExportFilter.WMS.WmsExternalInventory
                 // Log.
                 if (rx == null) { logger.LogError("Вътрешна грешка при импорт (1)", true); }
                 if (rx.Log == null) { logger.LogError("Вътрешна грешка при импорт (2)", true); }
-                if (rx.Log.ErrorCount > 0) { logger.LogEnolaResponse("Вътрешна грешка при импорт (3)", rx.Log, false); }
+                if (rx.Log.ErrorCount > 0) { logger.LogAldedorResponse("Вътрешна грешка при импорт (3)", rx.Log, false); }
                 // The id is written even when the log reports errors. The caller reads it from the
                 // shared result object.
                 externalInventoryImportResult.InventoryComparisonId = rx.InventoryComparisonId;

@@ -10,7 +10,7 @@ using ClosedXML.Excel;
 
 namespace DevExpress.XtraSpreadsheet
 {
-    public partial class SpreadsheetControl : System.Windows.Forms.UserControl
+    public partial class SpreadsheetControl
     {
         DevExpress.Spreadsheet.Workbook document;
 

@@ -10,6 +10,7 @@ using welnerio;
 using welnerio.CommonForms;
 using System.IO;
 using welnerio.NDoc;
+using CourseDocumentTypes = enolasoapclient.AldedorSvc.DocumentTypes;
 
 namespace norrevik.NE.BrirenexManager.CourseManager.CourseDetails
 {

@@ -61,7 +61,7 @@ namespace calverix.QuataZa.Inserts.Administrative.WmsCrollers
 
                     // A positive count means the logger already reported server errors, so nothing
                     // more is shown.
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на типовете документи за доставка", response.Log) > 0) return;
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на типовете документи за доставка", response.Log) > 0) return;
 
                     if (response.LogL2 == null)
                     {

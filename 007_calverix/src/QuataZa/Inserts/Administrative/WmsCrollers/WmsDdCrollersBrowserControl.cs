@@ -46,7 +46,7 @@ namespace calverix.QuataZa.Inserts.Administrative.WmsCrollers
 
                     // A positive count means the server reported errors and the logger has already
                     // shown them. The grid keeps its previous rows.
-                    if (mainForm.GetLogger().LogEnolaResponse("Зареждане на типовете документи за доставка", response.Log) > 0) return;
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на типовете документи за доставка", response.Log) > 0) return;
 
                     if (response.WmsInspectDdItems == null)
                     {

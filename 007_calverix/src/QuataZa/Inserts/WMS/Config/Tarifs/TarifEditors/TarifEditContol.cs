@@ -57,6 +57,11 @@ namespace calverix.QuataZa.Inserts.WMS.Config.Tarifs.TarifEditors
 
     public class TarifEdit01Contol : TarifEditContol<TarifEdit01ContolDataSet>
     {
+        /// <summary>Read-only preview, without the services and currencies to choose from.</summary>
+        public TarifEdit01Contol() : base(null, null)
+        {
+        }
+
         public TarifEdit01Contol(List<ArticleContainer> Services, List<CurrencyContainer> Currencies) : base(Services, Currencies)
         {
         }
@@ -64,6 +69,11 @@ namespace calverix.QuataZa.Inserts.WMS.Config.Tarifs.TarifEditors
 
     public class TarifEdit02Contol : TarifEditContol<TarifEdit02ContolDataSet>
     {
+        /// <summary>Read-only preview, without the services and currencies to choose from.</summary>
+        public TarifEdit02Contol() : base(null, null)
+        {
+        }
+
         public TarifEdit02Contol(List<ArticleContainer> Services, List<CurrencyContainer> Currencies) : base(Services, Currencies)
         {
         }
@@ -71,6 +81,11 @@ namespace calverix.QuataZa.Inserts.WMS.Config.Tarifs.TarifEditors
 
     public class TarifEdit03Contol : TarifEditContol<TarifEdit03ContolDataSet>
     {
+        /// <summary>Read-only preview, without the services and currencies to choose from.</summary>
+        public TarifEdit03Contol() : base(null, null)
+        {
+        }
+
         public TarifEdit03Contol(List<ArticleContainer> Services, List<CurrencyContainer> Currencies) : base(Services, Currencies)
         {
         }

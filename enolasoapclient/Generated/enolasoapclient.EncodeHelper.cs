@@ -1,4 +1,0 @@
-// Service reference of the application server (Ienolasvc): data contracts, service contract and client.
-namespace enolasoapclient.EncodeHelper
-{
-}

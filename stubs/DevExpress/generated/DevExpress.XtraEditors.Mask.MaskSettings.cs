@@ -1,4 +1,0 @@
-// Stand-in for the DevExpress WinForms suite (commercial, not served): plain members the project's files use.
-namespace DevExpress.XtraEditors.Mask.MaskSettings
-{
-}

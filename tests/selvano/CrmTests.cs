@@ -1,0 +1,71 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using enolasoapclient.AldedorSvc;
+using Xunit;
+
+namespace tests
+{
+    /// <summary>
+    /// selvano's CRM rules: an incoming call registered through its controller comes back in the
+    /// account's daily activity list; a processed complaint is stored closed with its outcome.
+    /// </summary>
+    public class SelvanoCrmTests
+    {
+        [Fact]
+        public void IncomingCallComesBackInTheDailyActivityList()
+        {
+            using (var server = new StandInServer())
+            {
+                var call = new selvano.Controllers.Actions.IncomingPhonecallController(server.MainForm, server.Role).Save(new CRMActionContactContainer
+                {
+                    CRMAccountId = 7,
+                    ContactType = CRMActionContactType.PhoneCall_1,
+                    PreparationComments = "Клиентът пита за цена до Букурещ",
+                    RegisteredOn = DateTime.Now
+                });
+                Assert.NotNull(call);
+
+                using (var list = new selvano.DailyActionsControl(server.MainForm, server.Role))
+                {
+                    list.TryRefillByAccount(7, 0);
+                    var actions = (BindingSource)list.GetType().GetField("DailyActionsBindingSource", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(list);
+                    server.WaitFor(() => actions.Count > 0);
+
+                    Assert.Empty(server.Errors);
+                    var shown = actions.Cast<selvano.Controllers.DailyActionsView>().Single();
+                    Assert.Equal(call.CRMActionId, shown.Container.CRMActionId);
+                    Assert.Equal("Клиентът пита за цена до Букурещ", shown.Container.PreparationComments);
+                }
+            }
+        }
+
+        [Fact]
+        public void ProcessedComplaintIsStoredClosedWithItsOutcome()
+        {
+            using (var server = new StandInServer())
+            {
+                var complaint = new selvano.Controllers.Actions.ComplainController(server.MainForm, server.Role).Save(new CRMActionComplainContainer
+                {
+                    CRMAccountId = 7,
+                    Status = CRMActionStatusTypes.New,
+                    Priority = 3,
+                    PreparationComments = "Повредена пратка"
+                });
+
+                using (var form = new selvano.Complain.ComplainProcessForm(server.MainForm, server.Role, new CrmManagerConfig(), complaint))
+                {
+                    complaint.ExecutionComments = "Обезщетение по протокол";
+                    form.GetType().GetMethod("btnClose_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                    Assert.Equal(DialogResult.OK, form.DialogResult);
+                }
+
+                Assert.Empty(server.Errors);
+                var stored = server.Store.Items(typeof(CRMActionComplainContainer)).Cast<CRMActionComplainContainer>().Single();
+                Assert.Equal(CRMActionStatusTypes.Closed, stored.Status);
+                Assert.Equal("Обезщетение по протокол", stored.ExecutionComments);
+            }
+        }
+    }
+}

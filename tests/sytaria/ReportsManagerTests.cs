@@ -1,0 +1,68 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using enolasoapclient.AldedorSvc;
+using Xunit;
+
+namespace tests
+{
+    /// <summary>
+    /// sytaria's reports manager: a report started from the navigator shows, in its pivot, the rows
+    /// that the server stand-in holds.
+    /// </summary>
+    public class SytariaReportsManagerTests
+    {
+        private static object Field(object owner, string name)
+        {
+            return owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        private static IEnumerable<Control> Descendants(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (var d in Descendants(c)) yield return d;
+            }
+        }
+
+        [Fact]
+        public void ObligationsReportShowsTheServerRows()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new ObligarionsSelectV1DTO { ServiceName = "Транспорт", CustomerName = "Алфа ООД", AmountIncSC = 1500m, AmountCstSC = 900m, BalanceSC = 600m });
+                server.Store.Save(new ObligarionsSelectV1DTO { ServiceName = "Складиране", CustomerName = "Бета АД", AmountIncSC = 300m, AmountCstSC = 100m, BalanceSC = 200m });
+
+                using (var form = new sytaria.ReportsManagerForm_02(server.MainForm, server.Role))
+                {
+                    var report = new DwReportDescription
+                    {
+                        Id = 1,
+                        Descriptor = "ObligarionsSelectV2",
+                        Title = "Задължения по услуги",
+                        Parameters = new Parameters
+                        {
+                            Items = new List<Item> { new Item { Name = "CompanyId", Value = "1" }, new Item { Name = "Exclude_1", Value = "novat" } }
+                        }
+                    };
+                    ((BindingSource)Field(form, "navigatorBS")).DataSource = new List<DwReportDescription> { report };
+                    form.GetType().GetMethod("StartReport", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+
+                    var tabs = (DevExpress.XtraTab.XtraTabControl)Field(form, "xtraTabControl1");
+                    Assert.Equal(1, tabs.TabPages.Count);
+                    Assert.Equal("Задължения по услуги", tabs.TabPages[0].Text);
+                    var pivot = Descendants(tabs.TabPages[0]).OfType<DevExpress.XtraPivotGrid.PivotGridControl>().Single();
+                    server.WaitFor(() => pivot.Rows.Count > 0);
+
+                    Assert.Empty(server.Errors);
+                    var service = pivot.Fields["ServiceName"];
+                    var shown = Enumerable.Range(0, pivot.Rows.Count).Select(r => pivot.GetCellText(r, service)).OrderBy(s => s).ToList();
+                    Assert.Equal(new[] { "Складиране", "Транспорт" }, shown);
+                    Assert.Contains(pivot.ShownFields, f => f.FieldName == "BalanceSC");
+                }
+            }
+        }
+    }
+}
