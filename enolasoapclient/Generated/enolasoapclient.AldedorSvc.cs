@@ -766,7 +766,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.AddNew3PLWarehouseWizardRoleContainer> Roles { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseGroupId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object WarehouseGroupName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WarehouseName WarehouseName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string WarehouseName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class AddNew3PLWarehouseWizardRoleContainer
@@ -4036,7 +4036,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.KnownType(typeof(WebApiRoleConfigWms))]
     public partial class ConfigWms
     {
-        [global::System.Runtime.Serialization.DataMember] public object Warehouses { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WebApiRoleConfigWmsWarehouseItem> Warehouses { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ConfigWmsWarehouses
@@ -5226,13 +5226,12 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] CurrencyOrderByIsSystem,
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class CurrencyLog
-    {
-        public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WhereItem> Where(global::System.Delegate p0) {  return default; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class CurrencyLogContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public string A3Code { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Fixing { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int Ratio { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal ReverseFixing { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CurrencyLogDate
@@ -5242,7 +5241,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CurrencyLogTemplate
     {
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CurrencyLog CurrencyLog { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.CurrencyLogContainer> CurrencyLog { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CustomerCrediLimitContainer
@@ -5512,7 +5511,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class DeliveryDocumentDocumentTypeContainer
     {
         [global::System.Runtime.Serialization.DataMember] public string Code { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object DocumentPurpose { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WmsDocumentPurposeTypes DocumentPurpose { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocumentPurposeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsSystem { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
@@ -5661,7 +5660,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class DeliveryOrderDocumentTypeByWarehouseContainer
     {
         [global::System.Runtime.Serialization.DataMember] public string DeleteCommand { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object DocumentTypeCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DocumentTypeCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object DocumentTypeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string EditCommand { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ExpiryDateOnEnter ExpieryDatePolicy { get; set; }
@@ -6465,7 +6464,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class EnbeScriptLibraryItem
     {
         [global::System.Runtime.Serialization.DataMember] public bool IsCategory { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Scripts Scripts { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.EnbeScriptMetadata> Scripts { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object TypeDescriptor { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int TypeDescriptorId { get; set; }
     }
@@ -6485,7 +6484,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime CreatedAt { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CreatedBy { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object CreatedByName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DeletedAt { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? DeletedAt { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DeletedBy { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DeletedByName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string EnbeScriptFileName { get; set; }
@@ -9486,12 +9485,8 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class LogL1
     {
+        [global::System.Runtime.Serialization.DataMember] public object BegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int L1Id { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class LogL1Records
-    {
-        public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.OrderByDescendingItem> OrderByDescending(global::System.Delegate p0) {  return default; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class LogL2
@@ -11425,7 +11420,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class PickingDocumentDocumentTypeContainer
     {
         [global::System.Runtime.Serialization.DataMember] public string Code { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object DocumentPurpose { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WmsDocumentPurposeTypes DocumentPurpose { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocumentPurposeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsSystem { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
@@ -11901,7 +11896,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime BegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ClientKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CurIteration { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int? EndDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? EndDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ErrorCount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int MaxIterations { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ProcedureLogId { get; set; }
@@ -12938,12 +12933,6 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public bool HasValue { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime Value { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class Scripts
-    {
-        public virtual void Add(global::enolasoapclient.AldedorSvc.EnbeScriptMetadata p0) {  }
-        public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WhereItem> Where(global::System.Delegate p0) {  return default; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class SearchCoursesReq
@@ -14504,11 +14493,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.AccountingPeriodContainer> Items { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class SkuBarcodeScanners
-    {
-        public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SelectItem> Select(global::System.Delegate p0) {  return default; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class SkuContainer
     {
         [global::System.Runtime.Serialization.DataMember] public int ArticleId { get; set; }
@@ -15653,10 +15637,10 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class WarehoseConfigTemplate : global::enolasoapclient.AldedorSvc.ConfigTemplate
     {
-        [global::System.Runtime.Serialization.DataMember] public object AllowedDdTypes { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object AllowedDoTypes { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.AllowedPdType> AllowedPdTypes { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.AllowedPoType> AllowedPoTypes { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.DeliveryDocumentDocumentTypeByWarehouseContainer> AllowedDdTypes { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.DeliveryOrderDocumentTypeByWarehouseContainer> AllowedDoTypes { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.PickingDocumentDocumentTypeByWarehouseContainer> AllowedPdTypes { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.PickingOrderDocumentTypeByWarehouseContainer> AllowedPoTypes { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WmsWarehouseConfig Config { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WarehoseConfigRoleTemplate> RoleTemplates { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string TemplateDescription { get; set; }
@@ -15821,12 +15805,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] DefaultType,
         [global::System.Runtime.Serialization.EnumMember] Shelf,
         [global::System.Runtime.Serialization.EnumMember] User,
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class WarehouseName
-    {
-        [global::System.Runtime.Serialization.DataMember] public int Length { get; set; }
-        public virtual string Trim() {  return default; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum WarehousePaperDocumentControlCommandTypes
@@ -16059,6 +16037,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class WinClientLog
     {
+        [global::System.Runtime.Serialization.DataMember] public string MessageLevel { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum WinClientLogControlCommandTypes
@@ -16944,7 +16923,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime BegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ClientKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.TimeSpan Duration { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int? EndDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? EndDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ErrorCount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int IconIndex { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsChecked { get; set; }
@@ -17277,7 +17256,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ImportExportFilterCatalogItem> FiltersCatalog { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WmsPickingPriorityTypeItem> PickingPriorities { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PickingPrioritiesString { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SkuBarcodeScanners SkuBarcodeScanners { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WmsWarehouseConfigBarcodeScanner> SkuBarcodeScanners { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SkuBarcodeScannersSummary { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.TemplateCatalogItem> Templates { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool UsesPickingScheduleManagement { get; set; }
@@ -17324,6 +17303,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class WmsWarehouseConfigBarcodeScanner
     {
+        [global::System.Runtime.Serialization.DataMember] public object ScannerName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class WmsWarehouseRoleConfig : global::enolasoapclient.AldedorSvc.Mdo

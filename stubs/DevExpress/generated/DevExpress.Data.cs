@@ -9,7 +9,7 @@ namespace DevExpress.Data
     public partial class RowDeletedEventArgs : global::System.EventArgs
     {
     }
-    public delegate void RowDeletedEventHandler(object sender, global::System.EventArgs e);
+    public delegate void RowDeletedEventHandler(object sender, global::DevExpress.Data.RowDeletedEventArgs e);
     public partial class SelectionChangedEventArgs
     {
     }
