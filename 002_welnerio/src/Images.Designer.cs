@@ -9,7 +9,7 @@ namespace welnerio {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "17.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    public class Images {
+    internal class Images {
         
         private static global::System.Resources.ResourceManager resourceMan;
         

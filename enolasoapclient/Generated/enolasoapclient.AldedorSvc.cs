@@ -990,7 +990,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class ApplicationEmployeeConfig : global::enolasoapclient.AldedorSvc.Mdo
     {
         [global::System.Runtime.Serialization.DataMember] public bool Authorized { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ClientId1 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ClientId1 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ClientId2 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ClientId3 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int DebugLevel { get; set; }
@@ -7350,11 +7350,6 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public int PackageCount { get; set; }
     }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class GetProceduresLogsByClientsKeysCompletedEventArgs : global::System.EventArgs
-    {
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ProcedureLogContainer> Result { get; set; }
-    }
     public delegate void GetProceduresLogsByClientsKeysCompletedEventHandler(object sender, global::enolasoapclient.AldedorSvc.GetProceduresLogsByClientsKeysCompletedEventArgs e);
     [global::System.Runtime.Serialization.DataContract]
     public partial class GetRoadCourseLocationsReq
@@ -7860,9 +7855,9 @@ namespace enolasoapclient.AldedorSvc
         [global::System.ServiceModel.OperationContract]
         global::enolasoapclient.AldedorSvc.WMS_WarehouseControlResponse WMS_WarehouseControl(global::enolasoapclient.AldedorSvc.WMS_WarehouseControlRequest request);
         [global::System.ServiceModel.OperationContract]
-        global::enolasoapclient.AldedorSvc.ProcedureLogContainer GetProcedureLogByClientKey(string p0);
+        global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ProcedureLogContainer> GetProceduresLogsByClientsKeys(global::System.Collections.Generic.List<string> p0);
         [global::System.ServiceModel.OperationContract]
-        void GetProceduresLogsByClientsKeysAsync(global::System.Collections.Generic.List<string> p0);
+        global::enolasoapclient.AldedorSvc.ProcedureLogContainer GetProcedureLogByClientKey(string p0);
         [global::System.ServiceModel.OperationContract]
         global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.LanguageItem> INFR_GetLanguages();
         [global::System.ServiceModel.OperationContract]
@@ -8279,6 +8274,12 @@ namespace enolasoapclient.AldedorSvc
         public WMS_WarehouseControlCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
         public global::enolasoapclient.AldedorSvc.WMS_WarehouseControlResponse Result { get { base.RaiseExceptionIfNecessary(); return (global::enolasoapclient.AldedorSvc.WMS_WarehouseControlResponse)this.results[0]; } }
     }
+    public partial class GetProceduresLogsByClientsKeysCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs
+    {
+        private object[] results;
+        public GetProceduresLogsByClientsKeysCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+        public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ProcedureLogContainer> Result { get { base.RaiseExceptionIfNecessary(); return (global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ProcedureLogContainer>)this.results[0]; } }
+    }
 
     public partial class IenolasvcClient : global::System.ServiceModel.ClientBase<Ienolasvc>, Ienolasvc
     {
@@ -8288,7 +8289,6 @@ namespace enolasoapclient.AldedorSvc
         public string GetServerVersion() { return base.Channel.GetServerVersion(); }
         public void Dispose() { ((global::System.IDisposable)this).Dispose(); }
         public global::enolasoapclient.AldedorSvc.ProcedureLogContainer GetProcedureLogByClientKey(string p0) { return base.Channel.GetProcedureLogByClientKey(p0); }
-        public void GetProceduresLogsByClientsKeysAsync(global::System.Collections.Generic.List<string> p0) { base.Channel.GetProceduresLogsByClientsKeysAsync(p0); }
         public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.LanguageItem> INFR_GetLanguages() { return base.Channel.INFR_GetLanguages(); }
         public object LoadProcedureLogSteps(string p0) { return base.Channel.LoadProcedureLogSteps(p0); }
         public object SetCancelationRequest(string p0) { return base.Channel.SetCancelationRequest(p0); }
@@ -8565,6 +8565,9 @@ namespace enolasoapclient.AldedorSvc
         public event global::System.EventHandler<WMS_WarehouseControlCompletedEventArgs> WMS_WarehouseControlCompleted;
         public void WMS_WarehouseControlAsync(global::enolasoapclient.AldedorSvc.WMS_WarehouseControlRequest request) { WMS_WarehouseControlAsync(request, null); }
         public void WMS_WarehouseControlAsync(global::enolasoapclient.AldedorSvc.WMS_WarehouseControlRequest request, object userState) { InvokeAsync(() => WMS_WarehouseControl(request), r => WMS_WarehouseControlCompleted?.Invoke(this, new WMS_WarehouseControlCompletedEventArgs(r.Item1, r.Item2, false, userState))); }
+        public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ProcedureLogContainer> GetProceduresLogsByClientsKeys(global::System.Collections.Generic.List<string> p0) { return base.Channel.GetProceduresLogsByClientsKeys(p0); }
+        public event global::System.EventHandler<GetProceduresLogsByClientsKeysCompletedEventArgs> GetProceduresLogsByClientsKeysCompleted;
+        public void GetProceduresLogsByClientsKeysAsync(global::System.Collections.Generic.List<string> p0) { InvokeAsync(() => GetProceduresLogsByClientsKeys(p0), r => GetProceduresLogsByClientsKeysCompleted?.Invoke(this, new GetProceduresLogsByClientsKeysCompletedEventArgs(r.Item1, r.Item2, false, null))); }
 
         // Runs the call off the calling thread and raises the Completed event on the caller's synchronization context, as a generated proxy does.
         private void InvokeAsync(global::System.Func<object> call, global::System.Action<global::System.Tuple<object[], global::System.Exception>> completed)
@@ -14512,7 +14515,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class SmtpEmployeeConfig : global::enolasoapclient.AldedorSvc.Mdo
     {
         [global::System.Runtime.Serialization.DataMember] public bool Authorized { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ClientId1 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ClientId1 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ClientId2 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ClientId3 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ImapPassword { get; set; }
@@ -14552,7 +14555,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class SpeditorListItem
     {
-        [global::System.Runtime.Serialization.DataMember] public string EmployeeId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int EmployeeId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsSelected { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Login { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object SpeditorName { get; set; }
@@ -17390,7 +17393,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class XmppEmployeeConfig : global::enolasoapclient.AldedorSvc.Mdo
     {
         [global::System.Runtime.Serialization.DataMember] public bool Authorized { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string ClientId1 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ClientId1 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ClientId2 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ClientId3 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ModuleId { get; set; }

@@ -3,11 +3,19 @@ namespace DevExpress.XtraPivotGrid
 {
     public partial class Appearance
     {
-        public virtual object Cell { get; set; }
+        public virtual global::DevExpress.XtraPivotGrid.Cell Cell { get; set; }
         public virtual global::DevExpress.XtraPivotGrid.CellGrandTotal CellGrandTotal { get; set; }
         public virtual global::DevExpress.XtraPivotGrid.Header Header { get; set; }
         public virtual global::DevExpress.XtraPivotGrid.TotalCell TotalCell { get; set; }
         public virtual global::DevExpress.XtraPivotGrid.Value Value { get; set; }
+    }
+    public partial class Cell : global::System.Windows.Forms.Control
+    {
+        public virtual global::System.Drawing.Color BackColor { get; set; }
+        public virtual global::System.Drawing.Font Font { get; set; }
+        public virtual global::System.Drawing.Color ForeColor { get; set; }
+        private global::DevExpress.XtraPivotGrid.Options _options;
+        public virtual global::DevExpress.XtraPivotGrid.Options Options { get => _options ??= new global::DevExpress.XtraPivotGrid.Options(); set => _options = value; }
     }
     public partial class CellFormat
     {

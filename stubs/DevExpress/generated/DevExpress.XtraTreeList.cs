@@ -5,6 +5,10 @@ namespace DevExpress.XtraTreeList
     {
         public virtual void AddRange(global::DevExpress.XtraTreeList.Columns.TreeListBand[] p0) {  }
     }
+    public enum DrawFocusRectStyle
+    {
+        RowFullFocus,
+    }
     public enum FilterMode
     {
         Smart,
@@ -51,7 +55,7 @@ namespace DevExpress.XtraTreeList
         public virtual bool AllowBandColumnsMultiRow { get; set; }
         public virtual bool EnableAppearanceEvenRow { get; set; }
         public virtual bool EnableAppearanceOddRow { get; set; }
-        public virtual object FocusRectStyle { get; set; }
+        public virtual global::DevExpress.XtraTreeList.DrawFocusRectStyle FocusRectStyle { get; set; }
         public virtual bool ShowAutoFilterRow { get; set; }
         public virtual global::DevExpress.Utils.DefaultBoolean ShowBandsMode { get; set; }
         public virtual bool ShowColumns { get; set; }
