@@ -17,7 +17,6 @@ using selvano.Email;
 using dordania.ImportExport;
 using dalnovel.Interfaces;
 using calverix.QuataZa;
-using calverix.FeSetup;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

@@ -17,7 +17,6 @@ using dordania.Controllers;
 using dordania.AdditionalForms;
 using dordania.Services;
 using welnerio.CommonForms;
-using welnerio.Misc;
 using welnerio.Controllers;
 using Newtonsoft.Json;
 

@@ -1089,13 +1089,13 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string Usr3 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Volume { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int VolumeAccuracy { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int? VolumeMeasurementUnitId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string VolumeMeasurementUnitId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string VolumeMeasurementUnitName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseGroupId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ArticleWarehouseParameterContainer> WarehouseParameters { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Weight { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WeightAccuracy { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int? WeightMeasurementUnitId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string WeightMeasurementUnitId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string WeightMeasurementUnitName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -1288,7 +1288,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class ArticleWarehouseParameterContainer
     {
         [global::System.Runtime.Serialization.DataMember] public int AdditionalMeasurementUnitAccuracy { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int AdditionalMeasurementUnitId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string AdditionalMeasurementUnitId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasAdditionalMeasurementUnitOnEnter { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasAdditionalMeasurementUnitOnExit { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasExpieryDate { get; set; }
@@ -1909,6 +1909,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentLoadingOrderCreateReq ShipmentLoadingOrderCreateReq { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentLoadingOrderUpdateReq ShipmentLoadingOrderUpdateReq { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentMessageSubscribersSelectReq ShipmentMessageSubscribersSelectReq { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentPepcoBillCreateReq ShipmentPepcoBillCreateReq { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentRedirectReq ShipmentRedirectReq { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentSadInfoSelectReq ShipmentSadInfoSelectReq { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentsSadInfoSaveReq ShipmentsSadInfoSaveReq { get; set; }
@@ -2017,6 +2018,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentLoadingOrderUpdateRes ShipmentLoadingOrderUpdateRes { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentMessageSubscribersSelectRes ShipmentMessageSubscribersSelectRes { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ShipmentObligationInfo> ShipmentObligarionInfos { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentPepcoBillCreateRes ShipmentPepcoBillCreateRes { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentRedirectRes ShipmentRedirectRes { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ShipmentContainer> Shipments { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentSadInfoSelectRes ShipmentSadInfoSelectRes { get; set; }
@@ -3833,12 +3835,6 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ProcedureLog Log { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WinClientLog> LogRecords { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public enum CommandTypes
-    {
-        [global::System.Runtime.Serialization.EnumMember] GetFormInfo,
-        [global::System.Runtime.Serialization.EnumMember] EXCEL_MTS_SZD_WINSOFT,
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class Comms
@@ -9265,10 +9261,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int SubjectId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class Labels
-    {
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class LanguageItem
     {
         [global::System.Runtime.Serialization.DataMember] public string Language { get; set; }
@@ -11047,11 +11039,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class Opportunity
-    {
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Schedule Schedule { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class OrderByDescending
     {
     }
@@ -11858,11 +11845,6 @@ namespace enolasoapclient.AldedorSvc
     {
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class PriceAndOpportunityListItem
-    {
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Obligations Obligations { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class PrintServerConfiguration
     {
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.PrintServerConfigurationItem> ConfigurationItems { get; set; }
@@ -11974,7 +11956,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SpTsEvalInfoItemTypes EvalType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ObligationContainer> Obligations { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ObligationContainer> ObligationsCost { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Opportunity Opportunity { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.TSPriceAndOpportunity Opportunity { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class Protocol : global::enolasoapclient.AldedorSvc.CodProtocol1DTO
@@ -12107,8 +12089,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class Res
     {
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.IEnumerable Items { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.PriceAndOpportunityListItem> PriceAndOpportunityList { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.TSPriceAndOpportunity> PriceAndOpportunityList { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ReservationsByArticleSelectReq
@@ -13582,6 +13563,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] NE_CourseLocationsSelect,
         [global::System.Runtime.Serialization.EnumMember] TsEvaluateByShipmentRequest,
         [global::System.Runtime.Serialization.EnumMember] LinesSelect,
+        [global::System.Runtime.Serialization.EnumMember] ShipmentPepcoBillCreate,
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentCustomsCesiaCreateReq
@@ -14470,8 +14452,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShippingProtocolExCreateReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object Command { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public static global::enolasoapclient.AldedorSvc.CommandTypes CommandTypes { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShippingProtocolExCreateReq.CommandTypes Command { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int PickingDocumentId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -14850,9 +14831,8 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class StockReceiptExCreateReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object Command { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public static global::enolasoapclient.AldedorSvc.CommandTypes CommandTypes { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object DeliveryDocumentId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.StockReceiptExCreateReq.CommandTypes Command { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int DeliveryDocumentId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class StockReceiptExCreateRes
@@ -15287,10 +15267,12 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class TsEvaluateByShipmentRequestReq
     {
+        [global::System.Runtime.Serialization.DataMember] public int ShipmentRequestId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class TsEvaluateByShipmentRequestRes
     {
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Res Res { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class TsEvaluateByShipmentRes
@@ -15340,7 +15322,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class TsGenerateShipmentScheduleForLegReq
     {
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.PriceAndOpportunityListItem SelectedOpportunity { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.TSPriceAndOpportunity SelectedOpportunity { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object ShipmentRouteId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object ShipmentRouteLegId { get; set; }
     }
@@ -15351,7 +15333,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class TsGenerateShipmentScheduleReq
     {
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.PriceAndOpportunityListItem SelectedOpportunity { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.TSPriceAndOpportunity SelectedOpportunity { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]

@@ -30,6 +30,18 @@ namespace welnerio.CommonForms
         }
 
         // печат веднага след отваряне
+        private IMainForm mainForm;
+        private enolasoapclient.AldedorSvc.RoleContainer role;
+
+        /// <summary>
+        /// The session the viewer's documents belong to.
+        /// </summary>
+        public void SetMainAndRole(IMainForm MainForm, enolasoapclient.AldedorSvc.RoleContainer Role)
+        {
+            mainForm = MainForm;
+            role = Role;
+        }
+
         public bool AutoPrint { get; set; }
 
         // затваряне след печат

@@ -117,6 +117,50 @@ namespace welnerio.Services
         }
 
         /// <summary>
+        /// Creates the PEPCO bill of the shipment through the shipment control endpoint. Any failure
+        /// is logged, then thrown as ServiceException.
+        /// </summary>
+        public ShipmentPepcoBillCreateRes ShipmentPepcoBillCreate(ShipmentPepcoBillCreateReq Req)
+        {
+            try
+            {
+                using (IenolasvcClient client = new IenolasvcClient())
+                {
+                    BRIRENEX_ShipmentControlResponse res = client.BRIRENEX_ShipmentControl(new BRIRENEX_ShipmentControlRequest()
+                    {
+                        SessionKey = this.mainForm.GetSessionKey(),
+                        RoleKey = this.role.Key,
+                        Command = ShipmentControllCommandTypes.ShipmentPepcoBillCreate,
+                        ShipmentPepcoBillCreateReq = Req,
+                    });
+
+                    if (res == null)
+                    {
+                        this.mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
+                        throw new ServiceException();
+                    }
+                    if (this.mainForm.GetLogger().LogAldedorResponse("Изготвяне на товарителница PEPCO", res.Log, true) > 0) throw new ServiceException();
+                    if (res.ShipmentPepcoBillCreateRes == null)
+                    {
+                        this.mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true);
+                        throw new ServiceException();
+                    }
+
+                    return res.ShipmentPepcoBillCreateRes;
+                }
+            }
+            catch (ServiceException)
+            {
+                throw;
+            }
+            catch (Exception ex)
+            {
+                this.mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true);
+                throw new ServiceException();
+            }
+        }
+
+        /// <summary>
         /// Creates a free cargo manifest through the road course control endpoint. Any failure is
         /// logged, then thrown as ServiceException.
         /// </summary>

@@ -7,7 +7,6 @@ using enolasoapclient.AldedorSvc;
 using welnerio;
 using welnerio.Managers;
 using welnerio.Services;
-using welnerio.Shipment;
 using welnerio.Utils;
 using norrevik.Shipments;
 using enolasoapclient;

@@ -15,7 +15,6 @@ using welnerio.Invoicing;
 using welnerio.Services;
 
 
-using zendelio.AccountingDocuments.Commands;
 using zendelio.AccountingDocuments.Wizards;
 
 using System.Windows.Forms;

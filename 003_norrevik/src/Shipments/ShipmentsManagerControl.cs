@@ -6,7 +6,6 @@ using welnerio.Lib;
 using welnerio.Services;
 using welnerio.Utils;
 using norrevik.Shipments.ShipmentDetailDataBrowsers;
-using renvomex.App.ManageLists;
 using System;
 using System.Collections.Generic;
 using System.Linq;

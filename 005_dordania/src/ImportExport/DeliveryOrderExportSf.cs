@@ -8,7 +8,6 @@ using enolasoapclient;
 using welnerio;
 using welnerio.Exceptions;
 using welnerio.Utils;
-using renvomex.ImportExportFilter.Generic;
 using renvomex.ImportExportFilter.WMS;
 
 

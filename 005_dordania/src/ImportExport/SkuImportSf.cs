@@ -271,8 +271,8 @@ namespace dordania.ImportExport
             // Show open file dialog
             using (OpenFileDialog openFileDialog = new OpenFileDialog())
             {
-                openFileDialog.Filter = Labels.GetLabel("SkuImportMessages", mainForm.GetLanguage());
-                openFileDialog.Title = Labels.GetLabel("SkuImportMessages", mainForm.GetLanguage());
+                openFileDialog.Filter = "";
+                openFileDialog.Title = "";
                 if (openFileDialog.ShowDialog() == DialogResult.OK)
                 {
                     ImportFileNameEdit.EditValue = openFileDialog.FileName;

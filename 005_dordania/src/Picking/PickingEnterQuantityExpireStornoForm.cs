@@ -3,7 +3,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Mask;
 using enolasoapclient.AldedorSvc;
 using welnerio;
-using zendelio.Picking;
 using calverix.Utils;
 using System;
 using System.Data;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.Windows.Forms.VisualStyles;
 using zendelio;
-using zendelio.Controls;
 using System.Collections.Generic;
 using System.Linq;
 using DevExpress.XtraTreeList.Nodes;

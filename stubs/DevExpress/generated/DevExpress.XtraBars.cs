@@ -258,8 +258,9 @@ namespace DevExpress.XtraBars
         public virtual global::DevExpress.XtraBars.MenuAppearance MenuAppearance { get => _menuAppearance ??= new global::DevExpress.XtraBars.MenuAppearance(); set => _menuAppearance = value; }
         public virtual string Name { get; set; }
     }
-    public partial class PopupMenuBase
+    public partial class PopupMenuBase : global::System.ComponentModel.Component
     {
+        public virtual void ShowPopup(global::System.Drawing.Point p0) {  }
     }
     public partial class Pressed : global::System.Windows.Forms.Control
     {

@@ -50,15 +50,16 @@ namespace DevExpress.XtraEditors
     public partial class Append : global::System.Windows.Forms.Control
     {
     }
-    public partial class BaseButton
+    public partial class BaseButton : global::DevExpress.XtraEditors.BaseStyleControl
     {
     }
     public partial class BaseEdit
     {
         public virtual bool IsEditorActive { get; set; }
     }
-    public partial class BaseStyleControl
+    public partial class BaseStyleControl : global::System.Windows.Forms.Button
     {
+        public virtual global::DevExpress.XtraEditors.Appearance Appearance { get; set; }
     }
     public partial class ButtonEdit
     {
@@ -541,7 +542,6 @@ namespace DevExpress.XtraEditors
     }
     public partial class SimpleButton
     {
-        public virtual global::DevExpress.XtraEditors.Appearance Appearance { get; set; }
         public virtual global::DevExpress.XtraEditors.Controls.BorderStyles ButtonStyle { get; set; }
         private global::DevExpress.XtraEditors.ImageOptions _imageOptions;
         public virtual global::DevExpress.XtraEditors.ImageOptions ImageOptions { get => _imageOptions ??= new global::DevExpress.XtraEditors.ImageOptions(); set => _imageOptions = value; }

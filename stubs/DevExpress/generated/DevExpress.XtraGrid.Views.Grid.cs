@@ -27,6 +27,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     public enum DrawFocusRectStyle
     {
         RowFocus,
+        RowFullFocus,
     }
     public partial class FilterPopupCheckedListBoxEventArgs : global::System.EventArgs
     {

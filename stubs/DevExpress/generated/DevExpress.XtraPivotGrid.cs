@@ -11,9 +11,6 @@ namespace DevExpress.XtraPivotGrid
     }
     public partial class Cell : global::System.Windows.Forms.Control
     {
-        public virtual global::System.Drawing.Color BackColor { get; set; }
-        public virtual global::System.Drawing.Font Font { get; set; }
-        public virtual global::System.Drawing.Color ForeColor { get; set; }
         private global::DevExpress.XtraPivotGrid.Options _options;
         public virtual global::DevExpress.XtraPivotGrid.Options Options { get => _options ??= new global::DevExpress.XtraPivotGrid.Options(); set => _options = value; }
     }

@@ -25,7 +25,7 @@ namespace norrevik.NE.TS
                 try
                 {
                     TsEvaluateByShipmentRes res = brirenexService.TsEvaluateByShipment(new TsEvaluateByShipmentReq { ShipmentId = shipmentId });
-                    Pick(res.Res.Items, "OpportunityName", string.Format("Транспортни услуги за пратка {0}", shipmentId));
+                    Pick(res.Res.PriceAndOpportunityList, "OpportunityName", string.Format("Транспортни услуги за пратка {0}", shipmentId));
                 }
                 catch (ServiceException) { }
                 catch (Exception ex)
@@ -44,7 +44,7 @@ namespace norrevik.NE.TS
                 brirenexService.TsGenerateShipmentSchedule(new TsGenerateShipmentScheduleReq
                 {
                     ShipmentId = shipmentId,
-                    SelectedOpportunity = (PriceAndOpportunityListItem)PickedItem
+                    SelectedOpportunity = (TSPriceAndOpportunity)PickedItem
                 });
                 return true;
             }

@@ -25,7 +25,7 @@ namespace norrevik.NE.TS
                 try
                 {
                     TsEvaluateByShipmentRouteLegRes res = brirenexService.TsEvaluateByShipmentRouteLeg(new TsEvaluateByShipmentRouteLegReq { ShipmentRouteLegId = leg.ShipmentRouteLegId });
-                    Pick(res.Res.Items, "OpportunityName", string.Format("Транспортни услуги за етап от пратка {0}", leg.ShipmentId));
+                    Pick(res.Res.PriceAndOpportunityList, "OpportunityName", string.Format("Транспортни услуги за етап от пратка {0}", leg.ShipmentId));
                 }
                 catch (ServiceException) { }
                 catch (Exception ex)
@@ -44,7 +44,7 @@ namespace norrevik.NE.TS
                 brirenexService.TsGenerateShipmentScheduleForLeg(new TsGenerateShipmentScheduleForLegReq
                 {
                     ShipmentRouteLegId = leg.ShipmentRouteLegId,
-                    SelectedOpportunity = (PriceAndOpportunityListItem)PickedItem
+                    SelectedOpportunity = (TSPriceAndOpportunity)PickedItem
                 });
                 return true;
             }

@@ -626,7 +626,7 @@ namespace dordania.ImportExport
             foreach (System.IO.FileInfo fi in di.EnumerateFiles())
             {
                 Filter = IoFilter.XMLDeserializeFromFile(fi.FullName);
-                if (Filter.FilterType == IoFilterTypes.soShipmentOrders)
+                if (Filter.FilterType == IoFilterTypes.ExcelBrirenexShipmentsImport)
                 {
                     HblFilters.Add(Filter);
                 }

@@ -528,7 +528,7 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>Context menu over a ContextMenuStrip built from its links when shown.</summary>
-    public partial class PopupMenu : Component, ISupportInitialize
+    public partial class PopupMenu : PopupMenuBase, ISupportInitialize
     {
         ContextMenuStrip shown;
 

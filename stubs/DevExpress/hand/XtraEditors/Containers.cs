@@ -84,7 +84,7 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public partial class SimpleButton : Button { }
+    public partial class SimpleButton : BaseButton { }
 
     /// <summary>Button that shows its DropDownControl (a PopupMenu) below it when clicked.</summary>
     public partial class DropDownButton : SimpleButton

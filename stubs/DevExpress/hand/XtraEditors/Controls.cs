@@ -26,6 +26,10 @@ namespace DevExpress.XtraEditors.Controls
         {
             this.kind = kind; this.caption = caption ?? ""; Width = width; this.enabled = enabled; this.visible = visible; IsLeft = isLeft; this.image = image; ToolTip = toolTip; Tag = tag;
         }
+        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool focused, ImageLocation imageLocation, Image image, object shortcut, object appearance, string toolTip, object tag, object superTip, bool toolTipLocationFixedToButtonRect)
+        {
+            this.kind = kind; this.caption = caption ?? ""; Width = width; this.enabled = enabled; this.visible = visible; this.image = image; ToolTip = toolTip; Tag = tag;
+        }
         public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, object imageOptions, object shortcut, object appearance, object appearanceHovered, object appearancePressed, object appearanceDisabled, string toolTip, object tag, object superTip, object toolTipAnchor)
         {
             this.kind = kind; this.caption = caption ?? ""; Width = width; this.enabled = enabled; this.visible = visible; IsLeft = isLeft; ToolTip = toolTip; Tag = tag;
