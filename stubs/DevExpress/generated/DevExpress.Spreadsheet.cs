@@ -15,7 +15,7 @@ namespace DevExpress.Spreadsheet
     {
         global::DevExpress.Spreadsheet.Options Options { get; set; }
         global::DevExpress.Office.DocumentUnit Unit { get; set; }
-        global::System.Collections.Generic.List<global::DevExpress.Spreadsheet.Worksheet> Worksheets { get; set; }
+        global::DevExpress.Spreadsheet.WorksheetCollection Worksheets { get; set; }
     }
     public partial class Options
     {

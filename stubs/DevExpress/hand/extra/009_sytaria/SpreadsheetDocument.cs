@@ -39,14 +39,32 @@ namespace DevExpress.Spreadsheet
 
         internal Workbook(DevExpress.XtraSpreadsheet.SpreadsheetControl owner) { this.owner = owner; }
 
-        public List<Worksheet> Worksheets
+        public WorksheetCollection Worksheets
         {
-            get => owner.DocumentBook.Worksheets.Select(s => new Worksheet { Sheet = s }).ToList();
+            get
+            {
+                var sheets = new WorksheetCollection { Book = owner.DocumentBook };
+                sheets.AddRange(owner.DocumentBook.Worksheets.Select(s => new Worksheet { Sheet = s }));
+                return sheets;
+            }
             set { }
         }
 
         public DevExpress.Office.DocumentUnit Unit { get; set; }
         public Options Options { get; set; } = new Options();
+    }
+
+    /// <summary>The workbook's sheets; Add(name) adds a sheet to the workbook beneath.</summary>
+    public class WorksheetCollection : List<Worksheet>
+    {
+        internal XLWorkbook Book;
+
+        public Worksheet Add(string name)
+        {
+            var sheet = new Worksheet { Sheet = Book.Worksheets.Add(name) };
+            Add(sheet);
+            return sheet;
+        }
     }
 
     public partial class Worksheet
