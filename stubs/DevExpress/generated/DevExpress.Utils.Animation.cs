@@ -118,7 +118,8 @@ namespace DevExpress.Utils.Animation
     }
     public partial class Transition
     {
-        public virtual global::DevExpress.XtraTab.XtraTabControl Control { get; set; }
+        private global::DevExpress.XtraTab.XtraTabControl _control;
+        public virtual global::DevExpress.XtraTab.XtraTabControl Control { get => _control ??= new global::DevExpress.XtraTab.XtraTabControl(); set => _control = value; }
         private global::DevExpress.Utils.Animation.PushTransition _transitionType;
         public virtual global::DevExpress.Utils.Animation.PushTransition TransitionType { get => _transitionType ??= new global::DevExpress.Utils.Animation.PushTransition(); set => _transitionType = value; }
     }

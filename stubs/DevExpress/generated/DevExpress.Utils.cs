@@ -7,8 +7,9 @@ namespace DevExpress.Utils
         private global::DevExpress.Utils.Options _options;
         public virtual global::DevExpress.Utils.Options Options { get => _options ??= new global::DevExpress.Utils.Options(); set => _options = value; }
     }
-    public partial class AppearanceObject : global::System.Windows.Forms.Control
+    public partial class AppearanceObject
     {
+        public virtual global::System.Drawing.Color BackColor { get; set; }
         private global::DevExpress.Utils.Options _options;
         public virtual global::DevExpress.Utils.Options Options { get => _options ??= new global::DevExpress.Utils.Options(); set => _options = value; }
     }
@@ -104,15 +105,17 @@ namespace DevExpress.Utils
     public enum ToolTipIconType
     {
     }
-    public partial class ToolTipItem : global::System.Windows.Forms.Control
+    public partial class ToolTipItem
     {
         public virtual int LeftIndent { get; set; }
+        public virtual string Text { get; set; }
     }
-    public partial class ToolTipTitleItem : global::System.Windows.Forms.Control
+    public partial class ToolTipTitleItem
     {
         private global::DevExpress.Utils.Appearance _appearance;
         public virtual global::DevExpress.Utils.Appearance Appearance { get => _appearance ??= new global::DevExpress.Utils.Appearance(); set => _appearance = value; }
         public virtual global::System.Drawing.Image Image { get; set; }
+        public virtual string Text { get; set; }
     }
     public enum VertAlignment
     {

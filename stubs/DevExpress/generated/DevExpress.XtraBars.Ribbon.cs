@@ -18,14 +18,17 @@ namespace DevExpress.XtraBars.Ribbon
         public virtual global::DevExpress.XtraBars.Ribbon.RibbonControlColorScheme ColorScheme { get; set; }
         private global::DevExpress.XtraBars.Ribbon.Items _items;
         public virtual global::DevExpress.XtraBars.Ribbon.Items Items { get => _items ??= new global::DevExpress.XtraBars.Ribbon.Items(); set => _items = value; }
-        public virtual global::DevExpress.XtraBars.Ribbon.BackstageViewTabItem SelectedTab { get; set; }
+        private global::DevExpress.XtraBars.Ribbon.BackstageViewTabItem _selectedTab;
+        public virtual global::DevExpress.XtraBars.Ribbon.BackstageViewTabItem SelectedTab { get => _selectedTab ??= new global::DevExpress.XtraBars.Ribbon.BackstageViewTabItem(); set => _selectedTab = value; }
         public virtual int SelectedTabIndex { get; set; }
         public virtual bool VisibleInDesignTime { get; set; }
     }
-    public partial class BackstageViewTabItem : global::System.Windows.Forms.Control
+    public partial class BackstageViewTabItem
     {
         public virtual string Caption { get; set; }
-        public virtual global::DevExpress.XtraBars.Ribbon.BackstageViewClientControl ContentControl { get; set; }
+        private global::DevExpress.XtraBars.Ribbon.BackstageViewClientControl _contentControl;
+        public virtual global::DevExpress.XtraBars.Ribbon.BackstageViewClientControl ContentControl { get => _contentControl ??= new global::DevExpress.XtraBars.Ribbon.BackstageViewClientControl(); set => _contentControl = value; }
+        public virtual string Name { get; set; }
         public virtual bool Selected { get; set; }
     }
     public partial class Categories
@@ -35,6 +38,12 @@ namespace DevExpress.XtraBars.Ribbon
     public partial class Config
     {
         public virtual int WarehouseId { get; set; }
+    }
+    public partial class ControlsCollection
+    {
+        public virtual void Add(global::DevExpress.XtraBars.Ribbon.BackstageViewClientControl p0) {  }
+        public virtual void Add(global::DevExpress.XtraGrid.GridControl p0) {  }
+        public virtual void Add(global::DevExpress.XtraEditors.PanelControl p0) {  }
     }
     public partial class EmptyAreaImageOptions
     {
@@ -77,7 +86,8 @@ namespace DevExpress.XtraBars.Ribbon
         public virtual global::DevExpress.XtraBars.Ribbon.MiniToolbars MiniToolbars { get => _miniToolbars ??= new global::DevExpress.XtraBars.Ribbon.MiniToolbars(); set => _miniToolbars = value; }
         public virtual int OptionsMenuMinWidth { get; set; }
         public virtual global::DevExpress.XtraBars.Ribbon.RibbonControlStyle RibbonStyle { get; set; }
-        public virtual global::DevExpress.XtraBars.BarItem SearchEditItem { get; set; }
+        private global::DevExpress.XtraBars.BarItem _searchEditItem;
+        public virtual global::DevExpress.XtraBars.BarItem SearchEditItem { get => _searchEditItem ??= new global::DevExpress.XtraBars.BarItem(); set => _searchEditItem = value; }
         public virtual global::DevExpress.Utils.DefaultBoolean ShowApplicationButton { get; set; }
         public virtual bool ShowCategoryInCaption { get; set; }
         public virtual global::DevExpress.Utils.DefaultBoolean ShowExpandCollapseButton { get; set; }

@@ -137,8 +137,9 @@ namespace DevExpress.XtraBars
     {
     }
     public delegate void DefaultDropDownLinkChangedEventHandler(object sender, global::DevExpress.XtraBars.DefaultDropDownLinkChangedEventArgs e);
-    public partial class Disabled : global::System.Windows.Forms.Control
+    public partial class Disabled
     {
+        public virtual global::System.Drawing.Font Font { get; set; }
         public virtual int FontSizeDelta { get; set; }
         public virtual global::System.Drawing.FontStyle FontStyleDelta { get; set; }
         private global::DevExpress.XtraBars.Options _options;
@@ -153,8 +154,9 @@ namespace DevExpress.XtraBars
         public virtual global::System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
         public virtual global::System.Drawing.Image Image { get; set; }
     }
-    public partial class Hovered : global::System.Windows.Forms.Control
+    public partial class Hovered
     {
+        public virtual global::System.Drawing.Font Font { get; set; }
         private global::DevExpress.XtraBars.Options _options;
         public virtual global::DevExpress.XtraBars.Options Options { get => _options ??= new global::DevExpress.XtraBars.Options(); set => _options = value; }
         private global::DevExpress.XtraBars.TextOptions _textOptions;
@@ -175,9 +177,12 @@ namespace DevExpress.XtraBars
     }
     public partial class ItemAppearance
     {
-        public virtual global::DevExpress.XtraBars.Disabled Disabled { get; set; }
-        public virtual global::DevExpress.XtraBars.Hovered Hovered { get; set; }
-        public virtual global::DevExpress.XtraBars.Normal Normal { get; set; }
+        private global::DevExpress.XtraBars.Disabled _disabled;
+        public virtual global::DevExpress.XtraBars.Disabled Disabled { get => _disabled ??= new global::DevExpress.XtraBars.Disabled(); set => _disabled = value; }
+        private global::DevExpress.XtraBars.Hovered _hovered;
+        public virtual global::DevExpress.XtraBars.Hovered Hovered { get => _hovered ??= new global::DevExpress.XtraBars.Hovered(); set => _hovered = value; }
+        private global::DevExpress.XtraBars.Normal _normal;
+        public virtual global::DevExpress.XtraBars.Normal Normal { get => _normal ??= new global::DevExpress.XtraBars.Normal(); set => _normal = value; }
     }
     public partial class ItemClickEventArgs
     {
@@ -198,10 +203,14 @@ namespace DevExpress.XtraBars
     }
     public partial class ItemInMenuAppearance
     {
-        public virtual global::DevExpress.XtraBars.Disabled Disabled { get; set; }
-        public virtual global::DevExpress.XtraBars.Hovered Hovered { get; set; }
-        public virtual global::DevExpress.XtraBars.Normal Normal { get; set; }
-        public virtual global::DevExpress.XtraBars.Pressed Pressed { get; set; }
+        private global::DevExpress.XtraBars.Disabled _disabled;
+        public virtual global::DevExpress.XtraBars.Disabled Disabled { get => _disabled ??= new global::DevExpress.XtraBars.Disabled(); set => _disabled = value; }
+        private global::DevExpress.XtraBars.Hovered _hovered;
+        public virtual global::DevExpress.XtraBars.Hovered Hovered { get => _hovered ??= new global::DevExpress.XtraBars.Hovered(); set => _hovered = value; }
+        private global::DevExpress.XtraBars.Normal _normal;
+        public virtual global::DevExpress.XtraBars.Normal Normal { get => _normal ??= new global::DevExpress.XtraBars.Normal(); set => _normal = value; }
+        private global::DevExpress.XtraBars.Pressed _pressed;
+        public virtual global::DevExpress.XtraBars.Pressed Pressed { get => _pressed ??= new global::DevExpress.XtraBars.Pressed(); set => _pressed = value; }
     }
     public partial class ItemPressed
     {
@@ -224,15 +233,18 @@ namespace DevExpress.XtraBars
     {
         private global::DevExpress.XtraBars.HeaderItemAppearance _headerItemAppearance;
         public virtual global::DevExpress.XtraBars.HeaderItemAppearance HeaderItemAppearance { get => _headerItemAppearance ??= new global::DevExpress.XtraBars.HeaderItemAppearance(); set => _headerItemAppearance = value; }
-        public virtual global::DevExpress.XtraBars.MenuCaption MenuCaption { get; set; }
+        private global::DevExpress.XtraBars.MenuCaption _menuCaption;
+        public virtual global::DevExpress.XtraBars.MenuCaption MenuCaption { get => _menuCaption ??= new global::DevExpress.XtraBars.MenuCaption(); set => _menuCaption = value; }
     }
-    public partial class MenuCaption : global::System.Windows.Forms.Control
+    public partial class MenuCaption
     {
+        public virtual global::System.Drawing.Font Font { get; set; }
         private global::DevExpress.XtraBars.Options _options;
         public virtual global::DevExpress.XtraBars.Options Options { get => _options ??= new global::DevExpress.XtraBars.Options(); set => _options = value; }
     }
-    public partial class Normal : global::System.Windows.Forms.Control
+    public partial class Normal
     {
+        public virtual global::System.Drawing.Font Font { get; set; }
         public virtual int FontSizeDelta { get; set; }
         public virtual global::System.Drawing.FontStyle FontStyleDelta { get; set; }
         private global::DevExpress.XtraBars.Options _options;
@@ -262,8 +274,9 @@ namespace DevExpress.XtraBars
     {
         public virtual void ShowPopup(global::System.Drawing.Point p0) {  }
     }
-    public partial class Pressed : global::System.Windows.Forms.Control
+    public partial class Pressed
     {
+        public virtual global::System.Drawing.Font Font { get; set; }
         private global::DevExpress.XtraBars.Options _options;
         public virtual global::DevExpress.XtraBars.Options Options { get => _options ??= new global::DevExpress.XtraBars.Options(); set => _options = value; }
         private global::DevExpress.XtraBars.TextOptions _textOptions;

@@ -25,11 +25,12 @@ namespace DevExpress.XtraCharts
         void global::System.ComponentModel.ISupportInitialize.BeginInit() { }
         void global::System.ComponentModel.ISupportInitialize.EndInit() { }
     }
-    public partial class Series : global::System.Windows.Forms.Control, global::System.ComponentModel.ISupportInitialize
+    public partial class Series : global::System.ComponentModel.ISupportInitialize
     {
         void global::System.ComponentModel.ISupportInitialize.BeginInit() { }
         void global::System.ComponentModel.ISupportInitialize.EndInit() { }
         public virtual string ArgumentDataMember { get; set; }
+        public virtual string Name { get; set; }
         public virtual string ValueDataMembersSerializable { get; set; }
         private global::DevExpress.XtraCharts.LineSeriesView _view;
         public virtual global::DevExpress.XtraCharts.LineSeriesView View { get => _view ??= new global::DevExpress.XtraCharts.LineSeriesView(); set => _view = value; }

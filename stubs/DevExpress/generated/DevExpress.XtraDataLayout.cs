@@ -8,7 +8,7 @@ namespace DevExpress.XtraDataLayout
         private global::DevExpress.XtraDataLayout.DisabledLayoutItem _disabledLayoutItem;
         public virtual global::DevExpress.XtraDataLayout.DisabledLayoutItem DisabledLayoutItem { get => _disabledLayoutItem ??= new global::DevExpress.XtraDataLayout.DisabledLayoutItem(); set => _disabledLayoutItem = value; }
     }
-    public partial class AppearanceGroupCaption : global::System.Windows.Forms.Control
+    public partial class AppearanceGroupCaption
     {
         public virtual int FontSizeDelta { get; set; }
         public virtual global::System.Drawing.FontStyle FontStyleDelta { get; set; }
@@ -72,7 +72,8 @@ namespace DevExpress.XtraDataLayout
     }
     public partial class OptionsPrint
     {
-        public virtual global::DevExpress.XtraDataLayout.AppearanceGroupCaption AppearanceGroupCaption { get; set; }
+        private global::DevExpress.XtraDataLayout.AppearanceGroupCaption _appearanceGroupCaption;
+        public virtual global::DevExpress.XtraDataLayout.AppearanceGroupCaption AppearanceGroupCaption { get => _appearanceGroupCaption ??= new global::DevExpress.XtraDataLayout.AppearanceGroupCaption(); set => _appearanceGroupCaption = value; }
         private global::DevExpress.XtraDataLayout.AppearanceItemCaption _appearanceItemCaption;
         public virtual global::DevExpress.XtraDataLayout.AppearanceItemCaption AppearanceItemCaption { get => _appearanceItemCaption ??= new global::DevExpress.XtraDataLayout.AppearanceItemCaption(); set => _appearanceItemCaption = value; }
     }

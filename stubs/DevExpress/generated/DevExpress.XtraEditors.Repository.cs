@@ -1,10 +1,13 @@
 // Stand-in for the DevExpress WinForms suite (commercial, not served): plain members the project's files use.
 namespace DevExpress.XtraEditors.Repository
 {
-    public partial class Appearance : global::System.Windows.Forms.Control
+    public partial class Appearance
     {
+        public virtual global::System.Drawing.Color BackColor { get; set; }
+        public virtual global::System.Drawing.Font Font { get; set; }
         public virtual int FontSizeDelta { get; set; }
         public virtual global::System.Drawing.FontStyle FontStyleDelta { get; set; }
+        public virtual global::System.Drawing.Color ForeColor { get; set; }
         public virtual global::System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
         public virtual global::System.Drawing.Image Image { get; set; }
         private global::DevExpress.XtraEditors.Repository.Options _options;
@@ -19,8 +22,9 @@ namespace DevExpress.XtraEditors.Repository
         public virtual global::System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
         public virtual global::System.Drawing.Image Image { get; set; }
     }
-    public partial class AppearanceDropDown : global::System.Windows.Forms.Control
+    public partial class AppearanceDropDown
     {
+        public virtual global::System.Drawing.Font Font { get; set; }
         private global::DevExpress.XtraEditors.Repository.Options _options;
         public virtual global::DevExpress.XtraEditors.Repository.Options Options { get => _options ??= new global::DevExpress.XtraEditors.Repository.Options(); set => _options = value; }
     }
@@ -45,10 +49,12 @@ namespace DevExpress.XtraEditors.Repository
     public partial class Buttons : global::System.Collections.Generic.List<object>
     {
     }
-    public partial class CalendarTimeProperties : global::System.Windows.Forms.Control, global::System.ComponentModel.ISupportInitialize
+    public partial class CalendarTimeProperties : global::System.ComponentModel.ISupportInitialize
     {
         void global::System.ComponentModel.ISupportInitialize.BeginInit() { }
         void global::System.ComponentModel.ISupportInitialize.EndInit() { }
+        public virtual string AccessibleDescription { get; set; }
+        public virtual string AccessibleName { get; set; }
         public virtual bool AutoHeight { get; set; }
         private global::DevExpress.XtraEditors.Repository.Buttons _buttons;
         public virtual global::DevExpress.XtraEditors.Repository.Buttons Buttons { get => _buttons ??= new global::DevExpress.XtraEditors.Repository.Buttons(); set => _buttons = value; }
@@ -142,7 +148,8 @@ namespace DevExpress.XtraEditors.Repository
     {
         public virtual string AccessibleDescription { get; set; }
         public virtual string AccessibleName { get; set; }
-        public virtual global::DevExpress.XtraEditors.Repository.Appearance Appearance { get; set; }
+        private global::DevExpress.XtraEditors.Repository.Appearance _appearance;
+        public virtual global::DevExpress.XtraEditors.Repository.Appearance Appearance { get => _appearance ??= new global::DevExpress.XtraEditors.Repository.Appearance(); set => _appearance = value; }
         public virtual bool AutoHeight { get; set; }
         public virtual global::DevExpress.XtraEditors.Controls.CheckStyles CheckStyle { get; set; }
         public virtual string DisplayValueChecked { get; set; }
@@ -161,7 +168,8 @@ namespace DevExpress.XtraEditors.Repository
     }
     public partial class RepositoryItemComboBox : global::System.ComponentModel.ISupportInitialize
     {
-        public virtual global::DevExpress.XtraEditors.Repository.AppearanceDropDown AppearanceDropDown { get; set; }
+        private global::DevExpress.XtraEditors.Repository.AppearanceDropDown _appearanceDropDown;
+        public virtual global::DevExpress.XtraEditors.Repository.AppearanceDropDown AppearanceDropDown { get => _appearanceDropDown ??= new global::DevExpress.XtraEditors.Repository.AppearanceDropDown(); set => _appearanceDropDown = value; }
         public virtual bool AutoComplete { get; set; }
         public virtual global::System.Drawing.Size PopupFormMinSize { get; set; }
         public virtual global::System.Drawing.Size PopupFormSize { get; set; }
@@ -170,7 +178,8 @@ namespace DevExpress.XtraEditors.Repository
     public partial class RepositoryItemDateEdit : global::System.ComponentModel.ISupportInitialize
     {
         public virtual global::DevExpress.Utils.DefaultBoolean CalendarTimeEditing { get; set; }
-        public virtual global::DevExpress.XtraEditors.Repository.CalendarTimeProperties CalendarTimeProperties { get; set; }
+        private global::DevExpress.XtraEditors.Repository.CalendarTimeProperties _calendarTimeProperties;
+        public virtual global::DevExpress.XtraEditors.Repository.CalendarTimeProperties CalendarTimeProperties { get => _calendarTimeProperties ??= new global::DevExpress.XtraEditors.Repository.CalendarTimeProperties(); set => _calendarTimeProperties = value; }
         public event global::System.EventHandler DateTimeChanged;
         public virtual global::System.DateTime MaxValue { get; set; }
         public virtual global::System.DateTime MinValue { get; set; }
@@ -208,7 +217,8 @@ namespace DevExpress.XtraEditors.Repository
     }
     public partial class RepositoryItemPictureEdit
     {
-        public virtual global::DevExpress.Utils.AppearanceObject Appearance { get; set; }
+        private global::DevExpress.Utils.AppearanceObject _appearance;
+        public virtual global::DevExpress.Utils.AppearanceObject Appearance { get => _appearance ??= new global::DevExpress.Utils.AppearanceObject(); set => _appearance = value; }
         public virtual global::DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public virtual global::DevExpress.XtraEditors.Controls.PictureSizeMode SizeMode { get; set; }
     }
@@ -216,7 +226,8 @@ namespace DevExpress.XtraEditors.Repository
     {
         public virtual string AccessibleDescription { get; set; }
         public virtual string AccessibleName { get; set; }
-        public virtual global::DevExpress.XtraEditors.Repository.Appearance Appearance { get; set; }
+        private global::DevExpress.XtraEditors.Repository.Appearance _appearance;
+        public virtual global::DevExpress.XtraEditors.Repository.Appearance Appearance { get => _appearance ??= new global::DevExpress.XtraEditors.Repository.Appearance(); set => _appearance = value; }
         private global::DevExpress.XtraEditors.Repository.AppearanceDisabled _appearanceDisabled;
         public virtual global::DevExpress.XtraEditors.Repository.AppearanceDisabled AppearanceDisabled { get => _appearanceDisabled ??= new global::DevExpress.XtraEditors.Repository.AppearanceDisabled(); set => _appearanceDisabled = value; }
         private global::DevExpress.XtraEditors.Repository.AppearanceFocused _appearanceFocused;
@@ -259,7 +270,8 @@ namespace DevExpress.XtraEditors.Repository
     }
     public partial class RepositoryItemRichTextEdit : global::System.ComponentModel.ISupportInitialize
     {
-        public virtual global::DevExpress.XtraEditors.Repository.Appearance Appearance { get; set; }
+        private global::DevExpress.XtraEditors.Repository.Appearance _appearance;
+        public virtual global::DevExpress.XtraEditors.Repository.Appearance Appearance { get => _appearance ??= new global::DevExpress.XtraEditors.Repository.Appearance(); set => _appearance = value; }
         private global::DevExpress.XtraEditors.Repository.AppearanceReadOnly _appearanceReadOnly;
         public virtual global::DevExpress.XtraEditors.Repository.AppearanceReadOnly AppearanceReadOnly { get => _appearanceReadOnly ??= new global::DevExpress.XtraEditors.Repository.AppearanceReadOnly(); set => _appearanceReadOnly = value; }
         public virtual global::DevExpress.XtraRichEdit.DocumentFormat DocumentFormat { get; set; }
@@ -285,7 +297,8 @@ namespace DevExpress.XtraEditors.Repository
     {
         public virtual string AccessibleDescription { get; set; }
         public virtual string AccessibleName { get; set; }
-        public virtual global::DevExpress.XtraEditors.Repository.Appearance Appearance { get; set; }
+        private global::DevExpress.XtraEditors.Repository.Appearance _appearance;
+        public virtual global::DevExpress.XtraEditors.Repository.Appearance Appearance { get => _appearance ??= new global::DevExpress.XtraEditors.Repository.Appearance(); set => _appearance = value; }
         public virtual bool AutoHeight { get; set; }
         private global::DevExpress.XtraEditors.Repository.DisplayFormat _displayFormat;
         public virtual global::DevExpress.XtraEditors.Repository.DisplayFormat DisplayFormat { get => _displayFormat ??= new global::DevExpress.XtraEditors.Repository.DisplayFormat(); set => _displayFormat = value; }
@@ -330,10 +343,11 @@ namespace DevExpress.XtraEditors.Repository
     {
         public virtual void Add(global::DevExpress.XtraEditors.TokenEditToken p0) {  }
     }
-    public partial class TrackBarLabel : global::System.Windows.Forms.Control
+    public partial class TrackBarLabel
     {
         public virtual string Label { get; set; }
         public virtual int Value { get; set; }
+        public virtual bool Visible { get; set; } = true;
     }
     public partial class TrackBarRange
     {

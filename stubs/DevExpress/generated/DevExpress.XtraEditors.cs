@@ -1,12 +1,15 @@
 // Stand-in for the DevExpress WinForms suite (commercial, not served): plain members the project's files use.
 namespace DevExpress.XtraEditors
 {
-    public partial class Appearance : global::System.Windows.Forms.Control
+    public partial class Appearance
     {
+        public virtual global::System.Drawing.Color BackColor { get; set; }
         public virtual global::System.Drawing.Color BackColor2 { get; set; }
         public static global::DevExpress.XtraEditors.Appearance Button { get; set; }
+        public virtual global::System.Drawing.Font Font { get; set; }
         public virtual int FontSizeDelta { get; set; }
         public virtual global::System.Drawing.FontStyle FontStyleDelta { get; set; }
+        public virtual global::System.Drawing.Color ForeColor { get; set; }
         public virtual global::System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
         public virtual global::System.Drawing.Image Image { get; set; }
         private global::DevExpress.XtraEditors.Options _options;
@@ -14,8 +17,9 @@ namespace DevExpress.XtraEditors
         private global::DevExpress.XtraEditors.TextOptions _textOptions;
         public virtual global::DevExpress.XtraEditors.TextOptions TextOptions { get => _textOptions ??= new global::DevExpress.XtraEditors.TextOptions(); set => _textOptions = value; }
     }
-    public partial class AppearanceCaption : global::System.Windows.Forms.Control
+    public partial class AppearanceCaption
     {
+        public virtual global::System.Drawing.Font Font { get; set; }
         private global::DevExpress.XtraEditors.Options _options;
         public virtual global::DevExpress.XtraEditors.Options Options { get => _options ??= new global::DevExpress.XtraEditors.Options(); set => _options = value; }
         private global::DevExpress.XtraEditors.TextOptions _textOptions;
@@ -28,7 +32,7 @@ namespace DevExpress.XtraEditors
         public virtual global::System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
         public virtual global::System.Drawing.Image Image { get; set; }
     }
-    public partial class AppearanceDropDown : global::System.Windows.Forms.Control
+    public partial class AppearanceDropDown
     {
         private global::DevExpress.XtraEditors.Options _options;
         public virtual global::DevExpress.XtraEditors.Options Options { get => _options ??= new global::DevExpress.XtraEditors.Options(); set => _options = value; }
@@ -47,8 +51,9 @@ namespace DevExpress.XtraEditors
         public virtual global::System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
         public virtual global::System.Drawing.Image Image { get; set; }
     }
-    public partial class Append : global::System.Windows.Forms.Control
+    public partial class Append
     {
+        public virtual bool Visible { get; set; } = true;
     }
     public partial class BaseButton : global::DevExpress.XtraEditors.BaseStyleControl
     {
@@ -59,7 +64,8 @@ namespace DevExpress.XtraEditors
     }
     public partial class BaseStyleControl : global::System.Windows.Forms.Button
     {
-        public virtual global::DevExpress.XtraEditors.Appearance Appearance { get; set; }
+        private global::DevExpress.XtraEditors.Appearance _appearance;
+        public virtual global::DevExpress.XtraEditors.Appearance Appearance { get => _appearance ??= new global::DevExpress.XtraEditors.Appearance(); set => _appearance = value; }
     }
     public partial class ButtonEdit
     {
@@ -67,16 +73,21 @@ namespace DevExpress.XtraEditors
     public partial class Buttons
     {
         public virtual void AddRange(global::DevExpress.XtraEditors.Controls.EditorButton[] p0) {  }
-        public virtual global::DevExpress.XtraEditors.Append Append { get; set; }
-        public virtual global::DevExpress.XtraEditors.CancelEdit CancelEdit { get; set; }
-        public virtual global::DevExpress.XtraEditors.EndEdit EndEdit { get; set; }
-        public virtual global::DevExpress.XtraEditors.First First { get; set; }
-        public virtual global::DevExpress.XtraEditors.Remove Remove { get; set; }
+        private global::DevExpress.XtraEditors.Append _append;
+        public virtual global::DevExpress.XtraEditors.Append Append { get => _append ??= new global::DevExpress.XtraEditors.Append(); set => _append = value; }
+        private global::DevExpress.XtraEditors.CancelEdit _cancelEdit;
+        public virtual global::DevExpress.XtraEditors.CancelEdit CancelEdit { get => _cancelEdit ??= new global::DevExpress.XtraEditors.CancelEdit(); set => _cancelEdit = value; }
+        private global::DevExpress.XtraEditors.EndEdit _endEdit;
+        public virtual global::DevExpress.XtraEditors.EndEdit EndEdit { get => _endEdit ??= new global::DevExpress.XtraEditors.EndEdit(); set => _endEdit = value; }
+        private global::DevExpress.XtraEditors.First _first;
+        public virtual global::DevExpress.XtraEditors.First First { get => _first ??= new global::DevExpress.XtraEditors.First(); set => _first = value; }
+        private global::DevExpress.XtraEditors.Remove _remove;
+        public virtual global::DevExpress.XtraEditors.Remove Remove { get => _remove ??= new global::DevExpress.XtraEditors.Remove(); set => _remove = value; }
     }
     public partial class CalcEdit
     {
     }
-    public partial class CalendarTimeProperties : global::System.Windows.Forms.Control, global::System.ComponentModel.ISupportInitialize
+    public partial class CalendarTimeProperties : global::System.ComponentModel.ISupportInitialize
     {
         void global::System.ComponentModel.ISupportInitialize.BeginInit() { }
         void global::System.ComponentModel.ISupportInitialize.EndInit() { }
@@ -100,8 +111,9 @@ namespace DevExpress.XtraEditors
         public virtual bool ShowPlaceHolders { get; set; }
         public virtual bool UseMaskAsDisplayFormat { get; set; }
     }
-    public partial class CancelEdit : global::System.Windows.Forms.Control
+    public partial class CancelEdit
     {
+        public virtual bool Visible { get; set; } = true;
     }
     public partial class CheckButton
     {
@@ -213,11 +225,13 @@ namespace DevExpress.XtraEditors
         public virtual string FormatString { get; set; }
         public virtual global::DevExpress.Utils.FormatType FormatType { get; set; }
     }
-    public partial class EndEdit : global::System.Windows.Forms.Control
+    public partial class EndEdit
     {
+        public virtual bool Visible { get; set; } = true;
     }
-    public partial class First : global::System.Windows.Forms.Control
+    public partial class First
     {
+        public virtual bool Visible { get; set; } = true;
     }
     public enum FormatCondition
     {
@@ -232,11 +246,12 @@ namespace DevExpress.XtraEditors
         GreaterOrEqual,
         Number,
     }
-    public partial class FormatConditionIconSet : global::System.Windows.Forms.Control
+    public partial class FormatConditionIconSet
     {
         public virtual string CategoryName { get; set; }
         private global::DevExpress.XtraEditors.Icons _icons;
         public virtual global::DevExpress.XtraEditors.Icons Icons { get => _icons ??= new global::DevExpress.XtraEditors.Icons(); set => _icons = value; }
+        public virtual string Name { get; set; }
         public virtual global::DevExpress.XtraEditors.FormatConditionValueType ValueType { get; set; }
     }
     public partial class FormatConditionIconSetIcon
@@ -254,11 +269,13 @@ namespace DevExpress.XtraEditors
     }
     public partial class FormatConditionRuleIconSet : global::DevExpress.XtraEditors.FormatConditionRuleValue
     {
-        public virtual global::DevExpress.XtraEditors.FormatConditionIconSet IconSet { get; set; }
+        private global::DevExpress.XtraEditors.FormatConditionIconSet _iconSet;
+        public virtual global::DevExpress.XtraEditors.FormatConditionIconSet IconSet { get => _iconSet ??= new global::DevExpress.XtraEditors.FormatConditionIconSet(); set => _iconSet = value; }
     }
     public partial class FormatConditionRuleValue
     {
-        public virtual global::DevExpress.XtraEditors.Appearance Appearance { get; set; }
+        private global::DevExpress.XtraEditors.Appearance _appearance;
+        public virtual global::DevExpress.XtraEditors.Appearance Appearance { get => _appearance ??= new global::DevExpress.XtraEditors.Appearance(); set => _appearance = value; }
         public virtual global::DevExpress.XtraEditors.FormatCondition Condition { get; set; }
         public virtual string PredefinedName { get; set; }
         public virtual object Value1 { get; set; }
@@ -278,8 +295,10 @@ namespace DevExpress.XtraEditors
     }
     public partial class GroupControl : global::System.ComponentModel.ISupportInitialize
     {
-        public virtual global::DevExpress.XtraEditors.Appearance Appearance { get; set; }
-        public virtual global::DevExpress.XtraEditors.AppearanceCaption AppearanceCaption { get; set; }
+        private global::DevExpress.XtraEditors.Appearance _appearance;
+        public virtual global::DevExpress.XtraEditors.Appearance Appearance { get => _appearance ??= new global::DevExpress.XtraEditors.Appearance(); set => _appearance = value; }
+        private global::DevExpress.XtraEditors.AppearanceCaption _appearanceCaption;
+        public virtual global::DevExpress.XtraEditors.AppearanceCaption AppearanceCaption { get => _appearanceCaption ??= new global::DevExpress.XtraEditors.AppearanceCaption(); set => _appearanceCaption = value; }
         public virtual bool ShowCaption { get; set; }
     }
     public partial class GroupControlControls
@@ -315,7 +334,8 @@ namespace DevExpress.XtraEditors
     }
     public partial class LabelControl
     {
-        public virtual global::DevExpress.XtraEditors.Appearance Appearance { get; set; }
+        private global::DevExpress.XtraEditors.Appearance _appearance;
+        public virtual global::DevExpress.XtraEditors.Appearance Appearance { get => _appearance ??= new global::DevExpress.XtraEditors.Appearance(); set => _appearance = value; }
         public new global::DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         private global::DevExpress.Utils.ImageCollection _htmlImages;
         public virtual global::DevExpress.Utils.ImageCollection HtmlImages { get => _htmlImages ??= new global::DevExpress.Utils.ImageCollection(); set => _htmlImages = value; }
@@ -354,7 +374,7 @@ namespace DevExpress.XtraEditors
         public virtual bool UseForeColor { get; set; }
         public virtual bool UseTextOptions { get; set; }
     }
-    public partial class Panel1 : global::System.Windows.Forms.Control, global::System.ComponentModel.ISupportInitialize
+    public partial class Panel1 : global::System.ComponentModel.ISupportInitialize
     {
         void global::System.ComponentModel.ISupportInitialize.BeginInit() { }
         void global::System.ComponentModel.ISupportInitialize.EndInit() { }
@@ -362,7 +382,7 @@ namespace DevExpress.XtraEditors
     public partial class Panel1Controls
     {
     }
-    public partial class Panel2 : global::System.Windows.Forms.Control, global::System.ComponentModel.ISupportInitialize
+    public partial class Panel2 : global::System.ComponentModel.ISupportInitialize
     {
         void global::System.ComponentModel.ISupportInitialize.BeginInit() { }
         void global::System.ComponentModel.ISupportInitialize.EndInit() { }
@@ -373,7 +393,8 @@ namespace DevExpress.XtraEditors
     }
     public partial class PanelControl : global::System.ComponentModel.ISupportInitialize
     {
-        public virtual global::DevExpress.XtraEditors.Appearance Appearance { get; set; }
+        private global::DevExpress.XtraEditors.Appearance _appearance;
+        public virtual global::DevExpress.XtraEditors.Appearance Appearance { get => _appearance ??= new global::DevExpress.XtraEditors.Appearance(); set => _appearance = value; }
         public new global::DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
     }
     public partial class PanelControlControls
@@ -397,16 +418,18 @@ namespace DevExpress.XtraEditors
     public partial class ProgressBarControl
     {
     }
-    public partial class Properties : global::System.Windows.Forms.Control, global::System.ComponentModel.ISupportInitialize
+    public partial class Properties : global::System.ComponentModel.ISupportInitialize
     {
         void global::System.ComponentModel.ISupportInitialize.BeginInit() { }
         void global::System.ComponentModel.ISupportInitialize.EndInit() { }
         public virtual bool AllowAutoApply { get; set; }
         public virtual global::DevExpress.Utils.DefaultBoolean AllowHtmlDraw { get; set; }
-        public virtual global::DevExpress.XtraEditors.Appearance Appearance { get; set; }
+        private global::DevExpress.XtraEditors.Appearance _appearance;
+        public virtual global::DevExpress.XtraEditors.Appearance Appearance { get => _appearance ??= new global::DevExpress.XtraEditors.Appearance(); set => _appearance = value; }
         private global::DevExpress.XtraEditors.AppearanceDisabled _appearanceDisabled;
         public virtual global::DevExpress.XtraEditors.AppearanceDisabled AppearanceDisabled { get => _appearanceDisabled ??= new global::DevExpress.XtraEditors.AppearanceDisabled(); set => _appearanceDisabled = value; }
-        public virtual global::DevExpress.XtraEditors.AppearanceDropDown AppearanceDropDown { get; set; }
+        private global::DevExpress.XtraEditors.AppearanceDropDown _appearanceDropDown;
+        public virtual global::DevExpress.XtraEditors.AppearanceDropDown AppearanceDropDown { get => _appearanceDropDown ??= new global::DevExpress.XtraEditors.AppearanceDropDown(); set => _appearanceDropDown = value; }
         private global::DevExpress.XtraEditors.AppearanceFocused _appearanceFocused;
         public virtual global::DevExpress.XtraEditors.AppearanceFocused AppearanceFocused { get => _appearanceFocused ??= new global::DevExpress.XtraEditors.AppearanceFocused(); set => _appearanceFocused = value; }
         private global::DevExpress.XtraEditors.AppearanceReadOnly _appearanceReadOnly;
@@ -418,7 +441,8 @@ namespace DevExpress.XtraEditors
         private global::DevExpress.XtraEditors.Buttons _buttons;
         public virtual global::DevExpress.XtraEditors.Buttons Buttons { get => _buttons ??= new global::DevExpress.XtraEditors.Buttons(); set => _buttons = value; }
         public virtual global::DevExpress.Utils.DefaultBoolean CalendarTimeEditing { get; set; }
-        public virtual global::DevExpress.XtraEditors.CalendarTimeProperties CalendarTimeProperties { get; set; }
+        private global::DevExpress.XtraEditors.CalendarTimeProperties _calendarTimeProperties;
+        public virtual global::DevExpress.XtraEditors.CalendarTimeProperties CalendarTimeProperties { get => _calendarTimeProperties ??= new global::DevExpress.XtraEditors.CalendarTimeProperties(); set => _calendarTimeProperties = value; }
         public virtual string Caption { get; set; }
         public virtual global::DevExpress.XtraEditors.Controls.CheckStyles CheckStyle { get; set; }
         private global::DevExpress.XtraGrid.GridControl _client;
@@ -460,6 +484,7 @@ namespace DevExpress.XtraEditors
         public virtual string NullText { get; set; }
         public virtual string NullValuePrompt { get; set; }
         public virtual bool NullValuePromptShowForEmptyValue { get; set; }
+        public virtual global::System.Windows.Forms.Padding Padding { get; set; }
         public virtual char PasswordChar { get; set; }
         public virtual global::System.Drawing.Image PictureChecked { get; set; }
         public virtual global::System.Drawing.Image PictureUnchecked { get; set; }
@@ -511,14 +536,16 @@ namespace DevExpress.XtraEditors
         private global::DevExpress.XtraEditors.Repository.TrackBarRange _editValue;
         public virtual global::DevExpress.XtraEditors.Repository.TrackBarRange EditValue { get => _editValue ??= new global::DevExpress.XtraEditors.Repository.TrackBarRange(); set => _editValue = value; }
         public virtual global::System.ComponentModel.IComponent MenuManager { get; set; }
-        public virtual global::DevExpress.XtraEditors.Properties Properties { get; set; }
+        private global::DevExpress.XtraEditors.Properties _properties;
+        public virtual global::DevExpress.XtraEditors.Properties Properties { get => _properties ??= new global::DevExpress.XtraEditors.Properties(); set => _properties = value; }
         private global::DevExpress.XtraEditors.Repository.TrackBarRange _value;
         public virtual global::DevExpress.XtraEditors.Repository.TrackBarRange Value { get => _value ??= new global::DevExpress.XtraEditors.Repository.TrackBarRange(); set => _value = value; }
         public event global::System.EventHandler ValueChanged;
     }
     public partial class RatingControl : global::System.Windows.Forms.Control
     {
-        public virtual global::DevExpress.XtraEditors.Properties Properties { get; set; }
+        private global::DevExpress.XtraEditors.Properties _properties;
+        public virtual global::DevExpress.XtraEditors.Properties Properties { get => _properties ??= new global::DevExpress.XtraEditors.Properties(); set => _properties = value; }
         public virtual decimal Rating { get; set; }
         private global::DevExpress.XtraLayout.LayoutControl _styleController;
         public virtual global::DevExpress.XtraLayout.LayoutControl StyleController { get => _styleController ??= new global::DevExpress.XtraLayout.LayoutControl(); set => _styleController = value; }
@@ -527,8 +554,9 @@ namespace DevExpress.XtraEditors
     {
         Exact,
     }
-    public partial class Remove : global::System.Windows.Forms.Control
+    public partial class Remove
     {
+        public virtual bool Visible { get; set; } = true;
     }
     public partial class SearchControl
     {
@@ -598,7 +626,8 @@ namespace DevExpress.XtraEditors
     }
     public partial class XtraForm
     {
-        public virtual global::DevExpress.Utils.AppearanceObject Appearance { get; set; }
+        private global::DevExpress.Utils.AppearanceObject _appearance;
+        public virtual global::DevExpress.Utils.AppearanceObject Appearance { get => _appearance ??= new global::DevExpress.Utils.AppearanceObject(); set => _appearance = value; }
         private global::DevExpress.XtraEditors.FormIconOptions _iconOptions;
         public virtual global::DevExpress.XtraEditors.FormIconOptions IconOptions { get => _iconOptions ??= new global::DevExpress.XtraEditors.FormIconOptions(); set => _iconOptions = value; }
     }

@@ -1,15 +1,19 @@
 // Stand-in for the DevExpress WinForms suite (commercial, not served): plain members the project's files use.
 namespace DevExpress.XtraGrid.Columns
 {
-    public partial class AppearanceCell : global::System.Windows.Forms.Control
+    public partial class AppearanceCell
     {
+        public virtual global::System.Drawing.Color BackColor { get; set; }
+        public virtual global::System.Drawing.Font Font { get; set; }
+        public virtual global::System.Drawing.Color ForeColor { get; set; }
         private global::DevExpress.XtraGrid.Columns.Options _options;
         public virtual global::DevExpress.XtraGrid.Columns.Options Options { get => _options ??= new global::DevExpress.XtraGrid.Columns.Options(); set => _options = value; }
         private global::DevExpress.XtraGrid.Columns.TextOptions _textOptions;
         public virtual global::DevExpress.XtraGrid.Columns.TextOptions TextOptions { get => _textOptions ??= new global::DevExpress.XtraGrid.Columns.TextOptions(); set => _textOptions = value; }
     }
-    public partial class AppearanceHeader : global::System.Windows.Forms.Control
+    public partial class AppearanceHeader
     {
+        public virtual global::System.Drawing.Font Font { get; set; }
         public virtual int FontSizeDelta { get; set; }
         public virtual global::System.Drawing.FontStyle FontStyleDelta { get; set; }
         public virtual global::System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
@@ -44,14 +48,17 @@ namespace DevExpress.XtraGrid.Columns
     }
     public partial class GridColumn
     {
-        public virtual global::DevExpress.XtraGrid.Columns.AppearanceCell AppearanceCell { get; set; }
-        public virtual global::DevExpress.XtraGrid.Columns.AppearanceHeader AppearanceHeader { get; set; }
+        private global::DevExpress.XtraGrid.Columns.AppearanceCell _appearanceCell;
+        public virtual global::DevExpress.XtraGrid.Columns.AppearanceCell AppearanceCell { get => _appearanceCell ??= new global::DevExpress.XtraGrid.Columns.AppearanceCell(); set => _appearanceCell = value; }
+        private global::DevExpress.XtraGrid.Columns.AppearanceHeader _appearanceHeader;
+        public virtual global::DevExpress.XtraGrid.Columns.AppearanceHeader AppearanceHeader { get => _appearanceHeader ??= new global::DevExpress.XtraGrid.Columns.AppearanceHeader(); set => _appearanceHeader = value; }
         public virtual string CustomizationCaption { get; set; }
         private global::DevExpress.XtraGrid.Columns.DisplayFormat _displayFormat;
         public virtual global::DevExpress.XtraGrid.Columns.DisplayFormat DisplayFormat { get => _displayFormat ??= new global::DevExpress.XtraGrid.Columns.DisplayFormat(); set => _displayFormat = value; }
         public virtual string FieldNameSortGroup { get; set; }
         public virtual int MinWidth { get; set; }
-        public virtual global::DevExpress.XtraGrid.Columns.OptionsColumn OptionsColumn { get; set; }
+        private global::DevExpress.XtraGrid.Columns.OptionsColumn _optionsColumn;
+        public virtual global::DevExpress.XtraGrid.Columns.OptionsColumn OptionsColumn { get => _optionsColumn ??= new global::DevExpress.XtraGrid.Columns.OptionsColumn(); set => _optionsColumn = value; }
         private global::DevExpress.XtraGrid.Columns.OptionsFilter _optionsFilter;
         public virtual global::DevExpress.XtraGrid.Columns.OptionsFilter OptionsFilter { get => _optionsFilter ??= new global::DevExpress.XtraGrid.Columns.OptionsFilter(); set => _optionsFilter = value; }
         public virtual global::DevExpress.XtraGrid.Views.Base.ShowButtonModeEnum ShowButtonMode { get; set; }

@@ -8,11 +8,14 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
     }
     public partial class Appearance
     {
-        public virtual global::DevExpress.XtraGrid.Views.BandedGrid.BandPanel BandPanel { get; set; }
-        public virtual global::DevExpress.XtraGrid.Views.BandedGrid.FooterPanel FooterPanel { get; set; }
+        private global::DevExpress.XtraGrid.Views.BandedGrid.BandPanel _bandPanel;
+        public virtual global::DevExpress.XtraGrid.Views.BandedGrid.BandPanel BandPanel { get => _bandPanel ??= new global::DevExpress.XtraGrid.Views.BandedGrid.BandPanel(); set => _bandPanel = value; }
+        private global::DevExpress.XtraGrid.Views.BandedGrid.FooterPanel _footerPanel;
+        public virtual global::DevExpress.XtraGrid.Views.BandedGrid.FooterPanel FooterPanel { get => _footerPanel ??= new global::DevExpress.XtraGrid.Views.BandedGrid.FooterPanel(); set => _footerPanel = value; }
         private global::DevExpress.XtraGrid.Views.BandedGrid.HeaderPanel _headerPanel;
         public virtual global::DevExpress.XtraGrid.Views.BandedGrid.HeaderPanel HeaderPanel { get => _headerPanel ??= new global::DevExpress.XtraGrid.Views.BandedGrid.HeaderPanel(); set => _headerPanel = value; }
-        public virtual global::DevExpress.XtraGrid.Views.BandedGrid.Row Row { get; set; }
+        private global::DevExpress.XtraGrid.Views.BandedGrid.Row _row;
+        public virtual global::DevExpress.XtraGrid.Views.BandedGrid.Row Row { get => _row ??= new global::DevExpress.XtraGrid.Views.BandedGrid.Row(); set => _row = value; }
     }
     public partial class BandedGridColumn
     {
@@ -24,7 +27,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
     public partial class BandedGridView : global::System.ComponentModel.ISupportInitialize
     {
     }
-    public partial class BandPanel : global::System.Windows.Forms.Control
+    public partial class BandPanel
     {
         private global::DevExpress.XtraGrid.Views.BandedGrid.Options _options;
         public virtual global::DevExpress.XtraGrid.Views.BandedGrid.Options Options { get => _options ??= new global::DevExpress.XtraGrid.Views.BandedGrid.Options(); set => _options = value; }
@@ -37,7 +40,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
     {
         public virtual void AddRange(global::DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn[] p0) {  }
     }
-    public partial class FooterPanel : global::System.Windows.Forms.Control
+    public partial class FooterPanel
     {
         private global::DevExpress.XtraGrid.Views.BandedGrid.Options _options;
         public virtual global::DevExpress.XtraGrid.Views.BandedGrid.Options Options { get => _options ??= new global::DevExpress.XtraGrid.Views.BandedGrid.Options(); set => _options = value; }
@@ -110,7 +113,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public virtual bool ShowIndicator { get; set; }
         public virtual global::DevExpress.Utils.DefaultBoolean ShowVerticalLines { get; set; }
     }
-    public partial class Row : global::System.Windows.Forms.Control
+    public partial class Row
     {
         private global::DevExpress.XtraGrid.Views.BandedGrid.Options _options;
         public virtual global::DevExpress.XtraGrid.Views.BandedGrid.Options Options { get => _options ??= new global::DevExpress.XtraGrid.Views.BandedGrid.Options(); set => _options = value; }

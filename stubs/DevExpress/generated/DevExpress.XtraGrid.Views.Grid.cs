@@ -3,17 +3,24 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public partial class Appearance
     {
-        public virtual global::DevExpress.XtraGrid.Views.Grid.BandPanel BandPanel { get; set; }
-        public virtual global::DevExpress.XtraGrid.Views.Grid.FocusedCell FocusedCell { get; set; }
-        public virtual global::DevExpress.XtraGrid.Views.Grid.FocusedRow FocusedRow { get; set; }
-        public virtual global::DevExpress.XtraGrid.Views.Grid.FooterPanel FooterPanel { get; set; }
+        private global::DevExpress.XtraGrid.Views.Grid.BandPanel _bandPanel;
+        public virtual global::DevExpress.XtraGrid.Views.Grid.BandPanel BandPanel { get => _bandPanel ??= new global::DevExpress.XtraGrid.Views.Grid.BandPanel(); set => _bandPanel = value; }
+        private global::DevExpress.XtraGrid.Views.Grid.FocusedCell _focusedCell;
+        public virtual global::DevExpress.XtraGrid.Views.Grid.FocusedCell FocusedCell { get => _focusedCell ??= new global::DevExpress.XtraGrid.Views.Grid.FocusedCell(); set => _focusedCell = value; }
+        private global::DevExpress.XtraGrid.Views.Grid.FocusedRow _focusedRow;
+        public virtual global::DevExpress.XtraGrid.Views.Grid.FocusedRow FocusedRow { get => _focusedRow ??= new global::DevExpress.XtraGrid.Views.Grid.FocusedRow(); set => _focusedRow = value; }
+        private global::DevExpress.XtraGrid.Views.Grid.FooterPanel _footerPanel;
+        public virtual global::DevExpress.XtraGrid.Views.Grid.FooterPanel FooterPanel { get => _footerPanel ??= new global::DevExpress.XtraGrid.Views.Grid.FooterPanel(); set => _footerPanel = value; }
         private global::DevExpress.XtraGrid.Views.Grid.HeaderPanel _headerPanel;
         public virtual global::DevExpress.XtraGrid.Views.Grid.HeaderPanel HeaderPanel { get => _headerPanel ??= new global::DevExpress.XtraGrid.Views.Grid.HeaderPanel(); set => _headerPanel = value; }
-        public virtual global::DevExpress.XtraGrid.Views.Grid.Row Row { get; set; }
-        public virtual global::DevExpress.XtraGrid.Views.Grid.SelectedRow SelectedRow { get; set; }
+        private global::DevExpress.XtraGrid.Views.Grid.Row _row;
+        public virtual global::DevExpress.XtraGrid.Views.Grid.Row Row { get => _row ??= new global::DevExpress.XtraGrid.Views.Grid.Row(); set => _row = value; }
+        private global::DevExpress.XtraGrid.Views.Grid.SelectedRow _selectedRow;
+        public virtual global::DevExpress.XtraGrid.Views.Grid.SelectedRow SelectedRow { get => _selectedRow ??= new global::DevExpress.XtraGrid.Views.Grid.SelectedRow(); set => _selectedRow = value; }
     }
-    public partial class BandPanel : global::System.Windows.Forms.Control
+    public partial class BandPanel
     {
+        public virtual global::System.Drawing.Font Font { get; set; }
         private global::DevExpress.XtraGrid.Views.Grid.Options _options;
         public virtual global::DevExpress.XtraGrid.Views.Grid.Options Options { get => _options ??= new global::DevExpress.XtraGrid.Views.Grid.Options(); set => _options = value; }
     }
@@ -34,8 +41,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         public virtual object CheckedComboBox { get; set; }
     }
     public delegate void FilterPopupCheckedListBoxEventHandler(object sender, global::DevExpress.XtraGrid.Views.Grid.FilterPopupCheckedListBoxEventArgs e);
-    public partial class FocusedCell : global::System.Windows.Forms.Control
+    public partial class FocusedCell
     {
+        public virtual global::System.Drawing.Font Font { get; set; }
+        public virtual global::System.Drawing.Color ForeColor { get; set; }
         private global::DevExpress.XtraGrid.Views.Grid.Options _options;
         public virtual global::DevExpress.XtraGrid.Views.Grid.Options Options { get => _options ??= new global::DevExpress.XtraGrid.Views.Grid.Options(); set => _options = value; }
     }
@@ -43,8 +52,10 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public virtual string FieldName { get; set; }
     }
-    public partial class FocusedRow : global::System.Windows.Forms.Control
+    public partial class FocusedRow
     {
+        public virtual global::System.Drawing.Color BackColor { get; set; }
+        public virtual global::System.Drawing.Font Font { get; set; }
         public virtual int FontSizeDelta { get; set; }
         public virtual global::System.Drawing.FontStyle FontStyleDelta { get; set; }
         public virtual global::System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
@@ -52,13 +63,16 @@ namespace DevExpress.XtraGrid.Views.Grid
         private global::DevExpress.XtraGrid.Views.Grid.Options _options;
         public virtual global::DevExpress.XtraGrid.Views.Grid.Options Options { get => _options ??= new global::DevExpress.XtraGrid.Views.Grid.Options(); set => _options = value; }
     }
-    public partial class FooterPanel : global::System.Windows.Forms.Control
+    public partial class FooterPanel
     {
+        public virtual global::System.Drawing.Font Font { get; set; }
         private global::DevExpress.XtraGrid.Views.Grid.Options _options;
         public virtual global::DevExpress.XtraGrid.Views.Grid.Options Options { get => _options ??= new global::DevExpress.XtraGrid.Views.Grid.Options(); set => _options = value; }
     }
-    public partial class FormatRule : global::System.Windows.Forms.Control
+    public partial class FormatRule
     {
+        public virtual bool Enabled { get; set; } = true;
+        public virtual string Name { get; set; }
     }
     public partial class GetSelectedRow
     {
@@ -174,8 +188,10 @@ namespace DevExpress.XtraGrid.Views.Grid
     public partial class PopupMenuShowingEventArgs
     {
     }
-    public partial class Row : global::System.Windows.Forms.Control
+    public partial class Row
     {
+        public virtual global::System.Drawing.Font Font { get; set; }
+        public virtual global::System.Drawing.Color ForeColor { get; set; }
         private global::DevExpress.XtraGrid.Views.Grid.Options _options;
         public virtual global::DevExpress.XtraGrid.Views.Grid.Options Options { get => _options ??= new global::DevExpress.XtraGrid.Views.Grid.Options(); set => _options = value; }
     }
@@ -185,10 +201,13 @@ namespace DevExpress.XtraGrid.Views.Grid
     public partial class RowsCollection
     {
     }
-    public partial class SelectedRow : global::System.Windows.Forms.Control
+    public partial class SelectedRow
     {
+        public virtual global::System.Drawing.Color BackColor { get; set; }
+        public virtual global::System.Drawing.Font Font { get; set; }
         public virtual int FontSizeDelta { get; set; }
         public virtual global::System.Drawing.FontStyle FontStyleDelta { get; set; }
+        public virtual global::System.Drawing.Color ForeColor { get; set; }
         public virtual global::System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
         public virtual global::System.Drawing.Image Image { get; set; }
         private global::DevExpress.XtraGrid.Views.Grid.Options _options;

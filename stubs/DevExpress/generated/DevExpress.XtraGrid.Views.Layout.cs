@@ -28,7 +28,8 @@ namespace DevExpress.XtraGrid.Views.Layout
         public virtual global::DevExpress.XtraGrid.Views.Layout.OptionsItemText OptionsItemText { get => _optionsItemText ??= new global::DevExpress.XtraGrid.Views.Layout.OptionsItemText(); set => _optionsItemText = value; }
         private global::DevExpress.XtraGrid.Views.Layout.OptionsView _optionsView;
         public virtual global::DevExpress.XtraGrid.Views.Layout.OptionsView OptionsView { get => _optionsView ??= new global::DevExpress.XtraGrid.Views.Layout.OptionsView(); set => _optionsView = value; }
-        public virtual global::DevExpress.XtraGrid.Views.Layout.LayoutViewCard TemplateCard { get; set; }
+        private global::DevExpress.XtraGrid.Views.Layout.LayoutViewCard _templateCard;
+        public virtual global::DevExpress.XtraGrid.Views.Layout.LayoutViewCard TemplateCard { get => _templateCard ??= new global::DevExpress.XtraGrid.Views.Layout.LayoutViewCard(); set => _templateCard = value; }
     }
     public partial class LayoutViewCard : global::System.ComponentModel.ISupportInitialize
     {

@@ -7,12 +7,18 @@ namespace DevExpress.XtraGrid.Views.WinExplorer
     }
     public partial class ColumnSet
     {
-        public virtual global::DevExpress.XtraGrid.Columns.GridColumn DescriptionColumn { get; set; }
-        public virtual global::DevExpress.XtraGrid.Columns.GridColumn ExtraLargeImageIndexColumn { get; set; }
-        public virtual global::DevExpress.XtraGrid.Columns.GridColumn LargeImageIndexColumn { get; set; }
-        public virtual global::DevExpress.XtraGrid.Columns.GridColumn MediumImageIndexColumn { get; set; }
-        public virtual global::DevExpress.XtraGrid.Columns.GridColumn SmallImageIndexColumn { get; set; }
-        public virtual global::DevExpress.XtraGrid.Columns.GridColumn TextColumn { get; set; }
+        private global::DevExpress.XtraGrid.Columns.GridColumn _descriptionColumn;
+        public virtual global::DevExpress.XtraGrid.Columns.GridColumn DescriptionColumn { get => _descriptionColumn ??= new global::DevExpress.XtraGrid.Columns.GridColumn(); set => _descriptionColumn = value; }
+        private global::DevExpress.XtraGrid.Columns.GridColumn _extraLargeImageIndexColumn;
+        public virtual global::DevExpress.XtraGrid.Columns.GridColumn ExtraLargeImageIndexColumn { get => _extraLargeImageIndexColumn ??= new global::DevExpress.XtraGrid.Columns.GridColumn(); set => _extraLargeImageIndexColumn = value; }
+        private global::DevExpress.XtraGrid.Columns.GridColumn _largeImageIndexColumn;
+        public virtual global::DevExpress.XtraGrid.Columns.GridColumn LargeImageIndexColumn { get => _largeImageIndexColumn ??= new global::DevExpress.XtraGrid.Columns.GridColumn(); set => _largeImageIndexColumn = value; }
+        private global::DevExpress.XtraGrid.Columns.GridColumn _mediumImageIndexColumn;
+        public virtual global::DevExpress.XtraGrid.Columns.GridColumn MediumImageIndexColumn { get => _mediumImageIndexColumn ??= new global::DevExpress.XtraGrid.Columns.GridColumn(); set => _mediumImageIndexColumn = value; }
+        private global::DevExpress.XtraGrid.Columns.GridColumn _smallImageIndexColumn;
+        public virtual global::DevExpress.XtraGrid.Columns.GridColumn SmallImageIndexColumn { get => _smallImageIndexColumn ??= new global::DevExpress.XtraGrid.Columns.GridColumn(); set => _smallImageIndexColumn = value; }
+        private global::DevExpress.XtraGrid.Columns.GridColumn _textColumn;
+        public virtual global::DevExpress.XtraGrid.Columns.GridColumn TextColumn { get => _textColumn ??= new global::DevExpress.XtraGrid.Columns.GridColumn(); set => _textColumn = value; }
     }
     public partial class OptionsSelection
     {

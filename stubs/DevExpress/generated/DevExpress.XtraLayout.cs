@@ -8,13 +8,16 @@ namespace DevExpress.XtraLayout
         private global::DevExpress.XtraLayout.DisabledLayoutItem _disabledLayoutItem;
         public virtual global::DevExpress.XtraLayout.DisabledLayoutItem DisabledLayoutItem { get => _disabledLayoutItem ??= new global::DevExpress.XtraLayout.DisabledLayoutItem(); set => _disabledLayoutItem = value; }
     }
-    public partial class AppearanceGroup : global::System.Windows.Forms.Control
+    public partial class AppearanceGroup
     {
+        public virtual global::System.Drawing.Font Font { get; set; }
         private global::DevExpress.XtraLayout.Options _options;
         public virtual global::DevExpress.XtraLayout.Options Options { get => _options ??= new global::DevExpress.XtraLayout.Options(); set => _options = value; }
     }
-    public partial class AppearanceGroupCaption : global::System.Windows.Forms.Control
+    public partial class AppearanceGroupCaption
     {
+        public virtual global::System.Drawing.Color BackColor { get; set; }
+        public virtual global::System.Drawing.Font Font { get; set; }
         public virtual int FontSizeDelta { get; set; }
         public virtual global::System.Drawing.FontStyle FontStyleDelta { get; set; }
         public virtual global::System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
@@ -24,8 +27,9 @@ namespace DevExpress.XtraLayout
         private global::DevExpress.XtraLayout.TextOptions _textOptions;
         public virtual global::DevExpress.XtraLayout.TextOptions TextOptions { get => _textOptions ??= new global::DevExpress.XtraLayout.TextOptions(); set => _textOptions = value; }
     }
-    public partial class AppearanceItemCaption : global::System.Windows.Forms.Control
+    public partial class AppearanceItemCaption
     {
+        public virtual global::System.Drawing.Font Font { get; set; }
         public virtual int FontSizeDelta { get; set; }
         public virtual global::System.Drawing.FontStyle FontStyleDelta { get; set; }
         public virtual global::System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
@@ -80,8 +84,10 @@ namespace DevExpress.XtraLayout
     public partial class LayoutControlGroup : global::System.ComponentModel.ISupportInitialize
     {
         public virtual bool AllowDrawBackground { get; set; }
-        public virtual global::DevExpress.XtraLayout.AppearanceGroup AppearanceGroup { get; set; }
-        public virtual global::DevExpress.XtraLayout.AppearanceItemCaption AppearanceItemCaption { get; set; }
+        private global::DevExpress.XtraLayout.AppearanceGroup _appearanceGroup;
+        public virtual global::DevExpress.XtraLayout.AppearanceGroup AppearanceGroup { get => _appearanceGroup ??= new global::DevExpress.XtraLayout.AppearanceGroup(); set => _appearanceGroup = value; }
+        private global::DevExpress.XtraLayout.AppearanceItemCaption _appearanceItemCaption;
+        public virtual global::DevExpress.XtraLayout.AppearanceItemCaption AppearanceItemCaption { get => _appearanceItemCaption ??= new global::DevExpress.XtraLayout.AppearanceItemCaption(); set => _appearanceItemCaption = value; }
         public virtual string CustomizationFormText { get; set; }
         public virtual global::DevExpress.Utils.DefaultBoolean EnableIndentsWithoutBorders { get; set; }
         private global::DevExpress.XtraLayout.OptionsItemText _optionsItemText;
@@ -89,7 +95,8 @@ namespace DevExpress.XtraLayout
     }
     public partial class LayoutControlItem : global::System.ComponentModel.ISupportInitialize
     {
-        public virtual global::DevExpress.XtraLayout.AppearanceItemCaption AppearanceItemCaption { get; set; }
+        private global::DevExpress.XtraLayout.AppearanceItemCaption _appearanceItemCaption;
+        public virtual global::DevExpress.XtraLayout.AppearanceItemCaption AppearanceItemCaption { get => _appearanceItemCaption ??= new global::DevExpress.XtraLayout.AppearanceItemCaption(); set => _appearanceItemCaption = value; }
         public virtual string CustomizationFormText { get; set; }
         public event global::System.EventHandler DoubleClick;
         public virtual global::DevExpress.XtraLayout.TextAlignModeItem TextAlignMode { get; set; }
@@ -107,8 +114,10 @@ namespace DevExpress.XtraLayout
     }
     public partial class OptionsPrint
     {
-        public virtual global::DevExpress.XtraLayout.AppearanceGroupCaption AppearanceGroupCaption { get; set; }
-        public virtual global::DevExpress.XtraLayout.AppearanceItemCaption AppearanceItemCaption { get; set; }
+        private global::DevExpress.XtraLayout.AppearanceGroupCaption _appearanceGroupCaption;
+        public virtual global::DevExpress.XtraLayout.AppearanceGroupCaption AppearanceGroupCaption { get => _appearanceGroupCaption ??= new global::DevExpress.XtraLayout.AppearanceGroupCaption(); set => _appearanceGroupCaption = value; }
+        private global::DevExpress.XtraLayout.AppearanceItemCaption _appearanceItemCaption;
+        public virtual global::DevExpress.XtraLayout.AppearanceItemCaption AppearanceItemCaption { get => _appearanceItemCaption ??= new global::DevExpress.XtraLayout.AppearanceItemCaption(); set => _appearanceItemCaption = value; }
     }
     public partial class OptionsView
     {

@@ -3,14 +3,22 @@ namespace DevExpress.XtraPivotGrid
 {
     public partial class Appearance
     {
-        public virtual global::DevExpress.XtraPivotGrid.Cell Cell { get; set; }
-        public virtual global::DevExpress.XtraPivotGrid.CellGrandTotal CellGrandTotal { get; set; }
-        public virtual global::DevExpress.XtraPivotGrid.Header Header { get; set; }
-        public virtual global::DevExpress.XtraPivotGrid.TotalCell TotalCell { get; set; }
-        public virtual global::DevExpress.XtraPivotGrid.Value Value { get; set; }
+        private global::DevExpress.XtraPivotGrid.Cell _cell;
+        public virtual global::DevExpress.XtraPivotGrid.Cell Cell { get => _cell ??= new global::DevExpress.XtraPivotGrid.Cell(); set => _cell = value; }
+        private global::DevExpress.XtraPivotGrid.CellGrandTotal _cellGrandTotal;
+        public virtual global::DevExpress.XtraPivotGrid.CellGrandTotal CellGrandTotal { get => _cellGrandTotal ??= new global::DevExpress.XtraPivotGrid.CellGrandTotal(); set => _cellGrandTotal = value; }
+        private global::DevExpress.XtraPivotGrid.Header _header;
+        public virtual global::DevExpress.XtraPivotGrid.Header Header { get => _header ??= new global::DevExpress.XtraPivotGrid.Header(); set => _header = value; }
+        private global::DevExpress.XtraPivotGrid.TotalCell _totalCell;
+        public virtual global::DevExpress.XtraPivotGrid.TotalCell TotalCell { get => _totalCell ??= new global::DevExpress.XtraPivotGrid.TotalCell(); set => _totalCell = value; }
+        private global::DevExpress.XtraPivotGrid.Value _value;
+        public virtual global::DevExpress.XtraPivotGrid.Value Value { get => _value ??= new global::DevExpress.XtraPivotGrid.Value(); set => _value = value; }
     }
-    public partial class Cell : global::System.Windows.Forms.Control
+    public partial class Cell
     {
+        public virtual global::System.Drawing.Color BackColor { get; set; }
+        public virtual global::System.Drawing.Font Font { get; set; }
+        public virtual global::System.Drawing.Color ForeColor { get; set; }
         private global::DevExpress.XtraPivotGrid.Options _options;
         public virtual global::DevExpress.XtraPivotGrid.Options Options { get => _options ??= new global::DevExpress.XtraPivotGrid.Options(); set => _options = value; }
     }
@@ -19,8 +27,10 @@ namespace DevExpress.XtraPivotGrid
         public virtual string FormatString { get; set; }
         public virtual global::DevExpress.Utils.FormatType FormatType { get; set; }
     }
-    public partial class CellGrandTotal : global::System.Windows.Forms.Control
+    public partial class CellGrandTotal
     {
+        public virtual global::System.Drawing.Font Font { get; set; }
+        public virtual global::System.Drawing.Color ForeColor { get; set; }
         private global::DevExpress.XtraPivotGrid.Options _options;
         public virtual global::DevExpress.XtraPivotGrid.Options Options { get => _options ??= new global::DevExpress.XtraPivotGrid.Options(); set => _options = value; }
     }
@@ -31,8 +41,9 @@ namespace DevExpress.XtraPivotGrid
     public partial class FormatRuleTotalTypeSettings
     {
     }
-    public partial class Header : global::System.Windows.Forms.Control
+    public partial class Header
     {
+        public virtual global::System.Drawing.Font Font { get; set; }
         private global::DevExpress.XtraPivotGrid.Options _options;
         public virtual global::DevExpress.XtraPivotGrid.Options Options { get => _options ??= new global::DevExpress.XtraPivotGrid.Options(); set => _options = value; }
     }
@@ -76,9 +87,11 @@ namespace DevExpress.XtraPivotGrid
         private global::DevExpress.XtraPivotGrid.SortBySummaryInfo _sortBySummaryInfo;
         public virtual global::DevExpress.XtraPivotGrid.SortBySummaryInfo SortBySummaryInfo { get => _sortBySummaryInfo ??= new global::DevExpress.XtraPivotGrid.SortBySummaryInfo(); set => _sortBySummaryInfo = value; }
     }
-    public partial class PivotGridFormatRule : global::System.Windows.Forms.Control
+    public partial class PivotGridFormatRule
     {
-        public virtual global::DevExpress.XtraPivotGrid.PivotGridField Measure { get; set; }
+        private global::DevExpress.XtraPivotGrid.PivotGridField _measure;
+        public virtual global::DevExpress.XtraPivotGrid.PivotGridField Measure { get => _measure ??= new global::DevExpress.XtraPivotGrid.PivotGridField(); set => _measure = value; }
+        public virtual string Name { get; set; }
         private global::DevExpress.XtraEditors.FormatConditionRuleValue _rule;
         public virtual global::DevExpress.XtraEditors.FormatConditionRuleValue Rule { get => _rule ??= new global::DevExpress.XtraEditors.FormatConditionRuleValue(); set => _rule = value; }
         private global::DevExpress.XtraPivotGrid.FormatRuleTotalTypeSettings _settings;
@@ -86,15 +99,18 @@ namespace DevExpress.XtraPivotGrid
     }
     public partial class SortBySummaryInfo
     {
-        public virtual global::DevExpress.XtraPivotGrid.PivotGridField Field { get; set; }
+        private global::DevExpress.XtraPivotGrid.PivotGridField _field;
+        public virtual global::DevExpress.XtraPivotGrid.PivotGridField Field { get => _field ??= new global::DevExpress.XtraPivotGrid.PivotGridField(); set => _field = value; }
     }
-    public partial class TotalCell : global::System.Windows.Forms.Control
+    public partial class TotalCell
     {
+        public virtual global::System.Drawing.Font Font { get; set; }
         private global::DevExpress.XtraPivotGrid.Options _options;
         public virtual global::DevExpress.XtraPivotGrid.Options Options { get => _options ??= new global::DevExpress.XtraPivotGrid.Options(); set => _options = value; }
     }
-    public partial class Value : global::System.Windows.Forms.Control
+    public partial class Value
     {
+        public virtual global::System.Drawing.Font Font { get; set; }
         private global::DevExpress.XtraPivotGrid.Options _options;
         public virtual global::DevExpress.XtraPivotGrid.Options Options { get => _options ??= new global::DevExpress.XtraPivotGrid.Options(); set => _options = value; }
     }

@@ -25,7 +25,8 @@ namespace DevExpress.XtraScheduler
         public virtual global::System.Windows.Forms.Padding CellPadding { get; set; }
         public virtual global::DevExpress.Utils.DefaultBoolean HighlightTodayCell { get; set; }
         public virtual object HotDate { get; set; }
-        public virtual global::DevExpress.XtraScheduler.SchedulerControl SchedulerControl { get; set; }
+        private global::DevExpress.XtraScheduler.SchedulerControl _schedulerControl;
+        public virtual global::DevExpress.XtraScheduler.SchedulerControl SchedulerControl { get => _schedulerControl ??= new global::DevExpress.XtraScheduler.SchedulerControl(); set => _schedulerControl = value; }
     }
     public partial class DayView
     {

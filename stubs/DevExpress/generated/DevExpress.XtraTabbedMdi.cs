@@ -3,10 +3,12 @@ namespace DevExpress.XtraTabbedMdi
 {
     public partial class AppearancePage
     {
-        public virtual global::DevExpress.XtraTabbedMdi.Header Header { get; set; }
+        private global::DevExpress.XtraTabbedMdi.Header _header;
+        public virtual global::DevExpress.XtraTabbedMdi.Header Header { get => _header ??= new global::DevExpress.XtraTabbedMdi.Header(); set => _header = value; }
     }
-    public partial class Header : global::System.Windows.Forms.Control
+    public partial class Header
     {
+        public virtual global::System.Drawing.Font Font { get; set; }
         private global::DevExpress.XtraTabbedMdi.Options _options;
         public virtual global::DevExpress.XtraTabbedMdi.Options Options { get => _options ??= new global::DevExpress.XtraTabbedMdi.Options(); set => _options = value; }
     }

@@ -1,8 +1,9 @@
 // Stand-in for the DevExpress WinForms suite (commercial, not served): plain members the project's files use.
 namespace DevExpress.XtraVerticalGrid.Rows
 {
-    public partial class Appearance : global::System.Windows.Forms.Control
+    public partial class Appearance
     {
+        public virtual global::System.Drawing.Font Font { get; set; }
         private global::DevExpress.XtraVerticalGrid.Rows.Options _options;
         public virtual global::DevExpress.XtraVerticalGrid.Rows.Options Options { get => _options ??= new global::DevExpress.XtraVerticalGrid.Rows.Options(); set => _options = value; }
     }
@@ -11,7 +12,8 @@ namespace DevExpress.XtraVerticalGrid.Rows
     }
     public partial class CategoryRow : global::DevExpress.XtraVerticalGrid.Rows.BaseRow
     {
-        public virtual global::DevExpress.XtraVerticalGrid.Rows.Appearance Appearance { get; set; }
+        private global::DevExpress.XtraVerticalGrid.Rows.Appearance _appearance;
+        public virtual global::DevExpress.XtraVerticalGrid.Rows.Appearance Appearance { get => _appearance ??= new global::DevExpress.XtraVerticalGrid.Rows.Appearance(); set => _appearance = value; }
         private global::DevExpress.XtraVerticalGrid.Rows.ChildRows _childRows;
         public virtual global::DevExpress.XtraVerticalGrid.Rows.ChildRows ChildRows { get => _childRows ??= new global::DevExpress.XtraVerticalGrid.Rows.ChildRows(); set => _childRows = value; }
         public virtual string Name { get; set; }
