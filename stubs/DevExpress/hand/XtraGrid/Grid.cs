@@ -285,7 +285,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (edit == null && type == typeof(bool))
                 return new DataGridViewCheckBoxColumn { ThreeState = pd.PropertyType != typeof(bool) };
             if (edit is RepositoryItemHyperLinkEdit link)
-                return new DataGridViewLinkColumn { TrackVisitedState = false, UseColumnTextForLinkValue = !string.IsNullOrEmpty(link.Caption), Text = link.Caption };
+                return new DataGridViewLinkColumn();
             if (edit != null && edit.GetType() == typeof(RepositoryItemButtonEdit))
             {
                 var be = (RepositoryItemButtonEdit)edit;

@@ -1,0 +1,52 @@
+using System;
+using System.Reflection;
+using welnerio.Exceptions;
+using Xunit;
+
+namespace tests
+{
+    /// <summary>
+    /// The program's own sign-in (Program.CreateSession) against the server stand-in.
+    /// </summary>
+    public class SignInTests
+    {
+        static readonly Type program = typeof(dalnovel.MainForm).Assembly.GetType("dalnovel.Program");
+
+        static void CreateSession(string user, string password)
+        {
+            program.GetProperty("UserName").SetValue(null, user);
+            program.GetField("Pilar", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, password);
+            try
+            {
+                program.GetMethod("CreateSession", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            }
+            catch (TargetInvocationException e)
+            {
+                throw e.InnerException;
+            }
+        }
+
+        [Fact]
+        public void SignInHandsOutASessionAndTheLoginsRoles()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new enolasoapclient.AldedorSvc.RoleContainer { Key = "test", IsDefault = true });
+                server.Store.Save(new enolasoapclient.AldedorSvc.EmployeeContainer { EmployeeId = 1 });
+                CreateSession("тест", "парола");
+
+                Assert.False(string.IsNullOrEmpty((string)program.GetProperty("SessionKey").GetValue(null)));
+                Assert.NotNull(program.GetProperty("Roles").GetValue(null));
+            }
+        }
+
+        [Fact]
+        public void WrongPasswordStopsTheProgram()
+        {
+            using (new StandInServer())
+            {
+                Assert.Throws<StopRequestException>(() => CreateSession("тест", "грешна"));
+            }
+        }
+    }
+}
