@@ -12,7 +12,7 @@ namespace tests
     {
         static readonly Type program = typeof(dalnovel.MainForm).Assembly.GetType("dalnovel.Program");
 
-        static void CreateSession(string user, string password)
+        internal static void CreateSession(string user, string password)
         {
             program.GetProperty("UserName").SetValue(null, user);
             program.GetField("Pilar", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, password);
