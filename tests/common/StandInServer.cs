@@ -16,7 +16,7 @@ namespace tests
 {
     /// <summary>
     /// The server stand-in (stubs/enolasvc) hosted in the test process at the client's address, with one
-    /// login signed in; MainForm answers its session key and a logger that keeps every error.
+    /// login signed in; MainForm answers its session key, a logger that keeps every error, its employee and the program's interface factory.
     /// </summary>
     public sealed class StandInServer : IDisposable
     {
@@ -118,6 +118,7 @@ namespace tests
                 if (name == "GetSessionKey") return sessionKey;
                 if (name == "GetLogger") return logger;
                 if (name == "GetEmployeeInfo") return new EmployeeContainer { EmployeeId = 1 };
+                if (name == "GetInterfaceFactory") return new dalnovel.Interfaces.InterfaceFactory(MainForm);
                 throw new NotSupportedException(name);
             }).Instance;
         }

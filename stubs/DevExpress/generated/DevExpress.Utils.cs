@@ -35,6 +35,7 @@ namespace DevExpress.Utils
         Center,
         Near,
         Far,
+        Default,
     }
     public partial class HyperlinkClickEventArgs
     {
@@ -104,6 +105,7 @@ namespace DevExpress.Utils
     }
     public enum ToolTipIconType
     {
+        None,
     }
     public partial class ToolTipItem
     {

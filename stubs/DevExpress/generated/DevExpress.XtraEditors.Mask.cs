@@ -3,6 +3,7 @@ namespace DevExpress.XtraEditors.Mask
 {
     public enum AutoCompleteType
     {
+        Default,
     }
     public partial class MaskSettings
     {

@@ -317,6 +317,7 @@ namespace DevExpress.XtraEditors
     {
         MiddleCenter,
         MiddleLeft,
+        Default,
     }
     public partial class ImageOptions
     {
@@ -366,6 +367,7 @@ namespace DevExpress.XtraEditors
     public enum NavigatorButtonsTextLocation
     {
         End,
+        Center,
     }
     public partial class Options
     {

@@ -97,7 +97,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public virtual int DetailHeight { get; set; }
         public virtual void ExportToXlsx(string p0) {  }
         public virtual global::DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle FocusRectStyle { get; set; }
-        public virtual global::DevExpress.XtraGrid.GridFormatRuleCollection FormatRules { get; set; }
+        private global::DevExpress.XtraGrid.GridFormatRuleCollection _formatRules;
+        public virtual global::DevExpress.XtraGrid.GridFormatRuleCollection FormatRules { get => _formatRules ??= new global::DevExpress.XtraGrid.GridFormatRuleCollection(); set => _formatRules = value; }
         public virtual int GroupCount { get; set; }
         private global::DevExpress.Utils.ImageCollection _htmlImages;
         public virtual global::DevExpress.Utils.ImageCollection HtmlImages { get => _htmlImages ??= new global::DevExpress.Utils.ImageCollection(); set => _htmlImages = value; }

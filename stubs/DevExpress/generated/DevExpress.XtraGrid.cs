@@ -71,6 +71,9 @@ namespace DevExpress.XtraGrid
         public virtual global::DevExpress.XtraEditors.FormatConditionRuleValue Rule { get => _rule ??= new global::DevExpress.XtraEditors.FormatConditionRuleValue(); set => _rule = value; }
         public virtual bool StopIfTrue { get; set; }
     }
+    public partial class GridFormatRuleCollection
+    {
+    }
     public partial class GridLevelNode
     {
         private global::DevExpress.XtraGrid.Views.Grid.GridView _levelTemplate;

@@ -1,0 +1,36 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace tests
+{
+    /// <summary>Answers the modal dialogs (message boxes, quantity forms) that an action opens, in turn.</summary>
+    public static class Dialogs
+    {
+        /// <summary>Runs the action, closing each modal form it opens with the next answer; gives the shown forms' titles.</summary>
+        public static List<string> Answer(Action action, params DialogResult[] answers)
+        {
+            var shown = new List<string>();
+            var queue = new Queue<DialogResult>(answers);
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var modal = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (modal == null) return;
+                shown.Add(modal.Text);
+                modal.DialogResult = queue.Count > 0 ? queue.Dequeue() : DialogResult.Cancel;
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+            return shown;
+        }
+    }
+}

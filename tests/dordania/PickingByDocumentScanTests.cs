@@ -1,0 +1,68 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using enolasoapclient.AldedorSvc;
+using Xunit;
+
+namespace tests
+{
+    /// <summary>
+    /// dordania's picking by scan of a picking document (dordania.Picking.PickingByDocumentScanForm): the counted
+    /// quantities of its control block against the document's lines decide whether the picking may end.
+    /// </summary>
+    public class DordaniaPickingByDocumentScanTests
+    {
+
+        private static object Call(object owner, string name, params object[] args)
+        {
+            return owner.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, args);
+        }
+
+        private static Form Open(StandInServer server, params decimal[] counted)
+        {
+            server.Store.Save(new PickingControlBlockContainer
+            {
+                PickingControlBlockId = 3,
+                Items = counted.Select((q, i) => new PickingControlBlockItemContainer { ArticleId = i + 1, QuantityDocument = 10, QuantityCounted = q }).ToList()
+            });
+            var form = new dordania.Picking.PickingByDocumentScanForm(server.MainForm, server.Role, new WmsWarehouseRoleConfig(),
+                new PickingDocumentContainer { PickingDocumentId = 7, DocumentNumber = "Е-7", CustomerName = "Бета АД", DocumentDate = DateTime.Today });
+            Assert.True((bool)Call(form, "LoadControlBlock"));
+            return form;
+        }
+
+        [Fact]
+        public void PickingCountedShortEndsOnlyWhenTheWorkerConfirms()
+        {
+            using (var server = new StandInServer())
+            using (var form = Open(server, 10m, 6m))
+            {
+                Assert.Single(Dialogs.Answer(() => Call(form, "BtnProcessOrder_ItemClick", null, null), DialogResult.No));
+                Assert.False(form.IsDisposed);
+
+                Assert.Single(Dialogs.Answer(() => Call(form, "BtnProcessOrder_ItemClick", null, null), DialogResult.Yes));
+                Assert.True(form.IsDisposed);
+                Assert.Empty(server.Errors);
+            }
+        }
+
+        [Fact]
+        public void PickingWithNothingOrANegativeQuantityCountedCannotEnd()
+        {
+            using (var server = new StandInServer())
+            using (var form = Open(server, 0m, 0m))
+            {
+                Assert.Empty(Dialogs.Answer(() => Call(form, "BtnProcessOrder_ItemClick", null, null), DialogResult.Yes));
+                ((PickingControlBlockContainer)form.GetType().GetField("controlBlock", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Items[1].QuantityCounted = -1;
+                Assert.Empty(Dialogs.Answer(() => Call(form, "BtnProcessOrder_ItemClick", null, null), DialogResult.Yes));
+
+                Assert.False(form.IsDisposed);
+                Assert.Equal(2, server.Errors.Count);
+                Assert.Contains("нито един ред", server.Errors[0]);
+                Assert.Contains("отрицателни", server.Errors[1]);
+            }
+        }
+    }
+}

@@ -1,0 +1,168 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using enolasoapclient.AldedorSvc;
+using norrevik.Shipments;
+using norrevik.Shipments.ShipmentEditors;
+using Xunit;
+
+namespace tests
+{
+    /// <summary>
+    /// norrevik's shipment jobs through ShipmentCrudProcessor, the way the shipment managers call it,
+    /// against the server stand-in: the editor it opens is handed to the test while it is shown.
+    /// </summary>
+    public class NorrevikShipmentCrudTests
+    {
+        /// <summary>Runs the action on the first open form of type T once it shows, from the modal loop.</summary>
+        private static System.Windows.Forms.Timer OnDialog<T>(Action<T> action) where T : Form
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form == null) return;
+                timer.Stop();
+                action(form);
+            };
+            timer.Start();
+            return timer;
+        }
+
+        /// <summary>
+        /// The errors logged, less the one that the test set-up gives: the server stand-in answers a
+        /// create command that carries no container with nothing (CreateShipmentDocument).
+        /// </summary>
+        private static string Unexpected(StandInServer server)
+        {
+            return string.Join("\n", server.Errors.Where(e => !e.Contains("CreateShipmentDocument")));
+        }
+
+        private static Sg Shipment(int id, decimal cod)
+        {
+            return new Sg
+            {
+                ShipmentId = id,
+                TemplateId = 1,
+                Main = new Main { ShipmentIndex = "", CustomerId = 4, CustomerName = "Алфа ООД" },
+                Lp = new Lp { CountryCode = "BG", PostCode = "1000" },
+                Up = new Up { CountryCode = "DE", PostCode = "80331" },
+                Customs = new SgCustoms { CmNumber = "CM-1", EadNumber = "EAD-1", NeedsCustomsClearance = true },
+                Fin = new Fin { HasCod = cod > 0, CodValue = cod, CodCurrencyCode = "BGN" },
+                Memo = new Memo(),
+                Tugs = new SpTugs { Items = new List<SpTug>() },
+                TugsR = new SpTugs { Items = new List<SpTug>() }
+            };
+        }
+
+        private static void Seed(StandInServer server)
+        {
+            server.Store.Save(new BrirenexConfig { BrandedServices = new List<BrandedService>() });
+            server.Store.Save(new FileLookup { Name = "INCOTERMS", Language = "", Items = new List<FileLookupItem>() });
+            server.Store.Save(new ShipmentTemplate { Governor = new Governor { Main = new Main { ShipmentIndex = "0001-Road|^0105-Destination-RORO|^" } } });
+        }
+
+        [Fact]
+        public void NewShipmentWithoutTemplatesLogsTheProfileFaultAndOpensNoEditor()
+        {
+            using (var server = new StandInServer())
+            {
+                Seed(server);
+                var profile = new BrirenexRoleProfile { Name = "Линия 1", ShipmentDestinations = new ShipmentDestinations() };
+                bool opened = false;
+                var timer = OnDialog<ShipmentEditorForm>(f => { opened = true; f.Close(); });
+
+                new ShipmentCrudProcessor(server.MainForm, server.Role, profile).CreateNewShipment();
+                timer.Stop();
+
+                Assert.False(opened);
+                Assert.Contains(server.Errors, e => e.Contains("профил Линия 1") && e.Contains("липсват описания на шаблони"));
+            }
+        }
+
+        [Fact]
+        public void EditedShipmentWhoseCodChangedGetsItsCodDocumentReplaced()
+        {
+            using (var server = new StandInServer())
+            {
+                Seed(server);
+                server.Store.Save(Shipment(5, 100m));
+                server.Store.Save(new ShipmentContainer { ShipmentId = 5, ShipmentIndex = "" });
+                server.Store.Save(new NDocDTO { NDocId = 3, NDocType = NDocTypes.COMEXA, Title = "Наложен платеж" });
+                string title = null;
+                var timer = OnDialog<ShipmentEditorForm>(f =>
+                {
+                    title = f.Text;
+                    // The user saves a new COD amount while the editor is open.
+                    server.Store.Save(Shipment(5, 250m));
+                    f.DialogResult = DialogResult.Cancel;
+                });
+                // The server stand-in writes each command it answers on the console.
+                var calls = new StringWriter();
+                var console = Console.Out;
+                Console.SetOut(calls);
+                try
+                {
+                    new ShipmentCrudProcessor(server.MainForm, server.Role).EditShipment(5);
+                }
+                finally
+                {
+                    Console.SetOut(console);
+                    timer.Stop();
+                }
+
+                Assert.True(Unexpected(server) == "", Unexpected(server));
+                Assert.Equal("Пратка 5", title);
+                var log = calls.ToString();
+                var delete = log.IndexOf("COM_NDocControl ManualDelete");
+                Assert.True(delete > 0, log);
+                Assert.True(log.IndexOf("ShipmentDocumentCreate") > delete, log);
+            }
+        }
+
+        [Fact]
+        public void CopiedShipmentIsNewWithoutCustomsAndWithTheDestinationOfItsCountries()
+        {
+            using (var server = new StandInServer())
+            {
+                Seed(server);
+                var source = Shipment(5, 100m);
+                source.Main.ShipmentIndex = "0030-SC|^0105-Destination-BGFR|^";
+                server.Store.Save(source);
+                server.Store.Save(new ShipmentContainer { ShipmentId = 5, ShipmentIndex = source.Main.ShipmentIndex });
+                var processor = new ShipmentCrudProcessor(server.MainForm, server.Role);
+                Sg copy = null;
+                var options = OnDialog<CopyShipmentForm>(f =>
+                {
+                    // Everything is kept but the customer, consignor and consignee.
+                    ((CheckEdit[])typeof(CopyShipmentForm).GetField("checks", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f))[0].Checked = false;
+                    f.DialogResult = DialogResult.OK;
+                });
+                var editor = OnDialog<ShipmentEditorForm>(f =>
+                {
+                    copy = processor.Governor;
+                    f.DialogResult = DialogResult.Cancel;
+                });
+
+                processor.CopyShipment(5);
+                options.Stop();
+                editor.Stop();
+
+                Assert.True(Unexpected(server) == "", Unexpected(server));
+                Assert.Equal(0, copy.ShipmentId);
+                Assert.Equal(5, copy.Main.CopiedFromShipmentId);
+                Assert.Equal("", copy.Customs.CmNumber);
+                Assert.Equal("", copy.Customs.EadNumber);
+                Assert.Equal(0, copy.Main.CustomerId);
+                Assert.Equal("", copy.Main.CustomerName);
+                Assert.Equal("1000", copy.Lp.PostCode);
+                Assert.Equal(100m, copy.Fin.CodValue);
+                Assert.Equal("0001-Road|^0105-Destination-BGDE|^", copy.Main.ShipmentIndex);
+            }
+        }
+    }
+}
