@@ -330,8 +330,8 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ACC_FinancialControllingControlResponse
     {
-        [global::System.Runtime.Serialization.DataMember] public object CustomerCrediLimitDetails { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CustomerCrediLimits { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.CustomerCrediLimitDetailContainer> CustomerCrediLimitDetails { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.CustomerCrediLimitContainer> CustomerCrediLimits { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ProcedureLog Log { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -7042,6 +7042,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public enum FdDocumentTypes
     {
+        [global::System.Runtime.Serialization.EnumMember] Invoice,
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class FdDwDTO

@@ -176,8 +176,8 @@ namespace enolasvc
 
         /// <summary>
         /// The identity of a container: the int property named after the type (RoleContainer → RoleId,
-        /// RoleKey), else Id or Key, else the longest int …Id/…Key property whose name starts the type
-        /// name (SubjectBrowserContainer → SubjectId). Null when none fits.
+        /// RoleKey), else Id or Key, else the longest int …Id/…Key property whose name starts or ends the type
+        /// name (SubjectBrowserContainer → SubjectId, RoadCourseContainer → CourseId). Null when none fits.
         /// </summary>
         public PropertyInfo Identity(Type t)
         {
@@ -189,7 +189,8 @@ namespace enolasvc
             var ints = Members(t).Where(p => p.PropertyType == typeof(int) && (p.Name.EndsWith("Id") || p.Name.EndsWith("Key"))).ToList();
             found = ints.FirstOrDefault(p => p.Name == stem + "Id" || p.Name == stem + "Key")
                 ?? ints.FirstOrDefault(p => p.Name == "Id" || p.Name == "Key")
-                ?? ints.Where(p => stem.StartsWith(p.Name.Substring(0, p.Name.Length - (p.Name.EndsWith("Id") ? 2 : 3))) && p.Name.Length > 3)
+                ?? ints.Where(p => p.Name.Length > 3 && (stem.StartsWith(p.Name.Substring(0, p.Name.Length - (p.Name.EndsWith("Id") ? 2 : 3)))
+                                || stem.EndsWith(p.Name.Substring(0, p.Name.Length - (p.Name.EndsWith("Id") ? 2 : 3)))))
                        .OrderByDescending(p => p.Name.Length).FirstOrDefault();
             identities[t] = found;
             return found;

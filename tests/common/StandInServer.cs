@@ -16,7 +16,7 @@ namespace tests
 {
     /// <summary>
     /// The server stand-in (stubs/enolasvc) hosted in the test process at the client's address, with one
-    /// login signed in; MainForm answers its session key, a logger that keeps every error, its employee and the program's interface factory.
+    /// login signed in; MainForm answers its session key, a logger that keeps every error, its employee, the program's interface factory and no application menu.
     /// </summary>
     public sealed class StandInServer : IDisposable
     {
@@ -119,6 +119,7 @@ namespace tests
                 if (name == "GetLogger") return logger;
                 if (name == "GetEmployeeInfo") return new EmployeeContainer { EmployeeId = 1 };
                 if (name == "GetInterfaceFactory") return new dalnovel.Interfaces.InterfaceFactory(MainForm);
+                if (name == "GetApplicationMenuControl") return null;
                 throw new NotSupportedException(name);
             }).Instance;
         }

@@ -34,7 +34,8 @@ namespace tests
                     var stored = server.Store.Items(typeof(RoadCourseContainer)).Cast<RoadCourseContainer>().Single();
                     // The editor goes on with the course the server answered.
                     Assert.NotSame(course, editor.GetRoadCourse());
-                    Assert.Equal(stored.HiredEndDate, editor.GetRoadCourse().HiredEndDate);
+                    Assert.NotEqual(0, stored.CourseId);
+                    Assert.Equal(stored.CourseId, editor.GetRoadCourse().CourseId);
                     Assert.Equal(2, stored.BrirenexModuleId);
                     Assert.Equal(DateTime.Today, stored.HiredBegDate);
                     Assert.Equal(DateTime.Today.AddDays(14), stored.HiredEndDate);
