@@ -9862,6 +9862,9 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ModuleStatupInfo
     {
+        [global::System.Runtime.Serialization.DataMember] public bool Autostart { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsEnabled { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ModuleName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum ModuleTypes
@@ -14768,7 +14771,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class StartupRoleConfiguration
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.GaaSettings GaaSettings { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object StatupInfo { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ModuleStatupInfo> StatupInfo { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class StartupUserConfiguration

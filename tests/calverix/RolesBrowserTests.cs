@@ -1,0 +1,111 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using enolasoapclient.AldedorSvc;
+using calverix.QuataZa.Inserts.Administrative;
+using Xunit;
+
+namespace tests
+{
+    /// <summary>
+    /// calverix's roles browser: the list keeps client roles by name and shows Gar roles only to a Gar
+    /// role; a role without permission settings gets the default ones stored and bound.
+    /// </summary>
+    public class CalverixRolesBrowserTests
+    {
+        private static object Field(object owner, string name)
+        {
+            return owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        private static List<string> Shown(RolesBrowser browser)
+        {
+            return ((BindingSource)Field(browser, "rolesBindingSource")).Cast<RoleContainer>().Select(r => (string)r.Name).ToList();
+        }
+
+        /// <summary>Execs the browser and lets the details of its first role load.</summary>
+        private static void Open(RolesBrowser browser, Form host, StandInServer server)
+        {
+            browser.Exec(host, server.MainForm, server.Role);
+            var details = (Timer)Field(browser, "RefillDetails");
+            server.WaitFor(() => !details.Enabled);
+        }
+
+        private static void SeedRoles(StandInServer server)
+        {
+            server.Store.Save(new RoleContainer { Key = "buh", Name = "Счетоводство", RoleType = RoleTypes.Client });
+            server.Store.Save(new RoleContainer { Key = "admin", Name = "Администратори", RoleType = RoleTypes.Client, IsGar = true });
+            server.Store.Save(new RoleContainer { Key = "sklad", Name = "Склад", RoleType = RoleTypes.Client });
+            server.Store.Save(new RoleContainer { Key = "agent", Name = "Агенти", RoleType = RoleTypes.Standard });
+            server.Store.Save(new StartupRoleConfiguration());
+        }
+
+        [Fact]
+        public void ListKeepsClientRolesByNameAndGarRolesForGarOnly()
+        {
+            using (var server = new StandInServer())
+            using (var host = new Form())
+            {
+                SeedRoles(server);
+                using (var browser = new RolesBrowser())
+                {
+                    Open(browser, host, server);
+                    Assert.Equal(new[] { "Склад", "Счетоводство" }, Shown(browser));
+                }
+
+                server.Role.IsGar = true;
+                using (var browser = new RolesBrowser())
+                {
+                    Open(browser, host, server);
+                    Assert.Equal(new[] { "Администратори", "Склад", "Счетоводство" }, Shown(browser));
+                }
+                Assert.Empty(server.Errors);
+            }
+        }
+
+        [Fact]
+        public void RoleWithoutPermissionsGetsTheDefaultOnesStored()
+        {
+            using (var server = new StandInServer())
+            using (var host = new Form())
+            using (var browser = new RolesBrowser())
+            {
+                SeedRoles(server);
+                Open(browser, host, server);
+
+                var bound = (BindingSource)Field(browser, "roleSettingsPermissionBindingSource");
+
+                Assert.Empty(server.Errors);
+                var stored = server.Store.Items(typeof(RoleSettingsPermission)).Cast<RoleSettingsPermission>().ToList();
+                Assert.NotEmpty(stored);
+                Assert.All(stored, p => Assert.True(p.RoleKey == "sklad" && p.ModuleId == 1 && p.Authorized));
+                Assert.Equal("sklad", ((RoleSettingsPermission)bound.Current).RoleKey);
+            }
+        }
+
+        [Fact]
+        public void StartupModuleSavedFromTheGridComesBackFromTheServer()
+        {
+            using (var server = new StandInServer())
+            using (var host = new Form())
+            {
+                SeedRoles(server);
+                server.Store.Save(new StartupRoleConfiguration { StatupInfo = new List<ModuleStatupInfo> { new ModuleStatupInfo { ModuleName = "Склад", IsEnabled = true } } });
+                using (var browser = new RolesBrowser())
+                {
+                    Open(browser, host, server);
+                    var module = ((BindingSource)Field(browser, "startupInfoBindingSource")).Cast<ModuleStatupInfo>().Single();
+                    module.Autostart = true;
+                    typeof(RolesBrowser).GetMethod("autoStartEdit_CheckedChanged", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(browser, new object[] { null, null });
+                }
+                using (var browser = new RolesBrowser())
+                {
+                    Open(browser, host, server);
+                    Assert.True(((BindingSource)Field(browser, "startupInfoBindingSource")).Cast<ModuleStatupInfo>().Single().Autostart);
+                }
+                Assert.Empty(server.Errors);
+            }
+        }
+    }
+}

@@ -1,0 +1,60 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using enolasoapclient.AldedorSvc;
+using calverix.QuataZa.Inserts.Administrative;
+using Xunit;
+
+namespace tests
+{
+    /// <summary>
+    /// calverix's sessions browser: "Active" lists the open sessions, "All" the closed ones too,
+    /// newest first.
+    /// </summary>
+    public class CalverixSessionBrowserTests
+    {
+        private static string SignIn(string user)
+        {
+            Thread.Sleep(20);
+            using (var client = new IenolasvcClient())
+            {
+                return client.INFR_SessionControl(new INFR_SessionControlRequest
+                {
+                    Command = SessionControlCommandTypes.InitiateSessionWithEncryptedPassword,
+                    UserId = user,
+                    Password = "парола"
+                }).SessionKey;
+            }
+        }
+
+        [Fact]
+        public void AllListsClosedSessionsTooNewestFirst()
+        {
+            using (var server = new StandInServer())
+            using (var host = new Form())
+            using (var browser = new SessionBrowserControl())
+            {
+                server.Store.Logins.Add(new enolasvc.Login { Name = "петров", Password = "парола", EmployeeId = 2 });
+                var closed = SignIn("петров");
+                SignIn("петров");
+                using (var client = new IenolasvcClient())
+                {
+                    client.INFR_SessionControl(new INFR_SessionControlRequest { Command = SessionControlCommandTypes.CloseSessionByProcess, SessionKey1 = closed });
+                }
+                var sessions = (BindingSource)browser.GetType().GetField("sessionsBindingSource", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(browser);
+                var shown = new System.Func<List<string>>(() => sessions.Cast<SessionItem>().Select(s => s.UserId).ToList());
+
+                browser.Exec(host, server.MainForm, server.Role);
+                server.WaitFor(() => sessions.Count > 0);
+                Assert.Equal(new[] { "петров", "тест" }, shown());
+
+                ((DevExpress.XtraBars.BarItem)browser.GetType().GetField("btnShowAll", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(browser)).PerformClick();
+                server.WaitFor(() => sessions.Count > 2);
+                Assert.Equal(new[] { "петров", "петров", "тест" }, shown());
+                Assert.Empty(server.Errors);
+            }
+        }
+    }
+}
