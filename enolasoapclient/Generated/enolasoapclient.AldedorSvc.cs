@@ -17067,9 +17067,9 @@ namespace enolasoapclient.AldedorSvc
     public partial class WmsRoleNavigatorItem
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WmsWarehouseConfig Config { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object GFactor { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int GFactor { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WmsWarehouseRoleConfig RoleConfig { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object WarehouseName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string WarehouseName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class WmsServiceGroupGetReq
