@@ -79,7 +79,8 @@ namespace calverix.QuataZa.Inserts.Administrative
 			this.searchControl1 = new DevExpress.XtraEditors.SearchControl();
 			this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
 			this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
-			this.RefillDetails = new System.Windows.Forms.Timer();
+			this.components = new System.ComponentModel.Container();
+			this.RefillDetails = new System.Windows.Forms.Timer(this.components);
 			this.rolePopup = new DevExpress.XtraBars.PopupMenu();
 			((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).BeginInit();
 			this.splitContainerControl1.SuspendLayout();
