@@ -36,11 +36,7 @@ namespace welnerio.CommonForms.BRIRENEX
 
         public void MergeLp2(Sg Governor)
         {
-            var item = GetSelected();
-            Governor.Lp.CountryCode = Misc.Normalize(item.LupCountryCode);
-            Governor.Lp.PostCode = Misc.Normalize(item.LupPostCode);
-            Governor.Lp.SiteName = Misc.Normalize(item.LupSiteName);
-            Governor.Lp.AddressComment = Misc.Normalize(item.LupAddressComment);
+            Merge(Governor.Lp);
         }
 
         public void MergeUp1(Sg Governor)
@@ -51,29 +47,35 @@ namespace welnerio.CommonForms.BRIRENEX
 
         public void MergeUp2(Sg Governor)
         {
-            var item = GetSelected();
-            Governor.Up.CountryCode = Misc.Normalize(item.LupCountryCode);
-            Governor.Up.PostCode = Misc.Normalize(item.LupPostCode);
-            Governor.Up.SiteName = Misc.Normalize(item.LupSiteName);
-            Governor.Up.AddressComment = Misc.Normalize(item.LupAddressComment);
+            Merge(Governor.Up);
         }
 
         public void MergeShipmentRequestLp(Srg Srg)
         {
-            var item = GetSelected();
-            Srg.Lp.CountryCode = Misc.Normalize(item.LupCountryCode);
-            Srg.Lp.PostCode = Misc.Normalize(item.LupPostCode);
-            Srg.Lp.SiteName = Misc.Normalize(item.LupSiteName);
-            Srg.Lp.AddressComment = Misc.Normalize(item.LupAddressComment);
+            Merge(Srg.Lp);
         }
 
         public void MergeShipmentRequestUp(Srg Srg)
         {
+            Merge(Srg.Up);
+        }
+
+        private void Merge(Lp Lp)
+        {
             var item = GetSelected();
-            Srg.Up.CountryCode = Misc.Normalize(item.LupCountryCode);
-            Srg.Up.PostCode = Misc.Normalize(item.LupPostCode);
-            Srg.Up.SiteName = Misc.Normalize(item.LupSiteName);
-            Srg.Up.AddressComment = Misc.Normalize(item.LupAddressComment);
+            Lp.CountryCode = Misc.Normalize(item.LupCountryCode);
+            Lp.PostCode = Misc.Normalize(item.LupPostCode);
+            Lp.SiteName = Misc.Normalize(item.LupSiteName);
+            Lp.AddressComment = Misc.Normalize(item.LupAddressComment);
+        }
+
+        private void Merge(Up Up)
+        {
+            var item = GetSelected();
+            Up.CountryCode = Misc.Normalize(item.LupCountryCode);
+            Up.PostCode = Misc.Normalize(item.LupPostCode);
+            Up.SiteName = Misc.Normalize(item.LupSiteName);
+            Up.AddressComment = Misc.Normalize(item.LupAddressComment);
         }
     }
 }
