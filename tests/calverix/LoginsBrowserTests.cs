@@ -42,8 +42,7 @@ namespace tests
                 browser.Exec(host, server.MainForm, server.Role);
                 ((BindingSource)Field(browser, "loginsBindingSource")).Position = 1;
 
-                CalverixDialogs.Answer("MessageBoxForm", f => f.DialogResult = DialogResult.Yes);
-                Click(browser, "btnDeleteLogin");
+                Dialogs.Answer(() => Click(browser, "btnDeleteLogin"), DialogResult.Yes);
 
                 Assert.Empty(server.Errors);
                 Assert.Equal(new[] { "ivanov" }, Shown(browser));

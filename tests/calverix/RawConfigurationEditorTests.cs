@@ -29,9 +29,8 @@ namespace tests
                 records.Position = 1;
 
                 string shown = null;
-                CalverixDialogs.Answer("JSONEditor", f =>
+                Dialogs.OnShown<JSONEditor>(json =>
                 {
-                    var json = (JSONEditor)f;
                     shown = json.GetScriptText();
                     json.SetScriptText("{\"Enabled\":true}");
                     json.GetType().GetMethod("btnOk_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(json, new object[] { null, EventArgs.Empty });

@@ -18,21 +18,6 @@ namespace tests
     /// </summary>
     public class NorrevikShipmentCrudTests
     {
-        /// <summary>Runs the action on the first open form of type T once it shows, from the modal loop.</summary>
-        private static System.Windows.Forms.Timer OnDialog<T>(Action<T> action) where T : Form
-        {
-            var timer = new System.Windows.Forms.Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (form == null) return;
-                timer.Stop();
-                action(form);
-            };
-            timer.Start();
-            return timer;
-        }
-
         /// <summary>
         /// The errors logged, less the one that the test set-up gives: the server stand-in answers a
         /// create command that carries no container with nothing (CreateShipmentDocument).
@@ -74,7 +59,7 @@ namespace tests
                 Seed(server);
                 var profile = new BrirenexRoleProfile { Name = "Линия 1", ShipmentDestinations = new ShipmentDestinations() };
                 bool opened = false;
-                var timer = OnDialog<ShipmentEditorForm>(f => { opened = true; f.Close(); });
+                var timer = Dialogs.OnShown<ShipmentEditorForm>(f => { opened = true; f.Close(); });
 
                 new ShipmentCrudProcessor(server.MainForm, server.Role, profile).CreateNewShipment();
                 timer.Stop();
@@ -94,7 +79,7 @@ namespace tests
                 server.Store.Save(new ShipmentContainer { ShipmentId = 5, ShipmentIndex = "" });
                 server.Store.Save(new NDocDTO { NDocId = 3, NDocType = NDocTypes.COMEXA, Title = "Наложен платеж" });
                 string title = null;
-                var timer = OnDialog<ShipmentEditorForm>(f =>
+                var timer = Dialogs.OnShown<ShipmentEditorForm>(f =>
                 {
                     title = f.Text;
                     // The user saves a new COD amount while the editor is open.
@@ -136,13 +121,13 @@ namespace tests
                 server.Store.Save(new ShipmentContainer { ShipmentId = 5, ShipmentIndex = source.Main.ShipmentIndex });
                 var processor = new ShipmentCrudProcessor(server.MainForm, server.Role);
                 Sg copy = null;
-                var options = OnDialog<CopyShipmentForm>(f =>
+                var options = Dialogs.OnShown<CopyShipmentForm>(f =>
                 {
                     // Everything is kept but the customer, consignor and consignee.
                     ((CheckEdit[])typeof(CopyShipmentForm).GetField("checks", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f))[0].Checked = false;
                     f.DialogResult = DialogResult.OK;
                 });
-                var editor = OnDialog<ShipmentEditorForm>(f =>
+                var editor = Dialogs.OnShown<ShipmentEditorForm>(f =>
                 {
                     copy = processor.Governor;
                     f.DialogResult = DialogResult.Cancel;

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace tests
 {
-    /// <summary>Answers the modal dialogs (message boxes, quantity forms) that an action opens, in turn.</summary>
+    /// <summary>Answers the dialogs (message boxes, editors) that the code under test opens.</summary>
     public static class Dialogs
     {
         /// <summary>Runs the action, closing each modal form it opens with the next answer; gives the shown forms' titles.</summary>
@@ -31,6 +31,21 @@ namespace tests
                 timer.Dispose();
             }
             return shown;
+        }
+
+        /// <summary>Runs the answer once on the first visible form of type T, as the user would while the code waits in ShowDialog.</summary>
+        public static Timer OnShown<T>(Action<T> answer) where T : Form
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form == null) return;
+                timer.Stop();
+                answer(form);
+            };
+            timer.Start();
+            return timer;
         }
     }
 }
