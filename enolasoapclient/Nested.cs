@@ -1,5 +1,5 @@
 // Part of the service reference (enolasoapclient.AldedorSvc), written by hand: the nested
-// enums of request classes, which the generator in Generated/ cannot make.
+// enums and constants of contract classes, which the generator in Generated/ cannot make.
 using System.Runtime.Serialization;
 
 namespace enolasoapclient.AldedorSvc
@@ -19,6 +19,26 @@ namespace enolasoapclient.AldedorSvc
         public enum CommandTypes
         {
             [EnumMember] GetFormInfo
+        }
+    }
+
+    public partial class GetRoutePointLibItemsReq
+    {
+        [DataContract]
+        public enum GetRoutePointLibItemsReqTypes
+        {
+            [EnumMember] CTD_CA,
+            [EnumMember] GetCustomerList,
+            [EnumMember] GetSpecificCountryList
+        }
+    }
+
+    public partial class Aldedor
+    {
+        // The codes of MetaInfo.DocumentType that the client names (9000: never shown, BrirenexService).
+        public static class FileDocumentTypeCodesEn
+        {
+            public const int DocplanningExtendedInfo = 9000;
         }
     }
 }

@@ -17,7 +17,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int CompanyAccountingId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string IndexKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int Month { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Uac { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int Year { get; set; }
@@ -36,9 +36,9 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.AccountingsControlCommandTypes Command { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CompanyAccountingId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ForRoleKey { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object GetАccountingByCompanyIdReq { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.GetАccountingByCompanyIdReq GetАccountingByCompanyIdReq { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ListType ListType { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -54,39 +54,39 @@ namespace enolasoapclient.AldedorSvc
     public partial class ACC_AccountsControlRequest
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.AccountContainer Account { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object AccountId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int AccountId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.AccountsControlRequestCommandTypes Command { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CompanyAccountingId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CompanyAccountingId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ACC_AccountsControlResponse
     {
-        [global::System.Runtime.Serialization.DataMember] public object Accounts { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.AccountContainer> Accounts { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Log Log { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ACC_AnalyticityControlRequest
     {
-        [global::System.Runtime.Serialization.DataMember] public object AccountId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int AccountId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.AnalyticalFeatureContainer AnalyticalFeature { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int AnalyticalFeatureId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.AnalyticityContainer Analyticity { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object AnalyticityId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int AnalyticityId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.AnalyticityControlCommandTypes Command { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CompanyAccountingId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object DstAccountId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CompanyAccountingId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int DstAccountId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object SrcAccountId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int SrcAccountId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ACC_AnalyticityControlResponse
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.AnalyticalFeatureContainer AnalyticalFeature { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object AnalyticalFeatureItems { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Analyticities { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.AnalyticalFeatureContainer> AnalyticalFeatureItems { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.AnalyticityContainer> Analyticities { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.AnalyticityContainer Analyticity { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Log Log { get; set; }
     }
@@ -111,7 +111,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int CompanyAccountingId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int DocumentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ArticleListTypes ListType { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseGroupId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
@@ -128,7 +128,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ArticleGroupContainer> ArticleGroups { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ArticlePackageTypeContainer> ArticlePackageTypes { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ArticleContainer> Articles { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleSupplierCodes { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ArticleSupplierCodeContainer> ArticleSupplierCodes { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ArticleWarehouseLocationContainer> ArticleWarehouseLocations { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ProcedureLog Log { get; set; }
     }
@@ -229,7 +229,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int ProformaId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CreateProformaOptions ProformaOptions { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<int> ProformasIds { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SearchFdRequest SearchFdRequest { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentInsuranceObligationsSelectReq ShipmentInsuranceObligationsSelectReq { get; set; }
@@ -323,8 +323,8 @@ namespace enolasoapclient.AldedorSvc
     public partial class ACC_FinancialControllingControlRequest
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.FinancialControllingControlCommandTypes Command { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CustomerCrediLimitId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CustomerCrediLimitId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -348,7 +348,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.InvoiceReportCreateReq InvoiceReportCreateReq { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ObligationContainer Obligation { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ObligationId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Uac { get; set; }
@@ -373,13 +373,13 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.TradeDocumentControlCommandTypes Command { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CustomerId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ACC_TradeDocumentControlResponse
     {
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.Item> Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.TradeDocumentContainer> Items { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Log Log { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -456,11 +456,11 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public string AccountCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int AccountId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object AccountName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string AccountName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int AnalyticityId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CompanyAccountingId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasAnalyticity { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ParentAccountId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ParentAccountId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SecondaryCurrencyCode { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -488,7 +488,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class AccountingManagerConfig : global::enolasoapclient.AldedorSvc.Mdo
     {
-        [global::System.Runtime.Serialization.DataMember] public object ClientId1 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ClientId1 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CompanyAccountingId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ModuleId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int SystemId { get; set; }
@@ -746,17 +746,17 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ConfigTemplate ConfigTemplate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CustomerId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CustomerName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomerName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsNewCustomer { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int OperatorId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object OperatorName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string OperatorName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.AddNew3PLCustomerWizardRoleContainer> Roles { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class AddNew3PLCustomerWizardRoleContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public object RoleId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int RoleId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RoleTitle { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -765,14 +765,14 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ConfigTemplate ConfigTemplate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.AddNew3PLWarehouseWizardRoleContainer> Roles { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseGroupId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object WarehouseGroupName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string WarehouseGroupName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string WarehouseName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class AddNew3PLWarehouseWizardRoleContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public object RoleId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int RoleId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RoleTitle { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -800,7 +800,6 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class Aldedor
     {
-        [global::System.Runtime.Serialization.DataMember] public static global::enolasoapclient.AldedorSvc.FileDocumentTypeCodesEn FileDocumentTypeCodesEn { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum AldedorEnumsAldedorListRestrictions
@@ -936,27 +935,27 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string ConsigneeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ConsignorName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Incoterms { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Lm { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object OurCost { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Lm { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal OurCost { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ObligationContainer> OurCostObligations { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object OurIncome { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal OurIncome { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ObligationContainer> OurIncomeObligations { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object PartnerCost { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal PartnerCost { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ObligationContainer> PartnerCostObligations { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PartnerId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object PartnerIncome { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal PartnerIncome { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ShipmentId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object TaxWeight { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object TrailerCost { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Volume { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Weight { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal TaxWeight { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal TrailerCost { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Volume { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Weight { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class AnalyticalFeatureContainer
     {
         [global::System.Runtime.Serialization.DataMember] public int Accuracy { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int AnalyticalFeatureId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object AnalyticityName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string AnalyticityName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -1006,7 +1005,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ArchiveNdocReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object Barcode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Barcode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ArchiveNDocReqTypes ReqType { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -1023,15 +1022,15 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class Article
     {
-        [global::System.Runtime.Serialization.DataMember] public object Name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ArticleBarcodeContainer
     {
         [global::System.Runtime.Serialization.DataMember] public int ArticleBarcodeId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ArticleId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Barcode { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -1057,12 +1056,12 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string AdrName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ArticleId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Barcode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Barcodes { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ArticleBarcodeContainer> Barcodes { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string BarcodeType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal BWeight { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Code { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CompanyAccountingId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ExpieryDurationDays { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ExpieryDurationDays { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int GuaranteePeriod { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasAdr { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasExpieryDate { get; set; }
@@ -1173,8 +1172,8 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ArticleGroupByCompanyAndCodeGetReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object CompanyId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object GroupCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CompanyId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int GroupCode { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ArticleGroupByCompanyAndCodeGetRes
@@ -1197,7 +1196,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int ArticleId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Code { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsSubGroup { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ParentItemId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -1220,14 +1219,14 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public int ArticleId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Code { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ArticleMovementReport
     {
         [global::System.Runtime.Serialization.DataMember] public string ArticleCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ArticleId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime BegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime EndDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsForAllPeriod { get; set; }
@@ -1236,7 +1235,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public bool ShowLotExpInfo { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool ShowSerialsInfo { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object WarehouseName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string WarehouseName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ArticlePackageTypeContainer
@@ -1282,7 +1281,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public decimal QuantityMin { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal QuantitySig { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object WarehouseLocationId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int WarehouseLocationId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ArticleWarehouseParameterContainer
@@ -1299,8 +1298,8 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public bool IsMarkedForDeactivate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.RoundToEU MustBeRoundedToEU { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RestrictedForUpdate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object WarehouseId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object WarehouseName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string WarehouseName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class AssignCourierToCustomerBackRequest
@@ -1311,7 +1310,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class AssignCourierToCustomerRequest
     {
         [global::System.Runtime.Serialization.DataMember] public int CourierScheduleId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CustomerId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CustomerId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ATA
@@ -1341,7 +1340,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class AttachExternalDocumentToCourseRequest
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.AttachmentBinary Attachment { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CourseId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CourseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.NDocTypes NDocType { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -1449,8 +1448,8 @@ namespace enolasoapclient.AldedorSvc
     public partial class BrandedService
     {
         [global::System.Runtime.Serialization.DataMember] public string Code { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Description { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object MoreInfoUri { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Description { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string MoreInfoUri { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
     }
     public delegate void BRIRENEX_CDWarehouseControlCompletedEventHandler(object sender, global::enolasoapclient.AldedorSvc.BRIRENEX_CDWarehouseControlCompletedEventArgs e);
@@ -1506,7 +1505,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.NE_TransportUnitReceiveBackReq NE_TransportUnitReceiveBackReq { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.NE_TransportUnitReceiveReq NE_TransportUnitReceiveReq { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.PauseReceivingShipmentReq PauseReceivingShipmentReq { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentCheckCustomerForBlockingReq ShipmentCheckCustomerForBlockingReq { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShipmentEventId { get; set; }
@@ -1649,7 +1648,7 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ModuleControlCommandTypes Command { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Destinatios2FinCenterSetReq Destinatios2FinCenterSetReq { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -1717,7 +1716,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.RoadCourseShipmentTotalLossReq RoadCourseShipmentTotalLossReq { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.RoadVehicleTypeContainer RoadVehicleType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int RoadVehicleTypeId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.RoundTripNDDReq RoundTripNDDReq { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SearchCoursesReq SearchCoursesReq { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
@@ -1872,7 +1871,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.PartnerSelectReq PartnerSelectReq { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ReattachShipmentToCourierConsolidationRequest ReattachShipmentToCourierConsolidationRequest { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.RedShipmentImportReq RedShipmentImportReq { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SadObjectsSelectReq SadObjectsSelectReq { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SadShipmentsExtransSelectReq SadShipmentsExtransSelectReq { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SearchShipmentsReq SearchShipmentsReq { get; set; }
@@ -2046,7 +2045,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.GetShipmentLibraryDocumentsReq GetShipmentLibraryDocumentsReq { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.NdocSetEdiSendHistoryEventReq NdocSetEdiSendHistoryEventReq { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PaperDocumentContainerId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentCustomsCesiaCreateReq ShipmentCustomsCesiaCreateReq { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShipmentDocumentId { get; set; }
@@ -2075,7 +2074,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentOrderControllCommandTypes Command { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentListFilter ListFilter { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ResetComment { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SetComment { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShipmentBlockingId { get; set; }
@@ -2145,7 +2144,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.GetShipmentRequestsReq GetShipmentRequestsReq { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.AldedorListRestriction ListRestrictions { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<string> Recipients { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentRequestCancelationCreateReq ShipmentRequestCancelationCreateReq { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentRequestConformationCreateReq ShipmentRequestConformationCreateReq { get; set; }
@@ -2164,7 +2163,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class BRIRENEX_ShipmentRequestControlResponse
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.DimDateRuller DimDateRuller { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Feedbacks { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ShipmentRequestBabblerContainer> Feedbacks { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.GetShipmentRequestsRes GetShipmentRequestsRes { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ShipmentRequestBabblerContainer> History { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ShipmentRequestContainer> Items { get; set; }
@@ -2189,7 +2188,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentTransportUnitsControlCommandTypes Command { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.MakeRealTransportUnitConsolidationRequest MakeRealTransportUnitConsolidationRequest { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.TransportUnitMiscInfo MiscInfo { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentTusInCdSelectReq ShipmentTusInCdSelectReq { get; set; }
@@ -2219,7 +2218,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int CompanyId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ServiceGroupId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentDestinations ShipmentDestinations { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ShipmentDestination> ShipmentDestinations { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class BrirenexConfig
@@ -2268,7 +2267,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.CdBrirenexRoleProfile> CDProfiles { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ConfigManagers ConfigManagers { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.BrirenexPersonPreference> PersonPreferences { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Profiles Profiles { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.BrirenexRoleProfile> Profiles { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class BrirenexRoleProfile
@@ -2287,12 +2286,12 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string FolderOu { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int? Id { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.IncomeOt IncomeOt { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.IndexFilterItem> S1Filters { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ServiceGroupId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.IndexFilterItem> SFilters { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SFilters2Item> SFilters2 { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentDestinations ShipmentDestinations { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ShipmentDestination> ShipmentDestinations { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.UIModuleConfig UIModuleConfig { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool UseUIModuleConfig { get; set; }
     }
@@ -2307,7 +2306,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int CompanyId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ServiceGroupId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentDestinations ShipmentDestinations { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ShipmentDestination> ShipmentDestinations { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class BrirenexShipmentsContextlUIConfig
@@ -2386,12 +2385,12 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int CRMAccountId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CRMActionId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.CallListItemDestination> ItemDestinations { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ItemDestinationsText { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object OverralRating { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ItemDestinationsText { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal OverralRating { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ResultIndex { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ResultIndexText { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int SubjectId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object SubjectName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SubjectName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CallListItemDestination
@@ -2451,7 +2450,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CancellationProtocol
     {
-        [global::System.Runtime.Serialization.DataMember] public object NewDocDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime NewDocDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string NewDocDateToString { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string NewDocNum { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int NewDocumentId { get; set; }
@@ -2503,7 +2502,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class CDCustomsInventoryGetReq
     {
         [global::System.Runtime.Serialization.DataMember] public bool Archived { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CdWarehouseId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CdWarehouseId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CDCustomsInventoryGetRes
@@ -2520,35 +2519,35 @@ namespace enolasoapclient.AldedorSvc
     public partial class CDItemsForExpeditionGetReq
     {
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime BegDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CdWarehouseId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CdWarehouseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime EndDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object IndexFilters { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<string> IndexFilters { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool ShowCourses { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool ShowExtrans { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool ShowShipments { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object UseDateFilter { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool UseDateFilter { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CDItemsForExpeditionGetRes
     {
-        [global::System.Runtime.Serialization.DataMember] public object Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.CDItemDTO> Items { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CDItemsForReceivingGetReq
     {
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime BegDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CdWarehouseId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CdWarehouseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime EndDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object IndexFilters { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<string> IndexFilters { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool ShowCourses { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool ShowExternalTransports { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool ShowShipments { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object UseDateFilter { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool UseDateFilter { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CDItemsForReceivingGetRes
     {
-        [global::System.Runtime.Serialization.DataMember] public object Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.CDItemDTO> Items { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CDLocationByWarehouseDTO
@@ -2618,14 +2617,13 @@ namespace enolasoapclient.AldedorSvc
     public partial class CDPickupDocumentSelectTusRes
     {
     }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class CDProfiles : global::System.Collections.Generic.List<object>
     {
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CdRoleConfig
     {
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.Item> Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.CdRoleConfigItem> Items { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CdRoleConfigItem
@@ -2825,7 +2823,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class ChatAttendantContainer
     {
         [global::System.Runtime.Serialization.DataMember] public string Attendant { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object AttendantName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string AttendantName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ChatId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsChatCreator { get; set; }
     }
@@ -2855,8 +2853,8 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public string Body { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ChatAttendantContainer> ChatAttendants { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ChatId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RegByName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ChatId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RegByName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegDate { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -2893,7 +2891,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class Cod1PrintReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object CodProtocol1Id { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CodProtocol1Id { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class Cod1PrintRes
@@ -2911,7 +2909,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class Cod2PrintReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object CodProtocol2Id { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CodProtocol2Id { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class Cod2PrintRes
@@ -2921,7 +2919,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class Cod3PrintReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object CodProtocol3Id { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CodProtocol3Id { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class Cod3PrintRes
@@ -2943,7 +2941,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CodP1CancelReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object CodProtocol1Id { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CodProtocol1Id { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CodP1CancelRes
@@ -2952,7 +2950,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CodP1ConfirmReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object ProtocolId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ProtocolId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CodP1ConfirmRes
@@ -2962,8 +2960,8 @@ namespace enolasoapclient.AldedorSvc
     public partial class CodP1CreateOrUpdateReq
     {
         [global::System.Runtime.Serialization.DataMember] public bool CanCreateMultipleProtocolsForToday { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CDWarehouseId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CourierId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CDWarehouseId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CourierId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CodP1CreateOrUpdateRes
@@ -2975,7 +2973,7 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public bool DoShipmentUpdate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool LoadShipments { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ProtocolId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ProtocolId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool Suppress36762 { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -2986,8 +2984,8 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CodP1OfficeConfirmReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object CodProtocol1Id { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ProtocolId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CodProtocol1Id { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ProtocolId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CodP1OfficeConfirmRes
@@ -2997,7 +2995,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class CodP1OfficeCreateOrUpdateReq
     {
         [global::System.Runtime.Serialization.DataMember] public bool CanCreateMultipleProtocolsForToday { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CDWarehouseId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CDWarehouseId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CodP1OfficeCreateOrUpdateRes
@@ -3036,12 +3034,12 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CodP1orP2ResponsablePersonsSelectRes
     {
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.IEnumerable Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.LoginContainer> Items { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CodP1SelectReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object CDWarehouseId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CDWarehouseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime ClosedBegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime ClosedEndDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool ShowActive { get; set; }
@@ -3050,12 +3048,12 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CodP1SelectRes
     {
-        [global::System.Runtime.Serialization.DataMember] public object Protocols { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.CodProtocol1DTO> Protocols { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CodP2ConfirmReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object ProtocolId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ProtocolId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CodP2ConfirmRes
@@ -3064,7 +3062,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CodP2CreateOrUpdateReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object CDWarehouseId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CDWarehouseId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CodP2CreateOrUpdateRes
@@ -3075,7 +3073,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class CodP2LoadReq
     {
         [global::System.Runtime.Serialization.DataMember] public bool LoadProtocols { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ProtocolId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ProtocolId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool Suppress36782 { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -3102,7 +3100,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CodP2SelectReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object CDWarehouseId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CDWarehouseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime ClosedBegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime ClosedEndDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool FilterByWarehouse { get; set; }
@@ -3114,12 +3112,12 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CodP2SelectRes
     {
-        [global::System.Runtime.Serialization.DataMember] public object Protocols { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.CodProtocol2DTO> Protocols { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CodP3ConfirmReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object CodProtocol3Id { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CodProtocol3Id { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CodP3ConfirmRes
@@ -3129,7 +3127,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class CodP3LoadReq
     {
         [global::System.Runtime.Serialization.DataMember] public bool LoadShipments { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ProtocolId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ProtocolId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool Suppress36812 { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -3164,7 +3162,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CodP3SelectRes
     {
-        [global::System.Runtime.Serialization.DataMember] public object Protocols { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.CodProtocol3DTO> Protocols { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     [global::System.Runtime.Serialization.KnownType(typeof(Protocol))]
@@ -3172,7 +3170,7 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public int CodProtocol1Id { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int? ConformedAt { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object DocNum { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DocNum { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CodProtocol1Types ProtocolType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.CodProtocol1ShipmentDTO> Shipments { get; set; }
     }
@@ -3195,7 +3193,7 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public int CodProtocol2Id { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int? ConformedAt { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Protocols { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.CodProtocol1DTO> Protocols { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CodProtocol3DTO
@@ -3230,14 +3228,14 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int ArticleId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ArticleBarcodeContainer Barcode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ArticleBarcodeControlCommandTypes Command { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Uac { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class COM_ArticleBarcodeControlResponse
     {
-        [global::System.Runtime.Serialization.DataMember] public object Barcodes { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ArticleBarcodeContainer> Barcodes { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ProcedureLog Log { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -3249,7 +3247,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ChatItemContainer ChatItem { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ChatControlCommandTypes Command { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool ExcudeCurrent { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentRequestContainer ShipmentRequestContainer { get; set; }
     }
@@ -3280,7 +3278,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.GlRoleConfiguration GlRoleConfiguration { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.LoadEnolaExpressAPIRoleConfigReq LoadEnolaExpressAPIRoleConfigReq { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ModuleTypes ModuleType { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SaveEnolaExpressAPIRoleConfigReq SaveEnolaExpressAPIRoleConfigReq { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.StartupRoleConfiguration StartupRoleConfiguration { get; set; }
@@ -3335,7 +3333,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime EndDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string FromCurrency { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ToCurrency { get; set; }
     }
@@ -3372,7 +3370,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ObligarionsSelectV2Req ObligarionsSelectV2Req { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.OwnersReports01SelectReq OwnersReports01SelectReq { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.OwnersReports02SelectReq OwnersReports02SelectReq { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentZeroObligationReportReq ShipmentZeroObligationReportReq { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.StatCompanyAmountGetterReq StatCompanyAmountGetterReq { get; set; }
@@ -3414,7 +3412,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.DWETLControlCommandTypes Command { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CostdocEtlReq CostdocEtlReq { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.InvoiceEtlReq InvoiceEtlReq { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -3448,7 +3446,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int EmailMessageId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string FilterByEmails { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ReviewedFrom { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -3482,7 +3480,7 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.EnbeScriptControlCommendTypes Command { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int GroupId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.EnbeScriptLibrary ScriptLibrary { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.EnbeScriptMetadata ScriptMetadata { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ScriptTextBase64 { get; set; }
@@ -3503,7 +3501,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ExchangeWerServicesControlCommandTypes Command { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int EmployeeId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string FileAsBase64Stream { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.EmailSignatureTemplate Template { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string TemplateId { get; set; }
@@ -3533,7 +3531,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class COM_GetCurrencyListRequest
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CurrencyListType ListType { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -3548,7 +3546,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.LoginControlActions Command { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.LoginContainer Container { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.LoginListType ListType { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Person { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Person Person { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RequestedRoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.GetLoginsRequestTypes RequestType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
@@ -3606,7 +3604,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.MeasurementUnitGroupContainer MeasurementUnitGroup { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string MeasurementUnitGroupId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string MeasurementUnitId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -3614,8 +3612,8 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ProcedureLog Log { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.MeasurementUnitGroup MeasurementUnitGroup { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object MeasurementUnitGroups { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object MeasurementUnits { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.MeasurementUnitGroupContainer> MeasurementUnitGroups { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.MeasurementUnitContainer> MeasurementUnits { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class COM_MivatixControlRequest
@@ -3629,7 +3627,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.KeyAccountAssignReq KeyAccountAssignReq { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.MivatixLoadReq MivatixLoadReq { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.MivatixSaveReq MivatixSaveReq { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SbpCommShipmentDocumentsSetSelectReq SbpCommShipmentDocumentsSetSelectReq { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SubjectCreditPropagateReq SubjectCreditPropagateReq { get; set; }
@@ -3672,7 +3670,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ManualDeleteReq ManualDeleteReq { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.NDocLoadReq NDocLoadReq { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.NDocTemplate NDocTemplate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SaveNdocContentReq SaveNdocContentReq { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SaveNdocImageReq SaveNdocImageReq { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SaveNDocTemplateAsBase64Req SaveNDocTemplateAsBase64Req { get; set; }
@@ -3695,18 +3693,18 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.RedControlActions Command { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Comment { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ContactContainer Contact { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CustomerId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object DocumentId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CustomerId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int DocumentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string EDISystemId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ExportCourseReq ExportCourseReq { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object InvoiceOverdueAlertId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object L1Id { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object L2Id { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int InvoiceOverdueAlertId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int L1Id { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int L2Id { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.AldedorListRestriction ListRestriction { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime NextNotificationDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ShipmentId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int TripId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -3718,18 +3716,18 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.EDITug> EDITugs { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.EDITu> EDITus { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ExportCourseRes ExportCourseRes { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object InvoiceAlertCustomers { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object InvoiceOverdueAlertEmails { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SubjectContainer> InvoiceAlertCustomers { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ContactContainer> InvoiceOverdueAlertEmails { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.InvoiceOverdueAlertHistory> InvoiceOverdueAlertHistory { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.InvoiceOverdueAlert> InvoiceOverdueAlerts { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ProcedureLog Log { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.LogL1> LogL1Records { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object LogL2Records { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object LogL3Records { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.LogL2> LogL2Records { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.LogL3> LogL3Records { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.EDIPeer> Peers { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RedCommands { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object SubscriptionsSsts { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object SubscriptionsWms { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.RedCommand> RedCommands { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.RedAlertSubscriptionSsts> SubscriptionsSsts { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.RedAlertSubscriptionWms> SubscriptionsWms { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class COM_RoleControlRequest
@@ -3740,7 +3738,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.GetRolesScopes GetScope { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.RoleListType ListType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Login { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Tag { get; set; }
     }
@@ -3756,15 +3754,15 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ServiceDatabaseControlCommandTypes Command { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int L1Id { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class COM_ServiceDatabaseControlResponse
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ProcedureLog Log { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object LogL1 { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object LogL2 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SrvDatabaseLog1> LogL1 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SrvDatabaseLog2> LogL2 { get; set; }
     }
     public delegate void COM_SubjectControlCompletedEventHandler(object sender, global::enolasoapclient.AldedorSvc.COM_SubjectControlCompletedEventArgs e);
     [global::System.Runtime.Serialization.DataContract]
@@ -3779,7 +3777,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.AldedorListRestriction ListRestrictions { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool LoadItems { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SearchString { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int SubjectId { get; set; }
@@ -3810,7 +3808,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class COM_TemplateControlRequest
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.TemplateControlCommandTypes Command { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.TemplateCatalogItem TemplateCatalogItem { get; set; }
         [global::System.Runtime.Serialization.DataMember] public byte[] TemplateXlsxBytes { get; set; }
@@ -3827,7 +3825,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class COM_WinClientLogControlRequest
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WinClientLogControlCommandTypes Command { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -3864,7 +3862,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CompaniesForInvoice02SelectRes
     {
-        [global::System.Runtime.Serialization.DataMember] public object Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SubjectObligationsSummaryContainer> Items { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CompanyAccountingContainer
@@ -3884,10 +3882,10 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public bool IsDeleted { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsIncluded { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object NormalizedName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string NormalizedName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SubjectParametersContainer Parameters { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.PromoteToCrmAccountRequest PromoteToCrmAccount { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Registration { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Registration { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RowIndex { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int SubjectId { get; set; }
     }
@@ -3901,7 +3899,7 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public int HeadId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string HeadName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string NormalizedName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int SubjectId { get; set; }
     }
@@ -3931,7 +3929,7 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public string AssignedTo { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int Count { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object DueDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int? DueDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Item { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PorNo { get; set; }
     }
@@ -3939,10 +3937,9 @@ namespace enolasoapclient.AldedorSvc
     public partial class ConfigManagers
     {
         [global::System.Runtime.Serialization.DataMember] public int CompanyId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object FilterGroup { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string FilterGroup { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Title { get; set; }
     }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class Configs : global::System.Collections.Generic.List<object>
     {
     }
@@ -4050,7 +4047,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class ContactContainer
     {
         [global::System.Runtime.Serialization.DataMember] public string ContactValue { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object SubjectId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int SubjectId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ContactRoles
@@ -4102,15 +4099,15 @@ namespace enolasoapclient.AldedorSvc
     public partial class CostdocContainer
     {
         [global::System.Runtime.Serialization.DataMember] public int CostdocId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CustomerName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomerName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DocDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocNum { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object SupplierName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SupplierName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CostdocCreditNoteCreateReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object DTO { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CostdocCreditNotePrepareResDTO DTO { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CostdocCreditNoteCreateRes
@@ -4146,7 +4143,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CustomerName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DocDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object DocNum { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DocNum { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocTypeCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.CostdocCreditNoteObligationDTO> Obligations { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.PrevCreditNote> PrevCreditNotes { get; set; }
@@ -4174,7 +4171,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int CostdocProformaId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DocDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocNum { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object SupplierName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SupplierName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CostdocProformaTypeContainer
@@ -4292,7 +4289,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CourseDdmDriverGetRes
     {
-        [global::System.Runtime.Serialization.DataMember] public object Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.CourseDdmDriverGetResItem> Items { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CourseDdmDriverGetResItem
@@ -4337,7 +4334,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CourseFinanceStatisticsSelectRes
     {
-        [global::System.Runtime.Serialization.DataMember] public object Obligations { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ObligationCourseDTO> Obligations { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CourseListFilter
@@ -4398,12 +4395,12 @@ namespace enolasoapclient.AldedorSvc
     public partial class CoursesForManagesSelectReq
     {
         [global::System.Runtime.Serialization.DataMember] public string FilterCodes { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object FilterGroup { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string FilterGroup { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CoursesForManagesSelectRes
     {
-        [global::System.Runtime.Serialization.DataMember] public object Courses { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.RoadCourseManagerDTO> Courses { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CoursesGetReq
@@ -4508,12 +4505,12 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CreateRoadCourseReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object BrirenexRoleProfileId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int? BrirenexRoleProfileId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CreateRoleConfigReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object AsRoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string AsRoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool CreateAs { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -4526,7 +4523,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CreateShipmentFromTemplateReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object TemplateId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int TemplateId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CreateTransportLabelsFreeFormReq
@@ -4597,7 +4594,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CRM_AccountTransportDetailsControlResponse
     {
-        [global::System.Runtime.Serialization.DataMember] public object Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.CRMAccountBrirenexDetailContainer> Items { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ProcedureLog Log { get; set; }
     }
     public delegate void CRM_ActionsControlCompletedEventHandler(object sender, global::enolasoapclient.AldedorSvc.CRM_ActionsControlCompletedEventArgs e);
@@ -4612,7 +4609,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CRMActionContactUsedSetReq CRMActionContactUsedSetReq { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CRMActionId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CrmActiveActionsSelectReq CrmActiveActionsSelectReq { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CRMSetId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CRMSetId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int DaysBack { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.EmailMessage EmailMessage { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<int> EmailMessageIds { get; set; }
@@ -4620,10 +4617,10 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public bool FilterByResponsableEmployees { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.AldedorListRestriction ListRestrictions { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int NewResponsableEmployee { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object NewThreadMemeberId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object OfferId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int NewThreadMemeberId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int OfferId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PreferedLanguage { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShipmentRequestId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ThreadId { get; set; }
@@ -4654,7 +4651,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.AldedorListRestriction ListRestriction { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ListType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CallListItemNegativeResult NegativeResult { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int SubjectId { get; set; }
     }
@@ -4674,11 +4671,11 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.AttachmentBinary Attachment { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CrmDocumentControlCommandTypes Command { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CrmAccountId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CrmActionId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CrmActionId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool FillByAction { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.DciRelationToCrmAccountContainer Relation { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RelationId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int RelationId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -4694,7 +4691,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CrmDwCommandTypes Command { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ForMonth { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ForYear { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -4709,7 +4706,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class CRMAccountBrirenexDetailContainer
     {
         [global::System.Runtime.Serialization.DataMember] public string CountryFromCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CountryToCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CountryToCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CRMAccountId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CRMAccountBrirenexDetailRelaionsTypes RelationType { get; set; }
     }
@@ -4731,8 +4728,8 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string StatusName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int SubjectId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SubjectName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object SubjectReg { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object SubjectVat { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SubjectReg { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SubjectVat { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CRMAccountContainer
@@ -4746,7 +4743,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CrmAccountsByEmailSearchRes
     {
-        [global::System.Runtime.Serialization.DataMember] public object Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.CRMAccountBrowserContainer> Items { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CrmAccountsControlConfig
@@ -4795,18 +4792,18 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CRMActionContactContainer : global::enolasoapclient.AldedorSvc.CRMActionContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public object AccountSubjectId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int AccountSubjectId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Bc { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Cc { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ContactPersonName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Cc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ContactPersonName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CRMActionContactType ContactType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string From { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string MailBody { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool MoreThanOneDay { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int Priority { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime ReceivedAt { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Subject { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object To { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Subject { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string To { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum CRMActionContactType
@@ -4872,7 +4869,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class CRMActionMeetingConclusionItem
     {
         [global::System.Runtime.Serialization.DataMember] public string AssignedTo { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object DueDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int? DueDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Item { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PorNo { get; set; }
     }
@@ -4888,7 +4885,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CRMActionMeetingParticipiantContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public object Name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CRMActionMeetingParticipiantTypes ParticipiantType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int SystemId { get; set; }
     }
@@ -5044,8 +5041,8 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CrmManagerConfig : global::enolasoapclient.AldedorSvc.Mdo
     {
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.IEnumerable<int> AllowedEmployeeIds { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.IEnumerable<global::enolasoapclient.AldedorSvc.EmployeeContainer> AllowedEmployees { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<int> AllowedEmployeeIds { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.EmployeeContainer> AllowedEmployees { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool Authorized { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int BrirenexModuleId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ClientId1 { get; set; }
@@ -5060,7 +5057,7 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public bool Authorized { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ClientId1 { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object KeyAccountManagers { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.CrmManagerKACConfigKAM> KeyAccountManagers { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ModuleId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int SystemId { get; set; }
     }
@@ -5101,7 +5098,7 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public bool Authorized { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool CanAddContacts { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ClientId1 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ClientId1 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ModuleId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int SystemId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Title { get; set; }
@@ -5193,7 +5190,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class CurrencyContainer
     {
         [global::System.Runtime.Serialization.DataMember] public string A3Code { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object NameNL { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string NameNL { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum CurrencyControlCommandTypes
@@ -5267,14 +5264,14 @@ namespace enolasoapclient.AldedorSvc
     public partial class CustomerPaymentCondition
     {
         [global::System.Runtime.Serialization.DataMember] public string Code { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object DaysOfDeferredPayment { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int DaysOfDeferredPayment { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CustomerServiceList : global::enolasoapclient.AldedorSvc.Mdo
     {
         [global::System.Runtime.Serialization.DataMember] public bool Authorized { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ClientId1 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ClientId1 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.CustomerServiceListItem> Employees { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ModuleId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int SystemId { get; set; }
@@ -5303,8 +5300,8 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class DciRelationToCrmAccountContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public object CRMAccountId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CRMActionId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CRMAccountId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CRMActionId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int DciRelationToCrmAccountId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int DocumentCatalogItemId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocumentFormat { get; set; }
@@ -5331,10 +5328,10 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class DealContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public object AccountingPeriodId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int AccountingPeriodId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CompanyAccountingId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CorespondentId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CorespondentName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CorespondentName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal CostBC { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal CostSC { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int DealId { get; set; }
@@ -5360,12 +5357,12 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class DealsByPeriodSelectReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object AccountingPeriodId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int AccountingPeriodId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class DealsByPeriodSelectRes
     {
-        [global::System.Runtime.Serialization.DataMember] public object Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.DealContainer> Items { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class DealTypeContainer
@@ -5390,7 +5387,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class DeletedRoutePointLibItemReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object RoutePointLibItemId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int RoutePointLibItemId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class DeliveryControlBlock
@@ -5407,7 +5404,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WarehouseReceivingExtraLotPolicyTypes ReceivingExtraLotPolicy { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WarehouseReceivingExtraSkuPolicyTypes ReceivingExtraSkuPolicy { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ReceivingProcedureId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ReceivingProcessingSchema { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WarehouseReceivingProcessingSchema ReceivingProcessingSchema { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WarehouseReceivingQuantityPolicyTypes ReceivingQuantityPolicy { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.DeliveryControlBlockScanItemContainer> ScanItems { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
@@ -5428,7 +5425,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string ArticleCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ArticleId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ArticleMmu { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ExpireDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasExpieryDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasLot { get; set; }
@@ -5448,15 +5445,15 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string ArticleCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int? ArticleId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ArticleMmu { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object DeliveryControlBlockId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int DeliveryControlBlockId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ExpireDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object LocationDescription { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string LocationDescription { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Lot { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int PackageNum { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal QuantityCounted { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Usr1 { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Usr2 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Usr2 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseLocationId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -5467,7 +5464,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public bool DoArticleRegistration { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DocumentDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocumentNumber { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object DocumentPurpose { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WmsDocumentPurposeTypes DocumentPurpose { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocumentTypeCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsChecked { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsControlApplicable { get; set; }
@@ -5476,8 +5473,8 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WmsDeliveryPriorityTypes Priority { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PriorityTypeAsString { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int PriorityTypeIconIndex { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ReceivingProcessingSchema { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RowCount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WarehouseReceivingProcessingSchema ReceivingProcessingSchema { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int RowCount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.DeliveryDocumentHistoryStatusTypes Status { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string StatusName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SupplierName { get; set; }
@@ -5494,7 +5491,7 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public string DeleteCommand { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocumentTypeCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object DocumentTypeName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DocumentTypeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string EditCommand { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsEnabled { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool MustAutoNumber { get; set; }
@@ -5568,7 +5565,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class DeliveryDocumentItem
     {
-        [global::System.Runtime.Serialization.DataMember] public object Priority { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int Priority { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PriorityTypeAsString { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int PriorityTypeIconIndex { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object Status { get; set; }
@@ -5611,7 +5608,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class DeliveryDocumentPriorityChangeReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object DeliveryDocumentId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int DeliveryDocumentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WmsDeliveryPriorityTypes Priority { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -5636,8 +5633,8 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public bool DoArticleRegistration { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DocumentDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocumentNumber { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object DocumentTypeCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object DocumentTypeName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DocumentTypeCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DocumentTypeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.DeliveryOrderItemContainer> Items { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool MustAutoNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WmsDeliveryPriorityTypes Priority { get; set; }
@@ -5657,7 +5654,7 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public string DeleteCommand { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocumentTypeCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object DocumentTypeName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DocumentTypeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string EditCommand { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ExpiryDateOnEnter ExpieryDatePolicy { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsEnabled { get; set; }
@@ -5746,13 +5743,13 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string ArticleDescription { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ArticleEdd { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ArticleGp { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleHed { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleHgp { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleHhc { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleHl { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool ArticleHed { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool ArticleHgp { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool ArticleHhc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool ArticleHl { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal ArticleHpMax { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal ArticleHpMin { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleHtc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool ArticleHtc { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ArticleId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ArticleMuId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ArticleMuName { get; set; }
@@ -5788,12 +5785,12 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.DeliveryPaperDocumentContainer> Childs { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int? DelDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object DeliveryDocumentId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int DeliveryDocumentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int DeliveryPaperDocumentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string OriginalFileExtention { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string OriginalFileName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.DeliveryPaperDocumentTypes PaperDocumentType { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RegBy { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RegBy { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Title { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string TypeName { get; set; }
@@ -5838,7 +5835,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class Destinatios2FinCenterSetReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object Destinatios2FinCenterId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int Destinatios2FinCenterId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int FinanceCenterId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -5860,12 +5857,12 @@ namespace enolasoapclient.AldedorSvc
     public partial class Document
     {
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.Child> Childs { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Title { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Title { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class DocumentBody
     {
-        [global::System.Runtime.Serialization.DataMember] public object ServicesBG { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.InvoiceItemContainer> ServicesBG { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum DocumentCatalogItemTypes
@@ -6214,7 +6211,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.EDIPeer EDIPeer { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentSelectionFilters ShipmentSelectionFilters { get; set; }
     }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class EDIProfiles : global::System.Collections.Generic.List<object>
     {
     }
@@ -6223,18 +6219,18 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public string AldedorCustomerId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int AldedorShipmentId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ChargableWeight { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CodAmount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal ChargableWeight { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal CodAmount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CodCurrencyCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ConsigneeName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ConsigneeShipmentRef { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ConsigneeShipmentRef { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ConsignorName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ConsignorShipmentRef { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ConsignorShipmentRef { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CountryOfOriginCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? CreatedAt { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CreatedByLoginId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CreatedBySystemId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CustomerName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomerName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Description { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string EnolaCustomerId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int EnolaShipmentId { get; set; }
@@ -6244,8 +6240,8 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string IncotermsCountryCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string IncotermsPlace { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string InvoiceCurrencyCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object InvoiceValue { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object LoadingMeters { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal InvoiceValue { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal LoadingMeters { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LpAddress { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LpContacts { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LpCountryCode { get; set; }
@@ -6254,16 +6250,16 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string LpName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LpPostCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LpSiteName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object PeerConsigneeCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object PeerConsignorCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object PeerCustomerCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PeerConsigneeCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PeerConsignorCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PeerCustomerCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int PeerCustomerId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PeerId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PeerShipmentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ProcessedAt { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ProcessedByLoginId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ProcessedBySystemId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Quantity { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Quantity { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string QuantityMu { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int TripId { get; set; }
@@ -6275,8 +6271,8 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string UpName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string UpPostCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string UpSiteName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Volume { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Weight { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Volume { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Weight { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class EDIShipmentFeedback
@@ -6371,7 +6367,7 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public string Bc { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Body { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Cc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Cc { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CRMStatus { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CRMStatusName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int EmailMessageId { get; set; }
@@ -6384,10 +6380,10 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string Process { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime ReceivedDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ReviewedBy { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ReviewedByName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ReviewedByName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ReviewedOn { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Subject { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object To { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string To { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class EmailMessageAttachment
@@ -6461,25 +6457,25 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public bool IsCategory { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.EnbeScriptMetadata> Scripts { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object TypeDescriptor { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string TypeDescriptor { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int TypeDescriptorId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class EnbeScriptLibraryWMSGroup : global::enolasoapclient.AldedorSvc.EnbeScriptLibrary
     {
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.IEnumerable<global::enolasoapclient.AldedorSvc.EnbeScriptLibraryItem> Scripts { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.EnbeScriptLibraryItem> Scripts { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class EnbeScriptLibraryWMSWarehouse : global::enolasoapclient.AldedorSvc.EnbeScriptLibrary
     {
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.IEnumerable<global::enolasoapclient.AldedorSvc.EnbeScriptLibraryItem> Scripts { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.EnbeScriptLibraryItem> Scripts { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class EnbeScriptMetadata
     {
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime CreatedAt { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CreatedBy { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CreatedByName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CreatedByName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? DeletedAt { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DeletedBy { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DeletedByName { get; set; }
@@ -6489,9 +6485,9 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string EnbeScriptName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime ModifiedAt { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ModifiedBy { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ModifiedByName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object TypeDescriptor { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object TypeDescriptorId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ModifiedByName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string TypeDescriptor { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int TypeDescriptorId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum EnolaEnumsEnolaListRestrictions
@@ -6545,7 +6541,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class EnolaListRestrictionFilterCondition : global::enolasoapclient.AldedorSvc.FilterCondition
     {
         [global::System.Runtime.Serialization.DataMember] public string FieldName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object FieldValue { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string FieldValue { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class enolaNewsTopicContainer
@@ -6682,7 +6678,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ExecutedOn
     {
-        [global::System.Runtime.Serialization.DataMember] public object Value { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime Value { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ExecutionComments
@@ -6721,10 +6717,10 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ExportCourseReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object AldedorPeerId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int AldedorPeerId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CourseId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object EnolaPeerId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object PeerId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int EnolaPeerId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PeerId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<int> ShipmentsIds { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -6751,7 +6747,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime ExternalInventoryCreatedAt { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int InventoryComparisonId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ExternalInventoryItemContainer> Items { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object WarehouseName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string WarehouseName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ExternalInventoryFlatContainer
@@ -6768,18 +6764,18 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ExternalInventoryItemContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public object ArticleCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int Difference { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ExternalNoteContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public object CustomerName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomerName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DocDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocNum { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ExternalNoteId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ExternalSystemDocumentType { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object SupplierName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SupplierName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ExternalNoteNCCheckReq
@@ -6827,8 +6823,8 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int CmId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CmNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ExternalTransportId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ForwarderId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ForwarderName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ForwarderId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ForwarderName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RegPlate1 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RegPlate2 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ExternalTransportCdTypes TransportCdType { get; set; }
@@ -6853,7 +6849,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class ExternalTransportLinkSetDenyCdProcessingReq
     {
         [global::System.Runtime.Serialization.DataMember] public bool DenyCdProcessing { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ExternalTransportShipmentLinkId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ExternalTransportShipmentLinkId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ExternalTransportLoadReq
@@ -6897,7 +6893,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ExternalTransportShipmentAddReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object ExternalTransportId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ExternalTransportId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShpmentId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -6910,7 +6906,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ExternalTransportShipmentRemoveReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object ExternalTransportId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ExternalTransportId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShpmentId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -7014,7 +7010,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class FcDetailsSelectRes
     {
-        [global::System.Runtime.Serialization.DataMember] public object Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.StatCompanyAmountDetail> Items { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class FcFcSelectReq
@@ -7027,7 +7023,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class FcFcSelectRes
     {
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.Item> Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.FdDwDTO> Items { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class FdContainer
@@ -7037,7 +7033,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string DocNum { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int SupplierId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SupplierName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object TotalAmount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal TotalAmount { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum FdDocumentTypes
@@ -7055,11 +7051,6 @@ namespace enolasoapclient.AldedorSvc
     {
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class FileDocumentTypeCodesEn
-    {
-        [global::System.Runtime.Serialization.DataMember] public object DocplanningExtendedInfo { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class FileLookup
     {
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.FileLookupItem> Items { get; set; }
@@ -7070,7 +7061,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class FileLookupItem
     {
         [global::System.Runtime.Serialization.DataMember] public string StringCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Text { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Text { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class Filter2Item
@@ -7143,24 +7134,24 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class FinancePositionsForInvoice02SelectReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object CustomerId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CustomerId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<int> FinanceCentersIds { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class FinancePositionsForInvoice02SelectRes
     {
-        [global::System.Runtime.Serialization.DataMember] public object Obligations { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ObligationContainer> Obligations { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class FinancePositionsForInvoiceSelectReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object AccountingPeriodId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int AccountingPeriodId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class FinancePositionsForInvoiceSelectRes
     {
-        [global::System.Runtime.Serialization.DataMember] public object ObligationsInPeriod { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ObligationContainer> ObligationsInPeriod { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.OtherObligation> OtherObligations { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -7230,7 +7221,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class GetCourierConsolidationSiblingsRes
     {
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.IEnumerable Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.CourierConsolidationContainer> Items { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class GetCourierSchedulesRequest
@@ -7248,7 +7239,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class GetFdDwReq
     {
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime BegDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object DimCompanyId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int DimCompanyId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime EndDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.GetFdDwReqTypes GetFdDwReqType { get; set; }
     }
@@ -7288,7 +7279,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public bool GetData { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool GetHardCopy { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool GetImage { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object NDocId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int NDocId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class GetNdocContentRes
@@ -7356,7 +7347,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class GetRoadCourseLocationsRes
     {
-        [global::System.Runtime.Serialization.DataMember] public object Locations { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.RoadCourseLocation> Locations { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class GetRoadCourseLupShipmentLinkContainerReq
@@ -7390,15 +7381,7 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public string CountryCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CustomerId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public static global::enolasoapclient.AldedorSvc.GetRoutePointLibItemsReqTypes GetRoutePointLibItemsReqTypes { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ReqType { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class GetRoutePointLibItemsReqTypes
-    {
-        [global::System.Runtime.Serialization.DataMember] public object CTD_CA { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object GetCustomerList { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object GetSpecificCountryList { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.GetRoutePointLibItemsReq.GetRoutePointLibItemsReqTypes ReqType { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class GetRoutePointLibItemsRes
@@ -7431,7 +7414,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class GetShipmentLocationsRes
     {
-        [global::System.Runtime.Serialization.DataMember] public object Locations { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ShipmentLocation> Locations { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class GetShipmentRequestHistoryReq
@@ -7451,7 +7434,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class GetShipmentRequestsRes
     {
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.Item> Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ShipmentRequestContainer> Items { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum GetShipmentRequestStatus
@@ -7585,14 +7568,14 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class Governor
     {
-        [global::System.Runtime.Serialization.DataMember] public object Customs { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Fin { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SgCustoms Customs { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Fin Fin { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Lp Lp { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Main Main { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Memo { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Memo Memo { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SpTugs Tugs { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Up Up { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Usr { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Usr Usr { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class GroundsForAccrualActivateReq
@@ -7612,25 +7595,27 @@ namespace enolasoapclient.AldedorSvc
     public partial class GroundsForAccrualContainer
     {
         [global::System.Runtime.Serialization.DataMember] public int AccountingPeriodId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object AccrualClassName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string AccrualClassName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ArticleName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CollectionSchemeCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CollectionSchemeName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int? EventDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string GroundsForAccrualClassId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int GroundsForAccrualId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Note { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Note { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ValuationTraceLog { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object WmstdClass { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string WmstdClass { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class GroundsForAccrualForFactCreateOrUpdateReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object AccountingPeriodId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int AccountingPeriodId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string GroundsForAccrualClassId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int GroundsForAccrualId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Note { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Quantity { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object WarehouseId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class GroundsForAccrualForFactCreateOrUpdateRes
@@ -7639,13 +7624,13 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class GroundsForAccrualForPeriodGetReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object AccountingPeriodId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int AccountingPeriodId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class GroundsForAccrualForPeriodGetRes
     {
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.Item> Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.GroundsForAccrualContainer> Items { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class GroundsForAccrualLookupSelectReq
@@ -7671,8 +7656,8 @@ namespace enolasoapclient.AldedorSvc
     public partial class GroupContainer
     {
         [global::System.Runtime.Serialization.DataMember] public int GroupId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Items { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.GroupItemContainer> Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class GroupItem
@@ -7688,7 +7673,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ItemContext ItemContext { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int SubjectId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SubjectName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object SubjectRegistration { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SubjectRegistration { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class HelpTopicContainer
@@ -7702,7 +7687,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class HomePage
     {
-        [global::System.Runtime.Serialization.DataMember] public object HomePageUrl { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string HomePageUrl { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RoleTemplateKey { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -8278,13 +8263,24 @@ namespace enolasoapclient.AldedorSvc
         public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ProcedureLogContainer> Result { get { base.RaiseExceptionIfNecessary(); return (global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ProcedureLogContainer>)this.results[0]; } }
     }
 
-    public partial class IenolasvcClient : global::System.ServiceModel.ClientBase<Ienolasvc>, Ienolasvc
+    public partial class IenolasvcClient : global::System.ServiceModel.ClientBase<Ienolasvc>, Ienolasvc, global::System.IDisposable
     {
         public IenolasvcClient() { }
         public IenolasvcClient(string endpointConfigurationName) : base(endpointConfigurationName) { }
         public IenolasvcClient(global::System.ServiceModel.Channels.Binding binding, global::System.ServiceModel.EndpointAddress remoteAddress) : base(binding, remoteAddress) { }
         public string GetServerVersion() { return Call(() => base.Channel.GetServerVersion()); }
-        public void Dispose() { ((global::System.IDisposable)this).Dispose(); }
+        public void Dispose() { Close(); }
+
+        // Closes once the outstanding async calls have their answers, as .NET's client does (Mono's aborts them).
+        public new void Close()
+        {
+            lock (outstandingLock)
+            {
+                var until = global::System.DateTime.UtcNow + base.Endpoint.Binding.CloseTimeout;
+                while (outstanding > 0 && global::System.DateTime.UtcNow < until) global::System.Threading.Monitor.Wait(outstandingLock, until - global::System.DateTime.UtcNow);
+            }
+            base.Close();
+        }
         public global::enolasoapclient.AldedorSvc.ProcedureLogContainer GetProcedureLogByClientKey(string p0) { return Call(() => base.Channel.GetProcedureLogByClientKey(p0)); }
         public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.LanguageItem> INFR_GetLanguages() { return Call(() => base.Channel.INFR_GetLanguages()); }
         public object LoadProcedureLogSteps(string p0) { return Call(() => base.Channel.LoadProcedureLogSteps(p0)); }
@@ -8569,6 +8565,8 @@ namespace enolasoapclient.AldedorSvc
         // Runs the call off the calling thread and raises the Completed event on the caller's synchronization context, as a generated proxy does.
         // Makes the call without the caller's synchronization context: Mono's channel posts its answer there,
         // and a WinForms thread that waits for the answer would never take it.
+        private readonly object outstandingLock = new object();
+        private int outstanding;
         private T Call<T>(global::System.Func<T> call)
         {
             var context = global::System.Threading.SynchronizationContext.Current;
@@ -8579,11 +8577,13 @@ namespace enolasoapclient.AldedorSvc
         private void InvokeAsync(global::System.Func<object> call, global::System.Action<global::System.Tuple<object[], global::System.Exception>> completed)
         {
             var context = global::System.Threading.SynchronizationContext.Current;
+            lock (outstandingLock) outstanding++;
             global::System.Threading.ThreadPool.QueueUserWorkItem(_ =>
             {
                 global::System.Tuple<object[], global::System.Exception> result;
                 try { result = global::System.Tuple.Create(new object[] { call() }, (global::System.Exception)null); }
                 catch (global::System.Exception ex) { result = global::System.Tuple.Create(new object[] { null }, ex); }
+                lock (outstandingLock) { outstanding--; global::System.Threading.Monitor.PulseAll(outstandingLock); }
                 if (context != null) context.Post(__ => completed(result), null); else completed(result);
             });
         }
@@ -8597,15 +8597,15 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ImportExportFilterLookup> Lookups { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ImportExportFilterColumnMapping> Mappings { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Title { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Title { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ImportExportFilterCatalogItem
     {
         [global::System.Runtime.Serialization.DataMember] public int FilterId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ImportExportFilterTypes TypeId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object TypeName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string TypeName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum ImportExportFilterClasses
@@ -8691,7 +8691,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.IndexValueFilterItem> IndexFilters { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsSelected { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string MGUID { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class IndexItemFormatter
@@ -8737,7 +8737,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.HelpTopicContainer HelpTopic { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ProcedureLog Log { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ObjectChangeCountContainer ObjectChangeCount { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object PendingWebUsers { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WebPortalUserContainer> PendingWebUsers { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.UacContainer> Uacs { get; set; }
     }
     public delegate void INFR_SessionControlCompletedEventHandler(object sender, global::enolasoapclient.AldedorSvc.INFR_SessionControlCompletedEventArgs e);
@@ -8753,9 +8753,9 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string Language { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string MAC { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Password { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ProcedureLogId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object SessionId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ProcedureLogId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int SessionId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey1 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int Timeout { get; set; }
@@ -8767,10 +8767,10 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public string ErrorMessage { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ProcedureLog Log { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ProcedureItems { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ProcedureStepsItems { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ProcedureLogContainer> ProcedureItems { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ProcedureStepLogContainer> ProcedureStepsItems { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ResultCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SessionItem> SessionItems { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SessionLogContainer> SessionItems { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Uri { get; set; }
     }
@@ -8817,16 +8817,15 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string ArticleCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ArticleId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ArticleIndex { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleMmuName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleMmuName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ArticleName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object HasEU { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object HasExpieryDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object HasLot { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object HasSerials { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool HasEU { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool HasExpieryDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool HasLot { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool HasSerials { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasTemperatureConditions { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int InventoryItemId { get; set; }
     }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class InventoryItems : global::System.Collections.Generic.List<object>
     {
         public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WhereItem> Where(global::System.Delegate p0) {  return default; }
@@ -8859,7 +8858,7 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public string ArticleCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int InventoryLocationItemId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object LocationDescription { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string LocationDescription { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Quantity { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -8879,7 +8878,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public bool ShowLotExpInfo { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime TillDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object WarehouseName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string WarehouseName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class InventoryTransactionLocationItemContainer
@@ -8916,23 +8915,23 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class InvoiceContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public object BookedBy { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object BookedByName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string BookedBy { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string BookedByName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int? BookingDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int? CancelationDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CanceledBy { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CanceledByName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CreatedBy { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CreatedByName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CanceledBy { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CanceledByName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CreatedBy { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CreatedByName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime CreationDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CustomerId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CustomerName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomerName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DocDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocNum { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.DocumentBody DocumentBody { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int? DueDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object FinalPayedBy { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object FinalPayedByName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string FinalPayedBy { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string FinalPayedByName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int? FinalPaymentDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int InvoiceId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsCanceled { get; set; }
@@ -8952,15 +8951,15 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public int CDWarehouseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool ClientConformationApprovalOverride { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CustomerId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object DocCurrency { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object DocType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CustomerId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DocCurrency { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int DocType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string FolderOu { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.InvoiceCreateHardCopyTypeReq HardCopyTypeReq { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<int> ObligationsIds { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object SupplierId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int SupplierId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool UseHardCopyTypeReq { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object WarehouseGroupId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int WarehouseGroupId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -8979,7 +8978,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class InvoiceCreditNoteCreateReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object DTO { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.InvoiceCreditNotePrepareResDTO DTO { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class InvoiceCreditNoteCreateRes
@@ -9020,7 +9019,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class InvoiceDebitNoteCreateReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object DTO { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.InvoiceDebitNotePrepareResDTO DTO { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class InvoiceDebitNoteCreateRes
@@ -9145,14 +9144,14 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class InvoicesDueDateDetailsSelectReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object CustomerId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CustomerId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int HiLimit { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int LoLimit { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class InvoicesDueDateDetailsSelectRes
     {
-        [global::System.Runtime.Serialization.DataMember] public object Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.DocumentDueDateDetailDTO> Items { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class InvoicesDueDateSummarySelectReq
@@ -9163,7 +9162,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class InvoicesDueDateSummarySelectRes
     {
-        [global::System.Runtime.Serialization.DataMember] public object Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.DocumentDueDateSummaryDTO> Items { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum InvoiceTypeClassTypes
@@ -9174,17 +9173,17 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class InvoiceTypeContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public object Abbr { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Code { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Abbr { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Code { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Description { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ForbiddenCurrencyCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasCurrency { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.InvoiceTypeClassTypes InvoiceTypeClass { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int InvoiceTypeId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Name { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object VatPercent { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object VatStatment { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal VatPercent { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string VatStatment { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class InvoiceWriteOffReq
@@ -9202,17 +9201,17 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int AttachmentsCount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string AttachmentsCountText { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int Balance_SC { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Code { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Code { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CollectionSchemeCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CollectionSchemeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object CommType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int DimDateRullerItemId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DocumentDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object DocumentNumber { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DocumentNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocumentResume { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Email { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object EventDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object FdDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Email { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int? EventDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime FdDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int GroundsForAccrualClassId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Key Key { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int Length { get; set; }
@@ -9221,17 +9220,17 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string LpCountryCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LpPostCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LpResume { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object MonthName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string MonthName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int NativeId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RegDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RegisteredOn { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegisteredOn { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CRMAccountStatusTypes Status { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string StatusName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object SubjectName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object SubjectType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SubjectName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SubjectType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SubjectTypeName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object SupplierOrCustomerName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SupplierOrCustomerName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.InventoryTransactionTypes TransactionTypeCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string TransactionTypeName { get; set; }
         public virtual string Trim() {  return default; }
@@ -9251,7 +9250,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? DontCallTillDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasLostDestination { get; set; }
     }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class Items : global::System.Collections.Generic.List<object>
     {
         public virtual global::enolasoapclient.AldedorSvc.OrderByDescending OrderByDescending(global::System.Delegate p0) {  return default; }
@@ -9275,7 +9273,7 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public string Language { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LanguageCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object LanguageName01 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string LanguageName01 { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class LatestAcceptanceTime
@@ -9322,13 +9320,13 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class LeasingOrLoanContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public object Brand { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Brand { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CompanyId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CompanyName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CustomerProfitCenterId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CustomerProfitCenterName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Description { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Description { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int InventoryId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.LeasingObjectTypes LeasingObjectType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LeasingObjectTypeName { get; set; }
@@ -9336,8 +9334,8 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string LeasorName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int LessorId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int LlParentId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Model { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Registration { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Model { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Registration { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum LeasingOrLoanTypes
@@ -9362,7 +9360,6 @@ namespace enolasoapclient.AldedorSvc
     public partial class Leg
     {
     }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class Lines : global::System.Collections.Generic.List<object>
     {
     }
@@ -9407,7 +9404,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class LoadShipmentTemplateReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object Id { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int Id { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class LoadStatementOfAccountReq
@@ -9419,7 +9416,7 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime BegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime EndDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.LocationsBusyReportItem> Items { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -9447,7 +9444,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public bool IsSelected { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsWindowsIntegrated { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Language { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object LoginName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string LoginName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.LoginTypes LoginType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Password { get; set; }
@@ -9490,7 +9487,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class LogL1
     {
-        [global::System.Runtime.Serialization.DataMember] public object BegDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime BegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int L1Id { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -9505,12 +9502,12 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class LotAndExpiryDateLabel
     {
-        [global::System.Runtime.Serialization.DataMember] public object ArticleCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ArticleMuName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Barcode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ItemNum { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Lot { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Lot { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int Quantity { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -9585,15 +9582,15 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string IncotermsCountryCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string IncotermsPlace { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsWriteProtected { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object KeyAccountsHistory { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SbpCompanyMainKeyAccount> KeyAccountsHistory { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int PartnerId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object PartnerName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RegNum { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PartnerName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RegNum { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ShipmentIndex { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string TransportPaymentConditionCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.UIRestrictions UIRestrictions { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object VatNum { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string VatNum { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class MakeRealTransportUnitConsolidationRequest
@@ -9604,7 +9601,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ManualDeleteReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object NDocId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int NDocId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class Mappings
@@ -9719,7 +9716,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class MeasurementUnitContainer
     {
         [global::System.Runtime.Serialization.DataMember] public string MeasurementUnitId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum MeasurementUnitControlCommandTypes
@@ -9737,13 +9734,13 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class MeasurementUnitGroup
     {
-        [global::System.Runtime.Serialization.DataMember] public object Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.MeasurementUnitContainer> Items { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class MeasurementUnitGroupContainer
     {
         [global::System.Runtime.Serialization.DataMember] public string MeasurementUnitGroupId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class Memo
@@ -9763,7 +9760,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string ContainerLine { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ContainerNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ContainerType { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CustomerSpecialConditions { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomerSpecialConditions { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string HAWB { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string HBL { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? LatestAcceptanceTime { get; set; }
@@ -9796,7 +9793,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class MetaInfo
     {
-        [global::System.Runtime.Serialization.DataMember] public object DocumentType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int DocumentType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Title { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -10018,13 +10015,13 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.Connector> Connectors { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool ForInternalUse { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasImage { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object NDocFormat { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object NDocFormatName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string NDocFormat { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string NDocFormatName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int NDocId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.NDocTypes NDocType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string NDocTypeName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Options { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RegByName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.NDocDTOOptions Options { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RegByName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Title { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int Version { get; set; }
@@ -10064,7 +10061,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class NdocSetEdiSendHistoryEventReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object NDocId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int NDocId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     [global::System.Runtime.Serialization.KnownType(typeof(Template))]
@@ -10269,7 +10266,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class NE_BrirenexRoleConfig
     {
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Lines Lines { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.NE_McoBrirenexLine> Lines { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class NE_BrirenexRoleConfigLoadReq
@@ -10394,7 +10391,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class NE_CdwShipmentsInForExtransSelectRes
     {
-        [global::System.Runtime.Serialization.DataMember] public object Shipments { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.CDShipmentDTO> Shipments { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class NE_CdwShipmentsInSelectReq
@@ -10409,12 +10406,12 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool ShowAll { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object WarehouseId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class NE_CdwShipmentTransportUnitsInInventorySelectRes
     {
-        [global::System.Runtime.Serialization.DataMember] public object InvItems { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.TransportUnitContainer> InvItems { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class NE_CdwShipmentTransportUnitsSelectReq
@@ -10427,7 +10424,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class NE_CourseCancelReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object CourseId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CourseId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class NE_CourseCancelRes
@@ -10483,7 +10480,7 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime BegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime EndDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<object> LineCodes { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<string> LineCodes { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<string> StatusCodes { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -10515,14 +10512,14 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CostOt CostOt { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int DefaultFinanceCenterId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DefCurrencyCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.EDIProfiles EDIProfiles { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.EDIProfile> EDIProfiles { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string FolderOu { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.IncomeOt IncomeOt { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LineCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LineName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SelectorsInfoItem> SelectorsInfo { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ServiceGroupId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentDestinations ShipmentTemplates { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ShipmentDestination> ShipmentTemplates { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool WorskWithRoundTripCourses { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -10626,8 +10623,8 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class NE_ShipmentLegAdviseReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object PartnerId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ShipmentRouteLegId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int PartnerId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ShipmentRouteLegId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string TransportLineTag { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -10637,12 +10634,12 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class NE_ShipmentLegArvChangeCaseSelectReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object ShipmentRouteLegId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ShipmentRouteLegId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class NE_ShipmentLegArvChangeCaseSelectRes
     {
-        [global::System.Runtime.Serialization.DataMember] public object OpCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string OpCode { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class NE_ShipmentLegArvChangeReq
@@ -10666,7 +10663,7 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.NE_ShipmentLegDeleteDirections DeleteDirection { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LegOpCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ShipmentRouteLegId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ShipmentRouteLegId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class NE_ShipmentLegDeleteRes
@@ -10684,7 +10681,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class NE_ShipmentLegTypeChangeReq
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentRouteLegTypes LegType { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ShipmentRouteLegId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ShipmentRouteLegId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class NE_ShipmentLegTypeChangeRes
@@ -10719,7 +10716,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class NE_ShipmentsAvioSelectRes
     {
-        [global::System.Runtime.Serialization.DataMember] public object Shipments { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.NE_Shipment03DTO> Shipments { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class NE_ShipmentsForPlanningSelectReq
@@ -10754,7 +10751,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class NE_ShipmentsSeaSelectRes
     {
-        [global::System.Runtime.Serialization.DataMember] public object Shipments { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.NE_Shipment04DTO> Shipments { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class NE_ShipmentsSelectReq
@@ -10905,8 +10902,8 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int AccountingPeriodId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Amount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ArticleCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleCommonName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleCommonNameLT { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleCommonName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleCommonNameLT { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ArticleId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ArticleName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ArticleNameLT { get; set; }
@@ -10914,7 +10911,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public decimal BalanceBookingAmount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal BalanceDocumentAmount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal BalanceStatisticalAmount { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object BeneficiaryFinCenterId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int BeneficiaryFinCenterId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string BeneficiaryFinCenterName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string BeneficiaryFullName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal BookingAmount { get; set; }
@@ -10923,7 +10920,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string ConObjSummary { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CourseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CustomerFullName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomerFullName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CustomerId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CustomerName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CustomerProfitCenterId { get; set; }
@@ -10934,7 +10931,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string FdDt { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int FdId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string FdSn { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object FdSummary { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string FdSummary { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ObligationFdTypes FdType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object InternalSpecialConditions { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsSelected { get; set; }
@@ -10951,7 +10948,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public decimal StatisticalAmount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string StatisticalCurrencyCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal StatisticalFixing { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object SupplierFullName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SupplierFullName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int SupplierId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SupplierName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int SupplierProfitCenterId { get; set; }
@@ -11016,7 +11013,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] External,
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class Obligations : global::System.Collections.Generic.List<object>
+    public partial class Obligations
     {
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.TsResObligation> Items { get; set; }
     }
@@ -11171,7 +11168,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class PartnerSelectRes
     {
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.IEnumerable Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.PartnerDTO> Items { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class PauseReceivingShipmentReq
@@ -11214,7 +11211,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class PenaltyDocumentObligationsSelectReq
     {
         [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object SupplierId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int SupplierId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class PenaltyDocumentObligationsSelectRes
@@ -11304,9 +11301,9 @@ namespace enolasoapclient.AldedorSvc
     public partial class PickingControlBlockAnnouncedItemContainer
     {
         [global::System.Runtime.Serialization.DataMember] public int? ArticleId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ExpireDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ExpireDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LocationString { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Lot { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Lot { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int PickingControlBlockAnnouncedItemId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int QuantityCounted { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int QuantityDocument { get; set; }
@@ -11339,25 +11336,25 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public bool IsOvercounted { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal QuantityCounted { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal QuantityDocument { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object QuantityLeft { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal QuantityLeft { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class PickingControlBlockScanItemContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public object ArticleCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ExpireDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ArticleId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ExpireDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool LocationInaccuracy { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Lot { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Lot { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PackageId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int PickingControlBlockAnnouncedItemId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object PickingControlBlockId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int PickingControlBlockId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal QuantityCounted { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class PickingDocumentContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public object AdjustmentReason { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string AdjustmentReason { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CustomerName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DeliveryAddress { get; set; }
@@ -11368,10 +11365,10 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? DeliveryDateTo { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DeliveryPostCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DeliverySiteName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object DoArticleRegistration { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool DoArticleRegistration { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DocumentDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocumentNumber { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object DocumentPurpose { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WmsDocumentPurposeTypes DocumentPurpose { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocumentTypeCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DR1 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DR2 { get; set; }
@@ -11387,17 +11384,17 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string PriorityTypeAsString { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int PriorityTypeIconIndex { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WmsPickingDocumentReservationSchemaTypes ReservationSchema { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RowCount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int RowCount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool SaveHeadOnly { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShipmentCount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ShippingTemplate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ShippingTemplateName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ShippingTemplateName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.PickingDocumentHistoryStatusTypes Status { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string StatusName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object SupplierName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SupplierName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool SuppressStatisticsUpdate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal TotalAmount { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object TransferWarehouseName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string TransferWarehouseName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Volume { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Weight { get; set; }
@@ -11408,7 +11405,7 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public string DeleteCommand { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocumentTypeCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object DocumentTypeName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DocumentTypeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string EditCommand { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsEnabled { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool MustAutoNumber { get; set; }
@@ -11431,22 +11428,22 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class PickingDocumentFlatItemContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public object ArticleBarcode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleBarcode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ArticleCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleDescription { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleEdd { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleGp { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleHed { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleHgp { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleHhc { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleHl { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleHpMax { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleHpMin { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleHtc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleDescription { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ArticleEdd { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ArticleGp { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool ArticleHed { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool ArticleHgp { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool ArticleHhc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool ArticleHl { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal ArticleHpMax { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal ArticleHpMin { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool ArticleHtc { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ArticleMuId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleSd { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleTMax { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleTMin { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ArticleSd { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal ArticleTMax { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal ArticleTMin { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CustomerName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DeliveryAddress { get; set; }
@@ -11457,7 +11454,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? DeliveryDateTo { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DeliveryPostCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DeliverySiteName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object DoArticleRegistration { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool DoArticleRegistration { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DocumentDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocumentNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocumentTypeCode { get; set; }
@@ -11523,23 +11520,23 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class PickingDocumentItemContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public object ArticleBarcode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleBarcode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ArticleCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleDescription { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleEdd { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleGp { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleHed { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleHgp { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleHhc { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleHl { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleHpMax { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleHpMin { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleHtc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleDescription { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ArticleEdd { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ArticleGp { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool ArticleHed { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool ArticleHgp { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool ArticleHhc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool ArticleHl { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal ArticleHpMax { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal ArticleHpMin { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool ArticleHtc { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ArticleId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleMuId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleSd { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleTMax { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ArticleTMin { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ArticleMuId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ArticleSd { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal ArticleTMax { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal ArticleTMin { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ExpireDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int LineNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LineUsr1 { get; set; }
@@ -11553,12 +11550,12 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class PickingDocumentItlSelectReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object PickingDocumentId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int PickingDocumentId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class PickingDocumentItlSelectRes
     {
-        [global::System.Runtime.Serialization.DataMember] public object Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.InventoryTransactionLocationItemContainer> Items { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class PickingDocumentsWithItemCountAndQantitiesReportReq
@@ -11577,7 +11574,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class PickingListExCreateReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object PickingDocumentId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int PickingDocumentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool ReturnXls { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -11601,8 +11598,8 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string DeliverySiteName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool DoArticleRegistration { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DocumentDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object DocumentNumber { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object DocumentPurpose { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DocumentNumber { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WmsOrderPurposeTypes DocumentPurpose { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocumentTypeCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DR1 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DR2 { get; set; }
@@ -11613,13 +11610,13 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WmsPickingPriorityTypes PriorityType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PriorityTypeAsString { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int PriorityTypeIconIndex { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RowCount { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ShippingTemplateName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int RowCount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ShippingTemplateName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.PickingOrderHistoryStatusTypes Status { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string StatusName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SupplierName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool SuppressStatisticsUpdate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object TransferWarehouseName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string TransferWarehouseName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -11627,7 +11624,7 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public string DeleteCommand { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocumentTypeCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object DocumentTypeName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DocumentTypeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string EditCommand { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsEnabled { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool MustAutoNumber { get; set; }
@@ -11755,7 +11752,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class PickingPaperDocument
     {
-        [global::System.Runtime.Serialization.DataMember] public object DelDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int? DelDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.PickingPaperDocumentTypes PaperDocumentType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int PickingPaperDocumentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string TypeName { get; set; }
@@ -11764,13 +11761,13 @@ namespace enolasoapclient.AldedorSvc
     public partial class PickingPaperDocumentContainer
     {
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.PickingPaperDocumentContainer> Childs { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object DelDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int? DelDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsOrderDocument { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object OriginalFileExtention { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string OriginalFileExtention { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.PickingPaperDocumentTypes PaperDocumentType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int PickingDocumentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int PickingPaperDocumentId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RegBy { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RegBy { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Title { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string TypeName { get; set; }
@@ -11903,7 +11900,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ProcedureStepLog
     {
-        [global::System.Runtime.Serialization.DataMember] public object EventCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int EventCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string EventMessage { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.EventTypes EventType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegDate { get; set; }
@@ -11912,19 +11909,17 @@ namespace enolasoapclient.AldedorSvc
     public partial class ProcedureStepLogContainer
     {
     }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class ProcessIndexParts : global::System.Collections.Generic.List<object>
     {
     }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class Profiles : global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.BrirenexRoleProfile>
     {
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ProformaContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public object CustomerName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object DocDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomerName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DocDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocNum { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ProformaId { get; set; }
     }
@@ -11941,22 +11936,22 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ProformaTypeContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public object Abbr { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Code { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Abbr { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Code { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Description { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ForbiddenCurrencyCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasCurrency { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ProformaTypeClassTypes ProformaTypeClass { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ProformaTypeId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object VatPercent { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object VatStatment { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal VatPercent { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string VatStatment { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class PromoteToCrmAccountRequest
     {
-        [global::System.Runtime.Serialization.DataMember] public object CRMSetId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CRMSetId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PreferedLanguage { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PrimaryContact { get; set; }
     }
@@ -12082,7 +12077,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class Ref
     {
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.Reference> References { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SpRef> References { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class Reference : global::enolasoapclient.AldedorSvc.SpRef
@@ -12091,12 +12086,12 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class RehashRoutePointLibReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object RoutePointLibItemId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int RoutePointLibItemId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class Report
     {
-        [global::System.Runtime.Serialization.DataMember] public object Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.CodShipmentsReport01Item> Items { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string WarehouseName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -12155,7 +12150,7 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public int CDWarehouseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CourseId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object OwnerId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int OwnerId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<int> ShipmentsDOWIds { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<int> ShipmentsForTerminalIds { get; set; }
     }
@@ -12169,7 +12164,7 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public int CDWarehouseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CourseId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object OwnerId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int OwnerId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class RoadCourseCargoManifestShipmentsSelectRes
@@ -12181,7 +12176,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class RoadCourseCMRCreateReq
     {
         [global::System.Runtime.Serialization.DataMember] public int CourseId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object DstCDWarehouseId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int? DstCDWarehouseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ForwarderId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int SrcCDWarehouseId { get; set; }
     }
@@ -12226,7 +12221,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.RoadCourseDestinationContainer> Destinations { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool DoubleDrivers { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Driver1Contacts { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Driver1LoginName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Driver1LoginName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Driver1Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Driver2Contacts { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Driver2Name { get; set; }
@@ -12241,20 +12236,20 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public bool IsRoundTrip { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.RoadCourseLupContainer Lup1 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.RoadCourseLupContainer> Lups { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object MasterDestination { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string MasterDestination { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal OcupiedLoadingMeters { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal OcupiedOveralVolume { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal OcupiedVolume { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal OcupiedWeight { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PaymentConditionCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? PaymentDueDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RegBy { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RegBy { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RegPlate1 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RegPlate2 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int RegPlatesNumber { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RegPlateSummaryEx { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RegPlateSummaryEx { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RoadVehicleTypeName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object WeekNumber { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int WeekNumber { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum RoadCourseControlCommandTypes
@@ -12335,7 +12330,7 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public string Destination { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DestinationIndex { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object DestinationSummary { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DestinationSummary { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -12379,7 +12374,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class RoadCourseEventsHistoryGetRes
     {
-        [global::System.Runtime.Serialization.DataMember] public object EventsHistory { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ThtDtoA> EventsHistory { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class RoadCourseFinancialClosingSetReq
@@ -12391,7 +12386,7 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public int CDWarehouseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CourseId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object OwnerId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int OwnerId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class RoadCourseFreeCargoManifestCreateRes
@@ -12413,7 +12408,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class RoadCourseHistoryGetRes
     {
-        [global::System.Runtime.Serialization.DataMember] public object CourseHistory { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ThtDtoA> CourseHistory { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class RoadCourseLoadingListCreateReq
@@ -12439,7 +12434,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ATD { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string AtdSummary { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CDWarehouseId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CDWarehouseName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CDWarehouseName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CDWarehouseTypes CDWarehouseType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CountryCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ETA1 { get; set; }
@@ -12450,7 +12445,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string EtdSummary { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string EventSummary { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LupIndex { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object LupOrder { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int LupOrder { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PointName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PostCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int RoadCourseLupId { get; set; }
@@ -12571,7 +12566,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class RoadVehicleTypeContainer
     {
         [global::System.Runtime.Serialization.DataMember] public decimal LoadingMeters { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int RoadVehicleTypeId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Volume { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Weight { get; set; }
@@ -12579,11 +12574,11 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class RoleContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public object ClosingDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ClosingDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsDefault { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsGar { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Key { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int RoleId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.RoleTypes RoleType { get; set; }
     }
@@ -12708,7 +12703,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class Rules
     {
-        [global::System.Runtime.Serialization.DataMember] public object Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.UacDescriptionItem> Items { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class SadObjectsSelectReq
@@ -12783,7 +12778,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class SbpCommItem
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SbpCommItemTypes CommItemType { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ContactValue { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ContactValue { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum SbpCommItemTypes
@@ -12804,7 +12799,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class SbpCommShipmentDocumentsSet
     {
-        [global::System.Runtime.Serialization.DataMember] public object Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SbpCommShipmentDocumentsSetItem> Items { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class SbpCommShipmentDocumentsSetItem
@@ -12841,7 +12836,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime BanDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime BanLiftedDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string BannedBy { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object BannedByName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string BannedByName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string BannedLiftedBy { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string BannedLiftedByName { get; set; }
     }
@@ -12849,9 +12844,9 @@ namespace enolasoapclient.AldedorSvc
     public partial class SbpSubjectBankInfoItem
     {
         [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object IBAN { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string IBAN { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Id { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum SbpSubjectBanTypes
@@ -12895,7 +12890,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class SbpSubjectCreditExposition
     {
-        [global::System.Runtime.Serialization.DataMember] public object CreditLimit { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal CreditLimit { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool NoInvoicePaperCopy { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SubjectPaymentConditionCode { get; set; }
     }
@@ -12909,7 +12904,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class ScanItem
     {
         [global::System.Runtime.Serialization.DataMember] public int? ArticleId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object QuantityCounted { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal QuantityCounted { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Usr1 { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -12940,7 +12935,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class SearchCoursesRes
     {
-        [global::System.Runtime.Serialization.DataMember] public object Courses { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.RoadCourseContainer> Courses { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class SearchFdRequest
@@ -12990,7 +12985,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class SeeScheduleItem
     {
-        [global::System.Runtime.Serialization.DataMember] public object POD { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string POD { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string POL { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -13006,7 +13001,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class SelectorsInfoItem
     {
         [global::System.Runtime.Serialization.DataMember] public string SelectorType { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Tag1 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Tag1 { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum SerialsOnEnter
@@ -13055,7 +13050,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class SessionItem
     {
-        [global::System.Runtime.Serialization.DataMember] public object BegDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime BegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int? EndDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int SessionCountOnThisLogin { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string UserId { get; set; }
@@ -13067,8 +13062,11 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class SessionLogContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public object EndDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime BegDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? EndDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int SessionCountOnThisLogin { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int SessionLogId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string UserId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class SetMasterStatusQreqReq
@@ -13078,7 +13076,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class SetPickingDocumentDeadLineRequest
     {
-        [global::System.Runtime.Serialization.DataMember] public object PickingDocumentId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int PickingDocumentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WmsPickingPriorityTypes PriorityType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SetPickingDocumentDeadLineTypes SetType { get; set; }
     }
@@ -13112,7 +13110,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.AtadManipulationTypes AtaManipulationType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime Atd { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.AtadManipulationTypes AtdManipulationType { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object LegId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int LegId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class SetShipmentEventEtadReq
@@ -13139,8 +13137,8 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class SfiltersCreateForProfileCreateOrUpdateReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object ProfileId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int? ProfileId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class SfiltersCreateForProfileCreateOrUpdateRes
@@ -13185,7 +13183,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class SgCustoms
     {
         [global::System.Runtime.Serialization.DataMember] public string BorderCaCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object BorderCrossDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? BorderCrossDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string BorderPointName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CmCaCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? CmDate { get; set; }
@@ -13193,8 +13191,8 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int CmStatia { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CountryOfOriginCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string EadCaCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object EadDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object EadDocuments { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? EadDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SpCustomsDocument> EadDocuments { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string EadNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Fcustoms { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsFreeForLoading { get; set; }
@@ -13290,7 +13288,7 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentBlockingTypes BlockingType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ResetComment { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ResetDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ResetDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SetComment { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShipmentBlockingId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
@@ -13324,7 +13322,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentCMRCreateReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object ShipmentRouteLegId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ShipmentRouteLegId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentCMRCreateRes
@@ -13334,7 +13332,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentConfirmReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object CompanyId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CompanyId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -13399,15 +13397,15 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string LpCountryCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LpName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LpPostCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object LupOrder { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int LupOrder { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool NeedsCustomsClearance { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ObligationContainer> Obligations { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int PartnerId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int Quantity { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RealLoadingMeters { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RealQuantity { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RealVolume { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RealWeight { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal RealLoadingMeters { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal RealQuantity { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal RealVolume { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal RealWeight { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RefCustomer { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RefPartner { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
@@ -13418,8 +13416,8 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string SisF { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SisI { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentStatusTypes Status { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object StatusName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object TransportUnitGroups { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string StatusName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.TransportUnitGroupContainer> TransportUnitGroups { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string TransportUnitTypeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? UnloadingDateF { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? UnloadingDateT { get; set; }
@@ -13583,8 +13581,8 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DateUnload { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool DeletePrev { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ShipmentId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object TruckNum { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string TruckNum { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentCustomsCesiaCreateRes
@@ -13618,7 +13616,6 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public int TemplateId { get; set; }
     }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentDestinations : global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ShipmentDestination>
     {
     }
@@ -13724,7 +13721,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentEventsHistoryGetRes
     {
-        [global::System.Runtime.Serialization.DataMember] public object EventsHistory { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ThtDtoA> EventsHistory { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentExternalDocumentAssosiateReq
@@ -13744,7 +13741,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentHistoryGetRes
     {
-        [global::System.Runtime.Serialization.DataMember] public object ShipmentHistory { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ThtDtoA> ShipmentHistory { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentInsuranceObligationsSelectReq
@@ -13753,8 +13750,8 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentLegChangePartnerReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object PartnerId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ShipmentRouteLegId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int PartnerId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ShipmentRouteLegId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentLegChangePartnerRes
@@ -13876,8 +13873,8 @@ namespace enolasoapclient.AldedorSvc
     public partial class ShipmentRedirectReq
     {
         [global::System.Runtime.Serialization.DataMember] public string Destination { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ShipmentId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ShipmentRouteLegId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ShipmentRouteLegId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentRedirectRes
@@ -13925,7 +13922,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string OldStatusName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentRequestBabblerRecordTypes RecordType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RecordTypeName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RegDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string UpdateSignature { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string UpdateSignatureText { get; set; }
     }
@@ -13986,7 +13983,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int ColliCount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CustomerName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int EuropalleteCount { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object FromAddress { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string FromAddress { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string FromCountryCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string FromPostCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string FromSiteName { get; set; }
@@ -13998,28 +13995,28 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public bool IsModified { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsToTerminal { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsTsExecuted { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Lm { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Lm { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.LoadingDateFrom LoadingDateFrom { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.LoadingDateTo LoadingDateTo { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool NeedsCustomsClearance { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int NonEuropalleteCount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Notes { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RegDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShipmentRequestId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentRequestStatusTypes Status { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string StatusName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ToAddress { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ToAddress { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ToCountryCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ToPostCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ToSiteName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ToTerminalId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ToTerminalName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object TransportUnitGroups { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.TransportUnitGroupContainer> TransportUnitGroups { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string TsPrice { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object TsPriceCurrency { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string TsPriceCurrency { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool TsPriceDirty { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object TsPricePercent { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal TsPricePercent { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.UnloadingDateTo UnloadingDateTo { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int Version { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int? Volume { get; set; }
@@ -14192,9 +14189,9 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentSadInfoSelectRes
     {
-        [global::System.Runtime.Serialization.DataMember] public object CmCaCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CmCaCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime CmDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CmNumber { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CmNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SadShipmentDTO> Shipments { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -14209,12 +14206,12 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentSearchMethod
     {
-        [global::System.Runtime.Serialization.DataMember] public object Code { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentSearchMethodTypes Code { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentSearchMethods
     {
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Items Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ShipmentSearchMethod> Items { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum ShipmentSearchMethodTypes
@@ -14238,11 +14235,11 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentsForTerminal
     {
-        [global::System.Runtime.Serialization.DataMember] public object CDWarehouse { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CDWarehouseContainer CDWarehouse { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int? CDWarehouseId { get; set; }
         public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SelectItem> Select(global::System.Delegate p0) {  return default; }
         [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Shipments { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ShipmentContainer> Shipments { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentsGetExReq
@@ -14284,10 +14281,10 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentsSadInfoSaveReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object CmCaCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CmCaCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime CmDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CmId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CmNumber { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CmId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CmNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CourseOrExternalTransportId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentsSadInfoSaveTypes OperationType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SadShipmentDTO> Shipments { get; set; }
@@ -14459,7 +14456,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShippingProtocol
     {
-        [global::System.Runtime.Serialization.DataMember] public object Customer { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Customer { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocNum { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -14552,7 +14549,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int EmployeeId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsSelected { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Login { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object SpeditorName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SpeditorName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class Speditors
@@ -14600,7 +14597,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.KnownType(typeof(Reference))]
     public partial class SpRef
     {
-        [global::System.Runtime.Serialization.DataMember] public object Refrerence { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Refrerence { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentReferenceTypes ShipmentReferenceType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ShipmentReferenceTypeText { get; set; }
     }
@@ -14641,7 +14638,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int CDWarehouseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CountryCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int? EventDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object EventName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string EventName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PointName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PostCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SiteName { get; set; }
@@ -14670,8 +14667,8 @@ namespace enolasoapclient.AldedorSvc
     public partial class SrgCreateReq
     {
         [global::System.Runtime.Serialization.DataMember] public bool CreateCrmAction { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CrmParentActionId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CustomerId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CrmParentActionId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CustomerId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class SrgCreateRes
@@ -14732,13 +14729,13 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class SrpTug
     {
-        [global::System.Runtime.Serialization.DataMember] public object Height { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Length { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Height { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Length { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal LoadingMeters { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal TotalVolume { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal TotalWeight { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int UnitCount { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Width { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Width { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     [global::System.Runtime.Serialization.KnownType(typeof(Tugs))]
@@ -14782,7 +14779,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class StatCompanyAmount
     {
         [global::System.Runtime.Serialization.DataMember] public int CompanyDimId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CompanyName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CompanyName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CompanyNativeId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int Id { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int OverdueInDaysAsCustomer { get; set; }
@@ -14811,12 +14808,12 @@ namespace enolasoapclient.AldedorSvc
     public partial class StatCompanyAmountsDetailsGetDetailsReq
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.StatCompanyAmountsDetailsGetDetailsTypes DetailsType { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object StatCompanyAmountId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int StatCompanyAmountId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class StatCompanyAmountsDetailsGetDetailsRes
     {
-        [global::System.Runtime.Serialization.DataMember] public object Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.StatCompanyAmountDetail> Items { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum StatCompanyAmountsDetailsGetDetailsTypes
@@ -14830,7 +14827,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class StatCompanyAmountsSelectRes
     {
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.CompanyAmount> CompanyAmounts { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.StatCompanyAmount> CompanyAmounts { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class StatementOfAccountContainer
@@ -14866,7 +14863,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class SubjectBrowserContainer
     {
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object NormalizedName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string NormalizedName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int SubjectId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -14881,15 +14878,15 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class SubjectContactRole
     {
-        [global::System.Runtime.Serialization.DataMember] public object Code { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Code { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsMember { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     [global::System.Runtime.Serialization.KnownType(typeof(BranchOfficeContainer))]
     public partial class SubjectContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public object Name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string NormalizedName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int SubjectId { get; set; }
     }
@@ -14976,8 +14973,8 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public int SubjectId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SubjectName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object SubjectReg { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object SubjectVat { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SubjectReg { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SubjectVat { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class SubjectParametersContainer
@@ -15002,7 +14999,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class SubjectsNavigatorItem
     {
-        [global::System.Runtime.Serialization.DataMember] public object ItemType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ItemType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int NodeId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -15010,7 +15007,7 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CompanyInfoPermissions CompanyInfoPermissions { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CRMSetId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object SubjectsNavigator { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SubjectsNavigatorItem> SubjectsNavigator { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class SupplierUnclosedObligationsCloseReq
@@ -15059,9 +15056,9 @@ namespace enolasoapclient.AldedorSvc
     public partial class TemplateCatalogItem
     {
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? DeletedAt { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object DeletedFrom { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DeletedFrom { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsDeleted { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Options { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string TemplateCatalogItemId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.TemplateCatalogItemTypes TemplateType { get; set; }
@@ -15154,7 +15151,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ThtDtoA
     {
-        [global::System.Runtime.Serialization.DataMember] public object ItemType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.BrirenexHistoryTrackingItemTypes ItemType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string State { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -15167,6 +15164,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class TradeDocumentContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public int Balance_SC { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CustomerAddress { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CustomerName { get; set; }
@@ -15242,7 +15240,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class TransportUnitMiscInfo
     {
-        [global::System.Runtime.Serialization.DataMember] public object Damages { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Damages { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum TransportUnitOriginTypes
@@ -15252,11 +15250,11 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class TransportUnitTypeContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public object Abrr { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Abrr { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Height { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsBrirenexUnit { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Length { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string TransportUnitTypeId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Width { get; set; }
     }
@@ -15295,7 +15293,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class TsEvaluateByShipmentRouteLegReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object ShipmentRouteLegId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ShipmentRouteLegId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool ShowExtendedSet { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -15325,7 +15323,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class TsFreeTarifGenerateShipmentObligationsReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object Obligations { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Obligations Obligations { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -15336,8 +15334,8 @@ namespace enolasoapclient.AldedorSvc
     public partial class TsGenerateShipmentScheduleForLegReq
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.TSPriceAndOpportunity SelectedOpportunity { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ShipmentRouteId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ShipmentRouteLegId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ShipmentRouteId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ShipmentRouteLegId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class TsGenerateShipmentScheduleForLegRes
@@ -15368,13 +15366,13 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CustomerFcId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CustomerId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CustomerSummary { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomerSummary { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RowIndex { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ServiceCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ServiceName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int SupplierFcId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int SupplierId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object SupplierSummary { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SupplierSummary { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class TSResScheduleItem
@@ -15407,7 +15405,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class TsTroTarifGenerateShipmentObligationsReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object Obligations { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Obligations Obligations { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -15428,7 +15426,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class TugsR
     {
         [global::System.Runtime.Serialization.DataMember] public bool IsWriteProtected { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Items Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SpTug> Items { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.UIRestrictions UIRestrictions { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -15498,7 +15496,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class UMS_MessageControlRequest
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.MessageControlCommandTypes Command { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.UmsCommandsSelectReq UmsCommandsSelectReq { get; set; }
     }
@@ -15553,7 +15551,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int CDWarehouseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CountryCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int? EventDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object EventName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string EventName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsWriteProtected { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string OwnerName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PointName { get; set; }
@@ -15581,7 +15579,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class User
     {
-        [global::System.Runtime.Serialization.DataMember] public object UserName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string UserName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class UserModuleStatupInfo
@@ -15659,9 +15657,9 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class WarehouseContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public object CloseDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? CloseDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsClosed { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseGroupId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WarehouseTypes WarehouseType { get; set; }
@@ -15736,12 +15734,12 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int WarehouseGroupId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseGroupOperatorId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseGroupOwnerId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object WarehouseGroupOwnerName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string WarehouseGroupOwnerName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class WarehouseGroupGetReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object WarehouseGroupId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int WarehouseGroupId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class WarehouseItems
@@ -15753,8 +15751,8 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string Barcode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Description { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string FullBarcode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object WarehouseId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object WarehouseLocationId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int WarehouseLocationId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class WarehouseLocationContainer
@@ -15964,8 +15962,8 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ImportExportFilterCatalogItem PickingOrderPrimaryFilter { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ImportExportFilterCatalogItem SkuPrimaryFilter { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string WarehouseCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object WarehouseId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object WarehouseName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string WarehouseName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class WebLoginContainer
@@ -15983,13 +15981,14 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class WebProtalMainRoleConfig : global::enolasoapclient.AldedorSvc.SmtpEmployeeConfig
     {
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.Subject> Subjects { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WebProtalMainRoleConfigCompanyItem> Subjects { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class WebProtalMainRoleConfigCompanyItem : global::enolasoapclient.AldedorSvc.Subject
     {
         [global::System.Runtime.Serialization.DataMember] public int CRMAccountId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object SubjectName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int? SubjectId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SubjectName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class WebProtalMainRoleConfigHomePageCatalog
@@ -16003,7 +16002,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class WebRoleContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public object HomeUrl { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string HomeUrl { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WebLoginContainer> Logins { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RoleName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool UseAdmModule { get; set; }
@@ -16019,14 +16018,14 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public decimal Fixing { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsEnabled { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.Item> Items { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Login { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Login { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Lot { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PeerShipmentId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object PriorityTypeName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object QuantityCounted { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object QuantityDocument { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object QuantityLeft { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PriorityTypeName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal QuantityCounted { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal QuantityDocument { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int QuantityLeft { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int Ratio { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal ReverseFixing { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object ShipmentDestinations { get; set; }
@@ -16050,7 +16049,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime BegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WmsDocumentControlCommandTypes Command { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.DeliveryControlBlockContainer DeliveryControlBlockContainer { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object DeliveryControlBlockId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int DeliveryControlBlockId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.DeliveryDocumentContainer DeliveryDocumentContainer { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int DeliveryDocumentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.DeliveryDocumentPriorityChangeReq DeliveryDocumentPriorityChangeReq { get; set; }
@@ -16067,7 +16066,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int MontsBefore { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<int> OrderIds { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.PickingControlBlockContainer PickingControlBlock { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object PickingControlBlockId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int PickingControlBlockId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.PickingDocumentContainer PickingDocumentContainer { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int PickingDocumentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.PickingDocumentItlSelectReq PickingDocumentItlSelectReq { get; set; }
@@ -16077,13 +16076,13 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int PickingOrderId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.PickingOrderHistoryStatusTypes> PickingOrdersStatusList { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.PickingControlBlockScanItemContainer PickingScanLine { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SetPickingDocumentDeadLineRequest SetPickingDocumentDeadLineRequest { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SetPickingOrderDeadLineRequest SetPickingOrderDeadLineRequest { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShippingProtocolExCreateReq ShippingProtocolExCreateReq { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.StockReceiptExCreateReq StockReceiptExCreateReq { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object WarehouseId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class WMS_DocumentControlResponse
@@ -16106,8 +16105,8 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.PickingOrderContainer PickingOrderContainer { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.PickingOrderHistoryContainer> PickingOrderHistoryItems { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.PickingOrderContainer> PickingOrderItems { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object PickingScanItems { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ShippingPackageItems { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.PickingControlBlockScanItemContainer> PickingScanItems { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ShippingPackageContainer> ShippingPackageItems { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShippingProtocolExCreateRes ShippingProtocolExCreateRes { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.StockReceiptExCreateRes StockReceiptExCreateRes { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SubjectBrowserContainer> Subjects { get; set; }
@@ -16124,7 +16123,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.DeliveryOrderDocumentTypeContainer DoType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.PickingDocumentDocumentTypeContainer PdType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.PickingOrderDocumentTypeContainer PoType { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
     }
@@ -16152,7 +16151,7 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WMS_DwConrtolCommandTypes Command { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.LocationsBusyReport LocationsBusyReport { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -16195,7 +16194,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.GroundsForAccrualForFactCreateOrUpdateReq GroundsForAccrualForFactCreateOrUpdateReq { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.GroundsForAccrualForPeriodGetReq GroundsForAccrualForPeriodGetReq { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.GroundsForAccrualLookupSelectReq GroundsForAccrualLookupSelectReq { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WarehouseAccountingPeriodsGetReq WarehouseAccountingPeriodsGetReq { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WarehouseDealGetReq WarehouseDealGetReq { get; set; }
@@ -16289,13 +16288,13 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public decimal Quantity { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool RerunReport { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ReservationsByArticleSelectReq ReservationsByArticleSelectReq { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object TargetDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? TargetDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string TemplateName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.UsersPickingTimeReportReq UsersPickingTimeReportReq { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object WarehouseLocationId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int WarehouseLocationId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WmsTransportUnitTypeContainer WmsTransportUnitType { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -16313,8 +16312,8 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int InventoryComparisonId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.InventoryItemContainer> InventoryItems { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.InventoryLocationItemContainer> InventoryLocationItems { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object InventoryMovementReport { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object InventoryReport { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.InventoryMovementReport InventoryMovementReport { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.InventoryReport InventoryReport { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ProcedureLog Log { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.PickingDocumentsWithItemCountAndQantitiesReportRes PickingDocumentsWithItemCountAndQantitiesReportRes { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ReservationsByArticleSelectRes ReservationsByArticleSelectRes { get; set; }
@@ -16333,10 +16332,10 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WarehouseLocationControlCommandTypes Command { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WarehouseLocationContainer> LocationItems { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WarehouseLocationTypes> LocationTypes { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SearchString { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object WarehouseId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WarehouseLocationByWarehouseContainer> WarehouseLocationByWarehouseItems { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WarehouseValidityListOptionsType WarehouseValidity { get; set; }
     }
@@ -16344,16 +16343,16 @@ namespace enolasoapclient.AldedorSvc
     public partial class WMS_LocationControlResponse
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WarehouseLocationContainer LocationContainer { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object LocationItems { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WarehouseLocationContainer> LocationItems { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Log Log { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object WarehouseLocationByWarehouseItems { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WarehouseLocationByWarehouseContainer> WarehouseLocationByWarehouseItems { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class WMS_ManualReservationControlRequest
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.BackManualReservationReq BackManualReservationReq { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WmsManualReservationControlCommandTypes Command { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SelectManualReservationReq SelectManualReservationReq { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.StartManualReservationReq StartManualReservationReq { get; set; }
@@ -16372,18 +16371,18 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public string ClientKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.NddControlCommandTypes Command { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object NddType { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int NddType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object WarehouseId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class WMS_NddControlResponse
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ProcedureLog Log { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WmsNddItem> NddItems { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object WmsInspectDdItems { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object WmsInspectPdItems { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WmsInspectDdItem> WmsInspectDdItems { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WmsInspectPdItem> WmsInspectPdItems { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class WMS_PaperDocumentControlRequest
@@ -16391,7 +16390,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.TemplateCatalogItem CatalogItem { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WarehousePaperDocumentControlCommandTypes Command { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CreateTransportLabelsFreeFormReq CreateTransportLabelsFreeFormReq { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object DeliveryDocumentId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int DeliveryDocumentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.DeliveryPaperDocumentContainer DeliveryDocumentMetaInfo { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int DeliveryPaperDocumentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public byte[] DocumentContent { get; set; }
@@ -16405,7 +16404,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string PickingListTemplate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int PickingPaperDocumentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool RecreateDocumentIfExsists { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ShippingProtocolTemplate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ShippingProtocolTemplate2 { get; set; }
@@ -16431,11 +16430,11 @@ namespace enolasoapclient.AldedorSvc
     public partial class WMS_PartialDispatchControlRequest
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.PartialDispatchControlCommandTypes Command { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object PartialDispatchProtocolId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int PartialDispatchProtocolId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PartialDispatchProtocolTemplate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object PickingDocumentId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int PickingDocumentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.PartialDispatchProtocolContainer Protocol { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -16451,21 +16450,21 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShippingControlCommandTypes Command { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool CreateEmptyShipment { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object PickingDocumentId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int PickingDocumentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<int> PickingDocumentsIds { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShippingPackageContainer ShippingPackage { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShippingPackageId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object TemplateCatalogItemId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string TemplateCatalogItemId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int TransportUnitId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class WMS_ShippingControlResponse
     {
-        [global::System.Runtime.Serialization.DataMember] public object Documents { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.PickingDocumentContainer> Documents { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ProcedureLog Log { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentContainer Shipment { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ShipmentContainer> Shipments { get; set; }
@@ -16482,10 +16481,10 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ArticleContainer> Articles { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SkuControlCommandTypes Command { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.GetArticleLabelsRequest LabelsRequest { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ArticleContainer SkuContainer { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object WarehouseGroupId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int WarehouseGroupId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class WMS_SkuControlResponse
@@ -16502,7 +16501,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int EmployeeId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool forceFlag { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<int> PickingDocumentsIds { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int TaskPriority { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WmsTaskId { get; set; }
@@ -16517,13 +16516,13 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class WMS_WarehouseControlRequest
     {
-        [global::System.Runtime.Serialization.DataMember] public object AdditionalRoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string AdditionalRoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WarehouseControlCommandTypes Command { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ForRoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.GroundsForAccrualReportCreateReq GroundsForAccrualReportCreateReq { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.AddNew3PLCustomerWizardContainer NewCustomerCreationParameters { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.AddNew3PLWarehouseWizardContainer NewWarehouseCreationParameters { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object RoleKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SessionKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string TemplateUri { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WarehoseConfigTemplate WarehoseConfigTemplate { get; set; }
@@ -16548,7 +16547,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WarehoseConfigTemplate WarehoseConfigTemplate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WarehoseConfigTemplates WarehoseConfigTemplates { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WarehouseGroupContainer WarehouseGroupContainer { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object WarehouseGroupItems { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WarehouseGroupContainer> WarehouseGroupItems { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WarehouseContainer> WarehouseItems { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WmsConfigLoadRes WmsConfigLoadRes { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WMSProcessMonitor WMSProcessMonitor { get; set; }
@@ -16573,7 +16572,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class WmsCommonAccountingPeriodsGetReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object CompanyId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CompanyId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class WmsCommonAccountingPeriodsGetRes
@@ -16925,10 +16924,10 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int ErrorCount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int IconIndex { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsChecked { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object NddType { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ProgressMax { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int NddType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ProgressMax { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ProgressMin { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ProgressPos { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ProgressPos { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ProgressPosPercent { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object Tag { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarningCount { get; set; }
@@ -17050,13 +17049,13 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class WmsReportingNavigator
     {
-        [global::System.Runtime.Serialization.DataMember] public object Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WmsReportingNavigatorItem> Items { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class WmsReportingNavigatorItem
     {
         [global::System.Runtime.Serialization.DataMember] public string InsertCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object ParamsGroup { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ParamsGroupTypes ParamsGroup { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class WmsRoleNavigator
@@ -17080,14 +17079,14 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class WmsShipmentTemplate
     {
-        [global::System.Runtime.Serialization.DataMember] public object TemplateName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string TemplateName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string WarehouseName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class WmsTarifLoadReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object TarifId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int TarifId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class WmsTarifLoadRes
@@ -17097,7 +17096,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class WmsTarifSaveReq
     {
-        [global::System.Runtime.Serialization.DataMember] public object Wmstd { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WmstdBase Wmstd { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class WmsTarifToWarehouseAssignReq
@@ -17166,7 +17165,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.KnownType(typeof(WmstdStoragePerDay))]
     public partial class WmstdBase
     {
-        [global::System.Runtime.Serialization.DataMember] public object WmstdClass { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string WmstdClass { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WmstdId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -17236,14 +17235,14 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class WmsTemplateTarifsEnumRes
     {
-        [global::System.Runtime.Serialization.DataMember] public object Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WmstdBase> Items { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class WmsTransportUnitTypeContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public object AliasName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string AliasName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string TransportUnitTypeId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object WarehouseId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class WmsWarehouseConfig
@@ -17301,7 +17300,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class WmsWarehouseConfigBarcodeScanner
     {
-        [global::System.Runtime.Serialization.DataMember] public object ScannerName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ScannerName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class WmsWarehouseRoleConfig : global::enolasoapclient.AldedorSvc.Mdo
