@@ -454,12 +454,23 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class AccountContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public string AccountAuxCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string AccountCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int AccountId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string AccountName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string AccountType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int AnalyticityId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string AnalyticityName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string BalanceType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ClosePeriodType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CloseUntil { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CompanyAccountingId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasAnalyticity { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool HasSecondaryCurrency { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsInUse { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsSynteticAccount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Note { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string OprType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ParentAccountId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SecondaryCurrencyCode { get; set; }
     }
@@ -514,6 +525,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int CompanyAccountingId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int? CompanyId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime EndDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class Accountings
@@ -953,9 +965,14 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class AnalyticalFeatureContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public int AccountingDimentionId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int Accuracy { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int AnalyticalFeatureId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int AnalyticityId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string AnalyticityName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DimentionName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string FeatureType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string FeatureTypeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -1032,6 +1049,8 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int ArticleId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ArticleName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Barcode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string BarcodeType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Process { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum ArticleBarcodeControlCommandTypes
@@ -1055,11 +1074,14 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int AdrId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string AdrName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ArticleId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string Barcode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ArticleBarcodeContainer> Barcodes { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string BarcodeType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal BWeight { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Barcode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int BarcodeCount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string BarcodeType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ArticleBarcodeContainer> Barcodes { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Code { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CommonName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CommonNameLT { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CompanyAccountingId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ExpieryDurationDays { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int GuaranteePeriod { get; set; }
@@ -1079,13 +1101,19 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string MeasurementUnitId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string MeasurementUnitName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string NameLT { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RowIndex { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ServiceGroupCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShelfDays { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int TemperatureMax { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int? TemperatureMeasurementUnitId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string TemperatureMeasurementUnitName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int TemperatureMin { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Usr1 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Usr2 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Usr3 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Usr4 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Usr5 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Volume { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int VolumeAccuracy { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string VolumeMeasurementUnitId { get; set; }
@@ -1145,12 +1173,19 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ArticleCustomerCodeContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public string Code { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CodeType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomerName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Process { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ArticleDocumentContainer
     {
         [global::System.Runtime.Serialization.DataMember] public int ArticleDocumentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ArticleDocumentTypes DocumentType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int IconIndex { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RegBy { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Title { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string TypeName { get; set; }
     }
@@ -1195,8 +1230,11 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int ArticleGroupItemId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ArticleId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Code { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CommonName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CommonNameLT { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsSubGroup { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string NameLT { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ParentItemId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -1226,14 +1264,39 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public string ArticleCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ArticleId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleMuName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ArticleName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime BegDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal ClosingBalance { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DocumentDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DocumentNumber { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DocumentResume { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime EndDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ExpireDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool HasEU { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool HasExpieryDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool HasLot { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool HasSerials { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsForAllPeriod { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.Item> Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Lot { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal OpeningBalance { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int PackageCount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal PackageQuantity { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PackageTypeName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Quantity { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string QuantityWithSign { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int SerialNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool ShowEuInfo { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool ShowLotExpInfo { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool ShowSerialsInfo { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SupplierOrCustomerName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string TotalDelivered { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string TotalReserved { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string TotalShipped { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? TransactionDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string TransactionTypeIndex { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string TransactionTypeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string WarehouseName { get; set; }
     }
@@ -1268,6 +1331,10 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ArticleSupplierCodeContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public string Code { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CodeType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Process { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SupplierName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ArticleWarehouseLocationContainer
@@ -1409,9 +1476,14 @@ namespace enolasoapclient.AldedorSvc
     public partial class BankStatmentContainer
     {
         [global::System.Runtime.Serialization.DataMember] public int BankAccountId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string BankAccountSummary { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.BankAccountTypes BankAccountType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int BankStatmentId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal ClosingBalance { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CreditTurnOver { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DebitTurnOver { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsClosed { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal OpeningBalance { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime StatmentDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string StatmentNum { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime ValueDate { get; set; }
@@ -1423,6 +1495,14 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class BankStatmentItemContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public decimal Amount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ContragentSummary { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomerName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Description { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DocDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DocNum { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SupplierName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal TotalAmount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.BankStatmentItemTransactionTypes TransactionType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string TransactionTypeName { get; set; }
     }
@@ -1440,7 +1520,10 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class BranchOfficeContainer : global::enolasoapclient.AldedorSvc.SubjectContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public string AddressAddressComment { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string AddressCountryCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string AddressPostCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string AddressSiteName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int HeadId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ParentId { get; set; }
     }
@@ -2246,6 +2329,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class BrirenexModuleContainer
     {
         [global::System.Runtime.Serialization.DataMember] public int BrirenexModuleId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CompanyName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class BrirenexPersonPreference
@@ -2381,12 +2465,21 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CallListItemContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public int CallListItemId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CRMAccountId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CRMActionId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CallListItemId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? CanceledAt { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CanceledByName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ClosedAt { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ClosedByName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CreatedByName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? CreatedForDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.CallListItemDestination> ItemDestinations { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ItemDestinationsText { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? LastRequestDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal OverralRating { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ProcessedAt { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ProcessedByName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ResultIndex { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ResultIndexText { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int SubjectId { get; set; }
@@ -2450,10 +2543,27 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CancellationProtocol
     {
+        [global::System.Runtime.Serialization.DataMember] public string CancelationNotes { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CanceledDocDateToString { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CanceledDocNum { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomerAddress { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomerContact { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomerContactPosition { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomerName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomerTradeId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomerVatId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DocDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DocNum { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime NewDocDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string NewDocDateToString { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string NewDocNum { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int NewDocumentId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SupplierAddress { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SupplierContact { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SupplierContactPosition { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SupplierName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int SupplierTradeId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int SupplierVatId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CashOrBankAccountContainer
@@ -2461,10 +2571,16 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.BankAccountTypes BankAccountType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string BankAccountTypeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CashOrBankAccountId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CashOrBankAccountTransactionContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public string AccountExtendedName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Amount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Note { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? TransactionDate { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum CashOrBankAccountTypes
@@ -2485,6 +2601,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string FolderOu { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.IncomeOt IncomeOt { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ServiceGroupId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ShipmentDestination> ShipmentDestinations { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CdConfigLoadReq
@@ -2512,8 +2629,17 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CDItemDTO
     {
+        [global::System.Runtime.Serialization.DataMember] public string AtaSummary { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomsIconIndex { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomsResume { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Details { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string EtaSummary { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool HasDamage { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ItemId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ItemType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ItemTypeId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SadResume { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CRMAccountStatusTypes Status { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CDItemsForExpeditionGetReq
@@ -2645,7 +2771,22 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CDShipmentDTO
     {
+        [global::System.Runtime.Serialization.DataMember] public string ConsigneeName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ConsignorName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomerName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Description { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Destination { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? LoadingDateF { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal LoadingMeters { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string LpResume { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Quantity { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RegBy { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? UnloadingDateF { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string UpResume { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Volume { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Weight { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CDShipmentsForExtransExpSelectReq
@@ -2690,6 +2831,8 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int CDWarehouseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CDWarehouseTypes CDWarehouseType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CDWarehouseTypeName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Code { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsDeleted { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int OwnerId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string OwnerName { get; set; }
@@ -2826,6 +2969,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string AttendantName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ChatId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsChatCreator { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Process { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ChatContainer
@@ -2854,6 +2998,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string Body { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ChatAttendantContainer> ChatAttendants { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ChatId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Line1 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RegByName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegDate { get; set; }
     }
@@ -3168,10 +3313,16 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.KnownType(typeof(Protocol))]
     public partial class CodProtocol1DTO
     {
+        [global::System.Runtime.Serialization.DataMember] public decimal Amount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CodProtocol1Id { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int? ConformedAt { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ConformedByName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CourierName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DocDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocNum { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CodProtocol1Types ProtocolType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegAt { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RegByName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.CodProtocol1ShipmentDTO> Shipments { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -3181,6 +3332,15 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CodProtocol1ShipmentDTO
     {
+        [global::System.Runtime.Serialization.DataMember] public string Cod2ConfirmedBy { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? Cod2Date { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Cod2Num { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Cod2Terminal { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal CodValue { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ConsigneeName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ConsignorName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomerName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum CodProtocol1Types
@@ -3191,14 +3351,40 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CodProtocol2DTO
     {
+        [global::System.Runtime.Serialization.DataMember] public decimal Amount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CDWarehouseName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CodProtocol2Id { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int? ConformedAt { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ConformedByName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DocDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DocNum { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PayedAt { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.CodProtocol1DTO> Protocols { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegAt { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RegByName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CodProtocol3DTO
     {
+        [global::System.Runtime.Serialization.DataMember] public decimal Amount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Cod2ConfirmedBy { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? Cod2Date { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Cod2Num { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Cod2Terminal { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CodProtocol3Id { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal CodValue { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int? ConformedAt { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ConformedBy { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ConsigneeName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ConsignorName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomerName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DocDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DocNum { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PayedAt { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegAt { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RegBy { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SubjectName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CodRoleConfig
@@ -3210,6 +3396,19 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CodShipmentsReport01Item
     {
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ATA { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ATD { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CdwName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal CodValue { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ConsigneeName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomerName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Quantity { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegAt { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RegBy { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CRMAccountStatusTypes Status { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Volume { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Weight { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CodShipmentsReport01PrepareReq
@@ -3870,6 +4069,8 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int CompanyAccountingId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CompanyId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CompanyName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CompanyReg { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CompanyVat { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CompanyAmount
@@ -3879,15 +4080,27 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CompanyContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public decimal CreditLimit { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CreditLimitViolated { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int DaysOfDeferredPayment { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string EqualPart { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string InfoSource { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string InvoicedObligation { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsDeleted { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsIncluded { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string KeyAccountName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string LegalAddressAddressComment { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string LegalAddressHasParts { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string NormalizedName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SubjectParametersContainer Parameters { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.PromoteToCrmAccountRequest PromoteToCrmAccount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RegNum { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Registration { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RowIndex { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int SubjectId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string UninvoicedObligation { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string VatNum { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CompanyEmployeeRoleTypes
@@ -4024,6 +4237,10 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public int ConfigurationRecordId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Container { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Identifier { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RecordTypeName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SubjectName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     [global::System.Runtime.Serialization.KnownType(typeof(WebApiRoleConfigWms))]
@@ -4047,6 +4264,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class ContactContainer
     {
         [global::System.Runtime.Serialization.DataMember] public string ContactValue { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Process { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int SubjectId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -4098,11 +4316,42 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CostdocContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public decimal BalanceAmount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string BalanceAmountBc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string BalanceAmountSc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string BookedByName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string BookedIcon { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int? BookingDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int? CancelationDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CanceledByName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CostdocId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CreatedByName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime CreationDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CustomerName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DocDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocNum { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int? DueDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string FinalPayedByName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int? FinalPaymentDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsCanceled { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsOverdue { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsPayed { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int? LastPaymentAt { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal NetAmount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int OverdueInDays { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal PayedAmount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PayedAmountBc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PayedAmountSc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int StatementOfAccountId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SupplierName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal TotalAmount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string TotalAmountBc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string TotalAmountSc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string TypeCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string TypeName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Vat { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal VatPercent { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CostdocCreditNoteCreateReq
@@ -4116,12 +4365,15 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CostdocCreditNoteObligationDTO
     {
+        [global::System.Runtime.Serialization.DataMember] public decimal Amount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal AmountDc { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CourseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal CreditedAmountDc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int DealId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal DesiredAmountDc { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ObjectDescription { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ServiceName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -4168,10 +4420,33 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CostdocProformaContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public decimal BalanceAmount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string BalanceAmountBc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string BalanceAmountSc { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CostdocProformaId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CreatedByName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime CreationDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomerName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomerTradeId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DocDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocNum { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int? DueDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsCanceled { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsOverdue { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsPayed { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int? LastPaymentAt { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal NetAmount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int OverdueInDays { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal PayedAmount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PayedAmountBc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PayedAmountSc { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SupplierName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal TotalAmount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string TotalAmountBc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string TotalAmountSc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string TypeCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Vat { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CostdocProformaTypeContainer
@@ -4201,6 +4476,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class CountryContainer
     {
         [global::System.Runtime.Serialization.DataMember] public string Code { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DisplayText { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LongName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LongNameNL { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
@@ -4238,6 +4514,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DateF { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DateT { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DeliveryKey { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsSuspended { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CourierScheduleCustomerRecord
@@ -4294,6 +4571,8 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CourseDdmDriverGetResItem
     {
+        [global::System.Runtime.Serialization.DataMember] public int LoginId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string LoginName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CourseDestination
@@ -4705,10 +4984,22 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CRMAccountBrirenexDetailContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public int CRMAccountId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CountryFromCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CountryToCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int CRMAccountId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Destination { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int MidRequestCount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int MidShipmentsCount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Note { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Process { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CRMAccountBrirenexDetailRelaionsTypes RelationType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RelationTypeName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int SmallRequestCount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int SmallShipmentsCount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int TotalRequestCount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int TotalShipmentsCount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int WholeTrucksCount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int WholeTrucksRequestCount { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum CRMAccountBrirenexDetailRelaionsTypes
@@ -4721,15 +5012,28 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public int AttachmentsCount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string AttachmentsCountText { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int AverageOverDueDays { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CRMAccountId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string IncomeIndex { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsChecked { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string LastContactedAt { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string OverralRating { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PaymentIndex { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PrimaryContact { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Process { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal ResentIncome { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ResentShipmentCount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int? ResponsableEmployeeId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ResponsableEmployeeName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ShipmentCountIndex { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CRMAccountStatusTypes Status { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string StatusName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int SubjectId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SubjectLegalAddressSite { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SubjectName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SubjectReg { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SubjectVat { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SummaryIndex { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CRMAccountContainer
@@ -4795,6 +5099,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int AccountSubjectId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Bc { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Cc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ContactId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ContactPersonName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CRMActionContactType ContactType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string From { get; set; }
@@ -4850,6 +5155,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string ExecutionComments { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool FillAttachmentInfo { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PreparationComments { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int Priority { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RegisteredByEmployeeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegisteredOn { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int? ResponsableEmployeeId { get; set; }
@@ -4958,15 +5264,22 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CRMContactContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public string AddrAddressLine { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CRMAccountId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CRMContactId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Department { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Description { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Email { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Fax { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsChecked { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsPrimary { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Mobile { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string NameSummary { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int PersonId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PersonName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Phone { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Position { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Process { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum CrmDocumentControlCommandTypes
@@ -5066,10 +5379,12 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public bool IsChecked { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.MarketingAccount> MarketingAccounts { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PersonName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CrmManagerKACConfigKAMAccounts
     {
+        [global::System.Runtime.Serialization.DataMember] public string SubjectName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CrmManagerRoleConfig : global::enolasoapclient.AldedorSvc.Mdo
@@ -5165,6 +5480,14 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CrmWeekCallListConfig
     {
+        [global::System.Runtime.Serialization.DataMember] public string LmMultiplier { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int NextCallLockDays { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SearchType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SearchTypeName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ShipmentWeightThreshold1 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ShipmentWeightThreshold2 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SourceItemsSearchType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string VolumeMultiplier { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CrmWeekCallListRoleConfig
@@ -5190,6 +5513,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class CurrencyContainer
     {
         [global::System.Runtime.Serialization.DataMember] public string A3Code { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string NameNL { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -5239,11 +5563,32 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CustomerCrediLimitContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public string AlertState { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string AlertStateName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string AmountInvoicedNonDue { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string AmountInvoicedOverdue { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string AmountNotInvoiced { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal AmountTotal { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal CreditLimit { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal CreditLimitUsagePercent { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CustomerCrediLimitId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomerName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomerRegistration { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int PaymentDelayDays { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CustomerCrediLimitDetailContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public decimal Amount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string AmountPayed { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string AmountTypeName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Balance { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? DealDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DealDescription { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int InvoiceOverdueDays { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? InvoicePayToDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsIncome { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsOverdue { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CustomerInsuranceObligationSelectReq
@@ -5307,6 +5652,9 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string DocumentFormat { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.DocumentCatalogItemTypes DocumentType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsDeleted { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Process { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RegBy { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Title { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -5340,8 +5688,10 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public decimal IncomeBC { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal IncomeSC { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsCanceled { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Note { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal ProfitBC { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal ProfitSC { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int TemplateId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string TemplateName { get; set; }
     }
@@ -5396,18 +5746,29 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class DeliveryControlBlockContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public string ArticleCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleMmu { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CloseDateAsString { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int DeliveryControlBlockId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DurationAsString { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ExpiryDateOnEnter ExpieryDatePolicy { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.DeliveryControlBlockItemContainer> Items { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.LotOnEnter LotPolicy { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal QuantityCounted { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal QuantityDocument { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WarehouseReceivingExtraExpieryPolicyTypes ReceivingExtraExpieryPolicy { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WarehouseReceivingExtraLotPolicyTypes ReceivingExtraLotPolicy { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WarehouseReceivingExtraSkuPolicyTypes ReceivingExtraSkuPolicy { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ReceivingProcedureId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WarehouseReceivingProcessingSchema ReceivingProcessingSchema { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WarehouseReceivingQuantityPolicyTypes ReceivingQuantityPolicy { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RegByLogin { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.DeliveryControlBlockScanItemContainer> ScanItems { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string StatusName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string WarehouseProcessingSchemaName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool WorksWithExpieryDates { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool WorksWithLot { get; set; }
     }
@@ -5425,6 +5786,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string ArticleCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ArticleId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ArticleMmu { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleMmuName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ArticleName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ExpireDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasExpieryDate { get; set; }
@@ -5451,7 +5813,10 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string LocationDescription { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Lot { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int PackageNum { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Process { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal QuantityCounted { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RegByName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Usr1 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Usr2 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseLocationId { get; set; }
@@ -5465,7 +5830,9 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DocumentDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocumentNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WmsDocumentPurposeTypes DocumentPurpose { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DocumentPurposeIconIndex { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocumentTypeCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DocumentTypeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsChecked { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsControlApplicable { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.DeliveryDocumentItemContainer> Items { get; set; }
@@ -5473,7 +5840,10 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WmsDeliveryPriorityTypes Priority { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PriorityTypeAsString { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int PriorityTypeIconIndex { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Process { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WarehouseReceivingProcessingSchema ReceivingProcessingSchema { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RegByName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int RowCount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.DeliveryDocumentHistoryStatusTypes Status { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string StatusName { get; set; }
@@ -5504,9 +5874,13 @@ namespace enolasoapclient.AldedorSvc
     public partial class DeliveryDocumentDocumentTypeContainer
     {
         [global::System.Runtime.Serialization.DataMember] public string Code { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DeleteCommand { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WmsDocumentPurposeTypes DocumentPurpose { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocumentPurposeName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string EditCommand { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsControlApplicable { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsSystem { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool MustHavePrice { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -5588,10 +5962,14 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public bool ArticleHtc { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ArticleId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ArticleMuId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleMuName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ArticleSd { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal ArticleTMax { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal ArticleTMin { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ExpireDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool HasExpieryDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool HasLot { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsExtraLine { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int LineNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LineUsr1 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LineUsr2 { get; set; }
@@ -5599,6 +5977,8 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string LocationString { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Lot { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal QuantityDocument { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int QuantityLeft { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int QuantityReceived { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal UnitPrice { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -5628,6 +6008,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class DeliveryOrderContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CustomerName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int DeliveryOrderId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool DoArticleRegistration { get; set; }
@@ -5637,16 +6018,24 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string DocumentTypeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.DeliveryOrderItemContainer> Items { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool MustAutoNumber { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal NetAmount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WmsDeliveryPriorityTypes Priority { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Process { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RegByName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int RowCount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.DeliveryOrderHistoryStatusTypes Status { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string StatusName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SupplierName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool SuppressStatisticsUpdate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal TotalAmount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Usr1 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Usr2 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Usr3 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Usr4 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Usr5 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal VatAmount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal VatPercent { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -5670,7 +6059,12 @@ namespace enolasoapclient.AldedorSvc
     public partial class DeliveryOrderDocumentTypeContainer
     {
         [global::System.Runtime.Serialization.DataMember] public string Code { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DeleteCommand { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DeliveryDocumentTypeCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DeliveryDocumentTypeName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string EditCommand { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsSystem { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool MustHavePrice { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -5756,7 +6150,12 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int ArticleSd { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal ArticleTMax { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal ArticleTMin { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ExpieryDurationDays { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ExpireDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool HasEU { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool HasExpieryDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool HasLot { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool HasSerials { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasTemperatureConditions { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int LineNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LineUsr1 { get; set; }
@@ -5764,9 +6163,12 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string LineUsr3 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Lot { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Process { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime ProductionDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal QuantityDocument { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int QuantityLeft { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int QuantityReceived { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int SerialNumber { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal TotalNetPrice { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal UnitPrice { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -5787,6 +6189,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int? DelDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int DeliveryDocumentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int DeliveryPaperDocumentId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ImageIndex { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string OriginalFileExtention { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string OriginalFileName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.DeliveryPaperDocumentTypes PaperDocumentType { get; set; }
@@ -5830,7 +6233,9 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class Destinatios2FinCenterDTO
     {
+        [global::System.Runtime.Serialization.DataMember] public string Destination { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int Destinatios2FinCenterId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string FinanceCenterName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class Destinatios2FinCenterSetReq
@@ -6061,11 +6466,29 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class DocumentDueDateDetailDTO
     {
+        [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal DocAmountEUR { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal DocBalanceEUR { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DocDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DocNum { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal DocPayedEUR { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int DueDays { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal PaidAmount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal TotalAmount { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class DocumentDueDateSummaryDTO
     {
+        [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CustomerId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomerName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal DocAmountEUR { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal DocBalanceEUR { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal DocPayedEUR { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DueDaysInterval { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal PaidAmount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SupplierName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal TotalAmount { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class DocumentsByUserReportReq
@@ -6231,6 +6654,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string CreatedByLoginId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CreatedBySystemId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CustomerName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomerShipmentRef { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Description { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string EnolaCustomerId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int EnolaShipmentId { get; set; }
@@ -6241,6 +6665,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string IncotermsPlace { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string InvoiceCurrencyCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal InvoiceValue { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsFragile { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal LoadingMeters { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LpAddress { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LpContacts { get; set; }
@@ -6250,6 +6675,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string LpName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LpPostCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LpSiteName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string MustBeOnGround { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PeerConsigneeCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PeerConsignorCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PeerCustomerCode { get; set; }
@@ -6262,6 +6688,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public decimal Quantity { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string QuantityMu { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Stackable { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int TripId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string UpAddress { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string UpContacts { get; set; }
@@ -6277,6 +6704,10 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class EDIShipmentFeedback
     {
+        [global::System.Runtime.Serialization.DataMember] public string DelayIndex { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string FulfilledAt { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string StatusCodeName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string StatusComment { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class EDIShipmentSelectionFilterItem
@@ -6294,21 +6725,24 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? CanceledAt { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CanceledByLoginId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CanceledBySystemId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CarrierName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? CreatedAt { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CreatedByLoginId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CreatedBySystemId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DelayIndex { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ETA { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ETD { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string HiredFromName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PeerId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Process { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ProcessedAt { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ProcessedByLoginId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ProcessedBySystemId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? RTD { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Receiver { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ReceiverTripReference { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RegPlate1 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RegPlate2 { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? RTD { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Sender { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SenderTripReference { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int TripId { get; set; }
@@ -6318,10 +6752,31 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class EDITu
     {
+        [global::System.Runtime.Serialization.DataMember] public string Barcode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int InnerPackageNumber { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string InnerPackageType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string UnitHeight { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string UnitLength { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string UnitType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal UnitVolume { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal UnitWeight { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string UnitWidth { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class EDITug
     {
+        [global::System.Runtime.Serialization.DataMember] public int InnerPackageNumber { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string InnerPackageType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int PackageNumber { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PackageType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal TotalLm { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal TotalVolume { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal TotalWeight { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string UnitHeight { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string UnitLength { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal UnitVolume { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal UnitWeight { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string UnitWidth { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class EEA_CpControlRequest
@@ -6342,6 +6797,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class EmailatorConfigurationGroup
     {
+        [global::System.Runtime.Serialization.DataMember] public string GroupName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.EmailatorMailsByRoleItem> Items { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -6355,6 +6811,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class EmailatorMailsByRoleItem
     {
         [global::System.Runtime.Serialization.DataMember] public string Department { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Description { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Email { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -6367,9 +6824,10 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public string Bc { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Body { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string Cc { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CRMStatus { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CRMStatusName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Cc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Email { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int EmailMessageId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.EmailMessageTypes EmailType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string From { get; set; }
@@ -6382,6 +6840,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string ReviewedBy { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ReviewedByName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ReviewedOn { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Size { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Subject { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string To { get; set; }
     }
@@ -6389,6 +6848,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class EmailMessageAttachment
     {
         [global::System.Runtime.Serialization.DataMember] public int Id { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class EmailMessages
@@ -6456,6 +6916,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class EnbeScriptLibraryItem
     {
         [global::System.Runtime.Serialization.DataMember] public bool IsCategory { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.EnbeScriptMetadata> Scripts { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string TypeDescriptor { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int TypeDescriptorId { get; set; }
@@ -6765,17 +7226,31 @@ namespace enolasoapclient.AldedorSvc
     public partial class ExternalInventoryItemContainer
     {
         [global::System.Runtime.Serialization.DataMember] public string ArticleCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleMuName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int Difference { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ExpireDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal ExternalQuantity { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal InternalQuantity { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Lot { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string MissingExternal { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string MissingInternal { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ExternalNoteContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public string CreatedByName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CustomerName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Description { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DocDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocNum { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ExternalNoteId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ExternalSystemDocumentType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsCanceled { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsPayed { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SupplierName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal TotalAmount { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ExternalNoteNCCheckReq
@@ -6814,17 +7289,23 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ExternalTransportDTO
     {
+        [global::System.Runtime.Serialization.DataMember] public int CDWarehouseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int? CarrierId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CarrierName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int CDWarehouseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CdWarehouseName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime CmCaCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CmDate CmDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CmId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CmNumber { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ContainerId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool DenyCdProcessing { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Driver1Contacts { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Driver1Name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ETA1 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ExternalTransportId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ForwarderId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ForwarderName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string MWB { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RegPlate1 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RegPlate2 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ExternalTransportCdTypes TransportCdType { get; set; }
@@ -6899,9 +7380,22 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ExternalTransportShipmentDTO
     {
+        [global::System.Runtime.Serialization.DataMember] public bool AllowCdProcessing { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal BWeight { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ConsigneeName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ConsignorName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomerName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomsIconIndex { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomsResume { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Description { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ExternalTransportShipmentLinkId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsCdShipment { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Quantity { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SadResume { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string TransportUnitTypeId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string UnitType { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ExternalTransportShipmentRemoveReq
@@ -6935,6 +7429,8 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ExternalTransportTypesResolver
     {
+        [global::System.Runtime.Serialization.DataMember] public string Code { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ExternalTransportTypesResolverSelectRes
@@ -7043,8 +7539,27 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class FdDwDTO
     {
+        [global::System.Runtime.Serialization.DataMember] public decimal AmountDc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string AmountWithSign { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string BalanceDc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string BalanceWithSign { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DimCustomerName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DimSupplierName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int? DueDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string FdClass { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime FdDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string FdNum { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.FdDocumentTypes FdType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int NativeId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int OverdueInDays { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PayedDc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PayedWithSign { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime PaymentDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string TotalDc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string TotalWithSign { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string VatDc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string VatWithSign { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class FdPaymentInfo
@@ -7060,6 +7575,8 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class FileLookupItem
     {
+        [global::System.Runtime.Serialization.DataMember] public string Code { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Hint { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string StringCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Text { get; set; }
     }
@@ -7596,13 +8113,22 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public int AccountingPeriodId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string AccrualClassName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Amount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ArticleName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CancelByName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? CancelDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CollectionSchemeCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CollectionSchemeName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int? EventDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string GroundsForAccrualClassId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int GroundsForAccrualId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Note { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RegByName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CRMAccountStatusTypes Status { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string StatusIndex { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ValuationNotes { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ValuationTraceLog { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string WmstdClass { get; set; }
@@ -7667,10 +8193,15 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class GroupItemContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public string AddedAt { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string AddedByName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CommentOnAddition { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CommentOnRemoval { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int GroupId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int GroupItemId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ItemContext ItemContext { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RemovedAt { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RemovedByName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int SubjectId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SubjectName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SubjectRegistration { get; set; }
@@ -7687,6 +8218,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class HomePage
     {
+        [global::System.Runtime.Serialization.DataMember] public string HomePageName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string HomePageUrl { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RoleTemplateKey { get; set; }
     }
@@ -8592,6 +9124,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class ImportExportFilter
     {
         [global::System.Runtime.Serialization.DataMember] public int ClientId1 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ContentType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ImportExportFilterClasses FilterClass { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ImportExportFilterTypes FilterType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ImportExportFilterLookup> Lookups { get; set; }
@@ -8644,8 +9177,11 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ImportExportFilterLookup
     {
+        [global::System.Runtime.Serialization.DataMember] public string Description { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ImportExportFilterLookupItem> Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Key { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime Value { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ImportExportFilterLookupItem
@@ -8819,12 +9355,26 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string ArticleIndex { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ArticleMmuName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ArticleName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ExpiryDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasEU { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasExpieryDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasLot { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasSerials { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasTemperatureConditions { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int InventoryItemId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string LocationTitle { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Lot { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Process { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string QuantityFree { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string QuantityInReceiving { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string QuantityInStock { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string QuantityReserved { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Usr1 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Usr2 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Usr3 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Usr4 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Usr5 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string WarehouseName { get; set; }
     }
     public partial class InventoryItems : global::System.Collections.Generic.List<object>
     {
@@ -8857,32 +9407,75 @@ namespace enolasoapclient.AldedorSvc
     public partial class InventoryLocationItemContainer
     {
         [global::System.Runtime.Serialization.DataMember] public string ArticleCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleMmuName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ExpiryDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool HasExpieryDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool HasLot { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int InventoryLocationItemId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LocationDescription { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string LocationTitle { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Lot { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int PackageCount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal PackageQuantity { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PackageTypeAlias { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Quantity { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string QuantityFree { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string QuantityInStock { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string QuantityReserved { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class InventoryMovementReport
     {
+        [global::System.Runtime.Serialization.DataMember] public string ArticleCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleMmuName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime BegDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal ClosingBalance { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Credit { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Debit { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime EndDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsForToday { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal OpeningBalance { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool ShowEuInfo { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool ShowItemsWithZeroInventory { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool ShowLotExpInfo { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string WarehouseName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class InventoryReport
     {
+        [global::System.Runtime.Serialization.DataMember] public string ArticleCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleMmuName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ExpiryDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsForToday { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Lot { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string QuantityFree { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string QuantityInStock { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string QuantityReserved { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool ShowEuInfo { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool ShowItemsWithZeroInventory { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool ShowLotExpInfo { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime TillDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Usr1 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Usr2 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Usr3 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Usr4 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Usr5 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string WarehouseName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class InventoryTransactionLocationItemContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public string ArticleCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ExpireDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string LocationName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Lot { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Quantity { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum InventoryTransactionTypes
@@ -8915,6 +9508,9 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class InvoiceContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public decimal BalanceAmount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string BalanceAmountBc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string BalanceAmountSc { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string BookedBy { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string BookedByName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int? BookingDate { get; set; }
@@ -8924,8 +9520,10 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string CreatedBy { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CreatedByName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime CreationDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CustomerId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CustomerName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomerTradeId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DocDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocNum { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.DocumentBody DocumentBody { get; set; }
@@ -8937,8 +9535,19 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public bool IsCanceled { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsCreditNote { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsOverdue { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsPayed { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int? LastPaymentAt { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal NetAmount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int OverdueInDays { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal PayedAmount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PayedAmountBc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PayedAmountSc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int StatementOfAccountId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal TotalAmount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string TotalAmountBc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string TotalAmountSc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string TypeCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Vat { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class InvoiceCreateHardCopyTypeReq
@@ -8987,6 +9596,13 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class InvoiceCreditNoteObligationDTO
     {
+        [global::System.Runtime.Serialization.DataMember] public decimal Amount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal AmountDc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal CreditedAmountDc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal DesiredAmountDc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ObjectDescription { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ServiceName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class InvoiceCreditNotePrepareReq
@@ -9006,6 +9622,12 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class InvoiceCreditNotePrevCreditNoteDTO
     {
+        [global::System.Runtime.Serialization.DataMember] public decimal Amount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DocDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DocNum { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DocTypeCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Total { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Vat { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class InvoiceCreditNoteRecreateReq
@@ -9074,6 +9696,8 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class InvoiceItemContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public decimal NetAmount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Text { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class InvoiceNCCheckReq
@@ -9084,18 +9708,32 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class InvoiceOverdueAlert
     {
+        [global::System.Runtime.Serialization.DataMember] public string CompanyName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ExceptionAbr { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ExceptionType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool InvoiceAbandoned { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal InvoiceAmount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal InvoiceBalance { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string InvoiceCanceledAbandonedText { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int InvoiceCustomerId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string InvoiceCustomerName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string InvoiceCustomerVat { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime InvoiceDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? InvoiceFinalPaymentDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int InvoiceId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string InvoiceNumber { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? InvoiceOvedueDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int InvoiceOvedueDays { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int InvoiceOverdueAlertId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string InvoicePayed { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string InvoiceTypeName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? LastNotificationDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LastNotificationStatus { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LastNotificationStatusName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime NextNotificationDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string NextNotificationType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string NextNotificationTypeName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Process { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class InvoiceOverdueAlertBrowserPersonalConfig : global::enolasoapclient.AldedorSvc.MdoPersonal
@@ -9113,8 +9751,11 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class InvoiceOverdueAlertHistory
     {
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? AlertDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string AlertStatus { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string AlertStatusName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string AlertStatusNote { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string AlertSubscriber { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class InvoiceRecreateReq
@@ -9175,6 +9816,7 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public string Abbr { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Code { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CodeAndDescription { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Description { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ForbiddenCurrencyCode { get; set; }
@@ -9283,6 +9925,13 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class LeaseAgreementPaymentPlanItem
     {
+        [global::System.Runtime.Serialization.DataMember] public string DateOfPayment { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string InterestPayment { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal LeaseAmount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal PrincipalAmount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PrincipalPayment { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal ResidualPrincipalAmount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int SeqNumber { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class LeasingExtendedProperties
@@ -9323,11 +9972,14 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string Brand { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CompanyId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CompanyName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ContractDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ContractNum { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CustomerProfitCenterId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CustomerProfitCenterName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Description { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int InventoryId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int? LastPaymentAt { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.LeasingObjectTypes LeasingObjectType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LeasingObjectTypeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int LeasingOrLoanId { get; set; }
@@ -9335,7 +9987,12 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int LessorId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int LlParentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Model { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string NextPaymentAt { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PayedInterest { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PayedPrincipal { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Registration { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string TotalInterest { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal TotalPrincipal { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum LeasingOrLoanTypes
@@ -9422,6 +10079,8 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class LocationsBusyReportItem
     {
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? Date { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string LocationsBusy { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class LockInfo : global::enolasoapclient.AldedorSvc.SbpSubjectLockInfo
@@ -9487,17 +10146,39 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class LogL1
     {
+        [global::System.Runtime.Serialization.DataMember] public int ActivityCount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Authority { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime BegDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Context { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.TimeSpan Duration { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime EndDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ErrorCount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ExitCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int L1Id { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int WarningCount { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class LogL2
     {
+        [global::System.Runtime.Serialization.DataMember] public int ActivityCount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime BegDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.TimeSpan Duration { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime EndDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ErrorCount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ExitCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int L2Id { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ModuleName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int WarningCount { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class LogL3
     {
+        [global::System.Runtime.Serialization.DataMember] public string ECode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string EExtendedMessage { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string EMessage { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string EType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int RedCommandId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegDate { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class LotAndExpiryDateLabel
@@ -9613,6 +10294,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class MarketingAccount
     {
         [global::System.Runtime.Serialization.DataMember] public int CRMAccountId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SubjectName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     [global::System.Runtime.Serialization.KnownType(typeof(AccountingManagerConfig))]
@@ -9715,6 +10397,9 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class MeasurementUnitContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public string Code { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DeleteCommand { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string EditCommand { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string MeasurementUnitId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
     }
@@ -9739,7 +10424,11 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class MeasurementUnitGroupContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public string Code { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DeleteCommand { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string EditCommand { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string MeasurementUnitGroupId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string MeasurementUnitId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -10011,13 +10700,22 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.KnownType(typeof(WhereItem))]
     public partial class NDocDTO
     {
+        public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WhereItem> Where(global::System.Delegate p0) {  return default; }
+        [global::System.Runtime.Serialization.DataMember] public string AssosiatedOnly { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Barcode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.NDocDTO> Childs { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.Connector> Connectors { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DelByName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int? DelDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DelReasonName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Description { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool ForInternalUse { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasImage { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int IconIndex { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string NDocFormat { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string NDocFormatName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int NDocId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string NDocOriginName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.NDocTypes NDocType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string NDocTypeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.NDocDTOOptions Options { get; set; }
@@ -10025,7 +10723,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Title { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int Version { get; set; }
-        public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WhereItem> Where(global::System.Delegate p0) {  return default; }
+        [global::System.Runtime.Serialization.DataMember] public string VersionAsString { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class NDocDTOOptions
@@ -10068,6 +10766,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class NDocTemplate
     {
         [global::System.Runtime.Serialization.DataMember] public int Id { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum NDocTypes
@@ -10433,8 +11132,21 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class NE_CourseDTO
     {
+        [global::System.Runtime.Serialization.DataMember] public bool AdrRequired { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CarrierName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CarrierNameSummary { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CourseDestinations { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CourseId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CourseStatusName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Driver1LoginName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string MasterDestination { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal OcupiedLoadingMeters { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal OcupiedVolume { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal OcupiedWeight { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PartnersRef { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RegByName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RegPlateSummaryEx { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RoadVehicleTypeName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -10510,16 +11222,19 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<int> AllowedFinanceCentersIds { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CompanyId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CostOt CostOt { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int DefaultFinanceCenterId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DefCurrencyCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int DefaultFinanceCenterId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.EDIProfile> EDIProfiles { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string FolderOu { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.IncomeOt IncomeOt { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LineCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LineName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SelectorText { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SelectorsInfoItem> SelectorsInfo { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ServiceGroupId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ShipmentDestination> ShipmentTemplates { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Tag1 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool WorskWithRoundTripCourses { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -10594,13 +11309,38 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class NE_Shipment02DTO
     {
+        [global::System.Runtime.Serialization.DataMember] public int ChangeCount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal CodValue { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CourseLinkId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string customer_name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomsIconIndex { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomsResume { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool HasDocumentsToReturn { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool HasPackingToReturn { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsAdr { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsChecked { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public decimal lm { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string LpMemo { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool NeedsCustomsClearance { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object OrderInCourse { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string UpMemo { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string consignee_name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string consignor_name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string customer_name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string description { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string destination { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string leg_summary { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal lm { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string lp_date { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string lp_date2 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string lp_resume { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string quantity { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string reg_at { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string reg_by { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int shipment_id { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int shipment_route_leg_id { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string status_code { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string up_date { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string up_date2 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string up_resume { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal volume { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal weight { get; set; }
     }
@@ -10609,16 +11349,59 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public bool AirSeaFlag1 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool AirSeaFlag2 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string AirportOfArrival { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string AirportOfDeparture { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string HAWB { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? LatestAcceptanceTime { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string MAWB { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string consignee_name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string consignor_name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string customer_name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string description { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string destination { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal lm { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string lp_date { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string lp_resume { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string quantity { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string reg_at { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string reg_by { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int shipment_id { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string status_code { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string up_date { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string up_resume { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal volume { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal weight { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class NE_Shipment04DTO
     {
         [global::System.Runtime.Serialization.DataMember] public bool AirSeaFlag1 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool AirSeaFlag2 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ContainerAgent { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ContainerLine { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ContainerNumber { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ContainerType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string HBL { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string MBL { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string POD { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string POL { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string consignee_name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string consignor_name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string customer_name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string description { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string destination { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal lm { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string lp_date { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string lp_resume { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string quantity { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string reg_at { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string reg_by { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int shipment_id { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string status_code { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string up_date { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string up_resume { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal volume { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal weight { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class NE_ShipmentLegAdviseReq
@@ -10927,6 +11710,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string CustomerProfitCenterName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int DealId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal DocumentAmount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DocumentFixing { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ExternalTransportId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string FdDt { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int FdId { get; set; }
@@ -10981,6 +11765,16 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ObligationCourseDTO
     {
+        [global::System.Runtime.Serialization.DataMember] public string AmountWithSign { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ConnectedTo { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomerFullName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string FdSummary { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ObligationType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ObligationTypeIconIndex { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SAmountWithSign { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SupplierFullName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum ObligationDestinationTypes
@@ -11063,6 +11857,13 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class OtherObligation
     {
+        [global::System.Runtime.Serialization.DataMember] public decimal Amount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal BookingAmount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsSelected { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SpecialConditions { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal StatisticalAmount { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class OwnersReports01SelectReq
@@ -11117,10 +11918,17 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class PartialDispatchProtocolContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public string ArticleCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CreatedBy { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.PartialDispatchProtocolItemContainer> Items { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int PartialDispatchProtocolId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int PickingPaperDocumentId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Process { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime ProtocolDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Quantity { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ReceivedBy { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal RemainingQuantity { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.PartialDispatchProtocolStatusTypes Status { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string StatusName { get; set; }
     }
@@ -11300,8 +12108,15 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class PickingControlBlockAnnouncedItemContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public string ArticleCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int? ArticleId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleMmuName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ExpireDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool HasExpieryDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool HasLot { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsCounted { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsOvercounted { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LocationString { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Lot { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int PickingControlBlockAnnouncedItemId { get; set; }
@@ -11329,7 +12144,10 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class PickingControlBlockItemContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public string ArticleCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ArticleId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleMmuName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasExpieryDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasLot { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsCounted { get; set; }
@@ -11344,20 +12162,31 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string ArticleCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ArticleId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ExpireDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string LocationDescription { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool LocationInaccuracy { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string LocationString { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Lot { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PackageId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int PickingControlBlockAnnouncedItemId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int PickingControlBlockId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal QuantityCounted { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RegByName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegDate { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class PickingDocumentContainer
     {
         [global::System.Runtime.Serialization.DataMember] public string AdjustmentReason { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleDescription { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleMuName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CustomerName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DR1 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DR2 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? DeadlineDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DeliveryAddress { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DeliveryContactEmail { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DeliveryContactPerson { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DeliveryContactPhone { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DeliveryCountryCode { get; set; }
@@ -11369,20 +12198,29 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DocumentDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocumentNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WmsDocumentPurposeTypes DocumentPurpose { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DocumentPurposeIconIndex { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocumentTypeCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string DR1 { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string DR2 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DocumentTypeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasCod { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool HasCr { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasShipping { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsChecked { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.PickingDocumentItemContainer> Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int LineNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool MustAutoNumber { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal NetAmount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool PartiallyDispatched { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int PickingDocumentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WarehousePickingProcessingSchema PickingProcessingSchema { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WmsPickingPriorityTypes PriorityType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PriorityTypeAsString { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int PriorityTypeIconIndex { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Process { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal QuantityDocument { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string QuantityPicked { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string QuantityReserved { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RegByName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WmsPickingDocumentReservationSchemaTypes ReservationSchema { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int RowCount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool SaveHeadOnly { get; set; }
@@ -11393,8 +12231,17 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string StatusName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SupplierName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool SuppressStatisticsUpdate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string TaskQueueName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal TotalAmount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int TransferWarehouseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string TransferWarehouseName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Usr1 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Usr2 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Usr3 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Usr4 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Usr5 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal VatAmount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal VatPercent { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Volume { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Weight { get; set; }
@@ -11420,9 +12267,13 @@ namespace enolasoapclient.AldedorSvc
     public partial class PickingDocumentDocumentTypeContainer
     {
         [global::System.Runtime.Serialization.DataMember] public string Code { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DeleteCommand { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WmsDocumentPurposeTypes DocumentPurpose { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocumentPurposeName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string EditCommand { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsControlApplicable { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsSystem { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool MustHavePrice { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -11534,18 +12385,34 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public bool ArticleHtc { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ArticleId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ArticleMuId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleMuName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ArticleSd { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal ArticleTMax { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal ArticleTMin { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ExpireDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool HasExpieryDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool HasLot { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int LineNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LineUsr1 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LineUsr2 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LineUsr3 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string LocationString { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Lot { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int PackageCount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal PackageQuantity { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Process { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Q1 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Q2 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string QuantityDispatched { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal QuantityDocument { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string QuantityInReceiving { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string QuantityInStock { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string QuantityPicked { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string QuantityReserved { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int SerialNumber { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal TotalNetPrice { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal UnitPrice { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int WarehouseLocationId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class PickingDocumentItlSelectReq
@@ -11587,8 +12454,13 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public bool CanBeActivated { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool CanBeCanceled { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CustomerName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DR1 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DR2 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? DeadlineDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DeliveryAddress { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DeliveryContactEmail { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DeliveryContactPerson { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DeliveryContactPhone { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DeliveryCountryCode { get; set; }
@@ -11600,23 +12472,38 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DocumentDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocumentNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WmsOrderPurposeTypes DocumentPurpose { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DocumentPurposeIconIndex { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocumentTypeCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string DR1 { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string DR2 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DocumentTypeName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool HasCod { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasShipping { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.PickingOrderItemContainer> Items { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool MustAutoNumber { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal NetAmount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int PickingOrderId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WmsPickingPriorityTypes PriorityType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PriorityTypeAsString { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int PriorityTypeIconIndex { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Process { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RegByName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int RowCount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ShippingTemplate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ShippingTemplateName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.PickingOrderHistoryStatusTypes Status { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string StatusName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SupplierName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool SuppressStatisticsUpdate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal TotalAmount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int TransferWarehouseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string TransferWarehouseName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Usr1 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Usr2 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Usr3 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Usr4 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Usr5 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal VatAmount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal VatPercent { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -11638,8 +12525,13 @@ namespace enolasoapclient.AldedorSvc
     public partial class PickingOrderDocumentTypeContainer
     {
         [global::System.Runtime.Serialization.DataMember] public string Code { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DeleteCommand { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string EditCommand { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsSystem { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool MustHavePrice { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PickingDocumentTypeCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PickingDocumentTypeName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class PickingOrderFlatItemContainer
@@ -11689,6 +12581,9 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class PickingOrderHistoryContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public string DurationAsString { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RegByLogin { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.PickingOrderHistoryStatusTypes Status { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string StatusName { get; set; }
     }
@@ -11736,17 +12631,28 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public bool ArticleHtc { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ArticleId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ArticleMuId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleMuName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ArticleSd { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal ArticleTMax { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal ArticleTMin { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ExpireDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool HasExpieryDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool HasLot { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int LineNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LineUsr1 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LineUsr2 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LineUsr3 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Lot { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Process { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Q1 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Q2 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal QuantityDocument { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string QuantityForReceiving { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string QuantityInStock { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int QuantityLeft { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string QuantityProcessed { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int SerialNumber { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal TotalNetPrice { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal UnitPrice { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -11762,6 +12668,7 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.PickingPaperDocumentContainer> Childs { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int? DelDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ImageIndex { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsOrderDocument { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string OriginalFileExtention { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.PickingPaperDocumentTypes PaperDocumentType { get; set; }
@@ -11853,6 +12760,12 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class PrevCreditNote
     {
+        [global::System.Runtime.Serialization.DataMember] public decimal Amount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DocDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DocNum { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DocTypeCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Total { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Vat { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class PrintServerConfiguration
@@ -11888,13 +12801,19 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ProcedureLogContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public int ActivityCount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime BegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ClientKey { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CurIteration { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.TimeSpan Duration { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? EndDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ErrorCount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int IconIndex { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int MaxIterations { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ProcedureLogId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ProcedureName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RequestData { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarningCount { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -11903,11 +12822,16 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int EventCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string EventMessage { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.EventTypes EventType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string EventTypeCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegDate { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ProcedureStepLogContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public string EventCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string EventMessage { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.EventTypes EventType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegDate { get; set; }
     }
     public partial class ProcessIndexParts : global::System.Collections.Generic.List<object>
     {
@@ -11918,14 +12842,38 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ProformaContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public decimal BalanceAmount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string BalanceAmountBc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string BalanceAmountSc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CreatedByName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime CreationDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CustomerName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomerTradeId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DocDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocNum { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int? DueDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsCanceled { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsOverdue { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsPayed { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int? LastPaymentAt { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal NetAmount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int OverdueInDays { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal PayedAmount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PayedAmountBc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PayedAmountSc { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ProformaId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal TotalAmount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string TotalAmountBc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string TotalAmountSc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string TypeCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Vat { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ProformaItemContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public decimal NetAmount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Text { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum ProformaTypeClassTypes
@@ -11938,6 +12886,7 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public string Abbr { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Code { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CodeAndDescription { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Description { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ForbiddenCurrencyCode { get; set; }
@@ -12009,14 +12958,26 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class RedAlertSubscriptionSsts
     {
+        [global::System.Runtime.Serialization.DataMember] public string Address { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Channel { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.AccountControlCommandTypes Command { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class RedAlertSubscriptionWms
     {
+        [global::System.Runtime.Serialization.DataMember] public string Address { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Channel { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.AccountControlCommandTypes Command { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class RedCommand
     {
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.AccountControlCommandTypes Command { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ExecDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Issuer { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int RedCommandId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegDate { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class RedConfig
@@ -12201,13 +13162,16 @@ namespace enolasoapclient.AldedorSvc
     public partial class RoadCourseContainer : global::enolasoapclient.AldedorSvc.ShipmentContainer
     {
         [global::System.Runtime.Serialization.DataMember] public string AdditionalConditions { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool AdrRequired { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int? ArchivedAt { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool CanConnectWithDrivers { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Caption { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Caption2 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Caption3 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Caption4 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CarrierContactEmail { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CarrierContactPerson { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CarrierContactPhone { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CarrierContacts { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CarrierId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CarrierName { get; set; }
@@ -12226,6 +13190,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string Driver2Contacts { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Driver2Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasGps { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string HireType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HiredAll { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime HiredBegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime HiredEndDate { get; set; }
@@ -12241,13 +13206,17 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public decimal OcupiedOveralVolume { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal OcupiedVolume { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal OcupiedWeight { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PartnersRef { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PaymentConditionCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? PaymentDueDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RegBy { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RegByName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RegPlate1 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RegPlate2 { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int RegPlatesNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RegPlateSummaryEx { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int RegPlatesNumber { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int RoadVehicleTypeId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RoadVehicleTypeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WeekNumber { get; set; }
     }
@@ -12428,27 +13397,30 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.KnownType(typeof(RoadCourseLupShipmentLinkContainer))]
     public partial class RoadCourseLupContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public string AddressComment { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ATA { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string AtaSummary { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ATD { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string AddressComment { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string AtaSummary { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string AtdSummary { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CDWarehouseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CDWarehouseName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CDWarehouseTypes CDWarehouseType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CountryCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomerName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ETA1 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ETA2 { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string EtaSummary { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ETD1 ETD1 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ETD2 ETD2 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string EtaSummary { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string EtdSummary { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string EventSummary { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LupIndex { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int LupOrder { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string LupTypeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PointName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PostCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int RoadCourseLupId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.RoadCourseLupShipmentLinkContainer> ShipmentLinks { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SiteName { get; set; }
     }
@@ -12469,7 +13441,24 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class RoadCourseManagerDTO
     {
+        [global::System.Runtime.Serialization.DataMember] public string CarrierName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CourseId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal HiredLoadingMeters { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal HiredVolume { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal HiredWeight { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ImEx { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string MasterDestination { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal OcupiedLoadingMeters { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string OcupiedLoadingMetersPercentage { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal OcupiedVolume { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string OcupiedVolumePercentage { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal OcupiedWeight { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string OcupiedWeightPercentage { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PartnersRef { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RegPlate1 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RegPlate2 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoadVehicleTypeName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class RoadCourseObligationsIncomeSuppliersGetReq
@@ -12565,6 +13554,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class RoadVehicleTypeContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public int CargoCompartmentsNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal LoadingMeters { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int RoadVehicleTypeId { get; set; }
@@ -12581,6 +13571,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int RoleId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.RoleTypes RoleType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string TagsAsString { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum RoleControlActions
@@ -12694,6 +13685,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string LupCountryCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LupPostCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LupSiteName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegAt { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int RoutePointLibItemId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -12716,9 +13708,18 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class SadShipmentDTO
     {
+        [global::System.Runtime.Serialization.DataMember] public decimal BWeight { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CmStatia { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ConsigneeName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ConsignorName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomerName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Description { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsSelected { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Quantity { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string TransportUnitTypeId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string UnitType { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class SadShipmentsExtransSelectReq
@@ -12825,16 +13826,32 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class SbpCompanyMain
     {
+        [global::System.Runtime.Serialization.DataMember] public string LaAddress { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string LaAddressLT { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string LaCountryCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string LaPostCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string LaSiteName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string LaSiteNameLT { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string NameLT { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RegNum { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string VatNum { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class SbpCompanyMainKeyAccount
     {
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime BegDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string EmployeeName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime EndDate { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class SbpSubjectBanInfoItem
     {
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime BanDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime BanLiftedDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string BanLiftedNotes { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string BanNotes { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string BanTypeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string BannedBy { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string BannedByName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string BannedLiftedBy { get; set; }
@@ -12843,6 +13860,9 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class SbpSubjectBankInfoItem
     {
+        [global::System.Runtime.Serialization.DataMember] public string A3Code { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CommItemSummary { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CommTypeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string IBAN { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Id { get; set; }
@@ -12861,8 +13881,14 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string ContactCountryCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ContactPostCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SubjectContactRole> ContactRoles { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SbpSubjectContactItem> Contacts { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ContactSiteName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ContactSummaryHTML { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ContactTypeName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ContactValue { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SbpSubjectContactItem> Contacts { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsMember { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Notes { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PersonName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Position { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SbpSubjectContactId { get; set; }
@@ -12871,8 +13897,10 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.KnownType(typeof(Contact))]
     public partial class SbpSubjectContactItem
     {
+        [global::System.Runtime.Serialization.DataMember] public string Code { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SbpSubjectContactItemTypes ContactType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ContactValue { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum SbpSubjectContactItemTypes
@@ -12898,7 +13926,11 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.KnownType(typeof(LockInfo))]
     public partial class SbpSubjectLockInfo
     {
+        [global::System.Runtime.Serialization.DataMember] public string LegalAddressChecked { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool LockedForModifications { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string NameChecked { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RegChecked { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string VatChecked { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ScanItem
@@ -13000,6 +14032,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class SelectorsInfoItem
     {
+        [global::System.Runtime.Serialization.DataMember] public string SelectorText { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SelectorType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Tag1 { get; set; }
     }
@@ -13062,11 +14095,28 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class SessionLogContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public int ActivityCount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string AdditionalData { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime BegDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.TimeSpan Duration { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string EmployeeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? EndDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ErrorCount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string FrontEndName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string FrontEndVersion { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string HartIconIndex { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int IconIndex { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string IpAddresses { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Language { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? LastPoolDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string MAC { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ProcedureCount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int SessionCountOnThisLogin { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int SessionLogId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int Timeout { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string UserId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int WarningCount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Workstation { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class SetMasterStatusQreqReq
@@ -13370,6 +14420,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class ShipmentContainer
     {
         [global::System.Runtime.Serialization.DataMember] public int BrirenexModuleId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CodValueAsString { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ConsigneeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ConsignorName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CountryOfOriginCode { get; set; }
@@ -13380,6 +14431,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string Description { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Destination { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasCod { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool HasDamage { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasToBeInsured { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Incoterms { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string IncotermsPlace { get; set; }
@@ -13395,19 +14447,25 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string LpAddress { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LpContacts { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LpCountryCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string LpMemo1 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LpName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LpPostCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string LpResume { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int LupOrder { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool NeedsCustomsClearance { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ObligationContainer> Obligations { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int PartnerId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Process { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int Quantity { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string QuantityResume { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal RealLoadingMeters { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal RealQuantity { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal RealVolume { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal RealWeight { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RefCustomer { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RefPartner { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RegBy { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ShipmentIndex { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShipmentRequestId { get; set; }
@@ -13426,8 +14484,10 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string UpCityName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string UpContacts { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string UpCountryCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string UpMemo1 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string UpName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string UpPostCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string UpResume { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Volume { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Weight { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.BrirenexTransportUnitsPolicyTypes WmsTransportUnitsPolicy { get; set; }
@@ -13592,7 +14652,21 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentCustomsDTO
     {
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime CmCaCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? CmDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CmId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CmNumber { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CmStatia { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomerName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal CustomsBWeight { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomsConsignee { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomsConsignor { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomsDescription { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomsIconIndex { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal CustomsQuantity { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomsResume { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomsUnitTypeName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool HasDamage { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -13614,6 +14688,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentDestination
     {
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int TemplateId { get; set; }
     }
     public partial class ShipmentDestinations : global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ShipmentDestination>
@@ -13916,12 +14991,16 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentRequestBabblerContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? FeedbackNextDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal FeedbackTargetPrice { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string FeedbackText { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentRequestStatusTypes NewStatus { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string NewStatusName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentRequestStatusTypes OldStatus { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string OldStatusName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentRequestBabblerRecordTypes RecordType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RecordTypeName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RegByName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string UpdateSignature { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string UpdateSignatureText { get; set; }
@@ -13979,8 +15058,10 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentRequestContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public string CRMAccountName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool CanBeStacked { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ColliCount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal? CompetitivePrice { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CustomerName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int EuropalleteCount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string FromAddress { get; set; }
@@ -13989,6 +15070,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string FromSiteName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int FromTerminalId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string FromTerminalName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool HasFeedback { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int InternalChatId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsAdr { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsFromTerminal { get; set; }
@@ -14001,7 +15083,17 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public bool NeedsCustomsClearance { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int NonEuropalleteCount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Notes { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal? OurPrice { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal? OurPriceEUR { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int PalleteLocationsCount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Process { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string QaDelay { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string QaMessage1 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string QaShortCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RecordTypeName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RegByName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RegUserId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShipmentRequestId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentRequestStatusTypes Status { get; set; }
@@ -14080,6 +15172,14 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentRequestRoleConfig : global::enolasoapclient.AldedorSvc.Mdo
     {
+        [global::System.Runtime.Serialization.DataMember] public bool CanCancel { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool CanChat { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool CanConfirm { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool CanDeleteAttachedDocument { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool CanGetFeedback { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool CanMakeOrder { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool CanOffer { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool CanSave { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum ShipmentRequestStatusTypes
@@ -14201,12 +15301,19 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentsDOWItem
     {
+        [global::System.Runtime.Serialization.DataMember] public string CustomerName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsSelected { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal RealLoadingMeters { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal RealVolume { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal RealWeight { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string UpResume { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentSearchMethod
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentSearchMethodTypes Code { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentSearchMethods
@@ -14315,7 +15422,10 @@ namespace enolasoapclient.AldedorSvc
     public partial class ShipmentTemplate
     {
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.BrandedService> BrandedServices { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Description { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Governor Governor { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int Id { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.TsDefaults TsDefaults { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -14446,10 +15556,18 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShippingPackageContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public string ArticleCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Height { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsConsolidated { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string LHU { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Length { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int PackageId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PackageTypeName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Process { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Quantity { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShippingPackageId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Volume { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Weight { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Width { get; set; }
     }
@@ -14529,10 +15647,32 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class SpCustoms
     {
+        [global::System.Runtime.Serialization.DataMember] public string CaCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? CaDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CaNumber { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime CmCaCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? CmDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CmNumber { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CmStatia { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CountryOfOriginCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal DutyAmount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal ExciseAmount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Fcustoms { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsFreeForLoading { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsFreeForUnloading { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool NeedsCustomsClearance { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Tcustoms { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal VatAmount { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class SpCustomsDocument
     {
+        [global::System.Runtime.Serialization.DataMember] public string CaCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? CaDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CaNumber { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal DutyAmount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal ExciseAmount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal VatAmount { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class SpeditorList : global::enolasoapclient.AldedorSvc.Mdo
@@ -14549,6 +15689,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int EmployeeId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsSelected { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Login { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RespectiveDestinations { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SpeditorName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -14575,6 +15716,11 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class SpLp
     {
+        [global::System.Runtime.Serialization.DataMember] public string AddressComment { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CountryCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string OwnerName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PostCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SiteName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class SpLpUpUIRestriction : global::enolasoapclient.AldedorSvc.UIRestrictions
@@ -14584,6 +15730,14 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class SpMain
     {
+        [global::System.Runtime.Serialization.DataMember] public string BrandedServiceCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ConsigneeName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ConsignorName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CustomerName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Incoterms { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string IncotermsCountryCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string IncotermsPlace { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ShipmentIndex { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class SpMainUIRestriction : global::enolasoapclient.AldedorSvc.UIRestrictions
@@ -14592,11 +15746,28 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class SpMemo
     {
+        [global::System.Runtime.Serialization.DataMember] public string ContainerAgent { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ContainerLine { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ContainerNumber { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ContainerType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ETA { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ETD { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string HBL { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string LpContactEmails { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string LpContactPhones { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string LpContacts { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string MBL { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string POD { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string POL { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string UpContactEmails { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string UpContactPhones { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string UpContacts { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     [global::System.Runtime.Serialization.KnownType(typeof(Reference))]
     public partial class SpRef
     {
+        [global::System.Runtime.Serialization.DataMember] public string Note { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Refrerence { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentReferenceTypes ShipmentReferenceType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ShipmentReferenceTypeText { get; set; }
@@ -14609,12 +15780,23 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class SpTug
     {
+        [global::System.Runtime.Serialization.DataMember] public int AdrUnNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Description { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DescriptionLT { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Height { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string LWH { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int Length { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal LoadingMeters { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int PalleteLocationsCount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal TotalVolume { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal TotalWeight { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string TransportUnitTypeId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int UnitCount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string UnitType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Volume { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Weight { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Width { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class SpTugs
@@ -14639,6 +15821,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string CountryCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int? EventDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string EventName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string OwnerName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PointName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PostCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SiteName { get; set; }
@@ -14646,6 +15829,9 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class SpUsr
     {
+        [global::System.Runtime.Serialization.DataMember] public string Usr1 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Usr2 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Usr3 { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class Srg
@@ -14708,11 +15894,19 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.KnownType(typeof(Destination))]
     public partial class SrpDestination
     {
+        [global::System.Runtime.Serialization.DataMember] public string CodCurrencyCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal CodValue { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocumentsToReturn { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasCod { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasDocumentsToReturn { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasPackingToReturn { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasToBeInsured { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string InsuranceCurrencyCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal InsuranceValue { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string InvoiceCurrencyCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal InvoiceValue { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsInvoiceValueCodValue { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsInvoiceValueInsuranceValue { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LpCountryCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool LpIsTeminal { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LpPostCode { get; set; }
@@ -14729,12 +15923,20 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class SrpTug
     {
+        [global::System.Runtime.Serialization.DataMember] public int AdrUnNumber { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Description { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Height { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Length { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal LoadingMeters { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int PalleteLocationsCount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal TotalVolume { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal TotalWeight { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string TransportUnitTypeId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int UnitCount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string UnitType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Volume { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Weight { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Width { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -14746,11 +15948,21 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class SrvDatabaseLog1
     {
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime BegDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime EndDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ErrorCount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int Id { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ProcedureName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SpoiledBy { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int WarningCount { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class SrvDatabaseLog2
     {
+        [global::System.Runtime.Serialization.DataMember] public string EventCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string EventMessage { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.EventTypes EventType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegDate { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class StartManualReservationReq
@@ -14778,15 +15990,40 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class StatCompanyAmount
     {
+        [global::System.Runtime.Serialization.DataMember] public decimal Balance { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string BalanceByDocuments { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string BalanceByObligations { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CompanyDimId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CompanyName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CompanyNativeId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CompanyReg { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CreditLimitAsCustomer { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CreditLimitAsSupplier { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DdpAsCustomer { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DdpAsSupplier { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int Id { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string InvoicedAmountAsCustomer { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string InvoicedAmountAsSupplier { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string OverdueAmountAsCustomer { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string OverdueAmountAsSupplier { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int OverdueInDaysAsCustomer { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string OverdueInDaysAsSupplier { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string TotalAmountAsCustomer { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string TotalAmountAsSupllier { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string UninvoicedAmountsAsCustomer { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string UninvoicedAmountsAsSupplier { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class StatCompanyAmountDetail
     {
+        [global::System.Runtime.Serialization.DataMember] public string AmountTypeName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string AmountWithSign { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string BalanceWithSign { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? DealDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Description { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int? DueDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int OverdueInDays { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PayedWithSign { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class StatCompanyAmountGetterReq
@@ -14888,6 +16125,7 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string NormalizedName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Registration { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int SubjectId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -14934,6 +16172,8 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class SubjectInspection
     {
+        [global::System.Runtime.Serialization.DataMember] public string AssetName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ReferenceCount { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class SubjectListContainer
@@ -14971,6 +16211,9 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class SubjectObligationsSummaryContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public string AmountBc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string AmountSc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsLocked { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int SubjectId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SubjectName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SubjectReg { get; set; }
@@ -15001,6 +16244,7 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public string ItemType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int NodeId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Title { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class SubjectsRoleConfiguration
@@ -15058,6 +16302,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? DeletedAt { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DeletedFrom { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsDeleted { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string LanguageCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Options { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string TemplateCatalogItemId { get; set; }
@@ -15152,6 +16397,10 @@ namespace enolasoapclient.AldedorSvc
     public partial class ThtDtoA
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.BrirenexHistoryTrackingItemTypes ItemType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ItemTypeName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ProcedureNameName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegAt { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RegBy { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string State { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -15177,7 +16426,13 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string IssuerPersonName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.TradeDocumentItemContainer> Items { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal NetAmount_DC { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string OverdueAmount_DC { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string OverdueAmount_SC { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PayedAmount_DC { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PayedAmount_SC { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ReseiverPresonName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string TotalAmount_DC { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string TotalAmount_SC { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal VatAmountInDocumentCurrency { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -15207,6 +16462,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string Code { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int DaysOfDeferredPayment { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsDefault { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class TransportUnit
@@ -15215,22 +16471,36 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class TransportUnitContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public bool HasDamage { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Info { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal InnerQuantity { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsOwnConsolidation { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string LHU { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Mark { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.TransportUnitOriginTypes OriginType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ParentTransportUnitId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Process { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int SeqNumber { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SeqNumberAsString { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShippingPackageId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int TransportUnitId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string UnitTypeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Volume { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Weight { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class TransportUnitGroupContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public string Description { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int Height { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int Length { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int LoadingMeters { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int PalleteLocationsCount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal TotalVolume { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal TotalWeight { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string TransportUnitTypeId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int UnitCount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string UnitType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int Volume { get; set; }
@@ -15255,7 +16525,10 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public bool IsBrirenexUnit { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Length { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Process { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal TaraWeight { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string TransportUnitTypeId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Volume { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Width { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -15438,6 +16711,9 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class UacDescriptionItem
     {
+        [global::System.Runtime.Serialization.DataMember] public bool IsGranted { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Key { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class UIConfig
@@ -15661,6 +16937,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public bool IsClosed { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseGroupId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string WarehouseGroupName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WarehouseTypes WarehouseType { get; set; }
     }
@@ -15731,6 +17008,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class WarehouseGroupContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseGroupId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseGroupOperatorId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseGroupOwnerId { get; set; }
@@ -15768,9 +17046,12 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int Gate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Height { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsDeleted { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsOccupied { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Length { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal LoadCapacity { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WarehouseLocationTypes LocationType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal OccupiedVolume { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string OccupiedVolumePercentage { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int Ps1Value { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int Ps2Value { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int Ps3Value { get; set; }
@@ -15947,11 +17228,35 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class WebApiRoleConfig
     {
+        [global::System.Runtime.Serialization.DataMember] public bool Authorized { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ConfigWms ConfigWms { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsApiEnabled { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class WebApiRoleConfigWms : global::enolasoapclient.AldedorSvc.ConfigWms
     {
+        [global::System.Runtime.Serialization.DataMember] public string DdImportPermitted { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DdUniqueByUsrField { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DdUniqueUsrFieldIndex { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DeliveryDocumentPrimaryFilter { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DeliveryOrderPrimaryFilter { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool DoImportPermitted { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string InventoryReportPermitted { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsApiEnabled { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PdImportPermitted { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PdUniqueByUsrField { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PdUniqueUsrFieldIndex { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PickingDocumentPrimaryFilter { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PickingOrderPrimaryFilter { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PoImportPermitted { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int SaveDeliveryDocumentAsOrder { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int SavePickingDocumentAsOrder { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SkuImportPermitted { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SkuPrimaryFilter { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string WarehouseCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int WarehouseGroupId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string WarehouseName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class WebApiRoleConfigWmsWarehouseItem
@@ -15977,16 +17282,28 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class WebPortalUserContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime CreationDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Email { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PersonName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int PhoneNumber { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string UserName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class WebProtalMainRoleConfig : global::enolasoapclient.AldedorSvc.SmtpEmployeeConfig
     {
+        [global::System.Runtime.Serialization.DataMember] public string HomeUrl { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Process { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SubjectName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WebProtalMainRoleConfigCompanyItem> Subjects { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool UseAdmModule { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool UseBrirenexModule { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool UseGLModule { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class WebProtalMainRoleConfigCompanyItem : global::enolasoapclient.AldedorSvc.Subject
     {
         [global::System.Runtime.Serialization.DataMember] public int CRMAccountId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Process { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int? SubjectId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SubjectName { get; set; }
     }
@@ -15998,6 +17315,8 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class WebProtalMainRoleConfigHomePageItem
     {
+        [global::System.Runtime.Serialization.DataMember] public string HomePageName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string HomePageUrl { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class WebRoleContainer
@@ -16034,7 +17353,13 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class WinClientLog
     {
+        [global::System.Runtime.Serialization.DataMember] public string ExceptionText { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int IconIndex { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Message { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string MessageLevel { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string UserName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? WinClientLogDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Workstation { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum WinClientLogControlCommandTypes
@@ -16856,12 +18181,21 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class WmsInspectDdItem
     {
+        [global::System.Runtime.Serialization.DataMember] public string DocumentResume { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DocumentStatusText { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? InspectionDateTime { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int InspectionLogId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string InspectionResultIndex { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string InspectionResultText { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class WmsInspectPdItem
     {
+        [global::System.Runtime.Serialization.DataMember] public string DocumentResume { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DocumentStatusText { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? InspectionDateTime { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int InspectionLogId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string InspectionResultIndex { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class WmsManager1PersonalConfig : global::enolasoapclient.AldedorSvc.MdoPersonal
@@ -16892,6 +18226,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public bool PickingOrderViewOption2 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool PickingOrderViewOption3 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool SaveFormLayout { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool SaveGridLayout { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int SystemId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Title { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ToasterNotificationsTimeout { get; set; }
@@ -16924,6 +18259,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int ErrorCount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int IconIndex { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsChecked { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int NddType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ProgressMax { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ProgressMin { get; set; }
@@ -17016,6 +18352,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public bool HasSkuLinesLimit { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int HoursForProcessing { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsUsed { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PriorityLimitTypeAsString { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WmsPickingPriorityTypes PriorityType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PriorityTypeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int SkuLinesLimit { get; set; }
@@ -17056,6 +18393,7 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public string InsertCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ParamsGroupTypes ParamsGroup { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Title { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class WmsRoleNavigator
@@ -17067,7 +18405,13 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WmsWarehouseConfig Config { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int GFactor { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int IUnprocessedDocumentCount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int IUnprocessedSkuLineCount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int OUnprocessedDocumentCount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int OUnprocessedSkuLineCount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WmsWarehouseRoleConfig RoleConfig { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string WarehouseGroupName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string WarehouseName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -17109,6 +18453,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class WmsTaskQueueContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public string EmployeeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsActive { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsDeleted { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WmsTaskQueueTypes QueueType { get; set; }
@@ -17165,6 +18510,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.KnownType(typeof(WmstdStoragePerDay))]
     public partial class WmstdBase
     {
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string WmstdClass { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WmstdId { get; set; }
     }
@@ -17240,9 +18586,15 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class WmsTransportUnitTypeContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public string Abrr { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string AliasName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Height { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int Length { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal TaraWeight { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string TransportUnitTypeId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Width { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class WmsWarehouseConfig
@@ -17250,14 +18602,23 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public bool BrirenexModuleEnabled { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DefaultLocationForReceiving { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int DefaultLocationForReceivingId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int FilterId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ImportExportFilterCatalogItem> FiltersCatalog { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WmsPickingPriorityTypeItem> PickingPriorities { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PickingPrioritiesString { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WarehousePickingProcessingSchema PickingProcessingSchema { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PickingProcessingSchemaName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ReceivingProcessingSchema { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ReceivingProcessingSchemaName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoundToEUPolicy { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoundToEUPolicyName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WmsWarehouseConfigBarcodeScanner> SkuBarcodeScanners { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SkuBarcodeScannersSummary { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.TemplateCatalogItem> Templates { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public bool UsesPickingScheduleManagement { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string TypeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool UseTaskManagerForPicking { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool UsesPickingScheduleManagement { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Usr1OnArticleTitle { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool Usr1OnArticleUse { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Usr1OnDeliveryTitle { get; set; }
@@ -17291,6 +18652,8 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int WarehouseGroupId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string WarehouseName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string WarehouseShortageProcessSchema { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string WarehouseShortageProcessSchemaName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool WorksWithExpieryDates { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool WorksWithExportInits { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool WorksWithLocations { get; set; }
