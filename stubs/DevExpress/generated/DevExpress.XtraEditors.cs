@@ -548,7 +548,6 @@ namespace DevExpress.XtraEditors
     {
         private global::DevExpress.XtraEditors.Properties _properties;
         public virtual global::DevExpress.XtraEditors.Properties Properties { get => _properties ??= new global::DevExpress.XtraEditors.Properties(); set => _properties = value; }
-        public virtual decimal Rating { get; set; }
         private global::DevExpress.XtraLayout.LayoutControl _styleController;
         public virtual global::DevExpress.XtraLayout.LayoutControl StyleController { get => _styleController ??= new global::DevExpress.XtraLayout.LayoutControl(); set => _styleController = value; }
     }

@@ -24,6 +24,20 @@ namespace DevExpress.XtraEditors
         {
             SetProperties(CreateRepositoryItem());
             Size = new Size(100, 20);
+            WriteNullsAsNull(this);
+        }
+
+        /// <summary>Mono's Binding writes an empty value back as DBNull, which a plain property can't take: the editors give it null.</summary>
+        internal static void WriteNullsAsNull(Control control)
+        {
+            control.DataBindings.CollectionChanged += (s, e) =>
+            {
+                if (e.Action != CollectionChangeAction.Add || !(e.Element is Binding b)) return;
+                b.Parse += (bs, be) =>
+                {
+                    if (be.Value is DBNull && !(b.BindingManagerBase?.Current is System.Data.DataRowView)) be.Value = null;
+                };
+            };
         }
 
         protected virtual RepositoryItem CreateRepositoryItem() => new RepositoryItem();
@@ -900,5 +914,45 @@ namespace DevExpress.XtraEditors
     internal interface IFindFilterClient
     {
         void ApplyFindFilter(string text);
+    }
+}
+
+namespace DevExpress.XtraEditors
+{
+    /// <summary>Rating shown as five stars; EditValue is the Rating (null or DBNull show none).</summary>
+    public partial class RatingControl
+    {
+        decimal rating;
+        object editValue;
+
+        public RatingControl() => BaseEdit.WriteNullsAsNull(this);
+
+        public decimal Rating
+        {
+            get => rating;
+            set { rating = value; Invalidate(); }
+        }
+
+        [Bindable(true)]
+        public object EditValue
+        {
+            get => editValue;
+            set
+            {
+                if (Equals(editValue, value)) return;
+                editValue = value;
+                Rating = BaseEdit.ToDecimal(value) ?? 0;
+                EditValueChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+
+        public event EventHandler EditValueChanged;
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            int full = (int)Math.Round(Math.Max(0, Math.Min(5, rating)));
+            TextRenderer.DrawText(e.Graphics, new string('★', full) + new string('☆', 5 - full), Font, ClientRectangle, Color.DarkOrange, TextFormatFlags.Left | TextFormatFlags.VerticalCenter);
+        }
     }
 }
