@@ -342,7 +342,7 @@ namespace dalnovel
         {
           if (Properties.Settings.Default.FastLogin)
           {
-            string cfgFile = Assembly.GetExecutingAssembly().Location.Replace(':', '_').Replace("\\", "_").Replace(".exe", ".lod");
+            string cfgFile = Assembly.GetExecutingAssembly().Location.Replace(':', '_').Replace("\\", "_").Replace('/', '_').Replace(".exe", ".lod");
             var cfg = Sepa.GetConfiguration(cfgFile, false);
             if (cfg.IsNew)
             {

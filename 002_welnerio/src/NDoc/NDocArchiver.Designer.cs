@@ -107,6 +107,7 @@ namespace welnerio.NDoc
             this.btnRfl1.Id = 3;
             this.btnRfl1.LargeGlyph = global::welnerio.Images.refresh_ndoc_50;
             this.btnRfl1.Name = "btnRfl1";
+            this.btnRfl1.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnRfl1_ItemClick);
             // 
             // btnArchive
             // 

@@ -96,6 +96,11 @@ namespace welnerio.NDoc
             Rfl();
         }
 
+        private void btnRfl1_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            Rfl();
+        }
+
         // Асоцииране с пратка
         private void btnConnectWithShipment_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {

@@ -681,17 +681,25 @@ namespace welnerio.Subjects
 
         private void btnHelp_ItemClick(object sender, ItemClickEventArgs e)
         {
-
+            try
+            {
+                System.Diagnostics.Process.Start("https://docs.example/um/crm/");
+            }
+            catch (Exception ex)
+            {
+                mainForm.GetLogger().LogError(string.Format("Проблем при зареждане на документацията - {0}", ex.Message), true);
+            }
         }
 
         private void btnUserChangePassword_ItemClick(object sender, ItemClickEventArgs e)
         {
-
+            mainForm.GetModuleStarter().StartModule("ChangeLoginPassword");
         }
 
         private void btnExit_ItemClick(object sender, ItemClickEventArgs e)
         {
-
+            Close();
+            mainForm.ChildFormClosed();
         }
 
         private void btnExecAdminMode_ItemClick(object sender, ItemClickEventArgs e)
