@@ -110,6 +110,12 @@ namespace welnerio.NDoc
                 {
                     if (frm.ShowDialog() != DialogResult.OK)
                         return;
+
+                    var doc = doc1BS.Current as enolasoapclient.AldedorSvc.NDocDTO;
+                    if (doc == null || frm.GetSelected() == null)
+                        return;
+                    new BrirenexService(mainForm, role).ShipmentExternalDocumentAssosiate(new enolasoapclient.AldedorSvc.ShipmentExternalDocumentAssosiateReq { NDocId = doc.NDocId, ShipmentId = frm.GetSelected().ShipmentId });
+                    Rfl();
                 }
             }
             catch (Exception exc)
