@@ -283,7 +283,7 @@ namespace norrevik.NE.BrirenexManager.CourseManager
             // 
             this.colCaption2.Caption = "Рег. номера";
             this.colCaption2.ColumnEdit = this.caption2Edit;
-            this.colCaption2.FieldName = "CarrierNameSummary";
+            this.colCaption2.FieldName = "RegPlateSummaryEx";
             this.colCaption2.Name = "colCaption2";
             this.colCaption2.OptionsColumn.AllowEdit = false;
             this.colCaption2.OptionsColumn.ReadOnly = true;

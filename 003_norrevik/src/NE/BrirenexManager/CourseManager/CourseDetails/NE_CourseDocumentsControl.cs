@@ -436,7 +436,7 @@ namespace norrevik.NE.BrirenexManager.CourseManager.CourseDetails
         {
             try
             {
-                RoadCourseDocumentContainer selected = ndocsBindingSource.Current as RoadCourseDocumentContainer;
+                NDocDTO selected = ndocsBindingSource.Current as NDocDTO;
 
                 if (selected == null)
                 {
@@ -452,7 +452,7 @@ namespace norrevik.NE.BrirenexManager.CourseManager.CourseDetails
                     {
                         AttachExternalDocumentToCourseRequest req = new AttachExternalDocumentToCourseRequest()
                         {
-                            CourseId = selected.CourseId,
+                            CourseId = courseId,
                             Attachment = new AttachmentBinary()
                         };
 
