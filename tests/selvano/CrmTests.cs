@@ -67,5 +67,29 @@ namespace tests
                 Assert.Equal("Обезщетение по протокол", stored.ExecutionComments);
             }
         }
+
+        [Fact]
+        public void ShipmentRequestRegisteredOnAnAccountIsSavedInItsThread()
+        {
+            using (var server = new StandInServer())
+            {
+                var controller = new selvano.Controllers.Actions.ShipmentRequestController(server.MainForm, server.Role);
+                var draft = controller.CreateCrmShipmentRequest(7, 3, 12, 1, 1, false);
+                Assert.Equal(0, draft.CRMActionId);
+                Assert.Empty(server.Store.Items(typeof(CRMActionShipmentRequestContainer)));
+
+                var saved = controller.CreateCrmShipmentRequest(7, 3, 12, 1, 1, true);
+
+                Assert.Empty(server.Errors);
+                var stored = server.Store.Items(typeof(CRMActionShipmentRequestContainer)).Cast<CRMActionShipmentRequestContainer>().Single();
+                Assert.Equal(saved.CRMActionId, stored.CRMActionId);
+                Assert.NotEqual(0, stored.CRMActionId);
+                Assert.Equal(7, stored.CRMAccountId);
+                Assert.Equal(3, stored.CRMParentActionId);
+                Assert.Equal(12, stored.AccountSubjectId);
+                Assert.Equal(1, stored.ResponsableEmployeeId);
+                Assert.Equal(ShipmentRequestStatusTypes.C100_NewRequest, stored.ShipmentRequestContainer.Status);
+            }
+        }
     }
 }

@@ -44,45 +44,22 @@ namespace selvano.Controllers.Actions
 
 
         /// <summary>
-        /// Builds a new company container set up for promotion to a CRM account, with empty
-        /// sub-objects and SubjectId 0. The container is not sent anywhere, and the method always
-        /// returns 0.
+        /// Registers a new company as a CRM account: the server creates the company object, the
+        /// company editor fills and saves it as a CRM account. Returns the new account's id, or 0
+        /// when the editor is cancelled.
         /// </summary>
         public int CreateCrmAccount()
         {
-            try
+            Mivatix company = new CommonService(mainForm, role).MivatixCreateCompany();
+
+            using (MivatixCompanyEditor f = new MivatixCompanyEditor(mainForm, role, company, "Регистриране на нова фирма", true))
             {
-                configurationService.LoadDefaultSubjectParameters();
-                SubjectsRoleConfiguration config = configurationService.LoadSubjectsRoleConfiguration();
-
-                CompanyContainer cmp = new CompanyContainer();
-                cmp.Parameters = new SubjectParametersContainer()
+                if (f.ShowDialog() != DialogResult.OK)
                 {
-                    CreditExposition = new SubjectCreditExposition(),                                        
-                    LegalAddress = new AddressContainer(),
-                    SubjectType = "Company",  
-                    Banks = new List<SubjectBankAccountInfo>(),
-                    CommunicationPolicyLibrary = new DocumentCommunicationPolicyLibrary(),
-                    Contacts = new List<SubjectContactContainer>(),
-                    LockInfo = new SubjectLockInfo(),
-                    SubjectId = 0,
-                };
+                    return 0;
+                }
 
-
-                // CRMSetId comes from the role's subject configuration. The language is fixed to
-                // "bg-BG" and the primary contact is left empty.
-                cmp.PromoteToCrmAccount = new PromoteToCrmAccountRequest()
-                {
-                    CRMSetId = config.CRMSetId,
-                    PreferedLanguage = "bg-BG",
-                    PrimaryContact = "",
-                };
-
-                return 0;
-            }
-            catch
-            {
-                throw;
+                return f.GetCompany().CRMAccountId;
             }
         }
 

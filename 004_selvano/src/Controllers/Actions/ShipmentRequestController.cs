@@ -22,16 +22,30 @@ namespace selvano.Controllers.Actions
         }
 
         /// <summary>
-        /// This overload always throws, so every path that reaches it ends in an exception.
+        /// Builds a new shipment request action of the account in the given thread (0: a thread of
+        /// its own), registered now by the current employee; with SaveCrmsShipmentRequest it is saved
+        /// at once and the server's copy is returned, else the editor saves it.
         /// </summary>
         public CRMActionShipmentRequestContainer CreateCrmShipmentRequest(int CrmAccountId, int ThreadId, int CustomerId, int CompanyAccountingId, int BrirenexModuleId, bool SaveCrmsShipmentRequest)
         {
-            throw new System.NotFiniteNumberException();
+            CRMActionShipmentRequestContainer Container = new CRMActionShipmentRequestContainer()
+            {
+                CRMAccountId = CrmAccountId,
+                CRMParentActionId = ThreadId,
+                AccountSubjectId = CustomerId,
+                Status = CRMActionStatusTypes.New,
+                RegisteredOn = DateTime.Now,
+                ResponsableEmployeeId = mainForm.GetEmployeeInfo().EmployeeId,
+                ShipmentRequestContainer = new ShipmentRequestContainer() { Status = ShipmentRequestStatusTypes.C100_NewRequest }
+            };
+
+            if (!SaveCrmsShipmentRequest) { return Container; }
+
+            return (CRMActionShipmentRequestContainer)new welnerio.Services.CRMService(mainForm, role).SaveAccountAction(Container);
         }
 
         /// <summary>
-        /// Because the inner overload always throws, this wrapper always ends in the catch-all
-        /// branch and returns null.
+        /// Non-throwing wrapper: errors are logged (server errors also shown) and null is returned.
         /// </summary>
         public CRMActionShipmentRequestContainer TryCreateCrmShipmentRequest(int CrmAccountId, int ThreadId, int CustomerId, int CompanyAccountingId, int BrirenexModuleId, bool SaveCrmsShipmentRequest)
         {
