@@ -37,9 +37,11 @@ namespace dordania
                 };
 
                 var su = new MdoUtils(mainForm, role);
-                // The `as` cast yields null when the loader returns null or a different type; the
-                // null branch below disables setup in both cases.
-                wmsManager1PersonalConfig = su.LoadPersonalMdo(wmsManager1PersonalConfig, true) as WmsManager1PersonalConfig;
+                // The `as` cast yields null when the loader returns a different type; the null
+                // branch below disables setup then.
+                // On the first open the loader stores the defaults and answers null; the stored
+                // copy is then read back.
+                wmsManager1PersonalConfig = (su.LoadPersonalMdo(wmsManager1PersonalConfig, true) ?? su.LoadPersonalMdo(wmsManager1PersonalConfig, false)) as WmsManager1PersonalConfig;
 
                 if (wmsManager1PersonalConfig != null)
                 {

@@ -59,6 +59,7 @@ namespace dordania.Finances
             var fdPage = new TabPage("Финансови документи");
             gfaPage.Controls.Add(groundsForAccrualBrowserControl);
             tabControl.TabPages.AddRange(new[] { gfaPage, fpPage, fdPage });
+            tabControl.SelectedIndexChanged += (s, e) => ShowFinanceGroup();
             Controls.Add(tabControl);
             Controls.Add(periodsCombo);
         }
@@ -69,6 +70,7 @@ namespace dordania.Finances
         /// </summary>
         public void Rfl()
         {
+            ShowFinanceGroup();
             try
             {
                 if (periodsCombo.Items.Count > 0)
@@ -94,6 +96,14 @@ namespace dordania.Finances
             {
                 mainForm.GetLogger().LogException(ex.Message, ex, true);
             }
+        }
+
+        /// <summary>
+        /// Показва в складовия прозорец групата бутони на избрания списък.
+        /// </summary>
+        private void ShowFinanceGroup()
+        {
+            warehouseManagerForm.ProcessMessage(new[] { "Set finance Gfa group visible", "Set finance Fp group visible", "Set finance Fd group visible" }[tabControl.SelectedIndex], null, this);
         }
 
         private void SetAccountingPeriod(AccountingPeriodContainer AccountingPeriod)
