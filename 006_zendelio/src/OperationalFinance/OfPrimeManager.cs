@@ -27,6 +27,7 @@ namespace zendelio.OperationalFinance
         private BindingSource periodsBindingSource = new BindingSource();
         private BindingSource sectionsBindingSource = new BindingSource();
         private PanelControl insertPanel;
+        private object shownAccounting, shownPeriod, shownSection;
 
         public OfPrimeManager(IMainForm MainForm, RoleContainer Role)
         {
@@ -48,7 +49,7 @@ namespace zendelio.OperationalFinance
             PanelControl sectionsPanel = new PanelControl() { Dock = DockStyle.Fill };
             PlainForms.AddGrid(accountingsPanel, accountingsBindingSource, "CompanyName", "Счетоводство");
             PlainForms.AddGrid(periodsPanel, periodsBindingSource, "BegDate", "От", "EndDate", "До");
-            PlainForms.AddGrid(sectionsPanel, sectionsBindingSource, "Name", "Раздел");
+            PlainForms.AddGrid(sectionsPanel, sectionsBindingSource, "Value", "Раздел");
             left.Controls.Add(sectionsPanel);
             left.Controls.Add(periodsPanel);
             left.Controls.Add(accountingsPanel);
@@ -58,11 +59,20 @@ namespace zendelio.OperationalFinance
             btnRefresh.Click += (s, e) => currentInsert?.ProcessCommand("Rfl", null, this);
             Controls.Add(btnRefresh);
 
-            accountingsBindingSource.CurrentChanged += (s, e) => RflPeriods();
-            periodsBindingSource.CurrentChanged += (s, e) => RflSections();
-            sectionsBindingSource.CurrentChanged += (s, e) => OpenSection();
+            // A new data source raises CurrentChanged more than once for the same row (Mono raises it
+            // for the current item too), so each level goes on only when its row really changed.
+            accountingsBindingSource.CurrentChanged += (s, e) => { if (Moved(ref shownAccounting, accountingsBindingSource.Current)) RflPeriods(); };
+            periodsBindingSource.CurrentChanged += (s, e) => { if (Moved(ref shownPeriod, periodsBindingSource.Current)) RflSections(); };
+            sectionsBindingSource.CurrentChanged += (s, e) => { if (Moved(ref shownSection, sectionsBindingSource.Current)) OpenSection(); };
             FormClosed += (s, e) => insertFactory.DisposeAll();
             Load += (s, e) => RflAccountings();
+        }
+
+        private static bool Moved(ref object Shown, object Current)
+        {
+            if (ReferenceEquals(Shown, Current)) return false;
+            Shown = Current;
+            return true;
         }
 
         private void RflAccountings()

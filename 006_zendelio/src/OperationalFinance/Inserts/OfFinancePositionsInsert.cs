@@ -1015,6 +1015,24 @@ namespace zendelio.OperationalFinance.Inserts
 
         private void btnCancelFdInvoice_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            try
+            {
+                ObligationContainer obligation = obligationsBindingSource.Current as ObligationContainer;
+                if (obligation == null) { return; }
+                if (obligation.FdId == 0) return;
+                if (obligation.FdType != ObligationFdTypes.Invoice) return;
+                if (XtraMessageBox.Show(string.Format("Избрахте анулиране на фактура {0}. Моля потвърдете.",
+                    obligation.FdSummary),
+                    "Анулиране на финансов документ", MessageBoxButtons.YesNo, MessageBoxIcon.Question)
+                    != DialogResult.Yes) { return; }
+
+                service.InvoiceCancel(new InvoiceCancelReq() { InvoiceId = obligation.FdId });
+                service.CancellationDocumentCreate(new CancellationDocumentCreateReq() { InvoiceId = obligation.FdId });
+                Rfl();
+            }
+            catch (AbortException) { }
+            catch
+            { }
         }
 
         private void btnCancelFdProforma_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -1048,6 +1066,23 @@ namespace zendelio.OperationalFinance.Inserts
 
         private void btnCancelFdCostdocProforma_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            try
+            {
+                ObligationContainer obligation = obligationsBindingSource.Current as ObligationContainer;
+                if (obligation == null) { return; }
+                if (obligation.FdId == 0) return;
+                if (obligation.FdType != ObligationFdTypes.CostdocProforma) return;
+                if (XtraMessageBox.Show(string.Format("Избрахте анулиране на проформа за разход {0}. Моля потвърдете.",
+                    obligation.FdSummary),
+                    "Анулиране на финансов документ", MessageBoxButtons.YesNo, MessageBoxIcon.Question)
+                    != DialogResult.Yes) { return; }
+
+                service.CancelCostdocProforma(obligation.FdId);
+                Rfl();
+            }
+            catch (AbortException) { }
+            catch
+            { }
         }
 
         private void btnCancelFdExternalNote_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
