@@ -407,11 +407,11 @@ namespace welnerio.Subjects.Companies
                     // IsIncluded is only ever set to true here, never cleared. NotInOffice needs
                     // the 0031-HasSales or 0032-HasPurchases tag and no
                     // 0021-LockedForModifications tag; LockedForModifications needs that lock tag;
-                    // DeferredPayment needs 0005-Stalled; NewComapnies and InOffice take every
-                    // row.
+                    // DeferredPayment needs 0005-Stalled; every other filter (NewComapnies,
+                    // InOffice and the subjects manager's own) takes every row the server answers.
                     foreach (CompanyContainer item in this.companies)
                     {
-                        if (subjectList.ListConditions.FilterType == SubjectListFiltersTypes.NewComapnies || subjectList.ListConditions.FilterType == SubjectListFiltersTypes.InOffice)
+                        if (subjectList.ListConditions.FilterType != SubjectListFiltersTypes.NotInOffice && subjectList.ListConditions.FilterType != SubjectListFiltersTypes.LockedForModifications && subjectList.ListConditions.FilterType != SubjectListFiltersTypes.DeferredPayment)
                         {
                             item.IsIncluded = true;
                         }
