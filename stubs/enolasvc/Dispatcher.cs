@@ -13,7 +13,7 @@ namespace enolasvc
 {
     public class Dispatcher
     {
-        private enum Verb { Read, Store, Remove, Mark }
+        private enum Verb { Read, Store, Remove, Mark, Check }
 
         private class Session
         {
@@ -22,10 +22,13 @@ namespace enolasvc
             public DateTime? EndDate;
         }
 
-        private static readonly string[] readWords = { "get", "load", "select", "list", "search", "browse", "fetch", "read", "show", "find", "refresh", "reload", "request", "refill", "check" };
+        private static readonly string[] readWords = { "get", "load", "select", "list", "search", "browse", "fetch", "read", "show", "find", "refresh", "reload", "request", "refill" };
         private static readonly string[] storeWords = { "save", "insert", "update", "create", "set", "add", "register", "edit", "new", "change", "assign", "attach" };
         private static readonly string[] removeWords = { "delete", "remove", "del" };
-        private static readonly string[] markWords = { "cancel", "cancellation", "storno" };
+        private static readonly string[] createWords = { "create", "insert", "add", "register", "new", "archive" };
+        private static readonly string[] checkWords = { "check", "validate", "verify" };
+        private static readonly string[] stateWords = { "close", "reopen", "cancel", "cancellation", "storno", "archive", "confirm", "activate", "deactivate",
+            "enable", "disable", "undelete", "reserve", "ship", "receive", "lock", "unlock" };
 
         public static Dispatcher Current { get; set; }
 
@@ -110,6 +113,15 @@ namespace enolasvc
                 {
                     message = "Потребителят е блокиран";
                 }
+                if (message == null && System.Version.TryParse(store.MinimumFrontEndVersion, out var minimum)
+                    && (!System.Version.TryParse(Get(request, "FrontEndVersion") as string, out var version) || version < minimum))
+                {
+                    // An outdated front end is sent to its update.
+                    Set(response, "ResultCode", 2);
+                    Set(response, "ErrorMessage", "Версията на програмата е остаряла");
+                    Set(response, "Uri", store.UpdateUri);
+                    return;
+                }
                 if (message != null)
                 {
                     Set(response, "ResultCode", 1);
@@ -180,24 +192,25 @@ namespace enolasvc
 
         #region Store commands
 
-        private static Verb? VerbOf(string command)
+        private static Verb? VerbOf(string command, out string verb)
         {
             var words = Regex.Matches(command, "[A-Z]+(?![a-z])|[A-Z]?[a-z]+").Cast<Match>().Select(m => m.Value).ToList();
             foreach (var w in words.Select(w => w.ToLowerInvariant()))
             {
+                verb = w;
                 if (readWords.Contains(w)) return Verb.Read;
+                if (checkWords.Contains(w)) return Verb.Check;
                 if (storeWords.Contains(w)) return Verb.Store;
                 if (removeWords.Contains(w)) return Verb.Remove;
-                if (markWords.Contains(w)) return Verb.Mark;
+                if (stateWords.Contains(w)) return Verb.Mark;
             }
             // Upper-case run-together names (…CONTROLDELETEEMAIL): look inside them.
             foreach (var w in words.Where(w => w.Length > 8 && w.ToUpperInvariant() == w).Select(w => w.ToLowerInvariant()))
             {
-                if (removeWords.Any(v => v.Length > 4 && w.Contains(v))) return Verb.Remove;
-                if (markWords.Any(w.Contains)) return Verb.Mark;
-                if (storeWords.Any(v => v.Length > 4 && w.Contains(v))) return Verb.Store;
-                if (readWords.Any(v => v.Length > 4 && w.Contains(v))) return Verb.Read;
+                verb = removeWords.Concat(stateWords).Concat(storeWords).Concat(readWords).FirstOrDefault(v => v.Length > 4 && w.Contains(v));
+                if (verb != null) return removeWords.Contains(verb) ? Verb.Remove : stateWords.Contains(verb) ? Verb.Mark : storeWords.Contains(verb) ? Verb.Store : Verb.Read;
             }
+            verb = null;
             return null;
         }
 
@@ -207,9 +220,14 @@ namespace enolasvc
             {
                 return;
             }
+            // The response tells which command it answers.
+            Set(response, "Command", Get(request, "Command"));
+
             // A request part (…Req) is answered in the response part of the same name (…Res), as a
-            // request of its own whose verb its name tells (WarehouseGroupGetReq → Get).
+            // request of its own whose verb its name tells (WarehouseGroupGetReq → Get); a part without
+            // one adds its members to the request's.
             var parts = false;
+            var sources = new List<object> { request };
             foreach (var p in Store.Members(request.GetType()))
             {
                 var part = p.GetValue(request);
@@ -226,48 +244,101 @@ namespace enolasvc
                     target.SetValue(response, res);
                     parts = true;
                 }
+                else
+                {
+                    sources.Add(part);
+                }
             }
             if (parts)
             {
                 return;
             }
 
-            var carried = new List<object>();
-            foreach (var p in Store.Members(request.GetType()))
+            var filter = sources.SelectMany(Scalars).ToList();
+            var session = CurrentSession(request);
+            if (session != null && Regex.IsMatch(command, "(Current|Own)(?![a-z])"))
             {
-                var value = p.GetValue(request);
-                if (value == null)
+                filter.Add(new KeyValuePair<string, object>("EmployeeId", session.Login.EmployeeId));
+            }
+            var carried = new List<object>();
+            foreach (var source in sources)
+            {
+                foreach (var p in Store.Members(source.GetType()))
                 {
-                    continue;
-                }
-                if (store.IsContainerType(value.GetType()))
-                {
-                    carried.Add(value);
-                }
-                else if (value is IList list && store.IsContainerType(Store.ListElementType(p.PropertyType)))
-                {
-                    carried.AddRange(list.Cast<object>().Where(i => i != null));
+                    var value = p.GetValue(source);
+                    if (value == null)
+                    {
+                        continue;
+                    }
+                    if (store.IsContainerType(value.GetType()))
+                    {
+                        carried.Add(value);
+                    }
+                    else if (value is IList list && store.IsContainerType(Store.ListElementType(p.PropertyType)))
+                    {
+                        carried.AddRange(list.Cast<object>().Where(i => i != null));
+                    }
                 }
             }
 
-            var verb = VerbOf(command) ?? (carried.Count > 0 ? Verb.Store : Verb.Read);
+            var verb = VerbOf(command, out var word);
+            if (verb == null || verb == Verb.Read)
+            {
+                // A container that the response can't hold is the read's filter (ListRestriction, …Filter).
+                var filters = carried.Where(c => !Store.Members(response.GetType()).Any(p => (Store.ListElementType(p.PropertyType) ?? p.PropertyType).IsInstanceOfType(c))).ToList();
+                carried = carried.Except(filters).ToList();
+                filter.AddRange(filters.SelectMany(Scalars).Where(f => !(f.Value is DateTime)));
+                verb = verb ?? (carried.Count > 0 ? Verb.Store : Verb.Read);
+            }
+
+            var relation = Regex.Match(command, "^(Add|Remove)Login(To|From)Role$");
+            if (relation.Success)
+            {
+                // The login's membership in a role: the sign-in's roles and the reads by role key follow it.
+                Relate(Get(request, "Login") as string, carried.Select(c => Store.Text(Get(c, "Key"))), relation.Groups[1].Value == "Add");
+                return;
+            }
+
             switch (verb)
             {
+                case Verb.Check:
+                    // A check or validation answers success and stores nothing.
+                    Read(filter, response, command);
+                    Succeed(response);
+                    break;
                 case Verb.Remove:
                 case Verb.Mark:
-                    if (carried.Count == 0)
+                    var found = carried.Count > 0 ? carried.Select(store.FindSame).Where(c => c != null).ToList() : store.FindByIdentity(filter);
+                    if (found.Count == 0 && createWords.Contains(word))
                     {
-                        carried = store.FindByIdentity(Scalars(request).ToList());
+                        Create(response, filter, command);
+                        break;
                     }
-                    foreach (var c in carried)
+                    foreach (var c in found)
                     {
-                        if (verb == Verb.Remove || !Mark(c))
+                        if (!ChangeState(c, word) && verb == Verb.Remove)
                         {
                             store.Remove(c);
                         }
                     }
+                    foreach (var changed in found.Where(c => store.FindSame(c) != null).GroupBy(c => c.GetType()))
+                    {
+                        Answer(response, changed.ToList(), changed.Key);
+                    }
                     break;
                 case Verb.Store:
+                    if (carried.Count == 0)
+                    {
+                        if (createWords.Contains(word))
+                        {
+                            Create(response, filter, command);
+                        }
+                        else
+                        {
+                            Update(sources, command);
+                        }
+                        break;
+                    }
                     foreach (var saved in carried.Select(store.Save).GroupBy(c => c.GetType()))
                     {
                         Answer(response, saved.ToList(), saved.Key);
@@ -285,74 +356,296 @@ namespace enolasvc
                     }
                     else
                     {
-                        Read(request, response, command);
+                        Read(filter, response, command);
                     }
                     break;
+            }
+            if (verb != Verb.Remove)
+            {
+                Documents(response, filter);
             }
         }
 
         /// <summary>
-        /// Marks the stored container as cancelled where its type has a flag for it; false when it
-        /// has none, and then the container is removed.
+        /// Applies a state verb to the stored container: the bool flag it names (Close → IsClosed, Confirm
+        /// → ConformationDocumentCreated, Delete → IsDeleted or IsInArchive, Deactivate → IsDisabled; a
+        /// de-/un- verb clears it), else the member of a …Status enum named after it (Reserve → Reserved).
+        /// False when the type has neither.
         /// </summary>
-        private bool Mark(object container)
+        private bool ChangeState(object container, string verb)
         {
-            var stored = store.FindSame(container);
-            var flag = Store.Members(container.GetType()).FirstOrDefault(p => p.PropertyType == typeof(bool) && Regex.IsMatch(p.Name, "^(Is)?(Cancell?ed|Storno|Deleted)$"));
-            if (flag == null || stored == null)
+            var stored = store.FindSame(container) ?? container;
+            var negated = Regex.IsMatch(verb, "^(de|un)(activate|delete|lock|archive)$") || verb == "reopen";
+            var stem = negated ? Regex.Replace(verb, "^(de|un|re)", "") : verb;
+            var stems = stem == "delete" ? new[] { "dele", "arch" } : stem == "activate" || stem == "enable" ? new[] { "acti", "!disa", "!inac" }
+                : stem == "disable" ? new[] { "disa", "!acti" } : stem == "storno" || stem == "cancellation" ? new[] { "canc" } : new[] { stem.Substring(0, Math.Min(4, stem.Length)) };
+            foreach (var s in stems)
             {
-                return stored == null;
+                var flag = Store.Members(stored.GetType()).FirstOrDefault(p => p.PropertyType == typeof(bool)
+                    && Regex.Matches(p.Name, "[A-Z][a-z]+").Cast<Match>().Skip(p.Name.StartsWith("Is") ? 1 : 0).Any(m => m.Value.ToLowerInvariant().StartsWith(s.TrimStart('!'))));
+                if (flag != null)
+                {
+                    flag.SetValue(stored, !negated ^ s.StartsWith("!"));
+                    return true;
+                }
             }
-            flag.SetValue(stored, true);
-            return true;
+            foreach (var p in Store.Members(stored.GetType()).Where(p => p.PropertyType.IsEnum && Regex.IsMatch(p.Name, "(Status|State)$")))
+            {
+                var named = Enum.GetNames(p.PropertyType).Where(n => n.ToLowerInvariant().StartsWith(verb.Substring(0, Math.Min(4, verb.Length)))).OrderBy(n => n.EndsWith("ed") ? 0 : 1).FirstOrDefault();
+                if (named != null)
+                {
+                    p.SetValue(stored, Enum.Parse(p.PropertyType, named));
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        private static readonly Regex successName = new Regex("^(Is)?(Success|Successful|Valid|Granted|Ok|Allowed|Passed)$");
+
+        private void Succeed(object response)
+        {
+            foreach (var p in Store.Members(response.GetType()))
+            {
+                if (p.PropertyType == typeof(bool) && successName.IsMatch(p.Name))
+                {
+                    p.SetValue(response, true);
+                }
+                else if (p.PropertyType.Name.EndsWith("Res") && p.GetValue(response) != null)
+                {
+                    Succeed(p.GetValue(response));
+                }
+            }
+        }
+
+        private void Relate(string loginName, IEnumerable<string> roleKeys, bool add)
+        {
+            var login = store.Logins.FirstOrDefault(l => string.Equals(l.Name, loginName, StringComparison.OrdinalIgnoreCase));
+            if (login == null && loginName != null)
+            {
+                store.Logins.Add(login = new Login { Name = loginName });
+            }
+            foreach (var key in roleKeys.Where(k => k != null))
+            {
+                login.Roles.Remove(key);
+                if (add)
+                {
+                    login.Roles.Add(key);
+                }
+            }
+        }
+
+        /// <summary>
+        /// A create command without a container: a new container of the response's type, with the
+        /// request's scalars of the same names and a new identity, stored and answered.
+        /// </summary>
+        private void Create(object response, List<KeyValuePair<string, object>> filter, string command)
+        {
+            foreach (var p in Targets(response, command, filter).Where(p => !Ids(p)))
+            {
+                if (IsPart(p.PropertyType))
+                {
+                    var part = Activator.CreateInstance(p.PropertyType);
+                    Create(part, filter, command);
+                    p.SetValue(response, part);
+                    continue;
+                }
+                var type = Store.ListElementType(p.PropertyType) ?? p.PropertyType;
+                if (type.IsAbstract || type.GetConstructor(Type.EmptyTypes) == null)
+                {
+                    continue;
+                }
+                var created = New(type, 2);
+                foreach (var f in filter.Where(f => !(f.Value is IList)))
+                {
+                    Set(created, f.Key, f.Value);
+                }
+                // A create of a container that is stored already (the request names its identity) answers that one.
+                var same = store.FindSame(created);
+                var identity = store.Identity(type) ?? Store.Members(type).FirstOrDefault(m => m.PropertyType == typeof(int) && m.Name.EndsWith("Id"));
+                if (same == null && identity != null && store.Identity(type) == null)
+                {
+                    identity.SetValue(created, store.Items(type).Select(i => (int)identity.GetValue(i)).DefaultIfEmpty(0).Max() + 1);
+                }
+                SetFound(response, p, new List<object> { same ?? store.Save(created) });
+            }
+        }
+
+        /// <summary>
+        /// A contract object with its contract-class members and lists made, so an editor opened on a
+        /// new container finds its parts.
+        /// </summary>
+        private object New(Type type, int depth)
+        {
+            var o = Activator.CreateInstance(type);
+            foreach (var p in Store.Members(type).Where(p => p.GetValue(o) == null))
+            {
+                if (Store.ListElementType(p.PropertyType) != null)
+                {
+                    p.SetValue(o, Activator.CreateInstance(p.PropertyType));
+                }
+                else if (depth > 0 && p.PropertyType.Assembly == store.Contracts && p.PropertyType.IsClass && !p.PropertyType.IsAbstract && p.PropertyType.GetConstructor(Type.EmptyTypes) != null)
+                {
+                    p.SetValue(o, New(p.PropertyType, depth - 1));
+                }
+            }
+            return o;
+        }
+
+        /// <summary>
+        /// A store command without a container (SetStartupUserConfigurationAutostart): the stored
+        /// containers, and their parts, that hold the request's key fields with the same values take its
+        /// other set fields (a bool, or an enum the command names). As…/For… fields stand for the field
+        /// they name (AsRoleKey → RoleKey).
+        /// </summary>
+        private void Update(List<object> sources, string command)
+        {
+            var fields = new Dictionary<string, object>();
+            foreach (var source in sources)
+            {
+                foreach (var p in Store.Members(source.GetType()).Where(p => p.Name != "SessionKey" && p.Name != "Command"))
+                {
+                    var value = p.GetValue(source);
+                    var name = Regex.Replace(p.Name, "^(As|For)(?=[A-Z])", "");
+                    if (value != null && (Store.IsScalarType(value.GetType()) || value is IList && !(value is Array)) && (name == p.Name ? !fields.ContainsKey(name) : !Store.IsDefault(value)))
+                    {
+                        fields[name] = value;
+                    }
+                }
+            }
+            var isKey = fields.ToDictionary(f => f.Key, f => f.Value is IList || Regex.IsMatch(f.Key, "(Id|ID|Key|Code)[0-9]*$") || f.Value is Enum && !Mentions(command, f.Key));
+            var keys = fields.Where(f => isKey[f.Key] && !Store.IsDefault(f.Value) && !(f.Value is IList l && l.Count == 0)).ToList();
+            var values = fields.Where(f => !isKey[f.Key] && (f.Value is bool || f.Value is Enum || !Store.IsDefault(f.Value))).ToList();
+            foreach (var o in store.Items(typeof(object)).SelectMany(i => Nested(i, 3)).ToList())
+            {
+                var t = o.GetType();
+                var held = keys.Where(k => t.GetProperty(k.Key) != null || store.IsIdentityField(t, k.Key) || k.Value is IList && Store.Singular(k.Key).Any(n => t.GetProperty(n) != null || t.GetProperty(n + "Id") != null)).ToList();
+                var set = values.Where(v => t.GetProperty(v.Key) != null).ToList();
+                if (held.Count > 0 && set.Count > 0 && store.Fits(o, held))
+                {
+                    set.ForEach(v => Set(o, v.Key, v.Value));
+                }
+            }
+        }
+
+        private IEnumerable<object> Nested(object o, int depth)
+        {
+            yield return o;
+            if (depth == 0)
+            {
+                yield break;
+            }
+            foreach (var p in Store.Members(o.GetType()))
+            {
+                var value = p.GetValue(o);
+                var inner = value is IList list ? list.Cast<object>() : new[] { value };
+                foreach (var i in inner.Where(i => i != null && i.GetType().Assembly == store.Contracts && i.GetType().IsClass))
+                {
+                    foreach (var n in Nested(i, depth - 1))
+                    {
+                        yield return n;
+                    }
+                }
+            }
         }
 
         /// <summary>
         /// Answers the stored items of the response's container and list types, selected by the
-        /// request's fields that match container properties by name.
+        /// request's fields; a response part (…Res) is made and filled the same way, a list of …Ids
+        /// gets the identities of the stored containers it names.
         /// </summary>
-        private void Read(object request, object response, string command)
+        private void Read(List<KeyValuePair<string, object>> filter, object response, string command)
         {
-            var filter = Scalars(request).ToList();
-            var session = CurrentSession(request);
-            var words = Regex.Matches(command, "[A-Z]?[a-z]+").Cast<Match>().Select(m => m.Value).ToList();
-            if (session != null && (words.Contains("Current") || words.Contains("Own")))
+            var roleKey = filter.FirstOrDefault(f => f.Key.StartsWith("Requested") && f.Key.EndsWith("RoleKey")).Value as string;
+            var loginName = filter.FirstOrDefault(f => f.Key == "Login").Value as string;
+            var login = store.Logins.FirstOrDefault(l => string.Equals(l.Name, loginName, StringComparison.OrdinalIgnoreCase));
+            foreach (var p in Targets(response, command, filter))
             {
-                filter.Add(new KeyValuePair<string, object>("EmployeeId", session.Login.EmployeeId));
-            }
-            var login = store.Logins.FirstOrDefault(l => string.Equals(l.Name, Get(request, "Login") as string, StringComparison.OrdinalIgnoreCase));
-
-            var targets = Store.Members(response.GetType())
-                .Where(p => store.IsContainerType(p.PropertyType) || store.IsContainerType(Store.ListElementType(p.PropertyType)))
-                .ToList();
-            // Where the command names some of them (…LoadStartupUserConfiguration), only those.
-            var named = targets.Where(p => Mentions(command, p.Name) || Mentions(command, Stem(Store.ListElementType(p.PropertyType) ?? p.PropertyType))).ToList();
-            if (named.Count > 0)
-            {
-                targets = named;
-            }
-
-            foreach (var p in targets)
-            {
-                var type = Store.ListElementType(p.PropertyType) ?? p.PropertyType;
-                var found = store.Items(type).Where(i => Store.Matches(i, filter));
-                if (login != null && login.Roles.Count > 0 && type.Name == "RoleContainer")
+                if (IsPart(p.PropertyType))
+                {
+                    var part = Activator.CreateInstance(p.PropertyType);
+                    Read(filter, part, command);
+                    p.SetValue(response, part);
+                    continue;
+                }
+                var type = Ids(p) ? Store.Singular(p.Name.Substring(0, p.Name.Length - 3)).Select(n => store.FindType(n + "Container") ?? store.FindType(n)).FirstOrDefault(t => t != null)
+                    : Store.ListElementType(p.PropertyType) ?? p.PropertyType;
+                var found = type == null ? new List<object>() : store.Items(type).Where(i => store.Fits(i, filter)).ToList();
+                if (login != null && login.Roles.Count > 0 && type?.Name == "RoleContainer")
                 {
                     // The roles of a named login are the ones its login record lists.
-                    found = found.Where(i => login.Roles.Contains(Store.Text(Get(i, "Key"))));
+                    found = found.Where(i => login.Roles.Contains(Store.Text(Get(i, "Key")))).ToList();
                 }
-                SetFound(response, p, found.ToList());
+                if (roleKey != null && type?.Name == "LoginContainer")
+                {
+                    // The logins of a role (RequestedRoleKey): the members, or the others where the request asks for those.
+                    var others = filter.Any(f => f.Value is Enum && f.Value.ToString().StartsWith("Unselected"));
+                    found = found.Where(i => others != store.Logins.Any(l => l.Name == Store.Text(Get(i, "Name")) && l.Roles.Contains(roleKey))).ToList();
+                }
+                if (Ids(p))
+                {
+                    var list = (IList)Activator.CreateInstance(p.PropertyType);
+                    found.ForEach(i => list.Add(store.Identity(type).GetValue(i)));
+                    p.SetValue(response, list);
+                    continue;
+                }
+                SetFound(response, p, found);
             }
+        }
+
+        private bool IsPart(Type t)
+        {
+            return t.Assembly == store.Contracts && t.Name.EndsWith("Res") && t.IsClass && t.GetConstructor(Type.EmptyTypes) != null && !typeof(IEnumerable).IsAssignableFrom(t);
+        }
+
+        private static bool Ids(PropertyInfo p)
+        {
+            return p.Name.EndsWith("Ids") && Store.ListElementType(p.PropertyType) == typeof(int);
+        }
+
+        private static IEnumerable<string> Words(string name)
+        {
+            return Regex.Matches(name, "[A-Z]+(?![a-z])|[A-Z]?[a-z]+").Cast<Match>().Select(m => m.Value.ToLowerInvariant())
+                .Where(w => w.Length > 2 && w != "container" && w != "res" && w != "req");
+        }
+
+        /// <summary>
+        /// Two words are the same, also where one is a letter short ("Warehose", "Types").
+        /// </summary>
+        private static bool SameWord(string a, string b)
+        {
+            if (a.Length < b.Length)
+            {
+                var t = a; a = b; b = t;
+            }
+            return a == b || b.Length >= 4 && a.Length == b.Length + 1 && Enumerable.Range(0, a.Length).Any(i => a.Remove(i, 1) == b);
+        }
+
+        /// <summary>
+        /// The response members a command answers in: its containers, lists of containers, parts (…Res)
+        /// and lists of …Ids, ranked by the words they share with the command (and one more for each
+        /// request …Id field the type holds); the best ones, or every container and list where none shares any.
+        /// </summary>
+        private List<PropertyInfo> Targets(object response, string command, List<KeyValuePair<string, object>> filter)
+        {
+            var targets = Store.Members(response.GetType()).Where(p => store.IsContainerType(p.PropertyType) || store.IsContainerType(Store.ListElementType(p.PropertyType)) || IsPart(p.PropertyType) || Ids(p)).ToList();
+            var commandWords = Words(command).Where(w => !readWords.Concat(storeWords).Concat(removeWords).Concat(checkWords).Concat(stateWords).Contains(w)).Distinct().ToList();
+            var ids = filter.Where(f => f.Key.EndsWith("Id") && !(f.Value is IList)).Select(f => f.Key).ToList();
+            var scored = targets.Select(p =>
+            {
+                var type = Store.ListElementType(p.PropertyType) ?? p.PropertyType;
+                var names = Words(p.Name).Concat(Words(type.Name)).ToList();
+                var score = commandWords.Count(w => names.Any(n => SameWord(w, n)));
+                score += ids.Count(id => type.GetProperty(id) != null || Store.Members(type).Any(m => store.IsContainerType(m.PropertyType) && m.PropertyType.GetProperty(id) != null));
+                return new { p, score };
+            }).ToList();
+            var best = scored.Select(s => s.score).DefaultIfEmpty(0).Max();
+            return best > 0 ? scored.Where(s => s.score == best).Select(s => s.p).ToList() : targets.Where(p => !IsPart(p.PropertyType) && !Ids(p)).ToList();
         }
 
         private static bool Mentions(string command, string name)
         {
             return name.Length >= 4 && command.IndexOf(name, StringComparison.OrdinalIgnoreCase) >= 0;
-        }
-
-        private static string Stem(Type t)
-        {
-            return Regex.Replace(t.Name, "Container$", "");
         }
 
         /// <summary>
@@ -388,7 +681,7 @@ namespace enolasvc
         }
 
         /// <summary>
-        /// The request's scalar fields that are set (session and command aside).
+        /// The request's fields that are set, scalars and lists of scalars (session and command aside).
         /// </summary>
         private static IEnumerable<KeyValuePair<string, object>> Scalars(object request)
         {
@@ -399,7 +692,7 @@ namespace enolasvc
                     continue;
                 }
                 var value = p.GetValue(request);
-                if (!Store.IsDefault(value) && Store.IsScalarType(value.GetType()))
+                if (!Store.IsDefault(value) && (Store.IsScalarType(value.GetType()) || value is IList && !(value is Array) && Store.ListElementType(value.GetType()) is Type e && Store.IsScalarType(e)))
                 {
                     yield return new KeyValuePair<string, object>(p.Name, value);
                 }
@@ -407,6 +700,112 @@ namespace enolasvc
         }
 
         #endregion Store commands
+
+        #region Documents
+
+        /// <summary>
+        /// A file the response carries (…Bytes, Doc, ExcelBytes, FileChunk) that is still empty gets a
+        /// plain document listing the stored containers the request names: an XLSX where its name says
+        /// Excel, else a one-page PDF. A part or container that holds such a file is made for it.
+        /// </summary>
+        private void Documents(object response, List<KeyValuePair<string, object>> filter)
+        {
+            var filled = false;
+            foreach (var p in Store.Members(response.GetType()))
+            {
+                var value = p.GetValue(response);
+                if (p.PropertyType == typeof(byte[]) && value == null)
+                {
+                    var rows = store.FindByIdentity(filter);
+                    p.SetValue(response, Regex.IsMatch(p.Name, "Excel|Xlsx") ? Xlsx(rows, filter) : Pdf(rows, filter));
+                    filled = true;
+                }
+                else if (p.PropertyType == typeof(string) && value == null && Regex.IsMatch(p.Name, "(Excel|Xlsx).*Base64"))
+                {
+                    p.SetValue(response, Convert.ToBase64String(Xlsx(store.FindByIdentity(filter), filter)));
+                    filled = true;
+                }
+                else if (p.PropertyType.Assembly == store.Contracts && p.PropertyType.IsClass && Store.Members(p.PropertyType).Any(m => m.PropertyType == typeof(byte[])))
+                {
+                    if (value == null && p.PropertyType.GetConstructor(Type.EmptyTypes) != null)
+                    {
+                        p.SetValue(response, value = Activator.CreateInstance(p.PropertyType));
+                    }
+                    if (value != null)
+                    {
+                        Documents(value, filter);
+                    }
+                }
+                else if (value != null && IsPart(p.PropertyType))
+                {
+                    Documents(value, filter);
+                }
+            }
+            // The header a file comes with (a report's Report) is made beside it, with the request's fields.
+            foreach (var p in Store.Members(response.GetType()).Where(p => filled && p.GetValue(response) == null && store.IsContainerType(p.PropertyType) && p.PropertyType.GetConstructor(Type.EmptyTypes) != null))
+            {
+                var header = New(p.PropertyType, 1);
+                filter.Where(f => !(f.Value is IList)).ToList().ForEach(f => Set(header, f.Key, f.Value));
+                p.SetValue(response, header);
+            }
+        }
+
+        private static IEnumerable<KeyValuePair<string, string>> Fields(object o)
+        {
+            return Store.Members(o.GetType()).Where(p => Store.IsScalarType(p.PropertyType)).Select(p => new KeyValuePair<string, string>(p.Name, Store.Text(p.GetValue(o))));
+        }
+
+        private static byte[] Xlsx(List<object> rows, List<KeyValuePair<string, object>> filter)
+        {
+            using (var book = new ClosedXML.Excel.XLWorkbook())
+            using (var stream = new System.IO.MemoryStream())
+            {
+                var sheet = book.Worksheets.Add("enolasvc");
+                var lines = rows.Count > 0 ? rows.Select(r => Fields(r).ToList()).ToList() : new List<List<KeyValuePair<string, string>>> { filter.Select(f => new KeyValuePair<string, string>(f.Key, Store.Text(f.Value))).ToList() };
+                for (int c = 0; c < lines[0].Count; c++)
+                {
+                    sheet.Cell(1, c + 1).Value = lines[0][c].Key;
+                    for (int r = 0; r < lines.Count; r++)
+                    {
+                        sheet.Cell(r + 2, c + 1).Value = c < lines[r].Count ? lines[r][c].Value : null;
+                    }
+                }
+                book.SaveAs(stream);
+                return stream.ToArray();
+            }
+        }
+
+        private static byte[] Pdf(List<object> rows, List<KeyValuePair<string, object>> filter)
+        {
+            var lines = rows.Count > 0 ? rows.Select(r => r.GetType().Name + ": " + string.Join(", ", Fields(r).Where(f => f.Value != null).Select(f => f.Key + "=" + f.Value)))
+                : new[] { string.Join(", ", filter.Select(f => f.Key + "=" + Store.Text(f.Value))) };
+            // The standard Helvetica font of a PDF has no Cyrillic: other characters show as '?'.
+            var text = string.Concat(lines.Take(60).Select((l, i) => string.Format("BT /F1 9 Tf 40 {0} Td ({1}) Tj ET\n", 800 - i * 12,
+                Regex.Replace(new string(l.Select(ch => ch < 128 ? ch : '?').Take(110).ToArray()), @"[()\\]", @"\$0"))));
+            var objects = new[]
+            {
+                "<< /Type /Catalog /Pages 2 0 R >>",
+                "<< /Type /Pages /Kids [3 0 R] /Count 1 >>",
+                "<< /Type /Page /Parent 2 0 R /MediaBox [0 0 595 842] /Contents 4 0 R /Resources << /Font << /F1 5 0 R >> >> >>",
+                string.Format("<< /Length {0} >>\nstream\n{1}endstream", text.Length, text),
+                "<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica >>"
+            };
+            var pdf = new System.Text.StringBuilder("%PDF-1.4\n");
+            var offsets = new List<int>();
+            for (int i = 0; i < objects.Length; i++)
+            {
+                offsets.Add(pdf.Length);
+                pdf.AppendFormat("{0} 0 obj\n{1}\nendobj\n", i + 1, objects[i]);
+            }
+            var xref = pdf.Length;
+            pdf.AppendFormat("xref\n0 {0}\n0000000000 65535 f \n", objects.Length + 1);
+            offsets.ForEach(o => pdf.AppendFormat("{0:D10} 00000 n \n", o));
+            pdf.AppendFormat("trailer\n<< /Size {0} /Root 1 0 R >>\nstartxref\n{1}\n%%EOF\n", objects.Length + 1, xref);
+            return System.Text.Encoding.ASCII.GetBytes(pdf.ToString());
+        }
+
+        #endregion Documents
+
 
         #region Log
 

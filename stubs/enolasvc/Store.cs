@@ -35,6 +35,13 @@ namespace enolasvc
         public Assembly Contracts { get; }
         public List<Login> Logins { get; } = new List<Login>();
 
+        /// <summary>
+        /// The oldest front-end version the stand-in signs in (none by default), and where an older one
+        /// is sent for its update.
+        /// </summary>
+        public string MinimumFrontEndVersion { get; set; }
+        public string UpdateUri { get; set; }
+
         public Store(Assembly Contracts)
         {
             this.Contracts = Contracts;
@@ -59,6 +66,8 @@ namespace enolasvc
                 e.ErrorContext.Handled = true;
             };
 
+            MinimumFrontEndVersion = (string)root["MinimumFrontEndVersion"];
+            UpdateUri = (string)root["UpdateUri"];
             var logins = root["Logins"] as JArray;
             if (logins != null)
             {
@@ -83,7 +92,32 @@ namespace enolasvc
                     var container = row.ToObject(type, serializer);
                     if (container != null)
                     {
+                        Scrub(container, entry.Name);
                         Save(container);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// A member typed object keeps only a plain value from the seed: a JSON object or list in it
+        /// couldn't be sent, so it is left out and reported.
+        /// </summary>
+        private void Scrub(object o, string path)
+        {
+            foreach (var p in Members(o.GetType()))
+            {
+                var value = p.GetValue(o);
+                if (value is JToken)
+                {
+                    Console.WriteLine("seed: пропуснато {0}.{1}: членът не е типизиран", path, p.Name);
+                    p.SetValue(o, null);
+                }
+                foreach (var inner in (value as IList)?.Cast<object>() ?? new[] { value })
+                {
+                    if (inner != null && inner.GetType().Assembly == Contracts && inner.GetType().IsClass)
+                    {
+                        Scrub(inner, path + "." + p.Name);
                     }
                 }
             }
@@ -309,8 +343,118 @@ namespace enolasvc
             return items.Values.SelectMany(l => l).Where(i =>
             {
                 var identity = Identity(i.GetType());
-                return identity != null && fields.Any(f => f.Key == identity.Name && Text(f.Value) == Text(identity.GetValue(i)));
+                return identity != null && fields.Any(f => f.Value != null && IsIdentityField(i.GetType(), f.Key) && Text(f.Value) == Text(identity.GetValue(i)));
             }).ToList();
+        }
+
+        /// <summary>
+        /// True when a request field names the type's identity: by its own name, as &lt;Stem&gt;Id
+        /// (RoadCourseId for RoadCourseContainer's CourseId), or by the initials of its words (LlId for
+        /// LeasingOrLoanId).
+        /// </summary>
+        public bool IsIdentityField(Type t, string field)
+        {
+            var identity = Identity(t);
+            if (identity == null || t.GetProperty(field) != null && field != identity.Name)
+            {
+                return false;
+            }
+            var stem = Regex.Replace(t.Name, "(Container|Configuration|Config|Item|Info)$", "");
+            var initials = string.Concat(Regex.Matches(identity.Name, "[A-Z]").Cast<Match>().Select(m => m.Value)).ToLowerInvariant();
+            var short_ = Regex.Replace(field, "(Id|Key)$", "").ToLowerInvariant();
+            return field == identity.Name || field == stem + "Id"
+                || short_.Length >= 2 && Regex.IsMatch(short_, "^[a-z]+$") && Regex.IsMatch(initials, string.Join(".*", short_.ToCharArray()));
+        }
+
+        private static readonly Regex offFlag = new Regex("^Is(Deleted|InArchive|Archived|Disabled|Inactive|Closed|Cancell?ed)$");
+
+        /// <summary>
+        /// True when the item answers each filter field: a field of the same name (a text by contains
+        /// unless it is an Id/Key/Code), the identity under another name, the same field one level down
+        /// (WarehouseId → Config.WarehouseId), a list against the item's singular member (StatusList →
+        /// Status, PickingDocumentsIds → PickingDocumentId), or a list type that names a state
+        /// (ActiveLogins, DeletedLogins) against the item's flags. Fields the item doesn't hold are skipped.
+        /// </summary>
+        public bool Fits(object item, IEnumerable<KeyValuePair<string, object>> filter)
+        {
+            var t = item.GetType();
+            foreach (var f in filter)
+            {
+                if (f.Value is IList list)
+                {
+                    var member = Singular(f.Key).Select(n => t.GetProperty(n) ?? t.GetProperty(n + "Id")).FirstOrDefault(m => m != null)
+                        ?? (IsIdentityField(t, Singular(f.Key).First()) ? Identity(t) : null);
+                    if (list.Count > 0 && member != null && !list.Cast<object>().Any(v => Text(v) == Text(member.GetValue(item))))
+                    {
+                        return false;
+                    }
+                    continue;
+                }
+                object owner = item;
+                var p = t.GetProperty(f.Key, BindingFlags.Public | BindingFlags.Instance);
+                if (p == null && IsIdentityField(t, f.Key))
+                {
+                    p = Identity(t);
+                }
+                if (p == null)
+                {
+                    var inner = Members(t).Where(m => IsContainerType(m.PropertyType) && m.PropertyType.GetProperty(f.Key) != null).Select(m => m.GetValue(item)).FirstOrDefault(v => v != null);
+                    if (inner == null)
+                    {
+                        if (f.Value is Enum && !StateFits(item, f.Value.ToString()))
+                        {
+                            return false;
+                        }
+                        continue;
+                    }
+                    owner = inner;
+                    p = inner.GetType().GetProperty(f.Key);
+                }
+                if (p.GetIndexParameters().Length > 0)
+                {
+                    continue;
+                }
+                var value = Text(p.GetValue(owner));
+                var wanted = Text(f.Value);
+                if (f.Value is string && !keyLikeName.IsMatch(f.Key)
+                    ? value == null || value.IndexOf(wanted, StringComparison.OrdinalIgnoreCase) < 0
+                    : !string.Equals(value, wanted, StringComparison.OrdinalIgnoreCase))
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// A list type whose name begins with a state (Active…, Deleted…, Archiver…, Inactive…, Closed…)
+        /// keeps the items whose off flags (IsDeleted, IsInArchive, IsDisabled, IsClosed, …) agree with it.
+        /// </summary>
+        private static bool StateFits(object item, string state)
+        {
+            var flags = Members(item.GetType()).Where(p => p.PropertyType == typeof(bool) && offFlag.IsMatch(p.Name)).ToList();
+            var on = flags.Where(p => (bool)p.GetValue(item)).Select(p => p.Name).ToList();
+            var word = Regex.Match(state, "^[A-Z]?[a-z]+").Value;
+            switch (word)
+            {
+                case "Active": case "Open": case "Enabled": return flags.Count == 0 || on.Count == 0;
+                case "Deleted": case "Archive": case "Archived": case "Archiver": case "Inactive": case "Disabled":
+                    return flags.Count == 0 || on.Any(n => !Regex.IsMatch(n, "Closed|Cancel"));
+                case "Closed": case "Canceled": case "Cancelled":
+                    return !flags.Any(p => p.Name.Contains(word.Substring(0, 5))) || on.Any(n => n.Contains(word.Substring(0, 5)));
+                default: return true;
+            }
+        }
+
+        /// <summary>
+        /// The singular names a list field stands for: StatusList → Status, LineCodes → LineCode,
+        /// PickingDocumentsIds → PickingDocumentId, AllowedEmployees → AllowedEmployee, Employee.
+        /// </summary>
+        public static List<string> Singular(string name)
+        {
+            var words = Regex.Matches(Regex.Replace(name, "List$", ""), "[A-Z]+(?![a-z])|[A-Z]?[a-z]+").Cast<Match>()
+                .Select(m => Regex.Replace(m.Value, "(?<![su])s$", "")).ToList();
+            return Enumerable.Range(0, words.Count).Select(i => string.Concat(words.Skip(i))).Where(n => n.Length > 2).ToList();
         }
 
         #endregion Data
