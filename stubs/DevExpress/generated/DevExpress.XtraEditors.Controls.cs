@@ -59,11 +59,6 @@ namespace DevExpress.XtraEditors.Controls
         Solid,
         Broken,
     }
-    public partial class RadioGroupItem
-    {
-        public RadioGroupItem() { }
-        public RadioGroupItem(int p0, string p1, bool p2, int p3) { }
-    }
     public enum StyleIndeterminate
     {
         Inactive,

@@ -1,11 +1,6 @@
 // Stand-in for the DevExpress WinForms suite (commercial, not served): plain members the project's files use.
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public partial class BaseView
-    {
-        public virtual void RestoreLayoutFromXml(string p0) {  }
-        public virtual void SaveLayoutToXml(string p0) {  }
-    }
     public partial class CellValueChangedEventArgs
     {
         public CellValueChangedEventArgs(int p0, global::DevExpress.XtraGrid.Columns.GridColumn p1, int p2) { }

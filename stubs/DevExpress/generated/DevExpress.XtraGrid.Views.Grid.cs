@@ -95,7 +95,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public virtual global::DevExpress.XtraGrid.Views.Grid.Appearance Appearance { get => _appearance ??= new global::DevExpress.XtraGrid.Views.Grid.Appearance(); set => _appearance = value; }
         public virtual int ColumnPanelRowHeight { get; set; }
         public virtual int DetailHeight { get; set; }
-        public virtual void ExportToXlsx(string p0) {  }
         public virtual global::DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle FocusRectStyle { get; set; }
         private global::DevExpress.XtraGrid.GridFormatRuleCollection _formatRules;
         public virtual global::DevExpress.XtraGrid.GridFormatRuleCollection FormatRules { get => _formatRules ??= new global::DevExpress.XtraGrid.GridFormatRuleCollection(); set => _formatRules = value; }

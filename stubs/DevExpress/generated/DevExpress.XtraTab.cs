@@ -66,7 +66,6 @@ namespace DevExpress.XtraTab
         public virtual global::DevExpress.XtraTab.TabHeaderLocation HeaderLocation { get; set; }
         public virtual global::DevExpress.XtraTab.TabOrientation HeaderOrientation { get; set; }
         public virtual string PaintStyleName { get; set; }
-        public virtual global::DevExpress.Utils.DefaultBoolean ShowTabHeader { get; set; }
     }
     public partial class XtraTabPage
     {

@@ -62,8 +62,8 @@ namespace DevExpress.XtraTreeList.Columns
         public virtual global::DevExpress.XtraTreeList.Columns.OptionsColumn OptionsColumn { get => _optionsColumn ??= new global::DevExpress.XtraTreeList.Columns.OptionsColumn(); set => _optionsColumn = value; }
         public virtual int RowIndex { get; set; }
         public virtual global::DevExpress.XtraTreeList.ShowButtonModeEnum ShowButtonMode { get; set; }
-        public virtual bool Visible { get; set; } = true;
-        public virtual int VisibleIndex { get; set; }
+        public virtual bool Visible { get; set; }
+        public virtual int VisibleIndex { get; set; } = -1;
         public virtual int Width { get; set; }
     }
 }

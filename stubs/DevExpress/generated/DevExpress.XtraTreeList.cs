@@ -58,9 +58,9 @@ namespace DevExpress.XtraTreeList
         public virtual global::DevExpress.XtraTreeList.DrawFocusRectStyle FocusRectStyle { get; set; }
         public virtual bool ShowAutoFilterRow { get; set; }
         public virtual global::DevExpress.Utils.DefaultBoolean ShowBandsMode { get; set; }
-        public virtual bool ShowColumns { get; set; }
+        public virtual bool ShowColumns { get; set; } = true;
         public virtual bool ShowHorzLines { get; set; }
-        public virtual bool ShowIndicator { get; set; }
+        public virtual bool ShowIndicator { get; set; } = true;
         public virtual bool ShowVertLines { get; set; }
     }
     public partial class PopupMenuShowingEventArgs : global::System.EventArgs
@@ -79,20 +79,14 @@ namespace DevExpress.XtraTreeList
         ShowAlways,
         ShowOnlyInEditor,
     }
-    public partial class TreeList : global::DevExpress.XtraGrid.GridControl, global::System.ComponentModel.ISupportInitialize
+    public partial class TreeList : global::DevExpress.XtraGrid.GridControl
     {
-        void global::System.ComponentModel.ISupportInitialize.BeginInit() { }
-        void global::System.ComponentModel.ISupportInitialize.EndInit() { }
         private global::DevExpress.XtraTreeList.Bands _bands;
         public virtual global::DevExpress.XtraTreeList.Bands Bands { get => _bands ??= new global::DevExpress.XtraTreeList.Bands(); set => _bands = value; }
-        private global::DevExpress.XtraTreeList.TreeListColumns _columns;
-        public virtual global::DevExpress.XtraTreeList.TreeListColumns Columns { get => _columns ??= new global::DevExpress.XtraTreeList.TreeListColumns(); set => _columns = value; }
         private global::DevExpress.XtraTreeList.FormatRulesCollection _formatRules;
         public virtual global::DevExpress.XtraTreeList.FormatRulesCollection FormatRules { get => _formatRules ??= new global::DevExpress.XtraTreeList.FormatRulesCollection(); set => _formatRules = value; }
-        public virtual object GetDataRecordByNode(global::DevExpress.XtraTreeList.Nodes.TreeListNode p0) {  return default; }
         public event global::DevExpress.XtraTreeList.GetSelectImageEventHandler GetSelectImage;
         public virtual string ImageIndexFieldName { get; set; }
-        public virtual string KeyFieldName { get; set; }
         public virtual int MinWidth { get; set; }
         private global::DevExpress.XtraTreeList.OptionsBehavior _optionsBehavior;
         public virtual global::DevExpress.XtraTreeList.OptionsBehavior OptionsBehavior { get => _optionsBehavior ??= new global::DevExpress.XtraTreeList.OptionsBehavior(); set => _optionsBehavior = value; }
@@ -104,16 +98,9 @@ namespace DevExpress.XtraTreeList
         public virtual global::DevExpress.XtraTreeList.OptionsSelection OptionsSelection { get => _optionsSelection ??= new global::DevExpress.XtraTreeList.OptionsSelection(); set => _optionsSelection = value; }
         private global::DevExpress.XtraTreeList.OptionsView _optionsView;
         public virtual global::DevExpress.XtraTreeList.OptionsView OptionsView { get => _optionsView ??= new global::DevExpress.XtraTreeList.OptionsView(); set => _optionsView = value; }
-        public virtual string ParentFieldName { get; set; }
         public event global::DevExpress.XtraTreeList.PopupMenuShowingEventHandler PopupMenuShowing;
         private global::DevExpress.Utils.ImageCollection _selectImageList;
         public virtual global::DevExpress.Utils.ImageCollection SelectImageList { get => _selectImageList ??= new global::DevExpress.Utils.ImageCollection(); set => _selectImageList = value; }
-        private global::System.Collections.Generic.List<global::DevExpress.XtraTreeList.Nodes.TreeListNode> _selection;
-        public virtual global::System.Collections.Generic.List<global::DevExpress.XtraTreeList.Nodes.TreeListNode> Selection { get => _selection ??= new global::System.Collections.Generic.List<global::DevExpress.XtraTreeList.Nodes.TreeListNode>(); set => _selection = value; }
         public virtual int TreeLevelWidth { get; set; }
-    }
-    public partial class TreeListColumns
-    {
-        public virtual void AddRange(global::DevExpress.XtraTreeList.Columns.TreeListColumn[] p0) {  }
     }
 }

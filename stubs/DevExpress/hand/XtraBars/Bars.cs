@@ -246,12 +246,12 @@ namespace DevExpress.XtraBars
             editor.Leave += (s, e) => HiddenEditor?.Invoke(this, new ItemClickEventArgs(this, link));
             editors.Add(editor);
             editor.Disposed += (s, e) => editors.Remove(editor);
-            var panel = new Panel { Height = 22, Width = editor.Width, BackColor = Color.Transparent };
+            var panel = new Panel { Height = EditHeight > 0 ? EditHeight : 22, Width = editor.Width, BackColor = Color.Transparent };
             var label = new Label { AutoSize = true, Dock = DockStyle.Left, TextAlign = ContentAlignment.MiddleLeft, Padding = new Padding(0, 3, 3, 0) };
             editor.Dock = DockStyle.Fill;
             panel.Controls.Add(editor);
             panel.Controls.Add(label);
-            var host = new ToolStripControlHost(panel) { AutoSize = false };
+            var host = new ToolStripControlHost(panel) { AutoSize = false, Height = panel.Height };
             Register(host);
             return host;
         }

@@ -40,7 +40,10 @@ namespace DevExpress.XtraBars.Ribbon
         public BarButtonItem ExpandCollapseItem { get; }
         public RibbonStatusBar StatusBar { get; set; }
         public int MaxItemId { get; set; }
-        public object ApplicationButtonDropDownControl { get; set; }
+        object applicationButtonDropDownControl;
+        Form dropDown;
+
+        public object ApplicationButtonDropDownControl { get => applicationButtonDropDownControl; set { applicationButtonDropDownControl = value; Rebuild(); } }
 
         public event EventHandler SelectedPageChanged;
         public event EventHandler ApplicationButtonClick;
@@ -72,7 +75,9 @@ namespace DevExpress.XtraBars.Ribbon
                 app.Click += (s, e) =>
                 {
                     ApplicationButtonClick?.Invoke(this, EventArgs.Empty);
-                    if (ApplicationButtonDropDownControl is PopupMenu menu) menu.ShowPopup(pageStrip.PointToScreen(new Point(app.Bounds.Left, app.Bounds.Bottom)));
+                    var at = pageStrip.PointToScreen(new Point(app.Bounds.Left, app.Bounds.Bottom));
+                    if (ApplicationButtonDropDownControl is PopupMenu menu) menu.ShowPopup(at);
+                    else if (ApplicationButtonDropDownControl is Control control) ShowDropDown(control, at);
                 };
                 pageStrip.Items.Add(app);
             }
@@ -104,6 +109,33 @@ namespace DevExpress.XtraBars.Ribbon
         {
             base.OnHandleCreated(e);
             Rebuild();
+        }
+
+        /// <summary>Shows a control (the application menu) as the button's drop-down: a borderless window under it that closes when left.</summary>
+        void ShowDropDown(Control control, Point at)
+        {
+            if (dropDown == null || dropDown.IsDisposed)
+            {
+                dropDown = new Form { FormBorderStyle = FormBorderStyle.None, ShowInTaskbar = false, StartPosition = FormStartPosition.Manual, KeyPreview = true };
+                dropDown.Deactivate += (s, e) => dropDown.Hide();
+                dropDown.KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) dropDown.Hide(); };
+                dropDown.FormClosing += (s, e) => { if (e.CloseReason == CloseReason.UserClosing) { e.Cancel = true; dropDown.Hide(); } };
+                Disposed += (s, e) => dropDown.Dispose();
+            }
+            if (control.Parent != dropDown)
+            {
+                control.Dock = DockStyle.Fill;
+                dropDown.Controls.Add(control);
+            }
+            var form = FindForm();
+            var owner = form?.MdiParent ?? form;
+            var area = Screen.FromPoint(at).WorkingArea;
+            var size = control.Size;
+            if (owner != null) size = new Size(Math.Min(size.Width, owner.Width), Math.Min(size.Height, owner.Bottom - at.Y));
+            dropDown.Owner = owner;
+            dropDown.Bounds = new Rectangle(Math.Max(area.Left, Math.Min(at.X, area.Right - size.Width)), at.Y, Math.Min(size.Width, area.Width), Math.Min(size.Height, area.Bottom - at.Y));
+            dropDown.Show();
+            dropDown.Activate();
         }
     }
 

@@ -59,6 +59,37 @@ namespace DevExpress.XtraEditors
             {
                 rawText = value ?? "";
                 base.Text = allowHtml ? Regex.Replace(rawText, "<[^>]*>", "") : rawText;
+                Invalidate();
+            }
+        }
+
+        /// <summary>With AllowHtmlString the text is drawn word by word without its tags, bold between &lt;b&gt; and &lt;/b&gt;, wrapped to the width.</summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            if (!allowHtml) { base.OnPaint(e); return; }
+            using (var bold = new Font(Font, FontStyle.Bold))
+            {
+                var flags = TextFormatFlags.NoPadding | TextFormatFlags.NoPrefix;
+                int x = Padding.Left, y = Padding.Top, lineHeight = Font.Height;
+                bool isBold = false;
+                foreach (Match m in Regex.Matches(rawText, @"<[^>]*>|\n|[^<\s]+|[ \t]+"))
+                {
+                    var token = m.Value;
+                    var tag = token.ToLowerInvariant().Replace(" ", "");
+                    if (tag == "<b>" || tag == "</b>") { isBold = tag == "<b>"; continue; }
+                    if (tag == "\n" || tag == "<br>" || tag == "<br/>") { x = Padding.Left; y += lineHeight; continue; }
+                    if (token.StartsWith("<")) continue;
+                    var font = isBold ? bold : Font;
+                    var size = TextRenderer.MeasureText(e.Graphics, token, font, new Size(int.MaxValue, int.MaxValue), flags);
+                    if (x > Padding.Left && x + size.Width > Width - Padding.Right)
+                    {
+                        x = Padding.Left;
+                        y += lineHeight;
+                        if (token.Trim().Length == 0) continue;
+                    }
+                    TextRenderer.DrawText(e.Graphics, token, font, new Point(x, y), ForeColor, flags);
+                    x += size.Width;
+                }
             }
         }
     }

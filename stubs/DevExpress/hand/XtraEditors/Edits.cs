@@ -5,6 +5,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -305,6 +306,7 @@ namespace DevExpress.XtraEditors
         {
             buttonPanel = new Panel { Dock = DockStyle.Right, Width = 0 };
             Controls.Add(buttonPanel);
+            if (base.Properties.GetType() == typeof(RepositoryItemButtonEdit)) Properties.AddDefaultButton();
             OnPropertiesChanged();
         }
 
@@ -954,5 +956,62 @@ namespace DevExpress.XtraEditors
             int full = (int)Math.Round(Math.Max(0, Math.Min(5, rating)));
             TextRenderer.DrawText(e.Graphics, new string('★', full) + new string('☆', 5 - full), Font, ClientRectangle, Color.DarkOrange, TextFormatFlags.Left | TextFormatFlags.VerticalCenter);
         }
+    }
+}
+
+namespace DevExpress.XtraEditors
+{
+    /// <summary>Radio buttons of Properties.Items in Properties.Columns columns; EditValue is the chosen item's Value.</summary>
+    public partial class RadioGroup : BaseEdit
+    {
+        readonly TableLayoutPanel table;
+
+        public RadioGroup()
+        {
+            table = new TableLayoutPanel { Dock = DockStyle.Fill, Margin = Padding.Empty };
+            Controls.Add(table);
+            OnPropertiesChanged();
+        }
+
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemRadioGroup();
+
+        [Browsable(false)]
+        public new RepositoryItemRadioGroup Properties => (RepositoryItemRadioGroup)base.Properties;
+
+        protected override void OnPropertiesChanged()
+        {
+            if (table == null) return;
+            table.Controls.Clear();
+            var items = Properties.Items.OfType<RadioGroupItem>().ToList();
+            int columns = Properties.Columns > 0 ? Properties.Columns : Math.Max(1, items.Count);
+            table.ColumnCount = columns;
+            table.RowCount = (items.Count + columns - 1) / columns;
+            foreach (var item in items)
+            {
+                var button = new RadioButton { Text = item.Description, Enabled = item.Enabled && !Properties.ReadOnly, Tag = item, AutoSize = true, Margin = new Padding(2, 1, 2, 1) };
+                button.CheckedChanged += (s, e) => { if (button.Checked) InnerChangedByUser(item.Value); };
+                table.Controls.Add(button);
+            }
+            WriteInner(EditValue);
+        }
+
+        private protected override void WriteInner(object value)
+        {
+            foreach (RadioButton button in table.Controls)
+                button.Checked = RepositoryItemLookUpEditBase.ValueEquals(((RadioGroupItem)button.Tag).Value, value);
+        }
+    }
+}
+
+namespace DevExpress.XtraEditors.Controls
+{
+    public partial class RadioGroupItem
+    {
+        public RadioGroupItem() { }
+        public RadioGroupItem(object value, string description, bool enabled = true, object tag = null) { Value = value; Description = description ?? ""; Enabled = enabled; Tag = tag; }
+        public object Value { get; set; }
+        public string Description { get; set; } = "";
+        public bool Enabled { get; set; } = true;
+        public object Tag { get; set; }
     }
 }

@@ -32,7 +32,7 @@ namespace DevExpress.XtraEditors.Repository
 
         public virtual void BeginInit() => initCount++;
         public virtual void EndInit() { if (initCount > 0 && --initCount == 0) OnPropertiesChanged(); }
-        public void BeginUpdate() => BeginInit();
+        public void BeginUpdate() => initCount++;
         public void EndUpdate() => EndInit();
 
         internal void RaiseEditValueChanged(object sender, EventArgs e) => EditValueChanged?.Invoke(sender, e);
@@ -84,6 +84,17 @@ namespace DevExpress.XtraEditors.Repository
         internal void RaiseButtonPressed(object sender, ButtonPressedEventArgs e) => ButtonPressed?.Invoke(sender, e);
         internal void RaiseButtonClick(object sender, ButtonPressedEventArgs e) => ButtonClick?.Invoke(sender, e);
         internal override BaseEdit NewEditor() => new ButtonEdit();
+
+        EditorButton defaultButton;
+        internal void AddDefaultButton() => Buttons.Add(defaultButton = new EditorButton(ButtonPredefines.Ellipsis));
+
+        /// <summary>A designer lists every button itself: its BeginInit drops the default one.</summary>
+        public override void BeginInit()
+        {
+            if (defaultButton != null && Buttons.Count == 1 && Buttons[0] == defaultButton) Buttons.Remove(defaultButton);
+            defaultButton = null;
+            base.BeginInit();
+        }
     }
 
     public partial class RepositoryItemHyperLinkEdit : RepositoryItemButtonEdit
@@ -257,7 +268,10 @@ namespace DevExpress.XtraEditors.Repository
     }
 
     public partial class RepositoryItemRichTextEdit : RepositoryItem { }
-    public partial class RepositoryItemRadioGroup : RepositoryItem { }
+    public partial class RepositoryItemRadioGroup : RepositoryItem
+    {
+        internal override BaseEdit NewEditor() => new RadioGroup();
+    }
     public partial class RepositoryItemRatingControl : RepositoryItem { }
     public partial class RepositoryItemRangeTrackBar : RepositoryItem { }
 

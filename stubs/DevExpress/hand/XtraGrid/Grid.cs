@@ -37,6 +37,7 @@ namespace DevExpress.XtraGrid
                 AllowUserToAddRows = false,
                 AllowUserToDeleteRows = false,
                 AllowUserToResizeRows = false,
+                AllowUserToOrderColumns = true,
                 SelectionMode = DataGridViewSelectionMode.FullRowSelect,
                 MultiSelect = false,
                 RowHeadersWidth = 24,
@@ -92,7 +93,7 @@ namespace DevExpress.XtraGrid
 
         internal bool IsLoading => initCount > 0 || updateCount > 0;
 
-        internal void Bind()
+        internal virtual void Bind()
         {
             if (!IsLoading) mainView?.Attach();
         }

@@ -17,6 +17,17 @@ namespace DevExpress.XtraTab
 
         public new XtraTabPageCollection TabPages { get; }
 
+        DevExpress.Utils.DefaultBoolean showTabHeader;
+
+        /// <summary>False hides the page headers: the selected page fills the control.</summary>
+        public DevExpress.Utils.DefaultBoolean ShowTabHeader
+        {
+            get => showTabHeader;
+            set { showTabHeader = value; OnResize(EventArgs.Empty); PerformLayout(); Invalidate(); }
+        }
+
+        public override System.Drawing.Rectangle DisplayRectangle => showTabHeader == DevExpress.Utils.DefaultBoolean.False ? ClientRectangle : base.DisplayRectangle;
+
         public event TabPageChangedEventHandler SelectedPageChanged;
         public event TabPageChangingEventHandler SelectedPageChanging;
 

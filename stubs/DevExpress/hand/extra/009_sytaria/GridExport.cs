@@ -20,10 +20,11 @@ namespace DevExpress.XtraGrid
             using (var stream = File.Create(filePath)) ExportToXlsx(stream);
         }
 
-        public void ExportToXlsx(Stream stream)
+        public void ExportToXlsx(Stream stream) => ExportToXlsx(MainView as ColumnView, stream);
+
+        internal static void ExportToXlsx(ColumnView view, Stream stream)
         {
-            var view = MainView as ColumnView;
-            var columns = ExportColumns();
+            var columns = view?.Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList() ?? new List<GridColumn>();
             using (var book = new ClosedXML.Excel.XLWorkbook())
             {
                 var sheet = book.Worksheets.Add("Sheet1");
@@ -54,6 +55,18 @@ namespace DevExpress.XtraGrid
             for (int r = 0; view != null && r < view.RowCount; r++)
                 lines.Add(columns.Select(c => Convert.ToString(view.GetRowCellValue(r, c), CultureInfo.CurrentCulture)).ToArray());
             DevExpress.XtraPrinting.SimplePdf.WriteTable(filePath, lines);
+        }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public partial class GridView
+    {
+        /// <summary>Writes the view's visible columns and rows to an .xlsx file.</summary>
+        public void ExportToXlsx(string filePath)
+        {
+            using (var stream = File.Create(filePath)) GridControl.ExportToXlsx(this, stream);
         }
     }
 }
