@@ -91,5 +91,49 @@ namespace tests
                 Assert.Equal(ShipmentRequestStatusTypes.C100_NewRequest, stored.ShipmentRequestContainer.Status);
             }
         }
+
+        [Fact]
+        public void PlannedMeetingIsSavedAndCancelledOnlyAfterConfirmation()
+        {
+            using (var server = new StandInServer())
+            {
+                var controller = new selvano.Controllers.Actions.MeetingController(server.MainForm, server.Role);
+                var meeting = controller.Save(new CRMActionMeetingContainer
+                {
+                    CRMAccountId = 7,
+                    AccountName = "Енола ООД",
+                    Status = CRMActionStatusTypes.Planned,
+                    MeetingSubject = "Годишен договор",
+                    ScheduledOn = DateTime.Today.AddDays(1)
+                });
+                Assert.NotEqual(0, meeting.CRMActionId);
+
+                Dialogs.Answer(() => controller.CancelPlannedMeeting(meeting), DialogResult.No);
+                Assert.Contains(server.Store.Items(typeof(CRMActionMeetingContainer)).Cast<CRMActionMeetingContainer>(), m => m.Status == CRMActionStatusTypes.Planned);
+
+                Dialogs.Answer(() => controller.CancelPlannedMeeting(meeting), DialogResult.Yes);
+                Assert.Empty(server.Errors);
+                Assert.DoesNotContain(server.Store.Items(typeof(CRMActionMeetingContainer)).Cast<CRMActionMeetingContainer>(), m => m.Status == CRMActionStatusTypes.Planned);
+            }
+        }
+
+        [Fact]
+        public void DeletedActionLeavesTheThreadList()
+        {
+            using (var server = new StandInServer())
+            {
+                var call = new selvano.Controllers.Actions.IncomingPhonecallController(server.MainForm, server.Role).Save(new CRMActionContactContainer
+                {
+                    CRMAccountId = 7,
+                    ContactType = CRMActionContactType.PhoneCall_1,
+                    RegisteredOn = DateTime.Now
+                });
+
+                new selvano.Controllers.Actions.ActionController(server.MainForm, server.Role).DeleteAction(call);
+
+                Assert.Empty(server.Errors);
+                Assert.DoesNotContain(server.Store.Items(typeof(CRMActionContainer)).Cast<CRMActionContainer>(), a => a.CRMActionId == call.CRMActionId && a.DeletedOn == null);
+            }
+        }
     }
 }

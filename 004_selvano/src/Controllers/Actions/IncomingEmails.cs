@@ -87,7 +87,7 @@ namespace selvano.Controllers.Actions
             // насочване към МАРИТИМ артикул
             var dAFs025 = dAFs.Where(p => p.Code == "Service_103").FirstOrDefault();
 
-            throw new NotFiniteNumberException();
+            return retVal;
 
         }
 
