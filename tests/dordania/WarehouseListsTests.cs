@@ -1,0 +1,158 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using enolasoapclient.AldedorSvc;
+using Xunit;
+
+namespace tests
+{
+    /// <summary>Reflection on the warehouse window's controls: their private fields and handlers.</summary>
+    internal static class Private
+    {
+        public static T Get<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        public static object Call(object owner, string name, params object[] args)
+        {
+            return owner.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(owner, args);
+        }
+    }
+
+    /// <summary>
+    /// The WMS navigator (dordania.Navigator.NavigatorForm, J59): the role's warehouses, busiest first.
+    /// </summary>
+    public class DordaniaNavigatorTests
+    {
+        [Fact]
+        public void WarehousesAreListedBusiestFirstThenByName()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new WmsRoleNavigator
+                {
+                    Items = new List<WmsRoleNavigatorItem>
+                    {
+                        new WmsRoleNavigatorItem { WarehouseName = "В", GFactor = 20 },
+                        new WmsRoleNavigatorItem { WarehouseName = "Б", GFactor = 80 },
+                        new WmsRoleNavigatorItem { WarehouseName = "А", GFactor = 80 }
+                    }
+                });
+                using (var form = new dordania.Navigator.NavigatorForm(server.MainForm, server.Role))
+                {
+                    Private.Call(form, "LoadNavigator");
+
+                    Assert.Empty(server.Errors);
+                    var shown = Private.Get<BindingSource>(form, "warehousesBindingSource").Cast<WmsRoleNavigatorItem>();
+                    Assert.Equal(new[] { "А", "Б", "В" }, shown.Select(w => w.WarehouseName));
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// The navigator's common finances (J60): the company's accounting periods, and a positions period opens the
+    /// positions list with its buttons.
+    /// </summary>
+    public class DordaniaCommonFinancesTests
+    {
+        [Fact]
+        public void PeriodsOfTheCommonCompanyAreListedAndAPositionsPeriodShowsItsButtons()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new WmsCommonConfig { CompanyId = 4 });
+                server.Store.Save(new AccountingPeriodContainer { AccountingPeriodId = 3, CompanyId = 4, AccountingPeriodIndex = "0075_CommonFp", BegDate = new DateTime(2026, 12, 1), EndDate = new DateTime(2026, 12, 31) });
+                using (var form = new dordania.Navigator.NavigatorForm(server.MainForm, server.Role))
+                {
+                    form.RflWmsCommonAccountingPeriodsGet();
+                    var periods = Private.Get<BindingSource>(form, "periodsBS");
+                    Assert.Equal(3, periods.Cast<AccountingPeriodContainer>().Single().AccountingPeriodId);
+
+                    Private.Call(form, "changeInsert_Tick", null, EventArgs.Empty);
+
+                    Assert.NotNull(Private.Get<dordania.Finances.FinancePositionsBrowserControl02>(form, "financePositionsBrowserControl02"));
+                    Assert.True(Private.Get<DevExpress.XtraBars.Ribbon.RibbonPageGroup>(form, "fpRibbonPageGroup").Visible);
+                    Assert.False(Private.Get<DevExpress.XtraBars.Ribbon.RibbonPageGroup>(form, "fdRibbonPageGroup").Visible);
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// The warehouse's stock list (dordania.InventoryControl, J61): the warehouse's inventory overview.
+    /// </summary>
+    public class DordaniaInventoryTests
+    {
+        [Fact]
+        public void InventoryOverviewOfTheWarehouseIsListed()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new InventoryItemContainer { InventoryItemId = 1, ArticleId = 9, ArticleCode = "X9", ArticleName = "Винт" });
+                using (var control = new dordania.InventoryControl(server.MainForm, server.Role, new WmsWarehouseConfig { WarehouseId = 2 }, new WmsWarehouseRoleConfig { WarehouseId = 2 }, null))
+                {
+                    control.Refill(InventoryListTypes.Total);
+                    var items = Private.Get<BindingSource>(control, "inventoryBindingSource");
+                    server.WaitFor(() => items.Count > 0);
+
+                    Assert.Empty(server.Errors);
+                    Assert.Equal("X9", items.Cast<InventoryItemContainer>().Single().ArticleCode);
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// The delivery orders list (dordania.DeliveryOrdersControl, J65): the warehouse's orders of the chosen
+    /// statuses.
+    /// </summary>
+    public class DordaniaDeliveryOrdersTests
+    {
+        [Fact]
+        public void OrdersOfTheChosenStatusesAreListed()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new DeliveryOrderContainer { DeliveryOrderId = 4, WarehouseId = 2, DocumentNumber = "П-4", Status = DeliveryOrderHistoryStatusTypes.New });
+                using (var control = new dordania.DeliveryOrdersControl(server.MainForm, server.Role, new WmsWarehouseConfig { WarehouseId = 2 }, new WmsWarehouseRoleConfig { WarehouseId = 2 }, null))
+                {
+                    var orders = Private.Get<BindingSource>(control, "ordersBindingSource");
+                    control.Refill(new List<DeliveryOrderHistoryStatusTypes> { DeliveryOrderHistoryStatusTypes.New, DeliveryOrderHistoryStatusTypes.Canceled }, 1, DateTime.Today.AddMonths(-1), DateTime.Today);
+                    server.WaitFor(() => orders.Count > 0);
+                    var order = orders.Cast<DeliveryOrderContainer>().Single();
+                    Assert.Empty(server.Errors);
+                    Assert.Equal("П-4", order.DocumentNumber);
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// The picking orders list (dordania.PickingOrdersControl, J68): the warehouse's orders of the chosen statuses.
+    /// </summary>
+    public class DordaniaPickingOrdersTests
+    {
+        [Fact]
+        public void PickingOrdersOfTheChosenStatusesAreListed()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new PickingOrderContainer { PickingOrderId = 6, WarehouseId = 2, DocumentTypeCode = "PO", Status = PickingOrderHistoryStatusTypes.New });
+                using (var control = new dordania.PickingOrdersControl(server.MainForm, server.Role, new WmsWarehouseConfig { WarehouseId = 2 }, new WmsWarehouseRoleConfig { WarehouseId = 2 }, null))
+                {
+                    var orders = Private.Get<BindingSource>(control, "ordersBindingSource");
+                    control.Refill(new List<PickingOrderHistoryStatusTypes> { PickingOrderHistoryStatusTypes.New }, 1, DateTime.Today.AddMonths(-1), DateTime.Today);
+                    server.WaitFor(() => orders.Count > 0);
+
+                    Assert.Empty(server.Errors);
+                    var order = orders.Cast<PickingOrderContainer>().Single();
+                    Assert.Equal(6, order.PickingOrderId);
+                }
+            }
+        }
+    }
+}
