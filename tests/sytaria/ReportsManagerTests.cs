@@ -28,6 +28,32 @@ namespace tests
         }
 
         [Fact]
+        public void NavigatorListsTheRolesReports()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new DwRoleConfig
+                {
+                    Reports = new List<DwReportDescription>
+                    {
+                        new DwReportDescription { Id = 1, Descriptor = "FOLDER", Title = "Финанси" },
+                        new DwReportDescription { Id = 2, Pid = 1, Descriptor = "DEALOBLIGATIONSEXPENCESPIVOT01", Title = "Задължения по сделки" }
+                    }
+                });
+
+                using (var form = new sytaria.ReportsManagerForm_02(server.MainForm, server.Role))
+                {
+                    form.Show();
+                    var navigator = (BindingSource)Field(form, "navigatorBS");
+                    server.WaitFor(() => navigator.Count == 2);
+
+                    Assert.Empty(server.Errors);
+                    Assert.Equal(new[] { "Финанси", "Задължения по сделки" }, navigator.Cast<DwReportDescription>().Select(r => r.Title));
+                }
+            }
+        }
+
+        [Fact]
         public void ObligationsReportShowsTheServerRows()
         {
             using (var server = new StandInServer())
