@@ -46,7 +46,7 @@ namespace tests
 
                 Assert.Empty(server.Errors);
                 Assert.Equal(new[] { "ivanov" }, Shown(browser));
-                Assert.Equal("ivanov", server.Store.Items(typeof(LoginContainer)).Cast<LoginContainer>().Single().Name);
+                Assert.True(server.Store.Items(typeof(LoginContainer)).Cast<LoginContainer>().Single(l => l.Name == "petrova").IsInArchive);
             }
         }
 
