@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using enolasoapclient.AldedorSvc;
 using welnerio;
+using welnerio.Services;
 using welnerio.Utils;
 
 
@@ -113,6 +114,21 @@ namespace calverix.QuataZa.Inserts.CRM
 
         private void TryLoadConfig()
         {
+            try
+            {
+                // The role's configuration of the module chosen in the lookup; a role without one
+                // gets a new one, which the first change saves.
+                var module = brirenexModuleEdit.EditValue as BrirenexModuleContainer;
+                if (module == null)
+                    return;
+                config = new MdoService(mainForm, role).GetCrmRoleConfig(module.BrirenexModuleId)
+                    ?? new CrmManagerRoleConfig { ClientId1 = module.BrirenexModuleId, ModuleId = 400001, RoleKey = role.Key, SystemId = 40 };
+                configBindingSource.DataSource = config;
+            }
+            catch (Exception ex)
+            {
+                mainForm.GetLogger().LogException("CRMRoleConfig.TryLoadConfig", ex, true);
+            }
         }
 
         private void TrySaveConfig()

@@ -72,6 +72,22 @@ namespace calverix.QuataZa.Inserts.CRM
 
         void TryLoadConfig()
         {
+            try
+            {
+                // The role's configuration of the module chosen in the lookup.
+                var module = brirenexModuleEdit.EditValue as BrirenexModuleContainer;
+                if (module == null)
+                    return;
+                roleConfig = new welnerio.Services.MdoService(mainForm, role).LoadShipmentRequestRoleConfig(module.BrirenexModuleId);
+                configBindingSource.DataSource = roleConfig;
+            }
+            catch (welnerio.Services.ServiceException)
+            {
+            }
+            catch (Exception exc)
+            {
+                mainForm.GetLogger().LogException("ShipmentRequestRoleConf.TryLoadConfig", exc, true);
+            }
         }
 
         /// <summary>
