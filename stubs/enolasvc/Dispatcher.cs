@@ -343,6 +343,10 @@ namespace enolasvc
                     {
                         Answer(response, saved.ToList(), saved.Key);
                     }
+                    foreach (var flag in filter.Where(f => f.Key.StartsWith("RegisterAs") && true.Equals(f.Value)))
+                    {
+                        carried.ForEach(c => Register(c, flag.Key.Substring("RegisterAs".Length)));
+                    }
                     break;
                 case Verb.Read:
                     if (carried.Count > 0)
@@ -469,6 +473,34 @@ namespace enolasvc
                 }
                 SetFound(response, p, new List<object> { same ?? store.Save(created) });
             }
+        }
+
+        /// <summary>
+        /// A save with RegisterAs&lt;X&gt; set registers the saved container as an X too (RegisterAsCrmAccount):
+        /// a new container whose identity is &lt;X&gt;Id, with the saved one's same-named fields (also one
+        /// level down), a …Name for the …Id it took from the Name it holds; the saved one keeps its &lt;X&gt;Id.
+        /// </summary>
+        private void Register(object saved, string x)
+        {
+            var type = store.Contracts.GetTypes().OrderBy(t => t.Name.Length).FirstOrDefault(t => store.IsContainerType(t) && string.Equals(store.Identity(t)?.Name, x + "Id", StringComparison.OrdinalIgnoreCase));
+            var link = Store.Members(saved.GetType()).FirstOrDefault(m => string.Equals(m.Name, x + "Id", StringComparison.OrdinalIgnoreCase) && m.PropertyType == typeof(int));
+            if (type == null || link == null || (int)link.GetValue(saved) != 0)
+            {
+                return;
+            }
+            var fields = Nested(saved, 1).SelectMany(o => Store.Members(o.GetType()).Where(m => Store.IsScalarType(m.PropertyType)).Select(m => new { m.Name, Value = m.GetValue(o) }))
+                .Where(f => !Store.IsDefault(f.Value)).ToList();
+            var created = New(type, 1);
+            foreach (var f in fields)
+            {
+                Set(created, f.Name, f.Value);
+            }
+            foreach (var m in Store.Members(type).Where(m => m.Name.EndsWith("Name") && m.GetValue(created) == null && fields.Any(f => f.Name == m.Name.Substring(0, m.Name.Length - 4) + "Id")))
+            {
+                Set(created, m.Name, fields.FirstOrDefault(f => f.Name == "Name")?.Value);
+            }
+            store.Save(created);
+            link.SetValue(saved, store.Identity(type).GetValue(created));
         }
 
         /// <summary>
