@@ -51,9 +51,7 @@ namespace DevExpress.XtraSpreadsheet
     public delegate void SpreadsheetCellCancelEventHandler(object sender, global::DevExpress.XtraSpreadsheet.SpreadsheetCellCancelEventArgs e);
     public partial class SpreadsheetControl
     {
-        public virtual void BeginUpdate() {  }
         public event global::DevExpress.XtraSpreadsheet.SpreadsheetCellCancelEventHandler CellBeginEdit;
-        public virtual void EndUpdate() {  }
         public virtual global::System.ComponentModel.IComponent MenuManager { get; set; }
         private global::DevExpress.XtraSpreadsheet.Options _options;
         public virtual global::DevExpress.XtraSpreadsheet.Options Options { get => _options ??= new global::DevExpress.XtraSpreadsheet.Options(); set => _options = value; }

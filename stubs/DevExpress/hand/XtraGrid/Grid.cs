@@ -194,6 +194,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal virtual void OnGridMouseDown(MouseEventArgs e) => MouseDown?.Invoke(this, e);
         internal virtual void OnGridMouseUp(MouseEventArgs e) => MouseUp?.Invoke(this, e);
+        internal void RaiseDoubleClick(EventArgs e) => DoubleClick?.Invoke(this, e);
 
         public virtual ViewInfo.BaseHitInfo CalcHitInfo(Point point) => new ViewInfo.BaseHitInfo();
         public BaseView GetViewAt(Point point) => this;

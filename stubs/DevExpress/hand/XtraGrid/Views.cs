@@ -253,11 +253,91 @@ namespace DevExpress.XtraGrid.Views.WinExplorer
 
 namespace DevExpress.XtraGrid.Views.Layout
 {
-    /// <summary>Card view: shown as a plain table of its columns.</summary>
-    public partial class LayoutView : ColumnView { }
+    /// <summary>Card view: one card a row, side by side over the grid beneath (which keeps the focused row).
+    /// A card is a copy of the column editor's control (RepositoryItemAnyControl) given the row's value, else a label with it;
+    /// a click on a card focuses its row, and its double click and mouse up are the view's.</summary>
+    public partial class LayoutView : ColumnView
+    {
+        FlowLayoutPanel cards;
+
+        internal override void Attach()
+        {
+            base.Attach();
+            var g = Grid;
+            if (g == null) return;
+            if (cards == null)
+            {
+                cards = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, BackColor = SystemColors.Window };
+                g.DataBindingComplete += (s, e) => { if (IsShown) FillCards(); };
+                g.CurrentCellChanged += (s, e) => { if (IsShown) MarkFocused(); };
+            }
+            if (cards.Parent != GridControl)
+            {
+                GridControl.Controls.Add(cards);
+                cards.BringToFront();
+            }
+            FillCards();
+        }
+
+        void FillCards()
+        {
+            var column = Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().FirstOrDefault(c => c.ColumnEdit is DevExpress.XtraEditors.CustomEditor.RepositoryItemAnyControl) ?? DisplayColumns().FirstOrDefault();
+            var template = (column?.ColumnEdit as DevExpress.XtraEditors.CustomEditor.RepositoryItemAnyControl)?.Control as Control;
+            cards.SuspendLayout();
+            foreach (var old in cards.Controls.Cast<Control>().ToList()) old.Dispose();
+            for (int i = 0; i < RowCount; i++)
+            {
+                Control card = null;
+                if (template != null)
+                    try { card = (Control)Activator.CreateInstance(template.GetType()); } catch (MissingMethodException) { }
+                if (card == null) card = new Label { AutoSize = false, BorderStyle = BorderStyle.FixedSingle };
+                if (CardMinSize.Width > 0 && CardMinSize.Height > 0) card.Size = CardMinSize;
+                var value = column == null ? GetRow(i) : CardValue(i, column);
+                if (card is DevExpress.XtraEditors.CustomEditor.IAnyControlEdit edit) edit.EditValue = value;
+                else card.Text = value == null ? "" : Convert.ToString(value);
+                Hook(card, i);
+                cards.Controls.Add(card);
+            }
+            cards.ResumeLayout();
+            MarkFocused();
+        }
+
+        object CardValue(int row, DevExpress.XtraGrid.Columns.GridColumn column)
+        {
+            var record = GetRow(row);
+            if (CustomUnboundColumnData == null || record == null || TypeDescriptor.GetProperties(record).Find(column.FieldName, true) != null) return GetRowCellValue(row, column);
+            var e = new CustomColumnDataEventArgs { IsGetData = true, Row = record };
+            CustomUnboundColumnData(this, e);
+            return e.Value;
+        }
+
+        void Hook(Control control, int row)
+        {
+            control.MouseDown += (s, e) => FocusedRowHandle = row;
+            control.MouseUp += (s, e) => OnGridMouseUp(e);
+            control.DoubleClick += (s, e) => RaiseDoubleClick(e);
+            foreach (Control child in control.Controls) Hook(child, row);
+        }
+
+        void MarkFocused()
+        {
+            int focused = FocusedRowHandle;
+            for (int i = 0; i < cards.Controls.Count; i++)
+                cards.Controls[i].BackColor = i == focused ? SystemColors.GradientInactiveCaption : SystemColors.Window;
+        }
+    }
 }
 
 namespace DevExpress.XtraGrid.Columns
 {
     public partial class LayoutViewColumn : GridColumn { }
+}
+
+namespace DevExpress.XtraEditors.CustomEditor
+{
+    /// <summary>A control that shows a value: a LayoutView card hands it its row's value.</summary>
+    public partial interface IAnyControlEdit
+    {
+        object EditValue { get; set; }
+    }
 }

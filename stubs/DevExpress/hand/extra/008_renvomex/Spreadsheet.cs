@@ -28,11 +28,13 @@ namespace DevExpress.XtraSpreadsheet
         public void LoadDocument(string fileName)
         {
             book = new XLWorkbook(fileName);
+            ShowActiveSheet();
         }
 
         public void LoadDocument(byte[] content, DevExpress.Spreadsheet.DocumentFormat format)
         {
             book = new XLWorkbook(new MemoryStream(content));
+            ShowActiveSheet();
         }
     }
 }
