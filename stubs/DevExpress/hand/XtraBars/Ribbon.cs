@@ -122,6 +122,7 @@ namespace DevExpress.XtraBars.Ribbon
                 dropDown.FormClosing += (s, e) => { if (e.CloseReason == CloseReason.UserClosing) { e.Cancel = true; dropDown.Hide(); } };
                 Disposed += (s, e) => dropDown.Dispose();
             }
+            var size = control.Parent == dropDown ? dropDown.Size : control.Size;
             if (control.Parent != dropDown)
             {
                 control.Dock = DockStyle.Fill;
@@ -130,11 +131,10 @@ namespace DevExpress.XtraBars.Ribbon
             var form = FindForm();
             var owner = form?.MdiParent ?? form;
             var area = Screen.FromPoint(at).WorkingArea;
-            var size = control.Size;
             if (owner != null) size = new Size(Math.Min(size.Width, owner.Width), Math.Min(size.Height, owner.Bottom - at.Y));
             dropDown.Owner = owner;
-            dropDown.Bounds = new Rectangle(Math.Max(area.Left, Math.Min(at.X, area.Right - size.Width)), at.Y, Math.Min(size.Width, area.Width), Math.Min(size.Height, area.Bottom - at.Y));
             dropDown.Show();
+            dropDown.Bounds = new Rectangle(Math.Max(area.Left, Math.Min(at.X, area.Right - size.Width)), at.Y, Math.Min(size.Width, area.Width), Math.Min(size.Height, area.Bottom - at.Y));
             dropDown.Activate();
         }
     }
