@@ -40,12 +40,12 @@ namespace norrevik.Shipments.ShipmentEditors
 
         private void InitializeComponent()
         {
-            bottomPanel = new PanelControl { Dock = DockStyle.Bottom, Height = 44 };
+            ClientSize = new Size(1200, 800);
+            bottomPanel = new PanelControl { Dock = DockStyle.Bottom, Height = 44, Width = ClientSize.Width };
             editorStateLabel = new LabelControl { Location = new Point(12, 15), AutoSizeMode = LabelAutoSizeMode.Default };
             btnSave = new SimpleButton { Text = "Запис", Size = new Size(110, 28), Anchor = AnchorStyles.Top | AnchorStyles.Right };
             btnSaveAndClose = new SimpleButton { Text = "Запис и затваряне", Size = new Size(140, 28), Anchor = AnchorStyles.Top | AnchorStyles.Right };
             btnClose = new SimpleButton { Text = "Затваряне", Size = new Size(110, 28), Anchor = AnchorStyles.Top | AnchorStyles.Right };
-            ClientSize = new Size(1200, 800);
             btnClose.Location = new Point(ClientSize.Width - 122, 8);
             btnSaveAndClose.Location = new Point(ClientSize.Width - 270, 8);
             btnSave.Location = new Point(ClientSize.Width - 388, 8);
