@@ -37,6 +37,7 @@ namespace zendelio.OperationalFinance.Deal
             PlainForms.AddEdit<CheckEdit>(this, "Само с този кореспондент", deal, "ExclusiveCorespondent");
             corespondentEdit = PlainForms.AddEdit<ButtonEdit>(this, "Кореспондент", null, null);
             corespondentEdit.Text = Convert.ToString(deal.CorespondentName);
+            corespondentEdit.Properties.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis));
             corespondentEdit.ButtonClick += (s, e) => SelectCorespondent();
             templateEdit = PlainForms.AddEdit<LookUpEdit>(this, "Шаблон", null, null);
             templateEdit.Properties.DisplayMember = "Name";
