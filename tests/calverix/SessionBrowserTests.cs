@@ -44,7 +44,7 @@ namespace tests
                     client.INFR_SessionControl(new INFR_SessionControlRequest { Command = SessionControlCommandTypes.CloseSessionByProcess, SessionKey1 = closed });
                 }
                 var sessions = (BindingSource)browser.GetType().GetField("sessionsBindingSource", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(browser);
-                var shown = new System.Func<List<string>>(() => sessions.Cast<SessionItem>().Select(s => s.UserId).ToList());
+                var shown = new System.Func<List<string>>(() => sessions.Cast<SessionLogContainer>().Select(s => s.UserId).ToList());
 
                 browser.Exec(host, server.MainForm, server.Role);
                 server.WaitFor(() => sessions.Count > 0);
