@@ -37,6 +37,7 @@ namespace DevExpress.XtraGrid
                 AllowUserToAddRows = false,
                 AllowUserToDeleteRows = false,
                 AllowUserToResizeRows = false,
+                AllowUserToOrderColumns = true,
                 SelectionMode = DataGridViewSelectionMode.FullRowSelect,
                 MultiSelect = false,
                 RowHeadersWidth = 24,
@@ -92,7 +93,7 @@ namespace DevExpress.XtraGrid
 
         internal bool IsLoading => initCount > 0 || updateCount > 0;
 
-        internal void Bind()
+        internal virtual void Bind()
         {
             if (!IsLoading) mainView?.Attach();
         }
@@ -193,6 +194,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal virtual void OnGridMouseDown(MouseEventArgs e) => MouseDown?.Invoke(this, e);
         internal virtual void OnGridMouseUp(MouseEventArgs e) => MouseUp?.Invoke(this, e);
+        internal void RaiseDoubleClick(EventArgs e) => DoubleClick?.Invoke(this, e);
 
         public virtual ViewInfo.BaseHitInfo CalcHitInfo(Point point) => new ViewInfo.BaseHitInfo();
         public BaseView GetViewAt(Point point) => this;
