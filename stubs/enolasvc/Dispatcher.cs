@@ -218,6 +218,11 @@ namespace enolasvc
         {
             if (request == null)
             {
+                // An operation without a request whose answer is a list answers the stored items of its type.
+                if (response is IList list && store.IsContainerType(Store.ListElementType(response.GetType())))
+                {
+                    store.Items(Store.ListElementType(response.GetType())).ToList().ForEach(i => list.Add(i));
+                }
                 return;
             }
             // The response tells which command it answers.
@@ -445,6 +450,11 @@ namespace enolasvc
         /// </summary>
         private void Create(object response, List<KeyValuePair<string, object>> filter, string command)
         {
+            var from = Regex.Match(command, "From([A-Z][A-Za-z]+)$");
+            if (from.Success && CreateFrom(response, filter, from.Groups[1].Value))
+            {
+                return;
+            }
             foreach (var p in Targets(response, command, filter).Where(p => !Ids(p)))
             {
                 if (IsPart(p.PropertyType))
@@ -466,13 +476,41 @@ namespace enolasvc
                 }
                 // A create of a container that is stored already (the request names its identity) answers that one.
                 var same = store.FindSame(created);
-                var identity = store.Identity(type) ?? Store.Members(type).FirstOrDefault(m => m.PropertyType == typeof(int) && m.Name.EndsWith("Id"));
-                if (same == null && identity != null && store.Identity(type) == null)
-                {
-                    identity.SetValue(created, store.Items(type).Select(i => (int)identity.GetValue(i)).DefaultIfEmpty(0).Max() + 1);
-                }
                 SetFound(response, p, new List<object> { same ?? store.Save(created) });
             }
+        }
+
+        /// <summary>
+        /// Create…From&lt;Y&gt; (CreateShipmentFromTemplate): a draft, not stored (identity 0, the program saves
+        /// it), of the response's container whose members match most of the stored Y's and its parts'
+        /// (a template's Governor for a shipment's Sg), taking their values; Y is the response's type
+        /// named …Y, selected by the request's fields. False when no Y is stored.
+        /// </summary>
+        private bool CreateFrom(object response, List<KeyValuePair<string, object>> filter, string y)
+        {
+            var members = Store.Members(response.GetType()).Where(p => store.IsContainerType(p.PropertyType)).ToList();
+            var sourceType = members.Select(p => p.PropertyType).FirstOrDefault(t => t.Name.EndsWith(y) || t.Name.EndsWith(y + "Container"));
+            var source = sourceType == null ? null : store.Items(sourceType).FirstOrDefault(i => store.Fits(i, filter));
+            if (source == null)
+            {
+                return false;
+            }
+            var parts = Nested(source, 1).ToList();
+            var target = members.Where(p => p.PropertyType != sourceType)
+                .OrderByDescending(p => Store.Members(p.PropertyType).Count(m => parts.Any(o => o.GetType().GetProperty(m.Name) != null))).First();
+            var created = New(target.PropertyType, 1);
+            foreach (var m in Store.Members(target.PropertyType))
+            {
+                var value = parts.Select(o => o.GetType().GetProperty(m.Name)).Zip(parts, (q, o) => q == null ? null : q.GetValue(o)).FirstOrDefault(v => v != null && m.PropertyType.IsInstanceOfType(v));
+                if (value != null)
+                {
+                    m.SetValue(created, value);
+                }
+            }
+            filter.Where(f => !(f.Value is IList)).ToList().ForEach(f => Set(created, f.Key, f.Value));
+            store.Identity(target.PropertyType)?.SetValue(created, 0);
+            target.SetValue(response, created);
+            return true;
         }
 
         /// <summary>

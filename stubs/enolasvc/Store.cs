@@ -211,7 +211,8 @@ namespace enolasvc
         /// <summary>
         /// The identity of a container: the int property named after the type (RoleContainer → RoleId,
         /// RoleKey), else Id or Key, else the longest int …Id/…Key property whose name starts or ends the type
-        /// name (SubjectBrowserContainer → SubjectId, RoadCourseContainer → CourseId). Null when none fits.
+        /// name (SubjectBrowserContainer → SubjectId, RoadCourseContainer → CourseId), else the one a request
+        /// part loads it by (MivatixLoadReq.SubjectId for MivatixLoadRes.Mivatix). Null when none fits.
         /// </summary>
         public PropertyInfo Identity(Type t)
         {
@@ -225,9 +226,19 @@ namespace enolasvc
                 ?? ints.FirstOrDefault(p => p.Name == "Id" || p.Name == "Key")
                 ?? ints.Where(p => p.Name.Length > 3 && (stem.StartsWith(p.Name.Substring(0, p.Name.Length - (p.Name.EndsWith("Id") ? 2 : 3)))
                                 || stem.EndsWith(p.Name.Substring(0, p.Name.Length - (p.Name.EndsWith("Id") ? 2 : 3)))))
-                       .OrderByDescending(p => p.Name.Length).FirstOrDefault();
+                       .OrderByDescending(p => p.Name.Length).FirstOrDefault()
+                ?? ints.FirstOrDefault(p => LoadedBy(t).Any(r => r.GetProperty(p.Name)?.PropertyType == typeof(int)));
             identities[t] = found;
             return found;
+        }
+
+        /// <summary>
+        /// The request parts (…Req) whose response part (…Res) holds the type.
+        /// </summary>
+        private IEnumerable<Type> LoadedBy(Type t)
+        {
+            return Contracts.GetTypes().Where(r => r.Name.EndsWith("Req")
+                && Contracts.GetType(r.FullName.Substring(0, r.FullName.Length - 3) + "Res", false) is Type res && Members(res).Any(m => m.PropertyType == t));
         }
 
         /// <summary>
@@ -305,7 +316,8 @@ namespace enolasvc
         }
 
         /// <summary>
-        /// Stores the container: a new key when its identity is 0, else it replaces the stored one.
+        /// Stores the container: a new key when its identity is 0 (one above every stored value of that
+        /// name, so a new Mivatix and a stored company don't share a SubjectId), else it replaces the stored one.
         /// </summary>
         public object Save(object container)
         {
@@ -314,7 +326,8 @@ namespace enolasvc
             var identity = Identity(t);
             if (identity != null && (int)identity.GetValue(container) == 0)
             {
-                identity.SetValue(container, list.Select(i => (int)identity.GetValue(i)).DefaultIfEmpty(0).Max() + 1);
+                identity.SetValue(container, items.Values.SelectMany(l => l).Select(i => i.GetType().GetProperty(identity.Name)?.GetValue(i))
+                    .OfType<int>().DefaultIfEmpty(0).Max() + 1);
             }
             var same = FindSame(container);
             if (same != null)
@@ -350,9 +363,10 @@ namespace enolasvc
         /// <summary>
         /// True when a request field names the type's identity: by its own name, as &lt;Stem&gt;Id
         /// (RoadCourseId for RoadCourseContainer's CourseId), or by the initials of its words (LlId for
-        /// LeasingOrLoanId).
+        /// LeasingOrLoanId); for a read also by the last words of the type's name (TemplateId for
+        /// ShipmentTemplate's Id).
         /// </summary>
-        public bool IsIdentityField(Type t, string field)
+        public bool IsIdentityField(Type t, string field, bool read = false)
         {
             var identity = Identity(t);
             if (identity == null || t.GetProperty(field) != null && field != identity.Name)
@@ -361,9 +375,9 @@ namespace enolasvc
             }
             var stem = Regex.Replace(t.Name, "(Container|Configuration|Config|Item|Info)$", "");
             var initials = string.Concat(Regex.Matches(identity.Name, "[A-Z]").Cast<Match>().Select(m => m.Value)).ToLowerInvariant();
-            var short_ = Regex.Replace(field, "(Id|Key)$", "").ToLowerInvariant();
-            return field == identity.Name || field == stem + "Id"
-                || short_.Length >= 2 && Regex.IsMatch(short_, "^[a-z]+$") && Regex.IsMatch(initials, string.Join(".*", short_.ToCharArray()));
+            var abbreviation = Regex.Replace(field, "(Id|Key)$", "").ToLowerInvariant();
+            return field == identity.Name || field == stem + "Id" || read && abbreviation.Length >= 4 && field.EndsWith("Id") && stem.EndsWith(field.Substring(0, abbreviation.Length))
+                || abbreviation.Length >= 2 && Regex.IsMatch(abbreviation, "^[a-z]+$") && Regex.IsMatch(initials, string.Join(".*", abbreviation.ToCharArray()));
         }
 
         private static readonly Regex offFlag = new Regex("^Is(Deleted|InArchive|Archived|Disabled|Inactive|Closed|Cancell?ed)$");
@@ -392,7 +406,7 @@ namespace enolasvc
                 }
                 object owner = item;
                 var p = t.GetProperty(f.Key, BindingFlags.Public | BindingFlags.Instance);
-                if (p == null && IsIdentityField(t, f.Key))
+                if (p == null && IsIdentityField(t, f.Key, true))
                 {
                     p = Identity(t);
                 }
