@@ -290,7 +290,7 @@ namespace enolasvc
             if (verb == null || verb == Verb.Read)
             {
                 // A container that the response can't hold is the read's filter (ListRestriction, …Filter).
-                var filters = carried.Where(c => !Store.Members(response.GetType()).Any(p => (Store.ListElementType(p.PropertyType) ?? p.PropertyType).IsInstanceOfType(c))).ToList();
+                var filters = carried.Where(c => !Store.Members(response.GetType()).Any(p => (Store.ListElementType(p.PropertyType) ?? p.PropertyType) is Type held && held != typeof(object) && held.IsInstanceOfType(c))).ToList();
                 carried = carried.Except(filters).ToList();
                 filter.AddRange(filters.SelectMany(Scalars).Where(f => !(f.Value is DateTime)));
                 verb = verb ?? (carried.Count > 0 ? Verb.Store : Verb.Read);
@@ -378,25 +378,33 @@ namespace enolasvc
         /// <summary>
         /// Applies a state verb to the stored container: the bool flag it names (Close → IsClosed, Confirm
         /// → ConformationDocumentCreated, Delete → IsDeleted or IsInArchive, Deactivate → IsDisabled; a
-        /// de-/un- verb clears it), else the member of a …Status enum named after it (Reserve → Reserved).
+        /// de-/un- verb clears it), else a closing date (set by Close, Deactivate, Archive, Delete, cleared by
+        /// their opposites), else the member of a …Status enum named after it (Reserve → Reserved).
         /// False when the type has neither.
         /// </summary>
         private bool ChangeState(object container, string verb)
         {
             var stored = store.FindSame(container) ?? container;
             var negated = Regex.IsMatch(verb, "^(de|un)(activate|delete|lock|archive)$") || verb == "reopen";
-            var stem = negated ? Regex.Replace(verb, "^(de|un|re)", "") : verb;
+            var stem = verb == "reopen" ? "close" : negated ? Regex.Replace(verb, "^(de|un)", "") : verb;
             var stems = stem == "delete" ? new[] { "dele", "arch" } : stem == "activate" || stem == "enable" ? new[] { "acti", "!disa", "!inac" }
                 : stem == "disable" ? new[] { "disa", "!acti" } : stem == "storno" || stem == "cancellation" ? new[] { "canc" } : new[] { stem.Substring(0, Math.Min(4, stem.Length)) };
             foreach (var s in stems)
             {
-                var flag = Store.Members(stored.GetType()).FirstOrDefault(p => p.PropertyType == typeof(bool)
+                var flag = Store.Members(stored.GetType()).FirstOrDefault(p => p.PropertyType == typeof(bool) && Regex.IsMatch(p.Name, "^Is|ed$")
                     && Regex.Matches(p.Name, "[A-Z][a-z]+").Cast<Match>().Skip(p.Name.StartsWith("Is") ? 1 : 0).Any(m => m.Value.ToLowerInvariant().StartsWith(s.TrimStart('!'))));
                 if (flag != null)
                 {
                     flag.SetValue(stored, !negated ^ s.StartsWith("!"));
                     return true;
                 }
+            }
+            var closing = Store.Members(stored.GetType()).FirstOrDefault(p => Store.ClosingDate.IsMatch(p.Name) && (p.PropertyType == typeof(object) || p.PropertyType == typeof(DateTime?)));
+            if (closing != null && Regex.IsMatch(stem, "^(activate|enable|open|close|archive|delete|disable)$"))
+            {
+                // Without a flag, a closing date tells the state (RoleContainer.ClosingDate for DeactivateRole).
+                closing.SetValue(stored, negated ^ !Regex.IsMatch(stem, "^(activate|enable|open)$") ? (object)DateTime.Now : null);
+                return true;
             }
             foreach (var p in Store.Members(stored.GetType()).Where(p => p.PropertyType.IsEnum && Regex.IsMatch(p.Name, "(Status|State)$")))
             {
