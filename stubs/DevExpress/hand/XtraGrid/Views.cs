@@ -259,6 +259,8 @@ namespace DevExpress.XtraGrid.Views.Layout
     public partial class LayoutView : ColumnView
     {
         FlowLayoutPanel cards;
+        IBindingList watched;
+        bool fillPending;
 
         internal override void Attach()
         {
@@ -268,8 +270,14 @@ namespace DevExpress.XtraGrid.Views.Layout
             if (cards == null)
             {
                 cards = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, BackColor = SystemColors.Window };
-                g.DataBindingComplete += (s, e) => { if (IsShown) FillCards(); };
                 g.CurrentCellChanged += (s, e) => { if (IsShown) MarkFocused(); };
+            }
+            var list = GridControl.DataSource as IBindingList ?? GridControl.List as IBindingList;
+            if (list != watched)
+            {
+                if (watched != null) watched.ListChanged -= ListChanged;
+                watched = list;
+                if (watched != null) watched.ListChanged += ListChanged;
             }
             if (cards.Parent != GridControl)
             {
@@ -277,6 +285,15 @@ namespace DevExpress.XtraGrid.Views.Layout
                 cards.BringToFront();
             }
             FillCards();
+        }
+
+        /// <summary>Remakes the cards once the grid beneath has taken the list's change.</summary>
+        void ListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (!IsShown || fillPending) return;
+            if (!cards.IsHandleCreated) { FillCards(); return; }
+            fillPending = true;
+            cards.BeginInvoke((Action)(() => { fillPending = false; if (IsShown) FillCards(); }));
         }
 
         void FillCards()
