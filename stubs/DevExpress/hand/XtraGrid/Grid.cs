@@ -235,10 +235,39 @@ namespace DevExpress.XtraGrid.Views.Base
                 .Select(x => x.c);
         }
 
+        IBindingList watchedList;
+        string shownProperties;
+
+        /// <summary>Remakes the columns when the list's rows change type (a BindingSource typed for one class and filled with another),
+        /// as the grid beneath still reads each column by the old properties' index.</summary>
+        void WatchList()
+        {
+            var list = GridControl.DataSource as IBindingList;
+            if (list == watchedList) return;
+            if (watchedList != null) watchedList.ListChanged -= ListPropertiesChanged;
+            watchedList = list;
+            if (list != null) list.ListChanged += ListPropertiesChanged;
+            shownProperties = PropertyNames();
+        }
+
+        string PropertyNames() => string.Join(",", DevExpress.Data.ListHelper.GetItemProperties(GridControl.DataSource, GridControl.DataMember).Cast<PropertyDescriptor>().Select(p => p.Name));
+
+        void ListPropertiesChanged(object sender, ListChangedEventArgs e)
+        {
+            if (!IsShown || (e.ListChangedType != ListChangedType.Reset && e.ListChangedType != ListChangedType.PropertyDescriptorAdded
+                && e.ListChangedType != ListChangedType.PropertyDescriptorChanged && e.ListChangedType != ListChangedType.PropertyDescriptorDeleted)) return;
+            var names = PropertyNames();
+            if (names == shownProperties) return;
+            shownProperties = names;
+            Grid.DataSource = null;
+            Attach();
+        }
+
         internal override void Attach()
         {
             var g = Grid;
             if (g == null) return;
+            WatchList();
             g.MultiSelect = BaseEdit.GetSetting(this, "OptionsSelection.MultiSelect") as bool? ?? false;
             g.RowHeadersVisible = BaseEdit.GetSetting(this, "OptionsView.ShowIndicator") as bool? ?? true;
             BuildColumns();
