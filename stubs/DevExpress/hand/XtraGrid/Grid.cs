@@ -540,10 +540,13 @@ namespace DevExpress.XtraGrid.Views.Base
             catch (Exception ex) when (ex is InvalidCastException || ex is FormatException || ex is OverflowException) { return value; }
         }
 
+        /// <summary>Rows selected while the grid beneath has no rows yet (not yet shown).</summary>
+        readonly SortedSet<int> selectedUnshown = new SortedSet<int>();
+
         public int[] GetSelectedRows()
         {
             var g = Grid;
-            if (g == null) return new int[0];
+            if (g == null || g.Rows.Count == 0) return selectedUnshown.Where(i => i < RowCount).ToArray();
             var rows = g.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index)
                 .Concat(g.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex))
                 .Where(i => i >= 0).Distinct().OrderBy(i => i).ToArray();
@@ -553,9 +556,17 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public int SelectedRowsCount => GetSelectedRows().Length;
 
-        public void ClearSelection() => Grid?.ClearSelection();
+        public void ClearSelection()
+        {
+            selectedUnshown.Clear();
+            Grid?.ClearSelection();
+        }
 
-        public void SelectRow(int rowHandle) { if (InGrid(rowHandle)) Grid.Rows[rowHandle].Selected = true; }
+        public void SelectRow(int rowHandle)
+        {
+            if (InGrid(rowHandle)) Grid.Rows[rowHandle].Selected = true;
+            else if ((Grid == null || Grid.Rows.Count == 0) && rowHandle >= 0 && rowHandle < RowCount) selectedUnshown.Add(rowHandle);
+        }
 
         public int LocateByValue(string fieldName, object value) => LocateByValue(0, fieldName, value);
         public int LocateByValue(int startRowHandle, GridColumn column, object value) => column == null ? GridControl.InvalidRowHandle : LocateByValue(startRowHandle, column.FieldName, value);
