@@ -137,12 +137,19 @@ namespace DevExpress.XtraBars.Docking
             set { form = value; foreach (DockPanel p in RootPanels) Place(p); }
         }
 
+        int initCount;
+
+        /// <summary>Docks a panel to the form; while the form is laid out (between BeginInit and EndInit) the designer adds it itself, in its order.</summary>
         internal void Place(DockPanel panel)
         {
-            if (form != null && panel.Parent == null) form.Controls.Add(panel);
+            if (form != null && panel.Parent == null && initCount == 0) form.Controls.Add(panel);
         }
 
-        public void BeginInit() { }
-        public void EndInit() { foreach (DockPanel p in RootPanels) Place(p); }
+        public void BeginInit() => initCount++;
+        public void EndInit()
+        {
+            if (initCount > 0) initCount--;
+            foreach (DockPanel p in RootPanels) Place(p);
+        }
     }
 }

@@ -76,6 +76,7 @@ namespace DevExpress.XtraBars
             ui.Available = visibility != BarItemVisibility.Never && visibility != BarItemVisibility.OnlyInCustomizing;
             var image = Image;
             ui.Image = image;
+            ui.ImageScaling = ToolStripItemImageScaling.None;
             ui.DisplayStyle = image == null ? ToolStripItemDisplayStyle.Text : ToolStripItemDisplayStyle.ImageAndText;
             ui.ToolTipText = Hint;
         }
@@ -252,6 +253,7 @@ namespace DevExpress.XtraBars
             panel.Controls.Add(editor);
             panel.Controls.Add(label);
             var host = new ToolStripControlHost(panel) { AutoSize = false, Height = panel.Height };
+            label.FontChanged += (s, e) => UpdateUi(host);
             Register(host);
             return host;
         }
