@@ -25,7 +25,7 @@ namespace norrevik.NE.TS
                 try
                 {
                     TsEvaluateByShipmentRes res = brirenexService.TsEvaluateByShipment(new TsEvaluateByShipmentReq { ShipmentId = shipmentId });
-                    Pick(res.Res.PriceAndOpportunityList, "OpportunityName", string.Format("Транспортни услуги за пратка {0}", shipmentId));
+                    Pick(res.Res?.PriceAndOpportunityList, "OpportunityName", string.Format("Транспортни услуги за пратка {0}", shipmentId));
                 }
                 catch (ServiceException) { }
                 catch (Exception ex)
