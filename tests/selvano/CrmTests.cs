@@ -118,7 +118,7 @@ namespace tests
         }
 
         [Fact]
-        public void DeletedActionLeavesTheThreadList()
+        public void DeletedActionIsNoLongerLive()
         {
             using (var server = new StandInServer())
             {
@@ -132,7 +132,34 @@ namespace tests
                 new selvano.Controllers.Actions.ActionController(server.MainForm, server.Role).DeleteAction(call);
 
                 Assert.Empty(server.Errors);
-                Assert.DoesNotContain(server.Store.Items(typeof(CRMActionContainer)).Cast<CRMActionContainer>(), a => a.CRMActionId == call.CRMActionId && a.DeletedOn == null);
+                Assert.DoesNotContain(server.Store.Items(typeof(CRMActionContainer)).Cast<CRMActionContainer>(), a => a.CRMActionId == call.CRMActionId && a.Status != CRMActionStatusTypes.Deleted);
+            }
+        }
+
+        [Fact]
+        public void StatisticsListTheCustomersBestOrWorstFirst()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new CrmShipmentRequestByCustomerReport
+                {
+                    Items = new System.Collections.Generic.List<CrmShipmentRequestByCustomerReportItem>
+                    {
+                        new CrmShipmentRequestByCustomerReportItem { Customer = "Марица Транс ЕООД", TotalRequestCount = 3 },
+                        new CrmShipmentRequestByCustomerReportItem { Customer = "Енола ООД", TotalRequestCount = 12 }
+                    }
+                });
+                using (var dash = new selvano.DW.ShipmentRequestDash(server.MainForm, server.Role))
+                {
+                    var items = (BindingSource)dash.GetType().GetField("itemsBindingSource", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dash);
+
+                    dash.RefillStatistics(new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), selvano.DW.StatisticsMode.Positive);
+                    Assert.Equal("Енола ООД", ((CrmShipmentRequestByCustomerReportItem)items[0]).Customer);
+
+                    dash.RefillStatistics(new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), selvano.DW.StatisticsMode.Negative);
+                    Assert.Equal("Марица Транс ЕООД", ((CrmShipmentRequestByCustomerReportItem)items[0]).Customer);
+                    Assert.Empty(server.Errors);
+                }
             }
         }
     }
