@@ -8,9 +8,9 @@ namespace selvano
 {
     /// <summary>
     /// The accounts merged into others so far: the accounts list limited to the MergedBySomeone status,
-    /// without edit options.
+    /// without edit options, of the CRM set of the module's configuration.
     /// </summary>
-    public class CRMAccountsMergeHistoryForm : XtraForm
+    public class CRMAccountsMergeHistoryForm : XtraForm, IMessageReceiver
     {
         AccountsControl accountsControl;
 
@@ -20,12 +20,17 @@ namespace selvano
             StartPosition = FormStartPosition.CenterParent;
             ClientSize = new System.Drawing.Size(900, 560);
 
-            accountsControl = new AccountsControl(MainForm, Role, AccountsControl.AccountControlSearchModeTypes.Client, AccountsControl.AccountControlEditModeTypes.NoEditOptions, null);
+            accountsControl = new AccountsControl(MainForm, Role, AccountsControl.AccountControlSearchModeTypes.Client, AccountsControl.AccountControlEditModeTypes.NoEditOptions, this);
+            accountsControl.Config = new welnerio.Utils.MdoUtils(MainForm, Role).LoadMdo(new CrmManagerConfig { SystemId = 40, ModuleId = 400001, RoleKey = "", ClientId1 = 1 }, false) as CrmManagerConfig;
             accountsControl.Parent = this;
             accountsControl.Dock = DockStyle.Fill;
             accountsControl.ClearStatusList();
             accountsControl.AddToStatusList(CRMAccountStatusTypes.MergedBySomeone);
             Load += (s, e) => accountsControl.RefillAccountsList(true);
+        }
+
+        public void ProcessMessage(string MessageText, object MessageContent, object Sender)
+        {
         }
     }
 }
