@@ -53,6 +53,66 @@ namespace tests
             }
         }
 
+        /// <summary>Starts the report of that descriptor from the navigator, as the user does, and gives its tab's dataBS.</summary>
+        private static BindingSource Start(sytaria.ReportsManagerForm_02 form, string descriptor)
+        {
+            ((BindingSource)Field(form, "navigatorBS")).DataSource = new List<DwReportDescription> { new DwReportDescription { Id = 1, Descriptor = descriptor, Title = descriptor } };
+            form.GetType().GetMethod("StartReport", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+            var tabs = (DevExpress.XtraTab.XtraTabControl)Field(form, "xtraTabControl1");
+            var report = tabs.TabPages[tabs.TabPages.Count - 1].Controls[0];
+            return (BindingSource)Field(report, "dataBS");
+        }
+
+        [Fact]
+        public void DealObligationsPivotShowsTheServerRows()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new FactDealObligationCollection
+                {
+                    Obligations = new List<FactDealObligation>
+                    {
+                        new FactDealObligation { ServiceName = "Транспорт", Customer = "Алфа ООД", AmountIncStat = 1500m },
+                        new FactDealObligation { ServiceName = "Складиране", Customer = "Бета АД", AmountCstStat = 300m }
+                    }
+                });
+
+                using (var form = new sytaria.ReportsManagerForm_02(server.MainForm, server.Role))
+                {
+                    var data = Start(form, "DealObligationsExpencesPivot01");
+                    server.WaitFor(() => data.Count == 2);
+
+                    Assert.Empty(server.Errors);
+                    Assert.Equal(new[] { "Складиране", "Транспорт" }, data.Cast<FactDealObligation>().Select(o => o.ServiceName).OrderBy(n => n));
+                }
+            }
+        }
+
+        [Fact]
+        public void ActivityReportShowsTheServerRows()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new ActivityReportDTO
+                {
+                    Items = new List<ActivityReportItemDTO>
+                    {
+                        new ActivityReportItemDTO { Login = "ivanov", Document = "Пратка", DocumentCount = 12 },
+                        new ActivityReportItemDTO { Login = "petrova", Document = "Фактура", DocumentCount = 3 }
+                    }
+                });
+
+                using (var form = new sytaria.ReportsManagerForm_02(server.MainForm, server.Role))
+                {
+                    var data = Start(form, "ActivityReport01");
+                    server.WaitFor(() => data.Count == 2);
+
+                    Assert.Empty(server.Errors);
+                    Assert.Equal(new[] { 12, 3 }, data.Cast<ActivityReportItemDTO>().Select(i => i.DocumentCount));
+                }
+            }
+        }
+
         [Fact]
         public void ObligationsReportShowsTheServerRows()
         {

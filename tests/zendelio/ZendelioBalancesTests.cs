@@ -56,7 +56,7 @@ namespace tests
             {
                 foreach (var days in new[] { 0, 15, 16, 30, 31, 60, 61 })
                 {
-                    server.Store.Save(new CompanyAmount { OverdueInDaysAsCustomer = days });
+                    server.Store.Save(new StatCompanyAmount { OverdueInDaysAsCustomer = days });
                 }
 
                 using (var form = new zendelio.FinancialControlling.FcManager2(server.MainForm, server.Role))
