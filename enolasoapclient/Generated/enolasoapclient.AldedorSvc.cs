@@ -2757,7 +2757,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CdBrirenexRoleProfile CdBrirenexRoleProfile { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CdWarehouseExpeditionUiRestrictions CdWarehouseExpeditionUiRestrictions { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CdWarehouseId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object CdWarehouseInventoryUiRestrictions { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CdWarehouseInventoryUiRestrictions CdWarehouseInventoryUiRestrictions { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CdWarehouseName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CdWarehouseReceivingUiRestrictions CdWarehouseReceivingUiRestrictions { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CdWarehouseUiRestrictions CdWarehouseUiRestrictions { get; set; }
@@ -2925,6 +2925,10 @@ namespace enolasoapclient.AldedorSvc
     {
     }
     [global::System.Runtime.Serialization.DataContract]
+    public partial class CdWarehouseInventoryUiRestrictions
+    {
+    }
+    [global::System.Runtime.Serialization.DataContract]
     public partial class CdWarehouseReceivingUiRestrictions
     {
         [global::System.Runtime.Serialization.DataMember] public bool HideExtransEdit { get; set; }
@@ -2941,7 +2945,7 @@ namespace enolasoapclient.AldedorSvc
     {
     }
     [global::System.Runtime.Serialization.DataContract]
-    public enum CDWarehouseStatus
+    public partial class CDWarehouseStatus
     {
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -3754,7 +3758,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class COM_LoginControlResponse
     {
-        [global::System.Runtime.Serialization.DataMember] public object Container { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.LoginContainer Container { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.LoginContainer> Items { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ProcedureLog Log { get; set; }
     }
@@ -9598,6 +9602,7 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public decimal Amount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal AmountDc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal CreditedAmountDc { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal DesiredAmountDc { get; set; }
@@ -9617,7 +9622,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class InvoiceCreditNotePrepareResDTO
     {
-        [global::System.Runtime.Serialization.DataMember] public object Obligations { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.InvoiceCreditNoteObligationDTO> Obligations { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class InvoiceCreditNotePrevCreditNoteDTO
@@ -9660,7 +9665,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class InvoiceDebitNotePrepareResDTO
     {
-        [global::System.Runtime.Serialization.DataMember] public object Obligations { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.InvoiceCreditNoteObligationDTO> Obligations { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class InvoiceEtlReq
@@ -13390,8 +13395,11 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.NDocDTO Doc { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public enum RoadCourseLocation
+    public partial class RoadCourseLocation
     {
+        [global::System.Runtime.Serialization.DataMember] public string ProfileName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string StatusName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     [global::System.Runtime.Serialization.KnownType(typeof(RoadCourseLupShipmentLinkContainer))]
@@ -14874,8 +14882,11 @@ namespace enolasoapclient.AldedorSvc
     {
     }
     [global::System.Runtime.Serialization.DataContract]
-    public enum ShipmentLocation
+    public partial class ShipmentLocation
     {
+        [global::System.Runtime.Serialization.DataMember] public string ProfileName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string RoleName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string StatusName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentMessageSubscribersSelectReq
