@@ -2655,6 +2655,7 @@ namespace welnerio.Services
                 ServiceGroupId = CdRoleConfigItem.CdBrirenexRoleProfile.ServiceGroupId,
                 AllowedFinanceCentersIds = CdRoleConfigItem.CdBrirenexRoleProfile.AllowedFinanceCentersIds,
                 FolderOu = CdRoleConfigItem.CdBrirenexRoleProfile.FolderOu,
+                ShipmentDestinations = CdRoleConfigItem.CdBrirenexRoleProfile.ShipmentDestinations,
                 CdWarehouseId = CdRoleConfigItem.CdWarehouseId
             };
         }
