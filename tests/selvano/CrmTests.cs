@@ -162,5 +162,70 @@ namespace tests
                 }
             }
         }
+
+        private static void Call(object target, string method, params object[] args)
+        {
+            target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, args);
+        }
+
+        private static T Field<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
+        }
+
+        private static CrmManagerConfig SeedCrmConfiguration(StandInServer server)
+        {
+            var config = new CrmManagerConfig { SystemId = 40, ModuleId = 400001, ClientId1 = 1, RoleKey = "", Authorized = true, CrmSetId = 1, AllowedEmployeeIds = new System.Collections.Generic.List<int> { 1 } };
+            server.Store.Save(config);
+            server.Store.Save(new CrmManagerRoleConfig { SystemId = 40, ModuleId = 400001, ClientId1 = 1, RoleKey = "test", Authorized = true, AccountsPage_Enabled = true });
+            server.Store.Save(new ObjectChangeCountContainer { ObjectId = "CRMAccounts", ChangeCount = 1 });
+            return config;
+        }
+
+        [Fact]
+        public void NewCrmAccountIsRegisteredThroughTheCompanyEditorAndItsIdReturned()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new SubjectPaymentConditions());
+                server.Store.Save(new BrirenexConfig { CustomerPaymentConditions = new System.Collections.Generic.List<CustomerPaymentCondition>() });
+                int id = 0;
+                using (Dialogs.OnShown<welnerio.Subjects.MivatixForms.MivatixCompanyEditor>(editor => Call(editor, "btnSaveAndExit_ItemClick", null, null)))
+                {
+                    id = new selvano.Controllers.Actions.AccountController(server.MainForm, server.Role).CreateCrmAccount();
+                }
+
+                Assert.Empty(server.Errors);
+                Assert.NotEqual(0, id);
+                var company = server.Store.Items(typeof(Mivatix)).Cast<Mivatix>().Single();
+                Assert.Equal(id, company.CRMAccountId);
+
+                using (Dialogs.OnShown<welnerio.Subjects.MivatixForms.MivatixCompanyEditor>(editor => editor.DialogResult = DialogResult.Cancel))
+                {
+                    Assert.Equal(0, new selvano.Controllers.Actions.AccountController(server.MainForm, server.Role).CreateCrmAccount());
+                }
+            }
+        }
+
+        [Fact]
+        public void MergeHistoryListsOnlyTheMergedAccounts()
+        {
+            using (var server = new StandInServer())
+            {
+                SeedCrmConfiguration(server);
+                server.Store.Save(new CRMAccountBrowserContainer { CRMAccountId = 1, SubjectName = "Енола ООД", SubjectReg = "121212121", Status = CRMAccountStatusTypes.Contracted });
+                server.Store.Save(new CRMAccountBrowserContainer { CRMAccountId = 2, SubjectName = "Енола ООД (2)", SubjectReg = "121212121", Status = CRMAccountStatusTypes.SelfCreated });
+                server.Store.Save(new CRMAccountBrowserContainer { CRMAccountId = 4, SubjectName = "Марица (стар)", Status = CRMAccountStatusTypes.MergedBySomeone });
+
+                using (var history = new selvano.CRMAccountsMergeHistoryForm(server.MainForm, server.Role))
+                {
+                    history.Show();
+                    var merged = Field<BindingSource>(Field<selvano.AccountsControl>(history, "accountsControl"), "AccountsBindingSource");
+                    server.WaitFor(() => merged.Count > 0 && merged.Current is CRMAccountBrowserContainer);
+                    Assert.Equal(4, merged.Cast<CRMAccountBrowserContainer>().Single().CRMAccountId);
+                }
+                Assert.Empty(server.Errors);
+            }
+        }
     }
 }
