@@ -41,7 +41,7 @@ namespace dordania.Finances
             warehouseManagerForm = WarehouseManagerForm;
             wmsWarehouseService = new WmsWarehouseService(mainForm, role);
 
-            periodsCombo = new ComboBox() { Dock = DockStyle.Top, DropDownStyle = ComboBoxStyle.DropDownList };
+            periodsCombo = new ComboBox() { Dock = DockStyle.Top, DropDownStyle = ComboBoxStyle.DropDownList, FormattingEnabled = true };
             periodsCombo.Format += (s, e) =>
             {
                 var p = e.ListItem as AccountingPeriodContainer;
