@@ -378,8 +378,9 @@ namespace enolasvc
         /// <summary>
         /// Applies a state verb to the stored container: the bool flag it names (Close → IsClosed, Confirm
         /// → ConformationDocumentCreated, Delete → IsDeleted or IsInArchive, Deactivate → IsDisabled; a
-        /// de-/un- verb clears it), else a closing date (set by Close, Deactivate, Archive, Delete, cleared by
-        /// their opposites), else the member of a …Status enum named after it (Reserve → Reserved).
+        /// de-/un- verb clears it), else a stamp (ClosingDate, DeletedOn, CanceledAt: set by Close, Deactivate,
+        /// Archive, Delete, Cancel, cleared by their opposites), else the member of a …Status enum named after
+        /// it (Reserve → Reserved).
         /// False when the type has neither.
         /// </summary>
         private bool ChangeState(object container, string verb)
@@ -399,11 +400,16 @@ namespace enolasvc
                     return true;
                 }
             }
-            var closing = Store.Members(stored.GetType()).FirstOrDefault(p => Store.ClosingDate.IsMatch(p.Name) && (p.PropertyType == typeof(object) || p.PropertyType == typeof(DateTime?)));
-            if (closing != null && Regex.IsMatch(stem, "^(activate|enable|open|close|archive|delete|disable)$"))
+            var stampName = stem == "close" ? "^Clos" : Regex.IsMatch(stem, "^(activate|enable|disable)$") ? "^(Clos|Deactivat|Disabl)" : stem == "archive" ? "^Archiv"
+                : stem == "delete" ? "^(Deleted|Archiv)" : stem == "cancel" ? "^Cancel" : null;
+            var stamp = stampName == null ? null : Store.Members(stored.GetType()).FirstOrDefault(p => Store.StateStamp.IsMatch(p.Name) && Regex.IsMatch(p.Name, stampName)
+                && (p.PropertyType == typeof(object) || Nullable.GetUnderlyingType(p.PropertyType) != null));
+            if (stamp != null)
             {
-                // Without a flag, a closing date tells the state (RoleContainer.ClosingDate for DeactivateRole).
-                closing.SetValue(stored, negated ^ !Regex.IsMatch(stem, "^(activate|enable|open)$") ? (object)DateTime.Now : null);
+                // Without a flag, a stamp tells the state (RoleContainer.ClosingDate for DeactivateRole,
+                // CRMActionContainer.DeletedOn for DeleteAction): set, or cleared by the opposite verb.
+                var type = Nullable.GetUnderlyingType(stamp.PropertyType);
+                stamp.SetValue(stored, negated ^ !Regex.IsMatch(stem, "^(activate|enable|open)$") ? (type == null || type == typeof(DateTime) ? DateTime.Now : Activator.CreateInstance(type)) : null);
                 return true;
             }
             foreach (var p in Store.Members(stored.GetType()).Where(p => p.PropertyType.IsEnum && Regex.IsMatch(p.Name, "(Status|State)$")))
@@ -463,7 +469,7 @@ namespace enolasvc
             {
                 return;
             }
-            foreach (var p in Targets(response, command, filter).Where(p => !Ids(p)))
+            foreach (var p in Targets(response, command, filter, true).Where(p => !Ids(p)))
             {
                 if (IsPart(p.PropertyType))
                 {
@@ -702,9 +708,9 @@ namespace enolasvc
         /// <summary>
         /// The response members a command answers in: its containers, lists of containers, parts (…Res)
         /// and lists of …Ids, ranked by the words they share with the command (and one more for each
-        /// request …Id field the type holds); the best ones, or every container and list where none shares any.
+        /// request …Id field the type holds).
         /// </summary>
-        private List<PropertyInfo> Targets(object response, string command, List<KeyValuePair<string, object>> filter)
+        private List<PropertyInfo> Targets(object response, string command, List<KeyValuePair<string, object>> filter, bool create = false)
         {
             var targets = Store.Members(response.GetType()).Where(p => store.IsContainerType(p.PropertyType) || store.IsContainerType(Store.ListElementType(p.PropertyType)) || IsPart(p.PropertyType) || Ids(p)).ToList();
             var commandWords = Words(command).Where(w => !readWords.Concat(storeWords).Concat(removeWords).Concat(checkWords).Concat(stateWords).Contains(w)).Distinct().ToList();
@@ -717,8 +723,22 @@ namespace enolasvc
                 score += ids.Count(id => type.GetProperty(id) != null || Store.Members(type).Any(m => store.IsContainerType(m.PropertyType) && m.PropertyType.GetProperty(id) != null));
                 return new { p, score };
             }).ToList();
-            var best = scored.Select(s => s.score).DefaultIfEmpty(0).Max();
-            return best > 0 ? scored.Where(s => s.score == best).Select(s => s.p).ToList() : targets.Where(p => !IsPart(p.PropertyType) && !Ids(p)).ToList();
+            // The best ranks, down to the first whose types hold stored items (a read), or the best alone (a
+            // create); where none holds any, the best and the others that do. Where none shares a word, the
+            // containers and lists, or the parts where there are no others.
+            Func<PropertyInfo, bool> holds = p => IsPart(p.PropertyType) || store.Items(Store.ListElementType(p.PropertyType) ?? p.PropertyType).Any();
+            var ranks = scored.Where(s => s.score > 0).GroupBy(s => s.score).OrderByDescending(g => g.Key).Select(g => g.Select(s => s.p).ToList()).ToList();
+            var found = new List<PropertyInfo>();
+            foreach (var rank in ranks)
+            {
+                found.AddRange(rank);
+                if (create || rank.Any(holds))
+                {
+                    return found;
+                }
+            }
+            var plain = targets.Where(p => !IsPart(p.PropertyType) && !Ids(p)).ToList();
+            return ranks.Count > 0 ? ranks[0].Union(plain.Where(holds)).ToList() : plain.Count > 0 ? plain : targets;
         }
 
         private static bool Mentions(string command, string name)

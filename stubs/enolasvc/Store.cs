@@ -442,14 +442,14 @@ namespace enolasvc
 
         /// <summary>
         /// A list type whose name begins with a state (Active…, Deleted…, Archiver…, Inactive…, Closed…)
-        /// keeps the items whose off flags (IsDeleted, IsInArchive, IsDisabled, IsClosed, …, a closing date)
+        /// keeps the items whose off flags (IsDeleted, IsInArchive, IsDisabled, IsClosed, …, a stamp as ClosingDate)
         /// agree with it.
         /// </summary>
-        public static readonly Regex ClosingDate = new Regex("^(Closing|Closed|Deactivat[a-z]*|Archiv[a-z]*)Date$");
+        public static readonly Regex StateStamp = new Regex("^(Closing|Closed|Deleted|Deactivat[a-z]*|Archiv[a-z]*|Cancell?ed)(Date|On|At)$");
 
         private static bool StateFits(object item, string state)
         {
-            var flags = Members(item.GetType()).Where(p => p.PropertyType == typeof(bool) && offFlag.IsMatch(p.Name) || ClosingDate.IsMatch(p.Name)).ToList();
+            var flags = Members(item.GetType()).Where(p => p.PropertyType == typeof(bool) && offFlag.IsMatch(p.Name) || StateStamp.IsMatch(p.Name)).ToList();
             var on = flags.Where(p => p.GetValue(item) is bool b ? b : p.GetValue(item) != null).Select(p => p.Name).ToList();
             var word = Regex.Match(state, "^[A-Z]?[a-z]+").Value;
             switch (word)
