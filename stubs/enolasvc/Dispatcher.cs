@@ -488,6 +488,9 @@ namespace enolasvc
                 {
                     Set(created, f.Key, f.Value);
                 }
+                // Its registration date is now.
+                Store.Members(type).Where(m => Regex.IsMatch(m.Name, "^(Reg|Created)[A-Za-z]*(Date|On|At)$") && (m.PropertyType == typeof(DateTime) || m.PropertyType == typeof(DateTime?)))
+                    .ToList().ForEach(m => m.SetValue(created, DateTime.Now));
                 // A create of a container that is stored already (the request names its identity) answers that one.
                 var same = store.FindSame(created);
                 SetFound(response, p, new List<object> { same ?? store.Save(created) });
