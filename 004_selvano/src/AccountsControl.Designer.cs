@@ -56,7 +56,8 @@ namespace selvano
             this.xtraTabPage4_Shipments = new DevExpress.XtraTab.XtraTabPage();
             this.xtraTabPage5_Finance = new DevExpress.XtraTab.XtraTabPage();
             this.pp = new DevExpress.XtraWaitForm.ProgressPanel();
-            this.DetailsRefill = new System.Windows.Forms.Timer();
+            this.components = new System.ComponentModel.Container();
+            this.DetailsRefill = new System.Windows.Forms.Timer(this.components);
             this.bm = new DevExpress.XtraBars.BarManager();
             this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();

@@ -175,7 +175,7 @@ namespace tests
 
         private static CrmManagerConfig SeedCrmConfiguration(StandInServer server)
         {
-            var config = new CrmManagerConfig { SystemId = 40, ModuleId = 400001, ClientId1 = 1, RoleKey = "", Authorized = true, CrmSetId = 1, AllowedEmployeeIds = new System.Collections.Generic.List<int> { 1 } };
+            var config = new CrmManagerConfig { SystemId = 40, ModuleId = 400001, ClientId1 = 1, RoleKey = "", Authorized = true, CrmSetId = 1, AllowedEmployeeIds = new System.Collections.Generic.List<int> { 1 }, AllowedEmployees = new System.Collections.Generic.List<EmployeeContainer> { new EmployeeContainer { EmployeeId = 1, PersonName = "Администратор на системата" } } };
             server.Store.Save(config);
             server.Store.Save(new CrmManagerRoleConfig { SystemId = 40, ModuleId = 400001, ClientId1 = 1, RoleKey = "test", Authorized = true, AccountsPage_Enabled = true });
             server.Store.Save(new ObjectChangeCountContainer { ObjectId = "CRMAccounts", ChangeCount = 1 });
@@ -225,6 +225,98 @@ namespace tests
                     Assert.Equal(4, merged.Cast<CRMAccountBrowserContainer>().Single().CRMAccountId);
                 }
                 Assert.Empty(server.Errors);
+            }
+        }
+
+        [Fact]
+        public void PlannerShowsThePlannedMeetingsAndNotTheCalls()
+        {
+            using (var server = new StandInServer())
+            {
+                var config = SeedCrmConfiguration(server);
+                server.Store.Save(new CRMActionMeetingContainer { CRMAccountId = 3, AccountName = "Марица Транс ЕООД", Status = CRMActionStatusTypes.Planned, MeetingSubject = "Годишен договор", ScheduledOn = DateTime.Today.AddHours(10), ResponsableEmployeeId = 1 });
+                server.Store.Save(new CRMActionContactContainer { CRMAccountId = 1, ContactType = CRMActionContactType.PhoneCall_1, ScheduledOn = DateTime.Today.AddHours(9), ResponsableEmployeeId = 1 });
+
+                using (var planner = new selvano.PlannerControl(server.MainForm, server.Role) { Config = config })
+                {
+                    var appointments = Field<BindingSource>(planner, "AppointmentsBindingSource");
+                    planner.Refill();
+                    server.WaitFor(() => appointments.List is System.Collections.Generic.List<selvano.Model.ScheduleAppointment>);
+
+                    Assert.Empty(server.Errors);
+                    var meeting = appointments.Cast<selvano.Model.ScheduleAppointment>().Single();
+                    Assert.Equal(DateTime.Today.AddHours(10), meeting.StartTime);
+                    Assert.Equal(DateTime.Today.AddHours(10).AddMinutes(10), meeting.EndTime);
+                }
+            }
+        }
+
+        [Fact]
+        public void CustomerServiceDeskListsTheShipmentRequestsNewestFirst()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new CrmConfig());
+                server.Store.Save(new ShipmentRequestContainer { ShipmentRequestId = 1, Version = 2, CustomerName = "Марица Транс ЕООД", RegDate = new DateTime(2026, 12, 13, 15, 30, 0) });
+                server.Store.Save(new ShipmentRequestContainer { ShipmentRequestId = 2, Version = 2, CustomerName = "Енола ООД", RegDate = new DateTime(2026, 12, 14, 11, 0, 0) });
+
+                using (var desk = new selvano.ShipmentRequest.Srb2CsControl(server.MainForm, server.Role, null))
+                {
+                    desk.Rfl(new GetShipmentRequestsReq { RequestStatus = GetShipmentRequestStatus.Active, BegDate = DateTime.Today.AddMonths(-1), EndDate = DateTime.Today.AddDays(1) });
+
+                    Assert.Empty(server.Errors);
+                    var rows = Field<BindingSource>(desk, "shipmentRequestsBS").Cast<ShipmentRequestContainer>().ToList();
+                    Assert.Equal(new[] { 2, 1 }, rows.Select(r => r.ShipmentRequestId));
+                }
+            }
+        }
+
+        [Fact]
+        public void EverydayCallListShowsTheBestRatedCustomersFirst()
+        {
+            using (var server = new StandInServer())
+            {
+                SeedCrmConfiguration(server);
+                server.Store.Save(new CrmWeekCallListRoleConfig { CanCancelItem = true, CanProcessItem = true });
+                server.Store.Save(new CallListItemContainer { CallListItemId = 1, CRMAccountId = 3, SubjectName = "Марица Транс ЕООД", OverralRating = 3 });
+                server.Store.Save(new CallListItemContainer { CallListItemId = 2, CRMAccountId = 1, SubjectName = "Енола ООД", OverralRating = 4 });
+
+                using (var form = new selvano.CallLists.StandartCallListForm(server.MainForm, server.Role))
+                {
+                    form.Show();
+                    var items = Field<BindingSource>(form, "callListItemsBindingSource");
+                    server.WaitFor(() => items.Count == 2 && items.Current is CallListItemContainer);
+
+                    Assert.Empty(server.Errors);
+                    Assert.Equal(new[] { 2, 1 }, items.Cast<CallListItemContainer>().Select(i => i.CallListItemId));
+                }
+            }
+        }
+
+        [Fact]
+        public void KeyAccountDeskListsTheManagersOfItsCompany()
+        {
+            using (var server = new StandInServer())
+            {
+                SeedCrmConfiguration(server);
+                server.Store.Save(new CrmManagerKACConfig
+                {
+                    SystemId = 40, ModuleId = 500, ClientId1 = 1, RoleKey = "test", Authorized = true,
+                    KeyAccountManagers = new System.Collections.Generic.List<CrmManagerKACConfigKAM>
+                    {
+                        new CrmManagerKACConfigKAM { IsChecked = true, MarketingAccounts = new System.Collections.Generic.List<MarketingAccount> { new MarketingAccount { CRMAccountId = 1 } } }
+                    }
+                });
+
+                using (var form = new selvano.ShipmentRequest.ShipmentRequestBrowserForKeyAccountsForm(server.MainForm, server.Role, new MsipForKeyAccountCrmManager { CompanyId = 1 }))
+                {
+                    form.Show();
+                    var managers = Field<BindingSource>(form, "employeesBindingSource");
+                    server.WaitFor(() => managers.Current is CrmManagerKACConfigKAM);
+
+                    Assert.True(((CrmManagerKACConfigKAM)managers.Current).IsChecked);
+                    Assert.Equal(1, Field<BindingSource>(form, "keyAccountsBindingSource").Cast<MarketingAccount>().Single().CRMAccountId);
+                }
             }
         }
     }
