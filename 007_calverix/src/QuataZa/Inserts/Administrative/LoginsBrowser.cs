@@ -98,6 +98,7 @@ namespace calverix.QuataZa.Inserts.Administrative
                         resp.Items.RemoveAll((LoginContainer p) => { return p.LoginType == LoginTypes.Local; });
                     }
 
+                    loginsBindingSource.Position = 0;
                     loginsBindingSource.DataSource = resp.Items;
 
                     if (currentLogin != null)
