@@ -98,7 +98,6 @@ namespace calverix.QuataZa.Inserts.Administrative
                         resp.Items.RemoveAll((LoginContainer p) => { return p.LoginType == LoginTypes.Local; });
                     }
 
-                    loginsBindingSource.Position = 0;
                     loginsBindingSource.DataSource = resp.Items;
 
                     if (currentLogin != null)
