@@ -30,7 +30,7 @@ namespace DevExpress.XtraGrid
 
         public GridControl()
         {
-            Grid = new DataGridView
+            Grid = new BoundGrid
             {
                 Dock = DockStyle.Fill,
                 AutoGenerateColumns = false,
@@ -119,6 +119,24 @@ namespace DevExpress.XtraGrid
             }
             catch (InvalidOperationException) { }
             finally { cm?.ResumeBinding(); }
+        }
+    }
+
+    /// <summary>
+    /// Mono's DataGridView rebuilds its rows from a list that got shorter while its CurrencyManager still holds the old
+    /// position, and then throws moving to that row (.NET clamps the position first): the position is clamped when the rows change.
+    /// </summary>
+    internal class BoundGrid : DataGridView
+    {
+        static readonly System.Reflection.FieldInfo position = typeof(CurrencyManager).GetField("listposition", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+
+        protected override void OnRowsRemoved(DataGridViewRowsRemovedEventArgs e) { ClampPosition(); base.OnRowsRemoved(e); }
+        protected override void OnRowsAdded(DataGridViewRowsAddedEventArgs e) { ClampPosition(); base.OnRowsAdded(e); }
+
+        void ClampPosition()
+        {
+            var cm = DataSource == null || BindingContext == null ? null : BindingContext[DataSource, DataMember] as CurrencyManager;
+            if (cm != null && position != null && (int)position.GetValue(cm) >= cm.Count) position.SetValue(cm, cm.Count - 1);
         }
     }
 
