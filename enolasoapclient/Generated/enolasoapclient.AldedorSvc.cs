@@ -799,10 +799,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string Text { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class AgendaItem
-    {
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class AirAndSeaFlagsSetReq
     {
         [global::System.Runtime.Serialization.DataMember] public bool AirSeaFlag1 { get; set; }
@@ -900,10 +896,6 @@ namespace enolasoapclient.AldedorSvc
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class AllowedEmployees
-    {
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class AllowedFinanceCentersId
     {
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -3007,10 +2999,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegDate { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class ChatItemContainerChatAttendants
-    {
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class CheckUacRuleRes : global::enolasoapclient.AldedorSvc.SecurityRuleResultContainer
     {
     }
@@ -3328,10 +3316,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegAt { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RegByName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.CodProtocol1ShipmentDTO> Shipments { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class CodProtocol1DTOShipments
-    {
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CodProtocol1ShipmentDTO
@@ -4138,10 +4122,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.TransportPaymentCondition> PaymentConditions { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class Conclusion
-    {
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class Conclusions
     {
         [global::System.Runtime.Serialization.DataMember] public string AssignedTo { get; set; }
@@ -4251,10 +4231,6 @@ namespace enolasoapclient.AldedorSvc
     public partial class ConfigWms
     {
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WebApiRoleConfigWmsWarehouseItem> Warehouses { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class ConfigWmsWarehouses
-    {
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class Connector : global::enolasoapclient.AldedorSvc.NDocConnectorDTO
@@ -5170,20 +5146,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string StatusName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class CRMActionMeetingAgendaItem
-    {
-        [global::System.Runtime.Serialization.DataMember] public string PorNo { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string Text { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class CRMActionMeetingConclusionItem
-    {
-        [global::System.Runtime.Serialization.DataMember] public string AssignedTo { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int? DueDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string Item { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string PorNo { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class CRMActionMeetingContainer : global::enolasoapclient.AldedorSvc.CRMActionContainer
     {
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.Agenda> Agenda { get; set; }
@@ -5941,15 +5903,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] Deleted,
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class DeliveryDocumentItem
-    {
-        [global::System.Runtime.Serialization.DataMember] public int Priority { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string PriorityTypeAsString { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int PriorityTypeIconIndex { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Status { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string StatusName { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class DeliveryDocumentItemContainer
     {
         [global::System.Runtime.Serialization.DataMember] public string ArticleBarcode { get; set; }
@@ -6126,12 +6079,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] Partial,
         [global::System.Runtime.Serialization.EnumMember] Final,
         [global::System.Runtime.Serialization.EnumMember] Deleted,
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class DeliveryOrderItem
-    {
-        [global::System.Runtime.Serialization.DataMember] public object Status { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string StatusName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class DeliveryOrderItemContainer
@@ -12006,10 +11953,6 @@ namespace enolasoapclient.AldedorSvc
         public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WhereItem> Where(global::System.Delegate p0) {  return default; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class PenaltyDocsConfigItem
-    {
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class PenaltyDocumentCreateReq
     {
         [global::System.Runtime.Serialization.DataMember] public string FolderOu { get; set; }
@@ -12365,15 +12308,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] Deleted,
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class PickingDocumentItem
-    {
-        [global::System.Runtime.Serialization.DataMember] public object PriorityType { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string PriorityTypeAsString { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int PriorityTypeIconIndex { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Status { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string StatusName { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class PickingDocumentItemContainer
     {
         [global::System.Runtime.Serialization.DataMember] public string ArticleBarcode { get; set; }
@@ -12590,12 +12524,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string RegByLogin { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.PickingOrderHistoryStatusTypes Status { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string StatusName { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class PickingOrderHistoryItem
-    {
-        [global::System.Runtime.Serialization.DataMember] public object Status { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string StatusName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -13697,10 +13625,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int RoutePointLibItemId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class RowIndexItem
-    {
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class Rules
     {
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.UacDescriptionItem> Items { get; set; }
@@ -14087,14 +14011,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] SELECT_PROCEDURE,
         [global::System.Runtime.Serialization.EnumMember] SessionClose,
         [global::System.Runtime.Serialization.EnumMember] SELECT_PROCEDURE_STEPS,
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class SessionItem
-    {
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime BegDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int? EndDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int SessionCountOnThisLogin { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string UserId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class SessionItems
@@ -16851,10 +16767,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public bool UpNeedsTiltLift { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class UpdateSignatureItem
-    {
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class Ups
     {
         [global::System.Runtime.Serialization.DataMember] public int Count { get; set; }
@@ -17448,10 +17360,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SubjectBrowserContainer> Subjects { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class WMS_DocumentControlResponseSubjects
-    {
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class WMS_DocumentTypeControlRequest
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WMSDocumentTypeControlCommandTypes Command { get; set; }
@@ -17656,10 +17564,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.UsersPickingTimeReportRes UsersPickingTimeReportRes { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WmsTransportUnitTypeContainer> WmsTransportUnitTypes { get; set; }
     }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class WMS_InventoryControlResponseExternalInventory
-    {
-    }
     public delegate void WMS_LocationControlCompletedEventHandler(object sender, global::enolasoapclient.AldedorSvc.WMS_LocationControlCompletedEventArgs e);
     [global::System.Runtime.Serialization.DataContract]
     public partial class WMS_LocationControlRequest
@@ -17805,10 +17709,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentContainer Shipment { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ShipmentContainer> Shipments { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShippingPackageContainer ShippingPackage { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class WMS_ShippingControlResponseShipments
-    {
     }
     public delegate void WMS_SkuControlCompletedEventHandler(object sender, global::enolasoapclient.AldedorSvc.WMS_SkuControlCompletedEventArgs e);
     [global::System.Runtime.Serialization.DataContract]
