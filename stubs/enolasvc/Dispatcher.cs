@@ -715,7 +715,10 @@ namespace enolasvc
         /// </summary>
         private List<PropertyInfo> Targets(object response, string command, List<KeyValuePair<string, object>> filter, bool create = false)
         {
-            var targets = Store.Members(response.GetType()).Where(p => store.IsContainerType(p.PropertyType) || store.IsContainerType(Store.ListElementType(p.PropertyType)) || IsPart(p.PropertyType) || Ids(p)).ToList();
+            // A part answers only the command that names all its words (CheckUacRuleRes for CheckUacRule).
+            var allWords = Words(command).ToList();
+            var targets = Store.Members(response.GetType()).Where(p => store.IsContainerType(p.PropertyType) || store.IsContainerType(Store.ListElementType(p.PropertyType)) || Ids(p)
+                || IsPart(p.PropertyType) && (Words(p.PropertyType.Name).All(w => allWords.Any(c => SameWord(w, c))) || Store.Members(response.GetType()).All(q => IsPart(q.PropertyType) || Store.IsLogType(q.PropertyType)))).ToList();
             var commandWords = Words(command).Where(w => !readWords.Concat(storeWords).Concat(removeWords).Concat(checkWords).Concat(stateWords).Contains(w)).Distinct().ToList();
             var ids = filter.Where(f => f.Key.EndsWith("Id") && !(f.Value is IList)).Select(f => f.Key).ToList();
             var scored = targets.Select(p =>
