@@ -28,7 +28,7 @@ namespace enolasvc
         private static readonly string[] createWords = { "create", "insert", "add", "register", "new", "archive" };
         private static readonly string[] checkWords = { "check", "validate", "verify" };
         private static readonly string[] stateWords = { "close", "reopen", "cancel", "cancellation", "storno", "archive", "confirm", "activate", "deactivate",
-            "enable", "disable", "undelete", "reserve", "ship", "receive", "lock", "unlock" };
+            "enable", "disable", "undelete", "reserve", "ship", "receive", "lock", "unlock", "merge", "write" };
 
         public static Dispatcher Current { get; set; }
 
@@ -242,11 +242,20 @@ namespace enolasvc
                 }
                 var resName = part.GetType().Name.Substring(0, part.GetType().Name.Length - 3) + "Res";
                 var target = Store.Members(response.GetType()).FirstOrDefault(r => r.PropertyType.Name == resName && r.PropertyType.GetConstructor(Type.EmptyTypes) != null);
+                var echo = Store.Members(response.GetType()).FirstOrDefault(r => r.PropertyType == part.GetType());
                 if (target != null)
                 {
                     var res = Activator.CreateInstance(target.PropertyType);
                     Handle(part, res, part.GetType().Name);
                     target.SetValue(response, res);
+                    parts = true;
+                }
+                else if (echo != null)
+                {
+                    // A part that the response holds under its own type (SgSaveReq) comes back with
+                    // its containers handled as the command says.
+                    Handle(part, part, command);
+                    echo.SetValue(response, part);
                     parts = true;
                 }
                 else
@@ -313,7 +322,9 @@ namespace enolasvc
                     break;
                 case Verb.Remove:
                 case Verb.Mark:
-                    var found = carried.Count > 0 ? carried.Select(store.FindSame).Where(c => c != null).ToList() : store.FindByIdentity(filter);
+                    // A field named after the verb's result (MergedCRMAccountId for a merge) names the container it applies to.
+                    var named = filter.Where(f => word.Length > 3 && f.Key.EndsWith("Id") && f.Key.StartsWith(word.Substring(0, 1).ToUpperInvariant() + word.Substring(1, word.Length - 2))).Select(f => new KeyValuePair<string, object>(Regex.Replace(f.Key, "^[A-Z][a-z]+", ""), f.Value)).ToList();
+                    var found = carried.Count > 0 ? carried.Select(store.FindSame).Where(c => c != null).ToList() : store.FindByIdentity(named.Count > 0 ? named : filter);
                     if (found.Count == 0 && createWords.Contains(word))
                     {
                         Create(response, filter, command);
@@ -340,7 +351,7 @@ namespace enolasvc
                         }
                         else
                         {
-                            Update(sources, command);
+                            Update(sources, response, command);
                         }
                         break;
                     }
@@ -371,7 +382,7 @@ namespace enolasvc
             }
             if (verb != Verb.Remove)
             {
-                Documents(response, filter);
+                Documents(response, filter, command);
             }
         }
 
@@ -537,7 +548,8 @@ namespace enolasvc
         /// </summary>
         private void Register(object saved, string x)
         {
-            var type = store.Contracts.GetTypes().OrderBy(t => t.Name.Length).FirstOrDefault(t => store.IsContainerType(t) && string.Equals(store.Identity(t)?.Name, x + "Id", StringComparison.OrdinalIgnoreCase));
+            var type = store.Contracts.GetTypes().OrderBy(t => t.Name.StartsWith(x, StringComparison.OrdinalIgnoreCase) ? 0 : 1).ThenBy(t => t.Name.Length)
+                .FirstOrDefault(t => store.IsContainerType(t) && Store.Members(t).Any() && string.Equals(store.Identity(t)?.Name, x + "Id", StringComparison.OrdinalIgnoreCase));
             var link = Store.Members(saved.GetType()).FirstOrDefault(m => string.Equals(m.Name, x + "Id", StringComparison.OrdinalIgnoreCase) && m.PropertyType == typeof(int));
             if (type == null || link == null || (int)link.GetValue(saved) != 0)
             {
@@ -585,7 +597,7 @@ namespace enolasvc
         /// other set fields (a bool, or an enum the command names). As…/For… fields stand for the field
         /// they name (AsRoleKey → RoleKey).
         /// </summary>
-        private void Update(List<object> sources, string command)
+        private void Update(List<object> sources, object response, string command)
         {
             var fields = new Dictionary<string, object>();
             foreach (var source in sources)
@@ -600,7 +612,7 @@ namespace enolasvc
                     }
                 }
             }
-            var isKey = fields.ToDictionary(f => f.Key, f => f.Value is IList || Regex.IsMatch(f.Key, "(Id|ID|Key|Code)[0-9]*$") || f.Value is Enum && !Mentions(command, f.Key));
+            var isKey = fields.ToDictionary(f => f.Key, f => !Mentions(command, f.Key) && (f.Value is IList || Regex.IsMatch(f.Key, "(Id|ID|Key|Code)[0-9]*$") || f.Value is Enum));
             var keys = fields.Where(f => isKey[f.Key] && !Store.IsDefault(f.Value) && !(f.Value is IList l && l.Count == 0)).ToList();
             var values = fields.Where(f => !isKey[f.Key] && (f.Value is bool || f.Value is Enum || !Store.IsDefault(f.Value))).ToList();
             foreach (var o in store.Items(typeof(object)).SelectMany(i => Nested(i, 3)).ToList())
@@ -611,6 +623,7 @@ namespace enolasvc
                 if (held.Count > 0 && set.Count > 0 && store.Fits(o, held))
                 {
                     set.ForEach(v => Set(o, v.Key, v.Value));
+                    Answer(response, new List<object> { o }, t);
                 }
             }
         }
@@ -678,11 +691,33 @@ namespace enolasvc
                 }
                 SetFound(response, p, found);
             }
+            // A plain member named after a container and one of its members (EmailMessageBody) answers that
+            // member of the stored container that the request selects.
+            foreach (var p in Store.Members(response.GetType()).Where(p => Store.IsScalarType(p.PropertyType) && Store.IsDefault(p.GetValue(response))))
+            {
+                var type = store.Contracts.GetTypes().Where(t => store.IsContainerType(t) && p.Name.StartsWith(Stem(t)) && p.Name.Length > Stem(t).Length
+                    && t.GetProperty(p.Name.Substring(Stem(t).Length))?.PropertyType == p.PropertyType).OrderByDescending(t => Stem(t).Length).FirstOrDefault();
+                var item = type == null ? null : store.Items(type).FirstOrDefault(i => store.Fits(i, filter));
+                if (item != null)
+                {
+                    p.SetValue(response, type.GetProperty(p.Name.Substring(Stem(type).Length)).GetValue(item));
+                }
+            }
         }
 
         private bool IsPart(Type t)
         {
-            return t.Assembly == store.Contracts && t.Name.EndsWith("Res") && t.IsClass && t.GetConstructor(Type.EmptyTypes) != null && !typeof(IEnumerable).IsAssignableFrom(t);
+            return t.Assembly == store.Contracts && (t.Name.EndsWith("Res") || IsHolder(t)) && t.IsClass && t.GetConstructor(Type.EmptyTypes) != null && !typeof(IEnumerable).IsAssignableFrom(t);
+        }
+
+        /// <summary>
+        /// A holder: a class whose members are only lists of containers (WarehoseConfigTemplates.Configs,
+        /// Res.PriceAndOpportunityList), answered like a response part.
+        /// </summary>
+        private bool IsHolder(Type t)
+        {
+            var members = Store.Members(t).ToList();
+            return members.Count > 0 && members.All(m => store.IsContainerType(Store.ListElementType(m.PropertyType))) && !store.Items(t).Any();
         }
 
         private static bool Ids(PropertyInfo p)
@@ -718,14 +753,19 @@ namespace enolasvc
             // A part answers only the command that names all its words (CheckUacRuleRes for CheckUacRule).
             var allWords = Words(command).ToList();
             var targets = Store.Members(response.GetType()).Where(p => store.IsContainerType(p.PropertyType) || store.IsContainerType(Store.ListElementType(p.PropertyType)) || Ids(p)
-                || IsPart(p.PropertyType) && (Words(p.PropertyType.Name).All(w => allWords.Any(c => SameWord(w, c))) || Store.Members(response.GetType()).All(q => IsPart(q.PropertyType) || Store.IsLogType(q.PropertyType)))).ToList();
+                || IsPart(p.PropertyType) && (IsHolder(p.PropertyType) || Words(p.PropertyType.Name).All(w => allWords.Any(c => SameWord(w, c))) || Store.Members(response.GetType()).All(q => IsPart(q.PropertyType) || Store.IsLogType(q.PropertyType)))).ToList();
             var commandWords = Words(command).Where(w => !readWords.Concat(storeWords).Concat(removeWords).Concat(checkWords).Concat(stateWords).Contains(w)).Distinct().ToList();
             var ids = filter.Where(f => f.Key.EndsWith("Id") && !(f.Value is IList)).Select(f => f.Key).ToList();
+            var shortWords = Regex.Matches(command, "[A-Z]?[a-z]+").Cast<Match>().Select(m => m.Value.ToLowerInvariant())
+                .Where(w => w.Length == 2 && !new[] { "do", "to", "by", "of", "in", "on", "at", "is", "as", "or", "an", "no", "up", "id" }.Contains(w)).ToList();
             var scored = targets.Select(p =>
             {
                 var type = Store.ListElementType(p.PropertyType) ?? p.PropertyType;
                 var names = Words(p.Name).Concat(Words(type.Name)).ToList();
                 var score = commandWords.Count(w => names.Any(n => SameWord(w, n)));
+                // A two-letter word stands for the initials of the type's words (Ll for LeasingOrLoan).
+                var initials = string.Concat(Regex.Matches(Stem(type), "[A-Z]").Cast<Match>().Select(m => m.Value)).ToLowerInvariant();
+                score += shortWords.Count(w => initials.StartsWith(w.Substring(0, 1)) && initials.IndexOf(w[1], 1) > 0);
                 score += ids.Count(id => type.GetProperty(id) != null || Store.Members(type).Any(m => store.IsContainerType(m.PropertyType) && m.PropertyType.GetProperty(id) != null));
                 return new { p, score };
             }).ToList();
@@ -745,6 +785,11 @@ namespace enolasvc
             }
             var plain = targets.Where(p => !IsPart(p.PropertyType) && !Ids(p)).ToList();
             return ranks.Count > 0 ? ranks[0].Union(plain.Where(holds)).ToList() : plain.Count > 0 ? plain : targets;
+        }
+
+        private static string Stem(Type t)
+        {
+            return Regex.Replace(t.Name, "Container$", "");
         }
 
         private static bool Mentions(string command, string name)
@@ -812,7 +857,7 @@ namespace enolasvc
         /// plain document listing the stored containers the request names: an XLSX where its name says
         /// Excel, else a one-page PDF. A part or container that holds such a file is made for it.
         /// </summary>
-        private void Documents(object response, List<KeyValuePair<string, object>> filter)
+        private void Documents(object response, List<KeyValuePair<string, object>> filter, string command)
         {
             var filled = false;
             foreach (var p in Store.Members(response.GetType()))
@@ -821,7 +866,7 @@ namespace enolasvc
                 if (p.PropertyType == typeof(byte[]) && value == null)
                 {
                     var rows = store.FindByIdentity(filter);
-                    p.SetValue(response, Regex.IsMatch(p.Name, "Excel|Xlsx") ? Xlsx(rows, filter) : Pdf(rows, filter));
+                    p.SetValue(response, Regex.IsMatch(p.Name, "Excel|Xlsx") || !Regex.IsMatch(p.Name + command, "Pdf|PDF|Print|Doc|Image|Copy|Chunk") ? Xlsx(rows, filter) : Pdf(rows, filter));
                     filled = true;
                 }
                 else if (p.PropertyType == typeof(string) && value == null && Regex.IsMatch(p.Name, "(Excel|Xlsx).*Base64"))
@@ -837,13 +882,18 @@ namespace enolasvc
                     }
                     if (value != null)
                     {
-                        Documents(value, filter);
+                        Documents(value, filter, command);
                     }
                 }
                 else if (value != null && IsPart(p.PropertyType))
                 {
-                    Documents(value, filter);
+                    Documents(value, filter, command);
                 }
+            }
+            // The whole file is one chunk (PaperDocumentContainer.IsLast).
+            if (filled)
+            {
+                Set(response, "IsLast", true);
             }
             // The header a file comes with (a report's Report) is made beside it, with the request's fields.
             foreach (var p in Store.Members(response.GetType()).Where(p => filled && p.GetValue(response) == null && store.IsContainerType(p.PropertyType) && p.PropertyType.GetConstructor(Type.EmptyTypes) != null))
