@@ -1,0 +1,117 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using enolasoapclient.AldedorSvc;
+using norrevik.Airtransport;
+using norrevik.CD;
+using norrevik.NE.BrirenexManager;
+using welnerio.NE;
+using Xunit;
+
+namespace tests
+{
+    /// <summary>
+    /// norrevik's shipment windows list their shipments as they open with the role's first line or
+    /// terminal: the BRIRENEX window (J12), the cross-dock terminal's receiving list (J26) and the
+    /// air shipments (J32).
+    /// </summary>
+    public class NorrevikManagerWindowTests
+    {
+        private static T Field<T>(object owner, string path)
+        {
+            object o = owner;
+            foreach (var name in path.Split('.'))
+            {
+                FieldInfo f = null;
+                for (var t = o.GetType(); t != null && f == null; t = t.BaseType)
+                    f = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+                o = f == null ? null : f.GetValue(o);
+                if (o == null) return default(T);
+            }
+            return (T)o;
+        }
+
+        private static NE_McoBrirenexLine Line()
+        {
+            return new NE_McoBrirenexLine
+            {
+                LineCode = "BG-DE",
+                LineName = "България - Германия",
+                SelectorsInfo = new List<SelectorsInfoItem> { new SelectorsInfoItem { SelectorType = "SHIPMENTS LIST", Tag1 = "SOF" } },
+                ShipmentTemplates = new List<ShipmentDestination>(),
+                EDIProfiles = new List<EDIProfile>()
+            };
+        }
+
+        private static void Seed(StandInServer server)
+        {
+            server.Store.Save(new NE_BrirenexRoleConfig { Lines = new List<NE_McoBrirenexLine> { Line() } });
+            server.Store.Save(new BrirenexConfig { BrandedServices = new List<BrandedService>() });
+            var main = new Main { ShipmentIndex = "", CustomerName = "Алфа ООД", ConsignorName = "", ConsigneeName = "", Incoterms = "", IncotermsCountryCode = "", IncotermsPlace = "" };
+            var point = new Lp { CountryCode = "BG", PostCode = "1000", SiteName = "София", AddressComment = "", OwnerName = "" };
+            var memo = new Memo { LpContacts = "", LpContactPhones = "", LpContactEmails = "", UpContacts = "", UpContactPhones = "", UpContactEmails = "", Ups = new List<SpUp>() };
+            foreach (int id in new[] { 101, 301 })
+                server.Store.Save(new Sg { ShipmentId = id, Main = main, Lp = point, Up = new Up { CountryCode = "DE", PostCode = "80331", SiteName = "Мюнхен", AddressComment = "", OwnerName = "" }, Memo = memo, Ref = new Ref(), Fin = new Fin(), Customs = new SgCustoms(), Tugs = new SpTugs { Items = new List<SpTug>() } });
+        }
+
+        [Fact]
+        public void BrirenexWindowListsTheShipmentsOfItsLine()
+        {
+            using (var server = new StandInServer())
+            {
+                Seed(server);
+                server.Store.Save(new NE_Shipment02DTO { shipment_id = 101, shipment_route_leg_id = 1001, customer_name = "Алфа ООД" });
+                using (var form = new NE_BrirenexManagerForm(new StartupContext { MainForm = server.MainForm, Role = server.Role }))
+                {
+                    form.Show();
+                    server.WaitFor(() => Field<BindingSource>(form, "shipmentsManagerControl.shipmentsBS")?.Count > 0);
+
+                    Assert.Empty(server.Errors);
+                    Assert.Equal("SOF", Field<DevExpress.XtraBars.BarEditItem>(form, "terminalsEdit").EditValue);
+                    Assert.Equal(101, ((NE_Shipment02DTO)Field<BindingSource>(form, "shipmentsManagerControl.shipmentsBS")[0]).shipment_id);
+                }
+            }
+        }
+
+        [Fact]
+        public void TerminalListsTheItemsForReceivingOfItsWarehouse()
+        {
+            using (var server = new StandInServer())
+            {
+                Seed(server);
+                server.Store.Save(new CdRoleConfig { Items = new List<CdRoleConfigItem> { new CdRoleConfigItem { CdWarehouseId = 1, CdWarehouseName = "Терминал София", CdBrirenexRoleProfile = new CdBrirenexRoleProfile() } } });
+                server.Store.Save(new CDItemDTO { ItemId = 101, ItemTypeId = 2 });
+                using (var form = new CdManagerForm(server.MainForm, server.Role))
+                {
+                    form.Show();
+                    server.WaitFor(() => Field<BindingSource>(form, "cdRcvInsert.cDItemsBS")?.Count > 0);
+                    // The test's main form has no settings permission to give (the window then hides its settings items).
+                    server.Errors.RemoveAll(e => e.Contains("LoadSettingsPermission"));
+                    server.WaitFor(() => Field<BindingSource>(form, "cdRcvInsert.cDItemsBS")?.Count > 0);
+
+                    Assert.Empty(server.Errors);
+                    Assert.Equal(101, ((CDItemDTO)Field<BindingSource>(form, "cdRcvInsert.cDItemsBS")[0]).ItemId);
+                }
+            }
+        }
+
+        [Fact]
+        public void AirWindowListsTheAirShipments()
+        {
+            using (var server = new StandInServer())
+            {
+                Seed(server);
+                server.Store.Save(new NE_Shipment03DTO { shipment_id = 301, customer_name = "Алфа ООД", MAWB = "176-12345675" });
+                using (var form = new AirtransportManagerForm(server.MainForm, server.Role))
+                {
+                    form.Show();
+                    server.WaitFor(() => Field<BindingSource>(form, "shipmentsBS")?.Count > 0);
+
+                    Assert.Empty(server.Errors);
+                    Assert.Equal("176-12345675", ((NE_Shipment03DTO)Field<BindingSource>(form, "shipmentsBS")[0]).MAWB);
+                }
+            }
+        }
+    }
+}
