@@ -1,0 +1,81 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using enolasoapclient.AldedorSvc;
+using welnerio;
+using Xunit;
+
+namespace tests
+{
+    /// <summary>
+    /// The ELLERIX project's delivery document (dordania.Receiving.Projects.ELLERIX.DeliveryDocumentEditor, J78): only
+    /// the warehouse's enabled reception types are offered, the first one is taken, and the document is saved with
+    /// its supplier for the warehouse.
+    /// </summary>
+    public class DordaniaEllerixDeliveryDocumentTests
+    {
+        [Fact]
+        public void ANewDocumentTakesTheReceptionTypeAndIsSavedWithItsSupplier()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new DeliveryDocumentDocumentTypeByWarehouseContainer { WarehouseId = 2, DocumentTypeCode = "DDC", ParentType = new ParentType { DocumentPurpose = WmsDocumentPurposeTypes.Correction }, IsEnabled = true, ShowInEditor = true });
+                server.Store.Save(new DeliveryDocumentDocumentTypeByWarehouseContainer { WarehouseId = 2, DocumentTypeCode = "DD", ParentType = new ParentType { DocumentPurpose = WmsDocumentPurposeTypes.DELIVERY_RECEPTION }, IsEnabled = true, ShowInEditor = true });
+                using (var editor = new dordania.Receiving.Projects.ELLERIX.DeliveryDocumentEditor(server.MainForm, server.Role, new WmsWarehouseConfig { WarehouseId = 2 }, new WmsWarehouseRoleConfig { WarehouseId = 2 }))
+                {
+                    Private.Call(editor, "LoadTypesLookup");
+                    Assert.Equal(new[] { "DD" }, Private.Get<BindingSource>(editor, "typesLookupBindingSource").Cast<DeliveryDocumentDocumentTypeByWarehouseContainer>().Select(t => t.DocumentTypeCode));
+
+                    // The supplier is picked from the editor's drop-down list.
+                    Private.Call(editor, "supplierNameTextEdit_CloseUp", null, null);
+                    Private.Get<DevExpress.XtraEditors.ComboBoxEdit>(editor, "supplierNameTextEdit").EditValue = " Доставчик ЕООД ";
+                    Assert.True((bool)Private.Call(editor, "SaveEditorContainer"));
+
+                    Assert.Empty(server.Errors);
+                    var saved = server.Store.Items(typeof(DeliveryDocumentContainer)).Cast<DeliveryDocumentContainer>().Single();
+                    Assert.Equal("Доставчик ЕООД", saved.SupplierName);
+                    Assert.Equal("DD", saved.DocumentTypeCode);
+                    Assert.Equal(2, saved.WarehouseId);
+                    Assert.True(saved.DeliveryDocumentId > 0);
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// The inventory report (dordania.Inventory.InventoryReportProcessor, J63): the report of the warehouse at the
+    /// asked date comes back to the window that asked for it.
+    /// </summary>
+    public class DordaniaInventoryReportTests
+    {
+        private class Window : IMessageReceiver
+        {
+            public List<KeyValuePair<string, object>> Messages { get; } = new List<KeyValuePair<string, object>>();
+
+            public void ProcessMessage(string MessageText, object MessageContent, object Sender)
+            {
+                Messages.Add(new KeyValuePair<string, object>(MessageText, MessageContent));
+            }
+        }
+
+        [Fact]
+        public void TheReportOfTheWarehouseComesBackReady()
+        {
+            using (var server = new StandInServer())
+            using (var parent = new Form())
+            {
+                var window = new Window();
+                new dordania.Inventory.InventoryReportProcessor(server.MainForm, server.Role, parent, window)
+                    .Exec(new dordania.Reports.InventoryReportSettings { WarehouseId = 2, IsForToday = false, ForDate = new DateTime(2026, 12, 1) });
+                server.WaitFor(() => window.Messages.Count > 0);
+
+                Assert.Empty(server.Errors);
+                var ready = window.Messages.Single();
+                Assert.Equal("Inventory report ready", ready.Key);
+                Assert.Equal(2, ((InventoryReport)ready.Value).WarehouseId);
+                Assert.Equal(new DateTime(2026, 12, 1), ((InventoryReport)ready.Value).TillDate);
+            }
+        }
+    }
+}
