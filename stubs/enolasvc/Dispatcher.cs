@@ -218,6 +218,11 @@ namespace enolasvc
         {
             if (request == null)
             {
+                // An operation without a request whose answer is a list answers the stored items of its type.
+                if (response is IList list && store.IsContainerType(Store.ListElementType(response.GetType())))
+                {
+                    store.Items(Store.ListElementType(response.GetType())).ToList().ForEach(i => list.Add(i));
+                }
                 return;
             }
             // The response tells which command it answers.
@@ -285,7 +290,7 @@ namespace enolasvc
             if (verb == null || verb == Verb.Read)
             {
                 // A container that the response can't hold is the read's filter (ListRestriction, …Filter).
-                var filters = carried.Where(c => !Store.Members(response.GetType()).Any(p => (Store.ListElementType(p.PropertyType) ?? p.PropertyType).IsInstanceOfType(c))).ToList();
+                var filters = carried.Where(c => !Store.Members(response.GetType()).Any(p => (Store.ListElementType(p.PropertyType) ?? p.PropertyType) is Type held && held != typeof(object) && held.IsInstanceOfType(c))).ToList();
                 carried = carried.Except(filters).ToList();
                 filter.AddRange(filters.SelectMany(Scalars).Where(f => !(f.Value is DateTime)));
                 verb = verb ?? (carried.Count > 0 ? Verb.Store : Verb.Read);
@@ -373,25 +378,39 @@ namespace enolasvc
         /// <summary>
         /// Applies a state verb to the stored container: the bool flag it names (Close → IsClosed, Confirm
         /// → ConformationDocumentCreated, Delete → IsDeleted or IsInArchive, Deactivate → IsDisabled; a
-        /// de-/un- verb clears it), else the member of a …Status enum named after it (Reserve → Reserved).
+        /// de-/un- verb clears it), else a stamp (ClosingDate, DeletedOn, CanceledAt: set by Close, Deactivate,
+        /// Archive, Delete, Cancel, cleared by their opposites), else the member of a …Status enum named after
+        /// it (Reserve → Reserved).
         /// False when the type has neither.
         /// </summary>
         private bool ChangeState(object container, string verb)
         {
             var stored = store.FindSame(container) ?? container;
             var negated = Regex.IsMatch(verb, "^(de|un)(activate|delete|lock|archive)$") || verb == "reopen";
-            var stem = negated ? Regex.Replace(verb, "^(de|un|re)", "") : verb;
+            var stem = verb == "reopen" ? "close" : negated ? Regex.Replace(verb, "^(de|un)", "") : verb;
             var stems = stem == "delete" ? new[] { "dele", "arch" } : stem == "activate" || stem == "enable" ? new[] { "acti", "!disa", "!inac" }
                 : stem == "disable" ? new[] { "disa", "!acti" } : stem == "storno" || stem == "cancellation" ? new[] { "canc" } : new[] { stem.Substring(0, Math.Min(4, stem.Length)) };
             foreach (var s in stems)
             {
-                var flag = Store.Members(stored.GetType()).FirstOrDefault(p => p.PropertyType == typeof(bool)
+                var flag = Store.Members(stored.GetType()).FirstOrDefault(p => p.PropertyType == typeof(bool) && Regex.IsMatch(p.Name, "^Is|ed$")
                     && Regex.Matches(p.Name, "[A-Z][a-z]+").Cast<Match>().Skip(p.Name.StartsWith("Is") ? 1 : 0).Any(m => m.Value.ToLowerInvariant().StartsWith(s.TrimStart('!'))));
                 if (flag != null)
                 {
                     flag.SetValue(stored, !negated ^ s.StartsWith("!"));
                     return true;
                 }
+            }
+            var stampName = stem == "close" ? "^Clos" : Regex.IsMatch(stem, "^(activate|enable|disable)$") ? "^(Clos|Deactivat|Disabl)" : stem == "archive" ? "^Archiv"
+                : stem == "delete" ? "^(Deleted|Archiv)" : stem == "cancel" ? "^Cancel" : null;
+            var stamp = stampName == null ? null : Store.Members(stored.GetType()).FirstOrDefault(p => Store.StateStamp.IsMatch(p.Name) && Regex.IsMatch(p.Name, stampName)
+                && (p.PropertyType == typeof(object) || Nullable.GetUnderlyingType(p.PropertyType) != null));
+            if (stamp != null)
+            {
+                // Without a flag, a stamp tells the state (RoleContainer.ClosingDate for DeactivateRole,
+                // CRMActionContainer.DeletedOn for DeleteAction): set, or cleared by the opposite verb.
+                var type = Nullable.GetUnderlyingType(stamp.PropertyType);
+                stamp.SetValue(stored, negated ^ !Regex.IsMatch(stem, "^(activate|enable|open)$") ? (type == null || type == typeof(DateTime) ? DateTime.Now : Activator.CreateInstance(type)) : null);
+                return true;
             }
             foreach (var p in Store.Members(stored.GetType()).Where(p => p.PropertyType.IsEnum && Regex.IsMatch(p.Name, "(Status|State)$")))
             {
@@ -445,7 +464,12 @@ namespace enolasvc
         /// </summary>
         private void Create(object response, List<KeyValuePair<string, object>> filter, string command)
         {
-            foreach (var p in Targets(response, command, filter).Where(p => !Ids(p)))
+            var from = Regex.Match(command, "From([A-Z][A-Za-z]+)$");
+            if (from.Success && CreateFrom(response, filter, from.Groups[1].Value))
+            {
+                return;
+            }
+            foreach (var p in Targets(response, command, filter, true).Where(p => !Ids(p)))
             {
                 if (IsPart(p.PropertyType))
                 {
@@ -464,15 +488,46 @@ namespace enolasvc
                 {
                     Set(created, f.Key, f.Value);
                 }
+                // Its registration date is now.
+                Store.Members(type).Where(m => Regex.IsMatch(m.Name, "^(Reg|Created)[A-Za-z]*(Date|On|At)$") && (m.PropertyType == typeof(DateTime) || m.PropertyType == typeof(DateTime?)))
+                    .ToList().ForEach(m => m.SetValue(created, DateTime.Now));
                 // A create of a container that is stored already (the request names its identity) answers that one.
                 var same = store.FindSame(created);
-                var identity = store.Identity(type) ?? Store.Members(type).FirstOrDefault(m => m.PropertyType == typeof(int) && m.Name.EndsWith("Id"));
-                if (same == null && identity != null && store.Identity(type) == null)
-                {
-                    identity.SetValue(created, store.Items(type).Select(i => (int)identity.GetValue(i)).DefaultIfEmpty(0).Max() + 1);
-                }
                 SetFound(response, p, new List<object> { same ?? store.Save(created) });
             }
+        }
+
+        /// <summary>
+        /// Create…From&lt;Y&gt; (CreateShipmentFromTemplate): a draft, not stored (identity 0, the program saves
+        /// it), of the response's container whose members match most of the stored Y's and its parts'
+        /// (a template's Governor for a shipment's Sg), taking their values; Y is the response's type
+        /// named …Y, selected by the request's fields. False when no Y is stored.
+        /// </summary>
+        private bool CreateFrom(object response, List<KeyValuePair<string, object>> filter, string y)
+        {
+            var members = Store.Members(response.GetType()).Where(p => store.IsContainerType(p.PropertyType)).ToList();
+            var sourceType = members.Select(p => p.PropertyType).FirstOrDefault(t => t.Name.EndsWith(y) || t.Name.EndsWith(y + "Container"));
+            var source = sourceType == null ? null : store.Items(sourceType).FirstOrDefault(i => store.Fits(i, filter));
+            if (source == null)
+            {
+                return false;
+            }
+            var parts = Nested(source, 1).ToList();
+            var target = members.Where(p => p.PropertyType != sourceType)
+                .OrderByDescending(p => Store.Members(p.PropertyType).Count(m => parts.Any(o => o.GetType().GetProperty(m.Name) != null))).First();
+            var created = New(target.PropertyType, 1);
+            foreach (var m in Store.Members(target.PropertyType))
+            {
+                var value = parts.Select(o => o.GetType().GetProperty(m.Name)).Zip(parts, (q, o) => q == null ? null : q.GetValue(o)).FirstOrDefault(v => v != null && m.PropertyType.IsInstanceOfType(v));
+                if (value != null)
+                {
+                    m.SetValue(created, value);
+                }
+            }
+            filter.Where(f => !(f.Value is IList)).ToList().ForEach(f => Set(created, f.Key, f.Value));
+            store.Identity(target.PropertyType)?.SetValue(created, 0);
+            target.SetValue(response, created);
+            return true;
         }
 
         /// <summary>
@@ -656,9 +711,9 @@ namespace enolasvc
         /// <summary>
         /// The response members a command answers in: its containers, lists of containers, parts (…Res)
         /// and lists of …Ids, ranked by the words they share with the command (and one more for each
-        /// request …Id field the type holds); the best ones, or every container and list where none shares any.
+        /// request …Id field the type holds).
         /// </summary>
-        private List<PropertyInfo> Targets(object response, string command, List<KeyValuePair<string, object>> filter)
+        private List<PropertyInfo> Targets(object response, string command, List<KeyValuePair<string, object>> filter, bool create = false)
         {
             var targets = Store.Members(response.GetType()).Where(p => store.IsContainerType(p.PropertyType) || store.IsContainerType(Store.ListElementType(p.PropertyType)) || IsPart(p.PropertyType) || Ids(p)).ToList();
             var commandWords = Words(command).Where(w => !readWords.Concat(storeWords).Concat(removeWords).Concat(checkWords).Concat(stateWords).Contains(w)).Distinct().ToList();
@@ -671,8 +726,22 @@ namespace enolasvc
                 score += ids.Count(id => type.GetProperty(id) != null || Store.Members(type).Any(m => store.IsContainerType(m.PropertyType) && m.PropertyType.GetProperty(id) != null));
                 return new { p, score };
             }).ToList();
-            var best = scored.Select(s => s.score).DefaultIfEmpty(0).Max();
-            return best > 0 ? scored.Where(s => s.score == best).Select(s => s.p).ToList() : targets.Where(p => !IsPart(p.PropertyType) && !Ids(p)).ToList();
+            // The best ranks, down to the first whose types hold stored items (a read), or the best alone (a
+            // create); where none holds any, the best and the others that do. Where none shares a word, the
+            // containers and lists, or the parts where there are no others.
+            Func<PropertyInfo, bool> holds = p => IsPart(p.PropertyType) || store.Items(Store.ListElementType(p.PropertyType) ?? p.PropertyType).Any();
+            var ranks = scored.Where(s => s.score > 0).GroupBy(s => s.score).OrderByDescending(g => g.Key).Select(g => g.Select(s => s.p).ToList()).ToList();
+            var found = new List<PropertyInfo>();
+            foreach (var rank in ranks)
+            {
+                found.AddRange(rank);
+                if (create || rank.Any(holds))
+                {
+                    return found;
+                }
+            }
+            var plain = targets.Where(p => !IsPart(p.PropertyType) && !Ids(p)).ToList();
+            return ranks.Count > 0 ? ranks[0].Union(plain.Where(holds)).ToList() : plain.Count > 0 ? plain : targets;
         }
 
         private static bool Mentions(string command, string name)
