@@ -19,7 +19,7 @@ namespace dordania
             Text = "Срок за обработка";
             StartPosition = FormStartPosition.CenterParent;
             ClientSize = new System.Drawing.Size(400, 300);
-            prioritiesList = new ListBox() { Left = 12, Top = 12, Width = 376, Height = 240 };
+            prioritiesList = new ListBox() { Left = 12, Top = 12, Width = 376, Height = 240, FormattingEnabled = true };
             prioritiesList.Format += (s, e) =>
             {
                 var item = e.ListItem as WmsPickingPriorityTypeItem;

@@ -79,3 +79,33 @@ namespace tests
         }
     }
 }
+
+namespace tests
+{
+    /// <summary>
+    /// A new picking document for a quantity correction (dordania.Editors.PickingDocumentEditor0202, J69): saved
+    /// head only for the warehouse, with its purpose, and read back under its new number.
+    /// </summary>
+    public class DordaniaPickingDocumentEditorTests
+    {
+        [Fact]
+        public void ANewCorrectionDocumentIsSavedForTheWarehouseAndReadBack()
+        {
+            using (var server = new StandInServer())
+            using (var editor = new dordania.Editors.PickingDocumentEditor0202(server.MainForm, server.Role, new WmsWarehouseConfig { WarehouseId = 2 }, new WmsWarehouseRoleConfig { WarehouseId = 2 }))
+            {
+                server.Store.Save(new PickingDocumentDocumentTypeByWarehouseContainer { WarehouseId = 2, DocumentTypeCode = "PDR", ParentType = new ParentType { DocumentPurpose = WmsDocumentPurposeTypes.Picking }, IsEnabled = true, ShowInEditor = true });
+                Private.Call(editor, "StartupTimer_Tick", null, EventArgs.Empty);
+                Assert.True((bool)Private.Call(editor, "SaveEditorContainer"));
+
+                Assert.Empty(server.Errors);
+                var saved = server.Store.Items(typeof(PickingDocumentContainer)).Cast<PickingDocumentContainer>().Single();
+                Assert.Equal(2, saved.WarehouseId);
+                Assert.Equal(WmsDocumentPurposeTypes.ResQty, saved.DocumentPurpose);
+                Assert.Equal("PDR", saved.DocumentTypeCode);
+                Assert.True(saved.SaveHeadOnly);
+                Assert.Equal(saved.PickingDocumentId, Private.Get<PickingDocumentContainer>(editor, "editorContainer").PickingDocumentId);
+            }
+        }
+    }
+}
