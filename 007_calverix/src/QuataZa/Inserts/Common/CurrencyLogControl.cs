@@ -140,7 +140,7 @@ namespace calverix.QuataZa.Inserts.Common
             var wC = new WebClient();
             try
             {
-                using (TextReader reader = new StringReader(wC.DownloadString("https://www.bnb.bg/Statistics/StExternalSector/StExchangeRates/StERForeignCurrencies/index.htm?download=xml&search=&lang=BG")))
+                using (TextReader reader = new StringReader(wC.DownloadString(System.Configuration.ConfigurationManager.AppSettings["CurrencyRatesUrl"] ?? "https://www.bnb.bg/Statistics/StExternalSector/StExchangeRates/StERForeignCurrencies/index.htm?download=xml&search=&lang=BG")))
                 {
                     var el = XElement.Load(reader);
                     var items = el.Elements("ROW").ToList();
