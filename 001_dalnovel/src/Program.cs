@@ -575,7 +575,7 @@ namespace dalnovel
       {
         CreateNoWindow = false,
         UseShellExecute = false,
-        FileName = "enolaupds.exe",
+        FileName = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "enolaupds.exe"),
         Arguments = string.Format("\"{0}\" \"{1}\" \"{2} {3}\" \"{4}\"", UpdateUri, UpdatePass, FrontEndName, UpdateVersion, FrontEndAssemblyName)
       };
       try
