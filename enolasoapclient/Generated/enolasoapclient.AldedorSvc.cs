@@ -3270,7 +3270,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CodP3LoadRes
     {
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Protocol Protocol { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CodProtocol3DTO Protocol { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CodP3PaymentRegisterBackReq
@@ -3372,6 +3372,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegAt { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RegBy { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.CodProtocol1ShipmentDTO> Shipments { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SubjectName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -5529,11 +5530,11 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CustomerCrediLimitContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public string AlertState { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int AlertState { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string AlertStateName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string AmountInvoicedNonDue { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string AmountInvoicedOverdue { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string AmountNotInvoiced { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal AmountInvoicedNonDue { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal AmountInvoicedOverdue { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal AmountNotInvoiced { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal AmountTotal { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal CreditLimit { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal CreditLimitUsagePercent { get; set; }
@@ -5546,13 +5547,14 @@ namespace enolasoapclient.AldedorSvc
     public partial class CustomerCrediLimitDetailContainer
     {
         [global::System.Runtime.Serialization.DataMember] public decimal Amount { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string AmountPayed { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal AmountPayed { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string AmountTypeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Balance { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? DealDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CustomerCrediLimitId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DealDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DealDescription { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int InvoiceOverdueDays { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? InvoicePayToDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime InvoicePayToDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsIncome { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsOverdue { get; set; }
     }
@@ -6418,6 +6420,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class DocumentDueDateDetailDTO
     {
         [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CustomerId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal DocAmountEUR { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal DocBalanceEUR { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DocDate { get; set; }
@@ -6971,7 +6974,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public enum enolasys_types
     {
-        [global::System.Runtime.Serialization.EnumMember] enolasys_MGR,
+        [global::System.Runtime.Serialization.EnumMember] enolasys_MGR = 40,
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class EnsureShipmentInCurrentCourseReq
@@ -7491,26 +7494,27 @@ namespace enolasoapclient.AldedorSvc
     public partial class FdDwDTO
     {
         [global::System.Runtime.Serialization.DataMember] public decimal AmountDc { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string AmountWithSign { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string BalanceDc { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string BalanceWithSign { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal AmountWithSign { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal BalanceDc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal BalanceWithSign { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int DimCompanyId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DimCustomerName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DimSupplierName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int? DueDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DueDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string FdClass { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime FdDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string FdNum { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.FdDocumentTypes FdType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string FdType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int NativeId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int OverdueInDays { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string PayedDc { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string PayedWithSign { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal PayedDc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal PayedWithSign { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime PaymentDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string TotalDc { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string TotalWithSign { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string VatDc { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string VatWithSign { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal TotalDc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal TotalWithSign { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal VatDc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal VatWithSign { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class FdPaymentInfo
@@ -8176,7 +8180,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public enum id1_types
     {
-        [global::System.Runtime.Serialization.EnumMember] id1_Client,
+        [global::System.Runtime.Serialization.EnumMember] id1_Client = 1,
     }
     [global::System.ServiceModel.ServiceContract(ConfigurationName = "EnolaSvc.Ienolasvc")]
     public interface Ienolasvc
@@ -10535,7 +10539,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] CodManager,
         [global::System.Runtime.Serialization.EnumMember] CodManager2,
         [global::System.Runtime.Serialization.EnumMember] UmsManager,
-        [global::System.Runtime.Serialization.EnumMember] ModuleType_CRM,
+        [global::System.Runtime.Serialization.EnumMember] ModuleType_CRM = 400001,
         [global::System.Runtime.Serialization.EnumMember] ActualLoad,
         [global::System.Runtime.Serialization.EnumMember] CreditControl,
         [global::System.Runtime.Serialization.EnumMember] DifferenceAnalyze,
@@ -13123,7 +13127,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string Driver2Contacts { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Driver2Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasGps { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string HireType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.RoadCourseHireTypes HireType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HiredAll { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime HiredBegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime HiredEndDate { get; set; }
@@ -15918,39 +15922,40 @@ namespace enolasoapclient.AldedorSvc
     public partial class StatCompanyAmount
     {
         [global::System.Runtime.Serialization.DataMember] public decimal Balance { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string BalanceByDocuments { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string BalanceByObligations { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal BalanceByDocuments { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal BalanceByObligations { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CompanyDimId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CompanyName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CompanyNativeId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CompanyReg { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string CreditLimitAsCustomer { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string CreditLimitAsSupplier { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string DdpAsCustomer { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string DdpAsSupplier { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal CreditLimitAsCustomer { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal CreditLimitAsSupplier { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int DdpAsCustomer { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int DdpAsSupplier { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int Id { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string InvoicedAmountAsCustomer { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string InvoicedAmountAsSupplier { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string OverdueAmountAsCustomer { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string OverdueAmountAsSupplier { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal InvoicedAmountAsCustomer { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal InvoicedAmountAsSupplier { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal OverdueAmountAsCustomer { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal OverdueAmountAsSupplier { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int OverdueInDaysAsCustomer { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string OverdueInDaysAsSupplier { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string TotalAmountAsCustomer { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string TotalAmountAsSupllier { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string UninvoicedAmountsAsCustomer { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string UninvoicedAmountsAsSupplier { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int OverdueInDaysAsSupplier { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal TotalAmountAsCustomer { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal TotalAmountAsSupllier { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal UninvoicedAmountsAsCustomer { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal UninvoicedAmountsAsSupplier { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class StatCompanyAmountDetail
     {
         [global::System.Runtime.Serialization.DataMember] public string AmountTypeName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string AmountWithSign { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string BalanceWithSign { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? DealDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal AmountWithSign { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal BalanceWithSign { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DealDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Description { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int? DueDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DueDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int OverdueInDays { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string PayedWithSign { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal PayedWithSign { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int StatCompanyAmountId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class StatCompanyAmountGetterReq
@@ -18302,8 +18307,10 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class WmsReportingNavigatorItem
     {
+        [global::System.Runtime.Serialization.DataMember] public int Id { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string InsertCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ParamsGroupTypes ParamsGroup { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int Pid { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Title { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
