@@ -10455,7 +10455,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SbpSubjectCreditExposition CreditExposition { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CRMAccountId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SbpSubjectLockInfo LockInfo { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Main Main { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SbpCompanyMain Main { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int SubjectId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -13762,6 +13762,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class SbpCompanyMain
     {
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SbpCompanyMainKeyAccount> KeyAccountsHistory { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LaAddress { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LaAddressLT { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LaCountryCode { get; set; }
@@ -15009,8 +15010,8 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public bool IsToTerminal { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsTsExecuted { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Lm { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.LoadingDateFrom LoadingDateFrom { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.LoadingDateTo LoadingDateTo { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? LoadingDateFrom { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? LoadingDateTo { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool NeedsCustomsClearance { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int NonEuropalleteCount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Notes { get; set; }
@@ -15040,7 +15041,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string TsPriceCurrency { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool TsPriceDirty { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal TsPricePercent { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.UnloadingDateTo UnloadingDateTo { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? UnloadingDateTo { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int Version { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int? Volume { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int? Weight { get; set; }
