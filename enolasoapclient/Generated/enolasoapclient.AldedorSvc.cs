@@ -1372,21 +1372,11 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int CustomerId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class ATA
-    {
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime Value { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public enum AtadManipulationTypes
     {
         [global::System.Runtime.Serialization.EnumMember] NONE,
         [global::System.Runtime.Serialization.EnumMember] SET,
         [global::System.Runtime.Serialization.EnumMember] RESET,
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class ATD
-    {
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime Value { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class AttachExternalDocumentToArticleRequest
@@ -3010,11 +3000,6 @@ namespace enolasoapclient.AldedorSvc
     public partial class Childs
     {
         [global::System.Runtime.Serialization.DataMember] public int Count { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class CmDate
-    {
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime Value { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum CmdResultLogType
@@ -6985,26 +6970,6 @@ namespace enolasoapclient.AldedorSvc
     {
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class ETA1
-    {
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime Value { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class ETA2
-    {
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime Value { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class ETD1
-    {
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime Value { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class ETD2
-    {
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime Value { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public enum EventTypes
     {
         [global::System.Runtime.Serialization.EnumMember] Info,
@@ -7089,11 +7054,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] SetExchangeEmployeeSignature,
         [global::System.Runtime.Serialization.EnumMember] ResetExchangeEmployeeSignature,
         [global::System.Runtime.Serialization.EnumMember] ChangeExchangeEmployeeSignature,
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class ExecutedOn
-    {
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime Value { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ExecutionComments
@@ -7248,7 +7208,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string CarrierName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CdWarehouseName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime CmCaCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CmDate CmDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? CmDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CmId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CmNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ContainerId { get; set; }
@@ -9874,11 +9834,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string LanguageName01 { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class LatestAcceptanceTime
-    {
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime Value { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class LeaseAgreementPaymentPlanItem
     {
         [global::System.Runtime.Serialization.DataMember] public string DateOfPayment { get; set; }
@@ -9994,21 +9949,6 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class LoadEnolaExpressAPIRoleConfigReq
     {
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class LoadingDateFrom
-    {
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime Value { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class LoadingDateT
-    {
-        [global::System.Runtime.Serialization.DataMember] public bool HasValue { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class LoadingDateTo
-    {
-        [global::System.Runtime.Serialization.DataMember] public bool HasValue { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class LoadNDocTemplateAsBase64Res
@@ -11939,11 +11879,6 @@ namespace enolasoapclient.AldedorSvc
     {
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class PaymentDueDate
-    {
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime Value { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class PdTypes
     {
         [global::System.Runtime.Serialization.DataMember] public int Count { get; set; }
@@ -13113,7 +13048,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int CarrierId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CarrierName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime CmCaCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CmDate CmDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? CmDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CmId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CmNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CourseHash { get; set; }
@@ -13349,8 +13284,8 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string CustomerName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ETA1 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ETA2 { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ETD1 ETD1 { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ETD2 ETD2 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ETD1 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ETD2 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string EtaSummary { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string EtdSummary { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string EventSummary { get; set; }
@@ -13888,12 +13823,6 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public bool IsSelected { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.TSResScheduleItem> Items { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class ScheduledOn
-    {
-        [global::System.Runtime.Serialization.DataMember] public bool HasValue { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime Value { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class SearchCoursesReq
@@ -16742,16 +16671,6 @@ namespace enolasoapclient.AldedorSvc
     public enum UninvoicedObligationReportTypes
     {
         [global::System.Runtime.Serialization.EnumMember] BySale,
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class UnloadingDateT
-    {
-        [global::System.Runtime.Serialization.DataMember] public bool HasValue { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class UnloadingDateTo
-    {
-        [global::System.Runtime.Serialization.DataMember] public bool HasValue { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class Up
