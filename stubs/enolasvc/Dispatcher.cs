@@ -961,6 +961,27 @@ namespace enolasvc
         #endregion Documents
 
 
+        #region Exchange rates
+
+        /// <summary>
+        /// Stands in for the exchange-rate feed that calverix's currency log downloads (J109): a ROW per
+        /// currency of the stored currency log rows (the last stored one per A3Code), with its CODE, RATIO,
+        /// RATE and REVERSERATE.
+        /// </summary>
+        public string ExchangeRates()
+        {
+            lock (sync)
+            {
+                var rows = store.Items(typeof(object)).SelectMany(i => Nested(i, 2)).OfType<enolasoapclient.AldedorSvc.CurrencyLogContainer>()
+                    .Where(c => c.A3Code != null && c.Ratio > 0).GroupBy(c => c.A3Code).Select(g => g.Last());
+                return new System.Xml.Linq.XElement("ROWS", rows.Select(c => new System.Xml.Linq.XElement("ROW",
+                    new System.Xml.Linq.XElement("CODE", c.A3Code), new System.Xml.Linq.XElement("RATIO", c.Ratio),
+                    new System.Xml.Linq.XElement("RATE", Store.Text(c.Fixing)), new System.Xml.Linq.XElement("REVERSERATE", Store.Text(c.ReverseFixing))))).ToString();
+            }
+        }
+
+        #endregion Exchange rates
+
         #region Log
 
         /// <summary>

@@ -1,12 +1,14 @@
 // Stand-in for the enola application server (enolasvc.exe): a console program that hosts the service
 // contract Ienolasvc with WCF's ServiceHost over basicHttpBinding at the address its config names
-// (ServiceAddress), answering from a plain store loaded from the seed file (SeedFile).
+// (ServiceAddress), answering from a plain store loaded from the seed file (SeedFile); at ExchangeRatesAddress it
+// also stands in for the exchange-rate feed that the currency log downloads.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Configuration;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.ServiceModel.Description;
@@ -64,6 +66,25 @@ namespace enolasvc
             debug.IncludeExceptionDetailInFaults = true;
 
             host.Open();
+            var rates = ConfigurationManager.AppSettings["ExchangeRatesAddress"];
+            if (!string.IsNullOrEmpty(rates))
+            {
+                // The exchange-rate feed's stand-in answers every GET at its own address.
+                var listener = new HttpListener();
+                listener.Prefixes.Add(rates.TrimEnd('/') + "/");
+                listener.Start();
+                new Thread(() =>
+                {
+                    while (listener.IsListening)
+                    {
+                        var context = listener.GetContext();
+                        var body = System.Text.Encoding.UTF8.GetBytes(Dispatcher.Current.ExchangeRates());
+                        context.Response.ContentType = "text/xml; charset=utf-8";
+                        context.Response.OutputStream.Write(body, 0, body.Length);
+                        context.Response.Close();
+                    }
+                }) { IsBackground = true }.Start();
+            }
             Console.WriteLine("enolasvc: {0} слуша на {1} ({2} операции)", Dispatcher.Current.Version, address, endpoint.Contract.Operations.Count);
             Thread.Sleep(Timeout.Infinite);
             return 0;
