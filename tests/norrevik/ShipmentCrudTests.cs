@@ -70,6 +70,34 @@ namespace tests
         }
 
         [Fact]
+        public void NewShipmentFromTheLinesTemplateIsSavedWithANewId()
+        {
+            using (var server = new StandInServer())
+            {
+                Seed(server);
+                server.Store.Save(new ShipmentTemplate { Id = 2, Governor = new Governor { Main = new Main { ShipmentIndex = "0001-Road|^0105-Destination-BGDE|^" }, Lp = new Lp { CountryCode = "BG", PostCode = "1000" }, Up = new Up { CountryCode = "DE", PostCode = "80331" } } });
+                // As the BRIRENEX window makes its profile from the chosen line.
+                var profile = new BrirenexRoleProfile { Name = "България - Германия", CompanyId = 1, ShipmentDestinations = new List<ShipmentDestination> { new ShipmentDestination { TemplateId = 2, Name = "България - Германия" } } };
+                string title = null;
+                var editor = Dialogs.OnShown<ShipmentEditorForm>(f =>
+                {
+                    typeof(ShipmentEditorForm).GetMethod("btnSave_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, null });
+                    title = f.Text;
+                    f.DialogResult = DialogResult.Cancel;
+                });
+
+                new ShipmentCrudProcessor(server.MainForm, server.Role, profile).CreateNewShipment();
+                editor.Stop();
+
+                Assert.True(Unexpected(server) == "", Unexpected(server));
+                var saved = server.Store.Items(typeof(Sg)).Cast<Sg>().Single();
+                Assert.NotEqual(0, saved.ShipmentId);
+                Assert.Equal("DE", saved.Up.CountryCode);
+                Assert.Equal("Пратка " + saved.ShipmentId, title);
+            }
+        }
+
+        [Fact]
         public void EditedShipmentWhoseCodChangedGetsItsCodDocumentReplaced()
         {
             using (var server = new StandInServer())
