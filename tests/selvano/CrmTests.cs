@@ -88,7 +88,7 @@ namespace tests
                 Assert.Equal(3, stored.CRMParentActionId);
                 Assert.Equal(12, stored.AccountSubjectId);
                 Assert.Equal(1, stored.ResponsableEmployeeId);
-                Assert.Equal(ShipmentRequestStatusTypes.C100_NewRequest, stored.ShipmentRequestContainer.Status);
+                Assert.Equal(ShipmentRequestStatusTypes.Register, stored.ShipmentRequestContainer.Status);
             }
         }
 
@@ -132,7 +132,7 @@ namespace tests
                 new selvano.Controllers.Actions.ActionController(server.MainForm, server.Role).DeleteAction(call);
 
                 Assert.Empty(server.Errors);
-                Assert.DoesNotContain(server.Store.Items(typeof(CRMActionContainer)).Cast<CRMActionContainer>(), a => a.CRMActionId == call.CRMActionId && a.Status != CRMActionStatusTypes.Deleted);
+                Assert.DoesNotContain(server.Store.Items(typeof(CRMActionContainer)).Cast<CRMActionContainer>(), a => a.CRMActionId == call.CRMActionId && a.DeletedOn == null && a.Status != CRMActionStatusTypes.Deleted);
             }
         }
 

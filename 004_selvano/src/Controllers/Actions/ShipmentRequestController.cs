@@ -36,7 +36,7 @@ namespace selvano.Controllers.Actions
                 Status = CRMActionStatusTypes.New,
                 RegisteredOn = DateTime.Now,
                 ResponsableEmployeeId = mainForm.GetEmployeeInfo().EmployeeId,
-                ShipmentRequestContainer = new ShipmentRequestContainer() { Status = ShipmentRequestStatusTypes.C100_NewRequest }
+                ShipmentRequestContainer = new ShipmentRequestContainer() { Status = ShipmentRequestStatusTypes.Register }
             };
 
             if (!SaveCrmsShipmentRequest) { return Container; }
