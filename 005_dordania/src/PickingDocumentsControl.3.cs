@@ -34,12 +34,10 @@ namespace dordania
                 var document = documentsBindingSource.Current as PickingDocumentContainer;
                 if (document == null) return;
 
-                // Each picking schema opens its own modal form, under the name the warehouse's
-                // configuration gives it too. A schema not listed here opens no form, but the list
-                // is still reloaded.
+                // Each picking schema opens its own modal form. A schema not listed here opens no
+                // form, but the list is still reloaded.
                 switch (document.PickingProcessingSchema)
                 {
-                    case WarehousePickingProcessingSchema.ExpiditionSimpleMode:
                     case WarehousePickingProcessingSchema.SelectFromDocument:
                         {
                             using (var form = new Picking.PickingByDocumentSimpleForm(mainForm, role, roleConfig, document))
@@ -50,7 +48,6 @@ namespace dordania
                         }
                         break;
 
-                    case WarehousePickingProcessingSchema.ExpiditionWithScan:
                     case WarehousePickingProcessingSchema.ScanFromDocument:
                         {
                             using (var form = new Picking.PickingByDocumentScanForm(mainForm, role, roleConfig, document))
@@ -60,7 +57,6 @@ namespace dordania
                         }
                         break;
 
-                    case WarehousePickingProcessingSchema.ExpiditionAndPacking:
                     case WarehousePickingProcessingSchema.PickAndPack:
                         {
                             using (var form = new Picking.PickingAndPackingByDocumentScanForm(mainForm, role, roleConfig, document))
