@@ -123,3 +123,31 @@ namespace tests
         }
     }
 }
+
+namespace tests
+{
+    /// <summary>
+    /// The packing list of a picking document (dordania.Picking.PickingPaperDocumentsController, J71): it is
+    /// created on the server and its PDF, read in chunks, opens in the viewer under the document's number.
+    /// </summary>
+    public class DordaniaPackingListTests
+    {
+        [Fact]
+        public void ThePackingListOpensInTheViewer()
+        {
+            using (var server = new StandInServer())
+            {
+                var document = new PickingDocumentContainer { PickingDocumentId = 7, WarehouseId = 2, DocumentNumber = "Е-7", CustomerName = "Бета АД" };
+                server.Store.Save(document);
+                string shown = null;
+                var timer = Dialogs.OnShown<welnerio.CommonForms.PdfViewerForm>(f => { shown = f.Text; f.Close(); });
+                new dordania.Picking.PickingPaperDocumentsController(server.MainForm, server.Role, new WmsWarehouseConfig { WarehouseId = 2 })
+                    .CreateAndDisplayPackingDocument(document, true, false, false);
+                timer.Stop();
+
+                Assert.Empty(server.Errors);
+                Assert.Contains("Е-7", shown);
+            }
+        }
+    }
+}
