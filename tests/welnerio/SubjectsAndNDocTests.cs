@@ -1,0 +1,54 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using enolasoapclient.AldedorSvc;
+using Xunit;
+
+namespace tests
+{
+    /// <summary>
+    /// The Subjects manager's company list (J89) and the document archiver (J95) against the server stand-in.
+    /// </summary>
+    public class SubjectsAndNDocTests
+    {
+        [Fact]
+        public void CompaniesShowUnderTheSubjectsManagersOwnFilter()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new SubjectsRoleConfiguration { CompanyInfoPermissions = new CompanyInfoPermissions() });
+                server.Store.Save(new SubjectPaymentConditions());
+                server.Store.Save(new BrirenexConfig { CustomerPaymentConditions = new List<CustomerPaymentCondition>() });
+                server.Store.Save(new CompanyContainer { Name = "Алфа Транс ЕООД", RowIndex = "0032-HasPurchases" });
+                using (var browser = new welnerio.Subjects.Companies.CompanyListBrowser(server.MainForm, server.Role))
+                {
+                    browser.GetSubjectsList(new SubjectListFilterConditions { FilterType = SubjectListFiltersTypes.OnlyCompanies_ForReview, ShowCompanies = true });
+                    var companies = (BindingSource)typeof(welnerio.Subjects.Companies.CompanyListBrowser).GetField("companiesBindingSource", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(browser);
+                    server.WaitFor(() => companies.Count > 0);
+
+                    Assert.Empty(server.Errors);
+                    Assert.Equal("Алфа Транс ЕООД", companies.Cast<CompanyContainer>().Single().Name);
+                }
+            }
+        }
+
+        [Fact]
+        public void RefreshListsTheUnassociatedDocuments()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new NDocDTO { Barcode = "ND0000001", Title = "Сканиран CMR 0001" });
+                using (var form = new welnerio.NDoc.NDocArchiver(server.MainForm, server.Role))
+                {
+                    var field = typeof(welnerio.NDoc.NDocArchiver).GetField("btnRfl1", BindingFlags.NonPublic | BindingFlags.Instance);
+                    ((DevExpress.XtraBars.BarButtonItem)field.GetValue(form)).PerformClick();
+                    var docs = (BindingSource)typeof(welnerio.NDoc.NDocArchiver).GetField("doc1BS", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+
+                    Assert.Empty(server.Errors);
+                    Assert.Equal("ND0000001", docs.Cast<NDocDTO>().Single().Barcode);
+                }
+            }
+        }
+    }
+}
