@@ -16965,14 +16965,14 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] ExpiditionWithScan,
         [global::System.Runtime.Serialization.EnumMember] ExpiditionAndPacking,
         [global::System.Runtime.Serialization.EnumMember] OutboundSchema,
-        [global::System.Runtime.Serialization.EnumMember] SelectFromDocument,
-        [global::System.Runtime.Serialization.EnumMember] ScanFromDocument,
-        [global::System.Runtime.Serialization.EnumMember] PickAndPack,
-        [global::System.Runtime.Serialization.EnumMember] PicckAndPack,
-        [global::System.Runtime.Serialization.EnumMember] Simple,
-        [global::System.Runtime.Serialization.EnumMember] WithScanning,
-        [global::System.Runtime.Serialization.EnumMember] WithScanningAndPacking,
-        [global::System.Runtime.Serialization.EnumMember] ParcelAssignmentDlvService,
+        [global::System.Runtime.Serialization.EnumMember] SelectFromDocument = ExpiditionSimpleMode,
+        [global::System.Runtime.Serialization.EnumMember] ScanFromDocument = ExpiditionWithScan,
+        [global::System.Runtime.Serialization.EnumMember] PickAndPack = ExpiditionAndPacking,
+        [global::System.Runtime.Serialization.EnumMember] PicckAndPack = ExpiditionAndPacking,
+        [global::System.Runtime.Serialization.EnumMember] Simple = ExpiditionSimpleMode,
+        [global::System.Runtime.Serialization.EnumMember] WithScanning = ExpiditionWithScan,
+        [global::System.Runtime.Serialization.EnumMember] WithScanningAndPacking = ExpiditionAndPacking,
+        [global::System.Runtime.Serialization.EnumMember] ParcelAssignmentDlvService = OutboundSchema + 1,
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum WarehouseReceivingExtraExpieryPolicyTypes
