@@ -387,16 +387,16 @@ namespace enolasvc
         }
 
         /// <summary>
-        /// Applies a state verb to the stored container: the bool flag it names (Close → IsClosed, Confirm
-        /// → ConformationDocumentCreated, Delete → IsDeleted or IsInArchive, Deactivate → IsDisabled; a
-        /// de-/un- verb clears it), else a stamp (ClosingDate, DeletedOn, CanceledAt: set by Close, Deactivate,
-        /// Archive, Delete, Cancel, cleared by their opposites), else the member of a …Status enum named after
-        /// it (Reserve → Reserved).
-        /// False when the type has neither.
+        /// Applies a state verb to the stored container, each way its type tells it: the bool flag it names
+        /// (Close → IsClosed, Confirm → ConformationDocumentCreated, Delete → IsDeleted or IsInArchive,
+        /// Deactivate → IsDisabled; a de-/un- verb clears it), a stamp (ClosingDate, DeletedOn, CanceledAt: set
+        /// by Close, Deactivate, Archive, Delete, Cancel, cleared by their opposites), and the member of a
+        /// …Status enum named after it (Reserve → Reserved, Delete → Deleted). False when it has none of them.
         /// </summary>
         private bool ChangeState(object container, string verb)
         {
             var stored = store.FindSame(container) ?? container;
+            var changed = false;
             var negated = Regex.IsMatch(verb, "^(de|un)(activate|delete|lock|archive)$") || verb == "reopen";
             var stem = verb == "reopen" ? "close" : negated ? Regex.Replace(verb, "^(de|un)", "") : verb;
             var stems = stem == "delete" ? new[] { "dele", "arch" } : stem == "activate" || stem == "enable" ? new[] { "acti", "!disa", "!inac" }
@@ -408,7 +408,8 @@ namespace enolasvc
                 if (flag != null)
                 {
                     flag.SetValue(stored, !negated ^ s.StartsWith("!"));
-                    return true;
+                    changed = true;
+                    break;
                 }
             }
             var stampName = stem == "close" ? "^Clos" : Regex.IsMatch(stem, "^(activate|enable|disable)$") ? "^(Clos|Deactivat|Disabl)" : stem == "archive" ? "^Archiv"
@@ -421,7 +422,7 @@ namespace enolasvc
                 // CRMActionContainer.DeletedOn for DeleteAction): set, or cleared by the opposite verb.
                 var type = Nullable.GetUnderlyingType(stamp.PropertyType);
                 stamp.SetValue(stored, negated ^ !Regex.IsMatch(stem, "^(activate|enable|open)$") ? (type == null || type == typeof(DateTime) ? DateTime.Now : Activator.CreateInstance(type)) : null);
-                return true;
+                changed = true;
             }
             foreach (var p in Store.Members(stored.GetType()).Where(p => p.PropertyType.IsEnum && Regex.IsMatch(p.Name, "(Status|State)$")))
             {
@@ -429,10 +430,10 @@ namespace enolasvc
                 if (named != null)
                 {
                     p.SetValue(stored, Enum.Parse(p.PropertyType, named));
-                    return true;
+                    changed = true;
                 }
             }
-            return false;
+            return changed;
         }
 
         private static readonly Regex successName = new Regex("^(Is)?(Success|Successful|Valid|Granted|Ok|Allowed|Passed)$");
@@ -770,21 +771,23 @@ namespace enolasvc
                 return new { p, score };
             }).ToList();
             // The best ranks, down to the first whose types hold stored items (a read), or the best alone (a
-            // create); where none holds any, the best and the others that do. Where none shares a word, the
-            // containers and lists, or the parts where there are no others.
-            Func<PropertyInfo, bool> holds = p => IsPart(p.PropertyType) || store.Items(Store.ListElementType(p.PropertyType) ?? p.PropertyType).Any();
+            // create). Where none shares a word, the containers and lists, or the parts where there are no others.
+            // A read also answers the ranked members and the lists whose types hold stored items.
+            Func<PropertyInfo, bool> stored = p => !IsPart(p.PropertyType) && store.Items(Store.ListElementType(p.PropertyType) ?? p.PropertyType).Any();
+            Func<PropertyInfo, bool> holds = p => IsPart(p.PropertyType) || stored(p);
             var ranks = scored.Where(s => s.score > 0).GroupBy(s => s.score).OrderByDescending(g => g.Key).Select(g => g.Select(s => s.p).ToList()).ToList();
+            var also = scored.Where(s => stored(s.p) && (s.score > 0 || Store.ListElementType(s.p.PropertyType) != null)).Select(s => s.p).ToList();
             var found = new List<PropertyInfo>();
             foreach (var rank in ranks)
             {
                 found.AddRange(rank);
                 if (create || rank.Any(holds))
                 {
-                    return found;
+                    return create ? found : found.Union(also).ToList();
                 }
             }
             var plain = targets.Where(p => !IsPart(p.PropertyType) && !Ids(p)).ToList();
-            return ranks.Count > 0 ? ranks[0].Union(plain.Where(holds)).ToList() : plain.Count > 0 ? plain : targets;
+            return ranks.Count > 0 ? ranks[0].Union(also).ToList() : plain.Count > 0 ? plain : targets;
         }
 
         private static string Stem(Type t)
