@@ -48,5 +48,28 @@ namespace tests
                 Assert.Throws<StopRequestException>(() => CreateSession("тест", "грешна"));
             }
         }
+
+        [Fact]
+        public void ClosedSessionIsRefused()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new enolasoapclient.AldedorSvc.RoleContainer { Key = "test", IsDefault = true });
+                server.Store.Save(new enolasoapclient.AldedorSvc.EmployeeContainer { EmployeeId = 1 });
+                CreateSession("тест", "парола");
+                program.GetMethod("CloseSession", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+
+                using (var client = new enolasoapclient.AldedorSvc.IenolasvcClient())
+                {
+                    var response = client.COM_RoleControl(new enolasoapclient.AldedorSvc.COM_RoleControlRequest
+                    {
+                        SessionKey = (string)program.GetProperty("SessionKey").GetValue(null),
+                        Command = enolasoapclient.AldedorSvc.RoleControlActions.GetRolesFromDB,
+                        Login = "тест"
+                    });
+                    Assert.True(response.Log.ErrorCount > 0);
+                }
+            }
+        }
     }
 }

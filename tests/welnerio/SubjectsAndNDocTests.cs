@@ -8,7 +8,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The Subjects manager's company list (J89) and the document archiver (J95) against the server stand-in.
+    /// The Subjects manager's company list (J89), its route-point library (J93) and the document archiver (J95) against the server stand-in.
     /// </summary>
     public class SubjectsAndNDocTests
     {
@@ -29,6 +29,24 @@ namespace tests
 
                     Assert.Empty(server.Errors);
                     Assert.Equal("Алфа Транс ЕООД", companies.Cast<CompanyContainer>().Single().Name);
+                }
+            }
+        }
+
+        [Fact]
+        public void RoutePointLibraryIsListedAndRebuilt()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new RoutePointLibItemContainer { CcCompanyName = "Делта ГмбХ", LupCountryCode = "DE", LupPostCode = "80331", LupSiteName = "Мюнхен" });
+                using (var lup = new welnerio.Subjects.Inserts.LupManager(server.MainForm, server.Role, null))
+                {
+                    lup.Refill();
+                    lup.RebuildRoutePointLib();
+                    var items = (BindingSource)typeof(welnerio.Subjects.Inserts.LupManager).GetField("routePointLibItemsBS", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(lup);
+
+                    Assert.Empty(server.Errors);
+                    Assert.Equal("Мюнхен", items.Cast<RoutePointLibItemContainer>().Single().LupSiteName);
                 }
             }
         }
