@@ -799,10 +799,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string Text { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class AgendaItem
-    {
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class AirAndSeaFlagsSetReq
     {
         [global::System.Runtime.Serialization.DataMember] public bool AirSeaFlag1 { get; set; }
@@ -900,10 +896,6 @@ namespace enolasoapclient.AldedorSvc
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class AllowedEmployees
-    {
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class AllowedFinanceCentersId
     {
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -1380,21 +1372,11 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int CustomerId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class ATA
-    {
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime Value { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public enum AtadManipulationTypes
     {
         [global::System.Runtime.Serialization.EnumMember] NONE,
         [global::System.Runtime.Serialization.EnumMember] SET,
         [global::System.Runtime.Serialization.EnumMember] RESET,
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class ATD
-    {
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime Value { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class AttachExternalDocumentToArticleRequest
@@ -3007,10 +2989,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegDate { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class ChatItemContainerChatAttendants
-    {
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class CheckUacRuleRes : global::enolasoapclient.AldedorSvc.SecurityRuleResultContainer
     {
     }
@@ -3022,11 +3000,6 @@ namespace enolasoapclient.AldedorSvc
     public partial class Childs
     {
         [global::System.Runtime.Serialization.DataMember] public int Count { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class CmDate
-    {
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime Value { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum CmdResultLogType
@@ -3282,7 +3255,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CodP3LoadRes
     {
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Protocol Protocol { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CodProtocol3DTO Protocol { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CodP3PaymentRegisterBackReq
@@ -3328,10 +3301,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegAt { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RegByName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.CodProtocol1ShipmentDTO> Shipments { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class CodProtocol1DTOShipments
-    {
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CodProtocol1ShipmentDTO
@@ -3388,6 +3357,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegAt { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RegBy { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.CodProtocol1ShipmentDTO> Shipments { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SubjectName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -4138,10 +4108,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.TransportPaymentCondition> PaymentConditions { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class Conclusion
-    {
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class Conclusions
     {
         [global::System.Runtime.Serialization.DataMember] public string AssignedTo { get; set; }
@@ -4251,10 +4217,6 @@ namespace enolasoapclient.AldedorSvc
     public partial class ConfigWms
     {
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WebApiRoleConfigWmsWarehouseItem> Warehouses { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class ConfigWmsWarehouses
-    {
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class Connector : global::enolasoapclient.AldedorSvc.NDocConnectorDTO
@@ -5170,20 +5132,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string StatusName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class CRMActionMeetingAgendaItem
-    {
-        [global::System.Runtime.Serialization.DataMember] public string PorNo { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string Text { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class CRMActionMeetingConclusionItem
-    {
-        [global::System.Runtime.Serialization.DataMember] public string AssignedTo { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int? DueDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string Item { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string PorNo { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class CRMActionMeetingContainer : global::enolasoapclient.AldedorSvc.CRMActionContainer
     {
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.Agenda> Agenda { get; set; }
@@ -5567,11 +5515,11 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CustomerCrediLimitContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public string AlertState { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int AlertState { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string AlertStateName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string AmountInvoicedNonDue { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string AmountInvoicedOverdue { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string AmountNotInvoiced { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal AmountInvoicedNonDue { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal AmountInvoicedOverdue { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal AmountNotInvoiced { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal AmountTotal { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal CreditLimit { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal CreditLimitUsagePercent { get; set; }
@@ -5584,13 +5532,14 @@ namespace enolasoapclient.AldedorSvc
     public partial class CustomerCrediLimitDetailContainer
     {
         [global::System.Runtime.Serialization.DataMember] public decimal Amount { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string AmountPayed { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal AmountPayed { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string AmountTypeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Balance { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? DealDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CustomerCrediLimitId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DealDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DealDescription { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int InvoiceOverdueDays { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? InvoicePayToDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime InvoicePayToDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsIncome { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsOverdue { get; set; }
     }
@@ -5941,15 +5890,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] Deleted,
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class DeliveryDocumentItem
-    {
-        [global::System.Runtime.Serialization.DataMember] public int Priority { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string PriorityTypeAsString { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int PriorityTypeIconIndex { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Status { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string StatusName { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class DeliveryDocumentItemContainer
     {
         [global::System.Runtime.Serialization.DataMember] public string ArticleBarcode { get; set; }
@@ -6126,12 +6066,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] Partial,
         [global::System.Runtime.Serialization.EnumMember] Final,
         [global::System.Runtime.Serialization.EnumMember] Deleted,
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class DeliveryOrderItem
-    {
-        [global::System.Runtime.Serialization.DataMember] public object Status { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string StatusName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class DeliveryOrderItemContainer
@@ -6471,6 +6405,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class DocumentDueDateDetailDTO
     {
         [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CustomerId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal DocAmountEUR { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal DocBalanceEUR { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DocDate { get; set; }
@@ -7024,7 +6959,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public enum enolasys_types
     {
-        [global::System.Runtime.Serialization.EnumMember] enolasys_MGR,
+        [global::System.Runtime.Serialization.EnumMember] enolasys_MGR = 40,
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class EnsureShipmentInCurrentCourseReq
@@ -7033,26 +6968,6 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class EnsureShipmentInCurrentCourseRes
     {
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class ETA1
-    {
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime Value { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class ETA2
-    {
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime Value { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class ETD1
-    {
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime Value { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class ETD2
-    {
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime Value { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum EventTypes
@@ -7139,11 +7054,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] SetExchangeEmployeeSignature,
         [global::System.Runtime.Serialization.EnumMember] ResetExchangeEmployeeSignature,
         [global::System.Runtime.Serialization.EnumMember] ChangeExchangeEmployeeSignature,
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class ExecutedOn
-    {
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime Value { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ExecutionComments
@@ -7298,7 +7208,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string CarrierName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CdWarehouseName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime CmCaCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CmDate CmDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? CmDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CmId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CmNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ContainerId { get; set; }
@@ -7544,26 +7454,27 @@ namespace enolasoapclient.AldedorSvc
     public partial class FdDwDTO
     {
         [global::System.Runtime.Serialization.DataMember] public decimal AmountDc { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string AmountWithSign { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string BalanceDc { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string BalanceWithSign { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal AmountWithSign { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal BalanceDc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal BalanceWithSign { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int DimCompanyId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DimCustomerName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DimSupplierName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int? DueDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DueDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string FdClass { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime FdDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string FdNum { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.FdDocumentTypes FdType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string FdType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int NativeId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int OverdueInDays { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string PayedDc { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string PayedWithSign { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal PayedDc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal PayedWithSign { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime PaymentDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string TotalDc { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string TotalWithSign { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string VatDc { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string VatWithSign { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal TotalDc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal TotalWithSign { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal VatDc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal VatWithSign { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class FdPaymentInfo
@@ -8229,7 +8140,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public enum id1_types
     {
-        [global::System.Runtime.Serialization.EnumMember] id1_Client,
+        [global::System.Runtime.Serialization.EnumMember] id1_Client = 1,
     }
     [global::System.ServiceModel.ServiceContract(ConfigurationName = "EnolaSvc.Ienolasvc")]
     public interface Ienolasvc
@@ -9923,11 +9834,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string LanguageName01 { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class LatestAcceptanceTime
-    {
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime Value { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class LeaseAgreementPaymentPlanItem
     {
         [global::System.Runtime.Serialization.DataMember] public string DateOfPayment { get; set; }
@@ -10043,21 +9949,6 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class LoadEnolaExpressAPIRoleConfigReq
     {
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class LoadingDateFrom
-    {
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime Value { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class LoadingDateT
-    {
-        [global::System.Runtime.Serialization.DataMember] public bool HasValue { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class LoadingDateTo
-    {
-        [global::System.Runtime.Serialization.DataMember] public bool HasValue { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class LoadNDocTemplateAsBase64Res
@@ -10504,7 +10395,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SbpSubjectCreditExposition CreditExposition { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CRMAccountId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SbpSubjectLockInfo LockInfo { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Main Main { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SbpCompanyMain Main { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int SubjectId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -10588,7 +10479,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] CodManager,
         [global::System.Runtime.Serialization.EnumMember] CodManager2,
         [global::System.Runtime.Serialization.EnumMember] UmsManager,
-        [global::System.Runtime.Serialization.EnumMember] ModuleType_CRM,
+        [global::System.Runtime.Serialization.EnumMember] ModuleType_CRM = 400001,
         [global::System.Runtime.Serialization.EnumMember] ActualLoad,
         [global::System.Runtime.Serialization.EnumMember] CreditControl,
         [global::System.Runtime.Serialization.EnumMember] DifferenceAnalyze,
@@ -11988,11 +11879,6 @@ namespace enolasoapclient.AldedorSvc
     {
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class PaymentDueDate
-    {
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime Value { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class PdTypes
     {
         [global::System.Runtime.Serialization.DataMember] public int Count { get; set; }
@@ -12004,10 +11890,6 @@ namespace enolasoapclient.AldedorSvc
     {
         public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.PickingDocumentDocumentTypeByWarehouseContainer> ToList() {  return default; }
         public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WhereItem> Where(global::System.Delegate p0) {  return default; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class PenaltyDocsConfigItem
-    {
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class PenaltyDocumentCreateReq
@@ -12365,15 +12247,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] Deleted,
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class PickingDocumentItem
-    {
-        [global::System.Runtime.Serialization.DataMember] public object PriorityType { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string PriorityTypeAsString { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int PriorityTypeIconIndex { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object Status { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string StatusName { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class PickingDocumentItemContainer
     {
         [global::System.Runtime.Serialization.DataMember] public string ArticleBarcode { get; set; }
@@ -12590,12 +12463,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string RegByLogin { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.PickingOrderHistoryStatusTypes Status { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string StatusName { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class PickingOrderHistoryItem
-    {
-        [global::System.Runtime.Serialization.DataMember] public object Status { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string StatusName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -13181,7 +13048,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int CarrierId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CarrierName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime CmCaCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CmDate CmDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? CmDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CmId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CmNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CourseHash { get; set; }
@@ -13195,7 +13062,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string Driver2Contacts { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Driver2Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasGps { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string HireType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.RoadCourseHireTypes HireType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HiredAll { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime HiredBegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime HiredEndDate { get; set; }
@@ -13417,8 +13284,8 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string CustomerName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ETA1 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ETA2 { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ETD1 ETD1 { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ETD2 ETD2 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ETD1 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ETD2 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string EtaSummary { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string EtdSummary { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string EventSummary { get; set; }
@@ -13697,10 +13564,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int RoutePointLibItemId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class RowIndexItem
-    {
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class Rules
     {
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.UacDescriptionItem> Items { get; set; }
@@ -13834,6 +13697,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class SbpCompanyMain
     {
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SbpCompanyMainKeyAccount> KeyAccountsHistory { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LaAddress { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LaAddressLT { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LaCountryCode { get; set; }
@@ -13961,12 +13825,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.TSResScheduleItem> Items { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class ScheduledOn
-    {
-        [global::System.Runtime.Serialization.DataMember] public bool HasValue { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime Value { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class SearchCoursesReq
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CourseSearchMethodTypes SearchMethodType { get; set; }
@@ -14087,14 +13945,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] SELECT_PROCEDURE,
         [global::System.Runtime.Serialization.EnumMember] SessionClose,
         [global::System.Runtime.Serialization.EnumMember] SELECT_PROCEDURE_STEPS,
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class SessionItem
-    {
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime BegDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int? EndDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int SessionCountOnThisLogin { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string UserId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class SessionItems
@@ -15089,8 +14939,8 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public bool IsToTerminal { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsTsExecuted { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Lm { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.LoadingDateFrom LoadingDateFrom { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.LoadingDateTo LoadingDateTo { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? LoadingDateFrom { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? LoadingDateTo { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool NeedsCustomsClearance { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int NonEuropalleteCount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Notes { get; set; }
@@ -15120,7 +14970,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string TsPriceCurrency { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool TsPriceDirty { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal TsPricePercent { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.UnloadingDateTo UnloadingDateTo { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? UnloadingDateTo { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int Version { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int? Volume { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int? Weight { get; set; }
@@ -16002,39 +15852,40 @@ namespace enolasoapclient.AldedorSvc
     public partial class StatCompanyAmount
     {
         [global::System.Runtime.Serialization.DataMember] public decimal Balance { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string BalanceByDocuments { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string BalanceByObligations { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal BalanceByDocuments { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal BalanceByObligations { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CompanyDimId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CompanyName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CompanyNativeId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CompanyReg { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string CreditLimitAsCustomer { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string CreditLimitAsSupplier { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string DdpAsCustomer { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string DdpAsSupplier { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal CreditLimitAsCustomer { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal CreditLimitAsSupplier { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int DdpAsCustomer { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int DdpAsSupplier { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int Id { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string InvoicedAmountAsCustomer { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string InvoicedAmountAsSupplier { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string OverdueAmountAsCustomer { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string OverdueAmountAsSupplier { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal InvoicedAmountAsCustomer { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal InvoicedAmountAsSupplier { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal OverdueAmountAsCustomer { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal OverdueAmountAsSupplier { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int OverdueInDaysAsCustomer { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string OverdueInDaysAsSupplier { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string TotalAmountAsCustomer { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string TotalAmountAsSupllier { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string UninvoicedAmountsAsCustomer { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string UninvoicedAmountsAsSupplier { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int OverdueInDaysAsSupplier { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal TotalAmountAsCustomer { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal TotalAmountAsSupllier { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal UninvoicedAmountsAsCustomer { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal UninvoicedAmountsAsSupplier { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class StatCompanyAmountDetail
     {
         [global::System.Runtime.Serialization.DataMember] public string AmountTypeName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string AmountWithSign { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string BalanceWithSign { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? DealDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal AmountWithSign { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal BalanceWithSign { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DealDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Description { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int? DueDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DueDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int OverdueInDays { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string PayedWithSign { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal PayedWithSign { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int StatCompanyAmountId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class StatCompanyAmountGetterReq
@@ -16822,16 +16673,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] BySale,
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class UnloadingDateT
-    {
-        [global::System.Runtime.Serialization.DataMember] public bool HasValue { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class UnloadingDateTo
-    {
-        [global::System.Runtime.Serialization.DataMember] public bool HasValue { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class Up
     {
         [global::System.Runtime.Serialization.DataMember] public string AddressComment { get; set; }
@@ -16849,10 +16690,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? UnloadingDateT { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool UpDateIsFixed { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool UpNeedsTiltLift { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class UpdateSignatureItem
-    {
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class Ups
@@ -17448,10 +17285,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SubjectBrowserContainer> Subjects { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class WMS_DocumentControlResponseSubjects
-    {
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class WMS_DocumentTypeControlRequest
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WMSDocumentTypeControlCommandTypes Command { get; set; }
@@ -17656,10 +17489,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.UsersPickingTimeReportRes UsersPickingTimeReportRes { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WmsTransportUnitTypeContainer> WmsTransportUnitTypes { get; set; }
     }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class WMS_InventoryControlResponseExternalInventory
-    {
-    }
     public delegate void WMS_LocationControlCompletedEventHandler(object sender, global::enolasoapclient.AldedorSvc.WMS_LocationControlCompletedEventArgs e);
     [global::System.Runtime.Serialization.DataContract]
     public partial class WMS_LocationControlRequest
@@ -17805,10 +17634,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentContainer Shipment { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ShipmentContainer> Shipments { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShippingPackageContainer ShippingPackage { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class WMS_ShippingControlResponseShipments
-    {
     }
     public delegate void WMS_SkuControlCompletedEventHandler(object sender, global::enolasoapclient.AldedorSvc.WMS_SkuControlCompletedEventArgs e);
     [global::System.Runtime.Serialization.DataContract]
@@ -18402,8 +18227,10 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class WmsReportingNavigatorItem
     {
+        [global::System.Runtime.Serialization.DataMember] public int Id { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string InsertCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ParamsGroupTypes ParamsGroup { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int Pid { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Title { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
