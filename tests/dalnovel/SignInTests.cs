@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using welnerio.Exceptions;
 using Xunit;
@@ -69,6 +70,27 @@ namespace tests
                     });
                     Assert.True(response.Log.ErrorCount > 0);
                 }
+            }
+        }
+
+        [Fact]
+        public void PasswordChangeSendsTheNewPasswordForTheLogin()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new enolasoapclient.AldedorSvc.RoleContainer { Key = "test", IsDefault = true });
+                server.Store.Save(new enolasoapclient.AldedorSvc.EmployeeContainer { EmployeeId = 1 });
+                using (var form = new dalnovel.LoginPasswordChangeForm(server.MainForm, server.Role, "тест", new enolasoapclient.AldedorSvc.EmployeeContainer { EmployeeId = 1 }))
+                {
+                    form.Controls.Find("passwordEdit", true)[0].Text = "нова";
+                    form.Controls.Find("passwordConfirmationEdit", true)[0].Text = "нова";
+                    typeof(dalnovel.LoginPasswordChangeForm).GetMethod("btnOk_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
+                }
+
+                Assert.Empty(server.Errors);
+                var sent = (enolasoapclient.AldedorSvc.LoginContainer)server.Store.Items(typeof(enolasoapclient.AldedorSvc.LoginContainer)).Single();
+                Assert.Equal("тест", sent.Name);
+                Assert.Equal("нова", sent.Password);
             }
         }
     }
