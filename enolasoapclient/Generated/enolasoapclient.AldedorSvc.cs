@@ -11216,7 +11216,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public bool IsChecked { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LpMemo { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool NeedsCustomsClearance { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object OrderInCourse { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int OrderInCourse { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string UpMemo { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string consignee_name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string consignor_name { get; set; }
