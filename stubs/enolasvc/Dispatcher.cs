@@ -17,6 +17,7 @@ namespace enolasvc
 
         private class Session
         {
+            public int Id;
             public Login Login;
             public DateTime BegDate;
             public DateTime? EndDate;
@@ -130,19 +131,23 @@ namespace enolasvc
                     return;
                 }
                 var key = Guid.NewGuid().ToString("N");
-                sessions[key] = new Session { Login = login, BegDate = DateTime.Now };
+                sessions[key] = new Session { Id = sessions.Count + 1, Login = login, BegDate = DateTime.Now };
                 Set(response, "ResultCode", 0);
                 Set(response, "SessionKey", key);
             }
             else if (command.Contains("Close"))
             {
+                // A SessionId names the session to close (an administrator closing others'), else its key.
                 var key = (Get(request, "SessionKey1") ?? Get(request, "SessionKey")) as string;
-                if (key == null || !sessions.TryGetValue(key, out var session) || session.EndDate != null)
+                var id = Store.Text(Get(request, "SessionId"));
+                var session = id != null && id != "0" ? sessions.Values.FirstOrDefault(o => Store.Text(o.Id) == id) : key != null && sessions.TryGetValue(key, out var own) ? own : null;
+                if (session == null || session.EndDate != null)
                 {
                     errors.Add("Непозната сесия");
                     return;
                 }
                 session.EndDate = DateTime.Now;
+                Set(session, "AdditionalData", Get(request, "AdditionalData"));
             }
             else if (CheckSession(request, errors) && command.StartsWith("SELECT") && !command.Contains("PROCEDURE"))
             {
@@ -158,6 +163,7 @@ namespace enolasvc
                     Set(item, "BegDate", s.BegDate);
                     Set(item, "EndDate", s.EndDate);
                     Set(item, "UserId", s.Login.Name);
+                    Set(item, "SessionLogId", s.Id);
                     Set(item, "SessionCountOnThisLogin", sessions.Values.Count(o => o.Login == s.Login && o.EndDate == null));
                     list.Add(item);
                 }
@@ -236,11 +242,11 @@ namespace enolasvc
             foreach (var p in Store.Members(request.GetType()))
             {
                 var part = p.GetValue(request);
-                if (part == null || !part.GetType().Name.EndsWith("Req") || part.GetType().Assembly != store.Contracts)
+                if (part == null || !Regex.IsMatch(part.GetType().Name, "Req(uest)?$") || part.GetType().Assembly != store.Contracts)
                 {
                     continue;
                 }
-                var resName = part.GetType().Name.Substring(0, part.GetType().Name.Length - 3) + "Res";
+                var resName = Regex.Replace(part.GetType().Name, "Req(uest)?$", "") + "Res";
                 var target = Store.Members(response.GetType()).FirstOrDefault(r => r.PropertyType.Name == resName && r.PropertyType.GetConstructor(Type.EmptyTypes) != null);
                 var echo = Store.Members(response.GetType()).FirstOrDefault(r => r.PropertyType == part.GetType());
                 if (target != null)
@@ -269,6 +275,13 @@ namespace enolasvc
             }
 
             var filter = sources.SelectMany(Scalars).ToList();
+            // As…/For… fields stand for the field they name (AsRoleKey → RoleKey, in place of the session's role).
+            foreach (var f in filter.Where(f => Regex.IsMatch(f.Key, "^(As|For)[A-Z]")).ToList())
+            {
+                var name = Regex.Replace(f.Key, "^(As|For)", "");
+                filter.RemoveAll(o => o.Key == name);
+                filter.Add(new KeyValuePair<string, object>(name, f.Value));
+            }
             var session = CurrentSession(request);
             if (session != null && Regex.IsMatch(command, "(Current|Own)(?![a-z])"))
             {
@@ -324,7 +337,10 @@ namespace enolasvc
                 case Verb.Mark:
                     // A field named after the verb's result (MergedCRMAccountId for a merge) names the container it applies to.
                     var named = filter.Where(f => word.Length > 3 && f.Key.EndsWith("Id") && f.Key.StartsWith(word.Substring(0, 1).ToUpperInvariant() + word.Substring(1, word.Length - 2))).Select(f => new KeyValuePair<string, object>(Regex.Replace(f.Key, "^[A-Z][a-z]+", ""), f.Value)).ToList();
-                    var found = carried.Count > 0 ? carried.Select(store.FindSame).Where(c => c != null).ToList() : store.FindByIdentity(named.Count > 0 ? named : filter);
+                    // Else the id field whose name the command holds last (NE_CourseShipmentLegRemove → ShipmentLegId, not CourseId).
+                    var last = filter.Where(f => f.Key.EndsWith("Id") && f.Key.Length > 4 && command.IndexOf(f.Key.Substring(0, f.Key.Length - 2), StringComparison.OrdinalIgnoreCase) >= 0)
+                        .OrderByDescending(f => command.IndexOf(f.Key.Substring(0, f.Key.Length - 2), StringComparison.OrdinalIgnoreCase)).Take(1).ToList();
+                    var found = carried.Count > 0 ? carried.Select(store.FindSame).Where(c => c != null).ToList() : store.FindByIdentity(named.Count > 0 ? named : last.Count > 0 ? last : filter);
                     if (found.Count == 0 && createWords.Contains(word))
                     {
                         Create(response, filter, command);
@@ -345,6 +361,11 @@ namespace enolasvc
                 case Verb.Store:
                     if (carried.Count == 0)
                     {
+                        // An add that names stored items (AddPickingDocumentsToQueue) updates them; else a create makes one.
+                        if (word == "add" && Update(sources, response, command) > 0)
+                        {
+                            break;
+                        }
                         if (createWords.Contains(word))
                         {
                             Create(response, filter, command);
@@ -358,6 +379,11 @@ namespace enolasvc
                     foreach (var saved in carried.Select(store.Save).GroupBy(c => c.GetType()))
                     {
                         Answer(response, saved.ToList(), saved.Key);
+                    }
+                    // A login saved with a password (ChangePassword) signs in with it.
+                    foreach (var c in carried.Where(c => !string.IsNullOrEmpty(Get(c, "Password") as string)))
+                    {
+                        store.Logins.Where(l => string.Equals(l.Name, Store.Text(Get(c, "Name")), StringComparison.OrdinalIgnoreCase)).ToList().ForEach(l => l.Password = (string)Get(c, "Password"));
                     }
                     foreach (var flag in filter.Where(f => f.Key.StartsWith("RegisterAs") && true.Equals(f.Value)))
                     {
@@ -598,7 +624,7 @@ namespace enolasvc
         /// other set fields (a bool, or an enum the command names). As…/For… fields stand for the field
         /// they name (AsRoleKey → RoleKey).
         /// </summary>
-        private void Update(List<object> sources, object response, string command)
+        private int Update(List<object> sources, object response, string command)
         {
             var fields = new Dictionary<string, object>();
             foreach (var source in sources)
@@ -607,15 +633,20 @@ namespace enolasvc
                 {
                     var value = p.GetValue(source);
                     var name = Regex.Replace(p.Name, "^(As|For)(?=[A-Z])", "");
-                    if (value != null && (Store.IsScalarType(value.GetType()) || value is IList && !(value is Array)) && (name == p.Name ? !fields.ContainsKey(name) : !Store.IsDefault(value)))
+                    if (value != null && (Store.IsScalarType(value.GetType()) || value is IList && !(value is Array)) && (name == p.Name ? !fields.ContainsKey(name) || Store.IsDefault(fields[name]) : !Store.IsDefault(value)))
                     {
                         fields[name] = value;
                     }
                 }
             }
-            var isKey = fields.ToDictionary(f => f.Key, f => !Mentions(command, f.Key) && (f.Value is IList || Regex.IsMatch(f.Key, "(Id|ID|Key|Code)[0-9]*$") || f.Value is Enum));
+            // …To<Y> names the value too (WmsTaskQueueId for AddPickingDocumentsToQueue).
+            var to = Regex.Match(command, "To([A-Z][a-z]+)").Groups[1].Value;
+            // Where an identity pins the container (PickingDocumentId), its enums are values (PriorityType).
+            var pinned = fields.Where(f => !Store.IsDefault(f.Value)).Any(f => store.Items(typeof(object)).Any(i => store.Identity(i.GetType())?.Name == f.Key));
+            var isKey = fields.ToDictionary(f => f.Key, f => !Mentions(command, f.Key) && !(to.Length > 0 && f.Key.Contains(to)) && (f.Value is IList || Regex.IsMatch(f.Key, "(Id|ID|Key|Code)[0-9]*$") || f.Value is Enum && !pinned));
             var keys = fields.Where(f => isKey[f.Key] && !Store.IsDefault(f.Value) && !(f.Value is IList l && l.Count == 0)).ToList();
-            var values = fields.Where(f => !isKey[f.Key] && (f.Value is bool || f.Value is Enum || !Store.IsDefault(f.Value))).ToList();
+            var values = fields.Where(f => !isKey[f.Key] && (Mentions(command, f.Key) || !Store.IsDefault(f.Value))).ToList();
+            var count = 0;
             foreach (var o in store.Items(typeof(object)).SelectMany(i => Nested(i, 3)).ToList())
             {
                 var t = o.GetType();
@@ -625,8 +656,10 @@ namespace enolasvc
                 {
                     set.ForEach(v => Set(o, v.Key, v.Value));
                     Answer(response, new List<object> { o }, t);
+                    count++;
                 }
             }
+            return count;
         }
 
         private IEnumerable<object> Nested(object o, int depth)
