@@ -341,6 +341,12 @@ namespace enolasvc
                     var last = filter.Where(f => f.Key.EndsWith("Id") && f.Key.Length > 4 && command.IndexOf(f.Key.Substring(0, f.Key.Length - 2), StringComparison.OrdinalIgnoreCase) >= 0)
                         .OrderByDescending(f => command.IndexOf(f.Key.Substring(0, f.Key.Length - 2), StringComparison.OrdinalIgnoreCase)).Take(1).ToList();
                     var found = carried.Count > 0 ? carried.Select(store.FindSame).Where(c => c != null).ToList() : store.FindByIdentity(named.Count > 0 ? named : last.Count > 0 ? last : filter);
+                    if (found.Count == 0 && carried.Count == 0)
+                    {
+                        // Else the stored containers that hold the request's plain texts (a scanned Barcode).
+                        var texts = filter.Where(f => f.Value is string && !Regex.IsMatch(f.Key, "(Id|ID|Key|Code)[0-9]*$")).ToList();
+                        found = texts.Count == 0 ? found : store.Items(typeof(object)).Where(i => texts.All(f => i.GetType().GetProperty(f.Key) != null) && store.Fits(i, texts)).ToList();
+                    }
                     if (found.Count == 0 && createWords.Contains(word))
                     {
                         Create(response, filter, command);
@@ -348,14 +354,29 @@ namespace enolasvc
                     }
                     foreach (var c in found)
                     {
-                        if (!ChangeState(c, word) && verb == Verb.Remove)
+                        var before = string.Join("|", Fields(store.FindSame(c) ?? c));
+                        var stated = ChangeState(c, word);
+                        if (!stated && verb == Verb.Remove)
                         {
                             store.Remove(c);
+                        }
+                        else if (stated && before == string.Join("|", Fields(store.FindSame(c) ?? c)))
+                        {
+                            // Already in that state (AlreadyArchived).
+                            var past = Regex.Replace(word, "e$", "") + "ed";
+                            Set(response, "Already" + char.ToUpperInvariant(past[0]) + past.Substring(1), true);
                         }
                     }
                     foreach (var changed in found.Where(c => store.FindSame(c) != null).GroupBy(c => c.GetType()))
                     {
                         Answer(response, changed.ToList(), changed.Key);
+                    }
+                    // A member that can't hold the changed container gets one of its own type with its fields (NDocConnectorDTO from NDocDTO).
+                    foreach (var p in Store.Members(response.GetType()).Where(p => found.Count == 1 && p.GetValue(response) == null && store.IsContainerType(p.PropertyType) && p.PropertyType.GetConstructor(Type.EmptyTypes) != null))
+                    {
+                        var copy = Activator.CreateInstance(p.PropertyType);
+                        Fields(found[0]).ToList().ForEach(f => Set(copy, f.Key, Store.Members(found[0].GetType()).First(m => m.Name == f.Key).GetValue(found[0])));
+                        p.SetValue(response, copy);
                     }
                     break;
                 case Verb.Store:
