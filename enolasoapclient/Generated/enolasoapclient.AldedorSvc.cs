@@ -1372,21 +1372,11 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int CustomerId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class ATA
-    {
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime Value { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public enum AtadManipulationTypes
     {
         [global::System.Runtime.Serialization.EnumMember] NONE,
         [global::System.Runtime.Serialization.EnumMember] SET,
         [global::System.Runtime.Serialization.EnumMember] RESET,
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class ATD
-    {
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime Value { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class AttachExternalDocumentToArticleRequest
@@ -3012,11 +3002,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int Count { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class CmDate
-    {
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime Value { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public enum CmdResultLogType
     {
         [global::System.Runtime.Serialization.EnumMember] CommunicationsError,
@@ -3270,7 +3255,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CodP3LoadRes
     {
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Protocol Protocol { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CodProtocol3DTO Protocol { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CodP3PaymentRegisterBackReq
@@ -3372,6 +3357,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegAt { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RegBy { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.CodProtocol1ShipmentDTO> Shipments { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SubjectName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -5529,11 +5515,11 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CustomerCrediLimitContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public string AlertState { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int AlertState { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string AlertStateName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string AmountInvoicedNonDue { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string AmountInvoicedOverdue { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string AmountNotInvoiced { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal AmountInvoicedNonDue { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal AmountInvoicedOverdue { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal AmountNotInvoiced { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal AmountTotal { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal CreditLimit { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal CreditLimitUsagePercent { get; set; }
@@ -5546,13 +5532,14 @@ namespace enolasoapclient.AldedorSvc
     public partial class CustomerCrediLimitDetailContainer
     {
         [global::System.Runtime.Serialization.DataMember] public decimal Amount { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string AmountPayed { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal AmountPayed { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string AmountTypeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Balance { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? DealDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CustomerCrediLimitId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DealDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DealDescription { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int InvoiceOverdueDays { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? InvoicePayToDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime InvoicePayToDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsIncome { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsOverdue { get; set; }
     }
@@ -6418,6 +6405,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class DocumentDueDateDetailDTO
     {
         [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int CustomerId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal DocAmountEUR { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal DocBalanceEUR { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DocDate { get; set; }
@@ -6971,7 +6959,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public enum enolasys_types
     {
-        [global::System.Runtime.Serialization.EnumMember] enolasys_MGR,
+        [global::System.Runtime.Serialization.EnumMember] enolasys_MGR = 40,
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class EnsureShipmentInCurrentCourseReq
@@ -6980,26 +6968,6 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class EnsureShipmentInCurrentCourseRes
     {
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class ETA1
-    {
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime Value { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class ETA2
-    {
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime Value { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class ETD1
-    {
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime Value { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class ETD2
-    {
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime Value { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum EventTypes
@@ -7086,11 +7054,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] SetExchangeEmployeeSignature,
         [global::System.Runtime.Serialization.EnumMember] ResetExchangeEmployeeSignature,
         [global::System.Runtime.Serialization.EnumMember] ChangeExchangeEmployeeSignature,
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class ExecutedOn
-    {
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime Value { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ExecutionComments
@@ -7245,7 +7208,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string CarrierName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CdWarehouseName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime CmCaCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CmDate CmDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? CmDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CmId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CmNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ContainerId { get; set; }
@@ -7491,26 +7454,27 @@ namespace enolasoapclient.AldedorSvc
     public partial class FdDwDTO
     {
         [global::System.Runtime.Serialization.DataMember] public decimal AmountDc { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string AmountWithSign { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string BalanceDc { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string BalanceWithSign { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal AmountWithSign { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal BalanceDc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal BalanceWithSign { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int DimCompanyId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DimCustomerName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DimSupplierName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int? DueDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DueDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string FdClass { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime FdDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string FdNum { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.FdDocumentTypes FdType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string FdType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int NativeId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int OverdueInDays { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string PayedDc { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string PayedWithSign { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal PayedDc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal PayedWithSign { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime PaymentDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string TotalDc { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string TotalWithSign { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string VatDc { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string VatWithSign { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal TotalDc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal TotalWithSign { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal VatDc { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal VatWithSign { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class FdPaymentInfo
@@ -8176,7 +8140,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public enum id1_types
     {
-        [global::System.Runtime.Serialization.EnumMember] id1_Client,
+        [global::System.Runtime.Serialization.EnumMember] id1_Client = 1,
     }
     [global::System.ServiceModel.ServiceContract(ConfigurationName = "EnolaSvc.Ienolasvc")]
     public interface Ienolasvc
@@ -9870,11 +9834,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string LanguageName01 { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class LatestAcceptanceTime
-    {
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime Value { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class LeaseAgreementPaymentPlanItem
     {
         [global::System.Runtime.Serialization.DataMember] public string DateOfPayment { get; set; }
@@ -9990,21 +9949,6 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class LoadEnolaExpressAPIRoleConfigReq
     {
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class LoadingDateFrom
-    {
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime Value { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class LoadingDateT
-    {
-        [global::System.Runtime.Serialization.DataMember] public bool HasValue { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class LoadingDateTo
-    {
-        [global::System.Runtime.Serialization.DataMember] public bool HasValue { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class LoadNDocTemplateAsBase64Res
@@ -10451,7 +10395,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SbpSubjectCreditExposition CreditExposition { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CRMAccountId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SbpSubjectLockInfo LockInfo { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Main Main { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SbpCompanyMain Main { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int SubjectId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -10535,7 +10479,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] CodManager,
         [global::System.Runtime.Serialization.EnumMember] CodManager2,
         [global::System.Runtime.Serialization.EnumMember] UmsManager,
-        [global::System.Runtime.Serialization.EnumMember] ModuleType_CRM,
+        [global::System.Runtime.Serialization.EnumMember] ModuleType_CRM = 400001,
         [global::System.Runtime.Serialization.EnumMember] ActualLoad,
         [global::System.Runtime.Serialization.EnumMember] CreditControl,
         [global::System.Runtime.Serialization.EnumMember] DifferenceAnalyze,
@@ -11935,11 +11879,6 @@ namespace enolasoapclient.AldedorSvc
     {
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class PaymentDueDate
-    {
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime Value { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class PdTypes
     {
         [global::System.Runtime.Serialization.DataMember] public int Count { get; set; }
@@ -13109,7 +13048,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int CarrierId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CarrierName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime CmCaCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CmDate CmDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? CmDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CmId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CmNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CourseHash { get; set; }
@@ -13123,7 +13062,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string Driver2Contacts { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Driver2Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasGps { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string HireType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.RoadCourseHireTypes HireType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HiredAll { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime HiredBegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime HiredEndDate { get; set; }
@@ -13345,8 +13284,8 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string CustomerName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ETA1 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ETA2 { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ETD1 ETD1 { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ETD2 ETD2 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ETD1 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ETD2 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string EtaSummary { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string EtdSummary { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string EventSummary { get; set; }
@@ -13758,6 +13697,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class SbpCompanyMain
     {
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SbpCompanyMainKeyAccount> KeyAccountsHistory { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LaAddress { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LaAddressLT { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LaCountryCode { get; set; }
@@ -13883,12 +13823,6 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public bool IsSelected { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.TSResScheduleItem> Items { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class ScheduledOn
-    {
-        [global::System.Runtime.Serialization.DataMember] public bool HasValue { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime Value { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class SearchCoursesReq
@@ -15005,8 +14939,8 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public bool IsToTerminal { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsTsExecuted { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Lm { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.LoadingDateFrom LoadingDateFrom { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.LoadingDateTo LoadingDateTo { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? LoadingDateFrom { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? LoadingDateTo { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool NeedsCustomsClearance { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int NonEuropalleteCount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Notes { get; set; }
@@ -15036,7 +14970,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string TsPriceCurrency { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool TsPriceDirty { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal TsPricePercent { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.UnloadingDateTo UnloadingDateTo { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? UnloadingDateTo { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int Version { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int? Volume { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int? Weight { get; set; }
@@ -15918,39 +15852,40 @@ namespace enolasoapclient.AldedorSvc
     public partial class StatCompanyAmount
     {
         [global::System.Runtime.Serialization.DataMember] public decimal Balance { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string BalanceByDocuments { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string BalanceByObligations { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal BalanceByDocuments { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal BalanceByObligations { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CompanyDimId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CompanyName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CompanyNativeId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CompanyReg { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string CreditLimitAsCustomer { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string CreditLimitAsSupplier { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string DdpAsCustomer { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string DdpAsSupplier { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal CreditLimitAsCustomer { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal CreditLimitAsSupplier { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int DdpAsCustomer { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int DdpAsSupplier { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int Id { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string InvoicedAmountAsCustomer { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string InvoicedAmountAsSupplier { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string OverdueAmountAsCustomer { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string OverdueAmountAsSupplier { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal InvoicedAmountAsCustomer { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal InvoicedAmountAsSupplier { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal OverdueAmountAsCustomer { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal OverdueAmountAsSupplier { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int OverdueInDaysAsCustomer { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string OverdueInDaysAsSupplier { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string TotalAmountAsCustomer { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string TotalAmountAsSupllier { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string UninvoicedAmountsAsCustomer { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string UninvoicedAmountsAsSupplier { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int OverdueInDaysAsSupplier { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal TotalAmountAsCustomer { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal TotalAmountAsSupllier { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal UninvoicedAmountsAsCustomer { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal UninvoicedAmountsAsSupplier { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class StatCompanyAmountDetail
     {
         [global::System.Runtime.Serialization.DataMember] public string AmountTypeName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string AmountWithSign { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string BalanceWithSign { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? DealDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal AmountWithSign { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal BalanceWithSign { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DealDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Description { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int? DueDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DueDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int OverdueInDays { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string PayedWithSign { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal PayedWithSign { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int StatCompanyAmountId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class StatCompanyAmountGetterReq
@@ -16738,16 +16673,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] BySale,
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class UnloadingDateT
-    {
-        [global::System.Runtime.Serialization.DataMember] public bool HasValue { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class UnloadingDateTo
-    {
-        [global::System.Runtime.Serialization.DataMember] public bool HasValue { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class Up
     {
         [global::System.Runtime.Serialization.DataMember] public string AddressComment { get; set; }
@@ -17040,14 +16965,14 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] ExpiditionWithScan,
         [global::System.Runtime.Serialization.EnumMember] ExpiditionAndPacking,
         [global::System.Runtime.Serialization.EnumMember] OutboundSchema,
-        [global::System.Runtime.Serialization.EnumMember] SelectFromDocument,
-        [global::System.Runtime.Serialization.EnumMember] ScanFromDocument,
-        [global::System.Runtime.Serialization.EnumMember] PickAndPack,
-        [global::System.Runtime.Serialization.EnumMember] PicckAndPack,
-        [global::System.Runtime.Serialization.EnumMember] Simple,
-        [global::System.Runtime.Serialization.EnumMember] WithScanning,
-        [global::System.Runtime.Serialization.EnumMember] WithScanningAndPacking,
-        [global::System.Runtime.Serialization.EnumMember] ParcelAssignmentDlvService,
+        [global::System.Runtime.Serialization.EnumMember] SelectFromDocument = ExpiditionSimpleMode,
+        [global::System.Runtime.Serialization.EnumMember] ScanFromDocument = ExpiditionWithScan,
+        [global::System.Runtime.Serialization.EnumMember] PickAndPack = ExpiditionAndPacking,
+        [global::System.Runtime.Serialization.EnumMember] PicckAndPack = ExpiditionAndPacking,
+        [global::System.Runtime.Serialization.EnumMember] Simple = ExpiditionSimpleMode,
+        [global::System.Runtime.Serialization.EnumMember] WithScanning = ExpiditionWithScan,
+        [global::System.Runtime.Serialization.EnumMember] WithScanningAndPacking = ExpiditionAndPacking,
+        [global::System.Runtime.Serialization.EnumMember] ParcelAssignmentDlvService = OutboundSchema + 1,
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum WarehouseReceivingExtraExpieryPolicyTypes
@@ -18302,8 +18227,10 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class WmsReportingNavigatorItem
     {
+        [global::System.Runtime.Serialization.DataMember] public int Id { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string InsertCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ParamsGroupTypes ParamsGroup { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int Pid { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Title { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
