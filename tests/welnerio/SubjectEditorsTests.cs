@@ -1,0 +1,73 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using enolasoapclient.AldedorSvc;
+using Xunit;
+
+namespace tests
+{
+    /// <summary>
+    /// The Subjects manager's editors: a new company (J90) and a unit of the own company's structure (J92), saved to the server stand-in.
+    /// </summary>
+    public class SubjectEditorsTests
+    {
+        static void Edit(Form form, string name, string value)
+        {
+            ((DevExpress.XtraEditors.BaseEdit)form.Controls.Find(name, true)[0]).EditValue = value;
+        }
+
+        // The user leaves each field before pressing the ribbon button, so each value is validated into its binding.
+        static void Press(Form form, string handler)
+        {
+            form.ValidateChildren();
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
+        }
+
+        [Fact]
+        public void NewCompanyIsSavedWithItsName()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new SubjectPaymentConditions());
+                server.Store.Save(new BrirenexConfig { CustomerPaymentConditions = new List<CustomerPaymentCondition>() });
+                var governor = new welnerio.Services.CommonService(server.MainForm, server.Role).MivatixCreateCompany();
+                using (var editor = new welnerio.Subjects.MivatixForms.MivatixCompanyEditor(server.MainForm, server.Role, governor, "Регистриране на нова фирма", false))
+                {
+                    editor.Show();
+                    Edit(editor, "nameEdit", "Делта Карго ООД");
+                    Edit(editor, "vatNumEdit", "BG204000111");
+                    Press(editor, "btnSaveAndExit_ItemClick");
+                }
+
+                Assert.Empty(server.Errors);
+                var saved = (Mivatix)server.Store.Items(typeof(Mivatix)).Single();
+                Assert.Equal("Делта Карго ООД", saved.Main.Name);
+                Assert.Equal("BG204000111", saved.Main.VatNum);
+            }
+        }
+
+        [Fact]
+        public void NewOfficeIsSavedUnderTheCompany()
+        {
+            using (var server = new StandInServer())
+            {
+                using (var editor = new welnerio.Subjects.Editors.BranchOfficeEditor(server.MainForm, server.Role, 1))
+                {
+                    editor.Show();
+                    Edit(editor, "nameEdit", "Централа София");
+                    Edit(editor, "AddressSiteNameTextEdit", "София");
+                    Edit(editor, "AddressPostCodeTextEdit", "1000");
+                    Press(editor, "btnSaveAndExit_ItemClick");
+                }
+
+                Assert.Empty(server.Errors);
+                var saved = (BranchOfficeContainer)server.Store.Items(typeof(BranchOfficeContainer)).Single();
+                Assert.Equal(1, saved.ParentId);
+                Assert.Equal("Централа София", saved.Name);
+                Assert.Equal("София", saved.AddressSiteName);
+                Assert.Equal("1000", saved.AddressPostCode);
+            }
+        }
+    }
+}
