@@ -8,7 +8,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The Subjects manager's editors: a new company (J90) and a unit of the own company's structure (J92), saved to the server stand-in.
+    /// The Subjects manager's editors: a new company (J90), a warehouse supplier (J91) and a unit of the own company's structure (J92), saved to the server stand-in.
     /// </summary>
     public class SubjectEditorsTests
     {
@@ -67,6 +67,30 @@ namespace tests
                 Assert.Equal("Централа София", saved.Name);
                 Assert.Equal("София", saved.AddressSiteName);
                 Assert.Equal("1000", saved.AddressPostCode);
+            }
+        }
+
+        [Fact]
+        public void ChosenCompanyIsRegisteredAsWarehouseSupplier()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new GroupContainer { Name = "Доставчици на склада", Items = new List<GroupItemContainer>() });
+                server.Store.Save(new CompanyContainer { Name = "Алфа Транс ЕООД" });
+                using (var browser = new welnerio.Subjects.Inserts.GroupListBrowser(server.MainForm, server.Role))
+                using (Dialogs.OnShown<welnerio.CommonForms.SelectCompanyForm>(f =>
+                {
+                    f.GetType().BaseType.GetMethod("btnSearch_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, null });
+                    f.DialogResult = DialogResult.OK;
+                }))
+                {
+                    browser.GetWmsWaregouseSuppliers(1, true);
+                    browser.RegisterGroupMember();
+                }
+
+                Assert.Empty(server.Errors);
+                var added = (GroupItemContainer)server.Store.Items(typeof(GroupItemContainer)).Single();
+                Assert.Equal("Алфа Транс ЕООД", added.SubjectName);
             }
         }
     }
