@@ -30,7 +30,7 @@ namespace tests
             {
                 server.Store.Save(new DocumentDueDateSummaryDTO { CustomerId = 5 });
                 server.Store.Save(new DocumentDueDateSummaryDTO { CustomerId = 6 });
-                server.Store.Save(new DocumentDueDateDetailDTO());
+                server.Store.Save(new DocumentDueDateDetailDTO { CustomerId = 5 });
 
                 using (var host = new Form())
                 {
