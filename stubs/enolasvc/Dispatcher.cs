@@ -359,6 +359,7 @@ namespace enolasvc
                         if (!stated && verb == Verb.Remove)
                         {
                             store.Remove(c);
+                            Attach(c, false);
                         }
                         else if (stated && before == string.Join("|", Fields(store.FindSame(c) ?? c)))
                         {
@@ -401,6 +402,7 @@ namespace enolasvc
                     {
                         Answer(response, saved.ToList(), saved.Key);
                     }
+                    carried.ForEach(c => Attach(c, true));
                     // A login saved with a password (ChangePassword) signs in with it.
                     foreach (var c in carried.Where(c => !string.IsNullOrEmpty(Get(c, "Password") as string)))
                     {
@@ -587,6 +589,34 @@ namespace enolasvc
             store.Identity(target.PropertyType)?.SetValue(created, 0);
             target.SetValue(response, created);
             return true;
+        }
+
+        /// <summary>
+        /// An item saved (removed) with the identity of a stored container that lists items of its type
+        /// joins (leaves) that list: a GroupItemContainer with GroupId 1 in GroupContainer 1's Items.
+        /// </summary>
+        private void Attach(object item, bool join)
+        {
+            foreach (var owner in store.Items(typeof(object)).ToList())
+            {
+                var identity = store.Identity(owner.GetType());
+                var list = Store.Members(owner.GetType()).FirstOrDefault(m => Store.ListElementType(m.PropertyType) == item.GetType());
+                if (identity == null || list == null || item.GetType().GetProperty(identity.Name) is PropertyInfo key && !Equals(key.GetValue(item), identity.GetValue(owner)) || item.GetType().GetProperty(identity.Name) == null)
+                {
+                    continue;
+                }
+                var items = (IList)list.GetValue(owner) ?? (IList)Activator.CreateInstance(list.PropertyType);
+                var same = items.Cast<object>().FirstOrDefault(i => store.Identity(item.GetType()) is PropertyInfo own ? Equals(own.GetValue(i), own.GetValue(item)) : Store.Matches(i, Store.KeyLike(item.GetType()).Select(p => new KeyValuePair<string, object>(p.Name, p.GetValue(item)))));
+                if (same != null)
+                {
+                    items.Remove(same);
+                }
+                if (join)
+                {
+                    items.Add(item);
+                }
+                list.SetValue(owner, items);
+            }
         }
 
         /// <summary>
