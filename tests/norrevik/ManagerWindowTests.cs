@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -6,6 +8,7 @@ using enolasoapclient.AldedorSvc;
 using norrevik.Airtransport;
 using norrevik.CD;
 using norrevik.NE.BrirenexManager;
+using norrevik.Shipments.ShipmentEditors;
 using welnerio.NE;
 using Xunit;
 
@@ -52,7 +55,7 @@ namespace tests
             var point = new Lp { CountryCode = "BG", PostCode = "1000", SiteName = "София", AddressComment = "", OwnerName = "" };
             var memo = new Memo { LpContacts = "", LpContactPhones = "", LpContactEmails = "", UpContacts = "", UpContactPhones = "", UpContactEmails = "", Ups = new List<SpUp>() };
             foreach (int id in new[] { 101, 301 })
-                server.Store.Save(new Sg { ShipmentId = id, Main = main, Lp = point, Up = new Up { CountryCode = "DE", PostCode = "80331", SiteName = "Мюнхен", AddressComment = "", OwnerName = "" }, Memo = memo, Ref = new Ref(), Fin = new Fin(), Customs = new SgCustoms(), Tugs = new SpTugs { Items = new List<SpTug>() } });
+                server.Store.Save(new Sg { ShipmentId = id, Main = main, Lp = point, Up = new Up { CountryCode = "DE", PostCode = "80331", SiteName = "Мюнхен", AddressComment = "", OwnerName = "" }, Memo = memo, Ref = new Ref { References = new List<SpRef>() }, Fin = new Fin(), Customs = new SgCustoms(), Tugs = new SpTugs { Items = new List<SpTug>() } });
         }
 
         [Fact]
@@ -70,6 +73,59 @@ namespace tests
                     Assert.Empty(server.Errors);
                     Assert.Equal("SOF", Field<DevExpress.XtraBars.BarEditItem>(form, "terminalsEdit").EditValue);
                     Assert.Equal(101, ((NE_Shipment02DTO)Field<BindingSource>(form, "shipmentsManagerControl.shipmentsBS")[0]).shipment_id);
+                }
+            }
+        }
+
+        private static void Click(object control, string handler)
+        {
+            control.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { null, null });
+        }
+
+        /// <summary>Runs the action and gives the commands the server stand-in answered (it writes each on the console).</summary>
+        private static string Commands(Action action)
+        {
+            var calls = new StringWriter();
+            var console = Console.Out;
+            Console.SetOut(calls);
+            try { action(); }
+            finally { Console.SetOut(console); }
+            return calls.ToString();
+        }
+
+        [Fact]
+        public void ShipmentIsConfirmedCancelledOnlyAfterYesAndClosedWithTheUsersReason()
+        {
+            using (var server = new StandInServer())
+            {
+                Seed(server);
+                server.Store.Save(new NE_Shipment02DTO { shipment_id = 101, shipment_route_leg_id = 1001, customer_name = "Алфа ООД" });
+                server.Store.Save(new ShipmentContainer { ShipmentId = 101, ShipmentIndex = "", Status = ShipmentStatusTypes.Register });
+                using (var form = new NE_BrirenexManagerForm(new StartupContext { MainForm = server.MainForm, Role = server.Role }))
+                {
+                    form.Show();
+                    server.WaitFor(() => Field<BindingSource>(form, "shipmentsManagerControl.shipmentsBS")?.Count > 0);
+                    var shipments = Field<object>(form, "shipmentsManagerControl");
+
+                    Click(shipments, "btnMakeShipmentConformation_ItemClick");
+                    Assert.Equal(ShipmentStatusTypes.Confirm, server.Store.Items(typeof(ShipmentContainer)).Cast<ShipmentContainer>().Single().Status);
+                    Assert.DoesNotContain("ShipmentControl CANCEL", Commands(() => Dialogs.Answer(() => Click(shipments, "btnCancelShipment_ItemClick"), DialogResult.No)));
+                    Assert.Contains("ShipmentControl CANCEL", Commands(() => Dialogs.Answer(() => Click(shipments, "btnCancelShipment_ItemClick"), DialogResult.Yes)));
+                    string label = null;
+                    var close = Dialogs.OnShown<ShipmentCloseForm>(f =>
+                    {
+                        label = Field<DevExpress.XtraEditors.LabelControl>(f, "shipmentLabel").Text;
+                        Field<DevExpress.XtraEditors.MemoEdit>(f, "reasonEdit").Text = "Клиентът отказа транспорта";
+                        Click(f, "btnOk_Click");
+                    });
+                    var uac = Dialogs.OnShown<welnerio.UacForm>(f => f.DialogResult = DialogResult.OK);
+                    var log = Commands(() => Click(shipments, "btnShipmentClose_ItemClick"));
+                    close.Stop();
+                    uac.Stop();
+
+                    Assert.Empty(server.Errors);
+                    Assert.Equal("Пратка 101, клиент Алфа ООД", label);
+                    Assert.Contains("ShipmentClose", log);
                 }
             }
         }
@@ -110,6 +166,29 @@ namespace tests
 
                     Assert.Empty(server.Errors);
                     Assert.Equal("176-12345675", ((NE_Shipment03DTO)Field<BindingSource>(form, "shipmentsBS")[0]).MAWB);
+                }
+            }
+        }
+
+        [Fact]
+        public void AirShipmentIsConfirmedWithItsLinesCompanyAndCancelledOnlyAfterYes()
+        {
+            using (var server = new StandInServer())
+            {
+                Seed(server);
+                server.Store.Save(new NE_Shipment03DTO { shipment_id = 301, customer_name = "Алфа ООД", MAWB = "176-12345675" });
+                server.Store.Save(new ShipmentContainer { ShipmentId = 301, ShipmentIndex = "0002-Air|^", Status = ShipmentStatusTypes.Register });
+                using (var form = new AirtransportManagerForm(server.MainForm, server.Role))
+                {
+                    form.Show();
+                    // The window takes its line as the profile after the list has come.
+                    server.WaitFor(() => Field<BindingSource>(form, "shipmentsBS")?.Count > 0 && Field<DevExpress.XtraBars.BarEditItem>(form, "beProfileEdit").EditValue != null);
+
+                    Click(form, "btnShipmentConfirm_ItemClick");
+                    Assert.Equal(ShipmentStatusTypes.Confirm, server.Store.Items(typeof(ShipmentContainer)).Cast<ShipmentContainer>().Single().Status);
+                    Assert.DoesNotContain("ShipmentControl CANCEL", Commands(() => Dialogs.Answer(() => Click(form, "btnShipmentCancel_ItemClick"), DialogResult.No)));
+                    Assert.Contains("ShipmentControl CANCEL", Commands(() => Dialogs.Answer(() => Click(form, "btnShipmentCancel_ItemClick"), DialogResult.Yes)));
+                    Assert.Empty(server.Errors);
                 }
             }
         }

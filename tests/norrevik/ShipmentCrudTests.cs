@@ -138,6 +138,34 @@ namespace tests
         }
 
         [Fact]
+        public void EditedShipmentIsSavedAndItsEditorClosedBySaveAndClose()
+        {
+            using (var server = new StandInServer())
+            {
+                Seed(server);
+                server.Store.Save(Shipment(5, 0m));
+                server.Store.Save(new ShipmentContainer { ShipmentId = 5, ShipmentIndex = "" });
+                var processor = new ShipmentCrudProcessor(server.MainForm, server.Role);
+                bool open = true;
+                var timer = Dialogs.OnShown<ShipmentEditorForm>(f =>
+                {
+                    var control = typeof(ShipmentEditorForm).GetField("shipmentEditorControl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                    ((BaseEdit)control.GetType().GetField("upCityNameEdit", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(control)).EditValue = "Мюнхен";
+                    typeof(ShipmentEditorForm).GetMethod("btnSaveAndClose_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, null });
+                    open = f.Visible && f.DialogResult == DialogResult.None;
+                    f.DialogResult = DialogResult.Cancel;
+                });
+
+                processor.EditShipment(5);
+                timer.Stop();
+
+                Assert.True(Unexpected(server) == "", Unexpected(server));
+                Assert.False(open);
+                Assert.Equal("Мюнхен", server.Store.Items(typeof(Sg)).Cast<Sg>().Single().Up.SiteName);
+            }
+        }
+
+        [Fact]
         public void CopiedShipmentIsNewWithoutCustomsAndWithTheDestinationOfItsCountries()
         {
             using (var server = new StandInServer())
