@@ -8,6 +8,7 @@ using enolasoapclient.AldedorSvc;
 using norrevik.Airtransport;
 using norrevik.CD;
 using norrevik.NE.BrirenexManager;
+using norrevik.NE.BrirenexManager.CourseManager;
 using norrevik.Shipments.ShipmentEditors;
 using welnerio.NE;
 using Xunit;
@@ -190,6 +191,29 @@ namespace tests
                     Assert.Contains("ShipmentControl CANCEL", Commands(() => Dialogs.Answer(() => Click(form, "btnShipmentCancel_ItemClick"), DialogResult.Yes)));
                     Assert.Empty(server.Errors);
                 }
+            }
+        }
+
+        [Fact]
+        public void CourseIsCancelledMovedToFinancialClosingAndArchivedOnlyAfterYes()
+        {
+            using (var server = new StandInServer())
+            using (var form = new Form())
+            {
+                server.Store.Save(new NE_CourseDTO { CourseId = 201, CarrierName = "Карго Транс ЕООД" });
+                server.Store.Save(new RoadCourseContainer { CourseId = 201, CarrierName = "Карго Транс ЕООД" });
+                var service = new welnerio.Services.BrirenexService(server.MainForm, server.Role);
+                var courses = new NE_CourseManagerControl(new StartupContext { MainForm = server.MainForm, Role = server.Role }, () => service.NE_CoursesSelect(new NE_CoursesSelectReq { StatusCodes = new List<string> { "new" } }), null) { Dock = DockStyle.Fill };
+                form.Controls.Add(courses);
+                form.Show();
+                courses.Rfl();
+
+                foreach (var step in new[] { new[] { "btnCancelCourse_ItemClick", "NE_CourseCancel" }, new[] { "btnFinancialClosingSet_ItemClick", "Финансово_прикючване_на_курс" }, new[] { "btnArchiveSet_ItemClick", "Архивиране_на_курс" } })
+                {
+                    Assert.DoesNotContain(step[1], Commands(() => Dialogs.Answer(() => Click(courses, step[0]), DialogResult.No)));
+                    Assert.Contains(step[1], Commands(() => Dialogs.Answer(() => Click(courses, step[0]), DialogResult.Yes)));
+                }
+                Assert.Empty(server.Errors);
             }
         }
     }
