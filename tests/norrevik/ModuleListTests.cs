@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using enolasoapclient.AldedorSvc;
 using norrevik.COD;
+using norrevik.DealFinances;
 using norrevik.ManagerInterface;
 using norrevik.NE.BrirenexManager.CourseManager;
 using norrevik.NE.TS;
@@ -123,6 +124,30 @@ namespace tests
                 Assert.Empty(server.Errors);
                 Assert.Equal("Транспортни услуги за пратка 101", form.Text);
                 Assert.Equal(0, Field<ListBox>(form, "listBox").Items.Count);
+            }
+        }
+
+        [Fact]
+        public void DealFinanceManagerListsTheDealsOfTheChosenPeriod()
+        {
+            using (var server = new StandInServer())
+            {
+                foreach (int id in new[] { 1, 2 })
+                {
+                    server.Store.Save(new AccountingPeriodContainer { AccountingPeriodId = id, CompanyAccountingId = 1, CompanyId = 1, AccountingPeriodIndex = "0022_Folder_Fp|Финансови позиции^" });
+                    server.Store.Save(new DealContainer { DealId = 10 + id, AccountingPeriodId = id, CompanyAccountingId = 1, TemplateName = "Транспортна сделка", CorespondentName = "Енола ООД", DealProps = new DealProps() });
+                }
+                using (var form = new DealFinanceManagerForm(server.MainForm, server.Role))
+                {
+                    BindingSource deals = null;
+                    Open(server, form, () => (deals = Field<BindingSource>(Field<Control>(form, "positionsBrowser"), "dealsBindingSource")) != null && deals.Count > 0);
+                    Assert.Equal(new[] { 11 }, deals.Cast<DealContainer>().Select(d => d.DealId));
+
+                    Field<ComboBox>(form, "periodsEdit").SelectedIndex = 1;
+                    server.WaitFor(() => deals.Cast<DealContainer>().Any(d => d.DealId == 12));
+                    Assert.Equal(new[] { 12 }, deals.Cast<DealContainer>().Select(d => d.DealId));
+                    Assert.Empty(server.Errors);
+                }
             }
         }
     }
