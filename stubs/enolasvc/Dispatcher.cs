@@ -530,7 +530,9 @@ namespace enolasvc
             {
                 return;
             }
-            foreach (var p in Targets(response, command, filter, true).Where(p => !Ids(p)))
+            // What is made is named after the create verb, where anything follows it (…Create_RequestControlBlock…).
+            var after = Regex.Match(command, "(?i)(create|insert|register|new|add)(?-i)_?([A-Z].*)$").Groups[2].Value;
+            foreach (var p in Targets(response, after.Length > 0 ? after : command, filter, true).Where(p => !Ids(p)))
             {
                 if (IsPart(p.PropertyType))
                 {
@@ -773,6 +775,11 @@ namespace enolasvc
                     found.ForEach(i => list.Add(store.Identity(type).GetValue(i)));
                     p.SetValue(response, list);
                     continue;
+                }
+                if (Store.ListElementType(p.PropertyType) == null)
+                {
+                    // One container: of those that fit, one that holds the request's fields (a subclass's part).
+                    found = found.OrderBy(i => filter.Count(f => i.GetType().GetProperty(f.Key) != null || Store.Members(i.GetType()).Any(m => m.PropertyType.GetProperty(f.Key) != null))).ToList();
                 }
                 SetFound(response, p, found);
             }
