@@ -216,5 +216,34 @@ namespace tests
                 Assert.Empty(server.Errors);
             }
         }
+
+        [Fact]
+        public void PartnerTripsTabListsTheTripsOfTheChosenEdiProfile()
+        {
+            using (var server = new StandInServer())
+            {
+                Seed(server);
+                var profile = new EDIProfile { EDIPeer = new EDIPeer { PeerId = "TP01", Name = "Транс Партнер ГмбХ" } };
+                var line = Line();
+                line.EDIProfiles = new List<EDIProfile> { profile };
+                server.Store.Save(new NE_BrirenexRoleConfig { Lines = new List<NE_McoBrirenexLine> { line } });
+                server.Store.Save(new EDITrip { TripId = 1, PeerId = "TP01", ReceiverTripReference = "TP-2026-001" });
+                using (var form = new NE_BrirenexManagerForm(new StartupContext { MainForm = server.MainForm, Role = server.Role }))
+                {
+                    form.Show();
+                    server.WaitFor(() => Field<BindingSource>(form, "ediBS")?.Count > 0);
+                    // The user opens the EDI page, then chooses the peer's profile.
+                    var ribbon = Field<DevExpress.XtraBars.Ribbon.RibbonControl>(form, "ribbon");
+                    ribbon.SelectedPage = Field<DevExpress.XtraBars.Ribbon.RibbonPage>(form, "EDIPage");
+                    Field<DevExpress.XtraBars.BarEditItem>(form, "ediProfiles").EditValue = profile;
+                    Click(form, "btnEDIFilter1_ItemClick");
+                    BindingSource trips = null;
+                    server.WaitFor(() => (trips = Field<BindingSource>(form, "redEDIManagerComponent.redEDIManagerComponent.importTrips.eDITripsBS")) != null && trips.Count > 0);
+
+                    Assert.Empty(server.Errors);
+                    Assert.Equal(new[] { "TP-2026-001" }, trips.Cast<EDITrip>().Select(t => t.ReceiverTripReference));
+                }
+            }
+        }
     }
 }
