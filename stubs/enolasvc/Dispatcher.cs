@@ -315,6 +315,9 @@ namespace enolasvc
                 var filters = carried.Where(c => !Store.Members(response.GetType()).Any(p => (Store.ListElementType(p.PropertyType) ?? p.PropertyType) is Type held && held != typeof(object) && held.IsInstanceOfType(c))).ToList();
                 carried = carried.Except(filters).ToList();
                 filter.AddRange(filters.SelectMany(Scalars).Where(f => !(f.Value is DateTime)));
+                // A filter's conditions name a field and its value (FieldName PeerId, FieldValue TP01).
+                filter.AddRange(filters.SelectMany(c => Store.Members(c.GetType()).Select(m => m.GetValue(c)).OfType<IList>().SelectMany(l => l.Cast<object>()))
+                    .Where(o => o != null && Get(o, "FieldName") is string name && name.Length > 0).Select(o => new KeyValuePair<string, object>((string)Get(o, "FieldName"), Get(o, "FieldValue"))));
                 verb = verb ?? (carried.Count > 0 ? Verb.Store : Verb.Read);
             }
 
