@@ -6,6 +6,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using enolasoapclient.AldedorSvc;
 using norrevik.COD;
 using norrevik.DealFinances;
+using norrevik.Finances;
 using norrevik.ManagerInterface;
 using norrevik.NE.BrirenexManager.CourseManager;
 using norrevik.NE.TS;
@@ -148,6 +149,28 @@ namespace tests
                     Assert.Equal(new[] { 12 }, deals.Cast<DealContainer>().Select(d => d.DealId));
                     Assert.Empty(server.Errors);
                 }
+            }
+        }
+
+        [Fact]
+        public void TerminalFinancesTabListsTheDealsOfTheTerminalsPeriod()
+        {
+            using (var server = new StandInServer())
+            using (var form = new Form())
+            {
+                server.Store.Save(new AccountingPeriodContainer { AccountingPeriodId = 1, CompanyAccountingId = 1, CompanyId = 1, AccountingPeriodIndex = "0022_Folder_Fp|Финансови позиции^" });
+                server.Store.Save(new DealContainer { DealId = 11, AccountingPeriodId = 1, CompanyAccountingId = 1, TemplateName = "Транспортна сделка", CorespondentName = "Енола ООД", DealProps = new DealProps() });
+                // As the terminal window makes its finances tab for its profile.
+                var finances = new FinancesManager(server.MainForm, server.Role, null) { Dock = DockStyle.Fill };
+                form.Controls.Add(finances);
+                form.Show();
+                finances.ProfileChanged(new CdRoleConfigItem { CdWarehouseId = 1, CdWarehouseName = "Терминал София", CdBrirenexRoleProfile = new CdBrirenexRoleProfile() });
+                finances.Rfl();
+                BindingSource deals = null;
+                server.WaitFor(() => (deals = Field<BindingSource>(Field<Control>(finances, "positionsBrowser"), "dealsBindingSource")) != null && deals.Count > 0);
+
+                Assert.Empty(server.Errors);
+                Assert.Equal(new[] { 11 }, deals.Cast<DealContainer>().Select(d => d.DealId));
             }
         }
     }
