@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Grid;
 using enolasoapclient.AldedorSvc;
 using welnerio;
 using welnerio.Extentions;
@@ -14,40 +12,23 @@ namespace calverix.QuataZa.Inserts.BRIRENEX
     /// Входящите EDI бордера (EDITrip) на всички партньори; "Опресни" ги зарежда отново, "Анулиране" анулира
     /// избраното. Вложка на навигатора на QuataZa.
     /// </summary>
-    public class BrirenexEDIIncomingTripsControl : XtraUserControl, IQuataZaInsert
+    public class BrirenexEDIIncomingTripsControl : RecordListPanel
     {
-        private IMainForm mainForm;
-        private RoleContainer role;
-        private readonly BindingSource tripsBS = new BindingSource();
-        private readonly GridControl tripsGrid = new GridControl { Dock = DockStyle.Fill };
-        private readonly GridView tripsView = new GridView();
-        private readonly SimpleButton btnRefill = new SimpleButton { Text = "Опресни", Dock = DockStyle.Left };
         private readonly SimpleButton btnCancelTrip = new SimpleButton { Text = "Анулиране", Dock = DockStyle.Left };
 
-        public BrirenexEDIIncomingTripsControl()
+        public BrirenexEDIIncomingTripsControl() : base("BillNumber", "Бордеро", "BillDate", "Дата", "CreatedAt", "Импортиран на",
+            "CreatedBySystemId", "Модул", "CarrierName", "Превозвач", "CanceledAt", "Анулиран на")
         {
-            var top = new PanelControl { Dock = DockStyle.Top, Height = 26 };
             top.Controls.Add(btnCancelTrip);
-            top.Controls.Add(btnRefill);
-            tripsGrid.MainView = tripsView;
-            tripsGrid.DataSource = tripsBS;
-            tripsView.Columns.AddVisible("BillNumber", "Бордеро");
-            tripsView.Columns.AddVisible("BillDate", "Дата");
-            tripsView.Columns.AddVisible("CreatedAt", "Импортиран на");
-            tripsView.Columns.AddVisible("CreatedBySystemId", "Модул");
-            tripsView.Columns.AddVisible("CarrierName", "Превозвач");
-            tripsView.Columns.AddVisible("CanceledAt", "Анулиран на");
-            Controls.Add(tripsGrid);
-            Controls.Add(top);
-            btnRefill.Click += (s, e) => Refill();
+            top.Controls.SetChildIndex(btnCancelTrip, 0);
             btnCancelTrip.Click += (s, e) => CancelTrip();
         }
 
-        private void Refill()
+        protected override void Refill()
         {
             try
             {
-                tripsBS.DataSource = new EDIService(mainForm, role).GetIncomingTrips(new AldedorListRestriction().Normalize());
+                itemsBS.DataSource = new EDIService(mainForm, role).GetIncomingTrips(new AldedorListRestriction().Normalize());
             }
             catch (Exception ex)
             {
@@ -57,7 +38,7 @@ namespace calverix.QuataZa.Inserts.BRIRENEX
 
         private void CancelTrip()
         {
-            var trip = tripsBS.Current as EDITrip;
+            var trip = itemsBS.Current as EDITrip;
             if (trip == null) return;
             if (XtraMessageBox.Show(string.Format("Бордеро {0} ще бъде анулирано. Моля потвърдете.", trip.BillNumber), "Анулиране на бордеро", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
             try
@@ -69,21 +50,6 @@ namespace calverix.QuataZa.Inserts.BRIRENEX
             {
                 mainForm.GetLogger().LogException("BrirenexEDIIncomingTripsControl.CancelTrip", ex, true);
             }
-        }
-
-        public void Exec(object Parent, IMainForm MainForm, RoleContainer Role)
-        {
-            mainForm = MainForm;
-            role = Role;
-            this.Parent = (Control)Parent;
-            this.Dock = DockStyle.Fill;
-            this.BringToFront();
-            Refill();
-        }
-
-        public void Shutdown()
-        {
-            Dispose();
         }
     }
 }

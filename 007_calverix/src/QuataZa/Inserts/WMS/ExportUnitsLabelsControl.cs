@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Windows.Forms;
-using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Grid;
 using enolasoapclient.AldedorSvc;
 using welnerio;
 
@@ -14,30 +10,13 @@ namespace calverix.QuataZa.Inserts.WMS
     /// Шаблоните за етикет на транспортна единица (TemplateCatalogItemTypes.ExportUnitLabel) от шаблоните за
     /// конфигурация на складовете; добавят се в "Шаблони за конфигурация". Вложка на навигатора на QuataZa.
     /// </summary>
-    public class ExportUnitsLabelsControl : XtraUserControl, IQuataZaInsert
+    public class ExportUnitsLabelsControl : RecordListPanel
     {
-        private IMainForm mainForm;
-        private RoleContainer role;
-        private readonly BindingSource itemsBS = new BindingSource();
-        private readonly GridControl itemsGrid = new GridControl { Dock = DockStyle.Fill };
-        private readonly GridView itemsView = new GridView();
-        private readonly SimpleButton btnRefill = new SimpleButton { Text = "Опресни", Dock = DockStyle.Left };
-
-        public ExportUnitsLabelsControl()
+        public ExportUnitsLabelsControl() : base("Name", "Наименование", "TemplateTypeName", "Вид", "TemplateUri", "Шаблон")
         {
-            var top = new PanelControl { Dock = DockStyle.Top, Height = 26 };
-            top.Controls.Add(btnRefill);
-            itemsGrid.MainView = itemsView;
-            itemsGrid.DataSource = itemsBS;
-            itemsView.Columns.AddVisible("Name", "Наименование");
-            itemsView.Columns.AddVisible("TemplateTypeName", "Вид");
-            itemsView.Columns.AddVisible("TemplateUri", "Шаблон");
-            Controls.Add(itemsGrid);
-            Controls.Add(top);
-            btnRefill.Click += (s, e) => Refill();
         }
 
-        private void Refill()
+        protected override void Refill()
         {
             try
             {
@@ -60,21 +39,6 @@ namespace calverix.QuataZa.Inserts.WMS
             {
                 mainForm.GetLogger().LogException("ExportUnitsLabelsControl.Refill", ex, true);
             }
-        }
-
-        public void Exec(object Parent, IMainForm MainForm, RoleContainer Role)
-        {
-            mainForm = MainForm;
-            role = Role;
-            this.Parent = (Control)Parent;
-            this.Dock = DockStyle.Fill;
-            this.BringToFront();
-            Refill();
-        }
-
-        public void Shutdown()
-        {
-            Dispose();
         }
     }
 }
