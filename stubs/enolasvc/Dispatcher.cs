@@ -247,7 +247,9 @@ namespace enolasvc
                     continue;
                 }
                 var resName = Regex.Replace(part.GetType().Name, "Req(uest)?$", "") + "Res";
-                var target = Store.Members(response.GetType()).FirstOrDefault(r => r.PropertyType.Name == resName && r.PropertyType.GetConstructor(Type.EmptyTypes) != null);
+                // Else the response member named after the request's member (CreateDocumentRequest → CreateDocumentResponse).
+                var target = Store.Members(response.GetType()).FirstOrDefault(r => r.PropertyType.Name == resName && r.PropertyType.GetConstructor(Type.EmptyTypes) != null)
+                    ?? Store.Members(response.GetType()).FirstOrDefault(r => p.Name.EndsWith("Request") && r.Name == Regex.Replace(p.Name, "Request$", "Response") && r.PropertyType.Assembly == store.Contracts && r.PropertyType.GetConstructor(Type.EmptyTypes) != null);
                 var echo = Store.Members(response.GetType()).FirstOrDefault(r => r.PropertyType == part.GetType());
                 if (target != null)
                 {
@@ -533,6 +535,16 @@ namespace enolasvc
             {
                 return;
             }
+            // What the command names before its verb (InvoiceCreate → InvoiceContainer), where no member of the
+            // response holds it, is made too, and its identity is the response's one …Id (DocId).
+            var named = Regex.Match(command, "^([A-Z][A-Za-z]*?)(Create|Insert|Register|Add)").Groups[1].Value;
+            var type = named.Length == 0 ? null : store.FindType(named + "Container") ?? store.FindType(named);
+            var ids = Store.Members(response.GetType()).Where(m => m.PropertyType == typeof(int) && m.Name.EndsWith("Id")).ToList();
+            if (store.IsContainerType(type) && store.Identity(type) != null && ids.Count == 1
+                && !Store.Members(response.GetType()).Any(m => (Store.ListElementType(m.PropertyType) ?? m.PropertyType).IsAssignableFrom(type)))
+            {
+                ids[0].SetValue(response, store.Identity(type).GetValue(store.Save(Made(type, filter))));
+            }
             // What is made is named after the create verb, where anything follows it (…Create_RequestControlBlock…).
             var after = Regex.Match(command, "(?i)(create|insert|register|new|add)(?-i)_?([A-Z].*)$").Groups[2].Value;
             foreach (var p in Targets(response, after.Length > 0 ? after : command, filter, true).Where(p => !Ids(p)))
@@ -544,23 +556,33 @@ namespace enolasvc
                     p.SetValue(response, part);
                     continue;
                 }
-                var type = Store.ListElementType(p.PropertyType) ?? p.PropertyType;
+                type = Store.ListElementType(p.PropertyType) ?? p.PropertyType;
                 if (type.IsAbstract || type.GetConstructor(Type.EmptyTypes) == null)
                 {
                     continue;
                 }
-                var created = New(type, 2);
-                foreach (var f in filter.Where(f => !(f.Value is IList)))
-                {
-                    Set(created, f.Key, f.Value);
-                }
-                // Its registration date is now.
-                Store.Members(type).Where(m => Regex.IsMatch(m.Name, "^(Reg|Created)[A-Za-z]*(Date|On|At)$") && (m.PropertyType == typeof(DateTime) || m.PropertyType == typeof(DateTime?)))
-                    .ToList().ForEach(m => m.SetValue(created, DateTime.Now));
+                var created = Made(type, filter);
                 // A create of a container that is stored already (the request names its identity) answers that one.
                 var same = store.FindSame(created);
                 SetFound(response, p, new List<object> { same ?? store.Save(created) });
             }
+        }
+
+        /// <summary>
+        /// A new container with the request's fields of the same names; a request enum that no member names
+        /// sets the one member of its type (DocumentType → NDocType); its registration date is now.
+        /// </summary>
+        private object Made(Type type, List<KeyValuePair<string, object>> filter)
+        {
+            var created = New(type, 2);
+            foreach (var f in filter.Where(f => !(f.Value is IList)))
+            {
+                var byType = Store.Members(type).Where(m => m.PropertyType == f.Value.GetType()).ToList();
+                Set(created, type.GetProperty(f.Key) == null && f.Value is Enum && byType.Count == 1 ? byType[0].Name : f.Key, f.Value);
+            }
+            Store.Members(type).Where(m => Regex.IsMatch(m.Name, "^(Reg|Created|Creation|Doc)[A-Za-z]*(Date|On|At)$") && (m.PropertyType == typeof(DateTime) || m.PropertyType == typeof(DateTime?)))
+                .ToList().ForEach(m => m.SetValue(created, DateTime.Now));
+            return created;
         }
 
         /// <summary>
@@ -761,6 +783,14 @@ namespace enolasvc
                 var type = Ids(p) ? Store.Singular(p.Name.Substring(0, p.Name.Length - 3)).Select(n => store.FindType(n + "Container") ?? store.FindType(n)).FirstOrDefault(t => t != null)
                     : Store.ListElementType(p.PropertyType) ?? p.PropertyType;
                 var found = type == null ? new List<object>() : store.Items(type).Where(i => store.Fits(i, filter)).ToList();
+                // A command that names a state the stored items hold in a text …Status (CrmGetRegisteredEmails: CRMStatus
+                // "registered") keeps the items in that state.
+                foreach (var m in type == null ? new List<PropertyInfo>() : Store.Members(type).Where(m => m.PropertyType == typeof(string) && m.Name.EndsWith("Status")).ToList())
+                {
+                    var states = store.Items(type).Select(i => Regex.Match(m.GetValue(i) as string ?? "", "^[A-Za-z]+").Value.ToLowerInvariant()).ToList();
+                    var state = Words(command).FirstOrDefault(w => states.Contains(w));
+                    found = state == null ? found : found.Where(i => (m.GetValue(i) as string ?? "").ToLowerInvariant().StartsWith(state)).ToList();
+                }
                 if (login != null && login.Roles.Count > 0 && type?.Name == "RoleContainer")
                 {
                     // The roles of a named login are the ones its login record lists.

@@ -329,6 +329,17 @@ namespace enolasvc
                 identity.SetValue(container, items.Values.SelectMany(l => l).Select(i => i.GetType().GetProperty(identity.Name)?.GetValue(i))
                     .OfType<int>().DefaultIfEmpty(0).Max() + 1);
             }
+            // A container it holds whose identity is named after its own type and still 0 (a new action's
+            // ShipmentRequestContainer) is new too: it gets its key and is stored as itself.
+            foreach (var inner in Members(t).Where(p => IsContainerType(p.PropertyType)).Select(p => p.GetValue(container)).Where(i => i != null))
+            {
+                var own = Identity(inner.GetType());
+                if (own != null && own.Name != identity?.Name && (int)own.GetValue(inner) == 0 && Regex.IsMatch(own.Name, "^" + Regex.Replace(inner.GetType().Name, "(Container|DTO)$", "") + "(Id|Key)$")
+                    && Members(inner.GetType()).Any(m => m != own && IsScalarType(m.PropertyType) && !IsDefault(m.GetValue(inner))))
+                {
+                    Save(inner);
+                }
+            }
             var same = FindSame(container);
             if (same != null)
             {
@@ -363,8 +374,8 @@ namespace enolasvc
         /// <summary>
         /// True when a request field names the type's identity: by its own name, as &lt;Stem&gt;Id
         /// (RoadCourseId for RoadCourseContainer's CourseId), or by the initials of its words (LlId for
-        /// LeasingOrLoanId); for a read also by the last words of the type's name (TemplateId for
-        /// ShipmentTemplate's Id).
+        /// LeasingOrLoanId); for a read also by the last words of the type's name where the identity names
+        /// none (TemplateId for ShipmentTemplate's Id, not ShipmentRequestId for CRMActionShipmentRequest's CRMActionId).
         /// </summary>
         public bool IsIdentityField(Type t, string field, bool read = false)
         {
@@ -376,7 +387,7 @@ namespace enolasvc
             var stem = Regex.Replace(t.Name, "(Container|Configuration|Config|Item|Info)$", "");
             var initials = string.Concat(Regex.Matches(identity.Name, "[A-Z]").Cast<Match>().Select(m => m.Value)).ToLowerInvariant();
             var abbreviation = Regex.Replace(field, "(Id|Key)$", "").ToLowerInvariant();
-            return field == identity.Name || field == stem + "Id" || read && abbreviation.Length >= 4 && field.EndsWith("Id") && stem.EndsWith(field.Substring(0, abbreviation.Length))
+            return field == identity.Name || field == stem + "Id" || read && Regex.IsMatch(identity.Name, "^(Id|Key)$") && abbreviation.Length >= 4 && field.EndsWith("Id") && stem.EndsWith(field.Substring(0, abbreviation.Length))
                 || abbreviation.Length >= 2 && Regex.IsMatch(abbreviation, "^[a-z]+$") && Regex.IsMatch(initials, string.Join(".*", abbreviation.ToCharArray()));
         }
 
