@@ -21,6 +21,20 @@ namespace enolasvc
             public Login Login;
             public DateTime BegDate;
             public DateTime? EndDate;
+            public List<Procedure> Procedures = new List<Procedure>();
+        }
+
+        /// <summary>
+        /// An operation a session sent: what the session browser lists as its procedures, with their errors as steps.
+        /// </summary>
+        private class Procedure
+        {
+            public int Id;
+            public string Name;
+            public string RoleKey;
+            public DateTime BegDate;
+            public DateTime EndDate;
+            public List<string> Errors;
         }
 
         private static readonly string[] readWords = { "get", "load", "select", "list", "search", "browse", "fetch", "read", "show", "find", "refresh", "reload", "request", "refill" };
@@ -36,6 +50,7 @@ namespace enolasvc
         private readonly object sync = new object();
         private readonly Store store;
         private readonly Dictionary<string, Session> sessions = new Dictionary<string, Session>();
+        private int procedures;
 
         public string Version { get; }
 
@@ -68,6 +83,7 @@ namespace enolasvc
                 }
 
                 var response = Activator.CreateInstance(ResponseType);
+                var begun = DateTime.Now;
                 var errors = new List<string>();
                 var command = Request == null ? null : Get(Request, "Command");
                 try
@@ -86,6 +102,10 @@ namespace enolasvc
                     errors.Add(ex.Message);
                 }
                 Console.WriteLine("{0:HH:mm:ss} {1} {2}{3}", DateTime.Now, Operation, command, errors.Count > 0 ? ": " + string.Join("; ", errors) : "");
+                (Request == null ? null : CurrentSession(Request))?.Procedures.Add(new Procedure
+                {
+                    Id = ++procedures, Name = (Operation + " " + command).Trim(), RoleKey = Get(Request, "RoleKey") as string, BegDate = begun, EndDate = DateTime.Now, Errors = errors.ToList()
+                });
 
                 if (!SetLog(response, errors) && errors.Count > 0)
                 {
@@ -149,7 +169,33 @@ namespace enolasvc
                 session.EndDate = DateTime.Now;
                 Set(session, "AdditionalData", Get(request, "AdditionalData"));
             }
-            else if (CheckSession(request, errors) && command.StartsWith("SELECT") && !command.Contains("PROCEDURE"))
+            else if (CheckSession(request, errors) && command.StartsWith("SELECT_PROCEDURE"))
+            {
+                // A session's procedures (SessionId), or the steps of one (ProcedureLogId): its errors.
+                var steps = command.EndsWith("STEPS");
+                var property = ResponseType(response, steps ? "ProcedureStepsItems" : "ProcedureItems");
+                var list = (IList)Activator.CreateInstance(property.PropertyType);
+                var id = Store.Text(Get(request, steps ? "ProcedureLogId" : "SessionId"));
+                foreach (var p in sessions.Values.SelectMany(s => s.Procedures.Where(p => Store.Text(steps ? p.Id : s.Id) == id)))
+                {
+                    if (steps)
+                    {
+                        p.Errors.ForEach(e => list.Add(Step(Store.ListElementType(property.PropertyType), e, p.EndDate)));
+                        continue;
+                    }
+                    var item = Activator.CreateInstance(Store.ListElementType(property.PropertyType));
+                    Set(item, "ProcedureLogId", p.Id);
+                    Set(item, "ProcedureName", p.Name);
+                    Set(item, "RoleName", p.RoleKey);
+                    Set(item, "BegDate", p.BegDate);
+                    Set(item, "EndDate", p.EndDate);
+                    Set(item, "Duration", p.EndDate - p.BegDate);
+                    Set(item, "ErrorCount", p.Errors.Count);
+                    list.Add(item);
+                }
+                property.SetValue(response, list);
+            }
+            else if (CheckSession(request, errors) && command.StartsWith("SELECT"))
             {
                 var property = ResponseType(response, "SessionItems");
                 if (property == null)
@@ -1128,25 +1174,28 @@ namespace enolasvc
                 if (steps != null && Store.ListElementType(steps.PropertyType) != null)
                 {
                     var list = (IList)Activator.CreateInstance(steps.PropertyType);
-                    foreach (var e in errors)
-                    {
-                        var step = Activator.CreateInstance(Store.ListElementType(steps.PropertyType));
-                        Set(step, "EventMessage", e);
-                        Set(step, "EventCode", 1);
-                        Set(step, "RegDate", DateTime.Now);
-                        var eventType = step.GetType().GetProperty("EventType");
-                        if (eventType != null && eventType.PropertyType.IsEnum && Enum.IsDefined(eventType.PropertyType, "Error"))
-                        {
-                            eventType.SetValue(step, Enum.Parse(eventType.PropertyType, "Error"));
-                        }
-                        list.Add(step);
-                    }
+                    errors.ForEach(e => list.Add(Step(Store.ListElementType(steps.PropertyType), e, DateTime.Now)));
                     steps.SetValue(log, list);
                 }
                 p.SetValue(response, log);
                 done = true;
             }
             return done;
+        }
+
+        private static object Step(Type type, string message, DateTime at)
+        {
+            var step = Activator.CreateInstance(type);
+            Set(step, "EventMessage", message);
+            Set(step, "EventCode", 1);
+            Set(step, "EventCode", "1");
+            Set(step, "RegDate", at);
+            var eventType = step.GetType().GetProperty("EventType");
+            if (eventType != null && eventType.PropertyType.IsEnum && Enum.IsDefined(eventType.PropertyType, "Error"))
+            {
+                eventType.SetValue(step, Enum.Parse(eventType.PropertyType, "Error"));
+            }
+            return step;
         }
 
         #endregion Log
