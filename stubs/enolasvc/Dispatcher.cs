@@ -1040,6 +1040,11 @@ namespace enolasvc
                 {
                     var rows = store.FindByIdentity(filter);
                     p.SetValue(response, Regex.IsMatch(p.Name, "Excel|Xlsx") || !Regex.IsMatch(p.Name + command, "Pdf|PDF|Print|Doc|Image|Copy|Chunk") ? Xlsx(rows, filter) : Pdf(rows, filter));
+                    // Its text beside it (HardCopyText for HardCopyBytes) is the same lines.
+                    if (Get(response, Regex.Replace(p.Name, "Bytes$", "Text")) == null)
+                    {
+                        Set(response, Regex.Replace(p.Name, "Bytes$", "Text"), string.Join("\n", Lines(rows, filter)));
+                    }
                     filled = true;
                 }
                 else if (p.PropertyType == typeof(string) && value == null && Regex.IsMatch(p.Name, "(Excel|Xlsx).*Base64"))
@@ -1102,10 +1107,15 @@ namespace enolasvc
             }
         }
 
+        private static IEnumerable<string> Lines(List<object> rows, List<KeyValuePair<string, object>> filter)
+        {
+            return rows.Count > 0 ? rows.Select(r => r.GetType().Name + ": " + string.Join(", ", Fields(r).Where(f => f.Value != null).Select(f => f.Key + "=" + f.Value)))
+                : new[] { string.Join(", ", filter.Select(f => f.Key + "=" + Store.Text(f.Value))) };
+        }
+
         private static byte[] Pdf(List<object> rows, List<KeyValuePair<string, object>> filter)
         {
-            var lines = rows.Count > 0 ? rows.Select(r => r.GetType().Name + ": " + string.Join(", ", Fields(r).Where(f => f.Value != null).Select(f => f.Key + "=" + f.Value)))
-                : new[] { string.Join(", ", filter.Select(f => f.Key + "=" + Store.Text(f.Value))) };
+            var lines = Lines(rows, filter);
             // The standard Helvetica font of a PDF has no Cyrillic: other characters show as '?'.
             var text = string.Concat(lines.Take(60).Select((l, i) => string.Format("BT /F1 9 Tf 40 {0} Td ({1}) Tj ET\n", 800 - i * 12,
                 Regex.Replace(new string(l.Select(ch => ch < 128 ? ch : '?').Take(110).ToArray()), @"[()\\]", @"\$0"))));
