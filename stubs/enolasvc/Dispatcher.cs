@@ -454,6 +454,7 @@ namespace enolasvc
                         Answer(response, saved.ToList(), saved.Key);
                     }
                     carried.ForEach(c => Attach(c, true));
+                    carried.ForEach(Mirror);
                     // A login saved with a password (ChangePassword) signs in with it.
                     foreach (var c in carried.Where(c => !string.IsNullOrEmpty(Get(c, "Password") as string)))
                     {
@@ -690,6 +691,28 @@ namespace enolasvc
                 }
                 list.SetValue(owner, items);
             }
+        }
+
+        /// <summary>
+        /// A saved container stands as a row of the stored list type that its Main part's type names (Mivatix.Main, an
+        /// SbpCompanyMain → CompanyContainer), by its identity: that row takes the part's same-named fields, or is made.
+        /// </summary>
+        private void Mirror(object saved)
+        {
+            var identity = store.Identity(saved.GetType());
+            var main = Get(saved, "Main");
+            var words = main == null ? new List<string>() : Words(main.GetType().Name).ToList();
+            var type = store.Contracts.GetTypes().Where(t => identity != null && store.IsContainerType(t) && t.GetProperty(identity.Name) != null && Words(Stem(t)).Any()
+                && Words(Stem(t)).All(words.Contains) && store.Items(t).Any()).OrderByDescending(t => Stem(t).Length).FirstOrDefault();
+            if (type == null)
+            {
+                return;
+            }
+            var key = identity.GetValue(saved);
+            var row = store.Items(type).FirstOrDefault(i => Equals(Get(i, identity.Name), key)) ?? New(type, 0);
+            Set(row, identity.Name, key);
+            Store.Members(main.GetType()).Where(m => Store.IsScalarType(m.PropertyType)).ToList().ForEach(m => Set(row, m.Name, m.GetValue(main)));
+            store.Save(row);
         }
 
         /// <summary>

@@ -340,6 +340,11 @@ namespace enolasvc
                     Save(inner);
                 }
             }
+            // An empty Normalized<X> is <X> in capitals, as the stored rows hold it (NormalizedName).
+            foreach (var p in Members(t).Where(p => p.PropertyType == typeof(string) && p.Name.StartsWith("Normalized") && IsDefault(p.GetValue(container))))
+            {
+                p.SetValue(container, (t.GetProperty(p.Name.Substring("Normalized".Length))?.GetValue(container) as string)?.ToUpperInvariant());
+            }
             var same = FindSame(container);
             if (same != null)
             {
