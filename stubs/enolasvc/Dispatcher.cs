@@ -386,6 +386,10 @@ namespace enolasvc
                     break;
                 case Verb.Remove:
                 case Verb.Mark:
+                    if (verb == Verb.Remove && carried.Count == 0 && TakeOut(filter, response, command))
+                    {
+                        break;
+                    }
                     // A field named after the verb's result (MergedCRMAccountId for a merge) names the container it applies to.
                     var named = filter.Where(f => word.Length > 3 && f.Key.EndsWith("Id") && f.Key.StartsWith(word.Substring(0, 1).ToUpperInvariant() + word.Substring(1, word.Length - 2))).Select(f => new KeyValuePair<string, object>(Regex.Replace(f.Key, "^[A-Z][a-z]+", ""), f.Value)).ToList();
                     // Else the id field whose name the command holds last (NE_CourseShipmentLegRemove → ShipmentLegId, not CourseId).
@@ -483,7 +487,7 @@ namespace enolasvc
             }
             if (verb != Verb.Remove)
             {
-                Documents(response, filter, command);
+                Documents(response, filter, command, carried);
             }
         }
 
@@ -590,7 +594,7 @@ namespace enolasvc
             if (store.IsContainerType(type) && store.Identity(type) != null && ids.Count == 1
                 && !Store.Members(response.GetType()).Any(m => (Store.ListElementType(m.PropertyType) ?? m.PropertyType).IsAssignableFrom(type)))
             {
-                ids[0].SetValue(response, store.Identity(type).GetValue(store.Save(Made(type, filter))));
+                ids[0].SetValue(response, store.Identity(type).GetValue(store.Save(Made(type, filter, command))));
             }
             // What is made is named after the create verb, where anything follows it (…Create_RequestControlBlock…).
             var after = Regex.Match(command, "(?i)(create|insert|register|new|add)(?-i)_?([A-Z].*)$").Groups[2].Value;
@@ -608,7 +612,7 @@ namespace enolasvc
                 {
                     continue;
                 }
-                var created = Made(type, filter);
+                var created = Made(type, filter, command);
                 // A create of a container that is stored already (the request names its identity) answers that one.
                 var same = store.FindSame(created);
                 SetFound(response, p, new List<object> { same ?? store.Save(created) });
@@ -617,11 +621,21 @@ namespace enolasvc
 
         /// <summary>
         /// A new container with the request's fields of the same names; a request enum that no member names
-        /// sets the one member of its type (DocumentType → NDocType); its registration date is now.
+        /// sets the one member of its type (DocumentType → NDocType); an enum the request leaves takes the value that is
+        /// a whole word of the command (CodP1OfficeCreateOrUpdate → Office); its registration date is now.
         /// </summary>
-        private object Made(Type type, List<KeyValuePair<string, object>> filter)
+        private object Made(Type type, List<KeyValuePair<string, object>> filter, string command)
         {
             var created = New(type, 2);
+            var words = Regex.Matches(command, "[A-Z]+(?![a-z])|[A-Z]?[a-z]+").Cast<Match>().Select(m => m.Value.ToLowerInvariant()).ToList();
+            foreach (var m in Store.Members(type).Where(m => m.PropertyType.IsEnum))
+            {
+                var named = Enum.GetNames(m.PropertyType).FirstOrDefault(n => words.Contains(n.ToLowerInvariant()));
+                if (named != null)
+                {
+                    m.SetValue(created, Enum.Parse(m.PropertyType, named));
+                }
+            }
             foreach (var f in filter.Where(f => !(f.Value is IList)))
             {
                 var byType = Store.Members(type).Where(m => m.PropertyType == f.Value.GetType()).ToList();
@@ -807,6 +821,25 @@ namespace enolasvc
                 }
             }
             return count;
+        }
+
+        /// <summary>
+        /// A remove …From&lt;Y&gt; that names stored items by a list of ids (DeletePickingDocumentsFromQueue with
+        /// PickingDocumentsIds) takes them out of Y: their members named with Y (WmsTaskQueueId, TaskQueueName) are
+        /// cleared, the items stay. False when the command names no Y or no item.
+        /// </summary>
+        private bool TakeOut(List<KeyValuePair<string, object>> filter, object response, string command)
+        {
+            var from = Regex.Match(command, "From([A-Z][a-z]+)$").Groups[1].Value;
+            var lists = filter.Where(f => f.Value is IList).ToList();
+            var items = from.Length == 0 || lists.Count == 0 ? new List<object>() : store.Items(typeof(object)).Where(i => store.Fits(i, lists)
+                && lists.All(l => Store.Singular(l.Key).Any(n => i.GetType().GetProperty(n) != null || i.GetType().GetProperty(n + "Id") != null))).ToList();
+            foreach (var m in items.SelectMany(i => Store.Members(i.GetType()).Where(m => m.Name.Contains(from) && Regex.IsMatch(m.Name, "(Id|Name)$")).Select(m => new { i, m })))
+            {
+                m.m.SetValue(m.i, m.m.PropertyType.IsValueType ? Activator.CreateInstance(m.m.PropertyType) : null);
+            }
+            items.GroupBy(i => i.GetType()).ToList().ForEach(g => Answer(response, g.ToList(), g.Key));
+            return items.Count > 0;
         }
 
         private IEnumerable<object> Nested(object o, int depth)
@@ -1050,18 +1083,19 @@ namespace enolasvc
 
         /// <summary>
         /// A file the response carries (…Bytes, Doc, ExcelBytes, FileChunk) that is still empty gets a
-        /// plain document listing the stored containers the request names: an XLSX where its name says
-        /// Excel, else a one-page PDF. A part or container that holds such a file is made for it.
+        /// plain document listing the containers the request carries (GlBalanceCreateReq.Documents), else the stored
+        /// ones it names: an XLSX where its name says Excel, else a one-page PDF. A part or container that holds such a
+        /// file is made for it.
         /// </summary>
-        private void Documents(object response, List<KeyValuePair<string, object>> filter, string command)
+        private void Documents(object response, List<KeyValuePair<string, object>> filter, string command, List<object> carried)
         {
+            var rows = carried.Count > 0 ? carried : store.FindByIdentity(filter);
             var filled = false;
             foreach (var p in Store.Members(response.GetType()))
             {
                 var value = p.GetValue(response);
                 if (p.PropertyType == typeof(byte[]) && value == null)
                 {
-                    var rows = store.FindByIdentity(filter);
                     p.SetValue(response, Regex.IsMatch(p.Name, "Excel|Xlsx") || !Regex.IsMatch(p.Name + command, "Pdf|PDF|Print|Doc|Image|Copy|Chunk") ? Xlsx(rows, filter) : Pdf(rows, filter));
                     // Its text beside it (HardCopyText for HardCopyBytes) is the same lines.
                     if (Get(response, Regex.Replace(p.Name, "Bytes$", "Text")) == null)
@@ -1072,7 +1106,7 @@ namespace enolasvc
                 }
                 else if (p.PropertyType == typeof(string) && value == null && Regex.IsMatch(p.Name, "(Excel|Xlsx).*Base64"))
                 {
-                    p.SetValue(response, Convert.ToBase64String(Xlsx(store.FindByIdentity(filter), filter)));
+                    p.SetValue(response, Convert.ToBase64String(Xlsx(rows, filter)));
                     filled = true;
                 }
                 else if (p.PropertyType.Assembly == store.Contracts && p.PropertyType.IsClass && Store.Members(p.PropertyType).Any(m => m.PropertyType == typeof(byte[])))
@@ -1083,12 +1117,12 @@ namespace enolasvc
                     }
                     if (value != null)
                     {
-                        Documents(value, filter, command);
+                        Documents(value, filter, command, carried);
                     }
                 }
                 else if (value != null && IsPart(p.PropertyType))
                 {
-                    Documents(value, filter, command);
+                    Documents(value, filter, command, carried);
                 }
             }
             // The whole file is one chunk (PaperDocumentContainer.IsLast).

@@ -211,7 +211,8 @@ namespace enolasvc
         /// <summary>
         /// The identity of a container: the int property named after the type (RoleContainer → RoleId,
         /// RoleKey), else Id or Key, else the longest int …Id/…Key property whose name starts or ends the type
-        /// name (SubjectBrowserContainer → SubjectId, RoadCourseContainer → CourseId), else the one a request
+        /// name (SubjectBrowserContainer → SubjectId, RoadCourseContainer → CourseId; not what it is listed by:
+        /// WarehouseId of …TypeByWarehouseContainer), else the one a request
         /// part loads it by (MivatixLoadReq.SubjectId for MivatixLoadRes.Mivatix). Null when none fits.
         /// </summary>
         public PropertyInfo Identity(Type t)
@@ -224,7 +225,7 @@ namespace enolasvc
             var ints = Members(t).Where(p => p.PropertyType == typeof(int) && (p.Name.EndsWith("Id") || p.Name.EndsWith("Key"))).ToList();
             found = ints.FirstOrDefault(p => p.Name == stem + "Id" || p.Name == stem + "Key")
                 ?? ints.FirstOrDefault(p => p.Name == "Id" || p.Name == "Key")
-                ?? ints.Where(p => p.Name.Length > 3 && (stem.StartsWith(p.Name.Substring(0, p.Name.Length - (p.Name.EndsWith("Id") ? 2 : 3)))
+                ?? ints.Where(p => p.Name.Length > 3 && !stem.EndsWith("By" + Regex.Replace(p.Name, "(Id|Key)$", "")) && (stem.StartsWith(p.Name.Substring(0, p.Name.Length - (p.Name.EndsWith("Id") ? 2 : 3)))
                                 || stem.EndsWith(p.Name.Substring(0, p.Name.Length - (p.Name.EndsWith("Id") ? 2 : 3)))))
                        .OrderByDescending(p => p.Name.Length).FirstOrDefault()
                 ?? ints.FirstOrDefault(p => LoadedBy(t).Any(r => r.GetProperty(p.Name)?.PropertyType == typeof(int)));
