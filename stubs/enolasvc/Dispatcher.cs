@@ -458,7 +458,7 @@ namespace enolasvc
                         Answer(response, saved.ToList(), saved.Key);
                     }
                     carried.ForEach(c => Attach(c, true));
-                    carried.ForEach(Mirror);
+                    carried.ForEach(c => Mirror(c));
                     // A login saved with a password (ChangePassword) signs in with it.
                     foreach (var c in carried.Where(c => !string.IsNullOrEmpty(Get(c, "Password") as string)))
                     {
@@ -616,6 +616,10 @@ namespace enolasvc
                 // A create of a container that is stored already (the request names its identity) answers that one.
                 var same = store.FindSame(created);
                 SetFound(response, p, new List<object> { same ?? store.Save(created) });
+                if (same == null)
+                {
+                    Mirror(created, true);
+                }
             }
         }
 
@@ -710,14 +714,23 @@ namespace enolasvc
         /// <summary>
         /// A saved container stands as a row of the stored list type that its Main part's type names (Mivatix.Main, an
         /// SbpCompanyMain → CompanyContainer), by its identity: that row takes the part's same-named fields, or is made.
+        /// A newly made one without a Main stands so as the stored type its identity names (a new Srg's
+        /// ShipmentRequestId → ShipmentRequestContainer), with its own same-named fields.
         /// </summary>
-        private void Mirror(object saved)
+        private void Mirror(object saved, bool made = false)
         {
             var identity = store.Identity(saved.GetType());
             var main = Get(saved, "Main");
             var words = main == null ? new List<string>() : Words(main.GetType().Name).ToList();
             var type = store.Contracts.GetTypes().Where(t => identity != null && store.IsContainerType(t) && t.GetProperty(identity.Name) != null && Words(Stem(t)).Any()
                 && Words(Stem(t)).All(words.Contains) && store.Items(t).Any()).OrderByDescending(t => Stem(t).Length).FirstOrDefault();
+            if (main == null && made && identity != null)
+            {
+                main = saved;
+                var stem = Regex.Replace(identity.Name, "(Id|Key)$", "");
+                type = store.FindType(stem + "Container") ?? store.FindType(stem);
+                type = store.IsContainerType(type) && !type.IsAssignableFrom(saved.GetType()) && !saved.GetType().IsAssignableFrom(type) && store.Items(type).Any() ? type : null;
+            }
             if (type == null)
             {
                 return;

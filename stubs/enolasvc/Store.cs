@@ -213,7 +213,8 @@ namespace enolasvc
         /// RoleKey), else Id or Key, else the longest int …Id/…Key property whose name starts or ends the type
         /// name (SubjectBrowserContainer → SubjectId, RoadCourseContainer → CourseId; not what it is listed by:
         /// WarehouseId of …TypeByWarehouseContainer), else the one a request
-        /// part loads it by (MivatixLoadReq.SubjectId for MivatixLoadRes.Mivatix). Null when none fits.
+        /// part loads it by, a load's first (MivatixLoadReq.SubjectId for MivatixLoadRes.Mivatix, SrgLoadReq.ShipmentRequestId
+        /// rather than SrgCreateReq.CustomerId for Srg). Null when none fits.
         /// </summary>
         public PropertyInfo Identity(Type t)
         {
@@ -228,7 +229,7 @@ namespace enolasvc
                 ?? ints.Where(p => p.Name.Length > 3 && !stem.EndsWith("By" + Regex.Replace(p.Name, "(Id|Key)$", "")) && (stem.StartsWith(p.Name.Substring(0, p.Name.Length - (p.Name.EndsWith("Id") ? 2 : 3)))
                                 || stem.EndsWith(p.Name.Substring(0, p.Name.Length - (p.Name.EndsWith("Id") ? 2 : 3)))))
                        .OrderByDescending(p => p.Name.Length).FirstOrDefault()
-                ?? ints.FirstOrDefault(p => LoadedBy(t).Any(r => r.GetProperty(p.Name)?.PropertyType == typeof(int)));
+                ?? LoadedBy(t).OrderBy(r => Regex.IsMatch(r.Name, "Load|Get|Select") ? 0 : 1).SelectMany(r => ints.Where(p => r.GetProperty(p.Name)?.PropertyType == typeof(int))).FirstOrDefault();
             identities[t] = found;
             return found;
         }
