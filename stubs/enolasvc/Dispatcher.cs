@@ -624,7 +624,7 @@ namespace enolasvc
         }
 
         /// <summary>
-        /// A new container with the request's fields of the same names; a request enum that no member names
+        /// A new container with the request's fields of the same names (CrmParentActionId for CRMParentActionId); a request enum that no member names
         /// sets the one member of its type (DocumentType → NDocType); an enum the request leaves takes the value that is
         /// a whole word of the command (CodP1OfficeCreateOrUpdate → Office); its registration date is now.
         /// </summary>
@@ -643,7 +643,8 @@ namespace enolasvc
             foreach (var f in filter.Where(f => !(f.Value is IList)))
             {
                 var byType = Store.Members(type).Where(m => m.PropertyType == f.Value.GetType()).ToList();
-                Set(created, type.GetProperty(f.Key) == null && f.Value is Enum && byType.Count == 1 ? byType[0].Name : f.Key, f.Value);
+                var member = Store.Members(type).OrderBy(m => m.Name == f.Key ? 0 : 1).FirstOrDefault(m => string.Equals(m.Name, f.Key, StringComparison.OrdinalIgnoreCase));
+                Set(created, member == null && f.Value is Enum && byType.Count == 1 ? byType[0].Name : member?.Name ?? f.Key, f.Value);
             }
             Store.Members(type).Where(m => Regex.IsMatch(m.Name, "^(Reg|Created|Creation|Doc)[A-Za-z]*(Date|On|At)$") && (m.PropertyType == typeof(DateTime) || m.PropertyType == typeof(DateTime?)))
                 .ToList().ForEach(m => m.SetValue(created, DateTime.Now));
