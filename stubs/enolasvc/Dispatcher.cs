@@ -32,6 +32,7 @@ namespace enolasvc
             public int Id;
             public string Name;
             public string RoleKey;
+            public string ClientKey;
             public DateTime BegDate;
             public DateTime EndDate;
             public List<string> Errors;
@@ -92,6 +93,14 @@ namespace enolasvc
                     {
                         SessionControl(Request, response, command == null ? "" : command.ToString(), errors);
                     }
+                    else if ((Request is string || Request is List<string>) && (Store.ListElementType(ResponseType) ?? ResponseType).GetProperty("ClientKey") != null)
+                    {
+                        // An operation that sends only client keys (GetProceduresLogsByClientsKeys) answers the procedures run under them.
+                        var keys = Request as List<string> ?? new List<string> { (string)Request };
+                        var found = sessions.Values.SelectMany(s => s.Procedures).Where(p => keys.Contains(p.ClientKey)).Select(p => ProcedureItem(Store.ListElementType(ResponseType) ?? ResponseType, p)).ToList();
+                        found.ForEach(i => (response as IList)?.Add(i));
+                        response = response is IList ? response : found.LastOrDefault() ?? response;
+                    }
                     else if (CheckSession(Request, errors))
                     {
                         Handle(Request, response, command == null ? Operation : command.ToString());
@@ -104,10 +113,11 @@ namespace enolasvc
                 Console.WriteLine("{0:HH:mm:ss} {1} {2}{3}", DateTime.Now, Operation, command, errors.Count > 0 ? ": " + string.Join("; ", errors) : "");
                 (Request == null ? null : CurrentSession(Request))?.Procedures.Add(new Procedure
                 {
-                    Id = ++procedures, Name = (Operation + " " + command).Trim(), RoleKey = Get(Request, "RoleKey") as string, BegDate = begun, EndDate = DateTime.Now, Errors = errors.ToList()
+                    Id = ++procedures, Name = (Operation + " " + command).Trim(), RoleKey = Get(Request, "RoleKey") as string, ClientKey = Get(Request, "ClientKey") as string,
+                    BegDate = begun, EndDate = DateTime.Now, Errors = errors.ToList()
                 });
 
-                if (!SetLog(response, errors) && errors.Count > 0)
+                if (!SetLog(response, errors, Request == null ? null : Get(Request, "ClientKey")) && errors.Count > 0)
                 {
                     // A response without a procedure log carries the failure as a fault.
                     throw new FaultException(string.Join("; ", errors));
@@ -183,15 +193,7 @@ namespace enolasvc
                         p.Errors.ForEach(e => list.Add(Step(Store.ListElementType(property.PropertyType), e, p.EndDate)));
                         continue;
                     }
-                    var item = Activator.CreateInstance(Store.ListElementType(property.PropertyType));
-                    Set(item, "ProcedureLogId", p.Id);
-                    Set(item, "ProcedureName", p.Name);
-                    Set(item, "RoleName", p.RoleKey);
-                    Set(item, "BegDate", p.BegDate);
-                    Set(item, "EndDate", p.EndDate);
-                    Set(item, "Duration", p.EndDate - p.BegDate);
-                    Set(item, "ErrorCount", p.Errors.Count);
-                    list.Add(item);
+                    list.Add(ProcedureItem(Store.ListElementType(property.PropertyType), p));
                 }
                 property.SetValue(response, list);
             }
@@ -215,6 +217,25 @@ namespace enolasvc
                 }
                 property.SetValue(response, list);
             }
+        }
+
+        /// <summary>
+        /// A procedure as the session browser and the NDD tests read it: ended, in one iteration.
+        /// </summary>
+        private static object ProcedureItem(Type type, Procedure p)
+        {
+            var item = Activator.CreateInstance(type);
+            Set(item, "ProcedureLogId", p.Id);
+            Set(item, "ProcedureName", p.Name);
+            Set(item, "RoleName", p.RoleKey);
+            Set(item, "ClientKey", p.ClientKey);
+            Set(item, "BegDate", p.BegDate);
+            Set(item, "EndDate", p.EndDate);
+            Set(item, "Duration", p.EndDate - p.BegDate);
+            Set(item, "ErrorCount", p.Errors.Count);
+            Set(item, "MaxIterations", 1);
+            Set(item, "CurIteration", 1);
+            return item;
         }
 
         /// <summary>
@@ -494,7 +515,7 @@ namespace enolasvc
         /// <summary>
         /// Applies a state verb to the stored container, each way its type tells it: the bool flag it names
         /// (Close → IsClosed, Confirm → ConformationDocumentCreated, Delete → IsDeleted or IsInArchive,
-        /// Deactivate → IsDisabled; a de-/un- verb clears it), a stamp (ClosingDate, DeletedOn, CanceledAt: set
+        /// Deactivate → IsDisabled, else IsDeleted; a de-/un- verb clears it), a stamp (ClosingDate, DeletedOn, CanceledAt: set
         /// by Close, Deactivate, Archive, Delete, Cancel, cleared by their opposites), and the member of a
         /// …Status enum named after it (Reserve → Reserved, Delete → Deleted). False when it has none of them.
         /// </summary>
@@ -504,7 +525,7 @@ namespace enolasvc
             var changed = false;
             var negated = Regex.IsMatch(verb, "^(de|un)(activate|delete|lock|archive)$") || verb == "reopen";
             var stem = verb == "reopen" ? "close" : negated ? Regex.Replace(verb, "^(de|un)", "") : verb;
-            var stems = stem == "delete" ? new[] { "dele", "arch" } : stem == "activate" || stem == "enable" ? new[] { "acti", "!disa", "!inac" }
+            var stems = stem == "delete" ? new[] { "dele", "arch" } : stem == "activate" || stem == "enable" ? new[] { "acti", "!disa", "!inac", "!dele" }
                 : stem == "disable" ? new[] { "disa", "!acti" } : stem == "storno" || stem == "cancellation" ? new[] { "canc" } : new[] { stem.Substring(0, Math.Min(4, stem.Length)) };
             foreach (var s in stems)
             {
@@ -1239,10 +1260,10 @@ namespace enolasvc
         #region Log
 
         /// <summary>
-        /// Gives the response its procedure log: ErrorCount 0, or the errors as its steps. False when
+        /// Gives the response its procedure log: ErrorCount 0, or the errors as its steps, and the request's ClientKey. False when
         /// the response has no member that takes a procedure log.
         /// </summary>
-        private static bool SetLog(object response, List<string> errors)
+        private static bool SetLog(object response, List<string> errors, object clientKey)
         {
             var done = false;
             foreach (var p in Store.Members(response.GetType()).Where(p => Store.IsLogType(p.PropertyType)))
@@ -1251,6 +1272,7 @@ namespace enolasvc
                 Set(log, "BegDate", DateTime.Now);
                 Set(log, "EndDate", DateTime.Now);
                 Set(log, "ErrorCount", errors.Count);
+                Set(log, "ClientKey", clientKey);
                 var steps = log.GetType().GetProperty("ProcedureStepLog");
                 if (steps != null && Store.ListElementType(steps.PropertyType) != null)
                 {

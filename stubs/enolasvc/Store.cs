@@ -307,8 +307,10 @@ namespace enolasvc
                 var key = (int)identity.GetValue(container);
                 return key == 0 ? null : list.FirstOrDefault(i => (int)identity.GetValue(i) == key);
             }
-            // Without Id/Key/Code fields, only an equal container is the same.
+            // Its Id/Key/Code fields and the …Type enums that tell its kind (ImportExportFilter: ClientId1, FilterType);
+            // without any, only an equal container is the same.
             var fields = KeyLike(t).ToList();
+            fields.AddRange(fields.Count == 0 ? new PropertyInfo[0] : Members(t).Where(p => p.PropertyType.IsEnum && p.Name.EndsWith("Type")));
             if (fields.Count == 0)
             {
                 fields = Members(t).Where(p => IsScalarType(p.PropertyType) || p.PropertyType == typeof(object)).ToList();
@@ -428,6 +430,16 @@ namespace enolasvc
                 {
                     p = Identity(t);
                 }
+                // An <X>Id selects the enum <X> by its number (FilterTypeId for FilterType).
+                var kind = p == null && f.Key.EndsWith("Id") && f.Value is int ? t.GetProperty(f.Key.Substring(0, f.Key.Length - 2)) : null;
+                if (kind != null && kind.PropertyType.IsEnum)
+                {
+                    if (Convert.ToInt32(kind.GetValue(item)) != (int)f.Value)
+                    {
+                        return false;
+                    }
+                    continue;
+                }
                 if (p == null)
                 {
                     var inner = Members(t).Where(m => IsContainerType(m.PropertyType) && m.PropertyType.GetProperty(f.Key) != null).Select(m => m.GetValue(item)).FirstOrDefault(v => v != null);
@@ -459,7 +471,7 @@ namespace enolasvc
         }
 
         /// <summary>
-        /// A list type whose name begins with a state (Active…, Deleted…, Archiver…, Inactive…, Closed…)
+        /// A list type whose name begins with a state (Active…, Deleted…, Archiver…, Inactive…, Closed…, also after Only)
         /// keeps the items whose off flags (IsDeleted, IsInArchive, IsDisabled, IsClosed, …, a stamp as ClosingDate)
         /// agree with it.
         /// </summary>
@@ -469,7 +481,7 @@ namespace enolasvc
         {
             var flags = Members(item.GetType()).Where(p => p.PropertyType == typeof(bool) && offFlag.IsMatch(p.Name) || StateStamp.IsMatch(p.Name)).ToList();
             var on = flags.Where(p => p.GetValue(item) is bool b ? b : p.GetValue(item) != null).Select(p => p.Name).ToList();
-            var word = Regex.Match(state, "^[A-Z]?[a-z]+").Value;
+            var word = Regex.Match(Regex.Replace(state, "^Only(?=[A-Z])", ""), "^[A-Z]?[a-z]+").Value;
             switch (word)
             {
                 case "Active": case "Open": case "Enabled": return flags.Count == 0 || on.Count == 0;
