@@ -928,6 +928,21 @@ namespace enolasvc
                     var state = Words(command).FirstOrDefault(w => states.Contains(w));
                     found = state == null ? found : found.Where(i => (m.GetValue(i) as string ?? "").ToLowerInvariant().StartsWith(state)).ToList();
                 }
+                // A browser view (SubjectBrowserContainer) also lists the stored containers it views (SubjectContainer and its
+                // subclasses: a saved BranchOfficeContainer) that the request selects, or whose ParentId is the id it asks
+                // for (a company's units), as view rows.
+                var viewed = type != null && type.Name.EndsWith("BrowserContainer") && Store.ListElementType(p.PropertyType) != null ? store.FindType(type.Name.Replace("BrowserContainer", "Container")) : null;
+                var own = viewed == null ? null : store.Identity(type);
+                var wanted = own == null ? null : Store.Text(filter.FirstOrDefault(f => f.Key == own.Name).Value);
+                foreach (var i in viewed == null || own == null ? new List<object>() : store.Items(viewed).Where(i => store.Fits(i, filter) || wanted != null && Store.Text(Get(i, "ParentId")) == wanted).ToList())
+                {
+                    var row = Activator.CreateInstance(type);
+                    Store.Members(type).ToList().ForEach(m => Set(row, m.Name, Get(i, m.Name)));
+                    if (!found.Any(f => Equals(own.GetValue(f), own.GetValue(row))))
+                    {
+                        found.Add(row);
+                    }
+                }
                 if (login != null && login.Roles.Count > 0 && type?.Name == "RoleContainer")
                 {
                     // The roles of a named login are the ones its login record lists.

@@ -214,7 +214,8 @@ namespace enolasvc
         /// name (SubjectBrowserContainer → SubjectId, RoadCourseContainer → CourseId; not what it is listed by:
         /// WarehouseId of …TypeByWarehouseContainer), else the one a request
         /// part loads it by, a load's first (MivatixLoadReq.SubjectId for MivatixLoadRes.Mivatix, SrgLoadReq.ShipmentRequestId
-        /// rather than SrgCreateReq.CustomerId for Srg). Null when none fits.
+        /// rather than SrgCreateReq.CustomerId for Srg), else its base type's (BranchOfficeContainer: SubjectContainer's
+        /// SubjectId). Null when none fits.
         /// </summary>
         public PropertyInfo Identity(Type t)
         {
@@ -229,7 +230,8 @@ namespace enolasvc
                 ?? ints.Where(p => p.Name.Length > 3 && !stem.EndsWith("By" + Regex.Replace(p.Name, "(Id|Key)$", "")) && (stem.StartsWith(p.Name.Substring(0, p.Name.Length - (p.Name.EndsWith("Id") ? 2 : 3)))
                                 || stem.EndsWith(p.Name.Substring(0, p.Name.Length - (p.Name.EndsWith("Id") ? 2 : 3)))))
                        .OrderByDescending(p => p.Name.Length).FirstOrDefault()
-                ?? LoadedBy(t).OrderBy(r => Regex.IsMatch(r.Name, "Load|Get|Select") ? 0 : 1).SelectMany(r => ints.Where(p => r.GetProperty(p.Name)?.PropertyType == typeof(int))).FirstOrDefault();
+                ?? LoadedBy(t).OrderBy(r => Regex.IsMatch(r.Name, "Load|Get|Select") ? 0 : 1).SelectMany(r => ints.Where(p => r.GetProperty(p.Name)?.PropertyType == typeof(int))).FirstOrDefault()
+                ?? (IsContainerType(t.BaseType) ? Identity(t.BaseType) : null);
             identities[t] = found;
             return found;
         }
