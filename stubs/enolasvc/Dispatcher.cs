@@ -378,6 +378,10 @@ namespace enolasvc
             }
 
             var verb = VerbOf(command, out var word);
+            if (verb == null && carried.Count == 0 && Regex.IsMatch(command, "(?i)as+o[cs]iate") && Link(filter))
+            {
+                return;
+            }
             if (verb == null || verb == Verb.Read)
             {
                 // A container that the response can't hold is the read's filter (ListRestriction, …Filter).
@@ -856,6 +860,41 @@ namespace enolasvc
                 }
             }
             return count;
+        }
+
+        /// <summary>
+        /// An associate command (ShipmentExternalDocumentAssosiate {NDocId, ShipmentId}) links the stored container that one
+        /// id names to what another names: its list of links (NDocDTO.Connectors) gets one with the other id and the …Type
+        /// value that the other field's name is a word of (ShipmentId → BRIRENEX_SHIPMENT). False when nothing is linked.
+        /// </summary>
+        private bool Link(List<KeyValuePair<string, object>> filter)
+        {
+            var ids = filter.Where(f => f.Key.EndsWith("Id") && f.Value is int).ToList();
+            var linked = false;
+            foreach (var f in ids)
+            {
+                foreach (var owner in store.FindByIdentity(new List<KeyValuePair<string, object>> { f }).Where(o => Store.Links(o.GetType()) != null))
+                {
+                    var links = Store.Links(owner.GetType());
+                    var element = Store.ListElementType(links.PropertyType);
+                    var kind = Store.Members(element).First(x => x.PropertyType.IsEnum && x.Name.EndsWith("Type"));
+                    var list = (IList)links.GetValue(owner) ?? (IList)Activator.CreateInstance(links.PropertyType);
+                    foreach (var other in ids.Where(o => o.Key != f.Key))
+                    {
+                        var value = Enum.GetNames(kind.PropertyType).FirstOrDefault(n => Words(n).Contains(Regex.Replace(other.Key, "Id$", "").ToLowerInvariant()));
+                        if (value != null && !list.Cast<object>().Any(l => Equals(Get(l, "Id"), other.Value) && kind.GetValue(l).ToString() == value))
+                        {
+                            var link = Activator.CreateInstance(element);
+                            Set(link, "Id", other.Value);
+                            kind.SetValue(link, Enum.Parse(kind.PropertyType, value));
+                            list.Add(link);
+                            linked = true;
+                        }
+                    }
+                    links.SetValue(owner, list);
+                }
+            }
+            return linked;
         }
 
         /// <summary>

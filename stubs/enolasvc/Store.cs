@@ -481,6 +481,11 @@ namespace enolasvc
 
         private static bool StateFits(object item, string state)
         {
+            // Unassociated (GetUnassosiated): nothing in its list of links.
+            if (Regex.IsMatch(state, "Un(as+o[cs]iat|connect|link)") && Links(item.GetType()) is PropertyInfo links)
+            {
+                return !((links.GetValue(item) as IList)?.Count > 0);
+            }
             var flags = Members(item.GetType()).Where(p => p.PropertyType == typeof(bool) && offFlag.IsMatch(p.Name) || StateStamp.IsMatch(p.Name)).ToList();
             var on = flags.Where(p => p.GetValue(item) is bool b ? b : p.GetValue(item) != null).Select(p => p.Name).ToList();
             var word = Regex.Match(Regex.Replace(state, "^Only(?=[A-Z])", ""), "^[A-Z]?[a-z]+").Value;
@@ -493,6 +498,15 @@ namespace enolasvc
                     return !flags.Any(p => p.Name.Contains(word.Substring(0, 5))) || on.Any(n => n.Contains(word.Substring(0, 5)));
                 default: return true;
             }
+        }
+
+        /// <summary>
+        /// A list of links: items with an int Id and a …Type enum that tells what the Id names (NDocDTO.Connectors).
+        /// </summary>
+        public static PropertyInfo Links(Type t)
+        {
+            return Members(t).FirstOrDefault(m => ListElementType(m.PropertyType) is Type e && e.GetProperty("Id")?.PropertyType == typeof(int)
+                && Members(e).Any(x => x.PropertyType.IsEnum && x.Name.EndsWith("Type")));
         }
 
         /// <summary>
