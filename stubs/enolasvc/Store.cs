@@ -212,10 +212,10 @@ namespace enolasvc
         /// The identity of a container: the int property named after the type (RoleContainer → RoleId,
         /// RoleKey), else Id or Key, else the longest int …Id/…Key property whose name starts or ends the type
         /// name (SubjectBrowserContainer → SubjectId, RoadCourseContainer → CourseId; not what it is listed by:
-        /// WarehouseId of …TypeByWarehouseContainer), else the one a request
-        /// part loads it by, a load's first (MivatixLoadReq.SubjectId for MivatixLoadRes.Mivatix, SrgLoadReq.ShipmentRequestId
-        /// rather than SrgCreateReq.CustomerId for Srg), else its base type's (BranchOfficeContainer: SubjectContainer's
-        /// SubjectId). Null when none fits.
+        /// WarehouseId of …TypeByWarehouseContainer), else the one a request part loads it by, a load's first
+        /// (MivatixLoadReq.SubjectId for MivatixLoadRes.Mivatix, SrgLoadReq.ShipmentRequestId rather than
+        /// SrgCreateReq.CustomerId for Srg), else its base type's (BranchOfficeContainer: SubjectContainer's SubjectId).
+        /// Null when none fits.
         /// </summary>
         public PropertyInfo Identity(Type t)
         {
