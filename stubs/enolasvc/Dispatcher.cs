@@ -623,7 +623,10 @@ namespace enolasvc
             }
             // What is made is named after the create verb, where anything follows it (…Create_RequestControlBlock…).
             var after = Regex.Match(command, "(?i)(create|insert|register|new|add)(?-i)_?([A-Z].*)$").Groups[2].Value;
-            foreach (var p in Targets(response, after.Length > 0 ? after : command, filter, true).Where(p => !Ids(p)))
+            // A request that names the kind of what is made (CreateCourseDocumentRequest.NDocType) makes the members whose type has it.
+            var kinds = Store.Members(response.GetType()).Where(p => store.IsContainerType(Store.ListElementType(p.PropertyType) ?? p.PropertyType)
+                && filter.Any(f => f.Value is Enum && f.Key.EndsWith("Type") && (Store.ListElementType(p.PropertyType) ?? p.PropertyType).GetProperty(f.Key)?.PropertyType == f.Value.GetType())).ToList();
+            foreach (var p in (kinds.Count > 0 ? kinds : Targets(response, after.Length > 0 ? after : command, filter, true)).Where(p => !Ids(p)))
             {
                 if (IsPart(p.PropertyType))
                 {
@@ -651,12 +654,13 @@ namespace enolasvc
         /// <summary>
         /// A new container with the request's fields of the same names (CrmParentActionId for CRMParentActionId); a request enum that no member names
         /// sets the one member of its type (DocumentType → NDocType); an enum the request leaves takes the value that is
-        /// a whole word of the command (CodP1OfficeCreateOrUpdate → Office); its registration date is now.
+        /// a whole word of the command after its first, which names what it acts on (CodP1OfficeCreateOrUpdate → Office);
+        /// its registration date is now.
         /// </summary>
         private object Made(Type type, List<KeyValuePair<string, object>> filter, string command)
         {
             var created = New(type, 2);
-            var words = Regex.Matches(command, "[A-Z]+(?![a-z])|[A-Z]?[a-z]+").Cast<Match>().Select(m => m.Value.ToLowerInvariant()).ToList();
+            var words = Regex.Matches(command, "[A-Z]+(?![a-z])|[A-Z]?[a-z]+").Cast<Match>().Skip(1).Select(m => m.Value.ToLowerInvariant()).ToList();
             foreach (var m in Store.Members(type).Where(m => m.PropertyType.IsEnum))
             {
                 var named = Enum.GetNames(m.PropertyType).FirstOrDefault(n => words.Contains(n.ToLowerInvariant()));
