@@ -432,9 +432,9 @@ namespace enolasvc
                 {
                     p = Identity(t);
                 }
-                // An <X>Id selects the enum <X> by its number (FilterTypeId for FilterType).
+                // An <X>Id selects the enum <X> by its number (FilterTypeId for FilterType), where the enum defines it.
                 var kind = p == null && f.Key.EndsWith("Id") && f.Value is int ? t.GetProperty(f.Key.Substring(0, f.Key.Length - 2)) : null;
-                if (kind != null && kind.PropertyType.IsEnum)
+                if (kind != null && kind.PropertyType.IsEnum && Enum.IsDefined(kind.PropertyType, f.Value))
                 {
                     if (Convert.ToInt32(kind.GetValue(item)) != (int)f.Value)
                     {
