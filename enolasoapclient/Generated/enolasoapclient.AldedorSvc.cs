@@ -1260,35 +1260,20 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string ArticleName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime BegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal ClosingBalance { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DocumentDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string DocumentNumber { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string DocumentResume { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime EndDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ExpireDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasEU { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasExpieryDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasLot { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasSerials { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsForAllPeriod { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.Item> Items { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string Lot { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal OpeningBalance { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int PackageCount { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public decimal PackageQuantity { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string PackageTypeName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public decimal Quantity { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string QuantityWithSign { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int SerialNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool ShowEuInfo { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool ShowLotExpInfo { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool ShowSerialsInfo { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string SupplierOrCustomerName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string TotalDelivered { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string TotalReserved { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string TotalShipped { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? TransactionDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string TransactionTypeIndex { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string TransactionTypeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string WarehouseName { get; set; }
     }
@@ -2778,7 +2763,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CDShipmentsForExtransExpSelectRes
     {
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.Item> Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ShipmentContainer> Items { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CdStartLoadingCourseReq
@@ -9769,10 +9754,12 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string DocumentResume { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Email { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int? EventDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ExpireDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime FdDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int GroundsForAccrualClassId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Key Key { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int Length { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Lot { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LpAddress { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LpCityName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LpCountryCode { get; set; }
@@ -9781,15 +9768,23 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string MonthName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int NativeId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int PackageCount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal PackageQuantity { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PackageTypeName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Quantity { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal QuantityWithSign { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegisteredOn { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SerialNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CRMAccountStatusTypes Status { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string StatusName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SubjectName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SubjectType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SubjectTypeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SupplierOrCustomerName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? TransactionDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.InventoryTransactionTypes TransactionTypeCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int TransactionTypeIndex { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string TransactionTypeName { get; set; }
         public virtual string Trim() {  return default; }
         [global::System.Runtime.Serialization.DataMember] public string UpAddress { get; set; }
@@ -10360,7 +10355,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string MBL { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string POD { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string POL { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SeaSchedule SeaSchedule { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SeeScheduleItem> SeaSchedule { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string UpAddressCommentLT { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string UpContactEmails { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string UpContactPhones { get; set; }
@@ -11613,7 +11608,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string FdSn { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string FdSummary { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ObligationFdTypes FdType { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object InternalSpecialConditions { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string InternalSpecialConditions { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsSelected { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int LeasingOrLoanId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ObligationId { get; set; }
@@ -13862,14 +13857,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ShipmentContainer> Shipments { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class SeaSchedule
-    {
-        [global::System.Runtime.Serialization.DataMember] public int Count { get; set; }
-        public virtual int IndexOf(global::enolasoapclient.AldedorSvc.SeeScheduleItem p0) {  return default; }
-        public virtual void Insert(int p0, global::enolasoapclient.AldedorSvc.SeeScheduleItem p1) {  }
-        public virtual void Remove(global::enolasoapclient.AldedorSvc.SeeScheduleItem p0) {  }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public enum SecurityCheckAccessResult
     {
         [global::System.Runtime.Serialization.EnumMember] IsGranted,
@@ -13883,6 +13870,8 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class SeeScheduleItem
     {
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ETA { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ETD { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string POD { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string POL { get; set; }
     }
@@ -14303,6 +14292,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public decimal LoadingMeters { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int LoadingPointId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LpAddress { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string LpCityName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LpContacts { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LpCountryCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LpMemo1 { get; set; }
@@ -15605,24 +15595,8 @@ namespace enolasoapclient.AldedorSvc
     {
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class SpMemo
+    public partial class SpMemo : global::enolasoapclient.AldedorSvc.Memo
     {
-        [global::System.Runtime.Serialization.DataMember] public string ContainerAgent { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string ContainerLine { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string ContainerNumber { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string ContainerType { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ETA { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ETD { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string HBL { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string LpContactEmails { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string LpContactPhones { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string LpContacts { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string MBL { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string POD { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string POL { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string UpContactEmails { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string UpContactPhones { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string UpContacts { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     [global::System.Runtime.Serialization.KnownType(typeof(Reference))]
