@@ -450,8 +450,10 @@ namespace DevExpress.XtraGrid.Views.Base
                     if (itemValue != null && RepositoryItemLookUpEditBase.ValueEquals(itemValue, value)) { value = BaseEdit.GetSetting(item, "Description") ?? value; break; }
                 }
             var format = BaseEdit.GetSetting(col, "DisplayFormat.FormatString") as string;
+            // A format that doesn't fit the value (e.g. "hh:mm:ss" for a TimeSpan) leaves the value unformatted.
             if (!string.IsNullOrEmpty(format) && value is IFormattable f)
-                value = format.Contains("{0") ? string.Format(CultureInfo.CurrentCulture, format, value) : f.ToString(format, CultureInfo.CurrentCulture);
+                try { value = format.Contains("{0") ? string.Format(CultureInfo.CurrentCulture, format, value) : f.ToString(format, CultureInfo.CurrentCulture); }
+                catch (FormatException) { }
             if (!ReferenceEquals(value, e.Value))
             {
                 e.Value = value == null || value is DBNull ? "" : System.Convert.ToString(value, CultureInfo.CurrentCulture);
