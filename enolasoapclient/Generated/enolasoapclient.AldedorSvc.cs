@@ -9346,24 +9346,12 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class InventoryReport
     {
-        [global::System.Runtime.Serialization.DataMember] public string ArticleCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string ArticleMmuName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string ArticleName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ExpiryDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsForToday { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string Lot { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string QuantityFree { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string QuantityInStock { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string QuantityReserved { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.Item> Items { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool ShowEuInfo { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool ShowItemsWithZeroInventory { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool ShowLotExpInfo { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime TillDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string Usr1 { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string Usr2 { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string Usr3 { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string Usr4 { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string Usr5 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string WarehouseName { get; set; }
     }
@@ -9741,6 +9729,9 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.KnownType(typeof(DimDateRullerItem))]
     public partial class Item : global::enolasoapclient.AldedorSvc.SbpCommItem
     {
+        [global::System.Runtime.Serialization.DataMember] public string ArticleCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleMmuName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int AttachmentsCount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string AttachmentsCountText { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int Balance_SC { get; set; }
@@ -9755,6 +9746,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string Email { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int? EventDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ExpireDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ExpiryDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime FdDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int GroundsForAccrualClassId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Key Key { get; set; }
@@ -9772,6 +9764,9 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public decimal PackageQuantity { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PackageTypeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Quantity { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal QuantityFree { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal QuantityInStock { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal QuantityReserved { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal QuantityWithSign { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegisteredOn { get; set; }
@@ -9792,6 +9787,11 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string UpCountryCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string UpPostCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string UpResume { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Usr1 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Usr2 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Usr3 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Usr4 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Usr5 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Value { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string YearName { get; set; }
     }
@@ -10315,11 +10315,10 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class MeasurementUnitGroupContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public string Code { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DeleteCommand { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string EditCommand { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.MeasurementUnitContainer> Items { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string MeasurementUnitGroupId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string MeasurementUnitId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -12350,6 +12349,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string DocumentTypeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasCod { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasShipping { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsChecked { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.PickingOrderItemContainer> Items { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool MustAutoNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal NetAmount { get; set; }
