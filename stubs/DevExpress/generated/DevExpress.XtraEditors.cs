@@ -58,10 +58,6 @@ namespace DevExpress.XtraEditors
     public partial class BaseButton : global::DevExpress.XtraEditors.BaseStyleControl
     {
     }
-    public partial class BaseEdit
-    {
-        public virtual bool IsEditorActive { get; set; }
-    }
     public partial class BaseStyleControl : global::System.Windows.Forms.Button
     {
         private global::DevExpress.XtraEditors.Appearance _appearance;

@@ -435,6 +435,9 @@ namespace DevExpress.XtraEditors
     {
         internal void ChangeEditValueFromInner(object value) => InnerChangedByUser(value);
 
+        /// <summary>True while the editor holds the input focus, i.e. while the user edits in it.</summary>
+        public virtual bool IsEditorActive => ContainsFocus;
+
         /// <summary>Sets the value without events (the in-place editor handed to grid cell handlers).</summary>
         internal void SetValueSilently(object value)
         {
