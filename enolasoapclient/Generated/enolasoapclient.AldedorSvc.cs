@@ -4198,12 +4198,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string SubjectName { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    [global::System.Runtime.Serialization.KnownType(typeof(WebApiRoleConfigWms))]
-    public partial class ConfigWms
-    {
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WebApiRoleConfigWmsWarehouseItem> Warehouses { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class Connector : global::enolasoapclient.AldedorSvc.NDocConnectorDTO
     {
     }
@@ -7569,7 +7563,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class FinancePositionsForInvoiceSelectRes
     {
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ObligationContainer> ObligationsInPeriod { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.OtherObligation> OtherObligations { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ObligationContainer> OtherObligations { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class FinancePositionsForPeriodGetReq
@@ -11743,17 +11737,6 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class OrderByItem
     {
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class OtherObligation
-    {
-        [global::System.Runtime.Serialization.DataMember] public decimal Amount { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string ArticleName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public decimal BookingAmount { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public bool IsSelected { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string SpecialConditions { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public decimal StatisticalAmount { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class OwnersReports01SelectReq
@@ -17051,11 +17034,11 @@ namespace enolasoapclient.AldedorSvc
     public partial class WebApiRoleConfig
     {
         [global::System.Runtime.Serialization.DataMember] public bool Authorized { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ConfigWms ConfigWms { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WebApiRoleConfigWms ConfigWms { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsApiEnabled { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class WebApiRoleConfigWms : global::enolasoapclient.AldedorSvc.ConfigWms
+    public partial class WebApiRoleConfigWms
     {
         [global::System.Runtime.Serialization.DataMember] public string DdImportPermitted { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DdUniqueByUsrField { get; set; }
@@ -17079,6 +17062,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int WarehouseGroupId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string WarehouseName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WebApiRoleConfigWmsWarehouseItem> Warehouses { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class WebApiRoleConfigWmsWarehouseItem
