@@ -3670,7 +3670,7 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.EmployeeContainer> Employees { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ProcedureLog Log { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Template Template { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.EmailSignatureTemplate Template { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.EmailSignatureTemplate> Templates { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -10646,7 +10646,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int NDocId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    [global::System.Runtime.Serialization.KnownType(typeof(Template))]
     public partial class NDocTemplate
     {
         [global::System.Runtime.Serialization.DataMember] public int Id { get; set; }
@@ -10948,7 +10947,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class NE_CdwInventorySelectRes
     {
-        [global::System.Runtime.Serialization.DataMember] public object Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.CDItemDTO> Items { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class NE_CdwShipmentExpedateReq
@@ -15439,12 +15438,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.AccountingPeriodContainer> Items { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class SkuContainer
-    {
-        [global::System.Runtime.Serialization.DataMember] public int ArticleId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string MeasurementUnitName { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public enum SkuControlCommandTypes
     {
         [global::System.Runtime.Serialization.EnumMember] ImportSkus,
@@ -16109,11 +16102,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] AddPickingDocumentsToQueue,
         [global::System.Runtime.Serialization.EnumMember] DeletePickingDocumentsFromQueue,
         [global::System.Runtime.Serialization.EnumMember] SetTaskPriority,
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class Template : global::enolasoapclient.AldedorSvc.NDocTemplate
-    {
-        [global::System.Runtime.Serialization.DataMember] public string TemplateId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class TemplateCatalogItem
@@ -17611,7 +17599,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ArticleLabelsPDF ArticleLabelsPDF { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ArticleContainer> ArticlesList { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Log Log { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SkuContainer SkuContainer { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ArticleContainer SkuContainer { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class WMS_TaskManagementControlRequest

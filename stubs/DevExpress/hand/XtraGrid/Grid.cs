@@ -133,9 +133,11 @@ namespace DevExpress.XtraGrid
         protected override void OnRowsRemoved(DataGridViewRowsRemovedEventArgs e) { ClampPosition(); base.OnRowsRemoved(e); }
         protected override void OnRowsAdded(DataGridViewRowsAddedEventArgs e) { ClampPosition(); base.OnRowsAdded(e); }
 
-        void ClampPosition()
+        void ClampPosition() => Clamp(DataSource == null || BindingContext == null ? null : BindingContext[DataSource, DataMember] as CurrencyManager);
+
+        /// <summary>Keeps a CurrencyManager's position inside its list (the TreeList stand-in needs the same).</summary>
+        internal static void Clamp(CurrencyManager cm)
         {
-            var cm = DataSource == null || BindingContext == null ? null : BindingContext[DataSource, DataMember] as CurrencyManager;
             if (cm != null && position != null && (int)position.GetValue(cm) >= cm.Count) position.SetValue(cm, cm.Count - 1);
         }
     }

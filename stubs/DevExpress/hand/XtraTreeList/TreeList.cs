@@ -173,6 +173,7 @@ namespace DevExpress.XtraTreeList
         {
             var node = FocusedNode;
             var cm = Manager;
+            DevExpress.XtraGrid.BoundGrid.Clamp(cm);
             if (node != null && cm != null && node.ListIndex < cm.Count && cm.Position != node.ListIndex) cm.Position = node.ListIndex;
         }
 
