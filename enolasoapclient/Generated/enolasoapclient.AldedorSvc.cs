@@ -1260,35 +1260,20 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string ArticleName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime BegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal ClosingBalance { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DocumentDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string DocumentNumber { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string DocumentResume { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime EndDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ExpireDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasEU { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasExpieryDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasLot { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasSerials { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsForAllPeriod { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.Item> Items { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string Lot { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal OpeningBalance { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int PackageCount { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public decimal PackageQuantity { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string PackageTypeName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public decimal Quantity { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string QuantityWithSign { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int SerialNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool ShowEuInfo { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool ShowLotExpInfo { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool ShowSerialsInfo { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string SupplierOrCustomerName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string TotalDelivered { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string TotalReserved { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string TotalShipped { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? TransactionDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string TransactionTypeIndex { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string TransactionTypeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string WarehouseName { get; set; }
     }
@@ -2778,7 +2763,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CDShipmentsForExtransExpSelectRes
     {
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.Item> Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ShipmentContainer> Items { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CdStartLoadingCourseReq
@@ -3685,7 +3670,7 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.EmployeeContainer> Employees { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ProcedureLog Log { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Template Template { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.EmailSignatureTemplate Template { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.EmailSignatureTemplate> Templates { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -4211,12 +4196,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string RecordTypeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RoleName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SubjectName { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    [global::System.Runtime.Serialization.KnownType(typeof(WebApiRoleConfigWms))]
-    public partial class ConfigWms
-    {
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WebApiRoleConfigWmsWarehouseItem> Warehouses { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class Connector : global::enolasoapclient.AldedorSvc.NDocConnectorDTO
@@ -7584,7 +7563,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class FinancePositionsForInvoiceSelectRes
     {
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ObligationContainer> ObligationsInPeriod { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.OtherObligation> OtherObligations { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ObligationContainer> OtherObligations { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class FinancePositionsForPeriodGetReq
@@ -9361,24 +9340,12 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class InventoryReport
     {
-        [global::System.Runtime.Serialization.DataMember] public string ArticleCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string ArticleMmuName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string ArticleName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ExpiryDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsForToday { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string Lot { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string QuantityFree { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string QuantityInStock { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string QuantityReserved { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.Item> Items { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool ShowEuInfo { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool ShowItemsWithZeroInventory { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool ShowLotExpInfo { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime TillDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string Usr1 { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string Usr2 { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string Usr3 { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string Usr4 { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string Usr5 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string WarehouseName { get; set; }
     }
@@ -9756,6 +9723,9 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.KnownType(typeof(DimDateRullerItem))]
     public partial class Item : global::enolasoapclient.AldedorSvc.SbpCommItem
     {
+        [global::System.Runtime.Serialization.DataMember] public string ArticleCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleMmuName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArticleName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int AttachmentsCount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string AttachmentsCountText { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int Balance_SC { get; set; }
@@ -9769,10 +9739,13 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string DocumentResume { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Email { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int? EventDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ExpireDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ExpiryDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime FdDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int GroundsForAccrualClassId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Key Key { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int Length { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Lot { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LpAddress { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LpCityName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LpCountryCode { get; set; }
@@ -9781,15 +9754,26 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string MonthName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int NativeId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int PackageCount { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal PackageQuantity { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string PackageTypeName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Quantity { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal QuantityFree { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal QuantityInStock { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal QuantityReserved { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal QuantityWithSign { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegisteredOn { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string SerialNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CRMAccountStatusTypes Status { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string StatusName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SubjectName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SubjectType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SubjectTypeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SupplierOrCustomerName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? TransactionDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.InventoryTransactionTypes TransactionTypeCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int TransactionTypeIndex { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string TransactionTypeName { get; set; }
         public virtual string Trim() {  return default; }
         [global::System.Runtime.Serialization.DataMember] public string UpAddress { get; set; }
@@ -9797,6 +9781,11 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string UpCountryCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string UpPostCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string UpResume { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Usr1 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Usr2 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Usr3 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Usr4 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Usr5 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Value { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string YearName { get; set; }
     }
@@ -10320,11 +10309,10 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class MeasurementUnitGroupContainer
     {
-        [global::System.Runtime.Serialization.DataMember] public string Code { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DeleteCommand { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string EditCommand { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.MeasurementUnitContainer> Items { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string MeasurementUnitGroupId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string MeasurementUnitId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -10360,7 +10348,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string MBL { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string POD { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string POL { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SeaSchedule SeaSchedule { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SeeScheduleItem> SeaSchedule { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string UpAddressCommentLT { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string UpContactEmails { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string UpContactPhones { get; set; }
@@ -10658,7 +10646,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int NDocId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    [global::System.Runtime.Serialization.KnownType(typeof(Template))]
     public partial class NDocTemplate
     {
         [global::System.Runtime.Serialization.DataMember] public int Id { get; set; }
@@ -10960,7 +10947,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class NE_CdwInventorySelectRes
     {
-        [global::System.Runtime.Serialization.DataMember] public object Items { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.CDItemDTO> Items { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class NE_CdwShipmentExpedateReq
@@ -11613,7 +11600,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string FdSn { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string FdSummary { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ObligationFdTypes FdType { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public object InternalSpecialConditions { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string InternalSpecialConditions { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsSelected { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int LeasingOrLoanId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ObligationId { get; set; }
@@ -11749,17 +11736,6 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class OrderByItem
     {
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class OtherObligation
-    {
-        [global::System.Runtime.Serialization.DataMember] public decimal Amount { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string ArticleName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public decimal BookingAmount { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public bool IsSelected { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string SpecialConditions { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public decimal StatisticalAmount { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class OwnersReports01SelectReq
@@ -12355,6 +12331,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string DocumentTypeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasCod { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool HasShipping { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsChecked { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.PickingOrderItemContainer> Items { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool MustAutoNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal NetAmount { get; set; }
@@ -13862,14 +13839,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ShipmentContainer> Shipments { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class SeaSchedule
-    {
-        [global::System.Runtime.Serialization.DataMember] public int Count { get; set; }
-        public virtual int IndexOf(global::enolasoapclient.AldedorSvc.SeeScheduleItem p0) {  return default; }
-        public virtual void Insert(int p0, global::enolasoapclient.AldedorSvc.SeeScheduleItem p1) {  }
-        public virtual void Remove(global::enolasoapclient.AldedorSvc.SeeScheduleItem p0) {  }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public enum SecurityCheckAccessResult
     {
         [global::System.Runtime.Serialization.EnumMember] IsGranted,
@@ -13883,6 +13852,8 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class SeeScheduleItem
     {
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ETA { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ETD { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string POD { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string POL { get; set; }
     }
@@ -14303,6 +14274,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public decimal LoadingMeters { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int LoadingPointId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LpAddress { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string LpCityName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LpContacts { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LpCountryCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string LpMemo1 { get; set; }
@@ -15466,12 +15438,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.AccountingPeriodContainer> Items { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class SkuContainer
-    {
-        [global::System.Runtime.Serialization.DataMember] public int ArticleId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string MeasurementUnitName { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public enum SkuControlCommandTypes
     {
         [global::System.Runtime.Serialization.EnumMember] ImportSkus,
@@ -15605,24 +15571,8 @@ namespace enolasoapclient.AldedorSvc
     {
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class SpMemo
+    public partial class SpMemo : global::enolasoapclient.AldedorSvc.Memo
     {
-        [global::System.Runtime.Serialization.DataMember] public string ContainerAgent { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string ContainerLine { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string ContainerNumber { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string ContainerType { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ETA { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ETD { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string HBL { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string LpContactEmails { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string LpContactPhones { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string LpContacts { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string MBL { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string POD { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string POL { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string UpContactEmails { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string UpContactPhones { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string UpContacts { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     [global::System.Runtime.Serialization.KnownType(typeof(Reference))]
@@ -16152,11 +16102,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] AddPickingDocumentsToQueue,
         [global::System.Runtime.Serialization.EnumMember] DeletePickingDocumentsFromQueue,
         [global::System.Runtime.Serialization.EnumMember] SetTaskPriority,
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class Template : global::enolasoapclient.AldedorSvc.NDocTemplate
-    {
-        [global::System.Runtime.Serialization.DataMember] public string TemplateId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class TemplateCatalogItem
@@ -17077,11 +17022,11 @@ namespace enolasoapclient.AldedorSvc
     public partial class WebApiRoleConfig
     {
         [global::System.Runtime.Serialization.DataMember] public bool Authorized { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ConfigWms ConfigWms { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.WebApiRoleConfigWms ConfigWms { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsApiEnabled { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class WebApiRoleConfigWms : global::enolasoapclient.AldedorSvc.ConfigWms
+    public partial class WebApiRoleConfigWms
     {
         [global::System.Runtime.Serialization.DataMember] public string DdImportPermitted { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DdUniqueByUsrField { get; set; }
@@ -17105,6 +17050,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int WarehouseGroupId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int WarehouseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string WarehouseName { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WebApiRoleConfigWmsWarehouseItem> Warehouses { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class WebApiRoleConfigWmsWarehouseItem
@@ -17653,7 +17599,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ArticleLabelsPDF ArticleLabelsPDF { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ArticleContainer> ArticlesList { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.Log Log { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.SkuContainer SkuContainer { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ArticleContainer SkuContainer { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class WMS_TaskManagementControlRequest
