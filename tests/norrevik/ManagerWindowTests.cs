@@ -245,5 +245,204 @@ namespace tests
                 }
             }
         }
+
+        /// <summary>Opens the BRIRENEX window on its courses page, with course 201 listed.</summary>
+        private static NE_BrirenexManagerForm CoursesPage(StandInServer server)
+        {
+            Seed(server);
+            server.Store.Save(new NE_CourseDTO { CourseId = 201, CarrierName = "Карго Транс ЕООД" });
+            server.Store.Save(new RoadCourseContainer { CourseId = 201, CarrierName = "Карго Транс ЕООД" });
+            var form = new NE_BrirenexManagerForm(new StartupContext { MainForm = server.MainForm, Role = server.Role });
+            form.Show();
+            server.WaitFor(() => Field<BindingSource>(form, "shipmentsManagerControl.shipmentsBS") != null);
+            Field<DevExpress.XtraBars.Ribbon.RibbonControl>(form, "ribbon").SelectedPage = Field<DevExpress.XtraBars.Ribbon.RibbonPage>(form, "CoursesPage");
+            server.WaitFor(() => Field<BindingSource>(form, "courseManagerControl.coursesBS")?.Count > 0);
+            return form;
+        }
+
+        [Fact]
+        public void CmrIsIssuedOnlyForALoadingLegOfTheLine()
+        {
+            using (var server = new StandInServer())
+            {
+                Seed(server);
+                server.Store.Save(new NE_Shipment02DTO { shipment_id = 101, shipment_route_leg_id = 1001, customer_name = "Алфа ООД" });
+                server.Store.Save(new TransportLineDTO { Tag = "BGDE", CMRField = "BG-DE" });
+                server.Store.Save(new ShipmentRouteLegDTO { ShipmentRouteLegId = 1002, ShipmentId = 101, LegType = ShipmentRouteLegTypes.Loading, TagTranzit3 = "BGRO" });
+                using (var form = new NE_BrirenexManagerForm(new StartupContext { MainForm = server.MainForm, Role = server.Role }))
+                {
+                    form.Show();
+                    server.WaitFor(() => Field<BindingSource>(form, "shipmentsManagerControl.shipmentsBS")?.Count > 0);
+                    var shipments = Field<object>(form, "shipmentsManagerControl");
+
+                    string log = null;
+                    var shown = Dialogs.Answer(() => log = Commands(() => Click(shipments, "btnCreateCmr_ItemClick")), DialogResult.OK);
+                    Assert.Contains("Издаване на CMR", shown);
+                    Assert.DoesNotContain("ShipmentCMRCreate", log);
+
+                    server.Store.Save(new ShipmentRouteLegDTO { ShipmentRouteLegId = 1001, ShipmentId = 101, LegType = ShipmentRouteLegTypes.Loading, TagTranzit3 = "BGDE" });
+                    Dialogs.Answer(() => log = Commands(() => Click(shipments, "btnCreateCmr_ItemClick")), DialogResult.OK);
+                    Assert.Contains("ShipmentCMRCreate", log);
+                    Assert.Single(server.Store.Items(typeof(NDocDTO)));
+                    Assert.Empty(server.Errors);
+                }
+            }
+        }
+
+        [Fact]
+        public void OrderToCarrierOfTheCourseIsRegistered()
+        {
+            using (var server = new StandInServer())
+            using (var form = CoursesPage(server))
+            {
+                string log = null;
+                Dialogs.Answer(() => log = Commands(() => Click(Field<object>(form, "courseManagerControl"), "btnRoadCourseOrderToCarrierCreate_ItemClick")), DialogResult.OK);
+
+                Assert.Contains("RoadCourseOrderToCarrierCreate", log);
+                Assert.Single(server.Store.Items(typeof(NDocDTO)));
+                Assert.Empty(server.Errors);
+            }
+        }
+
+        [Fact]
+        public void CourseInvoicingOpensOnlyWhenTheCourseHasUninvoicedObligations()
+        {
+            using (var server = new StandInServer())
+            using (var form = CoursesPage(server))
+            {
+                server.Store.Save(new CompanyAccountingContainer { CompanyAccountingId = 1, CompanyId = 0 });
+                var courses = Field<object>(form, "courseManagerControl");
+
+                Assert.Contains("Фактуриране", Dialogs.Answer(() => Click(courses, "btnPrepareInvoice05_ItemClick"), DialogResult.OK));
+                server.Store.Save(new ObligationContainer { CourseId = 201, ShipmentId = 102, CustomerId = 1, CustomerName = "Бета АД", Amount = 300, Quantity = 1, CurrencyCode = "EUR", RowIndex = "0020-TsIncome|^" });
+                Assert.Contains("Фактуриране по курс", Dialogs.Answer(() => Click(courses, "btnPrepareInvoice05_ItemClick"), DialogResult.Cancel));
+                Assert.Empty(server.Errors);
+            }
+        }
+
+        [Fact]
+        public void CourseDocumentIsDeletedOnlyAfterYes()
+        {
+            using (var server = new StandInServer())
+            using (var form = CoursesPage(server))
+            {
+                server.Store.Save(new NDocDTO { NDocId = 1, Title = "Сканиран CMR 0001", Version = 1 });
+                Field<TabControl>(form, "courseManagerControl.courseDetailBundleControl.tabs").SelectedIndex = 2;
+                var documents = Field<TabControl>(form, "courseManagerControl.courseDetailBundleControl.tabs").TabPages[2].Controls[0];
+                server.WaitFor(() => Field<BindingSource>(documents, "ndocsBindingSource").Count > 0);
+
+                Dialogs.Answer(() => Click(documents, "btnCancelDocument_ItemClick"), DialogResult.No);
+                Assert.Equal(1, Field<BindingSource>(documents, "ndocsBindingSource").Count);
+                Dialogs.Answer(() => Click(documents, "btnCancelDocument_ItemClick"), DialogResult.Yes);
+                Assert.Equal(0, Field<BindingSource>(documents, "ndocsBindingSource").Count);
+                Assert.Empty(server.Errors);
+            }
+        }
+
+        [Fact]
+        public void NewIncomeOfAShipmentIsSavedAndListedWithTheLinesIncomeType()
+        {
+            using (var server = new StandInServer())
+            {
+                Seed(server);
+                var line = Line();
+                line.IncomeOt = new IncomeOt { RowIndex = "0001-Road|^0020-TsIncome|^" };
+                line.DefCurrencyCode = "EUR";
+                line.CompanyId = 1;
+                server.Store.Save(new NE_BrirenexRoleConfig { Lines = new List<NE_McoBrirenexLine> { line } });
+                server.Store.Save(new NE_Shipment02DTO { shipment_id = 101, shipment_route_leg_id = 1001, customer_name = "Алфа ООД" });
+                server.Store.Save(new ShipmentContainer { ShipmentId = 101, ShipmentIndex = "", CustomerId = 1, CustomerName = "Алфа ООД" });
+                server.Store.Save(new SubjectContainer { SubjectId = 1, NormalizedName = "ЕНОЛА ООД" });
+                using (var form = new NE_BrirenexManagerForm(new StartupContext { MainForm = server.MainForm, Role = server.Role }))
+                {
+                    form.Show();
+                    server.WaitFor(() => Field<BindingSource>(form, "shipmentsManagerControl.shipmentsBS")?.Count > 0);
+                    var tabs = Field<TabControl>(form, "shipmentsManagerControl.shipmentDetailBundleControl.tabs");
+                    tabs.SelectedIndex = 4;
+                    var finances = tabs.TabPages[4].Controls[0];
+                    server.WaitFor(() => Field<int>(finances, "shipmentId") == 101);
+                    var editor = Dialogs.OnShown<norrevik.NE.BrirenexManager.ShipmentManager.ShipmentDetails.Editors.NE_FinancePositionEditor20Form>(f =>
+                    {
+                        Field<ObligationContainer>(f, "obligation").Amount = 250;
+                        Field<Button>(f, "btnOk").PerformClick();
+                    });
+                    Click(finances, "btnNewIncome_Click");
+                    editor.Stop();
+
+                    Assert.Empty(server.Errors);
+                    var income = Field<BindingSource>(finances, "incomesBS").Cast<ObligationContainer>().Single();
+                    Assert.Equal(250, income.Amount);
+                    Assert.Equal(101, income.ShipmentId);
+                    Assert.Equal("Алфа ООД", income.CustomerName);
+                }
+            }
+        }
+
+        /// <summary>Opens the terminal window of warehouse 1 with a vehicle (item 501) in its receiving list.</summary>
+        private static CdManagerForm Terminal(StandInServer server)
+        {
+            Seed(server);
+            server.Store.Save(new CdRoleConfig { Items = new List<CdRoleConfigItem> { new CdRoleConfigItem { CdWarehouseId = 1, CdWarehouseName = "Терминал София", CdBrirenexRoleProfile = new CdBrirenexRoleProfile() } } });
+            server.Store.Save(new CDItemDTO { ItemId = 501, ItemTypeId = 3 });
+            server.Store.Save(new ExternalTransportTypesResolver { Code = "CAR", Name = "Камион" });
+            var form = new CdManagerForm(server.MainForm, server.Role);
+            form.Show();
+            server.WaitFor(() => Field<BindingSource>(form, "cdRcvInsert.cDItemsBS")?.Count > 0);
+            server.Errors.RemoveAll(e => e.Contains("LoadSettingsPermission"));
+            server.WaitFor(() => Field<BindingSource>(form, "cdRcvInsert.cDItemsBS")?.Count > 0);
+            return form;
+        }
+
+        [Fact]
+        public void IncomingVehicleIsRegisteredAtTheTerminal()
+        {
+            using (var server = new StandInServer())
+            using (var form = Terminal(server))
+            {
+                var editor = Dialogs.OnShown<norrevik.CD.ExternalTransport.ExternalTransportEditorRcv>(f =>
+                {
+                    var plate = Field<DevExpress.XtraEditors.TextEdit>(f, "RegPlate1TextEdit");
+                    plate.EditValue = "CA7777KK";
+                    // What leaving the field does: its binding writes the value.
+                    plate.DataBindings[0].WriteValue();
+                    Click(f, "btnSaveAndExit_ItemClick");
+                });
+                Click(form, "btnNewExtrans_ItemClick");
+                editor.Stop();
+
+                Assert.Empty(server.Errors);
+                var vehicle = server.Store.Items(typeof(ExternalTransportDTO)).Cast<ExternalTransportDTO>().Single();
+                Assert.Equal("CA7777KK", vehicle.RegPlate1);
+                Assert.Equal(1, vehicle.CDWarehouseId);
+                Assert.Equal(ExternalTransportCdTypes.Receiving, vehicle.TransportCdType);
+            }
+        }
+
+        [Fact]
+        public void SadOfAVehicleIsRegisteredForItsTickedShipments()
+        {
+            using (var server = new StandInServer())
+            using (var form = Terminal(server))
+            {
+                server.Store.Save(new ExternalTransportDTO { ExternalTransportId = 501, CDWarehouseId = 1, CarrierName = "Карго Транс ЕООД", CmNumber = "" });
+                server.Store.Save(new SadShipmentDTO { ShipmentId = 102, CustomerName = "Бета АД", Quantity = 2 });
+                string log = null;
+                var editor = Dialogs.OnShown<norrevik.Customs.SadExtransEditor>(f =>
+                {
+                    server.WaitFor(() => Field<ExternalTransportDTO>(f, "externalTransport") != null);
+                    Field<DevExpress.XtraEditors.TextEdit>(f, "cmCaCodeEdit").Text = "BG001000";
+                    Field<DevExpress.XtraEditors.TextEdit>(f, "CmNumberEdit").Text = "26BG00000123";
+                    var shipment = Field<List<SadShipmentDTO>>(f, "shipments").Single();
+                    shipment.IsSelected = true;
+                    shipment.CmStatia = 1;
+                    log = Commands(() => Click(f, "btnShipmentsSadInfoSave_ItemClick"));
+                });
+                Click(Field<object>(form, "cdRcvInsert"), "btnSadByExtransInfoSave_ItemClick");
+                editor.Stop();
+
+                Assert.Empty(server.Errors);
+                Assert.Contains("ShipmentsSadInfoSave", log);
+            }
+        }
     }
 }
