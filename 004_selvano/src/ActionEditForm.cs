@@ -9,7 +9,7 @@ using welnerio.Services;
 namespace selvano
 {
     /// <summary>
-    /// The plain editor of one CRM action (meeting, phone call): the text fields the subclass names, bound
+    /// The plain editor of one CRM action (meeting, phone call): the text and date fields the subclass names, bound
     /// to the action; OK saves it (CRMService.SaveAccountAction) with the status the subclass gives and
     /// closes when the server took it.
     /// </summary>
@@ -40,7 +40,16 @@ namespace selvano
             {
                 string[] parts = field.Split('|');
                 table.Controls.Add(new LabelControl { Text = parts[1] });
-                var edit = new MemoEdit { Width = 490, Height = 70 };
+                var property = container.GetType().GetProperty(parts[0]);
+                BaseEdit edit = new MemoEdit { Width = 490, Height = 70 };
+                if ((Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType) == typeof(DateTime))
+                {
+                    // A date and time: when a planned call or meeting is due, by which the planner shows it.
+                    var date = new DateEdit { Width = 200 };
+                    date.Properties.Mask.EditMask = "dd/MM/yyyy HH:mm";
+                    edit = date;
+                }
+                edit.Name = parts[0] + "Edit";
                 edit.DataBindings.Add("EditValue", actionBindingSource, parts[0], false, DataSourceUpdateMode.OnPropertyChanged);
                 table.Controls.Add(edit);
             }

@@ -11,7 +11,7 @@ namespace selvano.Meeting
 
         public MeetingPlannedEditorForm(IMainForm MainForm, RoleContainer Role, CrmManagerConfig Config, CRMActionMeetingContainer Meeting)
             : base(MainForm, Role, Config, Meeting, "Планирана среща", CRMActionStatusTypes.Planned,
-                  "MeetingSubject|Тема", "MeetingPlace|Място", "PreparationComments|Подготовка") { }
+                  "ScheduledOn|Дата и час", "MeetingSubject|Тема", "MeetingPlace|Място", "PreparationComments|Подготовка") { }
     }
 
     /// <summary>A meeting already held: subject, place and its outcome; saved as Conducted.</summary>

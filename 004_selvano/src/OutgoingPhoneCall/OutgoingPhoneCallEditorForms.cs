@@ -10,7 +10,7 @@ namespace selvano.OutgoingPhoneCall
     public class OutgoingPhoneCallScheduleForm : ActionEditForm
     {
         public OutgoingPhoneCallScheduleForm(IMainForm MainForm, RoleContainer Role, CrmManagerConfig Config)
-            : base(MainForm, Role, Config, NewCall(MainForm), "Планиране на разговор", CRMActionStatusTypes.Scheduled, "PreparationComments|Тема на разговора")
+            : base(MainForm, Role, Config, NewCall(MainForm), "Планиране на разговор", CRMActionStatusTypes.Scheduled, "ScheduledOn|Дата и час", "PreparationComments|Тема на разговора")
         {
             Load += new EventHandler(OutgoingPhoneCallScheduleForm_Load);
         }
@@ -43,7 +43,7 @@ namespace selvano.OutgoingPhoneCall
     public class OutgoingPhoneCallScheduleEditForm : ActionEditForm
     {
         public OutgoingPhoneCallScheduleEditForm(IMainForm MainForm, RoleContainer Role, CrmManagerConfig Config, CRMActionContactContainer Container)
-            : base(MainForm, Role, Config, Container, "Планиран разговор", null, "PreparationComments|Тема на разговора") { }
+            : base(MainForm, Role, Config, Container, "Планиран разговор", null, "ScheduledOn|Дата и час", "PreparationComments|Тема на разговора") { }
     }
 
     /// <summary>Editing a call's topic and result.</summary>
