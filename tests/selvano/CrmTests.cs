@@ -319,5 +319,131 @@ namespace tests
                 }
             }
         }
+
+        private class Window : welnerio.IMessageReceiver
+        {
+            public void ProcessMessage(string MessageText, object MessageContent, object Sender) { }
+        }
+
+        [Fact]
+        public void OnlyTheCheckedAccountsPassToTheChosenEmployee()
+        {
+            using (var server = new StandInServer())
+            {
+                var config = SeedCrmConfiguration(server);
+                config.AllowedEmployees.Add(new EmployeeContainer { EmployeeId = 2, PersonName = "Мария Петрова" });
+                server.Store.Save(new CRMAccountBrowserContainer { CRMAccountId = 1, SubjectName = "Енола ООД", ResponsableEmployeeId = 1 });
+                server.Store.Save(new CRMAccountBrowserContainer { CRMAccountId = 3, SubjectName = "Марица Транс ЕООД", ResponsableEmployeeId = 1 });
+
+                using (var accounts = new selvano.AccountsControl(server.MainForm, server.Role, selvano.AccountsControl.AccountControlSearchModeTypes.Client, selvano.AccountsControl.AccountControlEditModeTypes.MasterAndDetailEditOptions, new Window()) { Config = config })
+                {
+                    var list = Field<BindingSource>(accounts, "AccountsBindingSource");
+                    accounts.RefillAccountsList(true);
+                    server.WaitFor(() => list.Count == 2 && list.Current is CRMAccountBrowserContainer);
+                    list.Cast<CRMAccountBrowserContainer>().Single(a => a.CRMAccountId == 3).IsChecked = true;
+
+                    using (Dialogs.OnShown<selvano.Editors.SelectEmployeeForm>(f => { Field<BindingSource>(f, "employeesBindingSource").Position = 1; f.DialogResult = DialogResult.OK; }))
+                    {
+                        accounts.ChangeResponsebleEmployeeM();
+                    }
+                    server.WaitFor(() => Field<object>(accounts, "asyncRefillClient") == null);
+                }
+
+                Assert.Empty(server.Errors);
+                var stored = server.Store.Items(typeof(CRMAccountBrowserContainer)).Cast<CRMAccountBrowserContainer>().ToDictionary(a => a.CRMAccountId, a => a.ResponsableEmployeeId);
+                Assert.Equal(1, stored[1]);
+                Assert.Equal(2, stored[3]);
+            }
+        }
+
+        [Fact]
+        public void PreferencesAreSavedAsTheUsersPersonalConfiguration()
+        {
+            using (var server = new StandInServer())
+            {
+                var config = new CrmManager1PersonalConfig { SystemId = 20, ModuleId = 54, Authorized = true, AutorefreshInterval = 1 };
+                using (var form = new selvano.CrmManagerFormPreferences(config, server.MainForm, server.Role))
+                {
+                    config.AutorefreshInterval = 120;
+                    typeof(selvano.PersonalConfigPreferencesForm).GetMethod("btnOk_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                    Assert.Equal(DialogResult.OK, form.DialogResult);
+                }
+
+                Assert.Empty(server.Errors);
+                Assert.Equal(120, server.Store.Items(typeof(CrmManager1PersonalConfig)).Cast<CrmManager1PersonalConfig>().Single().AutorefreshInterval);
+            }
+        }
+
+        [Fact]
+        public void IncomingCallOnTheDeskIsSavedOnTheCallersAccount()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new CompanyContainer { SubjectId = 3, Name = "Марица Транс ЕООД", NormalizedName = "МАРИЦА ТРАНС ЕООД" });
+                server.Store.Save(new CRMAccountBrowserContainer { CRMAccountId = 7, SubjectId = 3, SubjectName = "Марица Транс ЕООД" });
+
+                using (var form = new selvano.IncomingPhoneCall.CreateSrFromIcForm(server.MainForm, server.Role))
+                {
+                    var companies = Field<BindingSource>(form, "companiesBindingSource");
+                    form.SearchAccount("Марица");
+                    server.WaitFor(() => companies.Current is CompanyContainer);
+                    Call(form, "AccountSearchResultView_DoubleClick", null, EventArgs.Empty);
+                    Call(form, "btnSaveIncomingCall_ItemClick", null, null);
+                }
+
+                var call = server.Store.Items(typeof(CRMActionContactContainer)).Cast<CRMActionContactContainer>().Single();
+                Assert.Equal(7, call.CRMAccountId);
+                Assert.Equal(CRMActionStatusTypes.Accepted, call.Status);
+            }
+        }
+
+        [Fact]
+        public void RegisteredEmailsOfTheDesksMailboxesComeNewestFirst()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new EmailMessage { EmailMessageId = 1, Email = "sales@enola.bg", Subject = "Запитване Пловдив - Солун", CRMStatus = "Registered", ReceivedDate = new DateTime(2026, 12, 14, 8, 30, 0) });
+                server.Store.Save(new EmailMessage { EmailMessageId = 2, Email = "office@enola.bg", Subject = "Фактура", CRMStatus = "Registered", ReceivedDate = new DateTime(2026, 12, 14, 9, 0, 0) });
+                server.Store.Save(new EmailMessage { EmailMessageId = 3, Email = "sales@enola.bg", Subject = "Запитване София - Букурещ", CRMStatus = "Registered", ReceivedDate = new DateTime(2026, 12, 14, 10, 0, 0) });
+
+                var mails = new selvano.Controllers.Emailator(server.MainForm, server.Role).GetRegistered(new System.Collections.Generic.List<string> { "sales@enola.bg" });
+
+                Assert.Equal(new[] { 3, 1 }, mails.Select(m => m.EmailMessageId));
+            }
+        }
+
+        [Fact]
+        public void ShipmentSearchOfTheDeskFindsTheShipmentByItsReference()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new BrirenexConfig());
+                server.Store.Save(new ShipmentContainer { ShipmentId = 101, CustomerName = "Алфа ООД" });
+
+                using (var form = new norrevik.Shipments.ShipmentSearch.ShipmentsSearchForm(server.MainForm, server.Role))
+                {
+                    form.SearchByReference(101);
+                    Assert.Equal(101, Field<norrevik.Shipments.ShipmentSearch.ShipmentsSearchComponent>(form, "shipmentsSearchComponent").GetSelected().ShipmentId);
+                }
+                Assert.Empty(server.Errors);
+            }
+        }
+
+        [Fact]
+        public void GeneratedCallListSendsEachSourceCustomer()
+        {
+            using (var server = new StandInServer())
+            {
+                var customers = new System.Collections.Generic.List<CrmCallListSourceItemContainer> { new CrmCallListSourceItemContainer { SubjectName = "Енола ООД" }, new CrmCallListSourceItemContainer { SubjectName = "Марица Транс ЕООД" } };
+                using (var form = new selvano.CallLists.Common.CallListSourceMultyForm(server.MainForm, server.Role, new CallListSourceContainer { Items = customers }, customers, selvano.CallLists.Common.CallListSourceMultyForm.FormAction.GenEverydayCallList))
+                {
+                    Call(form, "BtnProcess_Click", null, EventArgs.Empty);
+                    Assert.True(form.IsExecuted);
+                    Assert.Empty(Field<BindingSource>(form, "messagesBindingSource"));
+                }
+
+                Assert.Equal(new[] { "Енола ООД", "Марица Транс ЕООД" }, server.Store.Items(typeof(CrmCallListSourceItemContainer)).Cast<CrmCallListSourceItemContainer>().Select(i => i.SubjectName));
+            }
+        }
     }
 }
