@@ -314,6 +314,15 @@ namespace selvano.ShipmentRequest
             this.PossibilitiesBindingSource.CurrentItemChanged += this.PossibilitiesBindingSource_CurrentItemChanged;
             this.ShipmentRequestBindingSource.CurrentItemChanged += this.ShipmentRequestBindingSource_CurrentItemChanged;
             this.btnNewShipmentRequest.ItemClick += this.btnNewShipmentRequest_ItemClick;
+            this.btnSave.Caption = "Запис";
+            this.btnSendOffer.Caption = "Изпращане на оферта";
+            this.btnGetFeedback.Caption = "Обратна връзка";
+            this.btnMakeShipmentOrder.Caption = "Създаване на пратка";
+            this.btnCancelShipmentRequest.Caption = "Отказване";
+            this.btnShowShipmentRequestDocuments.Caption = "Документи";
+            this.btnExit.Caption = "Изход";
+            this.btnConfirmShipmentRequest.Caption = "Потвърждаване";
+            this.btnSendRequest.Text = "Изпращане";
             this.btnSave.ItemClick += this.BtnSave_ItemClick;
             this.btnSendOffer.ItemClick += this.BtnSendOffer_ItemClick;
             this.btnGetFeedback.ItemClick += this.BtnGetFeedback_ItemClick;

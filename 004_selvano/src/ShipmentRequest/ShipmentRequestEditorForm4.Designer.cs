@@ -4,7 +4,8 @@ namespace selvano.ShipmentRequest
     {
         /// <summary>
         /// The plainest working form of the missing designer part: every declared component is made, the
-        /// grids get their views, the handlers of the code are wired and the main containers are docked.
+        /// grids get their views, the handlers of the code are wired, the request's editors are placed and
+        /// bound to its loading and unloading points, and the chat sits beside them.
         /// </summary>
         private void InitializeComponent()
         {
@@ -259,6 +260,50 @@ namespace selvano.ShipmentRequest
             this.scheduleGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.scheduleView });
             this.tableLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Controls.Add(this.tableLayoutPanel1);
+            this.tableLayoutPanel1.ColumnCount = 2;
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 65F));
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 35F));
+            this.xtraTabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.xtraTabPage2.Text = "Запитване";
+            this.xtraTabPage1.Text = "Нишка";
+            this.xtraTabPage5.Text = "Клиент";
+            this.xtraTabControl1.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] { this.xtraTabPage2, this.xtraTabPage1, this.xtraTabPage5 });
+            this.xtraTabControl4.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.xtraTabPage8.Text = "Чат";
+            this.xtraTabPage9.Text = "Действия";
+            this.xtraTabControl4.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] { this.xtraTabPage8, this.xtraTabPage9 });
+            this.tableLayoutPanel1.Controls.Add(this.xtraTabControl1, 0, 0);
+            this.tableLayoutPanel1.Controls.Add(this.xtraTabControl4, 1, 0);
+            this.tableLayoutPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel2.AutoScroll = true;
+            this.tableLayoutPanel2.ColumnCount = 4;
+            foreach (var field in new (string, System.Windows.Forms.Control, System.Windows.Forms.BindingSource, string)[] {
+                ("Подател", this.consignorNameEdit, this.srpLpBS, "OwnerName"), ("Товарен пункт", this.lpCompanyNameEdit, this.srpLpBS, "PointName"),
+                ("Държава (товарене)", this.loadingPointCountryEdit, this.srpLpBS, "CountryCode"), ("Пощ. код (товарене)", this.loadingPointPostcodeEdit, this.srpLpBS, "PostCode"),
+                ("Град (товарене)", this.loadingPointCityEdit, this.srpLpBS, "SiteName"), ("Адрес (товарене)", this.fromAddressEdit, this.srpLpBS, "AddressComment"),
+                ("Товарене от", this.loadingDateFromEdit, this.srpLpBS, "LoadingDateF"), ("Товарене до", this.loadingDateToEdit, this.srpLpBS, "LoadingDateT"),
+                ("Получател", this.consigneeNameEdit, this.srpUpBS, "OwnerName"), ("Разтоварен пункт", this.upCompanyNameEdit, this.srpUpBS, "PointName"),
+                ("Държава (разтоварване)", this.unloadingPointCountryEdit, this.srpUpBS, "CountryCode"), ("Пощ. код (разтоварване)", this.unloadingPointPostcodeEdit, this.srpUpBS, "PostCode"),
+                ("Град (разтоварване)", this.unloadingPointCityEdit, this.srpUpBS, "SiteName"), ("Адрес (разтоварване)", this.toAddressEdit, this.srpUpBS, "AddressComment"),
+                ("Разтоварване от", this.unloadingDateFromEdit, this.srpUpBS, "UnloadingDateF"), ("Разтоварване до", this.unloadingDateToEdit, this.srpUpBS, "UnloadingDateT") })
+            {
+                this.tableLayoutPanel2.Controls.Add(new DevExpress.XtraEditors.LabelControl { Text = field.Item1 });
+                this.tableLayoutPanel2.Controls.Add(field.Item2);
+                field.Item2.DataBindings.Add("EditValue", field.Item3, field.Item4, true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
+            }
+            this.loadingPointCountryEdit.Properties.DataSource = this.fCountryesBS;
+            this.unloadingPointCountryEdit.Properties.DataSource = this.tCountryesBS;
+            this.loadingPointCountryEdit.Properties.ValueMember = this.unloadingPointCountryEdit.Properties.ValueMember = "Code";
+            this.loadingPointCountryEdit.Properties.DisplayMember = this.unloadingPointCountryEdit.Properties.DisplayMember = "Code";
+            this.srpTugsGrid.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.srpTugsGrid.DataSource = this.srpTugsBS;
+            this.xtraTabPage2.Controls.AddRange(new System.Windows.Forms.Control[] { this.tableLayoutPanel2, this.srpTugsGrid });
+            this.ChatGrid.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ChatGrid.DataSource = this.ChatBindingSource;
+            this.ChatEdit.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.panelControl8.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.panelControl8.Controls.AddRange(new System.Windows.Forms.Control[] { this.btnSendRequest, this.btnManageChatAttendants });
+            this.xtraTabPage8.Controls.AddRange(new System.Windows.Forms.Control[] { this.ChatGrid, this.ChatEdit, this.panelControl8 });
             this.ribbonControl1.Pages.Add(this.ribbonPage1);
             this.ribbonPage1.Groups.Add(this.ribbonPageGroup1);
             this.ribbonPage1.Groups.Add(this.ribbonPageGroup2);
@@ -286,6 +331,27 @@ namespace selvano.ShipmentRequest
             this.ribbonControl1.Dock = System.Windows.Forms.DockStyle.Top;
             this.Controls.Add(this.ribbonControl1);
             this.Startup.Tick += this.Startup_Tick;
+            this.Load += this.ShipmentRequestEditorForm3_Load;
+            this.FormClosing += this.ShipmentRequestEditorForm3_FormClosing;
+            this.FormClosed += this.ShipmentRequestEditorForm3_FormClosed;
+            this.btnSave.Caption = "Запис";
+            this.btnSendOffer.Caption = "Изпращане на оферта";
+            this.btnGetFeedback.Caption = "Обратна връзка";
+            this.btnMakeShipmentOrder.Caption = "Създаване на пратка";
+            this.btnCancelShipmentRequest.Caption = "Отказване";
+            this.btnShowShipmentRequestDocuments.Caption = "Документи";
+            this.btnExit.Caption = "Изход";
+            this.btnConfirmShipmentRequest.Caption = "Потвърждаване";
+            this.btnSendRequest.Text = "Изпращане";
+            this.btnSave.ItemClick += this.BtnSave_ItemClick;
+            this.btnSendOffer.ItemClick += this.BtnSendOffer_ItemClick;
+            this.btnGetFeedback.ItemClick += this.BtnGetFeedback_ItemClick;
+            this.btnMakeShipmentOrder.ItemClick += this.BtnMakeShipmentOrder_ItemClick;
+            this.btnCancelShipmentRequest.ItemClick += this.BtnCancelShipmentRequest_ItemClick;
+            this.btnShowShipmentRequestDocuments.ItemClick += this.BtnShowShipmentRequestDocuments_ItemClick;
+            this.btnExit.ItemClick += this.BtnExit_ItemClick;
+            this.btnConfirmShipmentRequest.ItemClick += this.BtnConfirmShipmentRequest_ItemClick;
+            this.btnSendRequest.Click += this.BtnSendRequest_Click;
             this.btnNewShipmentRequest.ItemClick += this.btnNewShipmentRequest_ItemClick;
             this.btnEmailAdditionalInfo.ItemClick += this.btnEmailAdditionalInfo_ItemClick;
             this.btnEmailNoPosibillity.ItemClick += this.btnEmailNoPosibillity_ItemClick;
