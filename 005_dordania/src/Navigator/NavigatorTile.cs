@@ -1,13 +1,15 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.CustomEditor;
+using enolasoapclient.AldedorSvc;
 
 namespace dordania.Navigator
 {
     /// <summary>
-    /// Плочка на склад в навигатора: показва текста на реда, който я рисува
+    /// Плочка на склад в навигатора: показва името на склада от реда, който я рисува
     /// </summary>
-    public class NavigatorTile : XtraUserControl
+    public class NavigatorTile : XtraUserControl, IAnyControlEdit
     {
         private LabelControl captionLabel;
 
@@ -16,6 +18,13 @@ namespace dordania.Navigator
             captionLabel = new LabelControl() { Dock = DockStyle.Fill };
             Controls.Add(captionLabel);
         }
+
+        public object EditValue
+        {
+            get { return editValue; }
+            set { editValue = value; Text = value is WmsRoleNavigatorItem item ? item.WarehouseName : ""; }
+        }
+        private object editValue;
 
         public override string Text
         {
