@@ -1,22 +1,42 @@
+using System;
 using enolasoapclient.AldedorSvc;
 
 namespace dalnovel
 {
     /// <summary>
-    /// Съобщените от потребителя проблеми. Нито един файл не описва съдържанието им: формата
-    /// показва само за кой потребител и роля е отворена.
+    /// Съобщените проблеми (SSTS) на потребителя: списъкът, който сървърът връща за SSTS
+    /// (COM_RedControl GetSstsSubscriptions), само за преглед.
     /// </summary>
-    public partial class SstsUserTicketBrowserForm : DevExpress.XtraEditors.XtraForm
+    public class SstsUserTicketBrowserForm : welnerio.CommonForms.ListSelectForm
     {
-        private welnerio.IMainForm mainForm;
-        private RoleContainer role;
-
         public SstsUserTicketBrowserForm(welnerio.IMainForm MainForm, RoleContainer Role)
         {
-            InitializeComponent();
-            mainForm = MainForm;
-            role = Role;
-            infoLabel.Text = string.Format("Потребител: {0}, роля: {1}", mainForm.GetLogin(), role.Name);
+            Text = "Съобщени проблеми";
+            SetViewOnly();
+            try
+            {
+                using (var client = new IenolasvcClient())
+                {
+                    var response = client.COM_RedControl(new COM_RedControlRequest
+                    {
+                        SessionKey = MainForm.GetSessionKey(),
+                        RoleKey = Role.Key,
+                        Command = RedControlActions.GetSstsSubscriptions
+                    });
+                    if (response == null || response.SubscriptionsSsts == null)
+                    {
+                        MainForm.GetLogger().LogError("Вътрешна грешка (SstsUserTicketBrowserForm) - сървъра не върна резултат", true);
+                        return;
+                    }
+                    if (MainForm.GetLogger().LogAldedorResponse("Съобщени проблеми", response.Log, true) > 0)
+                        return;
+                    SetItems(response.SubscriptionsSsts);
+                }
+            }
+            catch (Exception exc)
+            {
+                MainForm.GetLogger().LogException("Вътрешна грешка (SstsUserTicketBrowserForm)", exc, true);
+            }
         }
     }
 }

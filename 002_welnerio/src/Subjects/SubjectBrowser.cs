@@ -670,7 +670,7 @@ namespace welnerio.Subjects
 
         private void btnAlert_ItemClick(object sender, ItemClickEventArgs e)
         {
-
+            mainForm.ExecSstsUserTicketBrowser();
         }
 
         private void btnQuataZa_ItemClick(object sender, ItemClickEventArgs e)
