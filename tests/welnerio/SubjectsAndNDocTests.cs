@@ -8,7 +8,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The Subjects manager's company list (J89), its route-point library (J93) and the document archiver (J95) against the server stand-in.
+    /// The Subjects manager's company list (J89), its route-point library (J93), the credit exposition import and export (J94), the document archiver (J95) and the UMS window (J96) against the server stand-in.
     /// </summary>
     public class SubjectsAndNDocTests
     {
@@ -66,6 +66,33 @@ namespace tests
                     Assert.Empty(server.Errors);
                     Assert.Equal("ND0000001", docs.Cast<NDocDTO>().Single().Barcode);
                 }
+            }
+        }
+
+        [Fact]
+        public void CreditExpositionImportAndExportAreAcceptedByTheServer()
+        {
+            using (var server = new StandInServer())
+            {
+                var service = new welnerio.Services.SubjectService(server.MainForm, server.Role);
+                service.CreditExpositionImport();
+                service.CreditExpositionExport();
+
+                Assert.Empty(server.Errors);
+            }
+        }
+
+        [Fact]
+        public void UmsWindowShowsTheServersAnswer()
+        {
+            using (var server = new StandInServer())
+            using (var form = new welnerio.UMS.UmsManagerForm(server.MainForm, server.Role))
+            {
+                typeof(welnerio.UMS.UmsManagerForm).GetMethod("Rfl", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+                var grid = (PropertyGrid)typeof(welnerio.UMS.UmsManagerForm).GetField("commandsGrid", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+
+                Assert.Empty(server.Errors);
+                Assert.IsType<UmsCommandsSelectRes>(grid.SelectedObject);
             }
         }
     }
