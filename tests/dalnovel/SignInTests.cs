@@ -74,7 +74,7 @@ namespace tests
         }
 
         [Fact]
-        public void PasswordChangeSendsTheNewPasswordForTheLogin()
+        public void ChangedPasswordSignsInAndTheOldOneIsRefused()
         {
             using (var server = new StandInServer())
             {
@@ -88,9 +88,8 @@ namespace tests
                 }
 
                 Assert.Empty(server.Errors);
-                var sent = (enolasoapclient.AldedorSvc.LoginContainer)server.Store.Items(typeof(enolasoapclient.AldedorSvc.LoginContainer)).Single();
-                Assert.Equal("тест", sent.Name);
-                Assert.Equal("нова", sent.Password);
+                CreateSession("тест", "нова");
+                Assert.Throws<StopRequestException>(() => CreateSession("тест", "парола"));
             }
         }
     }
