@@ -32,6 +32,7 @@ namespace enolasvc
             public int Id;
             public string Name;
             public string RoleKey;
+            public string ClientKey;
             public DateTime BegDate;
             public DateTime EndDate;
             public List<string> Errors;
@@ -92,6 +93,14 @@ namespace enolasvc
                     {
                         SessionControl(Request, response, command == null ? "" : command.ToString(), errors);
                     }
+                    else if ((Request is string || Request is List<string>) && (Store.ListElementType(ResponseType) ?? ResponseType).GetProperty("ClientKey") != null)
+                    {
+                        // An operation that sends only client keys (GetProceduresLogsByClientsKeys) answers the procedures run under them.
+                        var keys = Request as List<string> ?? new List<string> { (string)Request };
+                        var found = sessions.Values.SelectMany(s => s.Procedures).Where(p => keys.Contains(p.ClientKey)).Select(p => ProcedureItem(Store.ListElementType(ResponseType) ?? ResponseType, p)).ToList();
+                        found.ForEach(i => (response as IList)?.Add(i));
+                        response = response is IList ? response : found.LastOrDefault() ?? response;
+                    }
                     else if (CheckSession(Request, errors))
                     {
                         Handle(Request, response, command == null ? Operation : command.ToString());
@@ -104,10 +113,11 @@ namespace enolasvc
                 Console.WriteLine("{0:HH:mm:ss} {1} {2}{3}", DateTime.Now, Operation, command, errors.Count > 0 ? ": " + string.Join("; ", errors) : "");
                 (Request == null ? null : CurrentSession(Request))?.Procedures.Add(new Procedure
                 {
-                    Id = ++procedures, Name = (Operation + " " + command).Trim(), RoleKey = Get(Request, "RoleKey") as string, BegDate = begun, EndDate = DateTime.Now, Errors = errors.ToList()
+                    Id = ++procedures, Name = (Operation + " " + command).Trim(), RoleKey = Get(Request, "RoleKey") as string, ClientKey = Get(Request, "ClientKey") as string,
+                    BegDate = begun, EndDate = DateTime.Now, Errors = errors.ToList()
                 });
 
-                if (!SetLog(response, errors) && errors.Count > 0)
+                if (!SetLog(response, errors, Request == null ? null : Get(Request, "ClientKey")) && errors.Count > 0)
                 {
                     // A response without a procedure log carries the failure as a fault.
                     throw new FaultException(string.Join("; ", errors));
@@ -183,15 +193,7 @@ namespace enolasvc
                         p.Errors.ForEach(e => list.Add(Step(Store.ListElementType(property.PropertyType), e, p.EndDate)));
                         continue;
                     }
-                    var item = Activator.CreateInstance(Store.ListElementType(property.PropertyType));
-                    Set(item, "ProcedureLogId", p.Id);
-                    Set(item, "ProcedureName", p.Name);
-                    Set(item, "RoleName", p.RoleKey);
-                    Set(item, "BegDate", p.BegDate);
-                    Set(item, "EndDate", p.EndDate);
-                    Set(item, "Duration", p.EndDate - p.BegDate);
-                    Set(item, "ErrorCount", p.Errors.Count);
-                    list.Add(item);
+                    list.Add(ProcedureItem(Store.ListElementType(property.PropertyType), p));
                 }
                 property.SetValue(response, list);
             }
@@ -215,6 +217,25 @@ namespace enolasvc
                 }
                 property.SetValue(response, list);
             }
+        }
+
+        /// <summary>
+        /// A procedure as the session browser and the NDD tests read it: ended, in one iteration.
+        /// </summary>
+        private static object ProcedureItem(Type type, Procedure p)
+        {
+            var item = Activator.CreateInstance(type);
+            Set(item, "ProcedureLogId", p.Id);
+            Set(item, "ProcedureName", p.Name);
+            Set(item, "RoleName", p.RoleKey);
+            Set(item, "ClientKey", p.ClientKey);
+            Set(item, "BegDate", p.BegDate);
+            Set(item, "EndDate", p.EndDate);
+            Set(item, "Duration", p.EndDate - p.BegDate);
+            Set(item, "ErrorCount", p.Errors.Count);
+            Set(item, "MaxIterations", 1);
+            Set(item, "CurIteration", 1);
+            return item;
         }
 
         /// <summary>
@@ -386,6 +407,10 @@ namespace enolasvc
                     break;
                 case Verb.Remove:
                 case Verb.Mark:
+                    if (verb == Verb.Remove && carried.Count == 0 && TakeOut(filter, response, command))
+                    {
+                        break;
+                    }
                     // A field named after the verb's result (MergedCRMAccountId for a merge) names the container it applies to.
                     var named = filter.Where(f => word.Length > 3 && f.Key.EndsWith("Id") && f.Key.StartsWith(word.Substring(0, 1).ToUpperInvariant() + word.Substring(1, word.Length - 2))).Select(f => new KeyValuePair<string, object>(Regex.Replace(f.Key, "^[A-Z][a-z]+", ""), f.Value)).ToList();
                     // Else the id field whose name the command holds last (NE_CourseShipmentLegRemove → ShipmentLegId, not CourseId).
@@ -454,7 +479,7 @@ namespace enolasvc
                         Answer(response, saved.ToList(), saved.Key);
                     }
                     carried.ForEach(c => Attach(c, true));
-                    carried.ForEach(Mirror);
+                    carried.ForEach(c => Mirror(c));
                     // A login saved with a password (ChangePassword) signs in with it.
                     foreach (var c in carried.Where(c => !string.IsNullOrEmpty(Get(c, "Password") as string)))
                     {
@@ -483,14 +508,14 @@ namespace enolasvc
             }
             if (verb != Verb.Remove)
             {
-                Documents(response, filter, command);
+                Documents(response, filter, command, carried);
             }
         }
 
         /// <summary>
         /// Applies a state verb to the stored container, each way its type tells it: the bool flag it names
         /// (Close → IsClosed, Confirm → ConformationDocumentCreated, Delete → IsDeleted or IsInArchive,
-        /// Deactivate → IsDisabled; a de-/un- verb clears it), a stamp (ClosingDate, DeletedOn, CanceledAt: set
+        /// Deactivate → IsDisabled, else IsDeleted; a de-/un- verb clears it), a stamp (ClosingDate, DeletedOn, CanceledAt: set
         /// by Close, Deactivate, Archive, Delete, Cancel, cleared by their opposites), and the member of a
         /// …Status enum named after it (Reserve → Reserved, Delete → Deleted). False when it has none of them.
         /// </summary>
@@ -500,7 +525,7 @@ namespace enolasvc
             var changed = false;
             var negated = Regex.IsMatch(verb, "^(de|un)(activate|delete|lock|archive)$") || verb == "reopen";
             var stem = verb == "reopen" ? "close" : negated ? Regex.Replace(verb, "^(de|un)", "") : verb;
-            var stems = stem == "delete" ? new[] { "dele", "arch" } : stem == "activate" || stem == "enable" ? new[] { "acti", "!disa", "!inac" }
+            var stems = stem == "delete" ? new[] { "dele", "arch" } : stem == "activate" || stem == "enable" ? new[] { "acti", "!disa", "!inac", "!dele" }
                 : stem == "disable" ? new[] { "disa", "!acti" } : stem == "storno" || stem == "cancellation" ? new[] { "canc" } : new[] { stem.Substring(0, Math.Min(4, stem.Length)) };
             foreach (var s in stems)
             {
@@ -590,7 +615,7 @@ namespace enolasvc
             if (store.IsContainerType(type) && store.Identity(type) != null && ids.Count == 1
                 && !Store.Members(response.GetType()).Any(m => (Store.ListElementType(m.PropertyType) ?? m.PropertyType).IsAssignableFrom(type)))
             {
-                ids[0].SetValue(response, store.Identity(type).GetValue(store.Save(Made(type, filter))));
+                ids[0].SetValue(response, store.Identity(type).GetValue(store.Save(Made(type, filter, command))));
             }
             // What is made is named after the create verb, where anything follows it (…Create_RequestControlBlock…).
             var after = Regex.Match(command, "(?i)(create|insert|register|new|add)(?-i)_?([A-Z].*)$").Groups[2].Value;
@@ -608,24 +633,39 @@ namespace enolasvc
                 {
                     continue;
                 }
-                var created = Made(type, filter);
+                var created = Made(type, filter, command);
                 // A create of a container that is stored already (the request names its identity) answers that one.
                 var same = store.FindSame(created);
                 SetFound(response, p, new List<object> { same ?? store.Save(created) });
+                if (same == null)
+                {
+                    Mirror(created, true);
+                }
             }
         }
 
         /// <summary>
-        /// A new container with the request's fields of the same names; a request enum that no member names
-        /// sets the one member of its type (DocumentType → NDocType); its registration date is now.
+        /// A new container with the request's fields of the same names (CrmParentActionId for CRMParentActionId); a request enum that no member names
+        /// sets the one member of its type (DocumentType → NDocType); an enum the request leaves takes the value that is
+        /// a whole word of the command (CodP1OfficeCreateOrUpdate → Office); its registration date is now.
         /// </summary>
-        private object Made(Type type, List<KeyValuePair<string, object>> filter)
+        private object Made(Type type, List<KeyValuePair<string, object>> filter, string command)
         {
             var created = New(type, 2);
+            var words = Regex.Matches(command, "[A-Z]+(?![a-z])|[A-Z]?[a-z]+").Cast<Match>().Select(m => m.Value.ToLowerInvariant()).ToList();
+            foreach (var m in Store.Members(type).Where(m => m.PropertyType.IsEnum))
+            {
+                var named = Enum.GetNames(m.PropertyType).FirstOrDefault(n => words.Contains(n.ToLowerInvariant()));
+                if (named != null)
+                {
+                    m.SetValue(created, Enum.Parse(m.PropertyType, named));
+                }
+            }
             foreach (var f in filter.Where(f => !(f.Value is IList)))
             {
                 var byType = Store.Members(type).Where(m => m.PropertyType == f.Value.GetType()).ToList();
-                Set(created, type.GetProperty(f.Key) == null && f.Value is Enum && byType.Count == 1 ? byType[0].Name : f.Key, f.Value);
+                var member = Store.Members(type).OrderBy(m => m.Name == f.Key ? 0 : 1).FirstOrDefault(m => string.Equals(m.Name, f.Key, StringComparison.OrdinalIgnoreCase));
+                Set(created, member == null && f.Value is Enum && byType.Count == 1 ? byType[0].Name : member?.Name ?? f.Key, f.Value);
             }
             Store.Members(type).Where(m => Regex.IsMatch(m.Name, "^(Reg|Created|Creation|Doc)[A-Za-z]*(Date|On|At)$") && (m.PropertyType == typeof(DateTime) || m.PropertyType == typeof(DateTime?)))
                 .ToList().ForEach(m => m.SetValue(created, DateTime.Now));
@@ -696,14 +736,23 @@ namespace enolasvc
         /// <summary>
         /// A saved container stands as a row of the stored list type that its Main part's type names (Mivatix.Main, an
         /// SbpCompanyMain → CompanyContainer), by its identity: that row takes the part's same-named fields, or is made.
+        /// A newly made one without a Main stands so as the stored type its identity names (a new Srg's
+        /// ShipmentRequestId → ShipmentRequestContainer), with its own same-named fields.
         /// </summary>
-        private void Mirror(object saved)
+        private void Mirror(object saved, bool made = false)
         {
             var identity = store.Identity(saved.GetType());
             var main = Get(saved, "Main");
             var words = main == null ? new List<string>() : Words(main.GetType().Name).ToList();
             var type = store.Contracts.GetTypes().Where(t => identity != null && store.IsContainerType(t) && t.GetProperty(identity.Name) != null && Words(Stem(t)).Any()
                 && Words(Stem(t)).All(words.Contains) && store.Items(t).Any()).OrderByDescending(t => Stem(t).Length).FirstOrDefault();
+            if (main == null && made && identity != null)
+            {
+                main = saved;
+                var stem = Regex.Replace(identity.Name, "(Id|Key)$", "");
+                type = store.FindType(stem + "Container") ?? store.FindType(stem);
+                type = store.IsContainerType(type) && !type.IsAssignableFrom(saved.GetType()) && !saved.GetType().IsAssignableFrom(type) && store.Items(type).Any() ? type : null;
+            }
             if (type == null)
             {
                 return;
@@ -807,6 +856,25 @@ namespace enolasvc
                 }
             }
             return count;
+        }
+
+        /// <summary>
+        /// A remove …From&lt;Y&gt; that names stored items by a list of ids (DeletePickingDocumentsFromQueue with
+        /// PickingDocumentsIds) takes them out of Y: their members named with Y (WmsTaskQueueId, TaskQueueName) are
+        /// cleared, the items stay. False when the command names no Y or no item.
+        /// </summary>
+        private bool TakeOut(List<KeyValuePair<string, object>> filter, object response, string command)
+        {
+            var from = Regex.Match(command, "From([A-Z][a-z]+)$").Groups[1].Value;
+            var lists = filter.Where(f => f.Value is IList).ToList();
+            var items = from.Length == 0 || lists.Count == 0 ? new List<object>() : store.Items(typeof(object)).Where(i => store.Fits(i, lists)
+                && lists.All(l => Store.Singular(l.Key).Any(n => i.GetType().GetProperty(n) != null || i.GetType().GetProperty(n + "Id") != null))).ToList();
+            foreach (var m in items.SelectMany(i => Store.Members(i.GetType()).Where(m => m.Name.Contains(from) && Regex.IsMatch(m.Name, "(Id|Name)$")).Select(m => new { i, m })))
+            {
+                m.m.SetValue(m.i, m.m.PropertyType.IsValueType ? Activator.CreateInstance(m.m.PropertyType) : null);
+            }
+            items.GroupBy(i => i.GetType()).ToList().ForEach(g => Answer(response, g.ToList(), g.Key));
+            return items.Count > 0;
         }
 
         private IEnumerable<object> Nested(object o, int depth)
@@ -1050,18 +1118,19 @@ namespace enolasvc
 
         /// <summary>
         /// A file the response carries (…Bytes, Doc, ExcelBytes, FileChunk) that is still empty gets a
-        /// plain document listing the stored containers the request names: an XLSX where its name says
-        /// Excel, else a one-page PDF. A part or container that holds such a file is made for it.
+        /// plain document listing the containers the request carries (GlBalanceCreateReq.Documents), else the stored
+        /// ones it names: an XLSX where its name says Excel, else a one-page PDF. A part or container that holds such a
+        /// file is made for it.
         /// </summary>
-        private void Documents(object response, List<KeyValuePair<string, object>> filter, string command)
+        private void Documents(object response, List<KeyValuePair<string, object>> filter, string command, List<object> carried)
         {
+            var rows = carried.Count > 0 ? carried : store.FindByIdentity(filter);
             var filled = false;
             foreach (var p in Store.Members(response.GetType()))
             {
                 var value = p.GetValue(response);
                 if (p.PropertyType == typeof(byte[]) && value == null)
                 {
-                    var rows = store.FindByIdentity(filter);
                     p.SetValue(response, Regex.IsMatch(p.Name, "Excel|Xlsx") || !Regex.IsMatch(p.Name + command, "Pdf|PDF|Print|Doc|Image|Copy|Chunk") ? Xlsx(rows, filter) : Pdf(rows, filter));
                     // Its text beside it (HardCopyText for HardCopyBytes) is the same lines.
                     if (Get(response, Regex.Replace(p.Name, "Bytes$", "Text")) == null)
@@ -1072,7 +1141,7 @@ namespace enolasvc
                 }
                 else if (p.PropertyType == typeof(string) && value == null && Regex.IsMatch(p.Name, "(Excel|Xlsx).*Base64"))
                 {
-                    p.SetValue(response, Convert.ToBase64String(Xlsx(store.FindByIdentity(filter), filter)));
+                    p.SetValue(response, Convert.ToBase64String(Xlsx(rows, filter)));
                     filled = true;
                 }
                 else if (p.PropertyType.Assembly == store.Contracts && p.PropertyType.IsClass && Store.Members(p.PropertyType).Any(m => m.PropertyType == typeof(byte[])))
@@ -1083,12 +1152,12 @@ namespace enolasvc
                     }
                     if (value != null)
                     {
-                        Documents(value, filter, command);
+                        Documents(value, filter, command, carried);
                     }
                 }
                 else if (value != null && IsPart(p.PropertyType))
                 {
-                    Documents(value, filter, command);
+                    Documents(value, filter, command, carried);
                 }
             }
             // The whole file is one chunk (PaperDocumentContainer.IsLast).
@@ -1191,10 +1260,10 @@ namespace enolasvc
         #region Log
 
         /// <summary>
-        /// Gives the response its procedure log: ErrorCount 0, or the errors as its steps. False when
+        /// Gives the response its procedure log: ErrorCount 0, or the errors as its steps, and the request's ClientKey. False when
         /// the response has no member that takes a procedure log.
         /// </summary>
-        private static bool SetLog(object response, List<string> errors)
+        private static bool SetLog(object response, List<string> errors, object clientKey)
         {
             var done = false;
             foreach (var p in Store.Members(response.GetType()).Where(p => Store.IsLogType(p.PropertyType)))
@@ -1203,6 +1272,7 @@ namespace enolasvc
                 Set(log, "BegDate", DateTime.Now);
                 Set(log, "EndDate", DateTime.Now);
                 Set(log, "ErrorCount", errors.Count);
+                Set(log, "ClientKey", clientKey);
                 var steps = log.GetType().GetProperty("ProcedureStepLog");
                 if (steps != null && Store.ListElementType(steps.PropertyType) != null)
                 {
