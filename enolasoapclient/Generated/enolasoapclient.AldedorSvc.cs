@@ -5861,12 +5861,12 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] ReceiptComplete,
         [global::System.Runtime.Serialization.EnumMember] Closed,
         [global::System.Runtime.Serialization.EnumMember] Cancelled,
-        [global::System.Runtime.Serialization.EnumMember] Registered,
         [global::System.Runtime.Serialization.EnumMember] OnReceiving,
         [global::System.Runtime.Serialization.EnumMember] Received,
         [global::System.Runtime.Serialization.EnumMember] Exhausted,
         [global::System.Runtime.Serialization.EnumMember] Stored,
-        [global::System.Runtime.Serialization.EnumMember] Deleted,
+        [global::System.Runtime.Serialization.EnumMember] Registered = New,
+        [global::System.Runtime.Serialization.EnumMember] Deleted = Cancelled,
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class DeliveryDocumentItemContainer
@@ -6041,10 +6041,10 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] Receipting,
         [global::System.Runtime.Serialization.EnumMember] Closing,
         [global::System.Runtime.Serialization.EnumMember] Closed,
-        [global::System.Runtime.Serialization.EnumMember] Registered,
         [global::System.Runtime.Serialization.EnumMember] Partial,
         [global::System.Runtime.Serialization.EnumMember] Final,
-        [global::System.Runtime.Serialization.EnumMember] Deleted,
+        [global::System.Runtime.Serialization.EnumMember] Registered = New,
+        [global::System.Runtime.Serialization.EnumMember] Deleted = Canceled,
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class DeliveryOrderItemContainer
@@ -12200,27 +12200,27 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] WaitingToBeShipped,
         [global::System.Runtime.Serialization.EnumMember] Shipping,
         [global::System.Runtime.Serialization.EnumMember] Shipped,
-        [global::System.Runtime.Serialization.EnumMember] New,
         [global::System.Runtime.Serialization.EnumMember] Active,
         [global::System.Runtime.Serialization.EnumMember] Ready,
         [global::System.Runtime.Serialization.EnumMember] Returned,
         [global::System.Runtime.Serialization.EnumMember] Closed,
         [global::System.Runtime.Serialization.EnumMember] Terminated,
         [global::System.Runtime.Serialization.EnumMember] Canceled,
-        [global::System.Runtime.Serialization.EnumMember] Registration,
         [global::System.Runtime.Serialization.EnumMember] DispatchPresent,
         [global::System.Runtime.Serialization.EnumMember] DispatchReady,
         [global::System.Runtime.Serialization.EnumMember] fullReserved,
         [global::System.Runtime.Serialization.EnumMember] CreatedLoading,
         [global::System.Runtime.Serialization.EnumMember] FormedLoading,
         [global::System.Runtime.Serialization.EnumMember] OutsideOfWareHouse,
-        [global::System.Runtime.Serialization.EnumMember] Registered,
         [global::System.Runtime.Serialization.EnumMember] Reserving,
         [global::System.Runtime.Serialization.EnumMember] Listing,
         [global::System.Runtime.Serialization.EnumMember] ListingFailed,
         [global::System.Runtime.Serialization.EnumMember] Listed,
         [global::System.Runtime.Serialization.EnumMember] Dispatched,
-        [global::System.Runtime.Serialization.EnumMember] Deleted,
+        [global::System.Runtime.Serialization.EnumMember] New = Created,
+        [global::System.Runtime.Serialization.EnumMember] Registration = Created,
+        [global::System.Runtime.Serialization.EnumMember] Registered = Created,
+        [global::System.Runtime.Serialization.EnumMember] Deleted = Canceled,
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class PickingDocumentItemContainer
@@ -12451,17 +12451,17 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] Ready,
         [global::System.Runtime.Serialization.EnumMember] Closed,
         [global::System.Runtime.Serialization.EnumMember] Canceled,
-        [global::System.Runtime.Serialization.EnumMember] Registered,
         [global::System.Runtime.Serialization.EnumMember] Reserving,
         [global::System.Runtime.Serialization.EnumMember] Listing,
         [global::System.Runtime.Serialization.EnumMember] Listed,
-        [global::System.Runtime.Serialization.EnumMember] Deleted,
-        [global::System.Runtime.Serialization.EnumMember] PO_NEW,
         [global::System.Runtime.Serialization.EnumMember] PO_EDITED,
         [global::System.Runtime.Serialization.EnumMember] PO_PARTIALLY_RESERVED,
         [global::System.Runtime.Serialization.EnumMember] PO_RESERVED,
-        [global::System.Runtime.Serialization.EnumMember] PO_CANCELED,
         [global::System.Runtime.Serialization.EnumMember] PO_CLOSED,
+        [global::System.Runtime.Serialization.EnumMember] Registered = New,
+        [global::System.Runtime.Serialization.EnumMember] PO_NEW = New,
+        [global::System.Runtime.Serialization.EnumMember] Deleted = Canceled,
+        [global::System.Runtime.Serialization.EnumMember] PO_CANCELED = Canceled,
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class PickingOrderItemContainer
