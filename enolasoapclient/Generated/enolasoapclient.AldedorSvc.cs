@@ -526,6 +526,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int? CompanyId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime EndDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ParentAccountingPeriodId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class Accountings
@@ -6834,6 +6835,8 @@ namespace enolasoapclient.AldedorSvc
     public partial class EnbeScriptLibraryItem
     {
         [global::System.Runtime.Serialization.DataMember] public bool IsCategory { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ItemId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ItemParentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.EnbeScriptMetadata> Scripts { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string TypeDescriptor { get; set; }
@@ -13421,6 +13424,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public bool IsGar { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Key { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ParentRoleId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int RoleId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.RoleTypes RoleType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string TagsAsString { get; set; }
@@ -16054,8 +16058,10 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class SubjectsNavigatorItem
     {
+        [global::System.Runtime.Serialization.DataMember] public int Id { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ItemType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int NodeId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int Pid { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Title { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
