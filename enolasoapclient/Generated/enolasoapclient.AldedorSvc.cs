@@ -1233,7 +1233,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ArticleLabelsPDF
     {
-        [global::System.Runtime.Serialization.DataMember] public int pdfImage { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public byte[] pdfImage { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum ArticleListTypes
@@ -4313,14 +4313,14 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public decimal Amount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal AmountDc { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int CourseId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int? CourseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal CreditedAmountDc { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int DealId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int? DealId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal DesiredAmountDc { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ObjectDescription { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ServiceName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int? ShipmentId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CostdocCreditNotePrepareReq
@@ -7809,7 +7809,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class GetShipmentDocumentContentResponse
     {
-        [global::System.Runtime.Serialization.DataMember] public int Content { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public byte[] Content { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.MetaInfo MetaInfo { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
