@@ -31,7 +31,7 @@ namespace DevExpress.XtraTreeList
             Grid.CurrentCellChanged += (s, e) => { if (!filling) MoveCurrent(); };
             Grid.DoubleClick += (s, e) => OnDoubleClick(e);
             Grid.MouseDown += (s, e) => OnMouseDown(e);
-            Grid.MouseUp += (s, e) => OnMouseUp(e);
+            Grid.MouseUp += (s, e) => { OnMouseUp(e); if (e.Button == MouseButtons.Right) ShowMenu(e.Location); };
             Grid.MouseClick += (s, e) => OnMouseClick(e);
         }
 
@@ -166,6 +166,17 @@ namespace DevExpress.XtraTreeList
                 if (!show && cm != null && cm.Index == i) Grid.CurrentCell = null;
                 Grid.Rows[i].Visible = show;
             }
+        }
+
+        /// <summary>A right click focuses the node beneath and asks PopupMenuShowing for a menu (on a node, a column header or elsewhere).</summary>
+        void ShowMenu(Point point)
+        {
+            if (PopupMenuShowing == null) return;
+            var hit = Grid.HitTest(point.X, point.Y);
+            if (hit.Type == DataGridViewHitTestType.Cell && hit.RowIndex >= 0) Grid.CurrentCell = Grid.Rows[hit.RowIndex].Cells[hit.ColumnIndex];
+            var e = new PopupMenuShowingEventArgs();
+            e.Menu.MenuType = hit.Type == DataGridViewHitTestType.ColumnHeader ? Menu.TreeListMenuType.Column : hit.RowIndex >= 0 ? Menu.TreeListMenuType.Node : Menu.TreeListMenuType.User;
+            PopupMenuShowing(this, e);
         }
 
         /// <summary>Makes the focused node's row the bound list's current item (a BindingSource then raises CurrentChanged).</summary>
