@@ -526,6 +526,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int? CompanyId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime EndDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ParentAccountingPeriodId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class Accountings
@@ -1232,7 +1233,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ArticleLabelsPDF
     {
-        [global::System.Runtime.Serialization.DataMember] public int pdfImage { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public byte[] pdfImage { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum ArticleListTypes
@@ -4312,14 +4313,14 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public decimal Amount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal AmountDc { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int CourseId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int? CourseId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal CreditedAmountDc { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CurrencyCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int DealId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int? DealId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal DesiredAmountDc { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ObjectDescription { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ServiceName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int? ShipmentId { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CostdocCreditNotePrepareReq
@@ -5861,12 +5862,12 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] ReceiptComplete,
         [global::System.Runtime.Serialization.EnumMember] Closed,
         [global::System.Runtime.Serialization.EnumMember] Cancelled,
-        [global::System.Runtime.Serialization.EnumMember] Registered,
         [global::System.Runtime.Serialization.EnumMember] OnReceiving,
         [global::System.Runtime.Serialization.EnumMember] Received,
         [global::System.Runtime.Serialization.EnumMember] Exhausted,
         [global::System.Runtime.Serialization.EnumMember] Stored,
-        [global::System.Runtime.Serialization.EnumMember] Deleted,
+        [global::System.Runtime.Serialization.EnumMember] Registered = New,
+        [global::System.Runtime.Serialization.EnumMember] Deleted = Cancelled,
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class DeliveryDocumentItemContainer
@@ -6041,10 +6042,10 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] Receipting,
         [global::System.Runtime.Serialization.EnumMember] Closing,
         [global::System.Runtime.Serialization.EnumMember] Closed,
-        [global::System.Runtime.Serialization.EnumMember] Registered,
         [global::System.Runtime.Serialization.EnumMember] Partial,
         [global::System.Runtime.Serialization.EnumMember] Final,
-        [global::System.Runtime.Serialization.EnumMember] Deleted,
+        [global::System.Runtime.Serialization.EnumMember] Registered = New,
+        [global::System.Runtime.Serialization.EnumMember] Deleted = Canceled,
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class DeliveryOrderItemContainer
@@ -6834,6 +6835,8 @@ namespace enolasoapclient.AldedorSvc
     public partial class EnbeScriptLibraryItem
     {
         [global::System.Runtime.Serialization.DataMember] public bool IsCategory { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ItemId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ItemParentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.EnbeScriptMetadata> Scripts { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string TypeDescriptor { get; set; }
@@ -7806,7 +7809,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class GetShipmentDocumentContentResponse
     {
-        [global::System.Runtime.Serialization.DataMember] public int Content { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public byte[] Content { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.MetaInfo MetaInfo { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -12200,27 +12203,27 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] WaitingToBeShipped,
         [global::System.Runtime.Serialization.EnumMember] Shipping,
         [global::System.Runtime.Serialization.EnumMember] Shipped,
-        [global::System.Runtime.Serialization.EnumMember] New,
         [global::System.Runtime.Serialization.EnumMember] Active,
         [global::System.Runtime.Serialization.EnumMember] Ready,
         [global::System.Runtime.Serialization.EnumMember] Returned,
         [global::System.Runtime.Serialization.EnumMember] Closed,
         [global::System.Runtime.Serialization.EnumMember] Terminated,
         [global::System.Runtime.Serialization.EnumMember] Canceled,
-        [global::System.Runtime.Serialization.EnumMember] Registration,
         [global::System.Runtime.Serialization.EnumMember] DispatchPresent,
         [global::System.Runtime.Serialization.EnumMember] DispatchReady,
         [global::System.Runtime.Serialization.EnumMember] fullReserved,
         [global::System.Runtime.Serialization.EnumMember] CreatedLoading,
         [global::System.Runtime.Serialization.EnumMember] FormedLoading,
         [global::System.Runtime.Serialization.EnumMember] OutsideOfWareHouse,
-        [global::System.Runtime.Serialization.EnumMember] Registered,
         [global::System.Runtime.Serialization.EnumMember] Reserving,
         [global::System.Runtime.Serialization.EnumMember] Listing,
         [global::System.Runtime.Serialization.EnumMember] ListingFailed,
         [global::System.Runtime.Serialization.EnumMember] Listed,
         [global::System.Runtime.Serialization.EnumMember] Dispatched,
-        [global::System.Runtime.Serialization.EnumMember] Deleted,
+        [global::System.Runtime.Serialization.EnumMember] New = Created,
+        [global::System.Runtime.Serialization.EnumMember] Registration = Created,
+        [global::System.Runtime.Serialization.EnumMember] Registered = Created,
+        [global::System.Runtime.Serialization.EnumMember] Deleted = Canceled,
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class PickingDocumentItemContainer
@@ -12451,17 +12454,17 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] Ready,
         [global::System.Runtime.Serialization.EnumMember] Closed,
         [global::System.Runtime.Serialization.EnumMember] Canceled,
-        [global::System.Runtime.Serialization.EnumMember] Registered,
         [global::System.Runtime.Serialization.EnumMember] Reserving,
         [global::System.Runtime.Serialization.EnumMember] Listing,
         [global::System.Runtime.Serialization.EnumMember] Listed,
-        [global::System.Runtime.Serialization.EnumMember] Deleted,
-        [global::System.Runtime.Serialization.EnumMember] PO_NEW,
         [global::System.Runtime.Serialization.EnumMember] PO_EDITED,
         [global::System.Runtime.Serialization.EnumMember] PO_PARTIALLY_RESERVED,
         [global::System.Runtime.Serialization.EnumMember] PO_RESERVED,
-        [global::System.Runtime.Serialization.EnumMember] PO_CANCELED,
         [global::System.Runtime.Serialization.EnumMember] PO_CLOSED,
+        [global::System.Runtime.Serialization.EnumMember] Registered = New,
+        [global::System.Runtime.Serialization.EnumMember] PO_NEW = New,
+        [global::System.Runtime.Serialization.EnumMember] Deleted = Canceled,
+        [global::System.Runtime.Serialization.EnumMember] PO_CANCELED = Canceled,
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class PickingOrderItemContainer
@@ -13421,6 +13424,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public bool IsGar { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Key { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int ParentRoleId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int RoleId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.RoleTypes RoleType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string TagsAsString { get; set; }
@@ -16054,8 +16058,10 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class SubjectsNavigatorItem
     {
+        [global::System.Runtime.Serialization.DataMember] public int Id { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ItemType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int NodeId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public int Pid { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Title { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
