@@ -327,8 +327,8 @@ namespace tests
             using (var form = CoursesPage(server))
             {
                 server.Store.Save(new NDocDTO { NDocId = 1, Title = "Сканиран CMR 0001", Version = 1 });
-                Field<TabControl>(form, "courseManagerControl.courseDetailBundleControl.tabs").SelectedIndex = 2;
-                var documents = Field<TabControl>(form, "courseManagerControl.courseDetailBundleControl.tabs").TabPages[2].Controls[0];
+                Field<TabControl>(form, "courseManagerControl.courseDetailBundleControl.tabs").SelectedIndex = 3;
+                var documents = Field<TabControl>(form, "courseManagerControl.courseDetailBundleControl.tabs").TabPages[3].Controls[0];
                 server.WaitFor(() => Field<BindingSource>(documents, "ndocsBindingSource").Count > 0);
 
                 Dialogs.Answer(() => Click(documents, "btnCancelDocument_ItemClick"), DialogResult.No);
