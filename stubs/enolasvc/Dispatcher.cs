@@ -21,6 +21,20 @@ namespace enolasvc
             public Login Login;
             public DateTime BegDate;
             public DateTime? EndDate;
+            public List<Procedure> Procedures = new List<Procedure>();
+        }
+
+        /// <summary>
+        /// An operation a session sent: what the session browser lists as its procedures, with their errors as steps.
+        /// </summary>
+        private class Procedure
+        {
+            public int Id;
+            public string Name;
+            public string RoleKey;
+            public DateTime BegDate;
+            public DateTime EndDate;
+            public List<string> Errors;
         }
 
         private static readonly string[] readWords = { "get", "load", "select", "list", "search", "browse", "fetch", "read", "show", "find", "refresh", "reload", "request", "refill" };
@@ -36,6 +50,7 @@ namespace enolasvc
         private readonly object sync = new object();
         private readonly Store store;
         private readonly Dictionary<string, Session> sessions = new Dictionary<string, Session>();
+        private int procedures;
 
         public string Version { get; }
 
@@ -68,6 +83,7 @@ namespace enolasvc
                 }
 
                 var response = Activator.CreateInstance(ResponseType);
+                var begun = DateTime.Now;
                 var errors = new List<string>();
                 var command = Request == null ? null : Get(Request, "Command");
                 try
@@ -86,6 +102,10 @@ namespace enolasvc
                     errors.Add(ex.Message);
                 }
                 Console.WriteLine("{0:HH:mm:ss} {1} {2}{3}", DateTime.Now, Operation, command, errors.Count > 0 ? ": " + string.Join("; ", errors) : "");
+                (Request == null ? null : CurrentSession(Request))?.Procedures.Add(new Procedure
+                {
+                    Id = ++procedures, Name = (Operation + " " + command).Trim(), RoleKey = Get(Request, "RoleKey") as string, BegDate = begun, EndDate = DateTime.Now, Errors = errors.ToList()
+                });
 
                 if (!SetLog(response, errors) && errors.Count > 0)
                 {
@@ -149,7 +169,33 @@ namespace enolasvc
                 session.EndDate = DateTime.Now;
                 Set(session, "AdditionalData", Get(request, "AdditionalData"));
             }
-            else if (CheckSession(request, errors) && command.StartsWith("SELECT") && !command.Contains("PROCEDURE"))
+            else if (CheckSession(request, errors) && command.StartsWith("SELECT_PROCEDURE"))
+            {
+                // A session's procedures (SessionId), or the steps of one (ProcedureLogId): its errors.
+                var steps = command.EndsWith("STEPS");
+                var property = ResponseType(response, steps ? "ProcedureStepsItems" : "ProcedureItems");
+                var list = (IList)Activator.CreateInstance(property.PropertyType);
+                var id = Store.Text(Get(request, steps ? "ProcedureLogId" : "SessionId"));
+                foreach (var p in sessions.Values.SelectMany(s => s.Procedures.Where(p => Store.Text(steps ? p.Id : s.Id) == id)))
+                {
+                    if (steps)
+                    {
+                        p.Errors.ForEach(e => list.Add(Step(Store.ListElementType(property.PropertyType), e, p.EndDate)));
+                        continue;
+                    }
+                    var item = Activator.CreateInstance(Store.ListElementType(property.PropertyType));
+                    Set(item, "ProcedureLogId", p.Id);
+                    Set(item, "ProcedureName", p.Name);
+                    Set(item, "RoleName", p.RoleKey);
+                    Set(item, "BegDate", p.BegDate);
+                    Set(item, "EndDate", p.EndDate);
+                    Set(item, "Duration", p.EndDate - p.BegDate);
+                    Set(item, "ErrorCount", p.Errors.Count);
+                    list.Add(item);
+                }
+                property.SetValue(response, list);
+            }
+            else if (CheckSession(request, errors) && command.StartsWith("SELECT"))
             {
                 var property = ResponseType(response, "SessionItems");
                 if (property == null)
@@ -247,7 +293,9 @@ namespace enolasvc
                     continue;
                 }
                 var resName = Regex.Replace(part.GetType().Name, "Req(uest)?$", "") + "Res";
-                var target = Store.Members(response.GetType()).FirstOrDefault(r => r.PropertyType.Name == resName && r.PropertyType.GetConstructor(Type.EmptyTypes) != null);
+                // Else the response member named after the request's member (CreateDocumentRequest → CreateDocumentResponse).
+                var target = Store.Members(response.GetType()).FirstOrDefault(r => r.PropertyType.Name == resName && r.PropertyType.GetConstructor(Type.EmptyTypes) != null)
+                    ?? Store.Members(response.GetType()).FirstOrDefault(r => p.Name.EndsWith("Request") && r.Name == Regex.Replace(p.Name, "Request$", "Response") && r.PropertyType.Assembly == store.Contracts && r.PropertyType.GetConstructor(Type.EmptyTypes) != null);
                 var echo = Store.Members(response.GetType()).FirstOrDefault(r => r.PropertyType == part.GetType());
                 if (target != null)
                 {
@@ -406,6 +454,7 @@ namespace enolasvc
                         Answer(response, saved.ToList(), saved.Key);
                     }
                     carried.ForEach(c => Attach(c, true));
+                    carried.ForEach(Mirror);
                     // A login saved with a password (ChangePassword) signs in with it.
                     foreach (var c in carried.Where(c => !string.IsNullOrEmpty(Get(c, "Password") as string)))
                     {
@@ -533,6 +582,16 @@ namespace enolasvc
             {
                 return;
             }
+            // What the command names before its verb (InvoiceCreate → InvoiceContainer), where no member of the
+            // response holds it, is made too, and its identity is the response's one …Id (DocId).
+            var named = Regex.Match(command, "^([A-Z][A-Za-z]*?)(Create|Insert|Register|Add)").Groups[1].Value;
+            var type = named.Length == 0 ? null : store.FindType(named + "Container") ?? store.FindType(named);
+            var ids = Store.Members(response.GetType()).Where(m => m.PropertyType == typeof(int) && m.Name.EndsWith("Id")).ToList();
+            if (store.IsContainerType(type) && store.Identity(type) != null && ids.Count == 1
+                && !Store.Members(response.GetType()).Any(m => (Store.ListElementType(m.PropertyType) ?? m.PropertyType).IsAssignableFrom(type)))
+            {
+                ids[0].SetValue(response, store.Identity(type).GetValue(store.Save(Made(type, filter))));
+            }
             // What is made is named after the create verb, where anything follows it (…Create_RequestControlBlock…).
             var after = Regex.Match(command, "(?i)(create|insert|register|new|add)(?-i)_?([A-Z].*)$").Groups[2].Value;
             foreach (var p in Targets(response, after.Length > 0 ? after : command, filter, true).Where(p => !Ids(p)))
@@ -544,23 +603,33 @@ namespace enolasvc
                     p.SetValue(response, part);
                     continue;
                 }
-                var type = Store.ListElementType(p.PropertyType) ?? p.PropertyType;
+                type = Store.ListElementType(p.PropertyType) ?? p.PropertyType;
                 if (type.IsAbstract || type.GetConstructor(Type.EmptyTypes) == null)
                 {
                     continue;
                 }
-                var created = New(type, 2);
-                foreach (var f in filter.Where(f => !(f.Value is IList)))
-                {
-                    Set(created, f.Key, f.Value);
-                }
-                // Its registration date is now.
-                Store.Members(type).Where(m => Regex.IsMatch(m.Name, "^(Reg|Created)[A-Za-z]*(Date|On|At)$") && (m.PropertyType == typeof(DateTime) || m.PropertyType == typeof(DateTime?)))
-                    .ToList().ForEach(m => m.SetValue(created, DateTime.Now));
+                var created = Made(type, filter);
                 // A create of a container that is stored already (the request names its identity) answers that one.
                 var same = store.FindSame(created);
                 SetFound(response, p, new List<object> { same ?? store.Save(created) });
             }
+        }
+
+        /// <summary>
+        /// A new container with the request's fields of the same names; a request enum that no member names
+        /// sets the one member of its type (DocumentType → NDocType); its registration date is now.
+        /// </summary>
+        private object Made(Type type, List<KeyValuePair<string, object>> filter)
+        {
+            var created = New(type, 2);
+            foreach (var f in filter.Where(f => !(f.Value is IList)))
+            {
+                var byType = Store.Members(type).Where(m => m.PropertyType == f.Value.GetType()).ToList();
+                Set(created, type.GetProperty(f.Key) == null && f.Value is Enum && byType.Count == 1 ? byType[0].Name : f.Key, f.Value);
+            }
+            Store.Members(type).Where(m => Regex.IsMatch(m.Name, "^(Reg|Created|Creation|Doc)[A-Za-z]*(Date|On|At)$") && (m.PropertyType == typeof(DateTime) || m.PropertyType == typeof(DateTime?)))
+                .ToList().ForEach(m => m.SetValue(created, DateTime.Now));
+            return created;
         }
 
         /// <summary>
@@ -622,6 +691,28 @@ namespace enolasvc
                 }
                 list.SetValue(owner, items);
             }
+        }
+
+        /// <summary>
+        /// A saved container stands as a row of the stored list type that its Main part's type names (Mivatix.Main, an
+        /// SbpCompanyMain → CompanyContainer), by its identity: that row takes the part's same-named fields, or is made.
+        /// </summary>
+        private void Mirror(object saved)
+        {
+            var identity = store.Identity(saved.GetType());
+            var main = Get(saved, "Main");
+            var words = main == null ? new List<string>() : Words(main.GetType().Name).ToList();
+            var type = store.Contracts.GetTypes().Where(t => identity != null && store.IsContainerType(t) && t.GetProperty(identity.Name) != null && Words(Stem(t)).Any()
+                && Words(Stem(t)).All(words.Contains) && store.Items(t).Any()).OrderByDescending(t => Stem(t).Length).FirstOrDefault();
+            if (type == null)
+            {
+                return;
+            }
+            var key = identity.GetValue(saved);
+            var row = store.Items(type).FirstOrDefault(i => Equals(Get(i, identity.Name), key)) ?? New(type, 0);
+            Set(row, identity.Name, key);
+            Store.Members(main.GetType()).Where(m => Store.IsScalarType(m.PropertyType)).ToList().ForEach(m => Set(row, m.Name, m.GetValue(main)));
+            store.Save(row);
         }
 
         /// <summary>
@@ -761,6 +852,14 @@ namespace enolasvc
                 var type = Ids(p) ? Store.Singular(p.Name.Substring(0, p.Name.Length - 3)).Select(n => store.FindType(n + "Container") ?? store.FindType(n)).FirstOrDefault(t => t != null)
                     : Store.ListElementType(p.PropertyType) ?? p.PropertyType;
                 var found = type == null ? new List<object>() : store.Items(type).Where(i => store.Fits(i, filter)).ToList();
+                // A command that names a state the stored items hold in a text …Status (CrmGetRegisteredEmails: CRMStatus
+                // "registered") keeps the items in that state.
+                foreach (var m in type == null ? new List<PropertyInfo>() : Store.Members(type).Where(m => m.PropertyType == typeof(string) && m.Name.EndsWith("Status")).ToList())
+                {
+                    var states = store.Items(type).Select(i => Regex.Match(m.GetValue(i) as string ?? "", "^[A-Za-z]+").Value.ToLowerInvariant()).ToList();
+                    var state = Words(command).FirstOrDefault(w => states.Contains(w));
+                    found = state == null ? found : found.Where(i => (m.GetValue(i) as string ?? "").ToLowerInvariant().StartsWith(state)).ToList();
+                }
                 if (login != null && login.Roles.Count > 0 && type?.Name == "RoleContainer")
                 {
                     // The roles of a named login are the ones its login record lists.
@@ -964,6 +1063,11 @@ namespace enolasvc
                 {
                     var rows = store.FindByIdentity(filter);
                     p.SetValue(response, Regex.IsMatch(p.Name, "Excel|Xlsx") || !Regex.IsMatch(p.Name + command, "Pdf|PDF|Print|Doc|Image|Copy|Chunk") ? Xlsx(rows, filter) : Pdf(rows, filter));
+                    // Its text beside it (HardCopyText for HardCopyBytes) is the same lines.
+                    if (Get(response, Regex.Replace(p.Name, "Bytes$", "Text")) == null)
+                    {
+                        Set(response, Regex.Replace(p.Name, "Bytes$", "Text"), string.Join("\n", Lines(rows, filter)));
+                    }
                     filled = true;
                 }
                 else if (p.PropertyType == typeof(string) && value == null && Regex.IsMatch(p.Name, "(Excel|Xlsx).*Base64"))
@@ -1026,10 +1130,15 @@ namespace enolasvc
             }
         }
 
+        private static IEnumerable<string> Lines(List<object> rows, List<KeyValuePair<string, object>> filter)
+        {
+            return rows.Count > 0 ? rows.Select(r => r.GetType().Name + ": " + string.Join(", ", Fields(r).Where(f => f.Value != null).Select(f => f.Key + "=" + f.Value)))
+                : new[] { string.Join(", ", filter.Select(f => f.Key + "=" + Store.Text(f.Value))) };
+        }
+
         private static byte[] Pdf(List<object> rows, List<KeyValuePair<string, object>> filter)
         {
-            var lines = rows.Count > 0 ? rows.Select(r => r.GetType().Name + ": " + string.Join(", ", Fields(r).Where(f => f.Value != null).Select(f => f.Key + "=" + f.Value)))
-                : new[] { string.Join(", ", filter.Select(f => f.Key + "=" + Store.Text(f.Value))) };
+            var lines = Lines(rows, filter);
             // The standard Helvetica font of a PDF has no Cyrillic: other characters show as '?'.
             var text = string.Concat(lines.Take(60).Select((l, i) => string.Format("BT /F1 9 Tf 40 {0} Td ({1}) Tj ET\n", 800 - i * 12,
                 Regex.Replace(new string(l.Select(ch => ch < 128 ? ch : '?').Take(110).ToArray()), @"[()\\]", @"\$0"))));
@@ -1098,25 +1207,28 @@ namespace enolasvc
                 if (steps != null && Store.ListElementType(steps.PropertyType) != null)
                 {
                     var list = (IList)Activator.CreateInstance(steps.PropertyType);
-                    foreach (var e in errors)
-                    {
-                        var step = Activator.CreateInstance(Store.ListElementType(steps.PropertyType));
-                        Set(step, "EventMessage", e);
-                        Set(step, "EventCode", 1);
-                        Set(step, "RegDate", DateTime.Now);
-                        var eventType = step.GetType().GetProperty("EventType");
-                        if (eventType != null && eventType.PropertyType.IsEnum && Enum.IsDefined(eventType.PropertyType, "Error"))
-                        {
-                            eventType.SetValue(step, Enum.Parse(eventType.PropertyType, "Error"));
-                        }
-                        list.Add(step);
-                    }
+                    errors.ForEach(e => list.Add(Step(Store.ListElementType(steps.PropertyType), e, DateTime.Now)));
                     steps.SetValue(log, list);
                 }
                 p.SetValue(response, log);
                 done = true;
             }
             return done;
+        }
+
+        private static object Step(Type type, string message, DateTime at)
+        {
+            var step = Activator.CreateInstance(type);
+            Set(step, "EventMessage", message);
+            Set(step, "EventCode", 1);
+            Set(step, "EventCode", "1");
+            Set(step, "RegDate", at);
+            var eventType = step.GetType().GetProperty("EventType");
+            if (eventType != null && eventType.PropertyType.IsEnum && Enum.IsDefined(eventType.PropertyType, "Error"))
+            {
+                eventType.SetValue(step, Enum.Parse(eventType.PropertyType, "Error"));
+            }
+            return step;
         }
 
         #endregion Log
