@@ -445,5 +445,41 @@ namespace tests
                 Assert.Equal(new[] { "Енола ООД", "Марица Транс ЕООД" }, server.Store.Items(typeof(CrmCallListSourceItemContainer)).Cast<CrmCallListSourceItemContainer>().Select(i => i.SubjectName));
             }
         }
+
+        [Fact]
+        public void NewerRequestOpenedFromTheDeskSavesItsEditedLoadingPoint()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new CrmConfig());
+                server.Store.Save(new CrmRoleConfig());
+                server.Store.Save(new BrirenexConfig());
+                server.Store.Save(new ShipmentRequestContainer { ShipmentRequestId = 3, Version = 1, CustomerName = "Енола ООД", RegDate = DateTime.Today });
+                server.Store.Save(new CRMActionShipmentRequestContainer { CRMActionId = 2, CRMAccountId = 1, Status = CRMActionStatusTypes.New, ShipmentRequestContainer = new ShipmentRequestContainer { ShipmentRequestId = 3 } });
+                server.Store.Save(new Srg { ShipmentRequestId = 3, CustomerId = 1, CRMActionId = 2, Lp = new Lp { CountryCode = "BG", SiteName = "Варна" }, Up = new Up(), Destination = new SrpDestination(), Dates = new SrgDates(), Proposal = new Proposal(), Tugs = new Tugs() });
+
+                using (var desk = new selvano.ShipmentRequest.Srb2CsControl(server.MainForm, server.Role, null))
+                using (var edit = new Timer { Interval = 100 })
+                {
+                    desk.Rfl(new GetShipmentRequestsReq { RequestStatus = GetShipmentRequestStatus.Active, BegDate = DateTime.Today.AddMonths(-1), EndDate = DateTime.Today.AddDays(1) });
+                    int ticks = 0;
+                    edit.Tick += (s, e) =>
+                    {
+                        var editor = Application.OpenForms.OfType<selvano.ShipmentRequest.ShipmentRequestEditorForm4>().FirstOrDefault(f => f.Visible && Field<SrgLoadRes>(f, "srgLoadRes") != null);
+                        if (editor == null && ++ticks > 150) Application.OpenForms.OfType<selvano.ShipmentRequest.ShipmentRequestEditorForm4>().ToList().ForEach(f => f.Dispose());
+                        if (editor == null) return;
+                        edit.Stop();
+                        Field<DevExpress.XtraEditors.ButtonEdit>(editor, "loadingPointCityEdit").EditValue = "Русе";
+                        Call(editor, "BtnSave_ItemClick", null, null);
+                        Dialogs.Answer(() => editor.Close(), DialogResult.No);
+                    };
+                    edit.Start();
+                    Call(desk, "shipmentRequestsView_DoubleClick", null, EventArgs.Empty);
+                }
+
+                Assert.Empty(server.Errors);
+                Assert.Equal("Русе", server.Store.Items(typeof(Srg)).Cast<Srg>().Single().Lp.SiteName);
+            }
+        }
     }
 }

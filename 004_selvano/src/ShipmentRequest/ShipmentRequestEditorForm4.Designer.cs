@@ -290,6 +290,7 @@ namespace selvano.ShipmentRequest
                 this.tableLayoutPanel2.Controls.Add(new DevExpress.XtraEditors.LabelControl { Text = field.Item1 });
                 this.tableLayoutPanel2.Controls.Add(field.Item2);
                 field.Item2.DataBindings.Add("EditValue", field.Item3, field.Item4, true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
+                ((DevExpress.XtraEditors.BaseEdit)field.Item2).EditValueChanged += this.anyChange;
             }
             this.loadingPointCountryEdit.Properties.DataSource = this.fCountryesBS;
             this.unloadingPointCountryEdit.Properties.DataSource = this.tCountryesBS;
