@@ -92,7 +92,8 @@ namespace selvano.ShipmentRequest
 
         private void CrmaLoadAction()
         {
-            // no laoding needed
+            // The action came loaded: only its request is bound to the editors.
+            CrmaSetDataSources();
         }
 
         #endregion Form Events

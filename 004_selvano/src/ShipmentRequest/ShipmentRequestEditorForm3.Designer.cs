@@ -259,6 +259,10 @@ namespace selvano.ShipmentRequest
             this.tableLayoutPanel2.ColumnCount = 4;
             this.tableLayoutPanel2.Controls.AddRange(new System.Windows.Forms.Control[] { this.loadingPointCountryEdit, this.loadingPointPostcodeEdit, this.loadingPointCityEdit, this.loadingDateFromEdit, this.loadingDateToEdit, this.unloadingPointCountryEdit, this.unloadingPointPostcodeEdit, this.unloadingPointCityEdit, this.unloadingDateFromEdit, this.unloadingDateToEdit, this.descriptionOfGoodsEdit, this.weightEdit, this.volumeEdit, this.lmEdit, this.colliCountEdit, this.europalleteCountEdit, this.paymentConditionsEdit, this.notesEdit });
             this.xtraTabPage1.Controls.Add(this.tableLayoutPanel2);
+            this.loadingPointCountryEdit.Properties.DataSource = this.FrCountryBindingSource;
+            this.unloadingPointCountryEdit.Properties.DataSource = this.ToCountryBindingSource;
+            this.loadingPointCountryEdit.Properties.ValueMember = this.unloadingPointCountryEdit.Properties.ValueMember = "Code";
+            this.loadingPointCountryEdit.Properties.DisplayMember = this.unloadingPointCountryEdit.Properties.DisplayMember = "Code";
             this.loadingPointCountryEdit.DataBindings.Add("EditValue", this.ShipmentRequestBindingSource, "FromCountryCode", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
             this.loadingPointPostcodeEdit.DataBindings.Add("EditValue", this.ShipmentRequestBindingSource, "FromPostCode", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
             this.loadingPointCityEdit.DataBindings.Add("EditValue", this.ShipmentRequestBindingSource, "FromSiteName", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
