@@ -133,9 +133,11 @@ namespace DevExpress.XtraGrid
         protected override void OnRowsRemoved(DataGridViewRowsRemovedEventArgs e) { ClampPosition(); base.OnRowsRemoved(e); }
         protected override void OnRowsAdded(DataGridViewRowsAddedEventArgs e) { ClampPosition(); base.OnRowsAdded(e); }
 
-        void ClampPosition()
+        void ClampPosition() => Clamp(DataSource == null || BindingContext == null ? null : BindingContext[DataSource, DataMember] as CurrencyManager);
+
+        /// <summary>Keeps a CurrencyManager's position inside its list (the TreeList stand-in needs the same).</summary>
+        internal static void Clamp(CurrencyManager cm)
         {
-            var cm = DataSource == null || BindingContext == null ? null : BindingContext[DataSource, DataMember] as CurrencyManager;
             if (cm != null && position != null && (int)position.GetValue(cm) >= cm.Count) position.SetValue(cm, cm.Count - 1);
         }
     }
@@ -450,8 +452,10 @@ namespace DevExpress.XtraGrid.Views.Base
                     if (itemValue != null && RepositoryItemLookUpEditBase.ValueEquals(itemValue, value)) { value = BaseEdit.GetSetting(item, "Description") ?? value; break; }
                 }
             var format = BaseEdit.GetSetting(col, "DisplayFormat.FormatString") as string;
+            // A format that doesn't fit the value (e.g. "hh:mm:ss" for a TimeSpan) leaves the value unformatted.
             if (!string.IsNullOrEmpty(format) && value is IFormattable f)
-                value = format.Contains("{0") ? string.Format(CultureInfo.CurrentCulture, format, value) : f.ToString(format, CultureInfo.CurrentCulture);
+                try { value = format.Contains("{0") ? string.Format(CultureInfo.CurrentCulture, format, value) : f.ToString(format, CultureInfo.CurrentCulture); }
+                catch (FormatException) { }
             if (!ReferenceEquals(value, e.Value))
             {
                 e.Value = value == null || value is DBNull ? "" : System.Convert.ToString(value, CultureInfo.CurrentCulture);
