@@ -132,6 +132,36 @@ namespace tests
     }
 
     /// <summary>
+    /// The delivery documents list (dordania.DeliveryDocumentsControl, J67): a cancelled document leaves the list of
+    /// the new ones.
+    /// </summary>
+    public class DordaniaDeliveryDocumentsTests
+    {
+        [Fact]
+        public void CancelledDocumentLeavesTheNewOnes()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new DeliveryDocumentContainer { DeliveryDocumentId = 5, WarehouseId = 2, DocumentNumber = "Д-5", Status = DeliveryDocumentHistoryStatusTypes.New });
+                server.Store.Save(new DeliveryDocumentContainer { DeliveryDocumentId = 6, WarehouseId = 2, DocumentNumber = "Д-6", Status = DeliveryDocumentHistoryStatusTypes.New });
+                using (var control = new dordania.DeliveryDocumentsControl(server.MainForm, server.Role, new WmsWarehouseConfig { WarehouseId = 2 }, new WmsWarehouseRoleConfig { WarehouseId = 2 }, null))
+                {
+                    var documents = Private.Get<BindingSource>(control, "DocumentsBindingSource");
+                    control.Refill(new List<DeliveryDocumentHistoryStatusTypes> { DeliveryDocumentHistoryStatusTypes.New }, 1, DateTime.Today.AddMonths(-1), DateTime.Today);
+                    server.WaitFor(() => documents.Count == 2);
+                    documents.Position = documents.Cast<DeliveryDocumentContainer>().ToList().FindIndex(d => d.DeliveryDocumentId == 6);
+
+                    Private.Call(control, "BtnCancelProcess1Popup_ItemClick", null, null);
+                    server.WaitFor(() => documents.Count == 1);
+
+                    Assert.Empty(server.Errors);
+                    Assert.Equal("Д-5", documents.Cast<DeliveryDocumentContainer>().Single().DocumentNumber);
+                }
+            }
+        }
+    }
+
+    /// <summary>
     /// The picking orders list (dordania.PickingOrdersControl, J68): the warehouse's orders of the chosen statuses.
     /// </summary>
     public class DordaniaPickingOrdersTests
