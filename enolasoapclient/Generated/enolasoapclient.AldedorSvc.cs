@@ -3770,7 +3770,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class COM_MeasurementUnitControlResponse
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ProcedureLog Log { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.MeasurementUnitGroup MeasurementUnitGroup { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.MeasurementUnitGroupContainer MeasurementUnitGroup { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.MeasurementUnitGroupContainer> MeasurementUnitGroups { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.MeasurementUnitContainer> MeasurementUnits { get; set; }
     }
@@ -3955,7 +3955,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CRMAccountBrowserContainer CRMAccountA { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.CompanyFinanceCenterContainer> FinanceCenters { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.GroupContainer Group { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.GroupItem GroupItem { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.GroupItemContainer GroupItem { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ProcedureLog Log { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SubjectBrowserContainer> Persons { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SubjectBrowserContainer> SearchResults { get; set; }
@@ -8083,11 +8083,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
-    public partial class GroupItem
-    {
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ItemContext ItemContext { get; set; }
-    }
-    [global::System.Runtime.Serialization.DataContract]
     public partial class GroupItemContainer
     {
         [global::System.Runtime.Serialization.DataMember] public string AddedAt { get; set; }
@@ -10303,11 +10298,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] cmGetGroupElements,
         [global::System.Runtime.Serialization.EnumMember] COMMAND_SAVE_MEASUREMENT_UNIT_GROUP,
         [global::System.Runtime.Serialization.EnumMember] COMMAND_SAVE_MEASUREMENT_UNIT,
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class MeasurementUnitGroup
-    {
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.MeasurementUnitContainer> Items { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class MeasurementUnitGroupContainer
