@@ -888,12 +888,10 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class AllowedDdTypes
     {
-        public virtual void Add(global::enolasoapclient.AldedorSvc.DeliveryDocumentDocumentTypeByWarehouseContainer p0) {  }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class AllowedDoTypes
     {
-        public virtual void Add(global::enolasoapclient.AldedorSvc.DeliveryOrderDocumentTypeByWarehouseContainer p0) {  }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class AllowedEmployees
@@ -4216,7 +4214,6 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ContactRoles
     {
-        public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WhereItem> Where(global::System.Delegate p0) {  return default; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class Contacts
@@ -4530,7 +4527,6 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class CourseDestinations
     {
-        public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WhereItem> Where(global::System.Delegate p0) {  return default; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum CourseDocumentTypes
@@ -5598,13 +5594,10 @@ namespace enolasoapclient.AldedorSvc
     public partial class DdTypes
     {
         [global::System.Runtime.Serialization.DataMember] public int Count { get; set; }
-        public virtual void RemoveAll(global::System.Delegate p0) {  }
-        public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SelectItem> Select(global::System.Delegate p0) {  return default; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class DdTypesByWarehouse
     {
-        public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WhereItem> Where(global::System.Delegate p0) {  return default; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class DealContainer
@@ -5664,8 +5657,6 @@ namespace enolasoapclient.AldedorSvc
     public partial class DefaultValue
     {
         [global::System.Runtime.Serialization.DataMember] public int Length { get; set; }
-        public virtual string ToUpper() {  return default; }
-        public virtual string Trim() {  return default; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class DeletedRoutePointLibItemReq
@@ -6146,7 +6137,6 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class Destinations
     {
-        public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SelectItem> Select(global::System.Delegate p0) {  return default; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class Destinatios2FinCenterDTO
@@ -6453,13 +6443,10 @@ namespace enolasoapclient.AldedorSvc
     public partial class DoTypes
     {
         [global::System.Runtime.Serialization.DataMember] public int Count { get; set; }
-        public virtual void RemoveAll(global::System.Delegate p0) {  }
-        public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SelectItem> Select(global::System.Delegate p0) {  return default; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class DoTypesByWarehouse
     {
-        public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WhereItem> Where(global::System.Delegate p0) {  return default; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum DWControlCommandTypes
@@ -7096,7 +7083,6 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ExternalInventories
     {
-        public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.OrderByDescendingItem> OrderByDescending(global::System.Delegate p0) {  return default; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ExternalInventoryContainer
@@ -7495,10 +7481,6 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class FiltersCatalog
     {
-        public virtual void Add(global::enolasoapclient.AldedorSvc.ImportExportFilterCatalogItem p0) {  }
-        public virtual object Find(global::System.Delegate p0) {  return default; }
-        public virtual void RemoveAll(global::System.Delegate p0) {  }
-        public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WhereItem> Where(global::System.Delegate p0) {  return default; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class Fin : global::enolasoapclient.AldedorSvc.SpFin
@@ -9270,7 +9252,6 @@ namespace enolasoapclient.AldedorSvc
     }
     public partial class InventoryItems : global::System.Collections.Generic.List<object>
     {
-        public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WhereItem> Where(global::System.Delegate p0) {  return default; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum InventoryListTypes
@@ -9773,7 +9754,6 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.InventoryTransactionTypes TransactionTypeCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int TransactionTypeIndex { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string TransactionTypeName { get; set; }
-        public virtual string Trim() {  return default; }
         [global::System.Runtime.Serialization.DataMember] public string UpAddress { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string UpCityName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string UpCountryCode { get; set; }
@@ -9797,15 +9777,10 @@ namespace enolasoapclient.AldedorSvc
     }
     public partial class Items : global::System.Collections.Generic.List<object>
     {
-        public virtual global::enolasoapclient.AldedorSvc.OrderByDescending OrderByDescending(global::System.Delegate p0) {  return default; }
-        public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SelectItem> Select(global::System.Delegate p0) {  return default; }
-        public virtual decimal Sum(global::System.Delegate p0) {  return default; }
-        public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WhereItem> Where(global::System.Delegate p0) {  return default; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class Key
     {
-        public virtual string Trim() {  return default; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class KeyAccountAssignReq
@@ -9972,7 +9947,6 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class Log : global::enolasoapclient.AldedorSvc.ProcedureLog
     {
-        public virtual object FormatLog() {  return default; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class LoginContainer
@@ -10171,7 +10145,6 @@ namespace enolasoapclient.AldedorSvc
     public partial class Mappings
     {
         [global::System.Runtime.Serialization.DataMember] public int Count { get; set; }
-        public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WhereItem> Where(global::System.Delegate p0) {  return default; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class MarketingAccount
@@ -10498,7 +10471,6 @@ namespace enolasoapclient.AldedorSvc
     public partial class Name
     {
         [global::System.Runtime.Serialization.DataMember] public int Length { get; set; }
-        public virtual string Trim() {  return default; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public enum NddControlCommandTypes
@@ -10577,7 +10549,6 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.KnownType(typeof(WhereItem))]
     public partial class NDocDTO
     {
-        public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WhereItem> Where(global::System.Delegate p0) {  return default; }
         [global::System.Runtime.Serialization.DataMember] public string AssosiatedOnly { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Barcode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.NDocDTO> Childs { get; set; }
@@ -11479,8 +11450,6 @@ namespace enolasoapclient.AldedorSvc
     public partial class Notes
     {
         [global::System.Runtime.Serialization.DataMember] public int Length { get; set; }
-        public virtual string Replace(string p0, string p1) {  return default; }
-        public virtual string Trim() {  return default; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ObjectChangeCountContainer
@@ -11690,8 +11659,6 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ObligationsCost
     {
-        public virtual void AddRange(global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ObligationContainer> p0) {  }
-        public virtual void RemoveAll(global::System.Predicate<global::enolasoapclient.AldedorSvc.ObligationContainer> p0) {  }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ObligationsGroup
@@ -11825,9 +11792,6 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class Participiants
     {
-        public virtual void Add(global::enolasoapclient.AldedorSvc.CRMActionMeetingParticipiantContainer p0) {  }
-        public virtual void Clear() {  }
-        public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WhereItem> Where(global::System.Delegate p0) {  return default; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class PartnerDTO
@@ -11851,14 +11815,10 @@ namespace enolasoapclient.AldedorSvc
     public partial class PdTypes
     {
         [global::System.Runtime.Serialization.DataMember] public int Count { get; set; }
-        public virtual void RemoveAll(global::System.Delegate p0) {  }
-        public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SelectItem> Select(global::System.Delegate p0) {  return default; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class PdTypesByWarehouse
     {
-        public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.PickingDocumentDocumentTypeByWarehouseContainer> ToList() {  return default; }
-        public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WhereItem> Where(global::System.Delegate p0) {  return default; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class PenaltyDocumentCreateReq
@@ -11917,7 +11877,6 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class Periods
     {
-        public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.OrderByItem> OrderBy(global::System.Delegate p0) {  return default; }
     }
     [global::System.Runtime.Serialization.DataContract]
     [global::System.Runtime.Serialization.KnownType(typeof(PersonContainer))]
@@ -11938,7 +11897,6 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class Persons
     {
-        public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.OrderByItem> OrderBy(global::System.Delegate p0) {  return default; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class Phrase
@@ -12561,10 +12519,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class PickingPriorities
     {
-        public virtual void Add(global::enolasoapclient.AldedorSvc.WmsPickingPriorityTypeItem p0) {  }
-        public virtual void Clear() {  }
         [global::System.Runtime.Serialization.DataMember] public int Count { get; set; }
-        public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WhereItem> Where(global::System.Delegate p0) {  return default; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class PickingReservationDTO
@@ -12579,13 +12534,10 @@ namespace enolasoapclient.AldedorSvc
     public partial class PoTypes
     {
         [global::System.Runtime.Serialization.DataMember] public int Count { get; set; }
-        public virtual void RemoveAll(global::System.Delegate p0) {  }
-        public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SelectItem> Select(global::System.Delegate p0) {  return default; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class PoTypesByWarehouse
     {
-        public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WhereItem> Where(global::System.Delegate p0) {  return default; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class PprocShipmentDeliveredReq
@@ -13450,10 +13402,6 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class Roles
     {
-        public virtual void Add(global::enolasoapclient.AldedorSvc.AddNew3PLWarehouseWizardRoleContainer p0) {  }
-        public virtual void Add(global::enolasoapclient.AldedorSvc.AddNew3PLCustomerWizardRoleContainer p0) {  }
-        public virtual void Clear() {  }
-        public virtual global::enolasoapclient.AldedorSvc.AddNew3PLWarehouseWizardRoleContainer Find(global::System.Delegate p0) {  return default; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class RoleSettingsPermission : global::enolasoapclient.AldedorSvc.Mdo
@@ -13785,9 +13733,6 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ScanItems
     {
-        public virtual void Add(global::enolasoapclient.AldedorSvc.DeliveryControlBlockScanItemContainer p0) {  }
-        public virtual void Clear() {  }
-        public virtual void Remove(global::enolasoapclient.AldedorSvc.DeliveryControlBlockScanItemContainer p0) {  }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class Schedule
@@ -14759,7 +14704,6 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentPeerInfoList
     {
-        public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WhereItem> Where(global::System.Delegate p0) {  return default; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentPepcoBillCreateReq
@@ -15171,7 +15115,6 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CDWarehouseContainer CDWarehouse { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int? CDWarehouseId { get; set; }
-        public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SelectItem> Select(global::System.Delegate p0) {  return default; }
         [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ShipmentContainer> Shipments { get; set; }
     }
@@ -15420,7 +15363,6 @@ namespace enolasoapclient.AldedorSvc
     public partial class ShippingTemplate
     {
         [global::System.Runtime.Serialization.DataMember] public int Length { get; set; }
-        public virtual string Trim() {  return default; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class SimpleDealsPeriodsSelectReq
@@ -15516,10 +15458,6 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class Speditors
     {
-        public virtual void Add(global::enolasoapclient.AldedorSvc.SpeditorListItem p0) {  }
-        public virtual void RemoveAll(global::System.Delegate p0) {  }
-        public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SelectItem> Select(global::System.Delegate p0) {  return default; }
-        public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WhereItem> Where(global::System.Delegate p0) {  return default; }
     }
     [global::System.Runtime.Serialization.DataContract]
     [global::System.Runtime.Serialization.KnownType(typeof(Fin))]
@@ -16186,15 +16124,11 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class Templates
     {
-        public virtual void Add(global::enolasoapclient.AldedorSvc.TemplateCatalogItem p0) {  }
-        public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SelectItem> Select(global::System.Delegate p0) {  return default; }
-        public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.WhereItem> Where(global::System.Delegate p0) {  return default; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class Text
     {
         [global::System.Runtime.Serialization.DataMember] public int Length { get; set; }
-        public virtual string Trim() {  return default; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ThtDtoA
@@ -16210,8 +16144,6 @@ namespace enolasoapclient.AldedorSvc
     public partial class To
     {
         [global::System.Runtime.Serialization.DataMember] public int Length { get; set; }
-        public virtual global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.SplitItem> Split(char p0, char p1) {  return default; }
-        public virtual string Trim() {  return default; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class TradeDocumentContainer
