@@ -115,9 +115,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         private global::DevExpress.XtraGrid.Views.Grid.OptionsView _optionsView;
         public virtual global::DevExpress.XtraGrid.Views.Grid.OptionsView OptionsView { get => _optionsView ??= new global::DevExpress.XtraGrid.Views.Grid.OptionsView(); set => _optionsView = value; }
         public virtual string PreviewFieldName { get; set; }
-        public virtual void RestoreLayoutFromStream(global::System.IO.MemoryStream p0) {  }
         public event global::DevExpress.Data.RowDeletedEventHandler RowDeleted;
-        public virtual void SaveLayoutToStream(global::System.IO.MemoryStream p0) {  }
         public virtual void ShowEditForm() {  }
         public event global::DevExpress.XtraGrid.Views.Grid.FilterPopupCheckedListBoxEventHandler ShowFilterPopupCheckedListBox;
         private global::DevExpress.XtraGrid.Views.Grid.SortInfo _sortInfo;

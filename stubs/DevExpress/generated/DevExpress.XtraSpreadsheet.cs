@@ -55,7 +55,6 @@ namespace DevExpress.XtraSpreadsheet
         public virtual global::System.ComponentModel.IComponent MenuManager { get; set; }
         private global::DevExpress.XtraSpreadsheet.Options _options;
         public virtual global::DevExpress.XtraSpreadsheet.Options Options { get => _options ??= new global::DevExpress.XtraSpreadsheet.Options(); set => _options = value; }
-        public virtual void SaveDocument(global::System.IO.MemoryStream p0, global::DevExpress.Spreadsheet.DocumentFormat p1) {  }
     }
     public partial class Txt
     {

@@ -1,4 +1,5 @@
-// Stand-in for the DevExpress WinForms suite (commercial, not served): a view's layout (its columns' order, visibility and width) saved to and restored from XML.
+// Stand-in for the DevExpress WinForms suite (commercial, not served): a view's layout (its columns' order, visibility and width) saved to and restored from XML (a file or a stream).
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
@@ -8,7 +9,12 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     public partial class BaseView
     {
-        public void SaveLayoutToXml(string xmlFile)
+        public void SaveLayoutToXml(string xmlFile) => LayoutDocument().Save(xmlFile);
+        public void SaveLayoutToStream(Stream stream) => LayoutDocument().Save(stream);
+        public void RestoreLayoutFromXml(string xmlFile) => RestoreLayout(XDocument.Load(xmlFile));
+        public void RestoreLayoutFromStream(Stream stream) => RestoreLayout(XDocument.Load(stream));
+
+        XDocument LayoutDocument()
         {
             var root = new XElement("Layout");
             if (this is ColumnView view)
@@ -17,13 +23,13 @@ namespace DevExpress.XtraGrid.Views.Base
                 foreach (GridColumn c in view.Columns)
                     root.Add(new XElement("Column", new XAttribute("Name", c.Name ?? ""), new XAttribute("FieldName", c.FieldName), new XAttribute("VisibleIndex", c.VisibleIndex), new XAttribute("Width", c.Width)));
             }
-            new XDocument(root).Save(xmlFile);
+            return new XDocument(root);
         }
 
-        public void RestoreLayoutFromXml(string xmlFile)
+        void RestoreLayout(XDocument layout)
         {
             if (!(this is ColumnView view)) return;
-            var saved = XDocument.Load(xmlFile).Root.Elements("Column").ToList();
+            var saved = layout.Root.Elements("Column").ToList();
             BeginInit();
             try
             {

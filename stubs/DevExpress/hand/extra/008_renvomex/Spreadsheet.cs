@@ -1,7 +1,7 @@
 // Stand-in for the DevExpress WinForms suite (commercial, not served): the spreadsheet control's document and
 // the cells of its active worksheet, over a ClosedXML workbook (.xlsx). Rows and columns are 0-based, as in
 // DevExpress: Cells[0, 0] is A1. Only the members the filter reader (renvomex IoExcel) uses, and the
-// LoadDocument overloads of the control.
+// LoadDocument and SaveDocument overloads of the control.
 using System.IO;
 using ClosedXML.Excel;
 
@@ -36,6 +36,9 @@ namespace DevExpress.XtraSpreadsheet
             book = new XLWorkbook(new MemoryStream(content));
             ShowActiveSheet();
         }
+
+        /// <summary>Writes the document (as .xlsx, the one format the files ask for) to the stream.</summary>
+        public void SaveDocument(MemoryStream stream, DevExpress.Spreadsheet.DocumentFormat format) => DocumentBook.SaveAs(stream);
     }
 }
 
