@@ -481,5 +481,54 @@ namespace tests
                 Assert.Equal("Русе", server.Store.Items(typeof(Srg)).Cast<Srg>().Single().Lp.SiteName);
             }
         }
+
+        [Fact]
+        public void ChatMessageOfARequestIsPostedToTheChosenSpeditor()
+        {
+            using (var server = new StandInServer())
+            {
+                SeedCrmConfiguration(server);
+                server.Store.Save(new CrmConfig());
+                server.Store.Save(new CrmRoleConfig());
+                server.Store.Save(new BrirenexConfig { CustomerPaymentConditions = new System.Collections.Generic.List<CustomerPaymentCondition>() });
+                server.Store.Save(new ShipmentRequestRoleConfig { RoleKey = "test" });
+                server.Store.Save(new LanguageItem { LanguageCode = "bg-BG", Language = "Български" });
+                server.Store.Save(new CountryContainer { Code = "BG", Name = "България" });
+                server.Store.Save(new CountryContainer { Code = "RO", Name = "Румъния" });
+                server.Store.Save(new SpeditorList { SystemId = 20, ModuleId = 200010, Authorized = true, Speditors = new System.Collections.Generic.List<SpeditorListItem> { new SpeditorListItem { EmployeeId = 2, Login = "mpetrova", SpeditorName = "Мария Петрова" } } });
+                server.Store.Save(new CRMAccountBrowserContainer { CRMAccountId = 1, SubjectId = 1, SubjectName = "Енола ООД" });
+                server.Store.Save(new ShipmentRequestContainer { ShipmentRequestId = 1, Version = 2, CustomerName = "Енола ООД", RegDate = DateTime.Today });
+                server.Store.Save(new CRMActionShipmentRequestContainer { CRMActionId = 2, CRMAccountId = 1, Status = CRMActionStatusTypes.New, PreferedLanguage = "bg-BG", ShipmentRequestContainer = new ShipmentRequestContainer { ShipmentRequestId = 1, Status = ShipmentRequestStatusTypes.Register, FromCountryCode = "BG", FromPostCode = "1000", ToCountryCode = "RO", ToPostCode = "010011", LoadingDateFrom = DateTime.Today.AddDays(2), Weight = 800, ColliCount = 2 } });
+
+                using (var desk = new selvano.ShipmentRequest.Srb2CsControl(server.MainForm, server.Role, null))
+                using (var user = new Timer { Interval = 100 })
+                {
+                    desk.Rfl(new GetShipmentRequestsReq { RequestStatus = GetShipmentRequestStatus.Active, BegDate = DateTime.Today.AddMonths(-1), EndDate = DateTime.Today.AddDays(1) });
+                    int ticks = 0;
+                    user.Tick += (s, e) =>
+                    {
+                        // The user writes to the opened request's chat, picks the speditor it goes to and answers No to any question that follows.
+                        var speditors = Application.OpenForms.OfType<welnerio.CommonForms.SpeditorListSearchForm>().FirstOrDefault(f => f.Visible);
+                        var editor = Application.OpenForms.OfType<selvano.ShipmentRequest.ShipmentRequestEditorForm3>().FirstOrDefault(f => f.Visible);
+                        var box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                        if (speditors != null) speditors.DialogResult = DialogResult.OK;
+                        else if (box != null && box != editor) box.DialogResult = DialogResult.No;
+                        else if (editor != null && ticks++ == 20)
+                        {
+                            Field<DevExpress.XtraEditors.MemoEdit>(editor, "ChatEdit").Text = "Може ли цена за 4 палета?";
+                            editor.BeginInvoke((Action)(() => Call(editor, "BtnSendRequest_Click", null, EventArgs.Empty)));
+                        }
+                        else if (editor != null && ticks == 40) editor.BeginInvoke((Action)editor.Close);
+                    };
+                    user.Start();
+                    Call(desk, "shipmentRequestsView_DoubleClick", null, EventArgs.Empty);
+                }
+
+                Assert.Empty(server.Errors);
+                var posted = server.Store.Items(typeof(ChatItemContainer)).Cast<ChatItemContainer>().Single();
+                Assert.Contains("Може ли цена за 4 палета?", posted.Body);
+                Assert.Contains(posted.ChatAttendants, a => a.Attendant == "mpetrova");
+            }
+        }
     }
 }
