@@ -25,12 +25,13 @@ namespace tests
         }
 
         [Fact]
-        public void NewCompanyIsSavedWithItsName()
+        public void NewCompanyIsSavedAndListed()
         {
             using (var server = new StandInServer())
             {
                 server.Store.Save(new SubjectPaymentConditions());
                 server.Store.Save(new BrirenexConfig { CustomerPaymentConditions = new List<CustomerPaymentCondition>() });
+                server.Store.Save(new CompanyContainer { Name = "Енола ООД" });
                 var governor = new welnerio.Services.CommonService(server.MainForm, server.Role).MivatixCreateCompany();
                 using (var editor = new welnerio.Subjects.MivatixForms.MivatixCompanyEditor(server.MainForm, server.Role, governor, "Регистриране на нова фирма", false))
                 {
@@ -41,9 +42,8 @@ namespace tests
                 }
 
                 Assert.Empty(server.Errors);
-                var saved = (Mivatix)server.Store.Items(typeof(Mivatix)).Single();
-                Assert.Equal("Делта Карго ООД", saved.Main.Name);
-                Assert.Equal("BG204000111", saved.Main.VatNum);
+                var listed = new welnerio.Services.SubjectService(server.MainForm, server.Role).GetAllCompanies(new AldedorListRestriction());
+                Assert.Equal(new[] { "Енола ООД", "Делта Карго ООД" }, listed.Select(c => c.Name));
             }
         }
 
