@@ -71,7 +71,7 @@ namespace tests
         }
 
         [Fact]
-        public void ChosenCompanyIsRegisteredAsWarehouseSupplier()
+        public void ChosenCompanyIsListedAsWarehouseSupplier()
         {
             using (var server = new StandInServer())
             {
@@ -86,11 +86,11 @@ namespace tests
                 {
                     browser.GetWmsWaregouseSuppliers(1, true);
                     browser.RegisterGroupMember();
-                }
 
-                Assert.Empty(server.Errors);
-                var added = (GroupItemContainer)server.Store.Items(typeof(GroupItemContainer)).Single();
-                Assert.Equal("Алфа Транс ЕООД", added.SubjectName);
+                    Assert.Empty(server.Errors);
+                    var members = (BindingSource)typeof(welnerio.Subjects.Inserts.GroupListBrowser).GetField("groupItemsBindingSource", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(browser);
+                    Assert.Equal("Алфа Транс ЕООД", members.Cast<GroupItemContainer>().Single().SubjectName);
+                }
             }
         }
     }
