@@ -7,7 +7,9 @@ using System.Runtime.Remoting.Messaging;
 using System.Runtime.Remoting.Proxies;
 using System.Runtime.Serialization;
 using System.ServiceModel;
+using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
+using System.ServiceModel.Dispatcher;
 using System.Xml;
 using enolasoapclient.AldedorSvc;
 using welnerio;
@@ -65,7 +67,34 @@ namespace tests
             }
         }
 
+        /// <summary>Counts the requests being answered, so that the host isn't closed under a reply (Mono's listener then ends the process).</summary>
+        private class InFlight : IEndpointBehavior, IDispatchMessageInspector
+        {
+            public int Count;
+
+            public object AfterReceiveRequest(ref Message request, IClientChannel channel, InstanceContext instanceContext)
+            {
+                System.Threading.Interlocked.Increment(ref Count);
+                return null;
+            }
+
+            public void BeforeSendReply(ref Message reply, object correlationState)
+            {
+                System.Threading.Interlocked.Decrement(ref Count);
+            }
+
+            public void ApplyDispatchBehavior(ServiceEndpoint endpoint, EndpointDispatcher endpointDispatcher)
+            {
+                endpointDispatcher.DispatchRuntime.MessageInspectors.Add(this);
+            }
+
+            public void AddBindingParameters(ServiceEndpoint endpoint, BindingParameterCollection bindingParameters) { }
+            public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime) { }
+            public void Validate(ServiceEndpoint endpoint) { }
+        }
+
         private readonly ServiceHost host;
+        private readonly InFlight inFlight = new InFlight();
 
         public enolasvc.Store Store { get; } = new enolasvc.Store(typeof(Ienolasvc).Assembly);
         public List<string> Errors { get; } = new List<string>();
@@ -93,6 +122,7 @@ namespace tests
                 operation.Behaviors.Remove<DataContractSerializerOperationBehavior>();
                 operation.Behaviors.Add(new KnownTypesBehavior(operation, subclasses));
             }
+            endpoint.EndpointBehaviors.Add(inFlight);
             host.Open();
 
             string sessionKey;
@@ -137,6 +167,9 @@ namespace tests
 
         public void Dispose()
         {
+            var until = DateTime.Now.AddSeconds(10);
+            while (inFlight.Count > 0 && DateTime.Now < until) System.Threading.Thread.Sleep(20);
+            System.Threading.Thread.Sleep(50);
             host.Close();
         }
     }
