@@ -51,6 +51,7 @@ namespace enolasvc
         private readonly object sync = new object();
         private readonly Store store;
         private readonly Dictionary<string, Session> sessions = new Dictionary<string, Session>();
+        private readonly Dictionary<Tuple<object, string>, string> previous = new Dictionary<Tuple<object, string>, string>();
         private int procedures;
 
         public string Version { get; }
@@ -421,6 +422,11 @@ namespace enolasvc
                     var last = filter.Where(f => f.Key.EndsWith("Id") && f.Key.Length > 4 && command.IndexOf(f.Key.Substring(0, f.Key.Length - 2), StringComparison.OrdinalIgnoreCase) >= 0)
                         .OrderByDescending(f => command.IndexOf(f.Key.Substring(0, f.Key.Length - 2), StringComparison.OrdinalIgnoreCase)).Take(1).ToList();
                     var found = carried.Count > 0 ? carried.Select(store.FindSame).Where(c => c != null).ToList() : store.FindByIdentity(named.Count > 0 ? named : last.Count > 0 ? last : filter);
+                    if (found.Count == 0 && carried.Count > 0)
+                    {
+                        // A container that stands for none stored names them by its identity (a ShipmentRequestCancelationContainer's ShipmentRequestId).
+                        found = store.FindByIdentity(carried.Select(c => store.Identity(c.GetType())).Zip(carried, (i, c) => i == null ? default(KeyValuePair<string, object>) : new KeyValuePair<string, object>(i.Name, i.GetValue(c))).Where(k => k.Key != null).ToList());
+                    }
                     if (found.Count == 0 && carried.Count == 0)
                     {
                         // Else the stored containers that hold the request's plain texts (a scanned Barcode).
@@ -472,9 +478,9 @@ namespace enolasvc
                         {
                             Create(response, filter, command);
                         }
-                        else
+                        else if (Update(sources, response, command) == 0 && word == "set")
                         {
-                            Update(sources, response, command);
+                            SetState(filter, response, command);
                         }
                         break;
                     }
@@ -867,6 +873,31 @@ namespace enolasvc
         }
 
         /// <summary>
+        /// A Set&lt;State&gt; command that names stored items (CrmSetIrrelevantSingle with EmailMessageId) writes the state
+        /// into their text …Status (CRMStatus "Irrelevant"); Set&lt;State&gt;Back gives them the status they had before it.
+        /// </summary>
+        private void SetState(List<KeyValuePair<string, object>> filter, object response, string command)
+        {
+            var set = Regex.Match(command, "Set((?:[A-Z][a-z]+){1,2}?)(Back)?(Single|Multi|Multiple)?$");
+            var found = set.Success ? store.FindByIdentity(filter) : new List<object>();
+            foreach (var status in found.SelectMany(i => Store.Members(i.GetType()).Where(p => p.PropertyType == typeof(string) && p.Name.EndsWith("Status")).Select(p => new { i, p })))
+            {
+                var key = Tuple.Create(status.i, status.p.Name);
+                if (!set.Groups[2].Success)
+                {
+                    previous[key] = status.p.GetValue(status.i) as string;
+                    status.p.SetValue(status.i, set.Groups[1].Value);
+                }
+                else if (previous.TryGetValue(key, out var before))
+                {
+                    status.p.SetValue(status.i, before);
+                    previous.Remove(key);
+                }
+            }
+            found.GroupBy(i => i.GetType()).ToList().ForEach(g => Answer(response, g.ToList(), g.Key));
+        }
+
+        /// <summary>
         /// An associate command (ShipmentExternalDocumentAssosiate {NDocId, ShipmentId}) links the stored container that one
         /// id names to what another names: its list of links (NDocDTO.Connectors) gets one with the other id and the …Type
         /// value that the other field's name is a word of (ShipmentId → BRIRENEX_SHIPMENT). False when nothing is linked.
@@ -963,13 +994,13 @@ namespace enolasvc
                 var type = Ids(p) ? Store.Singular(p.Name.Substring(0, p.Name.Length - 3)).Select(n => store.FindType(n + "Container") ?? store.FindType(n)).FirstOrDefault(t => t != null)
                     : Store.ListElementType(p.PropertyType) ?? p.PropertyType;
                 var found = type == null ? new List<object>() : store.Items(type).Where(i => store.Fits(i, filter)).ToList();
-                // A command that names a state the stored items hold in a text …Status (CrmGetRegisteredEmails: CRMStatus
-                // "registered") keeps the items in that state.
+                // A command that names a state the stored items hold in a text …Status, or a state between its verb and the
+                // type's name (CrmGetRegisteredEmails: CRMStatus "registered"), keeps the items in that state.
                 foreach (var m in type == null ? new List<PropertyInfo>() : Store.Members(type).Where(m => m.PropertyType == typeof(string) && m.Name.EndsWith("Status")).ToList())
                 {
-                    var states = store.Items(type).Select(i => Regex.Match(m.GetValue(i) as string ?? "", "^[A-Za-z]+").Value.ToLowerInvariant()).ToList();
-                    var state = Words(command).FirstOrDefault(w => states.Contains(w));
-                    found = state == null ? found : found.Where(i => (m.GetValue(i) as string ?? "").ToLowerInvariant().StartsWith(state)).ToList();
+                    var state = store.Items(type).Select(i => Regex.Match(m.GetValue(i) as string ?? "", "^[A-Za-z]+").Value).FirstOrDefault(v => v.Length >= 4 && command.IndexOf(v, StringComparison.OrdinalIgnoreCase) >= 0)
+                        ?? Phrase(command, type);
+                    found = state == null ? found : found.Where(i => (m.GetValue(i) as string ?? "").StartsWith(state, StringComparison.OrdinalIgnoreCase)).ToList();
                 }
                 // A browser view (SubjectBrowserContainer) also lists the stored containers it views (SubjectContainer and its
                 // subclasses: a saved BranchOfficeContainer) that the request selects, or whose ParentId is the id it asks
@@ -1023,6 +1054,18 @@ namespace enolasvc
                     p.SetValue(response, type.GetProperty(p.Name.Substring(Stem(type).Length)).GetValue(item));
                 }
             }
+        }
+
+        /// <summary>
+        /// The words of a read command between its verb and the answered type's name, where they name no member of it
+        /// (CrmGetNoPosibilityEmails → NoPosibility), else null (also for All).
+        /// </summary>
+        private static string Phrase(string command, Type type)
+        {
+            var tokens = Regex.Matches(command, "[A-Z]+(?![a-z])|[A-Z]?[a-z]+").Cast<Match>().Select(m => m.Value).ToList();
+            var names = Words(type.Name).ToList();
+            var phrase = string.Concat(tokens.SkipWhile(t => !readWords.Contains(t.ToLowerInvariant())).Skip(1).TakeWhile(t => !names.Any(n => SameWord(n, t.ToLowerInvariant()))));
+            return phrase.Length < 4 || phrase == "All" || phrase.Length == command.Length || Store.Members(type).Any(m => m.Name.Contains(phrase)) ? null : phrase;
         }
 
         private bool IsPart(Type t)

@@ -334,6 +334,11 @@ namespace enolasvc
             {
                 identity.SetValue(container, items.Values.SelectMany(l => l).Select(i => i.GetType().GetProperty(identity.Name)?.GetValue(i))
                     .OfType<int>().DefaultIfEmpty(0).Max() + 1);
+                // A new one is registered now (RegisteredOn, RegDate) where the program left the date empty.
+                foreach (var p in Members(t).Where(p => Regex.IsMatch(p.Name, "^Reg[A-Za-z]*(Date|On|At)$") && (p.PropertyType == typeof(DateTime) || p.PropertyType == typeof(DateTime?)) && IsDefault(p.GetValue(container))))
+                {
+                    p.SetValue(container, DateTime.Now);
+                }
             }
             // A container it holds whose identity is named after its own type and still 0 (a new action's
             // ShipmentRequestContainer) is new too: it gets its key and is stored as itself.
