@@ -19,13 +19,13 @@ namespace norrevik.Shipments.ShipmentDocumentEditors
         protected IMainForm mainForm;
         protected RoleContainer role;
         protected int nDocId;
-        private WebBrowser browser;
+        private TextBox browser;
 
         public NDocEditorForm(IMainForm MainForm, RoleContainer Role, string Title)
         {
             mainForm = MainForm;
             role = Role;
-            browser = new WebBrowser { Dock = DockStyle.Fill };
+            browser = new TextBox { Dock = DockStyle.Fill, Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Both };
             Controls.Add(browser);
             ClientSize = new Size(900, 700);
             StartPosition = FormStartPosition.CenterParent;
@@ -41,9 +41,9 @@ namespace norrevik.Shipments.ShipmentDocumentEditors
                 if (res.NDocHardCopy == null)
                     return;
                 if (!string.IsNullOrEmpty(res.NDocHardCopy.HardCopyText))
-                    browser.DocumentText = res.NDocHardCopy.HardCopyText;
+                    browser.Text = res.NDocHardCopy.HardCopyText;
                 else if (res.NDocHardCopy.HardCopyBytes != null)
-                    browser.DocumentText = Encoding.UTF8.GetString(res.NDocHardCopy.HardCopyBytes);
+                    browser.Text = Encoding.UTF8.GetString(res.NDocHardCopy.HardCopyBytes);
             }
             catch (ServiceException) { }
             catch (Exception ex)
