@@ -212,9 +212,10 @@ namespace enolasvc
         /// The identity of a container: the int property named after the type (RoleContainer → RoleId,
         /// RoleKey), else Id or Key, else the longest int …Id/…Key property whose name starts or ends the type
         /// name (SubjectBrowserContainer → SubjectId, RoadCourseContainer → CourseId; not what it is listed by:
-        /// WarehouseId of …TypeByWarehouseContainer), else the one a request
-        /// part loads it by, a load's first (MivatixLoadReq.SubjectId for MivatixLoadRes.Mivatix, SrgLoadReq.ShipmentRequestId
-        /// rather than SrgCreateReq.CustomerId for Srg). Null when none fits.
+        /// WarehouseId of …TypeByWarehouseContainer), else the one a request part loads it by, a load's first
+        /// (MivatixLoadReq.SubjectId for MivatixLoadRes.Mivatix, SrgLoadReq.ShipmentRequestId rather than
+        /// SrgCreateReq.CustomerId for Srg), else its base type's (BranchOfficeContainer: SubjectContainer's SubjectId).
+        /// Null when none fits.
         /// </summary>
         public PropertyInfo Identity(Type t)
         {
@@ -229,7 +230,8 @@ namespace enolasvc
                 ?? ints.Where(p => p.Name.Length > 3 && !stem.EndsWith("By" + Regex.Replace(p.Name, "(Id|Key)$", "")) && (stem.StartsWith(p.Name.Substring(0, p.Name.Length - (p.Name.EndsWith("Id") ? 2 : 3)))
                                 || stem.EndsWith(p.Name.Substring(0, p.Name.Length - (p.Name.EndsWith("Id") ? 2 : 3)))))
                        .OrderByDescending(p => p.Name.Length).FirstOrDefault()
-                ?? LoadedBy(t).OrderBy(r => Regex.IsMatch(r.Name, "Load|Get|Select") ? 0 : 1).SelectMany(r => ints.Where(p => r.GetProperty(p.Name)?.PropertyType == typeof(int))).FirstOrDefault();
+                ?? LoadedBy(t).OrderBy(r => Regex.IsMatch(r.Name, "Load|Get|Select") ? 0 : 1).SelectMany(r => ints.Where(p => r.GetProperty(p.Name)?.PropertyType == typeof(int))).FirstOrDefault()
+                ?? (IsContainerType(t.BaseType) ? Identity(t.BaseType) : null);
             identities[t] = found;
             return found;
         }
@@ -430,9 +432,9 @@ namespace enolasvc
                 {
                     p = Identity(t);
                 }
-                // An <X>Id selects the enum <X> by its number (FilterTypeId for FilterType).
+                // An <X>Id selects the enum <X> by its number (FilterTypeId for FilterType), where the enum defines it.
                 var kind = p == null && f.Key.EndsWith("Id") && f.Value is int ? t.GetProperty(f.Key.Substring(0, f.Key.Length - 2)) : null;
-                if (kind != null && kind.PropertyType.IsEnum)
+                if (kind != null && kind.PropertyType.IsEnum && Enum.IsDefined(kind.PropertyType, f.Value))
                 {
                     if (Convert.ToInt32(kind.GetValue(item)) != (int)f.Value)
                     {
@@ -479,6 +481,11 @@ namespace enolasvc
 
         private static bool StateFits(object item, string state)
         {
+            // Unassociated (GetUnassosiated): nothing in its list of links.
+            if (Regex.IsMatch(state, "Un(as+o[cs]iat|connect|link)") && Links(item.GetType()) is PropertyInfo links)
+            {
+                return !((links.GetValue(item) as IList)?.Count > 0);
+            }
             var flags = Members(item.GetType()).Where(p => p.PropertyType == typeof(bool) && offFlag.IsMatch(p.Name) || StateStamp.IsMatch(p.Name)).ToList();
             var on = flags.Where(p => p.GetValue(item) is bool b ? b : p.GetValue(item) != null).Select(p => p.Name).ToList();
             var word = Regex.Match(Regex.Replace(state, "^Only(?=[A-Z])", ""), "^[A-Z]?[a-z]+").Value;
@@ -491,6 +498,15 @@ namespace enolasvc
                     return !flags.Any(p => p.Name.Contains(word.Substring(0, 5))) || on.Any(n => n.Contains(word.Substring(0, 5)));
                 default: return true;
             }
+        }
+
+        /// <summary>
+        /// A list of links: items with an int Id and a …Type enum that tells what the Id names (NDocDTO.Connectors).
+        /// </summary>
+        public static PropertyInfo Links(Type t)
+        {
+            return Members(t).FirstOrDefault(m => ListElementType(m.PropertyType) is Type e && e.GetProperty("Id")?.PropertyType == typeof(int)
+                && Members(e).Any(x => x.PropertyType.IsEnum && x.Name.EndsWith("Type")));
         }
 
         /// <summary>
