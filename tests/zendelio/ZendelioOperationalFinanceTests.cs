@@ -12,8 +12,8 @@ namespace tests
 {
     /// <summary>
     /// zendelio's operational finance (module Of_Manager): the window opens the first section of the
-    /// chosen period with the deals of that period, and the positions view cancels the invoice of a
-    /// position through the accounting service.
+    /// chosen period with the deals of that period, the positions view cancels the invoice of a
+    /// position through the accounting service, and a credit note sends back its prepared positions.
     /// </summary>
     public class ZendelioOperationalFinanceTests
     {
@@ -80,6 +80,30 @@ namespace tests
                     var invoices = server.Store.Items(typeof(InvoiceContainer)).Cast<InvoiceContainer>().ToList();
                     Assert.True(invoices.Single(i => i.InvoiceId == invoice.InvoiceId).IsCanceled);
                     Assert.False(invoices.Single(i => i.InvoiceId != invoice.InvoiceId).IsCanceled);
+                }
+            }
+        }
+
+        [Fact]
+        public void CreditNoteSendsBackThePreparedPositionsWithTheTypedAmounts()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new InvoiceCreditNotePrepareResDTO { Obligations = new List<InvoiceCreditNoteObligationDTO> { new InvoiceCreditNoteObligationDTO { ArticleName = "Транспорт", AmountDc = 1000m } } });
+
+                using (var form = new PrepareInvoiceCreditNote02Form(server.MainForm, server.Role, 1))
+                {
+                    form.Show();
+                    var positions = Field<BindingSource>(form, "obligationsBindingSource");
+                    server.WaitFor(() => positions.Count == 1);
+                    ((InvoiceCreditNoteObligationDTO)positions[0]).DesiredAmountDc = 200m;
+
+                    form.GetType().GetMethod("Create", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+
+                    Assert.Empty(server.Errors);
+                    Assert.Equal(DialogResult.OK, form.DialogResult);
+                    var sent = server.Store.Items(typeof(InvoiceCreditNotePrepareResDTO)).Cast<InvoiceCreditNotePrepareResDTO>().SelectMany(d => d.Obligations);
+                    Assert.Contains(sent, o => o.DesiredAmountDc == 200m && o.ArticleName == "Транспорт");
                 }
             }
         }
