@@ -378,6 +378,10 @@ namespace enolasvc
             }
 
             var verb = VerbOf(command, out var word);
+            if (verb == null && carried.Count == 0 && Regex.IsMatch(command, "(?i)as+o[cs]iate") && Link(filter))
+            {
+                return;
+            }
             if (verb == null || verb == Verb.Read)
             {
                 // A container that the response can't hold is the read's filter (ListRestriction, …Filter).
@@ -619,7 +623,10 @@ namespace enolasvc
             }
             // What is made is named after the create verb, where anything follows it (…Create_RequestControlBlock…).
             var after = Regex.Match(command, "(?i)(create|insert|register|new|add)(?-i)_?([A-Z].*)$").Groups[2].Value;
-            foreach (var p in Targets(response, after.Length > 0 ? after : command, filter, true).Where(p => !Ids(p)))
+            // A request that names the kind of what is made (CreateCourseDocumentRequest.NDocType) makes the members whose type has it.
+            var kinds = Store.Members(response.GetType()).Where(p => store.IsContainerType(Store.ListElementType(p.PropertyType) ?? p.PropertyType)
+                && filter.Any(f => f.Value is Enum && f.Key.EndsWith("Type") && (Store.ListElementType(p.PropertyType) ?? p.PropertyType).GetProperty(f.Key)?.PropertyType == f.Value.GetType())).ToList();
+            foreach (var p in (kinds.Count > 0 ? kinds : Targets(response, after.Length > 0 ? after : command, filter, true)).Where(p => !Ids(p)))
             {
                 if (IsPart(p.PropertyType))
                 {
@@ -647,12 +654,13 @@ namespace enolasvc
         /// <summary>
         /// A new container with the request's fields of the same names (CrmParentActionId for CRMParentActionId); a request enum that no member names
         /// sets the one member of its type (DocumentType → NDocType); an enum the request leaves takes the value that is
-        /// a whole word of the command (CodP1OfficeCreateOrUpdate → Office); its registration date is now.
+        /// a whole word of the command after its first, which names what it acts on (CodP1OfficeCreateOrUpdate → Office);
+        /// its registration date is now.
         /// </summary>
         private object Made(Type type, List<KeyValuePair<string, object>> filter, string command)
         {
             var created = New(type, 2);
-            var words = Regex.Matches(command, "[A-Z]+(?![a-z])|[A-Z]?[a-z]+").Cast<Match>().Select(m => m.Value.ToLowerInvariant()).ToList();
+            var words = Regex.Matches(command, "[A-Z]+(?![a-z])|[A-Z]?[a-z]+").Cast<Match>().Skip(1).Select(m => m.Value.ToLowerInvariant()).ToList();
             foreach (var m in Store.Members(type).Where(m => m.PropertyType.IsEnum))
             {
                 var named = Enum.GetNames(m.PropertyType).FirstOrDefault(n => words.Contains(n.ToLowerInvariant()));
@@ -859,6 +867,41 @@ namespace enolasvc
         }
 
         /// <summary>
+        /// An associate command (ShipmentExternalDocumentAssosiate {NDocId, ShipmentId}) links the stored container that one
+        /// id names to what another names: its list of links (NDocDTO.Connectors) gets one with the other id and the …Type
+        /// value that the other field's name is a word of (ShipmentId → BRIRENEX_SHIPMENT). False when nothing is linked.
+        /// </summary>
+        private bool Link(List<KeyValuePair<string, object>> filter)
+        {
+            var ids = filter.Where(f => f.Key.EndsWith("Id") && f.Value is int).ToList();
+            var linked = false;
+            foreach (var f in ids)
+            {
+                foreach (var owner in store.FindByIdentity(new List<KeyValuePair<string, object>> { f }).Where(o => Store.Links(o.GetType()) != null))
+                {
+                    var links = Store.Links(owner.GetType());
+                    var element = Store.ListElementType(links.PropertyType);
+                    var kind = Store.Members(element).First(x => x.PropertyType.IsEnum && x.Name.EndsWith("Type"));
+                    var list = (IList)links.GetValue(owner) ?? (IList)Activator.CreateInstance(links.PropertyType);
+                    foreach (var other in ids.Where(o => o.Key != f.Key))
+                    {
+                        var value = Enum.GetNames(kind.PropertyType).FirstOrDefault(n => Words(n).Contains(Regex.Replace(other.Key, "Id$", "").ToLowerInvariant()));
+                        if (value != null && !list.Cast<object>().Any(l => Equals(Get(l, "Id"), other.Value) && kind.GetValue(l).ToString() == value))
+                        {
+                            var link = Activator.CreateInstance(element);
+                            Set(link, "Id", other.Value);
+                            kind.SetValue(link, Enum.Parse(kind.PropertyType, value));
+                            list.Add(link);
+                            linked = true;
+                        }
+                    }
+                    links.SetValue(owner, list);
+                }
+            }
+            return linked;
+        }
+
+        /// <summary>
         /// A remove …From&lt;Y&gt; that names stored items by a list of ids (DeletePickingDocumentsFromQueue with
         /// PickingDocumentsIds) takes them out of Y: their members named with Y (WmsTaskQueueId, TaskQueueName) are
         /// cleared, the items stay. False when the command names no Y or no item.
@@ -927,6 +970,21 @@ namespace enolasvc
                     var states = store.Items(type).Select(i => Regex.Match(m.GetValue(i) as string ?? "", "^[A-Za-z]+").Value.ToLowerInvariant()).ToList();
                     var state = Words(command).FirstOrDefault(w => states.Contains(w));
                     found = state == null ? found : found.Where(i => (m.GetValue(i) as string ?? "").ToLowerInvariant().StartsWith(state)).ToList();
+                }
+                // A browser view (SubjectBrowserContainer) also lists the stored containers it views (SubjectContainer and its
+                // subclasses: a saved BranchOfficeContainer) that the request selects, or whose ParentId is the id it asks
+                // for (a company's units), as view rows.
+                var viewed = type != null && type.Name.EndsWith("BrowserContainer") && Store.ListElementType(p.PropertyType) != null ? store.FindType(type.Name.Replace("BrowserContainer", "Container")) : null;
+                var own = viewed == null ? null : store.Identity(type);
+                var wanted = own == null ? null : Store.Text(filter.FirstOrDefault(f => f.Key == own.Name).Value);
+                foreach (var i in viewed == null || own == null ? new List<object>() : store.Items(viewed).Where(i => store.Fits(i, filter) || wanted != null && Store.Text(Get(i, "ParentId")) == wanted).ToList())
+                {
+                    var row = Activator.CreateInstance(type);
+                    Store.Members(type).ToList().ForEach(m => Set(row, m.Name, Get(i, m.Name)));
+                    if (!found.Any(f => Equals(own.GetValue(f), own.GetValue(row))))
+                    {
+                        found.Add(row);
+                    }
                 }
                 if (login != null && login.Roles.Count > 0 && type?.Name == "RoleContainer")
                 {
