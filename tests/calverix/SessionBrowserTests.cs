@@ -56,5 +56,31 @@ namespace tests
                 Assert.Empty(server.Errors);
             }
         }
+
+        [Fact]
+        public void CloseSelectedEndsTheChosenSessionsOnly()
+        {
+            using (var server = new StandInServer())
+            using (var host = new Form())
+            using (var browser = new SessionBrowserControl())
+            {
+                server.Store.Logins.Add(new enolasvc.Login { Name = "петров", Password = "парола", EmployeeId = 2 });
+                SignIn("петров");
+                browser.Exec(host, server.MainForm, server.Role);
+                host.Show();
+                var sessions = (BindingSource)browser.GetType().GetField("sessionsBindingSource", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(browser);
+                server.WaitFor(() => sessions.Count > 1);
+                var view = (DevExpress.XtraGrid.Views.Grid.GridView)browser.GetType().GetField("sessionsView", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(browser);
+                view.ClearSelection();
+                view.SelectRow(sessions.Cast<SessionLogContainer>().ToList().FindIndex(s => s.UserId == "петров"));
+
+                var shown = Dialogs.Answer(() => ((DevExpress.XtraBars.BarItem)browser.GetType().GetField("btnMultyCloseSession", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(browser)).PerformClick(), DialogResult.Yes, DialogResult.OK);
+                server.WaitFor(() => sessions.Count == 1);
+
+                Assert.Equal(new[] { "Изтриване на сесии", "Затваряне на 1 сесии" }, shown);
+                Assert.Empty(server.Errors);
+                Assert.Equal(new[] { "тест" }, sessions.Cast<SessionLogContainer>().Select(s => s.UserId));
+            }
+        }
     }
 }
