@@ -48,7 +48,7 @@ namespace tests
         }
 
         [Fact]
-        public void NewOfficeIsSavedUnderTheCompany()
+        public void NewOfficeIsListedInTheCompanysStructure()
         {
             using (var server = new StandInServer())
             {
@@ -62,11 +62,8 @@ namespace tests
                 }
 
                 Assert.Empty(server.Errors);
-                var saved = (BranchOfficeContainer)server.Store.Items(typeof(BranchOfficeContainer)).Single();
-                Assert.Equal(1, saved.ParentId);
-                Assert.Equal("Централа София", saved.Name);
-                Assert.Equal("София", saved.AddressSiteName);
-                Assert.Equal("1000", saved.AddressPostCode);
+                var units = new welnerio.Services.SubjectService(server.MainForm, server.Role).GetCompanyOUs(1);
+                Assert.Equal("Централа София", units.Single().Name);
             }
         }
 

@@ -52,19 +52,31 @@ namespace tests
         }
 
         [Fact]
-        public void RefreshListsTheUnassociatedDocuments()
+        public void DocumentAssociatedWithAShipmentLeavesTheUnassociatedList()
         {
             using (var server = new StandInServer())
             {
-                server.Store.Save(new NDocDTO { Barcode = "ND0000001", Title = "Сканиран CMR 0001" });
+                server.Store.Save(new NDocDTO { Barcode = "ND0000001", Title = "Сканиран CMR 0001", Connectors = new List<Connector>() });
+                server.Store.Save(new NDocDTO { Barcode = "ND0000002", Title = "Сканирана фактура 0002", Connectors = new List<Connector>() });
+                server.Store.Save(new ShipmentContainer { CustomerName = "Алфа ООД" });
                 using (var form = new welnerio.NDoc.NDocArchiver(server.MainForm, server.Role))
                 {
                     var field = typeof(welnerio.NDoc.NDocArchiver).GetField("btnRfl1", BindingFlags.NonPublic | BindingFlags.Instance);
                     ((DevExpress.XtraBars.BarButtonItem)field.GetValue(form)).PerformClick();
                     var docs = (BindingSource)typeof(welnerio.NDoc.NDocArchiver).GetField("doc1BS", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                    Assert.Equal(2, docs.Count);
+
+                    using (Dialogs.OnShown<welnerio.NDoc.NDocAssosiateToShipmentForm>(f =>
+                    {
+                        f.GetType().BaseType.GetMethod("btnSearch_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, null });
+                        f.DialogResult = DialogResult.OK;
+                    }))
+                    {
+                        typeof(welnerio.NDoc.NDocArchiver).GetMethod("btnConnectWithShipment_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
+                    }
 
                     Assert.Empty(server.Errors);
-                    Assert.Equal("ND0000001", docs.Cast<NDocDTO>().Single().Barcode);
+                    Assert.Equal("ND0000002", docs.Cast<NDocDTO>().Single().Barcode);
                 }
             }
         }
