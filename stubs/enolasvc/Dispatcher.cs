@@ -268,7 +268,7 @@ namespace enolasvc
 
         private static Verb? VerbOf(string command, out string verb)
         {
-            var words = Regex.Matches(command, "[A-Z]+(?![a-z])|[A-Z]?[a-z]+").Cast<Match>().Select(m => m.Value).ToList();
+            var words = Store.Tokens(command);
             foreach (var w in words.Select(w => w.ToLowerInvariant()))
             {
                 verb = w;
@@ -666,7 +666,7 @@ namespace enolasvc
         private object Made(Type type, List<KeyValuePair<string, object>> filter, string command)
         {
             var created = New(type, 2);
-            var words = Regex.Matches(command, "[A-Z]+(?![a-z])|[A-Z]?[a-z]+").Cast<Match>().Skip(1).Select(m => m.Value.ToLowerInvariant()).ToList();
+            var words = Store.Tokens(command).Skip(1).Select(w => w.ToLowerInvariant()).ToList();
             foreach (var m in Store.Members(type).Where(m => m.PropertyType.IsEnum))
             {
                 var named = Enum.GetNames(m.PropertyType).FirstOrDefault(n => words.Contains(n.ToLowerInvariant()));
@@ -1062,7 +1062,7 @@ namespace enolasvc
         /// </summary>
         private static string Phrase(string command, Type type)
         {
-            var tokens = Regex.Matches(command, "[A-Z]+(?![a-z])|[A-Z]?[a-z]+").Cast<Match>().Select(m => m.Value).ToList();
+            var tokens = Store.Tokens(command);
             var names = Words(type.Name).ToList();
             var phrase = string.Concat(tokens.SkipWhile(t => !readWords.Contains(t.ToLowerInvariant())).Skip(1).TakeWhile(t => !names.Any(n => SameWord(n, t.ToLowerInvariant()))));
             return phrase.Length < 4 || phrase == "All" || phrase.Length == command.Length || Store.Members(type).Any(m => m.Name.Contains(phrase)) ? null : phrase;
@@ -1090,7 +1090,7 @@ namespace enolasvc
 
         private static IEnumerable<string> Words(string name)
         {
-            return Regex.Matches(name, "[A-Z]+(?![a-z])|[A-Z]?[a-z]+").Cast<Match>().Select(m => m.Value.ToLowerInvariant())
+            return Store.Tokens(name).Select(w => w.ToLowerInvariant())
                 .Where(w => w.Length > 2 && w != "container" && w != "res" && w != "req");
         }
 

@@ -520,9 +520,16 @@ namespace enolasvc
         /// </summary>
         public static List<string> Singular(string name)
         {
-            var words = Regex.Matches(Regex.Replace(name, "List$", ""), "[A-Z]+(?![a-z])|[A-Z]?[a-z]+").Cast<Match>()
-                .Select(m => Regex.Replace(m.Value, "(?<![su])s$", "")).ToList();
+            var words = Tokens(Regex.Replace(name, "List$", "")).Select(w => Regex.Replace(w, "(?<![su])s$", "")).ToList();
             return Enumerable.Range(0, words.Count).Select(i => string.Concat(words.Skip(i))).Where(n => n.Length > 2).ToList();
+        }
+
+        /// <summary>
+        /// The words of a name as written: PickingDocumentsIds → Picking, Documents, Ids; NDocType → N, Doc, Type; CRMStatus → CRM, Status.
+        /// </summary>
+        public static List<string> Tokens(string name)
+        {
+            return Regex.Matches(name, "[A-Z]+(?![a-z])|[A-Z]?[a-z]+").Cast<Match>().Select(m => m.Value).ToList();
         }
 
         #endregion Data
