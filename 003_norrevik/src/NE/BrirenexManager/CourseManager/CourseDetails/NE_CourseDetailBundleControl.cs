@@ -16,34 +16,21 @@ namespace norrevik.NE.BrirenexManager.CourseManager.CourseDetails
     {
         private NE_CourseFinancesControl finances;
         private NE_CourseFinanceReportControl financeReport;
-        private int courseId;
-        private TabControl tabs;
-        private readonly List<Action<int>> loaders = new List<Action<int>>();
+        private LoadedTabControl tabs = new LoadedTabControl();
 
         public NE_CourseDetailBundleControl(StartupContext StartupContext, IBrirenexContextSelector BrirenexContextSelector)
         {
-            tabs = new TabControl { Dock = DockStyle.Fill };
             var data = new NE_CourseDetailsControl(StartupContext);
             var events = new NE_CourseEventsControl01(StartupContext);
             finances = new NE_CourseFinancesControl(StartupContext);
             var documents = new NE_CourseDocumentsControl(StartupContext);
             financeReport = new NE_CourseFinanceReportControl(StartupContext);
-            AddPage("Данни", data, data.Rfl);
-            AddPage("Събития", events, events.Rfl);
-            AddPage("Финанси", finances, finances.Rfl);
-            AddPage("Документи", documents, documents.Rfl);
-            AddPage("Финансов отчет", financeReport, financeReport.Rfl);
-            tabs.SelectedIndexChanged += (s, e) => RflSelected();
+            tabs.AddPage("Данни", data, data.Rfl);
+            tabs.AddPage("Събития", events, events.Rfl);
+            tabs.AddPage("Финанси", finances, finances.Rfl);
+            tabs.AddPage("Документи", documents, documents.Rfl);
+            tabs.AddPage("Финансов отчет", financeReport, financeReport.Rfl);
             Controls.Add(tabs);
-        }
-
-        private void AddPage(string Text, Control Content, Action<int> Loader)
-        {
-            var page = new TabPage(Text);
-            Content.Dock = DockStyle.Fill;
-            page.Controls.Add(Content);
-            tabs.TabPages.Add(page);
-            loaders.Add(Loader);
         }
 
         public void SetLine(NE_McoBrirenexLine Line)
@@ -54,14 +41,7 @@ namespace norrevik.NE.BrirenexManager.CourseManager.CourseDetails
 
         public void Rfl(int CourseId)
         {
-            courseId = CourseId;
-            RflSelected();
-        }
-
-        private void RflSelected()
-        {
-            if (courseId > 0 && tabs.SelectedIndex >= 0)
-                loaders[tabs.SelectedIndex](courseId);
+            tabs.Rfl(CourseId);
         }
     }
 }
