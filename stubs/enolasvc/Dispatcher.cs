@@ -52,6 +52,7 @@ namespace enolasvc
         private readonly Store store;
         private readonly Dictionary<string, Session> sessions = new Dictionary<string, Session>();
         private readonly Dictionary<Tuple<object, string>, string> previous = new Dictionary<Tuple<object, string>, string>();
+        private readonly Dictionary<Tuple<Type, DateTime>, List<object>> generated = new Dictionary<Tuple<Type, DateTime>, List<object>>();
         private int procedures;
 
         public string Version { get; }
@@ -380,6 +381,10 @@ namespace enolasvc
 
             var verb = VerbOf(command, out var word);
             if (verb == null && carried.Count == 0 && Regex.IsMatch(command, "(?i)as+o[cs]iate") && Link(filter))
+            {
+                return;
+            }
+            if (verb == null && Regex.IsMatch(command, "^Generate[A-Z]") && Generate(filter, carried, response, command))
             {
                 return;
             }
@@ -933,6 +938,32 @@ namespace enolasvc
         }
 
         /// <summary>
+        /// Generate&lt;X&gt; with a day (GenerateCurrencyLog {CurrencyLogTemplate, BegDate}) makes the X of that day: the rows of X's
+        /// type that the request carries (the template's CurrencyLog) are kept for the day, which the real server keeps beside them,
+        /// and the day is stored as the item of the response's list named X…Date (CurrencyLogDate {BegDate}). Reads that give that day
+        /// answer its rows; other days answer the stored rows (the seeded day's). False when the command names no type or the request no day.
+        /// </summary>
+        private bool Generate(List<KeyValuePair<string, object>> filter, List<object> carried, object response, string command)
+        {
+            var x = command.Substring("Generate".Length);
+            var type = store.FindType(x + "Container") ?? store.FindType(x);
+            var day = filter.FirstOrDefault(f => f.Value is DateTime && f.Key.StartsWith("Beg"));
+            var dates = Store.Members(response.GetType()).Select(p => Store.ListElementType(p.PropertyType))
+                .FirstOrDefault(e => e != null && e.Name.StartsWith(x) && day.Key != null && e.GetProperty(day.Key)?.PropertyType == typeof(DateTime));
+            if (!store.IsContainerType(type) || dates == null)
+            {
+                return false;
+            }
+            var date = Activator.CreateInstance(dates);
+            Set(date, day.Key, day.Value);
+            Answer(response, new List<object> { store.Save(date) }, dates);
+            var rows = carried.SelectMany(c => Nested(c, 1)).Where(type.IsInstanceOfType).ToList();
+            generated[Tuple.Create(type, ((DateTime)day.Value).Date)] = rows;
+            Answer(response, rows, type);
+            return true;
+        }
+
+        /// <summary>
         /// A remove …From&lt;Y&gt; that names stored items by a list of ids (DeletePickingDocumentsFromQueue with
         /// PickingDocumentsIds) takes them out of Y: their members named with Y (WmsTaskQueueId, TaskQueueName) are
         /// cleared, the items stay. False when the command names no Y or no item.
@@ -994,6 +1025,12 @@ namespace enolasvc
                 var type = Ids(p) ? Store.Singular(p.Name.Substring(0, p.Name.Length - 3)).Select(n => store.FindType(n + "Container") ?? store.FindType(n)).FirstOrDefault(t => t != null)
                     : Store.ListElementType(p.PropertyType) ?? p.PropertyType;
                 var found = type == null ? new List<object>() : store.Items(type).Where(i => store.Fits(i, filter)).ToList();
+                // The rows generated for the day that the request gives, where the type holds no day (LoadCurrencyLog {BegDate}).
+                var day = filter.FirstOrDefault(f => f.Value is DateTime d && type != null && type.GetProperty(f.Key) == null && generated.ContainsKey(Tuple.Create(type, d.Date)));
+                found = day.Key == null ? found : generated[Tuple.Create(type, ((DateTime)day.Value).Date)].ToList();
+                // A filter command that names a state (FilterActive, FilterDeleted) keeps the items in it.
+                var kept = Regex.Match(command, "^Filter([A-Z][a-z]+)$").Groups[1].Value;
+                found = kept.Length == 0 ? found : found.Where(i => Store.StateFits(i, kept)).ToList();
                 // A command that names a state the stored items hold in a text …Status, or a state between its verb and the
                 // type's name (CrmGetRegisteredEmails: CRMStatus "registered"), keeps the items in that state.
                 foreach (var m in type == null ? new List<PropertyInfo>() : Store.Members(type).Where(m => m.PropertyType == typeof(string) && m.Name.EndsWith("Status")).ToList())

@@ -484,7 +484,7 @@ namespace enolasvc
         /// </summary>
         public static readonly Regex StateStamp = new Regex("^(Closing|Closed|Deleted|Deactivat[a-z]*|Archiv[a-z]*|Cancell?ed)(Date|On|At)$");
 
-        private static bool StateFits(object item, string state)
+        public static bool StateFits(object item, string state)
         {
             // Unassociated (GetUnassosiated): nothing in its list of links.
             if (Regex.IsMatch(state, "Un(as+o[cs]iat|connect|link)") && Links(item.GetType()) is PropertyInfo links)
