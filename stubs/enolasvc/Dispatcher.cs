@@ -53,6 +53,7 @@ namespace enolasvc
         private readonly Dictionary<string, Session> sessions = new Dictionary<string, Session>();
         private readonly Dictionary<Tuple<object, string>, string> previous = new Dictionary<Tuple<object, string>, string>();
         private readonly Dictionary<Tuple<Type, DateTime>, List<object>> generated = new Dictionary<Tuple<Type, DateTime>, List<object>>();
+        private readonly Dictionary<Type, List<object>> lastDay = new Dictionary<Type, List<object>>();
         private int procedures;
 
         public string Version { get; }
@@ -488,6 +489,16 @@ namespace enolasvc
                             SetState(filter, response, command);
                         }
                         break;
+                    }
+                    // Rows of a generated day's type replace their like in the day last read (SaveCurrencyLog after LoadCurrencyLog of that day).
+                    foreach (var c in carried.Where(c => lastDay.ContainsKey(c.GetType())).ToList())
+                    {
+                        var rows = lastDay[c.GetType()];
+                        var same = rows.FirstOrDefault(i => Store.Matches(i, Store.KeyLike(c.GetType()).Select(k => new KeyValuePair<string, object>(k.Name, k.GetValue(c)))));
+                        rows.Insert(Math.Max(0, rows.IndexOf(same)), c);
+                        rows.Remove(same);
+                        carried.Remove(c);
+                        Answer(response, new List<object> { c }, c.GetType());
                     }
                     foreach (var saved in carried.Select(store.Save).GroupBy(c => c.GetType()))
                     {
@@ -1028,6 +1039,14 @@ namespace enolasvc
                 // The rows generated for the day that the request gives, where the type holds no day (LoadCurrencyLog {BegDate}).
                 var day = filter.FirstOrDefault(f => f.Value is DateTime d && type != null && type.GetProperty(f.Key) == null && generated.ContainsKey(Tuple.Create(type, d.Date)));
                 found = day.Key == null ? found : generated[Tuple.Create(type, ((DateTime)day.Value).Date)].ToList();
+                if (type != null && filter.Any(f => f.Value is DateTime && type.GetProperty(f.Key) == null) && generated.Keys.Any(k => k.Item1 == type))
+                {
+                    lastDay.Remove(type);
+                    if (day.Key != null)
+                    {
+                        lastDay[type] = generated[Tuple.Create(type, ((DateTime)day.Value).Date)];
+                    }
+                }
                 // A filter command that names a state (FilterActive, FilterDeleted) keeps the items in it.
                 var kept = Regex.Match(command, "^Filter([A-Z][a-z]+)$").Groups[1].Value;
                 found = kept.Length == 0 ? found : found.Where(i => Store.StateFits(i, kept)).ToList();
