@@ -447,7 +447,7 @@ namespace enolasvc
                     foreach (var c in found)
                     {
                         var before = string.Join("|", Fields(store.FindSame(c) ?? c));
-                        var stated = ChangeState(c, word);
+                        var stated = ChangeState(c, word, Regex.IsMatch(command, "(?i)" + word + ".*(?-i)Undo"));
                         if (!stated && verb == Verb.Remove)
                         {
                             store.Remove(c);
@@ -490,6 +490,19 @@ namespace enolasvc
                         }
                         break;
                     }
+                    // A create that carries only containers the response can't hold, where what follows its verb names one it can
+                    // (CreateNewWarehouse with an AddNew3PLWarehouseWizardContainer → WarehouseItems' WarehouseContainer), makes that one
+                    // from their fields (<Stem>Name → Name: WarehouseName); they are its parameters and aren't stored.
+                    var thing = createWords.Contains(word) ? Regex.Replace(Regex.Match(command, "(?i)(create|insert|register|new|add)(?-i)_?([A-Z].*)$").Groups[2].Value, "^New(?=[A-Z])", "") : "";
+                    var thingType = thing.Length == 0 ? null : store.FindType(thing + "Container") ?? store.FindType(thing);
+                    Func<Type, bool> held = t => Store.Members(response.GetType()).Any(p => (Store.ListElementType(p.PropertyType) ?? p.PropertyType).IsAssignableFrom(t));
+                    if (store.IsContainerType(thingType) && held(thingType) && !carried.Any(c => held(c.GetType())))
+                    {
+                        var fields = carried.SelectMany(Scalars).Select(f => new KeyValuePair<string, object>(f.Key.StartsWith(Stem(thingType)) && thingType.GetProperty(f.Key) == null
+                            && thingType.GetProperty(f.Key.Substring(Stem(thingType).Length)) != null ? f.Key.Substring(Stem(thingType).Length) : f.Key, f.Value)).ToList();
+                        Answer(response, new List<object> { store.Save(Made(thingType, fields, command)) }, thingType);
+                        break;
+                    }
                     // Rows of a generated day's type replace their like in the day last read (SaveCurrencyLog after LoadCurrencyLog of that day).
                     foreach (var c in carried.Where(c => lastDay.ContainsKey(c.GetType())).ToList())
                     {
@@ -519,10 +532,17 @@ namespace enolasvc
                 case Verb.Read:
                     if (carried.Count > 0)
                     {
-                        // A container sent with a read selects the stored ones by its Id/Key fields.
+                        // A container sent with a read selects the stored ones by its Id/Key fields; one that has nothing to select
+                        // by (no identity, no Id/Key/Code field) is the real server's save under a read's name (GetEnbeScriptLibrary
+                        // with a ScriptLibrary): it is stored.
                         foreach (var c in carried)
                         {
                             var keys = Store.KeyLike(c.GetType()).Select(p => new KeyValuePair<string, object>(p.Name, p.GetValue(c))).Where(k => !Store.IsDefault(k.Value)).ToList();
+                            if (keys.Count == 0 && store.Identity(c.GetType()) == null && !Store.KeyLike(c.GetType()).Any())
+                            {
+                                Answer(response, new List<object> { store.Save(c) }, c.GetType());
+                                continue;
+                            }
                             Answer(response, store.Items(c.GetType()).Where(i => Store.Matches(i, keys)).ToList(), c.GetType());
                         }
                     }
@@ -545,11 +565,11 @@ namespace enolasvc
         /// by Close, Deactivate, Archive, Delete, Cancel, cleared by their opposites), and the member of a
         /// …Status enum named after it (Reserve → Reserved, Delete → Deleted). False when it has none of them.
         /// </summary>
-        private bool ChangeState(object container, string verb)
+        private bool ChangeState(object container, string verb, bool undo = false)
         {
             var stored = store.FindSame(container) ?? container;
             var changed = false;
-            var negated = Regex.IsMatch(verb, "^(de|un)(activate|delete|lock|archive)$") || verb == "reopen";
+            var negated = Regex.IsMatch(verb, "^(de|un)(activate|delete|lock|archive)$") || verb == "reopen" || undo;
             var stem = verb == "reopen" ? "close" : negated ? Regex.Replace(verb, "^(de|un)", "") : verb;
             var stems = stem == "delete" ? new[] { "dele", "arch" } : stem == "activate" || stem == "enable" ? new[] { "acti", "!disa", "!inac", "!dele" }
                 : stem == "disable" ? new[] { "disa", "!acti" } : stem == "storno" || stem == "cancellation" ? new[] { "canc" } : new[] { stem.Substring(0, Math.Min(4, stem.Length)) };
@@ -578,9 +598,20 @@ namespace enolasvc
             }
             foreach (var p in Store.Members(stored.GetType()).Where(p => p.PropertyType.IsEnum && Regex.IsMatch(p.Name, "(Status|State)$")))
             {
-                var named = Enum.GetNames(p.PropertyType).Where(n => n.ToLowerInvariant().StartsWith(verb.Substring(0, Math.Min(4, verb.Length)))).OrderBy(n => n.EndsWith("ed") ? 0 : 1).FirstOrDefault();
+                var key = Tuple.Create(stored, p.Name);
+                // An undo (CancelRequestUndo) gives back the status before that verb, else the open one (Open, Opened, Active).
+                var named = undo ? (previous.TryGetValue(key, out var before) ? before : Enum.GetNames(p.PropertyType).FirstOrDefault(n => Regex.IsMatch(n, "^(Open|Active)")))
+                    : Enum.GetNames(p.PropertyType).Where(n => n.ToLowerInvariant().StartsWith(verb.Substring(0, Math.Min(4, verb.Length)))).OrderBy(n => n.EndsWith("ed") ? 0 : 1).FirstOrDefault();
                 if (named != null)
                 {
+                    if (undo)
+                    {
+                        previous.Remove(key);
+                    }
+                    else
+                    {
+                        previous[key] = p.GetValue(stored).ToString();
+                    }
                     p.SetValue(stored, Enum.Parse(p.PropertyType, named));
                     changed = true;
                 }
@@ -670,6 +701,10 @@ namespace enolasvc
                 {
                     Mirror(created, true);
                 }
+                if (type.Name == after)
+                {
+                    Record(response, same ?? created, filter);
+                }
             }
         }
 
@@ -700,6 +735,33 @@ namespace enolasvc
             Store.Members(type).Where(m => Regex.IsMatch(m.Name, "^(Reg|Created|Creation|Doc)[A-Za-z]*(Date|On|At)$") && (m.PropertyType == typeof(DateTime) || m.PropertyType == typeof(DateTime?)))
                 .ToList().ForEach(m => m.SetValue(created, DateTime.Now));
             return created;
+        }
+
+        /// <summary>
+        /// Where the response also holds a record of containers as text (ConfigurationRecordContainer: RecordTypeName, Identifier,
+        /// Container), the container a create names (or the stored one it answers) is stored as one too, as the configuration lists read
+        /// them, where none of its type and role is: its type's name, for a role's type (CrmRoleConfig) the role key it is made for
+        /// (AsRoleKey) and that role's name, itself as JSON.
+        /// </summary>
+        private void Record(object response, object made, List<KeyValuePair<string, object>> filter)
+        {
+            var type = Store.Members(response.GetType()).Select(p => p.PropertyType)
+                .FirstOrDefault(t => store.IsContainerType(t) && t.GetProperty("RecordTypeName") != null && t.GetProperty("Container")?.PropertyType == typeof(string));
+            if (type == null || type.IsInstanceOfType(made))
+            {
+                return;
+            }
+            var record = Activator.CreateInstance(type);
+            var roleKey = made.GetType().Name.Contains("Role") ? filter.FirstOrDefault(f => f.Key == "RoleKey").Value as string : null;
+            Set(record, "RecordTypeName", made.GetType().Name);
+            Set(record, "Identifier", roleKey ?? "");
+            if (store.Items(type).Any(i => Equals(Get(i, "RecordTypeName"), Get(record, "RecordTypeName")) && Equals(Get(i, "Identifier") ?? "", roleKey ?? "")))
+            {
+                return;
+            }
+            Set(record, "RoleName", store.Items(typeof(object)).Where(i => i.GetType().Name == "RoleContainer" && roleKey != null && Equals(Get(i, "Key"), roleKey)).Select(i => Get(i, "Name")).FirstOrDefault());
+            Set(record, "Container", Newtonsoft.Json.JsonConvert.SerializeObject(made, new Newtonsoft.Json.Converters.StringEnumConverter()));
+            store.Save(record);
         }
 
         /// <summary>
@@ -872,12 +934,18 @@ namespace enolasvc
             var isKey = fields.ToDictionary(f => f.Key, f => !Mentions(command, f.Key) && !(to.Length > 0 && f.Key.Contains(to)) && (f.Value is IList || Regex.IsMatch(f.Key, "(Id|ID|Key|Code)[0-9]*$") || f.Value is Enum && !pinned));
             var keys = fields.Where(f => isKey[f.Key] && !Store.IsDefault(f.Value) && !(f.Value is IList l && l.Count == 0)).ToList();
             var values = fields.Where(f => !isKey[f.Key] && (Mentions(command, f.Key) || !Store.IsDefault(f.Value))).ToList();
+            // An <X>Id names a stored …<X>Container: its Name goes to the target its identity names where it holds <X>Name and not the id
+            // (Destinatios2FinCenterSet: FinanceCenterId → FinanceCenterName).
+            var names = keys.Where(k => k.Key.EndsWith("Id") && !(k.Value is IList)).Select(k => new KeyValuePair<string, object>(Regex.Replace(k.Key, "Id$", "Name"), store.Contracts.GetTypes()
+                .Where(t => store.IsContainerType(t) && t.Name.EndsWith(Regex.Replace(k.Key, "Id$", "Container"))).SelectMany(store.Items)
+                .Where(i => Store.Text(OwnId(i.GetType())?.GetValue(i)) == Store.Text(k.Value)).Select(i => Get(i, "Name")).FirstOrDefault())).Where(n => n.Value is string).ToList();
             var count = 0;
             foreach (var o in store.Items(typeof(object)).SelectMany(i => Nested(i, 3)).ToList())
             {
                 var t = o.GetType();
                 var held = keys.Where(k => t.GetProperty(k.Key) != null || store.IsIdentityField(t, k.Key) || k.Value is IList && Store.Singular(k.Key).Any(n => t.GetProperty(n) != null || t.GetProperty(n + "Id") != null)).ToList();
-                var set = values.Where(v => t.GetProperty(v.Key) != null).ToList();
+                var set = values.Where(v => t.GetProperty(v.Key) != null).Concat(names.Where(n => t.GetProperty(n.Key)?.PropertyType == typeof(string) && t.GetProperty(Regex.Replace(n.Key, "Name$", "Id")) == null
+                    && held.Any(h => store.Identity(t)?.Name == h.Key))).ToList();
                 if (held.Count > 0 && set.Count > 0 && store.Fits(o, held))
                 {
                     set.ForEach(v => Set(o, v.Key, v.Value));
@@ -889,12 +957,24 @@ namespace enolasvc
         }
 
         /// <summary>
+        /// The identity, or, without one, the one int …Id that has no …Name beside it (CompanyFinanceCenterContainer's SubjectId, not HeadId).
+        /// </summary>
+        private PropertyInfo OwnId(Type t)
+        {
+            var own = Store.KeyLike(t).Where(p => p.PropertyType == typeof(int) && p.Name.EndsWith("Id") && t.GetProperty(Regex.Replace(p.Name, "Id$", "Name")) == null).ToList();
+            return store.Identity(t) ?? (own.Count == 1 ? own[0] : null);
+        }
+
+        /// <summary>
         /// A Set&lt;State&gt; command that names stored items (CrmSetIrrelevantSingle with EmailMessageId) writes the state
         /// into their text …Status (CRMStatus "Irrelevant"); Set&lt;State&gt;Back gives them the status they had before it.
         /// </summary>
         private void SetState(List<KeyValuePair<string, object>> filter, object response, string command)
         {
             var set = Regex.Match(command, "Set((?:[A-Z][a-z]+){1,2}?)(Back)?(Single|Multi|Multiple)?$");
+            // Set…AsRead (SetShipmentRequestWorkBenchAsRead): the items it names are seen: their IsModified/IsUnread flags are cleared.
+            var read = Regex.IsMatch(command, "^Set[A-Za-z]*AsRead$") ? store.FindByIdentity(filter) : new List<object>();
+            read.ForEach(i => Store.Members(i.GetType()).Where(p => p.PropertyType == typeof(bool) && Regex.IsMatch(p.Name, "^Is(Modified|Unread)$")).ToList().ForEach(p => p.SetValue(i, false)));
             var found = set.Success ? store.FindByIdentity(filter) : new List<object>();
             foreach (var status in found.SelectMany(i => Store.Members(i.GetType()).Where(p => p.PropertyType == typeof(string) && p.Name.EndsWith("Status")).Select(p => new { i, p })))
             {
@@ -910,7 +990,7 @@ namespace enolasvc
                     previous.Remove(key);
                 }
             }
-            found.GroupBy(i => i.GetType()).ToList().ForEach(g => Answer(response, g.ToList(), g.Key));
+            found.Union(read).GroupBy(i => i.GetType()).ToList().ForEach(g => Answer(response, g.ToList(), g.Key));
         }
 
         /// <summary>
@@ -1262,7 +1342,8 @@ namespace enolasvc
                     continue;
                 }
                 var value = p.GetValue(request);
-                if (!Store.IsDefault(value) && (Store.IsScalarType(value.GetType()) || value is IList && !(value is Array) && Store.ListElementType(value.GetType()) is Type e && Store.IsScalarType(e)))
+                // A …Status enum whose first value names a state (GetShipmentRequestStatus.Active) selects by it all the same.
+                if ((!Store.IsDefault(value) || value is Enum && Regex.IsMatch(p.Name, "(Status|State)$") && Regex.IsMatch(value.ToString(), "^(Active|Open)$")) && (Store.IsScalarType(value.GetType()) || value is IList && !(value is Array) && Store.ListElementType(value.GetType()) is Type e && Store.IsScalarType(e)))
                 {
                     yield return new KeyValuePair<string, object>(p.Name, value);
                 }

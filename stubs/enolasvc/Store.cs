@@ -494,6 +494,12 @@ namespace enolasvc
             var flags = Members(item.GetType()).Where(p => p.PropertyType == typeof(bool) && offFlag.IsMatch(p.Name) || StateStamp.IsMatch(p.Name)).ToList();
             var on = flags.Where(p => p.GetValue(item) is bool b ? b : p.GetValue(item) != null).Select(p => p.Name).ToList();
             var word = Regex.Match(Regex.Replace(state, "^Only(?=[A-Z])", ""), "^[A-Z]?[a-z]+").Value;
+            // Without flags, a …Status enum tells it: ended when it names an ending state verb's result (Closed, Canceled, Confirmed).
+            var status = Members(item.GetType()).Where(p => p.PropertyType.IsEnum && Regex.IsMatch(p.Name, "(Status|State)$")).ToList();
+            if (flags.Count == 0 && status.Count > 0 && Regex.IsMatch(word, "^(Active|Open|Closed)$"))
+            {
+                return word == "Closed" == status.Any(p => Regex.IsMatch(p.GetValue(item).ToString(), "^(Closed|Cancell?ed|Confirmed|Archived|Deleted)$"));
+            }
             switch (word)
             {
                 case "Active": case "Open": case "Enabled": return flags.Count == 0 || on.Count == 0;
