@@ -54,6 +54,7 @@ namespace enolasvc
         private readonly Dictionary<Tuple<object, string>, string> previous = new Dictionary<Tuple<object, string>, string>();
         private readonly Dictionary<Tuple<Type, DateTime>, List<object>> generated = new Dictionary<Tuple<Type, DateTime>, List<object>>();
         private readonly Dictionary<Type, List<object>> lastDay = new Dictionary<Type, List<object>>();
+        private readonly Dictionary<object, KeyValuePair<string, object>> madeFor = new Dictionary<object, KeyValuePair<string, object>>();
         private int procedures;
 
         public string Version { get; }
@@ -548,7 +549,7 @@ namespace enolasvc
                     }
                     else
                     {
-                        Read(filter, response, command);
+                        Read(filter, response, command, VerbOf(command, out _) == null);
                     }
                     break;
             }
@@ -732,6 +733,41 @@ namespace enolasvc
                 var member = Store.Members(type).OrderBy(m => m.Name == f.Key ? 0 : 1).FirstOrDefault(m => string.Equals(m.Name, f.Key, StringComparison.OrdinalIgnoreCase));
                 Set(created, member == null && f.Value is Enum && byType.Count == 1 ? byType[0].Name : member?.Name ?? f.Key, f.Value);
             }
+            // A request's …Id that the type doesn't hold names a stored container (PickingDocumentId → PickingDocumentContainer): each
+            // empty list of containers gets a row per line of its list whose rows share most members (Items), with those members.
+            // It is then made for that one (madeFor).
+            foreach (var f in filter.Where(f => f.Key.EndsWith("Id") && f.Value is int && type.GetProperty(f.Key) == null))
+            {
+                var source = store.FindByIdentity(new List<KeyValuePair<string, object>> { f }).FirstOrDefault(i => i.GetType() != type);
+                if (source == null)
+                {
+                    continue;
+                }
+                foreach (var m in Store.Members(type).Where(m => store.IsContainerType(Store.ListElementType(m.PropertyType)) && !((m.GetValue(created) as IList)?.Count > 0)))
+                {
+                    var element = Store.ListElementType(m.PropertyType);
+                    var own = store.Identity(element);
+                    Func<object, int> shared = o => Store.Members(o.GetType()).Count(x => Store.IsScalarType(x.PropertyType) && x.Name != own?.Name && element.GetProperty(x.Name) != null);
+                    var lines = Store.Members(source.GetType()).Select(x => x.GetValue(source)).OfType<IList>().Where(l => store.IsContainerType(Store.ListElementType(l.GetType())))
+                        .Select(l => l.Cast<object>().Where(o => o != null).ToList()).Where(l => l.Count > 0 && shared(l[0]) > 0).OrderByDescending(l => shared(l[0])).FirstOrDefault();
+                    var rows = (IList)m.GetValue(created) ?? (IList)Activator.CreateInstance(m.PropertyType);
+                    foreach (var line in lines ?? new List<object>())
+                    {
+                        var row = New(element, 1);
+                        foreach (var x in Store.Members(line.GetType()).Where(x => Store.IsScalarType(x.PropertyType) && element.GetProperty(x.Name)?.CanWrite == true && x.Name != own?.Name))
+                        {
+                            var to = Nullable.GetUnderlyingType(element.GetProperty(x.Name).PropertyType) ?? element.GetProperty(x.Name).PropertyType;
+                            var value = x.GetValue(line);
+                            Set(row, x.Name, value != null && (value.GetType().IsPrimitive || value is decimal) && (to.IsPrimitive || to == typeof(decimal)) ? Convert.ChangeType(value, to) : value);
+                        }
+                        own?.SetValue(row, rows.Count + 1);
+                        rows.Add(row);
+                        madeFor[created] = f;
+                    }
+                    m.SetValue(created, rows);
+                }
+                break;
+            }
             Store.Members(type).Where(m => Regex.IsMatch(m.Name, "^(Reg|Created|Creation|Doc)[A-Za-z]*(Date|On|At)$") && (m.PropertyType == typeof(DateTime) || m.PropertyType == typeof(DateTime?)))
                 .ToList().ForEach(m => m.SetValue(created, DateTime.Now));
             return created;
@@ -843,7 +879,8 @@ namespace enolasvc
                 main = saved;
                 var stem = Regex.Replace(identity.Name, "(Id|Key)$", "");
                 type = store.FindType(stem + "Container") ?? store.FindType(stem);
-                type = store.IsContainerType(type) && !type.IsAssignableFrom(saved.GetType()) && !saved.GetType().IsAssignableFrom(type) && store.Items(type).Any() ? type : null;
+                // Not a part of it (PickingControlBlockScanItemContainer's PickingControlBlockId names the block it belongs to).
+                type = store.IsContainerType(type) && !type.IsAssignableFrom(saved.GetType()) && !saved.GetType().IsAssignableFrom(type) && !saved.GetType().Name.StartsWith(stem) && store.Items(type).Any() ? type : null;
             }
             if (type == null)
             {
@@ -1099,7 +1136,7 @@ namespace enolasvc
         /// request's fields; a response part (…Res) is made and filled the same way, a list of …Ids
         /// gets the identities of the stored containers it names.
         /// </summary>
-        private void Read(List<KeyValuePair<string, object>> filter, object response, string command)
+        private void Read(List<KeyValuePair<string, object>> filter, object response, string command, bool make = false)
         {
             var roleKey = filter.FirstOrDefault(f => f.Key.StartsWith("Requested") && f.Key.EndsWith("RoleKey")).Value as string;
             var loginName = filter.FirstOrDefault(f => f.Key == "Login").Value as string;
@@ -1109,7 +1146,7 @@ namespace enolasvc
                 if (IsPart(p.PropertyType))
                 {
                     var part = Activator.CreateInstance(p.PropertyType);
-                    Read(filter, part, command);
+                    Read(filter, part, command, make);
                     p.SetValue(response, part);
                     continue;
                 }
@@ -1126,6 +1163,15 @@ namespace enolasvc
                     {
                         lastDay[type] = generated[Tuple.Create(type, ((DateTime)day.Value).Date)];
                     }
+                }
+                // One made for a stored container (a control block for PickingDocumentId's document) answers the reads that name that one,
+                // and not those that name another by the same field; a command without a verb (DummyControlFull) makes it where none is.
+                var names = filter.Where(f => type != null && Store.ListElementType(p.PropertyType) == null && f.Key.EndsWith("Id") && f.Value is int && type.GetProperty(f.Key) == null).ToList();
+                if (names.Count > 0)
+                {
+                    var mine = store.Items(type).Where(i => madeFor.TryGetValue(i, out var k) && names.Contains(k)).ToList();
+                    var made = mine.Count > 0 || !make ? null : Made(type, filter, command);
+                    found = mine.Count > 0 ? mine : made != null && madeFor.ContainsKey(made) ? new List<object> { store.Save(made) } : found.Where(i => !(madeFor.TryGetValue(i, out var k) && names.Any(n => n.Key == k.Key))).ToList();
                 }
                 // A filter command that names a state (FilterActive, FilterDeleted) keeps the items in it.
                 var kept = Regex.Match(command, "^Filter([A-Z][a-z]+)$").Groups[1].Value;
