@@ -390,6 +390,10 @@ namespace enolasvc
             {
                 return;
             }
+            if (verb == null && carried.Count == 0 && Regex.IsMatch(command, "^Process[A-Z]") && Process(filter, response, command))
+            {
+                return;
+            }
             if (verb == null || verb == Verb.Read)
             {
                 // A container that the response can't hold is the read's filter (ListRestriction, …Filter).
@@ -448,7 +452,7 @@ namespace enolasvc
                     foreach (var c in found)
                     {
                         var before = string.Join("|", Fields(store.FindSame(c) ?? c));
-                        var stated = ChangeState(c, word, Regex.IsMatch(command, "(?i)" + word + ".*(?-i)Undo"));
+                        var stated = ChangeState(c, word, Regex.IsMatch(command, "(?i)" + word + ".*(?-i)Undo|Un(?i)" + word));
                         if (!stated && verb == Verb.Remove)
                         {
                             store.Remove(c);
@@ -491,17 +495,23 @@ namespace enolasvc
                         }
                         break;
                     }
-                    // A create that carries only containers the response can't hold, where what follows its verb names one it can
-                    // (CreateNewWarehouse with an AddNew3PLWarehouseWizardContainer → WarehouseItems' WarehouseContainer), makes that one
-                    // from their fields (<Stem>Name → Name: WarehouseName); they are its parameters and aren't stored.
+                    // A create that carries only containers the response can't hold makes the one it can that what follows its verb names
+                    // (CreateNewWarehouse with an AddNew3PLWarehouseWizardContainer → WarehouseItems' WarehouseContainer), else the one that
+                    // shares their fields, most words of its name first (TransferOrCreateMerge: CrmCallListSourceItemContainer → CallListItemContainer),
+                    // from their fields (<Stem>Name → Name: WarehouseName); they are stored as sent too. A …Merge keeps a stored one with those fields.
                     var thing = createWords.Contains(word) ? Regex.Replace(Regex.Match(command, "(?i)(create|insert|register|new|add)(?-i)_?([A-Z].*)$").Groups[2].Value, "^New(?=[A-Z])", "") : "";
-                    var thingType = thing.Length == 0 ? null : store.FindType(thing + "Container") ?? store.FindType(thing);
                     Func<Type, bool> held = t => Store.Members(response.GetType()).Any(p => (Store.ListElementType(p.PropertyType) ?? p.PropertyType).IsAssignableFrom(t));
+                    var thingType = thing.Length == 0 ? null : store.FindType(thing + "Container") ?? store.FindType(thing);
+                    thingType = store.IsContainerType(thingType) || !createWords.Contains(word) || carried.Any(c => held(c.GetType())) ? thingType
+                        : Store.Members(response.GetType()).Select(p => Store.ListElementType(p.PropertyType) ?? p.PropertyType).Where(t => store.IsContainerType(t) && carried.SelectMany(Scalars).Any(f => t.GetProperty(f.Key) != null))
+                            .OrderByDescending(t => Words(t.Name).Count(w => carried.Any(c => Words(c.GetType().Name).Contains(w)))).FirstOrDefault();
                     if (store.IsContainerType(thingType) && held(thingType) && !carried.Any(c => held(c.GetType())))
                     {
                         var fields = carried.SelectMany(Scalars).Select(f => new KeyValuePair<string, object>(f.Key.StartsWith(Stem(thingType)) && thingType.GetProperty(f.Key) == null
                             && thingType.GetProperty(f.Key.Substring(Stem(thingType).Length)) != null ? f.Key.Substring(Stem(thingType).Length) : f.Key, f.Value)).ToList();
-                        Answer(response, new List<object> { store.Save(Made(thingType, fields, command)) }, thingType);
+                        var kept = command.EndsWith("Merge") ? store.Items(thingType).FirstOrDefault(i => fields.All(f => thingType.GetProperty(f.Key) == null || Store.Matches(i, new[] { f }))) : null;
+                        Answer(response, new List<object> { kept ?? store.Save(Made(thingType, fields, command)) }, thingType);
+                        carried.ForEach(c => store.Save(c));
                         break;
                     }
                     // Rows of a generated day's type replace their like in the day last read (SaveCurrencyLog after LoadCurrencyLog of that day).
@@ -1088,6 +1098,35 @@ namespace enolasvc
             var rows = carried.SelectMany(c => Nested(c, 1)).Where(type.IsInstanceOfType).ToList();
             generated[Tuple.Create(type, ((DateTime)day.Value).Date)] = rows;
             Answer(response, rows, type);
+            return true;
+        }
+
+        /// <summary>
+        /// Process&lt;…&gt; with a list of ids (ProcessSelectedEmails {EmailMessageIds, CRMAccountId}) makes of the stored items it names what
+        /// the response holds: a new container of the response member's type, the subclass that shares most fields with them
+        /// (CRMActionContactContainer for an EmailMessage: From, Subject, To, Cc, Bc), with the first item's same-named fields and the
+        /// request's, stored and answered. False when it names no stored item or the response holds no container.
+        /// </summary>
+        private bool Process(List<KeyValuePair<string, object>> filter, object response, string command)
+        {
+            var lists = filter.Where(f => f.Value is IList && f.Key.EndsWith("Ids")).ToList();
+            var first = lists.Count == 0 ? null : store.Items(typeof(object)).Where(i => store.Fits(i, lists) && lists.All(l => Store.Singular(l.Key).Any(n => i.GetType().GetProperty(n) != null)))
+                .OrderBy(i => Store.Singular(lists[0].Key).Contains(store.Identity(i.GetType())?.Name) ? 0 : 1).FirstOrDefault();
+            var member = Store.Members(response.GetType()).FirstOrDefault(p => store.IsContainerType(p.PropertyType));
+            Func<Type, int> shared = t => Store.Members(first.GetType()).Count(m => Store.IsScalarType(m.PropertyType) && t.GetProperty(m.Name)?.PropertyType == m.PropertyType);
+            var type = first == null || member == null ? null : store.Contracts.GetTypes().Where(t => member.PropertyType.IsAssignableFrom(t) && !t.IsAbstract && store.IsContainerType(t))
+                .OrderByDescending(shared).FirstOrDefault();
+            if (type == null)
+            {
+                return false;
+            }
+            var made = Made(type, filter.Where(f => !(f.Value is IList)).ToList(), command);
+            var own = store.Identity(type);
+            foreach (var m in Store.Members(first.GetType()).Where(m => Store.IsScalarType(m.PropertyType) && m.Name != own?.Name && type.GetProperty(m.Name)?.PropertyType == m.PropertyType && Store.IsDefault(Get(made, m.Name))))
+            {
+                Set(made, m.Name, m.GetValue(first));
+            }
+            member.SetValue(response, store.Save(made));
             return true;
         }
 
