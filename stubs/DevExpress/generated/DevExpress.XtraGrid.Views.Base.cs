@@ -10,7 +10,7 @@ namespace DevExpress.XtraGrid.Views.Base
     }
     public partial class ColumnViewOptionsBehavior
     {
-        public virtual global::DevExpress.Utils.DefaultBoolean AllowAddRows { get; set; }
+        public virtual global::DevExpress.Utils.DefaultBoolean AllowAddRows { get; set; } = global::DevExpress.Utils.DefaultBoolean.Default;
         public virtual global::DevExpress.Utils.DefaultBoolean AllowDeleteRows { get; set; }
         public virtual bool Editable { get; set; } = true;
         public virtual global::DevExpress.XtraGrid.Views.Grid.GridEditingMode EditingMode { get; set; }

@@ -131,8 +131,8 @@ namespace DevExpress.XtraGrid.Views.Grid
     }
     public enum NewItemRowPosition
     {
-        Bottom,
         None,
+        Bottom,
     }
     public partial class Options
     {

@@ -111,6 +111,7 @@ namespace DevExpress.XtraGrid
             {
                 foreach (DataGridViewRow row in Grid.Rows)
                 {
+                    if (row.IsNewRow) continue;
                     bool show = findText.Length == 0;
                     for (int i = 0; !show && i < row.Cells.Count; i++)
                         show = System.Convert.ToString(row.Cells[i].FormattedValue, CultureInfo.CurrentCulture).IndexOf(findText, StringComparison.CurrentCultureIgnoreCase) >= 0;
@@ -133,12 +134,46 @@ namespace DevExpress.XtraGrid
         protected override void OnRowsRemoved(DataGridViewRowsRemovedEventArgs e) { ClampPosition(); base.OnRowsRemoved(e); }
         protected override void OnRowsAdded(DataGridViewRowsAddedEventArgs e) { ClampPosition(); base.OnRowsAdded(e); }
 
+        /// <summary>Mono adds the bound list's item as soon as the current cell enters the new row, then takes each cell's edit
+        /// there as the whole row and moves on into the next new row, which adds another item: here the new row adds its item when
+        /// the user starts editing one of its cells (the list's AddNew, a BindingSource's AddingNew), and the edit (with the key
+        /// that started it) goes on in that item's row, an ordinary row of the list.</summary>
+        protected override void OnUserAddedRow(DataGridViewRowEventArgs e) { }
+
+        protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
+        {
+            base.OnCellBeginEdit(e);
+            var cm = e.Cancel || e.RowIndex < 0 || !Rows[e.RowIndex].IsNewRow || DataSource == null || BindingContext == null ? null : BindingContext[DataSource, DataMember] as CurrencyManager;
+            if (cm == null) return;
+            e.Cancel = true;
+            cm.AddNew();
+            cm.EndCurrentEdit();
+            int row = cm.Count - 1;
+            if (row < 0 || row >= Rows.Count || Rows[row].IsNewRow) return;
+            CurrentCell = Rows[row].Cells[e.ColumnIndex];
+            BeginEdit(true);
+        }
+
         void ClampPosition() => Clamp(DataSource == null || BindingContext == null ? null : BindingContext[DataSource, DataMember] as CurrencyManager);
 
         /// <summary>Keeps a CurrencyManager's position inside its list (the TreeList stand-in needs the same).</summary>
         internal static void Clamp(CurrencyManager cm)
         {
             if (cm != null && position != null && (int)position.GetValue(cm) >= cm.Count) position.SetValue(cm, cm.Count - 1);
+        }
+    }
+
+    /// <summary>A look-up column's cell: Mono's combo box cell parses the chosen item's text as the value itself (and fails on any
+    /// value that isn't text), where .NET takes the ValueMember of the item with that text.</summary>
+    internal class LookUpCell : DataGridViewComboBoxCell
+    {
+        public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+        {
+            if (DataSource is IList items && formattedValue is string text)
+                foreach (var item in items)
+                    if (System.Convert.ToString(Views.Base.ColumnView.GetValue(item, DisplayMember), CultureInfo.CurrentCulture) == text)
+                        return string.IsNullOrEmpty(ValueMember) ? item : Views.Base.ColumnView.GetValue(item, ValueMember);
+            return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
         }
     }
 
@@ -243,7 +278,10 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal void OnColumnsChanged()
         {
-            if (!IsLoading && IsShown && !GridControl.IsLoading) BuildColumns();
+            if (IsLoading || !IsShown || GridControl.IsLoading) return;
+            // A column shown or hidden by a handler while the grid commits a cell is remade once the commit is over.
+            if (committing > 0 && Grid.IsHandleCreated) Grid.BeginInvoke((Action)(() => { if (IsShown) BuildColumns(); }));
+            else BuildColumns();
         }
 
         /// <summary>The columns shown, in their order.</summary>
@@ -290,6 +328,7 @@ namespace DevExpress.XtraGrid.Views.Base
             WatchList();
             g.MultiSelect = BaseEdit.GetSetting(this, "OptionsSelection.MultiSelect") as bool? ?? false;
             g.RowHeadersVisible = BaseEdit.GetSetting(this, "OptionsView.ShowIndicator") as bool? ?? true;
+            ShowNewItemRow();
             BuildColumns();
             var ds = GridControl.DataSource;
             var dm = GridControl.DataMember;
@@ -344,8 +383,19 @@ namespace DevExpress.XtraGrid.Views.Base
                 return new DataGridViewButtonColumn { UseColumnTextForButtonValue = be.TextEditStyle == TextEditStyles.HideTextEditor, Text = first?.DisplayText ?? "…" };
             }
             if (edit is RepositoryItemLookUpEditBase lookUp && lookUp.DataSource != null && !col.ReadOnlyForBuild)
-                return new DataGridViewComboBoxColumn { DataSource = new ArrayList(lookUp.GetRows()), DisplayMember = lookUp.DisplayMember, ValueMember = lookUp.ValueMember, DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing };
+                return new DataGridViewComboBoxColumn { CellTemplate = new LookUpCell(), DataSource = new ArrayList(lookUp.GetRows()), DisplayMember = lookUp.DisplayMember, ValueMember = lookUp.ValueMember, DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing };
             return new DataGridViewTextBoxColumn();
+        }
+
+        /// <summary>OptionsView.NewItemRowPosition set (in an editable view that doesn't forbid adding rows): the grid beneath shows
+        /// its new row, where the user types a row that the bound list creates (a BindingSource's AddNew, with its AddingNew).</summary>
+        void ShowNewItemRow()
+        {
+            bool show = BaseEdit.GetSetting(this, "OptionsView.NewItemRowPosition") is Enum position && position.ToString() != "None"
+                && (BaseEdit.GetSetting(this, "OptionsBehavior.Editable") as bool? ?? true)
+                && !(BaseEdit.GetSetting(this, "OptionsBehavior.ReadOnly") as bool? ?? false)
+                && BaseEdit.GetSetting(this, "OptionsBehavior.AllowAddRows")?.ToString() != "False";
+            if (Grid.AllowUserToAddRows != show) Grid.AllowUserToAddRows = show;
         }
 
         internal bool IsEditable(GridColumn col)
@@ -361,6 +411,8 @@ namespace DevExpress.XtraGrid.Views.Base
             if (hooked) return;
             hooked = true;
             g.CellFormatting += (s, e) => { if (IsShown) FormatCell(e); };
+            g.DataBindingComplete += (s, e) => { if (IsShown) ShowNewItemRow(); };
+            g.Enter += (s, e) => { if (IsShown) ShowNewItemRow(); };
             g.CellBeginEdit += (s, e) => { if (IsShown && !IsEditable(ColumnAt(e.ColumnIndex))) e.Cancel = true; };
             g.CurrentCellDirtyStateChanged += (s, e) =>
             {
@@ -375,17 +427,22 @@ namespace DevExpress.XtraGrid.Views.Base
                 rowDirty = true;
                 var col = ColumnAt(e.ColumnIndex);
                 var value = g.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
-                if (col?.ColumnEdit != null)
+                committing++;
+                try
                 {
-                    var editor = InplaceEditor(col, value);
-                    col.ColumnEdit.RaiseEditValueChanged(editor, EventArgs.Empty);
-                    if (col.ColumnEdit is RepositoryItemCheckEdit check)
+                    if (col?.ColumnEdit != null)
                     {
-                        check.RaiseCheckedChanged(editor);
-                        check.RaiseCheckStateChanged(editor);
+                        var editor = InplaceEditor(col, value);
+                        col.ColumnEdit.RaiseEditValueChanged(editor, EventArgs.Empty);
+                        if (col.ColumnEdit is RepositoryItemCheckEdit check)
+                        {
+                            check.RaiseCheckedChanged(editor);
+                            check.RaiseCheckStateChanged(editor);
+                        }
                     }
+                    CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, col, value));
                 }
-                CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, col, value));
+                finally { committing--; }
             };
             g.RowValidated += (s, e) =>
             {
@@ -442,7 +499,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var value = e.Value;
             if (Grid.Columns[e.ColumnIndex].DataPropertyName.Length == 0 && !string.IsNullOrEmpty(col.FieldName))
                 value = GetRowCellValue(e.RowIndex, col);
-            if (!(Grid.Columns[e.ColumnIndex] is DataGridViewTextBoxColumn)) return;
+            if (!(Grid.Columns[e.ColumnIndex] is DataGridViewTextBoxColumn || Grid.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn)) return;
             if (col.ColumnEdit is RepositoryItemLookUpEditBase lookUp && lookUp.DataSource != null)
                 value = lookUp.GetDisplayValueByKeyValue(value) ?? value;
             else if (col.ColumnEdit is RepositoryItemComboBox combo)
@@ -463,16 +520,19 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
 
-        bool InGrid(int rowHandle) => Grid != null && rowHandle >= 0 && rowHandle < Grid.Rows.Count;
+        /// <summary>The grid's rows but its new row.</summary>
+        int ShownRows => Grid == null ? 0 : Grid.Rows.Count - (Grid.NewRowIndex >= 0 ? 1 : 0);
 
-        public int RowCount => Grid != null && Grid.Rows.Count > 0 ? Grid.Rows.Count : GridControl?.List?.Count ?? 0;
+        bool InGrid(int rowHandle) => rowHandle >= 0 && rowHandle < ShownRows;
+
+        public int RowCount => ShownRows > 0 ? ShownRows : GridControl?.List?.Count ?? 0;
         public int DataRowCount => RowCount;
 
         public virtual object GetRow(int rowHandle)
         {
             if (InGrid(rowHandle)) return Grid.Rows[rowHandle].DataBoundItem;
             var list = GridControl?.List;
-            return list != null && (Grid == null || Grid.Rows.Count == 0) && rowHandle >= 0 && rowHandle < list.Count ? list[rowHandle] : null;
+            return list != null && ShownRows == 0 && rowHandle >= 0 && rowHandle < list.Count ? list[rowHandle] : null;
         }
 
         public object GetFocusedRow() => GetRow(FocusedRowHandle);
@@ -483,9 +543,10 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 var g = Grid;
                 if (g == null) return GridControl.InvalidRowHandle;
+                if (g.CurrentRow != null && g.CurrentRow.IsNewRow) return GridControl.NewItemRowHandle;
                 if (g.CurrentCell != null) return g.CurrentCell.RowIndex;
                 if (g.CurrentRow != null) return g.CurrentRow.Index;
-                return g.Rows.Count > 0 || (GridControl?.List?.Count ?? 0) == 0 ? GridControl.InvalidRowHandle : 0;
+                return ShownRows > 0 || (GridControl?.List?.Count ?? 0) == 0 ? GridControl.InvalidRowHandle : 0;
             }
             set
             {
@@ -568,10 +629,10 @@ namespace DevExpress.XtraGrid.Views.Base
         public int[] GetSelectedRows()
         {
             var g = Grid;
-            if (g == null || g.Rows.Count == 0) return selectedUnshown.Where(i => i < RowCount).ToArray();
+            if (ShownRows == 0) return selectedUnshown.Where(i => i < RowCount).ToArray();
             var rows = g.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index)
                 .Concat(g.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex))
-                .Where(i => i >= 0).Distinct().OrderBy(i => i).ToArray();
+                .Where(InGrid).Distinct().OrderBy(i => i).ToArray();
             if (rows.Length == 0 && InGrid(FocusedRowHandle)) rows = new[] { FocusedRowHandle };
             return rows;
         }
@@ -587,7 +648,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public void SelectRow(int rowHandle)
         {
             if (InGrid(rowHandle)) Grid.Rows[rowHandle].Selected = true;
-            else if ((Grid == null || Grid.Rows.Count == 0) && rowHandle >= 0 && rowHandle < RowCount) selectedUnshown.Add(rowHandle);
+            else if (ShownRows == 0 && rowHandle >= 0 && rowHandle < RowCount) selectedUnshown.Add(rowHandle);
         }
 
         public int LocateByValue(string fieldName, object value) => LocateByValue(0, fieldName, value);
@@ -611,15 +672,19 @@ namespace DevExpress.XtraGrid.Views.Base
         public void MoveFirst() => FocusedRowHandle = 0;
         public void MoveLast() => FocusedRowHandle = RowCount - 1;
 
-        public void CloseEditor() => Grid?.EndEdit();
-        public bool PostEditor() => Grid == null || Grid.EndEdit();
+        /// <summary>Mono's grid raises CellValueChanged while it commits the cell, still in edit mode: a handler that closes the
+        /// editor then (as the editors' EditValueChanged handlers do) would commit the same cell again, without end.</summary>
+        int committing;
+
+        public void CloseEditor() { if (committing == 0) Grid?.EndEdit(); }
+        public bool PostEditor() => committing > 0 || Grid == null || Grid.EndEdit();
 
         /// <summary>Ends the edit of the focused row and writes it to the data source.</summary>
         public bool UpdateCurrentRow()
         {
             var g = Grid;
             if (g == null) return true;
-            bool ok = g.EndEdit();
+            bool ok = committing > 0 || g.EndEdit();
             var ds = GridControl.DataSource;
             if (ds != null && g.BindingContext != null && g.BindingContext[ds, GridControl.DataMember] is CurrencyManager cm)
             {

@@ -33,7 +33,7 @@ namespace DevExpress.XtraGrid.Columns
         public bool Visible
         {
             get => visible;
-            set { visible = value; if (!value) visibleIndex = -1; Changed(); }
+            set { if (visible == value) return; visible = value; if (!value) visibleIndex = -1; Changed(); }
         }
 
         public int VisibleIndex
@@ -110,7 +110,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (g == null) return info;
             var hit = g.HitTest(point.X, point.Y);
             if (hit.ColumnIndex >= 0) info.Column = g.Columns[hit.ColumnIndex].Tag as Columns.GridColumn;
-            if (hit.RowIndex >= 0) info.RowHandle = hit.RowIndex;
+            if (hit.RowIndex >= 0) info.RowHandle = g.Rows[hit.RowIndex].IsNewRow ? GridControl.NewItemRowHandle : hit.RowIndex;
             switch (hit.Type)
             {
                 case DataGridViewHitTestType.Cell: info.HitTest = GridHitTest.RowCell; break;
