@@ -28,7 +28,9 @@ namespace DevExpress.XtraEditors
             WriteNullsAsNull(this);
         }
 
-        /// <summary>Mono's Binding writes an empty value back as DBNull, which a plain property can't take: the editors give it null.</summary>
+        /// <summary>Mono's Binding writes an empty value back as DBNull, which a plain property can't take: the editors give it null.
+        /// It also converts a value for a Nullable property to the Nullable type itself (an InvalidCastException, e.g. a decimal for
+        /// an int?), where .NET converts to the underlying type: the value is converted to that type first.</summary>
         internal static void WriteNullsAsNull(Control control)
         {
             control.DataBindings.CollectionChanged += (s, e) =>
@@ -37,6 +39,9 @@ namespace DevExpress.XtraEditors
                 b.Parse += (bs, be) =>
                 {
                     if (be.Value is DBNull && !(b.BindingManagerBase?.Current is System.Data.DataRowView)) be.Value = null;
+                    else if (be.DesiredType != null && Nullable.GetUnderlyingType(be.DesiredType) is Type t && be.Value is IConvertible && !t.IsInstanceOfType(be.Value))
+                        try { be.Value = t.IsEnum ? Enum.ToObject(t, be.Value) : Convert.ChangeType(be.Value, t, CultureInfo.CurrentCulture); }
+                        catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException || ex is ArgumentException) { }
                 };
             };
         }
