@@ -483,6 +483,29 @@ namespace tests
         }
 
         [Fact]
+        public void RequestWithNoPossibilityIsAnsweredInItsThreadAndCancelled()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new ShipmentRequestContainer { ShipmentRequestId = 1, Version = 2, Status = ShipmentRequestStatusTypes.Register });
+                server.Store.Save(new CRMActionContactContainer { CRMActionId = 5, CRMParentActionId = 2, CRMAccountId = 1, ContactType = CRMActionContactType.EmailFromClient, From = "office@maritza-trans.bg", Subject = "Превоз до Солун", ReceivedAt = DateTime.Today });
+                var request = new CRMActionShipmentRequestContainer { CRMActionId = 2, CRMAccountId = 1, AccountName = "Енола ООД", ShipmentRequestContainer = new ShipmentRequestContainer { ShipmentRequestId = 1 } };
+
+                using (Dialogs.OnShown<selvano.Email.EmailSendForm2>(form => form.DialogResult = DialogResult.OK))
+                {
+                    new selvano.Controllers.Actions.OutgoingEmails(server.MainForm, server.Role, new CrmManagerConfig()).SendEmailForNoPossibility(request);
+                }
+
+                Assert.Empty(server.Errors);
+                var sent = server.Store.Items(typeof(CRMActionContactContainer)).Cast<CRMActionContactContainer>().Single(a => a.ContactType == CRMActionContactType.EmailToClient);
+                Assert.Equal(2, sent.CRMParentActionId);
+                Assert.Equal("office@maritza-trans.bg", sent.To);
+                Assert.Equal("Re: Превоз до Солун - липса на възможност", sent.Subject);
+                Assert.Equal(ShipmentRequestStatusTypes.Canceled, server.Store.Items(typeof(ShipmentRequestContainer)).Cast<ShipmentRequestContainer>().Single().Status);
+            }
+        }
+
+        [Fact]
         public void ChatMessageOfARequestIsPostedToTheChosenSpeditor()
         {
             using (var server = new StandInServer())
