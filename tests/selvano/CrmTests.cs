@@ -208,6 +208,29 @@ namespace tests
         }
 
         [Fact]
+        public void NewContactIsListedOnItsAccount()
+        {
+            using (var server = new StandInServer())
+            using (var contacts = new selvano.Controls.AccountContactsControl(server.MainForm, server.Role))
+            {
+                contacts.Refill(3, "Марица Транс ЕООД");
+                using (Dialogs.OnShown<selvano.Editors.ContactEditor>(editor =>
+                {
+                    editor.Controls.Find("PersonNameEdit", true).Cast<DevExpress.XtraEditors.TextEdit>().Single().EditValue = "Иван Петров";
+                    Call(editor, "btnOk_Click", null, EventArgs.Empty);
+                }))
+                {
+                    contacts.NewContact();
+                }
+
+                var listed = Field<BindingSource>(contacts, "ContactsBindingSource");
+                server.WaitFor(() => listed.Count > 0 && listed.Current is CRMContactContainer);
+                Assert.Empty(server.Errors);
+                Assert.Equal("Иван Петров", listed.Cast<CRMContactContainer>().Single().PersonName);
+            }
+        }
+
+        [Fact]
         public void MergeHistoryListsOnlyTheMergedAccounts()
         {
             using (var server = new StandInServer())

@@ -56,7 +56,7 @@ namespace selvano.Editors
         void AddField(TableLayoutPanel Table, string Caption, string Member)
         {
             Table.Controls.Add(new LabelControl { Text = Caption });
-            var edit = new TextEdit { Width = 260 };
+            var edit = new TextEdit { Name = Member + "Edit", Width = 260 };
             edit.DataBindings.Add("EditValue", contactBindingSource, Member, false, DataSourceUpdateMode.OnPropertyChanged);
             Table.Controls.Add(edit);
         }
@@ -100,7 +100,7 @@ namespace selvano.Editors
 
         public static DialogResult NewEmail(IMainForm MainForm, RoleContainer Role, int CRMAccountId, string Email)
         {
-            using (var form = new ContactEditor(MainForm, Role, CRMAccountId, new CRMContactContainer { Email = Email }))
+            using (var form = new ContactEditor(MainForm, Role, CRMAccountId, new CRMContactContainer { CRMAccountId = CRMAccountId, Email = Email }))
                 return form.ShowDialog();
         }
 

@@ -49,7 +49,7 @@ namespace selvano.Editors
         void AddField(TableLayoutPanel Table, string Caption, string Member)
         {
             Table.Controls.Add(new LabelControl { Text = Caption });
-            var edit = new TextEdit { Width = 200 };
+            var edit = new TextEdit { Name = Member + "Edit", Width = 200 };
             edit.DataBindings.Add("EditValue", destinationBindingSource, Member, false, DataSourceUpdateMode.OnPropertyChanged);
             Table.Controls.Add(edit);
         }
