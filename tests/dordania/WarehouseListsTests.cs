@@ -54,8 +54,8 @@ namespace tests
     }
 
     /// <summary>
-    /// The navigator's common finances (J60): the company's accounting periods, and a positions period opens the
-    /// positions list with its buttons.
+    /// The navigator's common finances (J60): the company's accounting periods, a positions period opens the
+    /// positions list with its buttons, and an invoice's print is its stored print (an NDoc of type fd).
     /// </summary>
     public class DordaniaCommonFinancesTests
     {
@@ -77,6 +77,26 @@ namespace tests
                     Assert.NotNull(Private.Get<dordania.Finances.FinancePositionsBrowserControl02>(form, "financePositionsBrowserControl02"));
                     Assert.True(Private.Get<DevExpress.XtraBars.Ribbon.RibbonPageGroup>(form, "fpRibbonPageGroup").Visible);
                     Assert.False(Private.Get<DevExpress.XtraBars.Ribbon.RibbonPageGroup>(form, "fdRibbonPageGroup").Visible);
+                }
+            }
+        }
+
+        [Fact]
+        public void PrintingAnInvoiceFetchesItsStoredPrint()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new InvoiceContainer { InvoiceId = 5, DocNum = "0000000005" });
+                server.Store.Save(new NDocDTO { NDocId = 9, NDocType = NDocTypes.fd, Title = "Фактура 0000000005" });
+                using (var parent = new Form())
+                using (var control = new dordania.Finances.FinanceDocumentsBrowserControl02(server.MainForm, server.Role, null))
+                {
+                    control.Exec(parent, new AccountingPeriodContainer { AccountingPeriodId = 3 });
+
+                    var shown = Dialogs.Answer(control.FdPrint, DialogResult.OK);
+
+                    Assert.Empty(server.Errors);
+                    Assert.Equal(new[] { "Печат на документ" }, shown);
                 }
             }
         }
