@@ -208,6 +208,29 @@ namespace tests
         }
 
         [Fact]
+        public void NewContactIsListedOnItsAccount()
+        {
+            using (var server = new StandInServer())
+            using (var contacts = new selvano.Controls.AccountContactsControl(server.MainForm, server.Role))
+            {
+                contacts.Refill(3, "Марица Транс ЕООД");
+                using (Dialogs.OnShown<selvano.Editors.ContactEditor>(editor =>
+                {
+                    editor.Controls.Find("PersonNameEdit", true).Cast<DevExpress.XtraEditors.TextEdit>().Single().EditValue = "Иван Петров";
+                    Call(editor, "btnOk_Click", null, EventArgs.Empty);
+                }))
+                {
+                    contacts.NewContact();
+                }
+
+                var listed = Field<BindingSource>(contacts, "ContactsBindingSource");
+                server.WaitFor(() => listed.Count > 0 && listed.Current is CRMContactContainer);
+                Assert.Empty(server.Errors);
+                Assert.Equal("Иван Петров", listed.Cast<CRMContactContainer>().Single().PersonName);
+            }
+        }
+
+        [Fact]
         public void MergeHistoryListsOnlyTheMergedAccounts()
         {
             using (var server = new StandInServer())
@@ -479,6 +502,29 @@ namespace tests
 
                 Assert.Empty(server.Errors);
                 Assert.Equal("Русе", server.Store.Items(typeof(Srg)).Cast<Srg>().Single().Lp.SiteName);
+            }
+        }
+
+        [Fact]
+        public void RequestWithNoPossibilityIsAnsweredInItsThreadAndCancelled()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new ShipmentRequestContainer { ShipmentRequestId = 1, Version = 2, Status = ShipmentRequestStatusTypes.Register });
+                server.Store.Save(new CRMActionContactContainer { CRMActionId = 5, CRMParentActionId = 2, CRMAccountId = 1, ContactType = CRMActionContactType.EmailFromClient, From = "office@maritza-trans.bg", Subject = "Превоз до Солун", ReceivedAt = DateTime.Today });
+                var request = new CRMActionShipmentRequestContainer { CRMActionId = 2, CRMAccountId = 1, AccountName = "Енола ООД", ShipmentRequestContainer = new ShipmentRequestContainer { ShipmentRequestId = 1 } };
+
+                using (Dialogs.OnShown<selvano.Email.EmailSendForm2>(form => form.DialogResult = DialogResult.OK))
+                {
+                    new selvano.Controllers.Actions.OutgoingEmails(server.MainForm, server.Role, new CrmManagerConfig()).SendEmailForNoPossibility(request);
+                }
+
+                Assert.Empty(server.Errors);
+                var sent = server.Store.Items(typeof(CRMActionContactContainer)).Cast<CRMActionContactContainer>().Single(a => a.ContactType == CRMActionContactType.EmailToClient);
+                Assert.Equal(2, sent.CRMParentActionId);
+                Assert.Equal("office@maritza-trans.bg", sent.To);
+                Assert.Equal("Re: Превоз до Солун - липса на възможност", sent.Subject);
+                Assert.Equal(ShipmentRequestStatusTypes.Canceled, server.Store.Items(typeof(ShipmentRequestContainer)).Cast<ShipmentRequestContainer>().Single().Status);
             }
         }
 
