@@ -403,7 +403,8 @@ namespace enolasvc
                 // A filter's conditions name a field and its value (FieldName PeerId, FieldValue TP01).
                 filter.AddRange(filters.SelectMany(c => Store.Members(c.GetType()).Select(m => m.GetValue(c)).OfType<IList>().SelectMany(l => l.Cast<object>()))
                     .Where(o => o != null && Get(o, "FieldName") is string name && name.Length > 0).Select(o => new KeyValuePair<string, object>((string)Get(o, "FieldName"), Get(o, "FieldValue"))));
-                verb = verb ?? (carried.Count > 0 ? Verb.Store : Verb.Read);
+                // Without a verb a carried container is stored, unless the command asks for the items with or for it (ItemsWithWmsPickingDocument).
+                verb = verb ?? (carried.Count > 0 && !Regex.IsMatch(command, "Items(With|For)[A-Z]") ? Verb.Store : Verb.Read);
             }
 
             var relation = Regex.Match(command, "^(Add|Remove)Login(To|From)Role$");
