@@ -691,7 +691,16 @@ namespace enolasvc
             // A request that names the kind of what is made (CreateCourseDocumentRequest.NDocType) makes the members whose type has it.
             var kinds = Store.Members(response.GetType()).Where(p => store.IsContainerType(Store.ListElementType(p.PropertyType) ?? p.PropertyType)
                 && filter.Any(f => f.Value is Enum && f.Key.EndsWith("Type") && (Store.ListElementType(p.PropertyType) ?? p.PropertyType).GetProperty(f.Key)?.PropertyType == f.Value.GetType())).ToList();
-            foreach (var p in (kinds.Count > 0 ? kinds : Targets(response, after.Length > 0 ? after : command, filter, true)).Where(p => !Ids(p)))
+            var targets = (kinds.Count > 0 ? kinds : Targets(response, after.Length > 0 ? after : command, filter, true)).Where(p => !Ids(p)).ToList();
+            // A bare create (Create {ListType}) makes the members that take a request's field, else, where there is one, the one that
+            // holds only lists (CallListSource), not blank rows of the others.
+            Func<PropertyInfo, bool> lists = p => Store.Members(p.PropertyType).Any() && Store.Members(p.PropertyType).All(m => Store.ListElementType(m.PropertyType) != null);
+            var taking = targets.Where(p => filter.Any(f => (Store.ListElementType(p.PropertyType) ?? p.PropertyType).GetProperty(f.Key) != null)).ToList();
+            if (after.Length == 0 && kinds.Count == 0 && targets.Any(lists))
+            {
+                targets = taking.Count > 0 ? taking : targets.Where(lists).ToList();
+            }
+            foreach (var p in targets)
             {
                 if (IsPart(p.PropertyType))
                 {
