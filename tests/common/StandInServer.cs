@@ -146,6 +146,7 @@ namespace tests
             MainForm = new Fake<IMainForm>((name, args) =>
             {
                 if (name == "GetSessionKey") return sessionKey;
+                if (name == "GetLogin") return "тест";
                 if (name == "GetLogger") return logger;
                 if (name == "GetEmployeeInfo") return new EmployeeContainer { EmployeeId = 1 };
                 if (name == "GetInterfaceFactory") return new dalnovel.Interfaces.InterfaceFactory(MainForm);
