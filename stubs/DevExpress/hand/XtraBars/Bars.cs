@@ -49,7 +49,35 @@ namespace DevExpress.XtraBars
 
         public void PerformClick() => OnClick(null);
 
-        internal virtual void OnClick(BarItemLink link) => ItemClick?.Invoke(this, new ItemClickEventArgs(this, link));
+        internal virtual void OnClick(BarItemLink link)
+        {
+            WriteFocusedEditor(Uis.Select(u => u.Owner?.FindForm()).FirstOrDefault(f => f != null) ?? Form.ActiveForm);
+            ItemClick?.Invoke(this, new ItemClickEventArgs(this, link));
+        }
+
+        /// <summary>A click on a tool strip item doesn't take the focus, and Mono neither validates the focused editor then nor pulls
+        /// the bound editors' values in EndCurrentEdit (BindingSource.EndEdit) as .NET does: the focused editor's bindings write
+        /// its value before the click is handled, as leaving the editor would.</summary>
+        static void WriteFocusedEditor(Control root)
+        {
+            var editor = root == null ? null : FocusedControl(root);
+            while (editor != null && !(editor is BaseEdit)) editor = editor.Parent;
+            if (editor == null) return;
+            foreach (Binding b in editor.DataBindings)
+                if (b.IsBinding && b.DataSourceUpdateMode != DataSourceUpdateMode.Never && b.BindingManagerBase.Position >= 0)
+                    try { b.WriteValue(); } catch (FormatException) { } catch (InvalidCastException) { }
+        }
+
+        static Control FocusedControl(Control c)
+        {
+            if (c.Focused) return c;
+            foreach (Control child in c.Controls)
+            {
+                var f = FocusedControl(child);
+                if (f != null) return f;
+            }
+            return null;
+        }
 
         /// <summary>Makes the tool strip item that shows this item for one link.</summary>
         internal virtual ToolStripItem CreateUi(BarItemLink link, bool inMenu)
