@@ -30,20 +30,50 @@ namespace DevExpress.XtraEditors
 
         /// <summary>Mono's Binding writes an empty value back as DBNull, which a plain property can't take: the editors give it null.
         /// It also converts a value for a Nullable property to the Nullable type itself (an InvalidCastException, e.g. a decimal for
-        /// an int?), where .NET converts to the underlying type: the value is converted to that type first.</summary>
+        /// an int?), where .NET converts to the underlying type: the value is converted to that type first. And where .NET's
+        /// BindingSource raises ItemChanged and CurrentItemChanged when a binding changes its current item's property, Mono's raises
+        /// neither (and no CurrentItemChanged on ItemChanged): a binding's write that changed the value raises both.</summary>
         internal static void WriteNullsAsNull(Control control)
         {
             control.DataBindings.CollectionChanged += (s, e) =>
             {
-                if (e.Action != CollectionChangeAction.Add || !(e.Element is Binding b)) return;
+                if (e.Action != CollectionChangeAction.Add || !(e.Element is Binding b) || hooked.TryGetValue(b, out _)) return;
+                hooked.Add(b, null);
+                object before = null;
+                bool written = false;
                 b.Parse += (bs, be) =>
                 {
+                    before = BoundValue(b);
+                    written = true;
                     if (be.Value is DBNull && !(b.BindingManagerBase?.Current is System.Data.DataRowView)) be.Value = null;
                     else if (be.DesiredType != null && Nullable.GetUnderlyingType(be.DesiredType) is Type t && be.Value is IConvertible && !t.IsInstanceOfType(be.Value))
                         try { be.Value = t.IsEnum ? Enum.ToObject(t, be.Value) : Convert.ChangeType(be.Value, t, CultureInfo.CurrentCulture); }
                         catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException || ex is ArgumentException) { }
                 };
+                // After the binding's own handler of the same event (OnPropertyChanged) or of Validating (OnValidation) has written.
+                EventHandler written_ = (bs, be) =>
+                {
+                    if (!written) return;
+                    written = false;
+                    if (b.DataSource is BindingSource source && string.IsNullOrEmpty(b.BindingMemberInfo.BindingPath) && !Equals(before, BoundValue(b)))
+                    {
+                        source.ResetCurrentItem();
+                        currentItemChanged.Invoke(source, new object[] { EventArgs.Empty });
+                    }
+                };
+                TypeDescriptor.GetEvents(control).Find(b.PropertyName + "Changed", false)?.AddEventHandler(control, written_);
+                control.Validated += written_;
             };
+        }
+
+        /// <summary>Mono's ControlBindingsCollection tells of one added binding twice.</summary>
+        static readonly System.Runtime.CompilerServices.ConditionalWeakTable<Binding, object> hooked = new System.Runtime.CompilerServices.ConditionalWeakTable<Binding, object>();
+        static readonly System.Reflection.MethodInfo currentItemChanged = typeof(BindingSource).GetMethod("OnCurrentItemChanged", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+
+        static object BoundValue(Binding b)
+        {
+            var current = b.IsBinding && b.BindingManagerBase.Position >= 0 ? b.BindingManagerBase.Current : null;
+            return current == null ? null : TypeDescriptor.GetProperties(current).Find(b.BindingMemberInfo.BindingField, true)?.GetValue(current);
         }
 
         protected virtual RepositoryItem CreateRepositoryItem() => new RepositoryItem();
