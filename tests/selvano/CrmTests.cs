@@ -529,6 +529,30 @@ namespace tests
         }
 
         [Fact]
+        public void ActivatedRequestLeavesTheClosedRequestsOfTheDesk()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new CrmConfig());
+                server.Store.Save(new ShipmentRequestContainer { ShipmentRequestId = 2, Version = 2, CustomerName = "Марица Транс ЕООД", Status = ShipmentRequestStatusTypes.Closed, RegDate = DateTime.Today });
+
+                using (var desk = new selvano.ShipmentRequest.Srb2CsControl(server.MainForm, server.Role, null))
+                {
+                    var rows = Field<BindingSource>(desk, "shipmentRequestsBS");
+                    desk.Rfl(new GetShipmentRequestsReq { RequestStatus = GetShipmentRequestStatus.Closed, BegDate = DateTime.Today.AddMonths(-1), EndDate = DateTime.Today.AddDays(1) });
+                    Assert.Equal(2, rows.Cast<ShipmentRequestContainer>().Single().ShipmentRequestId);
+
+                    Call(desk, "btnActivateShipmentRequest_ItemClick", null, null);
+                    Assert.Empty(rows);
+
+                    desk.Rfl(new GetShipmentRequestsReq { RequestStatus = GetShipmentRequestStatus.Active, BegDate = DateTime.Today.AddMonths(-1), EndDate = DateTime.Today.AddDays(1) });
+                    Assert.Equal(2, rows.Cast<ShipmentRequestContainer>().Single().ShipmentRequestId);
+                    Assert.Empty(server.Errors);
+                }
+            }
+        }
+
+        [Fact]
         public void ChatMessageOfARequestIsPostedToTheChosenSpeditor()
         {
             using (var server = new StandInServer())
