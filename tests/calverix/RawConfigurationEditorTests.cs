@@ -10,8 +10,8 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// calverix's raw configuration editor: the JSON of the chosen record, edited and confirmed, is
-    /// stored back under the same record.
+    /// calverix's raw configuration editor (J101): the JSON of the chosen record, edited and confirmed, is
+    /// stored back under the same record; a configuration created from the menu is listed.
     /// </summary>
     public class CalverixRawConfigurationEditorTests
     {
@@ -41,6 +41,23 @@ namespace tests
                 Assert.Equal("{\"Enabled\":false}", shown);
                 var stored = server.Store.Items(typeof(ConfigurationRecordContainer)).Cast<ConfigurationRecordContainer>().ToList();
                 Assert.Equal(new[] { "{\"Warehouses\":[]}", "{\"Enabled\":true}" }, stored.OrderBy(r => r.ConfigurationRecordId).Select(r => r.Container));
+            }
+        }
+
+        [Fact]
+        public void CreatedCrmConfigIsListed()
+        {
+            using (var server = new StandInServer())
+            using (var host = new Form())
+            using (var editor = new RawConfigurationEditor())
+            {
+                editor.Exec(host, server.MainForm, server.Role);
+
+                ((DevExpress.XtraBars.BarItem)editor.GetType().GetField("btnCreateCrmConfig", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(editor)).PerformClick();
+
+                Assert.Empty(server.Errors);
+                var records = (BindingSource)editor.GetType().GetField("configurationRecordsBindingSource", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(editor);
+                Assert.Equal(new[] { "CrmConfig" }, records.Cast<ConfigurationRecordContainer>().Select(r => r.RecordTypeName));
             }
         }
     }
