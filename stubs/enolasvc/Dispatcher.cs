@@ -531,6 +531,13 @@ namespace enolasvc
                     }
                     carried.ForEach(c => Attach(c, true));
                     carried.ForEach(c => Mirror(c));
+                    // A part named after its own stored type (a saved action's ShipmentRequestContainer) gives the stored one of its key its set fields.
+                    foreach (var inner in carried.SelectMany(c => Store.Members(c.GetType()).Where(p => store.IsContainerType(p.PropertyType)).Select(p => p.GetValue(c))).Where(i => i != null))
+                    {
+                        var own = store.Identity(inner.GetType());
+                        var same = own != null && Regex.IsMatch(own.Name, "^" + Stem(inner.GetType()) + "(Id|Key)$") && (int)own.GetValue(inner) != 0 ? store.FindSame(inner) : null;
+                        Store.Members(inner.GetType()).Where(m => same != null && same != inner && m != own && Store.IsScalarType(m.PropertyType) && !Store.IsDefault(m.GetValue(inner))).ToList().ForEach(m => m.SetValue(same, m.GetValue(inner)));
+                    }
                     // A login saved with a password (ChangePassword) signs in with it.
                     foreach (var c in carried.Where(c => !string.IsNullOrEmpty(Get(c, "Password") as string)))
                     {
@@ -1214,16 +1221,30 @@ namespace enolasvc
                     }
                 }
                 // One made for a stored container (a control block for PickingDocumentId's document) answers the reads that name that one,
-                // and not those that name another by the same field; a command without a verb (DummyControlFull) makes it where none is.
+                // and not those that name another by the same field; a command without a verb (DummyControlFull) takes a stored one made
+                // for none, or makes it where none is.
                 var names = filter.Where(f => type != null && Store.ListElementType(p.PropertyType) == null && f.Key.EndsWith("Id") && f.Value is int && type.GetProperty(f.Key) == null).ToList();
                 if (names.Count > 0)
                 {
                     var mine = store.Items(type).Where(i => madeFor.TryGetValue(i, out var k) && names.Contains(k)).ToList();
-                    var made = mine.Count > 0 || !make ? null : Made(type, filter, command);
-                    found = mine.Count > 0 ? mine : made != null && madeFor.ContainsKey(made) ? new List<object> { store.Save(made) } : found.Where(i => !(madeFor.TryGetValue(i, out var k) && names.Any(n => n.Key == k.Key))).ToList();
+                    found = mine.Count > 0 ? mine : found.Where(i => !(madeFor.TryGetValue(i, out var k) && names.Any(n => n.Key == k.Key))).ToList();
+                    // A stored one made for none (a seeded DeliveryControlBlock) is taken for the named one, else one is made.
+                    var free = found.LastOrDefault(i => !madeFor.ContainsKey(i));
+                    var made = mine.Count > 0 || !make || free != null ? null : Made(type, filter, command);
+                    if (mine.Count == 0 && make && free != null)
+                    {
+                        madeFor[free] = names.Where(n => store.FindByIdentity(new List<KeyValuePair<string, object>> { n }).Any(i => i.GetType() != type)).DefaultIfEmpty(names[0]).First();
+                    }
+                    // What neither the request nor that container gives comes from the latest stored one (a receiving block's procedure and schema).
+                    var like = made == null ? null : store.Items(type).LastOrDefault();
+                    foreach (var m in like == null ? new List<PropertyInfo>() : Store.Members(type).Where(m => Store.IsScalarType(m.PropertyType) && m != store.Identity(type) && Store.IsDefault(m.GetValue(made))).ToList())
+                    {
+                        m.SetValue(made, m.GetValue(like));
+                    }
+                    found = made != null && madeFor.ContainsKey(made) ? new List<object> { store.Save(made) } : found;
                 }
-                // A filter command that names a state (FilterActive, FilterDeleted) keeps the items in it.
-                var kept = Regex.Match(command, "^Filter([A-Z][a-z]+)$").Groups[1].Value;
+                // A filter or show command that names a state (FilterActive, FilterDeleted, ShowUncompleted) keeps the items in it.
+                var kept = Regex.Match(command, "^(Filter|Show)([A-Z][a-z]+)$").Groups[2].Value;
                 found = kept.Length == 0 ? found : found.Where(i => Store.StateFits(i, kept)).ToList();
                 // A command that names a state the stored items hold in a text …Status, or a state between its verb and the
                 // type's name (CrmGetRegisteredEmails: CRMStatus "registered"), keeps the items in that state.

@@ -494,11 +494,17 @@ namespace enolasvc
             var flags = Members(item.GetType()).Where(p => p.PropertyType == typeof(bool) && offFlag.IsMatch(p.Name) || StateStamp.IsMatch(p.Name)).ToList();
             var on = flags.Where(p => p.GetValue(item) is bool b ? b : p.GetValue(item) != null).Select(p => p.Name).ToList();
             var word = Regex.Match(Regex.Replace(state, "^Only(?=[A-Z])", ""), "^[A-Z]?[a-z]+").Value;
-            // Without flags, a …Status enum tells it: ended when it names an ending state verb's result (Closed, Canceled, Confirmed).
+            // Without flags, a …Status enum tells it: ended when it names an ending state verb's result (Closed, Canceled, Confirmed)
+            // or a done one (Conducted, Executed, Realized, Completed); (un)completed items are also not deleted.
             var status = Members(item.GetType()).Where(p => p.PropertyType.IsEnum && Regex.IsMatch(p.Name, "(Status|State)$")).ToList();
+            var ended = status.Any(p => Regex.IsMatch(p.GetValue(item).ToString(), "^(Closed|Cancell?ed|Confirmed|Archived|Deleted|Conducted|Executed|Realized|Completed)$"));
+            if (status.Count > 0 && Regex.IsMatch(word, "^(Un)?completed$", RegexOptions.IgnoreCase))
+            {
+                return on.Count == 0 && ended == (word == "Completed");
+            }
             if (flags.Count == 0 && status.Count > 0 && Regex.IsMatch(word, "^(Active|Open|Closed)$"))
             {
-                return word == "Closed" == status.Any(p => Regex.IsMatch(p.GetValue(item).ToString(), "^(Closed|Cancell?ed|Confirmed|Archived|Deleted)$"));
+                return word == "Closed" == ended;
             }
             switch (word)
             {
