@@ -140,6 +140,16 @@ namespace DevExpress.XtraGrid
         /// that started it) goes on in that item's row, an ordinary row of the list.</summary>
         protected override void OnUserAddedRow(DataGridViewRowEventArgs e) { }
 
+        /// <summary>Mono moves the list's position to the index of the row that gets the current cell, which for the new row the
+        /// list clamps to its last item, and then follows that position there: the position is on the last item first, so the
+        /// current cell stays in the new row.</summary>
+        protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+        {
+            if (rowIndex >= 0 && rowIndex == NewRowIndex && DataSource != null && BindingContext?[DataSource, DataMember] is CurrencyManager cm && cm.Count > 0 && cm.Position != cm.Count - 1)
+                cm.Position = cm.Count - 1;
+            return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+        }
+
         protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
         {
             base.OnCellBeginEdit(e);
@@ -387,14 +397,16 @@ namespace DevExpress.XtraGrid.Views.Base
             return new DataGridViewTextBoxColumn();
         }
 
-        /// <summary>OptionsView.NewItemRowPosition set (in an editable view that doesn't forbid adding rows): the grid beneath shows
-        /// its new row, where the user types a row that the bound list creates (a BindingSource's AddNew, with its AddingNew).</summary>
+        /// <summary>OptionsView.NewItemRowPosition set (in an editable view that doesn't forbid adding rows, over a list that can add):
+        /// the grid beneath shows its new row, where the user types a row that the bound list creates (a BindingSource's AddNew,
+        /// with its AddingNew).</summary>
         void ShowNewItemRow()
         {
             bool show = BaseEdit.GetSetting(this, "OptionsView.NewItemRowPosition") is Enum position && position.ToString() != "None"
                 && (BaseEdit.GetSetting(this, "OptionsBehavior.Editable") as bool? ?? true)
                 && !(BaseEdit.GetSetting(this, "OptionsBehavior.ReadOnly") as bool? ?? false)
-                && BaseEdit.GetSetting(this, "OptionsBehavior.AllowAddRows")?.ToString() != "False";
+                && BaseEdit.GetSetting(this, "OptionsBehavior.AllowAddRows")?.ToString() != "False"
+                && GridControl.List is IBindingList list && list.AllowNew;
             if (Grid.AllowUserToAddRows != show) Grid.AllowUserToAddRows = show;
         }
 
