@@ -273,6 +273,8 @@ namespace DevExpress.XtraGrid.Views.Base
         bool hooked;
         readonly Dictionary<GridColumn, BaseEdit> inplaceEditors = new Dictionary<GridColumn, BaseEdit>();
         bool rowDirty;
+        /// <summary>The item of the row whose cells were changed (rowDirty).</summary>
+        object dirtyItem;
 
         public ColumnView()
         {
@@ -437,6 +439,7 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 if (!IsShown || e.RowIndex < 0) return;
                 rowDirty = true;
+                dirtyItem = GetRow(e.RowIndex);
                 var col = ColumnAt(e.ColumnIndex);
                 var value = g.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
                 committing++;
@@ -456,11 +459,13 @@ namespace DevExpress.XtraGrid.Views.Base
                 }
                 finally { committing--; }
             };
-            g.RowValidated += (s, e) =>
+            // Mono's grid raises no RowValidating/RowValidated: a changed row is updated when the current cell leaves it.
+            g.CurrentCellChanged += (s, e) =>
             {
-                if (!IsShown || !rowDirty) return;
+                if (!IsShown || !rowDirty || (g.CurrentCell != null && ReferenceEquals(GetRow(g.CurrentCell.RowIndex), dirtyItem))) return;
                 rowDirty = false;
-                RowUpdated?.Invoke(this, new RowObjectEventArgs(e.RowIndex, GetRow(e.RowIndex)));
+                int handle = Enumerable.Range(0, RowCount).Where(i => ReferenceEquals(GetRow(i), dirtyItem)).DefaultIfEmpty(GridControl.InvalidRowHandle).First();
+                RowUpdated?.Invoke(this, new RowObjectEventArgs(handle, dirtyItem));
             };
             g.CellContentClick += (s, e) => { if (IsShown && e.RowIndex >= 0) CellContentClick(e.RowIndex, e.ColumnIndex); };
             g.SelectionChanged += (s, e) => { if (IsShown) SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle)); };
@@ -620,6 +625,7 @@ namespace DevExpress.XtraGrid.Views.Base
             pd.SetValue(owner, ConvertTo(value, pd.PropertyType));
             if (InGrid(rowHandle)) Grid.InvalidateRow(rowHandle);
             rowDirty = true;
+            dirtyItem = row;
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
         }
 
