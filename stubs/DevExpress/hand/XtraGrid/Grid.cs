@@ -140,6 +140,16 @@ namespace DevExpress.XtraGrid
         /// that started it) goes on in that item's row, an ordinary row of the list.</summary>
         protected override void OnUserAddedRow(DataGridViewRowEventArgs e) { }
 
+        /// <summary>Mono moves the list's position to the index of the row that gets the current cell, which for the new row the
+        /// list clamps to its last item, and then follows that position there: the position is on the last item first, so the
+        /// current cell stays in the new row.</summary>
+        protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+        {
+            if (rowIndex >= 0 && rowIndex == NewRowIndex && DataSource != null && BindingContext?[DataSource, DataMember] is CurrencyManager cm && cm.Count > 0 && cm.Position != cm.Count - 1)
+                cm.Position = cm.Count - 1;
+            return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+        }
+
         protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
         {
             base.OnCellBeginEdit(e);
@@ -263,6 +273,8 @@ namespace DevExpress.XtraGrid.Views.Base
         bool hooked;
         readonly Dictionary<GridColumn, BaseEdit> inplaceEditors = new Dictionary<GridColumn, BaseEdit>();
         bool rowDirty;
+        /// <summary>The item of the row whose cells were changed (rowDirty).</summary>
+        object dirtyItem;
 
         public ColumnView()
         {
@@ -387,14 +399,16 @@ namespace DevExpress.XtraGrid.Views.Base
             return new DataGridViewTextBoxColumn();
         }
 
-        /// <summary>OptionsView.NewItemRowPosition set (in an editable view that doesn't forbid adding rows): the grid beneath shows
-        /// its new row, where the user types a row that the bound list creates (a BindingSource's AddNew, with its AddingNew).</summary>
+        /// <summary>OptionsView.NewItemRowPosition set (in an editable view that doesn't forbid adding rows, over a list that can add):
+        /// the grid beneath shows its new row, where the user types a row that the bound list creates (a BindingSource's AddNew,
+        /// with its AddingNew).</summary>
         void ShowNewItemRow()
         {
             bool show = BaseEdit.GetSetting(this, "OptionsView.NewItemRowPosition") is Enum position && position.ToString() != "None"
                 && (BaseEdit.GetSetting(this, "OptionsBehavior.Editable") as bool? ?? true)
                 && !(BaseEdit.GetSetting(this, "OptionsBehavior.ReadOnly") as bool? ?? false)
-                && BaseEdit.GetSetting(this, "OptionsBehavior.AllowAddRows")?.ToString() != "False";
+                && BaseEdit.GetSetting(this, "OptionsBehavior.AllowAddRows")?.ToString() != "False"
+                && GridControl.List is IBindingList list && list.AllowNew;
             if (Grid.AllowUserToAddRows != show) Grid.AllowUserToAddRows = show;
         }
 
@@ -425,6 +439,7 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 if (!IsShown || e.RowIndex < 0) return;
                 rowDirty = true;
+                dirtyItem = GetRow(e.RowIndex);
                 var col = ColumnAt(e.ColumnIndex);
                 var value = g.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
                 committing++;
@@ -444,11 +459,13 @@ namespace DevExpress.XtraGrid.Views.Base
                 }
                 finally { committing--; }
             };
-            g.RowValidated += (s, e) =>
+            // Mono's grid raises no RowValidating/RowValidated: a changed row is updated when the current cell leaves it.
+            g.CurrentCellChanged += (s, e) =>
             {
-                if (!IsShown || !rowDirty) return;
+                if (!IsShown || !rowDirty || (g.CurrentCell != null && ReferenceEquals(GetRow(g.CurrentCell.RowIndex), dirtyItem))) return;
                 rowDirty = false;
-                RowUpdated?.Invoke(this, new RowObjectEventArgs(e.RowIndex, GetRow(e.RowIndex)));
+                int handle = Enumerable.Range(0, RowCount).Where(i => ReferenceEquals(GetRow(i), dirtyItem)).DefaultIfEmpty(GridControl.InvalidRowHandle).First();
+                RowUpdated?.Invoke(this, new RowObjectEventArgs(handle, dirtyItem));
             };
             g.CellContentClick += (s, e) => { if (IsShown && e.RowIndex >= 0) CellContentClick(e.RowIndex, e.ColumnIndex); };
             g.SelectionChanged += (s, e) => { if (IsShown) SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle)); };
@@ -608,6 +625,7 @@ namespace DevExpress.XtraGrid.Views.Base
             pd.SetValue(owner, ConvertTo(value, pd.PropertyType));
             if (InGrid(rowHandle)) Grid.InvalidateRow(rowHandle);
             rowDirty = true;
+            dirtyItem = row;
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
         }
 
