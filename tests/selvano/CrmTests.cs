@@ -453,7 +453,7 @@ namespace tests
         }
 
         [Fact]
-        public void GeneratedCallListSendsEachSourceCustomer()
+        public void GeneratedCallListHoldsEachSourceCustomer()
         {
             using (var server = new StandInServer())
             {
@@ -465,7 +465,7 @@ namespace tests
                     Assert.Empty(Field<BindingSource>(form, "messagesBindingSource"));
                 }
 
-                Assert.Equal(new[] { "Енола ООД", "Марица Транс ЕООД" }, server.Store.Items(typeof(CrmCallListSourceItemContainer)).Cast<CrmCallListSourceItemContainer>().Select(i => i.SubjectName));
+                Assert.Equal(new[] { "Енола ООД", "Марица Транс ЕООД" }, server.Store.Items(typeof(CallListItemContainer)).Cast<CallListItemContainer>().Select(i => i.SubjectName));
             }
         }
 
