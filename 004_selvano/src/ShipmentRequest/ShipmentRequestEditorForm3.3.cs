@@ -63,6 +63,11 @@ namespace selvano.ShipmentRequest
             CvaLpTerminalUpdateControls();
             CvaUpTerminalUpdateControls();
             CvaUpdateControls();
+            // What was just loaded or saved is the baseline that edits are compared with; the
+            // transport-schema baseline is the request as it was opened.
+            originalObjectHashTable[originalObjectHashTypes.AllParams] = Misc.GetObjectHash(cRMShipmentRequest.ShipmentRequestContainer);
+            if (originalObjectHashTable[originalObjectHashTypes.TransportSchemaParams] == "")
+                originalObjectHashTable[originalObjectHashTypes.TransportSchemaParams] = Misc.GetObjectHashN(cRMShipmentRequest.ShipmentRequestContainer, fieldsImportantForTs);
             // Marking the request modified comes last, after every control refresh.
             CvaRequestModified();
         }
