@@ -553,6 +553,33 @@ namespace tests
         }
 
         [Fact]
+        public void UntouchedRequestOpensUnmodifiedAndAnEditEnablesSaving()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new CrmRoleConfig());
+                server.Store.Save(new BrirenexConfig { CustomerPaymentConditions = new System.Collections.Generic.List<CustomerPaymentCondition>() });
+                server.Store.Save(new ShipmentRequestRoleConfig { RoleKey = "test" });
+                server.Store.Save(new LanguageItem { LanguageCode = "bg-BG", Language = "Български" });
+                server.Store.Save(new CRMAccountBrowserContainer { CRMAccountId = 1, SubjectId = 1, SubjectName = "Енола ООД" });
+                var request = new CRMActionShipmentRequestContainer { CRMActionId = 2, CRMAccountId = 1, PreferedLanguage = "bg-BG", ShipmentRequestContainer = new ShipmentRequestContainer { ShipmentRequestId = 1, Status = ShipmentRequestStatusTypes.Register, Weight = 800 } };
+
+                using (var editor = new selvano.ShipmentRequest.ShipmentRequestEditorForm3(server.MainForm, server.Role, SeedCrmConfiguration(server), request, false))
+                {
+                    editor.Show();
+                    Call(editor, "Startup_Tick", null, EventArgs.Empty);
+                    var save = Field<DevExpress.XtraBars.BarButtonItem>(editor, "btnSave");
+                    Assert.False(save.Enabled);
+
+                    Field<DevExpress.XtraEditors.SpinEdit>(editor, "weightEdit").EditValue = 2200m;
+                    Assert.True(save.Enabled);
+                    Assert.Equal(2200, request.ShipmentRequestContainer.Weight);
+                }
+                Assert.Empty(server.Errors);
+            }
+        }
+
+        [Fact]
         public void ChatMessageOfARequestIsPostedToTheChosenSpeditor()
         {
             using (var server = new StandInServer())
