@@ -17,7 +17,8 @@ namespace tests
         {
             using (var server = new StandInServer())
             {
-                server.Store.Save(new PickingDocumentContainer { PickingDocumentId = 7, WarehouseId = 2, DocumentNumber = "Е-7", Status = PickingDocumentHistoryStatusTypes.New });
+                server.Store.Save(new PickingDocumentContainer { PickingDocumentId = 7, WarehouseId = 2, DocumentNumber = "Е-7", Status = PickingDocumentHistoryStatusTypes.New,
+                    Items = new List<PickingDocumentItemContainer> { new PickingDocumentItemContainer { LineNumber = 1, ArticleCode = "A-100", QuantityDocument = 2 } } });
                 server.Store.Save(new WmsTaskQueueContainer { WmsTaskQueueId = 3, QueueTypeName = "закрита", IsActive = false });
                 server.Store.Save(new WmsTaskQueueContainer { WmsTaskQueueId = 4, QueueTypeName = "лична", IsActive = true });
                 using (var control = new dordania.PickingDocumentsControl(server.MainForm, server.Role, new WmsWarehouseConfig { WarehouseId = 2 }, new WmsWarehouseRoleConfig { WarehouseId = 2 },
@@ -25,7 +26,8 @@ namespace tests
                 {
                     var documents = Private.Get<BindingSource>(control, "documentsBindingSource");
                     control.Refill(new List<PickingDocumentHistoryStatusTypes> { PickingDocumentHistoryStatusTypes.New }, 1, DateTime.Today.AddMonths(-1), DateTime.Today);
-                    server.WaitFor(() => documents.Count > 0);
+                    // The focused row's details load after the list; the dispatch waits for them, as their request carries the row.
+                    server.WaitFor(() => Private.Get<BindingSource>(control, "documentItemsBindingSource").Count > 0);
 
                     var timer = Dialogs.OnShown<dordania.Editors.SelectWmsTaskQueue>(f =>
                     {
