@@ -54,6 +54,7 @@ namespace enolasvc
         private readonly Dictionary<Tuple<object, string>, string> previous = new Dictionary<Tuple<object, string>, string>();
         private readonly Dictionary<Tuple<Type, DateTime>, List<object>> generated = new Dictionary<Tuple<Type, DateTime>, List<object>>();
         private readonly Dictionary<Type, List<object>> lastDay = new Dictionary<Type, List<object>>();
+        private readonly Dictionary<object, KeyValuePair<string, object>> madeFor = new Dictionary<object, KeyValuePair<string, object>>();
         private int procedures;
 
         public string Version { get; }
@@ -389,6 +390,10 @@ namespace enolasvc
             {
                 return;
             }
+            if (verb == null && carried.Count == 0 && Regex.IsMatch(command, "^Process[A-Z]") && Process(filter, response, command))
+            {
+                return;
+            }
             if (verb == null || verb == Verb.Read)
             {
                 // A container that the response can't hold is the read's filter (ListRestriction, …Filter).
@@ -447,7 +452,7 @@ namespace enolasvc
                     foreach (var c in found)
                     {
                         var before = string.Join("|", Fields(store.FindSame(c) ?? c));
-                        var stated = ChangeState(c, word, Regex.IsMatch(command, "(?i)" + word + ".*(?-i)Undo"));
+                        var stated = ChangeState(c, word, Regex.IsMatch(command, "(?i)" + word + ".*(?-i)Undo|Un(?i)" + word));
                         if (!stated && verb == Verb.Remove)
                         {
                             store.Remove(c);
@@ -490,17 +495,23 @@ namespace enolasvc
                         }
                         break;
                     }
-                    // A create that carries only containers the response can't hold, where what follows its verb names one it can
-                    // (CreateNewWarehouse with an AddNew3PLWarehouseWizardContainer → WarehouseItems' WarehouseContainer), makes that one
-                    // from their fields (<Stem>Name → Name: WarehouseName); they are its parameters and aren't stored.
+                    // A create that carries only containers the response can't hold makes the one it can that what follows its verb names
+                    // (CreateNewWarehouse with an AddNew3PLWarehouseWizardContainer → WarehouseItems' WarehouseContainer), else the one that
+                    // shares their fields, most words of its name first (TransferOrCreateMerge: CrmCallListSourceItemContainer → CallListItemContainer),
+                    // from their fields (<Stem>Name → Name: WarehouseName); they are stored as sent too. A …Merge keeps a stored one with those fields.
                     var thing = createWords.Contains(word) ? Regex.Replace(Regex.Match(command, "(?i)(create|insert|register|new|add)(?-i)_?([A-Z].*)$").Groups[2].Value, "^New(?=[A-Z])", "") : "";
-                    var thingType = thing.Length == 0 ? null : store.FindType(thing + "Container") ?? store.FindType(thing);
                     Func<Type, bool> held = t => Store.Members(response.GetType()).Any(p => (Store.ListElementType(p.PropertyType) ?? p.PropertyType).IsAssignableFrom(t));
+                    var thingType = thing.Length == 0 ? null : store.FindType(thing + "Container") ?? store.FindType(thing);
+                    thingType = store.IsContainerType(thingType) || !createWords.Contains(word) || carried.Any(c => held(c.GetType())) ? thingType
+                        : Store.Members(response.GetType()).Select(p => Store.ListElementType(p.PropertyType) ?? p.PropertyType).Where(t => store.IsContainerType(t) && carried.SelectMany(Scalars).Any(f => t.GetProperty(f.Key) != null))
+                            .OrderByDescending(t => Words(t.Name).Count(w => carried.Any(c => Words(c.GetType().Name).Contains(w)))).FirstOrDefault();
                     if (store.IsContainerType(thingType) && held(thingType) && !carried.Any(c => held(c.GetType())))
                     {
                         var fields = carried.SelectMany(Scalars).Select(f => new KeyValuePair<string, object>(f.Key.StartsWith(Stem(thingType)) && thingType.GetProperty(f.Key) == null
                             && thingType.GetProperty(f.Key.Substring(Stem(thingType).Length)) != null ? f.Key.Substring(Stem(thingType).Length) : f.Key, f.Value)).ToList();
-                        Answer(response, new List<object> { store.Save(Made(thingType, fields, command)) }, thingType);
+                        var kept = command.EndsWith("Merge") ? store.Items(thingType).FirstOrDefault(i => fields.All(f => thingType.GetProperty(f.Key) == null || Store.Matches(i, new[] { f }))) : null;
+                        Answer(response, new List<object> { kept ?? store.Save(Made(thingType, fields, command)) }, thingType);
+                        carried.ForEach(c => store.Save(c));
                         break;
                     }
                     // Rows of a generated day's type replace their like in the day last read (SaveCurrencyLog after LoadCurrencyLog of that day).
@@ -548,7 +559,7 @@ namespace enolasvc
                     }
                     else
                     {
-                        Read(filter, response, command);
+                        Read(filter, response, command, VerbOf(command, out _) == null);
                     }
                     break;
             }
@@ -732,6 +743,41 @@ namespace enolasvc
                 var member = Store.Members(type).OrderBy(m => m.Name == f.Key ? 0 : 1).FirstOrDefault(m => string.Equals(m.Name, f.Key, StringComparison.OrdinalIgnoreCase));
                 Set(created, member == null && f.Value is Enum && byType.Count == 1 ? byType[0].Name : member?.Name ?? f.Key, f.Value);
             }
+            // A request's …Id that the type doesn't hold names a stored container (PickingDocumentId → PickingDocumentContainer): each
+            // empty list of containers gets a row per line of its list whose rows share most members (Items), with those members.
+            // It is then made for that one (madeFor).
+            foreach (var f in filter.Where(f => f.Key.EndsWith("Id") && f.Value is int && type.GetProperty(f.Key) == null))
+            {
+                var source = store.FindByIdentity(new List<KeyValuePair<string, object>> { f }).FirstOrDefault(i => i.GetType() != type);
+                if (source == null)
+                {
+                    continue;
+                }
+                foreach (var m in Store.Members(type).Where(m => store.IsContainerType(Store.ListElementType(m.PropertyType)) && !((m.GetValue(created) as IList)?.Count > 0)))
+                {
+                    var element = Store.ListElementType(m.PropertyType);
+                    var own = store.Identity(element);
+                    Func<object, int> shared = o => Store.Members(o.GetType()).Count(x => Store.IsScalarType(x.PropertyType) && x.Name != own?.Name && element.GetProperty(x.Name) != null);
+                    var lines = Store.Members(source.GetType()).Select(x => x.GetValue(source)).OfType<IList>().Where(l => store.IsContainerType(Store.ListElementType(l.GetType())))
+                        .Select(l => l.Cast<object>().Where(o => o != null).ToList()).Where(l => l.Count > 0 && shared(l[0]) > 0).OrderByDescending(l => shared(l[0])).FirstOrDefault();
+                    var rows = (IList)m.GetValue(created) ?? (IList)Activator.CreateInstance(m.PropertyType);
+                    foreach (var line in lines ?? new List<object>())
+                    {
+                        var row = New(element, 1);
+                        foreach (var x in Store.Members(line.GetType()).Where(x => Store.IsScalarType(x.PropertyType) && element.GetProperty(x.Name)?.CanWrite == true && x.Name != own?.Name))
+                        {
+                            var to = Nullable.GetUnderlyingType(element.GetProperty(x.Name).PropertyType) ?? element.GetProperty(x.Name).PropertyType;
+                            var value = x.GetValue(line);
+                            Set(row, x.Name, value != null && (value.GetType().IsPrimitive || value is decimal) && (to.IsPrimitive || to == typeof(decimal)) ? Convert.ChangeType(value, to) : value);
+                        }
+                        own?.SetValue(row, rows.Count + 1);
+                        rows.Add(row);
+                        madeFor[created] = f;
+                    }
+                    m.SetValue(created, rows);
+                }
+                break;
+            }
             Store.Members(type).Where(m => Regex.IsMatch(m.Name, "^(Reg|Created|Creation|Doc)[A-Za-z]*(Date|On|At)$") && (m.PropertyType == typeof(DateTime) || m.PropertyType == typeof(DateTime?)))
                 .ToList().ForEach(m => m.SetValue(created, DateTime.Now));
             return created;
@@ -843,7 +889,8 @@ namespace enolasvc
                 main = saved;
                 var stem = Regex.Replace(identity.Name, "(Id|Key)$", "");
                 type = store.FindType(stem + "Container") ?? store.FindType(stem);
-                type = store.IsContainerType(type) && !type.IsAssignableFrom(saved.GetType()) && !saved.GetType().IsAssignableFrom(type) && store.Items(type).Any() ? type : null;
+                // Not a part of it (PickingControlBlockScanItemContainer's PickingControlBlockId names the block it belongs to).
+                type = store.IsContainerType(type) && !type.IsAssignableFrom(saved.GetType()) && !saved.GetType().IsAssignableFrom(type) && !saved.GetType().Name.StartsWith(stem) && store.Items(type).Any() ? type : null;
             }
             if (type == null)
             {
@@ -1055,6 +1102,35 @@ namespace enolasvc
         }
 
         /// <summary>
+        /// Process&lt;…&gt; with a list of ids (ProcessSelectedEmails {EmailMessageIds, CRMAccountId}) makes of the stored items it names what
+        /// the response holds: a new container of the response member's type, the subclass that shares most fields with them
+        /// (CRMActionContactContainer for an EmailMessage: From, Subject, To, Cc, Bc), with the first item's same-named fields and the
+        /// request's, stored and answered. False when it names no stored item or the response holds no container.
+        /// </summary>
+        private bool Process(List<KeyValuePair<string, object>> filter, object response, string command)
+        {
+            var lists = filter.Where(f => f.Value is IList && f.Key.EndsWith("Ids")).ToList();
+            var first = lists.Count == 0 ? null : store.Items(typeof(object)).Where(i => store.Fits(i, lists) && lists.All(l => Store.Singular(l.Key).Any(n => i.GetType().GetProperty(n) != null)))
+                .OrderBy(i => Store.Singular(lists[0].Key).Contains(store.Identity(i.GetType())?.Name) ? 0 : 1).FirstOrDefault();
+            var member = Store.Members(response.GetType()).FirstOrDefault(p => store.IsContainerType(p.PropertyType));
+            Func<Type, int> shared = t => Store.Members(first.GetType()).Count(m => Store.IsScalarType(m.PropertyType) && t.GetProperty(m.Name)?.PropertyType == m.PropertyType);
+            var type = first == null || member == null ? null : store.Contracts.GetTypes().Where(t => member.PropertyType.IsAssignableFrom(t) && !t.IsAbstract && store.IsContainerType(t))
+                .OrderByDescending(shared).FirstOrDefault();
+            if (type == null)
+            {
+                return false;
+            }
+            var made = Made(type, filter.Where(f => !(f.Value is IList)).ToList(), command);
+            var own = store.Identity(type);
+            foreach (var m in Store.Members(first.GetType()).Where(m => Store.IsScalarType(m.PropertyType) && m.Name != own?.Name && type.GetProperty(m.Name)?.PropertyType == m.PropertyType && Store.IsDefault(Get(made, m.Name))))
+            {
+                Set(made, m.Name, m.GetValue(first));
+            }
+            member.SetValue(response, store.Save(made));
+            return true;
+        }
+
+        /// <summary>
         /// A remove …From&lt;Y&gt; that names stored items by a list of ids (DeletePickingDocumentsFromQueue with
         /// PickingDocumentsIds) takes them out of Y: their members named with Y (WmsTaskQueueId, TaskQueueName) are
         /// cleared, the items stay. False when the command names no Y or no item.
@@ -1099,7 +1175,7 @@ namespace enolasvc
         /// request's fields; a response part (…Res) is made and filled the same way, a list of …Ids
         /// gets the identities of the stored containers it names.
         /// </summary>
-        private void Read(List<KeyValuePair<string, object>> filter, object response, string command)
+        private void Read(List<KeyValuePair<string, object>> filter, object response, string command, bool make = false)
         {
             var roleKey = filter.FirstOrDefault(f => f.Key.StartsWith("Requested") && f.Key.EndsWith("RoleKey")).Value as string;
             var loginName = filter.FirstOrDefault(f => f.Key == "Login").Value as string;
@@ -1109,7 +1185,7 @@ namespace enolasvc
                 if (IsPart(p.PropertyType))
                 {
                     var part = Activator.CreateInstance(p.PropertyType);
-                    Read(filter, part, command);
+                    Read(filter, part, command, make);
                     p.SetValue(response, part);
                     continue;
                 }
@@ -1126,6 +1202,15 @@ namespace enolasvc
                     {
                         lastDay[type] = generated[Tuple.Create(type, ((DateTime)day.Value).Date)];
                     }
+                }
+                // One made for a stored container (a control block for PickingDocumentId's document) answers the reads that name that one,
+                // and not those that name another by the same field; a command without a verb (DummyControlFull) makes it where none is.
+                var names = filter.Where(f => type != null && Store.ListElementType(p.PropertyType) == null && f.Key.EndsWith("Id") && f.Value is int && type.GetProperty(f.Key) == null).ToList();
+                if (names.Count > 0)
+                {
+                    var mine = store.Items(type).Where(i => madeFor.TryGetValue(i, out var k) && names.Contains(k)).ToList();
+                    var made = mine.Count > 0 || !make ? null : Made(type, filter, command);
+                    found = mine.Count > 0 ? mine : made != null && madeFor.ContainsKey(made) ? new List<object> { store.Save(made) } : found.Where(i => !(madeFor.TryGetValue(i, out var k) && names.Any(n => n.Key == k.Key))).ToList();
                 }
                 // A filter command that names a state (FilterActive, FilterDeleted) keeps the items in it.
                 var kept = Regex.Match(command, "^Filter([A-Z][a-z]+)$").Groups[1].Value;
