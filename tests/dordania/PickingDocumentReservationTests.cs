@@ -65,3 +65,38 @@ namespace tests
         }
     }
 }
+
+namespace tests
+{
+    /// <summary>
+    /// The counting of a picking document (dordania.Picking.PickingByDocumentSimpleForm, J70): the control block holds
+    /// the document's lines, "fill all" counts each in full, and processing saves the counts and closes the block.
+    /// </summary>
+    public class DordaniaPickingByDocumentSimpleTests
+    {
+        [Fact]
+        public void EachLineOfTheDocumentIsCountedInFullAndSaved()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new PickingDocumentContainer { PickingDocumentId = 7, WarehouseId = 2, DocumentNumber = "Е-7", Items = new List<PickingDocumentItemContainer>
+                {
+                    new PickingDocumentItemContainer { LineNumber = 1, ArticleId = 1, ArticleCode = "A-100", QuantityDocument = 2 },
+                    new PickingDocumentItemContainer { LineNumber = 2, ArticleId = 2, ArticleCode = "B-200", QuantityDocument = 3 }
+                } });
+                using (var form = new dordania.Picking.PickingByDocumentSimpleForm(server.MainForm, server.Role, new WmsWarehouseRoleConfig(),
+                    new PickingDocumentContainer { PickingDocumentId = 7, DocumentNumber = "Е-7", DocumentDate = DateTime.Today }))
+                {
+                    Private.Call(form, "LoadControlBlock");
+                    Private.Call(form, "BtnFillAllCountedQuantities_ItemClick", null, null);
+                    Private.Call(form, "BtnProcessOrder_ItemClick", null, null);
+
+                    Assert.Empty(server.Errors);
+                    var saved = server.Store.Items(typeof(PickingControlBlockContainer)).Cast<PickingControlBlockContainer>().Single();
+                    Assert.Equal(new[] { "A-100:2", "B-200:3" }, saved.AnnouncedItems.Select(i => i.ArticleCode + ":" + i.QuantityCounted));
+                    Assert.Equal(new[] { 2m, 3m }, saved.Items.Select(i => i.QuantityCounted));
+                }
+            }
+        }
+    }
+}
