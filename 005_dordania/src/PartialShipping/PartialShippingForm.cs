@@ -31,7 +31,12 @@ namespace dordania.PartialShipping
             Text = string.Format("Частично експедиране на документ {0} от дата {1}", document.DocumentNumber, document.DocumentDate.ToShortDateString());
             StartPosition = FormStartPosition.CenterParent;
             ClientSize = new System.Drawing.Size(760, 460);
-            itemsGrid = new DataGridView() { Left = 12, Top = 12, Width = 736, Height = 396, AllowUserToAddRows = false, AllowUserToDeleteRows = false, DataSource = protocol.Items };
+            itemsGrid = new DataGridView() { Left = 12, Top = 12, Width = 736, Height = 396, AllowUserToAddRows = false, AllowUserToDeleteRows = false, AutoGenerateColumns = false };
+            itemsGrid.Columns.Add(new DataGridViewTextBoxColumn() { DataPropertyName = "ArticleCode", HeaderText = "Код", ReadOnly = true });
+            itemsGrid.Columns.Add(new DataGridViewTextBoxColumn() { DataPropertyName = "ArticleName", HeaderText = "Артикул", ReadOnly = true, AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill });
+            itemsGrid.Columns.Add(new DataGridViewTextBoxColumn() { DataPropertyName = "Quantity", HeaderText = "Количество за експедиране", Width = 160 });
+            itemsGrid.Columns.Add(new DataGridViewTextBoxColumn() { DataPropertyName = "RemainingQuantity", HeaderText = "Остава", ReadOnly = true });
+            itemsGrid.DataSource = protocol.Items;
             var btnOk = new SimpleButton() { Left = 572, Top = 420, Width = 90, Text = "Потвърди" };
             var btnCancel = new SimpleButton() { Left = 668, Top = 420, Width = 80, Text = "Отказ", DialogResult = DialogResult.Cancel };
             btnOk.Click += (s, e) => Confirm();
