@@ -29,7 +29,11 @@ namespace dordania.ProcessControl
             var btnRfl = new SimpleButton() { Dock = DockStyle.Top, Height = 30, Text = "Опресни" };
             var split = new SplitContainer() { Dock = DockStyle.Fill };
             processMonitorGrid = new PropertyGrid() { Dock = DockStyle.Fill, ToolbarVisible = false, HelpVisible = false };
-            taskQueuesGrid = new DataGridView() { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false };
+            taskQueuesGrid = new DataGridView() { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AutoGenerateColumns = false };
+            taskQueuesGrid.Columns.Add(new DataGridViewTextBoxColumn() { DataPropertyName = "WmsTaskQueueId", HeaderText = "№", Width = 50 });
+            taskQueuesGrid.Columns.Add(new DataGridViewTextBoxColumn() { DataPropertyName = "QueueTypeName", HeaderText = "Опашка", AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill });
+            taskQueuesGrid.Columns.Add(new DataGridViewTextBoxColumn() { DataPropertyName = "EmployeeName", HeaderText = "Служител", Width = 160 });
+            taskQueuesGrid.Columns.Add(new DataGridViewCheckBoxColumn() { DataPropertyName = "IsActive", HeaderText = "Активна", Width = 70 });
             split.Panel1.Controls.Add(processMonitorGrid);
             split.Panel2.Controls.Add(taskQueuesGrid);
             btnRfl.Click += (s, e) => Rfl();
