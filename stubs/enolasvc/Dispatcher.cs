@@ -618,12 +618,14 @@ namespace enolasvc
             foreach (var p in Store.Members(stored.GetType()).Where(p => p.PropertyType.IsEnum && Regex.IsMatch(p.Name, "(Status|State)$")))
             {
                 var key = Tuple.Create(stored, p.Name);
-                // An undo (CancelRequestUndo) gives back the status before that verb, else the open one (Open, Opened, Active).
-                var named = undo ? (previous.TryGetValue(key, out var before) ? before : Enum.GetNames(p.PropertyType).FirstOrDefault(n => Regex.IsMatch(n, "^(Open|Active)")))
+                // An undo (CancelRequestUndo) gives back the status before that verb, else the open one (Open, Opened, Active); so does an
+                // activate of one that a cancel or delete ended (ActivateWmsPickingDocument after CancelPickingDocument).
+                var restore = undo || Regex.IsMatch(verb, "^(activate|enable|reopen|undelete)$") && previous.ContainsKey(key) && Regex.IsMatch(p.GetValue(stored).ToString(), "^(Closed|Cancell?ed|Deleted|Archived|Inactive|Disabled)$");
+                var named = restore ? (previous.TryGetValue(key, out var before) ? before : Enum.GetNames(p.PropertyType).FirstOrDefault(n => Regex.IsMatch(n, "^(Open|Active)")))
                     : Enum.GetNames(p.PropertyType).Where(n => n.ToLowerInvariant().StartsWith(verb.Substring(0, Math.Min(4, verb.Length)))).OrderBy(n => n.EndsWith("ed") ? 0 : 1).FirstOrDefault();
                 if (named != null)
                 {
-                    if (undo)
+                    if (restore)
                     {
                         previous.Remove(key);
                     }
