@@ -62,10 +62,7 @@ namespace DevExpress.XtraBars
         {
             var editor = root == null ? null : FocusedControl(root);
             while (editor != null && !(editor is BaseEdit)) editor = editor.Parent;
-            if (editor == null) return;
-            foreach (Binding b in editor.DataBindings)
-                if (b.IsBinding && b.DataSourceUpdateMode != DataSourceUpdateMode.Never && b.BindingManagerBase.Position >= 0)
-                    try { b.WriteValue(); } catch (FormatException) { } catch (InvalidCastException) { }
+            if (editor != null) BaseEdit.WriteValues(editor);
         }
 
         static Control FocusedControl(Control c)

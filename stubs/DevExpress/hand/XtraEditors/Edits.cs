@@ -38,7 +38,6 @@ namespace DevExpress.XtraEditors
             control.DataBindings.CollectionChanged += (s, e) =>
             {
                 if (e.Action != CollectionChangeAction.Add || !(e.Element is Binding b) || hooked.TryGetValue(b, out _)) return;
-                hooked.Add(b, null);
                 object before = null;
                 bool written = false;
                 b.Parse += (bs, be) =>
@@ -61,13 +60,25 @@ namespace DevExpress.XtraEditors
                         currentItemChanged.Invoke(source, new object[] { EventArgs.Empty });
                     }
                 };
+                hooked.Add(b, written_);
                 TypeDescriptor.GetEvents(control).Find(b.PropertyName + "Changed", false)?.AddEventHandler(control, written_);
                 control.Validated += written_;
             };
         }
 
-        /// <summary>Mono's ControlBindingsCollection tells of one added binding twice.</summary>
-        static readonly System.Runtime.CompilerServices.ConditionalWeakTable<Binding, object> hooked = new System.Runtime.CompilerServices.ConditionalWeakTable<Binding, object>();
+        /// <summary>Each binding's check after its write (Mono's ControlBindingsCollection tells of one added binding twice).</summary>
+        static readonly System.Runtime.CompilerServices.ConditionalWeakTable<Binding, EventHandler> hooked = new System.Runtime.CompilerServices.ConditionalWeakTable<Binding, EventHandler>();
+
+        /// <summary>Writes the editor's bound values into their sources, as leaving the editor would.</summary>
+        internal static void WriteValues(Control editor)
+        {
+            foreach (Binding b in editor.DataBindings)
+                if (b.IsBinding && b.DataSourceUpdateMode != DataSourceUpdateMode.Never && b.BindingManagerBase.Position >= 0)
+                {
+                    try { b.WriteValue(); } catch (FormatException) { } catch (InvalidCastException) { }
+                    if (hooked.TryGetValue(b, out var written)) written(editor, EventArgs.Empty);
+                }
+        }
         static readonly System.Reflection.MethodInfo currentItemChanged = typeof(BindingSource).GetMethod("OnCurrentItemChanged", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
 
         static object BoundValue(Binding b)
