@@ -403,7 +403,8 @@ namespace enolasvc
                 // A filter's conditions name a field and its value (FieldName PeerId, FieldValue TP01).
                 filter.AddRange(filters.SelectMany(c => Store.Members(c.GetType()).Select(m => m.GetValue(c)).OfType<IList>().SelectMany(l => l.Cast<object>()))
                     .Where(o => o != null && Get(o, "FieldName") is string name && name.Length > 0).Select(o => new KeyValuePair<string, object>((string)Get(o, "FieldName"), Get(o, "FieldValue"))));
-                verb = verb ?? (carried.Count > 0 ? Verb.Store : Verb.Read);
+                // Without a verb a carried container is stored, unless the command asks for the items with or for it (ItemsWithWmsPickingDocument).
+                verb = verb ?? (carried.Count > 0 && !Regex.IsMatch(command, "Items(With|For)[A-Z]") ? Verb.Store : Verb.Read);
             }
 
             var relation = Regex.Match(command, "^(Add|Remove)Login(To|From)Role$");
@@ -530,6 +531,13 @@ namespace enolasvc
                     }
                     carried.ForEach(c => Attach(c, true));
                     carried.ForEach(c => Mirror(c));
+                    // A part named after its own stored type (a saved action's ShipmentRequestContainer) gives the stored one of its key its set fields.
+                    foreach (var inner in carried.SelectMany(c => Store.Members(c.GetType()).Where(p => store.IsContainerType(p.PropertyType)).Select(p => p.GetValue(c))).Where(i => i != null))
+                    {
+                        var own = store.Identity(inner.GetType());
+                        var same = own != null && Regex.IsMatch(own.Name, "^" + Stem(inner.GetType()) + "(Id|Key)$") && (int)own.GetValue(inner) != 0 ? store.FindSame(inner) : null;
+                        Store.Members(inner.GetType()).Where(m => same != null && same != inner && m != own && Store.IsScalarType(m.PropertyType) && !Store.IsDefault(m.GetValue(inner))).ToList().ForEach(m => m.SetValue(same, m.GetValue(inner)));
+                    }
                     // A login saved with a password (ChangePassword) signs in with it.
                     foreach (var c in carried.Where(c => !string.IsNullOrEmpty(Get(c, "Password") as string)))
                     {
@@ -690,7 +698,16 @@ namespace enolasvc
             // A request that names the kind of what is made (CreateCourseDocumentRequest.NDocType) makes the members whose type has it.
             var kinds = Store.Members(response.GetType()).Where(p => store.IsContainerType(Store.ListElementType(p.PropertyType) ?? p.PropertyType)
                 && filter.Any(f => f.Value is Enum && f.Key.EndsWith("Type") && (Store.ListElementType(p.PropertyType) ?? p.PropertyType).GetProperty(f.Key)?.PropertyType == f.Value.GetType())).ToList();
-            foreach (var p in (kinds.Count > 0 ? kinds : Targets(response, after.Length > 0 ? after : command, filter, true)).Where(p => !Ids(p)))
+            var targets = (kinds.Count > 0 ? kinds : Targets(response, after.Length > 0 ? after : command, filter, true)).Where(p => !Ids(p)).ToList();
+            // A bare create (Create {ListType}) makes the members that take a request's field, else, where there is one, the one that
+            // holds only lists (CallListSource), not blank rows of the others.
+            Func<PropertyInfo, bool> lists = p => Store.Members(p.PropertyType).Any() && Store.Members(p.PropertyType).All(m => Store.ListElementType(m.PropertyType) != null);
+            var taking = targets.Where(p => filter.Any(f => (Store.ListElementType(p.PropertyType) ?? p.PropertyType).GetProperty(f.Key) != null)).ToList();
+            if (after.Length == 0 && kinds.Count == 0 && targets.Any(lists))
+            {
+                targets = taking.Count > 0 ? taking : targets.Where(lists).ToList();
+            }
+            foreach (var p in targets)
             {
                 if (IsPart(p.PropertyType))
                 {
@@ -1204,16 +1221,30 @@ namespace enolasvc
                     }
                 }
                 // One made for a stored container (a control block for PickingDocumentId's document) answers the reads that name that one,
-                // and not those that name another by the same field; a command without a verb (DummyControlFull) makes it where none is.
+                // and not those that name another by the same field; a command without a verb (DummyControlFull) takes a stored one made
+                // for none, or makes it where none is.
                 var names = filter.Where(f => type != null && Store.ListElementType(p.PropertyType) == null && f.Key.EndsWith("Id") && f.Value is int && type.GetProperty(f.Key) == null).ToList();
                 if (names.Count > 0)
                 {
                     var mine = store.Items(type).Where(i => madeFor.TryGetValue(i, out var k) && names.Contains(k)).ToList();
-                    var made = mine.Count > 0 || !make ? null : Made(type, filter, command);
-                    found = mine.Count > 0 ? mine : made != null && madeFor.ContainsKey(made) ? new List<object> { store.Save(made) } : found.Where(i => !(madeFor.TryGetValue(i, out var k) && names.Any(n => n.Key == k.Key))).ToList();
+                    found = mine.Count > 0 ? mine : found.Where(i => !(madeFor.TryGetValue(i, out var k) && names.Any(n => n.Key == k.Key))).ToList();
+                    // A stored one made for none (a seeded DeliveryControlBlock) is taken for the named one, else one is made.
+                    var free = found.LastOrDefault(i => !madeFor.ContainsKey(i));
+                    var made = mine.Count > 0 || !make || free != null ? null : Made(type, filter, command);
+                    if (mine.Count == 0 && make && free != null)
+                    {
+                        madeFor[free] = names.Where(n => store.FindByIdentity(new List<KeyValuePair<string, object>> { n }).Any(i => i.GetType() != type)).DefaultIfEmpty(names[0]).First();
+                    }
+                    // What neither the request nor that container gives comes from the latest stored one (a receiving block's procedure and schema).
+                    var like = made == null ? null : store.Items(type).LastOrDefault();
+                    foreach (var m in like == null ? new List<PropertyInfo>() : Store.Members(type).Where(m => Store.IsScalarType(m.PropertyType) && m != store.Identity(type) && Store.IsDefault(m.GetValue(made))).ToList())
+                    {
+                        m.SetValue(made, m.GetValue(like));
+                    }
+                    found = made != null && madeFor.ContainsKey(made) ? new List<object> { store.Save(made) } : found;
                 }
-                // A filter command that names a state (FilterActive, FilterDeleted) keeps the items in it.
-                var kept = Regex.Match(command, "^Filter([A-Z][a-z]+)$").Groups[1].Value;
+                // A filter or show command that names a state (FilterActive, FilterDeleted, ShowUncompleted) keeps the items in it.
+                var kept = Regex.Match(command, "^(Filter|Show)([A-Z][a-z]+)$").Groups[2].Value;
                 found = kept.Length == 0 ? found : found.Where(i => Store.StateFits(i, kept)).ToList();
                 // A command that names a state the stored items hold in a text …Status, or a state between its verb and the
                 // type's name (CrmGetRegisteredEmails: CRMStatus "registered"), keeps the items in that state.
