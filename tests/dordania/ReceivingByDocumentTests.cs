@@ -96,3 +96,36 @@ namespace tests
         }
     }
 }
+
+namespace tests
+{
+    /// <summary>
+    /// The receiving of a delivery order (dordania.DeliveryOrdersControl.ProcessOrder, J66): the control block the
+    /// server answers for the order chooses the receiving form by its procedure and schema.
+    /// </summary>
+    public class DordaniaReceivingByOrderTests
+    {
+        [Fact]
+        public void TheOrderOpensTheReceivingFormOfItsControlBlock()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new DeliveryOrderContainer { DeliveryOrderId = 4, WarehouseId = 2, DocumentNumber = "П-4", Status = DeliveryOrderHistoryStatusTypes.New,
+                    Items = new List<DeliveryOrderItemContainer> { new DeliveryOrderItemContainer { LineNumber = 1, ArticleId = 1, ArticleCode = "A-100", QuantityDocument = 10 } } });
+                server.Store.Save(new DeliveryControlBlockContainer { DeliveryControlBlockId = 1, WarehouseId = 2, ReceivingProcedureId = "Uni",
+                    ReceivingProcessingSchema = WarehouseReceivingProcessingSchema.OneStagePredefinedLotAndExpiryByOrder,
+                    Items = new List<DeliveryControlBlockItemContainer> { new DeliveryControlBlockItemContainer { ArticleId = 1, ArticleCode = "A-100", QuantityDocument = 10, QuantityLeft = 10 } } });
+                using (var control = new dordania.DeliveryOrdersControl(server.MainForm, server.Role, new WmsWarehouseConfig { WarehouseId = 2 }, new WmsWarehouseRoleConfig { WarehouseId = 2 }, null))
+                {
+                    var orders = Private.Get<BindingSource>(control, "ordersBindingSource");
+                    control.Refill(new List<DeliveryOrderHistoryStatusTypes> { DeliveryOrderHistoryStatusTypes.New }, 1, DateTime.Today.AddMonths(-1), DateTime.Today);
+                    server.WaitFor(() => orders.Count > 0);
+
+                    var shown = Dialogs.Answer(() => Private.Call(control, "ProcessOrder"), DialogResult.Cancel);
+
+                    Assert.StartsWith("WMS - приемане на поръчка за доставка П-4", shown.First());
+                }
+            }
+        }
+    }
+}
