@@ -791,6 +791,9 @@ namespace enolasvc
                         }
                         own?.SetValue(row, rows.Count + 1);
                         rows.Add(row);
+                    }
+                    if (rows.Count > 0)
+                    {
                         madeFor[created] = f;
                     }
                     m.SetValue(created, rows);
@@ -1212,14 +1215,15 @@ namespace enolasvc
                     : Store.ListElementType(p.PropertyType) ?? p.PropertyType;
                 var found = type == null ? new List<object>() : store.Items(type).Where(i => store.Fits(i, filter)).ToList();
                 // The rows generated for the day that the request gives, where the type holds no day (LoadCurrencyLog {BegDate}).
-                var day = filter.FirstOrDefault(f => f.Value is DateTime d && type != null && type.GetProperty(f.Key) == null && generated.ContainsKey(Tuple.Create(type, d.Date)));
-                found = day.Key == null ? found : generated[Tuple.Create(type, ((DateTime)day.Value).Date)].ToList();
+                var ofDay = filter.Where(f => f.Value is DateTime && type != null && type.GetProperty(f.Key) == null)
+                    .Select(f => generated.TryGetValue(Tuple.Create(type, ((DateTime)f.Value).Date), out var rows) ? rows : null).FirstOrDefault(r => r != null);
+                found = ofDay == null ? found : ofDay.ToList();
                 if (type != null && filter.Any(f => f.Value is DateTime && type.GetProperty(f.Key) == null) && generated.Keys.Any(k => k.Item1 == type))
                 {
                     lastDay.Remove(type);
-                    if (day.Key != null)
+                    if (ofDay != null)
                     {
-                        lastDay[type] = generated[Tuple.Create(type, ((DateTime)day.Value).Date)];
+                        lastDay[type] = ofDay;
                     }
                 }
                 // One made for a stored container (a control block for PickingDocumentId's document) answers the reads that name that one,
