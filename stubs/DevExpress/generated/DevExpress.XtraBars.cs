@@ -219,16 +219,6 @@ namespace DevExpress.XtraBars
         private global::DevExpress.XtraBars.TextOptions _textOptions;
         public virtual global::DevExpress.XtraBars.TextOptions TextOptions { get => _textOptions ??= new global::DevExpress.XtraBars.TextOptions(); set => _textOptions = value; }
     }
-    public partial class LinkPersistInfo
-    {
-        public LinkPersistInfo(global::DevExpress.XtraBars.BarButtonItem p0) { }
-        public LinkPersistInfo(global::DevExpress.XtraBars.BarSubItem p0) { }
-        public LinkPersistInfo(global::DevExpress.XtraBars.BarSubItem p0, bool p1) { }
-        public LinkPersistInfo(global::DevExpress.XtraBars.BarButtonItem p0, bool p1) { }
-        public LinkPersistInfo(global::DevExpress.XtraBars.BarStaticItem p0) { }
-        public LinkPersistInfo(global::DevExpress.XtraBars.BarEditItem p0) { }
-        public LinkPersistInfo(global::DevExpress.XtraBars.BarCheckItem p0) { }
-    }
     public partial class MenuAppearance
     {
         private global::DevExpress.XtraBars.HeaderItemAppearance _headerItemAppearance;

@@ -1,10 +1,6 @@
 // Stand-in for the DevExpress WinForms suite (commercial, not served): plain members the project's files use.
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public partial class CellValueChangedEventArgs
-    {
-        public CellValueChangedEventArgs(int p0, global::DevExpress.XtraGrid.Columns.GridColumn p1, int p2) { }
-    }
     public partial class ColumnView
     {
     }

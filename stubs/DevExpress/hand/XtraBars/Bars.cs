@@ -588,7 +588,7 @@ namespace DevExpress.XtraBars
         public void ClearLinks() => ItemLinks.Clear();
 
         /// <summary>Shows the menu at a screen point, unless BeforePopup cancels it.</summary>
-        public void ShowPopup(Point point)
+        public override void ShowPopup(Point point)
         {
             var e = new CancelEventArgs();
             BeforePopup?.Invoke(this, e);

@@ -111,7 +111,8 @@ namespace DevExpress.XtraBars.Ribbon
             Rebuild();
         }
 
-        /// <summary>Shows a control (the application menu) as the button's drop-down: a borderless window under it that closes when left.</summary>
+        /// <summary>Shows a control (the application menu) as the button's drop-down: a borderless window under it that closes when left
+        /// or when a window of the main window becomes active (one the menu opened: Mono leaves the drop-down active then).</summary>
         void ShowDropDown(Control control, Point at)
         {
             if (dropDown == null || dropDown.IsDisposed)
@@ -132,6 +133,7 @@ namespace DevExpress.XtraBars.Ribbon
             var owner = form?.MdiParent ?? form;
             var area = Screen.FromPoint(at).WorkingArea;
             if (owner != null) size = new Size(Math.Min(size.Width, owner.Width), Math.Min(size.Height, owner.Bottom - at.Y));
+            if (owner != null && owner.IsMdiContainer && dropDown.Owner != owner) owner.MdiChildActivate += (s, e) => { if (!dropDown.IsDisposed) dropDown.Hide(); };
             dropDown.Owner = owner;
             dropDown.Show();
             dropDown.Bounds = new Rectangle(Math.Max(area.Left, Math.Min(at.X, area.Right - size.Width)), at.Y, Math.Min(size.Width, area.Width), Math.Min(size.Height, area.Bottom - at.Y));

@@ -273,6 +273,7 @@ namespace DevExpress.XtraGrid.Views.Base
         bool hooked;
         readonly Dictionary<GridColumn, BaseEdit> inplaceEditors = new Dictionary<GridColumn, BaseEdit>();
         bool rowDirty;
+        readonly HashSet<TextBox> typedBoxes = new HashSet<TextBox>();
         /// <summary>The item of the row whose cells were changed (rowDirty).</summary>
         object dirtyItem;
 
@@ -428,9 +429,20 @@ namespace DevExpress.XtraGrid.Views.Base
             g.DataBindingComplete += (s, e) => { if (IsShown) ShowNewItemRow(); };
             g.Enter += (s, e) => { if (IsShown) ShowNewItemRow(); };
             g.CellBeginEdit += (s, e) => { if (IsShown && !IsEditable(ColumnAt(e.ColumnIndex))) e.Cancel = true; };
+            // Mono's text box cell tells of no change until it is committed (no CurrentCellDirtyStateChanged): each change the
+            // user types into it is a CellValueChanging with the text typed so far.
+            g.EditingControlShowing += (s, e) =>
+            {
+                if (!(e.Control is TextBox box) || !typedBoxes.Add(box)) return;
+                box.TextChanged += (bs, be) =>
+                {
+                    if (IsShown && box.Modified && g.EditingControl == box && g.CurrentCell != null)
+                        CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(g.CurrentCell.RowIndex, ColumnAt(g.CurrentCell.ColumnIndex), box.Text));
+                };
+            };
             g.CurrentCellDirtyStateChanged += (s, e) =>
             {
-                if (!IsShown || !g.IsCurrentCellDirty) return;
+                if (!IsShown || !g.IsCurrentCellDirty || g.EditingControl is TextBox) return;
                 var col = ColumnAt(g.CurrentCell.ColumnIndex);
                 CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(g.CurrentCell.RowIndex, col, g.CurrentCell.EditedFormattedValue));
                 if (g.CurrentCell is DataGridViewCheckBoxCell || g.CurrentCell is DataGridViewComboBoxCell) g.CommitEdit(DataGridViewDataErrorContexts.Commit);

@@ -287,6 +287,10 @@ namespace DevExpress.XtraGrid.Views.Layout
             FillCards();
         }
 
+        /// <summary>A card shows each of the view's columns in its field, whether or not the column is Visible: the grid beneath
+        /// has them all, so that its rows have cells to take the focus.</summary>
+        internal override IEnumerable<DevExpress.XtraGrid.Columns.GridColumn> DisplayColumns() => Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>();
+
         /// <summary>Remakes the cards once the grid beneath has taken the list's change.</summary>
         void ListChanged(object sender, ListChangedEventArgs e)
         {
