@@ -94,9 +94,13 @@ namespace DevExpress.XtraBars
 
         internal Image Image => glyph ?? largeGlyph ?? BaseEdit.GetSetting(this, "ImageOptions.Image") as Image ?? BaseEdit.GetSetting(this, "ImageOptions.LargeImage") as Image;
 
+        /// <summary>The caption as shown: with AllowHtmlText (the item's, its manager's or its ribbon's) its tags are formatting, not text.</summary>
+        internal string ShownCaption => Manager?.AllowHtmlText == true || OwnerItems?.Ribbon?.AllowHtmlText == true || BaseEdit.GetSetting(this, "AllowHtmlText")?.ToString() == "True"
+            ? System.Text.RegularExpressions.Regex.Replace(caption.Replace("<br>", "\n"), "<[^>]*>", "") : caption;
+
         internal virtual void UpdateUi(ToolStripItem ui)
         {
-            ui.Text = caption;
+            ui.Text = ShownCaption;
             ui.Enabled = enabled;
             ui.Available = visibility != BarItemVisibility.Never && visibility != BarItemVisibility.OnlyInCustomizing;
             var image = Image;
@@ -396,6 +400,7 @@ namespace DevExpress.XtraBars
     {
         readonly BarManager manager;
         internal BarItems(BarManager manager) { this.manager = manager; }
+        internal DevExpress.XtraBars.Ribbon.RibbonControl Ribbon;
         public BarItem this[int index] => (BarItem)List[index];
         public BarItem this[string name] { get { foreach (BarItem i in List) if (i.Name == name) return i; return null; } }
         public int Add(BarItem item) => List.Add(item);

@@ -19,7 +19,7 @@ namespace DevExpress.XtraBars.Ribbon
 
         public RibbonControl()
         {
-            Items = new BarItems(null);
+            Items = new BarItems(null) { Ribbon = this };
             Pages = new RibbonPageCollection(this);
             PageHeaderItemLinks = new BarItemLinkCollection(Rebuild);
             Toolbar = new RibbonQuickAccessToolbar(Rebuild);
