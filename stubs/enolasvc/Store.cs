@@ -227,13 +227,27 @@ namespace enolasvc
             var ints = Members(t).Where(p => p.PropertyType == typeof(int) && (p.Name.EndsWith("Id") || p.Name.EndsWith("Key"))).ToList();
             found = ints.FirstOrDefault(p => p.Name == stem + "Id" || p.Name == stem + "Key")
                 ?? ints.FirstOrDefault(p => p.Name == "Id" || p.Name == "Key")
-                ?? ints.Where(p => p.Name.Length > 3 && !stem.EndsWith("By" + Regex.Replace(p.Name, "(Id|Key)$", "")) && (stem.StartsWith(p.Name.Substring(0, p.Name.Length - (p.Name.EndsWith("Id") ? 2 : 3)))
+                ?? ints.Where(p => p.Name.Length > 3 && !stem.EndsWith("By" + Regex.Replace(p.Name, "(Id|Key)$", "")) && !IsParent(t, p)
+                                && (stem.StartsWith(p.Name.Substring(0, p.Name.Length - (p.Name.EndsWith("Id") ? 2 : 3)))
                                 || stem.EndsWith(p.Name.Substring(0, p.Name.Length - (p.Name.EndsWith("Id") ? 2 : 3)))))
                        .OrderByDescending(p => p.Name.Length).FirstOrDefault()
+                // A row's own id written in lower case after a word of its type's name (NE_Shipment02DTO.shipment_id, not CourseLinkId).
+                ?? Members(t).FirstOrDefault(p => p.PropertyType == typeof(int) && Regex.IsMatch(p.Name, "^[a-z]+_id$") && Tokens(t.Name).Any(w => string.Equals(w + "_id", p.Name, StringComparison.OrdinalIgnoreCase)))
                 ?? LoadedBy(t).OrderBy(r => Regex.IsMatch(r.Name, "Load|Get|Select") ? 0 : 1).SelectMany(r => ints.Where(p => r.GetProperty(p.Name)?.PropertyType == typeof(int))).FirstOrDefault()
                 ?? (IsContainerType(t.BaseType) ? Identity(t.BaseType) : null);
             identities[t] = found;
             return found;
+        }
+
+        /// <summary>
+        /// True when the …Id names the parent of a detail row: the first words of a type named after it and ending in
+        /// Detail, Item, Line or Link (StatCompanyAmountDetail.StatCompanyAmountId, CRMAccountBrirenexDetailContainer.CRMAccountId).
+        /// </summary>
+        public static bool IsParent(Type t, PropertyInfo p)
+        {
+            var parent = Regex.Replace(p.Name, "(Id|Key)$", "");
+            var stem = Regex.Replace(t.Name, "(Container|DTO)$", "");
+            return parent.Length > 0 && stem.Length > parent.Length && stem.StartsWith(parent) && Regex.IsMatch(stem, "(Detail|Details|Item|Line|Link)$");
         }
 
         /// <summary>
@@ -310,10 +324,12 @@ namespace enolasvc
                 return key == 0 ? null : list.FirstOrDefault(i => (int)identity.GetValue(i) == key);
             }
             // Its Id/Key/Code fields and the …Type enums that tell its kind (ImportExportFilter: ClientId1, FilterType);
-            // without any, only an equal container is the same.
+            // without any, or where they are all empty (two new logins) or name only its parent (two details of one
+            // company's balance), only an equal container is the same.
             var fields = KeyLike(t).ToList();
+            var empty = fields.All(p => IsParent(t, p) || IsDefault(p.GetValue(container)));
             fields.AddRange(fields.Count == 0 ? new PropertyInfo[0] : Members(t).Where(p => p.PropertyType.IsEnum && p.Name.EndsWith("Type")));
-            if (fields.Count == 0)
+            if (empty)
             {
                 fields = Members(t).Where(p => IsScalarType(p.PropertyType) || p.PropertyType == typeof(object)).ToList();
             }
@@ -407,6 +423,33 @@ namespace enolasvc
                 || abbreviation.Length >= 2 && Regex.IsMatch(abbreviation, "^[a-z]+$") && Regex.IsMatch(initials, string.Join(".*", abbreviation.ToCharArray()));
         }
 
+        /// <summary>
+        /// The member of a type that a request field names: the same name, else written in lower case with underscores
+        /// (StatusCode → status_code); for an Id/Key/Code field also with one more word in it (CourseId → CourseLinkId,
+        /// CompanyId → DimCompanyId) or by the initials of its words (LlId → LeasingOrLoanId). Null when none.
+        /// </summary>
+        public static PropertyInfo Member(Type t, string name)
+        {
+            var p = t.GetProperty(name, BindingFlags.Public | BindingFlags.Instance);
+            if (p != null || name.Length == 0)
+            {
+                return p;
+            }
+            var members = Members(t).ToList();
+            p = members.FirstOrDefault(m => string.Equals(m.Name.Replace("_", ""), name, StringComparison.OrdinalIgnoreCase));
+            if (p != null || !keyLikeName.IsMatch(name))
+            {
+                return p;
+            }
+            var words = Tokens(name);
+            var initials = Regex.Match(name, "^([A-Z][a-z]{1,2})(Id|Key)$");
+            return members.Where(m => Tokens(m.Name) is List<string> w && w.Count == words.Count + 1 && words.Count >= 2 && w.Last() == words.Last()
+                    && Enumerable.Range(0, w.Count - 1).Any(i => w.Take(i).Concat(w.Skip(i + 1)).SequenceEqual(words)))
+                .OrderBy(m => m.Name.Length).FirstOrDefault()
+                ?? (initials.Success ? members.FirstOrDefault(m => m.Name.EndsWith(initials.Groups[2].Value) && Tokens(m.Name).Count > 2
+                    && Regex.IsMatch(string.Concat(Tokens(m.Name).Take(Tokens(m.Name).Count - 1).Select(w => w.Substring(0, 1))).ToLowerInvariant(), "^" + string.Join(".?", initials.Groups[1].Value.ToLowerInvariant().ToCharArray()) + "$")) : null);
+        }
+
         private static readonly Regex offFlag = new Regex("^Is(Deleted|InArchive|Archived|Disabled|Inactive|Closed|Cancell?ed)$");
 
         /// <summary>
@@ -419,11 +462,15 @@ namespace enolasvc
         public bool Fits(object item, IEnumerable<KeyValuePair<string, object>> filter)
         {
             var t = item.GetType();
+            if (!InPeriod(item, filter))
+            {
+                return false;
+            }
             foreach (var f in filter)
             {
                 if (f.Value is IList list)
                 {
-                    var member = Singular(f.Key).Select(n => t.GetProperty(n) ?? t.GetProperty(n + "Id")).FirstOrDefault(m => m != null)
+                    var member = Singular(f.Key).Select(n => Member(t, n) ?? t.GetProperty(n + "Id")).FirstOrDefault(m => m != null)
                         ?? (IsIdentityField(t, Singular(f.Key).First()) ? Identity(t) : null);
                     if (list.Count > 0 && member != null && !list.Cast<object>().Any(v => Text(v) == Text(member.GetValue(item))))
                     {
@@ -432,7 +479,7 @@ namespace enolasvc
                     continue;
                 }
                 object owner = item;
-                var p = t.GetProperty(f.Key, BindingFlags.Public | BindingFlags.Instance);
+                var p = Member(t, f.Key);
                 if (p == null && IsIdentityField(t, f.Key, true))
                 {
                     p = Identity(t);
@@ -470,6 +517,37 @@ namespace enolasvc
                 if (f.Value is string && !keyLikeName.IsMatch(f.Key)
                     ? value == null || value.IndexOf(wanted, StringComparison.OrdinalIgnoreCase) < 0
                     : !string.Equals(value, wanted, StringComparison.OrdinalIgnoreCase))
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// A period the item doesn't hold by name (BegDate and EndDate, DateFrom and DateTo, Beg<X> and End<X>) keeps the items
+        /// whose date <X>, or where <X> names none one of its set dates, lies in it (the end's whole day where it has no time).
+        /// An item without a set date is kept.
+        /// </summary>
+        public static bool InPeriod(object item, IEnumerable<KeyValuePair<string, object>> filter)
+        {
+            var t = item.GetType();
+            foreach (var beg in filter.Where(f => f.Value is DateTime && Member(t, f.Key) == null))
+            {
+                var m = Regex.Match(beg.Key, "^(Beg|Begin|Start|From)([A-Za-z]*)$|^([A-Za-z]*?)(From|Beg)$");
+                var x = m.Groups[2].Value + m.Groups[3].Value;
+                var end = m.Success ? filter.FirstOrDefault(f => f.Value is DateTime && Regex.IsMatch(f.Key, "^(End|To|Till)" + x + "$|^" + x + "(To|End|Till)$")) : default(KeyValuePair<string, object>);
+                if (end.Key == null)
+                {
+                    continue;
+                }
+                var from = (DateTime)beg.Value;
+                var to = (DateTime)end.Value;
+                to = to == to.Date ? to.AddDays(1) : to;
+                var named = x.Length > 0 ? t.GetProperty(x) ?? t.GetProperty(x + "Date") : null;
+                var dates = (named != null ? new[] { named } : Members(t).ToArray()).Where(p => p.PropertyType == typeof(DateTime) || p.PropertyType == typeof(DateTime?))
+                    .Select(p => p.GetValue(item)).OfType<DateTime>().Where(d => d != default(DateTime)).ToList();
+                if (from <= to && from != default(DateTime) && dates.Count > 0 && !dates.Any(d => d >= from && d < to))
                 {
                     return false;
                 }
