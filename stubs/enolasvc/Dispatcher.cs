@@ -1275,6 +1275,38 @@ namespace enolasvc
                         found.Add(row);
                     }
                 }
+                // A list type whose rows hold their id in another spelling (NE_Shipment02DTO.shipment_id) also lists the stored
+                // containers that id names (ShipmentContainer, and an Sg by its Main part: a saved shipment) that it doesn't hold yet, as
+                // rows with their same-named fields, one level down too; where its rows stand for some of them, only those whose index
+                // (a text of |-separated parts) begins as theirs do (a road shipment, not an air one).
+                var rowId = type == null || Store.ListElementType(p.PropertyType) == null ? null : store.Identity(type);
+                var shown = rowId == null || !rowId.Name.Contains("_") ? new List<object>() : store.Items(typeof(object)).Where(v => v.GetType() != type
+                    && store.Identity(v.GetType()) is PropertyInfo vid && Store.Member(type, vid.Name) == rowId
+                    && (v.GetType().Name == Regex.Replace(vid.Name, "Id$", "Container") || store.IsContainerType(v.GetType().GetProperty("Main")?.PropertyType))).ToList();
+                var held = shown.Count == 0 ? null : store.Items(type).Select(i => Store.Text(rowId.GetValue(i))).ToList();
+                Func<object, string> shownId = v => Store.Text(store.Identity(v.GetType()).GetValue(v));
+                Func<IEnumerable<object>, IEnumerable<string>> heads = vs => vs.SelectMany(v => Nested(v, 1)).SelectMany(o => Store.Members(o.GetType()).Select(m => m.GetValue(o)))
+                    .OfType<string>().Where(x => x.Contains("|")).Select(x => x.Substring(0, x.IndexOf('|')));
+                var kinds = shown.Count == 0 ? null : heads(shown.Where(v => held.Contains(shownId(v)))).Distinct().ToList();
+                foreach (var same in shown.Where(v => !held.Contains(shownId(v))).GroupBy(shownId).Where(g => kinds.Count == 0 || heads(g).Any(kinds.Contains)).ToList())
+                {
+                    var row = Activator.CreateInstance(type);
+                    foreach (var o in same.SelectMany(v => Nested(v, 1)))
+                    {
+                        foreach (var m in Store.Members(o.GetType()).Where(m => Store.IsScalarType(m.PropertyType) && !Store.IsDefault(m.GetValue(o))))
+                        {
+                            var to = Store.Member(type, m.Name);
+                            if (to != null && to.PropertyType == m.PropertyType && Store.IsDefault(to.GetValue(row)))
+                            {
+                                to.SetValue(row, m.GetValue(o));
+                            }
+                        }
+                    }
+                    if (store.Fits(row, filter))
+                    {
+                        found.Add(row);
+                    }
+                }
                 if (login != null && login.Roles.Count > 0 && type?.Name == "RoleContainer")
                 {
                     // The roles of a named login are the ones its login record lists.

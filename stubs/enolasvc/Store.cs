@@ -472,7 +472,8 @@ namespace enolasvc
                 {
                     var member = Singular(f.Key).Select(n => Member(t, n) ?? t.GetProperty(n + "Id")).FirstOrDefault(m => m != null)
                         ?? (IsIdentityField(t, Singular(f.Key).First()) ? Identity(t) : null);
-                    if (list.Count > 0 && member != null && !list.Cast<object>().Any(v => Text(v) == Text(member.GetValue(item))))
+                    // An item whose text there is empty (a shipment without its status code yet) is not excluded.
+                    if (list.Count > 0 && member != null && !(member.PropertyType == typeof(string) && IsDefault(member.GetValue(item))) && !list.Cast<object>().Any(v => Text(v) == Text(member.GetValue(item))))
                     {
                         return false;
                     }
