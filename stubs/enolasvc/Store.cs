@@ -498,6 +498,9 @@ namespace enolasvc
                 if (p == null)
                 {
                     var inner = Members(t).Where(m => IsContainerType(m.PropertyType) && m.PropertyType.GetProperty(f.Key) != null).Select(m => m.GetValue(item)).FirstOrDefault(v => v != null);
+                    // A detail row answers an Id its parent holds (StatCompanyAmountDetail: the CompanyId of its StatCompanyAmount's CompanyNativeId).
+                    inner = inner ?? (keyLikeName.IsMatch(f.Key) ? Members(t).Where(m => IsParent(t, m) && !IsDefault(m.GetValue(item)))
+                        .SelectMany(m => FindByIdentity(new[] { new KeyValuePair<string, object>(m.Name, m.GetValue(item)) })).FirstOrDefault(o => o.GetType() != t && Member(o.GetType(), f.Key) != null) : null);
                     if (inner == null)
                     {
                         if (f.Value is Enum && !StateFits(item, f.Value.ToString()))
@@ -507,7 +510,7 @@ namespace enolasvc
                         continue;
                     }
                     owner = inner;
-                    p = inner.GetType().GetProperty(f.Key);
+                    p = Member(inner.GetType(), f.Key);
                 }
                 if (p.GetIndexParameters().Length > 0)
                 {
@@ -526,9 +529,9 @@ namespace enolasvc
         }
 
         /// <summary>
-        /// A period the item doesn't hold by name (BegDate and EndDate, DateFrom and DateTo, Beg<X> and End<X>) keeps the items
-        /// whose date <X>, or where <X> names none one of its set dates, lies in it (the end's whole day where it has no time).
-        /// An item without a set date is kept.
+        /// A period the item doesn't hold by name (BegDate and EndDate, DateFrom and DateTo, Beg&lt;X&gt; and End&lt;X&gt;) keeps the items
+        /// whose date &lt;X&gt;, or where it names none their registration, document or creation date (else their only date), lies in it
+        /// (the end's whole day where it has no time). An item without such a date is kept.
         /// </summary>
         public static bool InPeriod(object item, IEnumerable<KeyValuePair<string, object>> filter)
         {
@@ -545,9 +548,10 @@ namespace enolasvc
                 var from = (DateTime)beg.Value;
                 var to = (DateTime)end.Value;
                 to = to == to.Date ? to.AddDays(1) : to;
-                var named = x.Length > 0 ? t.GetProperty(x) ?? t.GetProperty(x + "Date") : null;
-                var dates = (named != null ? new[] { named } : Members(t).ToArray()).Where(p => p.PropertyType == typeof(DateTime) || p.PropertyType == typeof(DateTime?))
-                    .Select(p => p.GetValue(item)).OfType<DateTime>().Where(d => d != default(DateTime)).ToList();
+                var all = Members(t).Where(p => p.PropertyType == typeof(DateTime) || p.PropertyType == typeof(DateTime?)).ToList();
+                var named = x.Length > 0 ? all.FirstOrDefault(p => p.Name == x || p.Name == x + "Date")
+                    : all.FirstOrDefault(p => Regex.IsMatch(p.Name, "^(Reg[A-Za-z]*(Date|On|At)|Doc(ument)?Date|Creat[a-z]*(Date|On)|Date)$")) ?? (all.Count == 1 ? all[0] : null);
+                var dates = (named != null ? new[] { named } : new PropertyInfo[0]).Select(p => p.GetValue(item)).OfType<DateTime>().Where(d => d != default(DateTime)).ToList();
                 if (from <= to && from != default(DateTime) && dates.Count > 0 && !dates.Any(d => d >= from && d < to))
                 {
                     return false;
