@@ -501,6 +501,18 @@ namespace enolasvc
                     // A detail row answers an Id its parent holds (StatCompanyAmountDetail: the CompanyId of its StatCompanyAmount's CompanyNativeId).
                     inner = inner ?? (keyLikeName.IsMatch(f.Key) ? Members(t).Where(m => IsParent(t, m) && !IsDefault(m.GetValue(item)))
                         .SelectMany(m => FindByIdentity(new[] { new KeyValuePair<string, object>(m.Name, m.GetValue(item)) })).FirstOrDefault(o => o.GetType() != t && Member(o.GetType(), f.Key) != null) : null);
+                    // A text it holds under a shortened name (Reference: RefCustomer, RefPartner), or a number its own id, is searched there.
+                    var shortened = inner != null || !(f.Value is string text) || keyLikeName.IsMatch(f.Key) || f.Key.Length < 4 ? new List<PropertyInfo>()
+                        : Members(t).Where(m => m.PropertyType == typeof(string) && m.Name.StartsWith(f.Key.Substring(0, 3)) && !m.Name.StartsWith(Tokens(f.Key)[0]) && Tokens(m.Name).Count == 2)
+                            .Concat(Regex.IsMatch(text, "^[0-9]+$") && Identity(t) != null ? new[] { Identity(t) } : new PropertyInfo[0]).ToList();
+                    if (shortened.Count > 0)
+                    {
+                        if (!shortened.Any(m => (Text(m.GetValue(item)) ?? "").IndexOf((string)f.Value, StringComparison.OrdinalIgnoreCase) >= 0 && (m.PropertyType == typeof(string) || Text(m.GetValue(item)) == (string)f.Value)))
+                        {
+                            return false;
+                        }
+                        continue;
+                    }
                     if (inner == null)
                     {
                         if (f.Value is Enum && !StateFits(item, f.Value.ToString()))
