@@ -325,13 +325,15 @@ namespace enolasvc
             }
             // Its Id/Key/Code fields and the …Type enums that tell its kind (ImportExportFilter: ClientId1, FilterType);
             // without any, or where they are all empty (two new logins) or name only its parent (two details of one
-            // company's balance), only an equal container is the same.
+            // company's balance), by its plain fields.
             var fields = KeyLike(t).ToList();
             var empty = fields.All(p => IsParent(t, p) || IsDefault(p.GetValue(container)));
             fields.AddRange(fields.Count == 0 ? new PropertyInfo[0] : Members(t).Where(p => p.PropertyType.IsEnum && p.Name.EndsWith("Type")));
             if (empty)
             {
-                fields = Members(t).Where(p => IsScalarType(p.PropertyType) || p.PropertyType == typeof(object)).ToList();
+                // Then it is the stored one that it only adds to (a new filter saved with its name), not one that differs (two new logins).
+                var scalars = Members(t).Where(p => IsScalarType(p.PropertyType) || p.PropertyType == typeof(object)).ToList();
+                return list.LastOrDefault(i => scalars.All(p => IsDefault(p.GetValue(i)) || string.Equals(Text(p.GetValue(i)), Text(p.GetValue(container)), StringComparison.OrdinalIgnoreCase)));
             }
             var keys = fields.Select(p => new KeyValuePair<string, object>(p.Name, p.GetValue(container))).ToList();
             return list.FirstOrDefault(i => Matches(i, keys));
