@@ -506,7 +506,9 @@ namespace enolasvc
                     // A text it holds under a shortened name (Reference: RefCustomer, RefPartner), or a number its own id, is searched there.
                     var shortened = inner != null || !(f.Value is string text) || keyLikeName.IsMatch(f.Key) || f.Key.Length < 4 ? new List<PropertyInfo>()
                         : Members(t).Where(m => m.PropertyType == typeof(string) && m.Name.StartsWith(f.Key.Substring(0, 3)) && !m.Name.StartsWith(Tokens(f.Key)[0]) && Tokens(m.Name).Count == 2)
-                            .Concat(Regex.IsMatch(text, "^[0-9]+$") && Identity(t) != null ? new[] { Identity(t) } : new PropertyInfo[0]).ToList();
+                            .Concat(Regex.IsMatch(text, "^[0-9]+$") && Identity(t) != null ? new[] { Identity(t) } : new PropertyInfo[0])
+                            // A search text (SearchString) is looked for in every text of the row.
+                            .Concat(Regex.IsMatch(f.Key, "^Search(String|Text)?$") ? Members(t).Where(m => m.PropertyType == typeof(string)) : new PropertyInfo[0]).ToList();
                     if (shortened.Count > 0)
                     {
                         if (!shortened.Any(m => (Text(m.GetValue(item)) ?? "").IndexOf((string)f.Value, StringComparison.OrdinalIgnoreCase) >= 0 && (m.PropertyType == typeof(string) || Text(m.GetValue(item)) == (string)f.Value)))
