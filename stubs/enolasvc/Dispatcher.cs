@@ -1213,7 +1213,9 @@ namespace enolasvc
                 }
                 var type = Ids(p) ? Store.Singular(p.Name.Substring(0, p.Name.Length - 3)).Select(n => store.FindType(n + "Container") ?? store.FindType(n)).FirstOrDefault(t => t != null)
                     : Store.ListElementType(p.PropertyType) ?? p.PropertyType;
-                var found = type == null ? new List<object>() : store.Items(type).Where(i => store.Fits(i, filter)).ToList();
+                // A subclass that has an identity of its own is another thing (a RoadCourseContainer is no shipment of a ShipmentContainer list).
+                var found = type == null ? new List<object>() : store.Items(type).Where(i => i.GetType() == type || store.Identity(i.GetType())?.Name == store.Identity(type)?.Name)
+                    .Where(i => store.Fits(i, filter)).ToList();
                 // The rows generated for the day that the request gives, where the type holds no day (LoadCurrencyLog {BegDate}).
                 var ofDay = filter.Where(f => f.Value is DateTime && type != null && type.GetProperty(f.Key) == null)
                     .Select(f => generated.TryGetValue(Tuple.Create(type, ((DateTime)f.Value).Date), out var rows) ? rows : null).FirstOrDefault(r => r != null);
@@ -1271,6 +1273,38 @@ namespace enolasvc
                     var row = Activator.CreateInstance(type);
                     Store.Members(type).ToList().ForEach(m => Set(row, m.Name, Get(i, m.Name)));
                     if (!found.Any(f => Equals(own.GetValue(f), own.GetValue(row))))
+                    {
+                        found.Add(row);
+                    }
+                }
+                // A list type whose rows hold their id in another spelling (NE_Shipment02DTO.shipment_id) also lists the stored
+                // containers that id names (ShipmentContainer, and an Sg by its Main part: a saved shipment) that it doesn't hold yet, as
+                // rows with their same-named fields, one level down too; where its rows stand for some of them, only those whose index
+                // (a text of |-separated parts) begins as theirs do (a road shipment, not an air one).
+                var rowId = type == null || Store.ListElementType(p.PropertyType) == null ? null : store.Identity(type);
+                var shown = rowId == null || !rowId.Name.Contains("_") ? new List<object>() : store.Items(typeof(object)).Where(v => v.GetType() != type
+                    && store.Identity(v.GetType()) is PropertyInfo vid && Store.Member(type, vid.Name) == rowId
+                    && (v.GetType().Name == Regex.Replace(vid.Name, "Id$", "Container") || store.IsContainerType(v.GetType().GetProperty("Main")?.PropertyType))).ToList();
+                var held = shown.Count == 0 ? null : store.Items(type).Select(i => Store.Text(rowId.GetValue(i))).ToList();
+                Func<object, string> shownId = v => Store.Text(store.Identity(v.GetType()).GetValue(v));
+                Func<IEnumerable<object>, IEnumerable<string>> heads = vs => vs.SelectMany(v => Nested(v, 1)).SelectMany(o => Store.Members(o.GetType()).Select(m => m.GetValue(o)))
+                    .OfType<string>().Where(x => x.Contains("|")).Select(x => x.Substring(0, x.IndexOf('|')));
+                var kinds = shown.Count == 0 ? null : heads(shown.Where(v => held.Contains(shownId(v)))).Distinct().ToList();
+                foreach (var same in shown.Where(v => !held.Contains(shownId(v))).GroupBy(shownId).Where(g => kinds.Count == 0 || heads(g).Any(kinds.Contains)).ToList())
+                {
+                    var row = Activator.CreateInstance(type);
+                    foreach (var o in same.SelectMany(v => Nested(v, 1)))
+                    {
+                        foreach (var m in Store.Members(o.GetType()).Where(m => Store.IsScalarType(m.PropertyType) && !Store.IsDefault(m.GetValue(o))))
+                        {
+                            var to = Store.Member(type, m.Name);
+                            if (to != null && to.PropertyType == m.PropertyType && Store.IsDefault(to.GetValue(row)))
+                            {
+                                to.SetValue(row, m.GetValue(o));
+                            }
+                        }
+                    }
+                    if (store.Fits(row, filter))
                     {
                         found.Add(row);
                     }
