@@ -418,9 +418,9 @@ namespace enolasvc
             switch (verb)
             {
                 case Verb.Check:
-                    // A check or validation answers success and stores nothing.
+                    // A check or validation answers success and stores nothing; a permission (IsGranted) only where the store gives it.
                     Read(filter, response, command);
-                    Succeed(response);
+                    Succeed(response, Granted(filter));
                     break;
                 case Verb.Remove:
                 case Verb.Mark:
@@ -444,6 +444,12 @@ namespace enolasvc
                         // Else the stored containers that hold the request's plain texts (a scanned Barcode).
                         var texts = filter.Where(f => f.Value is string && !Regex.IsMatch(f.Key, "(Id|ID|Key|Code)[0-9]*$")).ToList();
                         found = texts.Count == 0 ? found : store.Items(typeof(object)).Where(i => texts.All(f => i.GetType().GetProperty(f.Key) != null) && store.Fits(i, texts)).ToList();
+                    }
+                    // A state change of an item that is not stored, named by a text (an unknown Barcode) or by the id the command names, is refused.
+                    var sought = filter.Where(f => f.Value is string && !Regex.IsMatch(f.Key, "(Id|ID|Key|Code)[0-9]*$")).Concat(createWords.Contains(word) ? last.Take(0) : last).ToList();
+                    if (found.Count == 0 && carried.Count == 0 && verb == Verb.Mark && sought.Count > 0)
+                    {
+                        throw new InvalidOperationException("Не е намерен запис с " + string.Join(", ", sought.Select(f => f.Key + " " + Store.Text(f.Value))));
                     }
                     if (found.Count == 0 && createWords.Contains(word))
                     {
@@ -501,6 +507,8 @@ namespace enolasvc
                     // shares their fields, most words of its name first (TransferOrCreateMerge: CrmCallListSourceItemContainer → CallListItemContainer),
                     // from their fields (<Stem>Name → Name: WarehouseName); they are stored as sent too. A …Merge keeps a stored one with those fields.
                     var thing = createWords.Contains(word) ? Regex.Replace(Regex.Match(command, "(?i)(create|insert|register|new|add)(?-i)_?([A-Z].*)$").Groups[2].Value, "^New(?=[A-Z])", "") : "";
+                    // Else what its name holds before the verb, also in capitals with underscores (EXTERNAL_NOTE_CREATE → ExternalNote).
+                    thing = thing.Length > 0 || !createWords.Contains(word) ? thing : Regex.Match(Pascal(command), "^([A-Z][A-Za-z]*?)(Create|Insert|Register|Add)$").Groups[1].Value;
                     Func<Type, bool> held = t => Store.Members(response.GetType()).Any(p => (Store.ListElementType(p.PropertyType) ?? p.PropertyType).IsAssignableFrom(t));
                     var thingType = thing.Length == 0 ? null : store.FindType(thing + "Container") ?? store.FindType(thing);
                     thingType = store.IsContainerType(thingType) || !createWords.Contains(word) || carried.Any(c => held(c.GetType())) ? thingType
@@ -525,6 +533,7 @@ namespace enolasvc
                         carried.Remove(c);
                         Answer(response, new List<object> { c }, c.GetType());
                     }
+                    carried.Where(c => store.Identity(c.GetType()) is PropertyInfo own && (int)own.GetValue(c) == 0).ToList().ForEach(Fresh);
                     foreach (var saved in carried.Select(store.Save).GroupBy(c => c.GetType()))
                     {
                         Answer(response, saved.ToList(), saved.Key);
@@ -634,27 +643,78 @@ namespace enolasvc
                         previous[key] = p.GetValue(stored).ToString();
                     }
                     p.SetValue(stored, Enum.Parse(p.PropertyType, named));
+                    // Its text beside it (StatusName) reads as the stored items in that state read it, else the state's name.
+                    var text = stored.GetType().GetProperty(p.Name + "Name");
+                    if (text?.PropertyType == typeof(string))
+                    {
+                        text.SetValue(stored, store.Items(stored.GetType()).Where(i => i != stored && Equals(p.GetValue(i), p.GetValue(stored))).Select(i => text.GetValue(i) as string)
+                            .FirstOrDefault(n => !string.IsNullOrEmpty(n)) ?? named);
+                    }
                     changed = true;
                 }
+            }
+            if (changed || !stateWords.Contains(stem) || stem == "delete" || Store.Members(stored.GetType()).Any(p => p.PropertyType.IsEnum && Regex.IsMatch(p.Name, "(Status|State)$")))
+            {
+                return changed;
+            }
+            // Without a flag, stamp or enum, a text status (status_code, CourseStatusName) takes the state: the value a stored item
+            // of the type holds that begins as the verb does, else, where they hold short codes (new), the verb's first letters, else its
+            // past form (Canceled); an undo gives back the one before it.
+            foreach (var p in Store.Members(stored.GetType()).Where(p => p.PropertyType == typeof(string) && Regex.IsMatch(p.Name, "(?i)status_?(code|name)?$")))
+            {
+                var key = Tuple.Create(stored, p.Name);
+                var back = negated || Regex.IsMatch(verb, "^(activate|enable|reopen)$");
+                stem = stem == "storno" || stem == "cancellation" ? "cancel" : stem;
+                var held = store.Items(stored.GetType()).Select(i => p.GetValue(i) as string).Where(v => !string.IsNullOrEmpty(v)).Distinct().ToList();
+                var past = Regex.Replace(stem, "e$", "") + "ed";
+                var value = back ? (previous.TryGetValue(key, out var before) ? before : null)
+                    : held.FirstOrDefault(v => v.StartsWith(stem.Substring(0, Math.Min(3, stem.Length)), StringComparison.OrdinalIgnoreCase))
+                    ?? (held.Count > 0 && held.All(v => Regex.IsMatch(v, "^[a-z]{2,4}$")) ? stem.Substring(0, Math.Min(3, stem.Length)) : char.ToUpperInvariant(past[0]) + past.Substring(1));
+                if (value == null)
+                {
+                    continue;
+                }
+                if (back)
+                {
+                    previous.Remove(key);
+                }
+                else if (!previous.ContainsKey(key))
+                {
+                    previous[key] = p.GetValue(stored) as string;
+                }
+                p.SetValue(stored, value);
+                changed = true;
             }
             return changed;
         }
 
         private static readonly Regex successName = new Regex("^(Is)?(Success|Successful|Valid|Granted|Ok|Allowed|Passed)$");
 
-        private void Succeed(object response)
+        private void Succeed(object response, bool granted = true)
         {
             foreach (var p in Store.Members(response.GetType()))
             {
                 if (p.PropertyType == typeof(bool) && successName.IsMatch(p.Name))
                 {
-                    p.SetValue(response, true);
+                    p.SetValue(response, granted || !Regex.IsMatch(p.Name, "Granted|Allowed"));
                 }
                 else if (p.PropertyType.Name.EndsWith("Res") && p.GetValue(response) != null)
                 {
-                    Succeed(p.GetValue(response));
+                    Succeed(p.GetValue(response), granted);
                 }
             }
+        }
+
+        /// <summary>
+        /// A permission is granted where a stored container holds the request's …Id (an access code's UacId) and, among its parts,
+        /// the request's …Key (RuleKey) granted (a UacDescriptionItem with that Key and IsGranted).
+        /// </summary>
+        private bool Granted(List<KeyValuePair<string, object>> filter)
+        {
+            var ids = filter.Where(f => f.Key.EndsWith("Id") && !(f.Value is IList)).ToList();
+            var keys = filter.Where(f => f.Key.EndsWith("Key") && f.Value is string).Select(f => (string)f.Value).ToList();
+            return store.Items(typeof(object)).Where(i => ids.Any(f => i.GetType().GetProperty(f.Key) != null) && Store.Matches(i, ids)).SelectMany(i => Nested(i, 3))
+                .Any(o => keys.Contains(Get(o, "Key") as string) && Store.Members(o.GetType()).Any(m => m.PropertyType == typeof(bool) && successName.IsMatch(m.Name) && (bool)m.GetValue(o)));
         }
 
         private void Relate(string loginName, IEnumerable<string> roleKeys, bool add)
@@ -687,7 +747,7 @@ namespace enolasvc
             }
             // What the command names before its verb (InvoiceCreate → InvoiceContainer), where no member of the
             // response holds it, is made too, and its identity is the response's one …Id (DocId).
-            var named = Regex.Match(command, "^([A-Z][A-Za-z]*?)(Create|Insert|Register|Add)").Groups[1].Value;
+            var named = Regex.Match(Pascal(command), "^([A-Z][A-Za-z]*?)(Create|Insert|Register|Add)").Groups[1].Value;
             var type = named.Length == 0 ? null : store.FindType(named + "Container") ?? store.FindType(named);
             var ids = Store.Members(response.GetType()).Where(m => m.PropertyType == typeof(int) && m.Name.EndsWith("Id")).ToList();
             if (store.IsContainerType(type) && store.Identity(type) != null && ids.Count == 1
@@ -747,10 +807,12 @@ namespace enolasvc
         private object Made(Type type, List<KeyValuePair<string, object>> filter, string command)
         {
             var created = New(type, 2);
-            var words = Store.Tokens(command).Skip(1).Select(w => w.ToLowerInvariant()).ToList();
+            var tokens = Store.Tokens(command).Skip(1).Select(w => w.ToLowerInvariant()).ToList();
+            // Also a run of them, case and '_' aside (LoadingOrder → LOADING_ORDER), the longest first.
+            var words = Enumerable.Range(1, 3).Reverse().SelectMany(n => Enumerable.Range(0, Math.Max(0, tokens.Count - n + 1)).Select(i => string.Concat(tokens.Skip(i).Take(n)))).ToList();
             foreach (var m in Store.Members(type).Where(m => m.PropertyType.IsEnum))
             {
-                var named = Enum.GetNames(m.PropertyType).FirstOrDefault(n => words.Contains(n.ToLowerInvariant()));
+                var named = Enum.GetNames(m.PropertyType).Where(n => words.Contains(n.Replace("_", "").ToLowerInvariant())).OrderBy(n => words.IndexOf(n.Replace("_", "").ToLowerInvariant())).FirstOrDefault();
                 if (named != null)
                 {
                     m.SetValue(created, Enum.Parse(m.PropertyType, named));
@@ -802,7 +864,46 @@ namespace enolasvc
             }
             Store.Members(type).Where(m => Regex.IsMatch(m.Name, "^(Reg|Created|Creation|Doc)[A-Za-z]*(Date|On|At)$") && (m.PropertyType == typeof(DateTime) || m.PropertyType == typeof(DateTime?)))
                 .ToList().ForEach(m => m.SetValue(created, DateTime.Now));
+            Fresh(created);
             return created;
+        }
+
+        /// <summary>
+        /// A new container as the lists show it: a …Status enum still at its first value takes the member that names a new or
+        /// active state (CRMAccountStatusTypes.Active), where the enum has one; an empty &lt;X&gt;Name takes the Name of the stored
+        /// …&lt;X&gt;Container that its &lt;X&gt;Id names (AccountId → AccountName), as an update's does.
+        /// </summary>
+        private void Fresh(object created)
+        {
+            foreach (var m in Store.Members(created.GetType()).Where(m => m.PropertyType.IsEnum && m.CanWrite && Regex.IsMatch(m.Name, "(Status|State)$") && Convert.ToInt32(m.GetValue(created)) == 0))
+            {
+                var names = Enum.GetNames(m.PropertyType);
+                var fresh = names.FirstOrDefault(n => Regex.IsMatch(n, "^(New|Active|Open|Registered|Register)$"));
+                if (fresh != null && !Regex.IsMatch(names[0], "^(New|Active|Open|Registered|Register|Created|Start)$"))
+                {
+                    m.SetValue(created, Enum.Parse(m.PropertyType, fresh));
+                }
+            }
+            foreach (var m in Store.Members(created.GetType()).Where(m => m.PropertyType == typeof(string) && m.CanWrite && m.Name.EndsWith("Name") && string.IsNullOrEmpty(m.GetValue(created) as string)))
+            {
+                // The …Id beside it, or one ending so (CRMAccountId for AccountName), names the type by its last words (CRMAccountContainer).
+                var ids = Store.Members(created.GetType()).Where(i => i.PropertyType == typeof(int) && i.Name.EndsWith(Regex.Replace(m.Name, "Name$", "Id")) && !Store.IsDefault(i.GetValue(created)))
+                    .OrderBy(i => i.Name.Length).Take(1).ToList();
+                var name = ids.SelectMany(i => Store.Singular(Regex.Replace(i.Name, "Id$", "")).Select(n => store.FindType(n + "Container")).Where(store.IsContainerType).SelectMany(store.Items)
+                    .Where(o => Store.Text(OwnId(o.GetType())?.GetValue(o)) == Store.Text(i.GetValue(created)))).Select(o => Get(o, "Name")).OfType<string>().FirstOrDefault();
+                if (name != null)
+                {
+                    m.SetValue(created, name);
+                }
+            }
+        }
+
+        /// <summary>
+        /// A command in capitals with underscores as one word a part (EXTERNAL_NOTE_CREATE → ExternalNoteCreate); others as they are.
+        /// </summary>
+        private static string Pascal(string command)
+        {
+            return Regex.IsMatch(command, "^[A-Z0-9]+(_[A-Z0-9]+)+$") ? string.Concat(command.Split('_').Select(w => w.Substring(0, 1) + w.Substring(1).ToLowerInvariant())) : command;
         }
 
         /// <summary>
@@ -950,6 +1051,7 @@ namespace enolasvc
             {
                 Set(created, m.Name, fields.FirstOrDefault(f => f.Name == "Name")?.Value);
             }
+            Fresh(created);
             store.Save(created);
             link.SetValue(saved, store.Identity(type).GetValue(created));
         }
