@@ -55,6 +55,7 @@ namespace enolasvc
         private readonly Dictionary<Tuple<Type, DateTime>, List<object>> generated = new Dictionary<Tuple<Type, DateTime>, List<object>>();
         private readonly Dictionary<Type, List<object>> lastDay = new Dictionary<Type, List<object>>();
         private readonly Dictionary<object, KeyValuePair<string, object>> madeFor = new Dictionary<object, KeyValuePair<string, object>>();
+        private readonly HashSet<Enum> listed = new HashSet<Enum>();
         private int procedures;
 
         public string Version { get; }
@@ -396,6 +397,8 @@ namespace enolasvc
             }
             if (verb == null || verb == Verb.Read)
             {
+                // The states the program's lists ask for (DeliveryOrdersStatusList), which a state verb writes.
+                filter.Select(f => f.Value).OfType<IList>().SelectMany(l => l.Cast<object>()).OfType<Enum>().ToList().ForEach(e => listed.Add(e));
                 // A container that the response can't hold is the read's filter (ListRestriction, …Filter).
                 var filters = carried.Where(c => !Store.Members(response.GetType()).Any(p => (Store.ListElementType(p.PropertyType) ?? p.PropertyType) is Type held && held != typeof(object) && held.IsInstanceOfType(c))).ToList();
                 carried = carried.Except(filters).ToList();
@@ -459,7 +462,7 @@ namespace enolasvc
                     foreach (var c in found)
                     {
                         var before = string.Join("|", Fields(store.FindSame(c) ?? c));
-                        var stated = ChangeState(c, word, Regex.IsMatch(command, "(?i)" + word + ".*(?-i)Undo|Un(?i)" + word));
+                        var stated = ChangeState(c, word, Regex.IsMatch(command, "(?i)" + word + ".*(?-i)(Undo|Back)$|Un(?i)" + word));
                         if (!stated && verb == Verb.Remove)
                         {
                             store.Remove(c);
@@ -630,8 +633,12 @@ namespace enolasvc
                 // An undo (CancelRequestUndo) gives back the status before that verb, else the open one (Open, Opened, Active); so does an
                 // activate of one that a cancel or delete ended (ActivateWmsPickingDocument after CancelPickingDocument).
                 var restore = undo || Regex.IsMatch(verb, "^(activate|enable|reopen|undelete)$") && previous.ContainsKey(key) && Regex.IsMatch(p.GetValue(stored).ToString(), "^(Closed|Cancell?ed|Deleted|Archived|Inactive|Disabled)$");
-                var named = restore ? (previous.TryGetValue(key, out var before) ? before : Enum.GetNames(p.PropertyType).FirstOrDefault(n => Regex.IsMatch(n, "^(Open|Active)")))
+                var named = restore ? (previous.TryGetValue(key, out var before) ? before : Enum.GetNames(p.PropertyType).FirstOrDefault(n => Regex.IsMatch(n, "^(Open|Active|New)")))
                     : Enum.GetNames(p.PropertyType).Where(n => n.ToLowerInvariant().StartsWith(verb.Substring(0, Math.Min(4, verb.Length)))).OrderBy(n => n.EndsWith("ed") ? 0 : 1).FirstOrDefault();
+                // A close whose state no list of the program asks for, where they ask for states of the type, ends in the done state (DoClose → Received).
+                var asked = listed.Where(e => e.GetType() == p.PropertyType).Select(e => e.ToString()).ToList();
+                named = !restore && stem == "close" && asked.Count > 0 && !asked.Contains(named) ? Enum.GetNames(p.PropertyType).OrderBy(n => asked.Contains(n) ? 0 : 1)
+                    .FirstOrDefault(n => Regex.IsMatch(n, "^(Received|Completed|Conducted|Executed|Realized|Finished|Done)$")) ?? named : named;
                 if (named != null)
                 {
                     if (restore)
@@ -878,7 +885,7 @@ namespace enolasvc
             foreach (var m in Store.Members(created.GetType()).Where(m => m.PropertyType.IsEnum && m.CanWrite && Regex.IsMatch(m.Name, "(Status|State)$") && Convert.ToInt32(m.GetValue(created)) == 0))
             {
                 var names = Enum.GetNames(m.PropertyType);
-                var fresh = names.FirstOrDefault(n => Regex.IsMatch(n, "^(New|Active|Open|Registered|Register)$"));
+                var fresh = names.FirstOrDefault(n => n == "New") ?? names.FirstOrDefault(n => Regex.IsMatch(n, "^(Active|Open|Registered|Register)$"));
                 if (fresh != null && !Regex.IsMatch(names[0], "^(New|Active|Open|Registered|Register|Created|Start)$"))
                 {
                     m.SetValue(created, Enum.Parse(m.PropertyType, fresh));
