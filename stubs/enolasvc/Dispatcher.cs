@@ -514,13 +514,15 @@ namespace enolasvc
                     thing = thing.Length > 0 || !createWords.Contains(word) ? thing : Regex.Match(Pascal(command), "^([A-Z][A-Za-z]*?)(Create|Insert|Register|Add)$").Groups[1].Value;
                     Func<Type, bool> held = t => Store.Members(response.GetType()).Any(p => (Store.ListElementType(p.PropertyType) ?? p.PropertyType).IsAssignableFrom(t));
                     var thingType = thing.Length == 0 ? null : store.FindType(thing + "Container") ?? store.FindType(thing);
+                    // <Stem>Name stands for Name (WarehouseName), so does the …Name of what the command names (AddNew3PLCustomer: CustomerName).
+                    Func<string, Type, string> rename = (key, t) => key.StartsWith(Stem(t)) && t.GetProperty(key) == null && t.GetProperty(key.Substring(Stem(t).Length)) != null ? key.Substring(Stem(t).Length)
+                        : Regex.IsMatch(key, "^[A-Z][a-z]+Name$") && t.GetProperty(key) == null && t.GetProperty("Name") != null && Words(command).Contains(key.Substring(0, key.Length - 4).ToLowerInvariant()) ? "Name" : key;
                     thingType = store.IsContainerType(thingType) || !createWords.Contains(word) || carried.Any(c => held(c.GetType())) ? thingType
-                        : Store.Members(response.GetType()).Select(p => Store.ListElementType(p.PropertyType) ?? p.PropertyType).Where(t => store.IsContainerType(t) && carried.SelectMany(Scalars).Any(f => t.GetProperty(f.Key) != null))
+                        : Store.Members(response.GetType()).Select(p => Store.ListElementType(p.PropertyType) ?? p.PropertyType).Where(t => store.IsContainerType(t) && carried.SelectMany(Scalars).Any(f => t.GetProperty(rename(f.Key, t)) != null))
                             .OrderByDescending(t => Words(t.Name).Count(w => carried.Any(c => Words(c.GetType().Name).Contains(w)))).FirstOrDefault();
                     if (store.IsContainerType(thingType) && held(thingType) && !carried.Any(c => held(c.GetType())))
                     {
-                        var fields = carried.SelectMany(Scalars).Select(f => new KeyValuePair<string, object>(f.Key.StartsWith(Stem(thingType)) && thingType.GetProperty(f.Key) == null
-                            && thingType.GetProperty(f.Key.Substring(Stem(thingType).Length)) != null ? f.Key.Substring(Stem(thingType).Length) : f.Key, f.Value)).ToList();
+                        var fields = carried.SelectMany(Scalars).Select(f => new KeyValuePair<string, object>(rename(f.Key, thingType), f.Value)).ToList();
                         var kept = command.EndsWith("Merge") ? store.Items(thingType).FirstOrDefault(i => fields.All(f => thingType.GetProperty(f.Key) == null || Store.Matches(i, new[] { f }))) : null;
                         Answer(response, new List<object> { kept ?? store.Save(Made(thingType, fields, command)) }, thingType);
                         carried.ForEach(c => store.Save(c));
@@ -625,6 +627,13 @@ namespace enolasvc
                 // CRMActionContainer.DeletedOn for DeleteAction): set, or cleared by the opposite verb.
                 var type = Nullable.GetUnderlyingType(stamp.PropertyType);
                 stamp.SetValue(stored, negated ^ !Regex.IsMatch(stem, "^(activate|enable|open)$") ? (type == null || type == typeof(DateTime) ? DateTime.Now : Activator.CreateInstance(type)) : null);
+                changed = true;
+            }
+            // Without either, a delete closes it where it has a close date (WarehouseContainer.CloseDate): the lists leave out the closed ones.
+            var closing = changed || stem != "delete" ? null : Store.Members(stored.GetType()).FirstOrDefault(p => Regex.IsMatch(p.Name, "^Close[a-z]*(Date|On|At)$") && (p.PropertyType == typeof(object) || Nullable.GetUnderlyingType(p.PropertyType) == typeof(DateTime)));
+            if (closing != null)
+            {
+                closing.SetValue(stored, negated ? null : (object)DateTime.Now);
                 changed = true;
             }
             foreach (var p in Store.Members(stored.GetType()).Where(p => p.PropertyType.IsEnum && Regex.IsMatch(p.Name, "(Status|State)$")))
