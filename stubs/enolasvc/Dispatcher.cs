@@ -56,6 +56,7 @@ namespace enolasvc
         private readonly Dictionary<Type, List<object>> lastDay = new Dictionary<Type, List<object>>();
         private readonly Dictionary<object, KeyValuePair<string, object>> madeFor = new Dictionary<object, KeyValuePair<string, object>>();
         private readonly HashSet<Enum> listed = new HashSet<Enum>();
+        private readonly HashSet<string> listedCodes = new HashSet<string>();
         private int procedures;
 
         public string Version { get; }
@@ -347,6 +348,11 @@ namespace enolasvc
             {
                 return;
             }
+            // A command in words of another script (Архивиране_на_курс) is told by the name of the request part it carries (RoadCourseArchiveSetReq).
+            if (Regex.IsMatch(command, "[^\\x00-\\x7F]") && sources.Count == 2)
+            {
+                command = Regex.Replace(sources[1].GetType().Name, "Req(uest)?$", "");
+            }
 
             var filter = sources.SelectMany(Scalars).ToList();
             // As…/For… fields stand for the field they name (AsRoleKey → RoleKey, in place of the session's role).
@@ -399,6 +405,7 @@ namespace enolasvc
             {
                 // The states the program's lists ask for (DeliveryOrdersStatusList), which a state verb writes.
                 filter.Select(f => f.Value).OfType<IList>().SelectMany(l => l.Cast<object>()).OfType<Enum>().ToList().ForEach(e => listed.Add(e));
+                filter.Where(f => f.Key.Contains("Status") && f.Value is IList).SelectMany(f => ((IList)f.Value).OfType<string>()).ToList().ForEach(c => listedCodes.Add(c));
                 // A container that the response can't hold is the read's filter (ListRestriction, …Filter).
                 var filters = carried.Where(c => !Store.Members(response.GetType()).Any(p => (Store.ListElementType(p.PropertyType) ?? p.PropertyType) is Type held && held != typeof(object) && held.IsInstanceOfType(c))).ToList();
                 carried = carried.Except(filters).ToList();
@@ -437,6 +444,14 @@ namespace enolasvc
                     var last = filter.Where(f => f.Key.EndsWith("Id") && f.Key.Length > 4 && command.IndexOf(f.Key.Substring(0, f.Key.Length - 2), StringComparison.OrdinalIgnoreCase) >= 0)
                         .OrderByDescending(f => command.IndexOf(f.Key.Substring(0, f.Key.Length - 2), StringComparison.OrdinalIgnoreCase)).Take(1).ToList();
                     var found = carried.Count > 0 ? carried.Select(store.FindSame).Where(c => c != null).ToList() : store.FindByIdentity(named.Count > 0 ? named : last.Count > 0 ? last : filter);
+                    // The rows that show it reach the state too: those holding the id the command names under its own name, also written
+                    // with underscores (ShipmentId → NE_Shipment02DTO.shipment_id, CourseId → NE_CourseDTO.CourseId), where it is their own id or their name names it.
+                    Func<string, string> plain = n => n.Replace("_", "").ToLowerInvariant();
+                    var ids = filter.Where(f => f.Key.EndsWith("Id") && !(f.Value is IList)).ToList();
+                    last = last.Count > 0 || ids.Count != 1 ? last : ids;
+                    found.AddRange(carried.Count > 0 || named.Count > 0 || last.Count == 0 ? new List<object>() : store.Items(typeof(object)).Where(i => !found.Contains(i)
+                        && Store.Members(i.GetType()).FirstOrDefault(m => plain(m.Name) == plain(last[0].Key)) is PropertyInfo same && Store.Text(same.GetValue(i)) == Store.Text(last[0].Value)
+                        && (store.Identity(i.GetType()) == null || plain(store.Identity(i.GetType()).Name) == plain(same.Name) || plain(i.GetType().Name).Contains(plain(Regex.Replace(same.Name, "_?(Id|id)$", ""))))));
                     if (found.Count == 0 && carried.Count > 0)
                     {
                         // A container that stands for none stored names them by its identity (a ShipmentRequestCancelationContainer's ShipmentRequestId).
@@ -681,7 +696,8 @@ namespace enolasvc
                 var key = Tuple.Create(stored, p.Name);
                 var back = negated || Regex.IsMatch(verb, "^(activate|enable|reopen)$");
                 stem = stem == "storno" || stem == "cancellation" ? "cancel" : stem;
-                var held = store.Items(stored.GetType()).Select(i => p.GetValue(i) as string).Where(v => !string.IsNullOrEmpty(v)).Distinct().ToList();
+                // A code (status_code) also takes the codes the program's lists ask for (StatusCodes: new, can, arc).
+                var held = store.Items(stored.GetType()).Select(i => p.GetValue(i) as string).Where(v => !string.IsNullOrEmpty(v)).Concat(p.Name.EndsWith("code", StringComparison.OrdinalIgnoreCase) ? listedCodes : Enumerable.Empty<string>()).Distinct().ToList();
                 var past = Regex.Replace(stem, "e$", "") + "ed";
                 var value = back ? (previous.TryGetValue(key, out var before) ? before : null)
                     : held.FirstOrDefault(v => v.StartsWith(stem.Substring(0, Math.Min(3, stem.Length)), StringComparison.OrdinalIgnoreCase))
