@@ -55,6 +55,8 @@ namespace enolasvc
         private readonly Dictionary<Tuple<Type, DateTime>, List<object>> generated = new Dictionary<Tuple<Type, DateTime>, List<object>>();
         private readonly Dictionary<Type, List<object>> lastDay = new Dictionary<Type, List<object>>();
         private readonly Dictionary<object, KeyValuePair<string, object>> madeFor = new Dictionary<object, KeyValuePair<string, object>>();
+        private readonly HashSet<Enum> listed = new HashSet<Enum>();
+        private readonly HashSet<string> listedCodes = new HashSet<string>();
         private int procedures;
 
         public string Version { get; }
@@ -346,6 +348,11 @@ namespace enolasvc
             {
                 return;
             }
+            // A command in words of another script (Архивиране_на_курс) is told by the name of the request part it carries (RoadCourseArchiveSetReq).
+            if (Regex.IsMatch(command, "[^\\x00-\\x7F]") && sources.Count == 2)
+            {
+                command = Regex.Replace(sources[1].GetType().Name, "Req(uest)?$", "");
+            }
 
             var filter = sources.SelectMany(Scalars).ToList();
             // As…/For… fields stand for the field they name (AsRoleKey → RoleKey, in place of the session's role).
@@ -396,6 +403,9 @@ namespace enolasvc
             }
             if (verb == null || verb == Verb.Read)
             {
+                // The states the program's lists ask for (DeliveryOrdersStatusList), which a state verb writes.
+                filter.Select(f => f.Value).OfType<IList>().SelectMany(l => l.Cast<object>()).OfType<Enum>().ToList().ForEach(e => listed.Add(e));
+                filter.Where(f => f.Key.Contains("Status") && f.Value is IList).SelectMany(f => ((IList)f.Value).OfType<string>()).ToList().ForEach(c => listedCodes.Add(c));
                 // A container that the response can't hold is the read's filter (ListRestriction, …Filter).
                 var filters = carried.Where(c => !Store.Members(response.GetType()).Any(p => (Store.ListElementType(p.PropertyType) ?? p.PropertyType) is Type held && held != typeof(object) && held.IsInstanceOfType(c))).ToList();
                 carried = carried.Except(filters).ToList();
@@ -418,9 +428,9 @@ namespace enolasvc
             switch (verb)
             {
                 case Verb.Check:
-                    // A check or validation answers success and stores nothing.
+                    // A check or validation answers success and stores nothing; a permission (IsGranted) only where the store gives it.
                     Read(filter, response, command);
-                    Succeed(response);
+                    Succeed(response, Granted(filter));
                     break;
                 case Verb.Remove:
                 case Verb.Mark:
@@ -434,6 +444,14 @@ namespace enolasvc
                     var last = filter.Where(f => f.Key.EndsWith("Id") && f.Key.Length > 4 && command.IndexOf(f.Key.Substring(0, f.Key.Length - 2), StringComparison.OrdinalIgnoreCase) >= 0)
                         .OrderByDescending(f => command.IndexOf(f.Key.Substring(0, f.Key.Length - 2), StringComparison.OrdinalIgnoreCase)).Take(1).ToList();
                     var found = carried.Count > 0 ? carried.Select(store.FindSame).Where(c => c != null).ToList() : store.FindByIdentity(named.Count > 0 ? named : last.Count > 0 ? last : filter);
+                    // The rows that show it reach the state too: those holding the id the command names under its own name, also written
+                    // with underscores (ShipmentId → NE_Shipment02DTO.shipment_id, CourseId → NE_CourseDTO.CourseId), where it is their own id or their name names it.
+                    Func<string, string> plain = n => n.Replace("_", "").ToLowerInvariant();
+                    var ids = filter.Where(f => f.Key.EndsWith("Id") && !(f.Value is IList)).ToList();
+                    last = last.Count > 0 || ids.Count != 1 ? last : ids;
+                    found.AddRange(carried.Count > 0 || named.Count > 0 || last.Count == 0 ? new List<object>() : store.Items(typeof(object)).Where(i => !found.Contains(i)
+                        && Store.Members(i.GetType()).FirstOrDefault(m => plain(m.Name) == plain(last[0].Key)) is PropertyInfo same && Store.Text(same.GetValue(i)) == Store.Text(last[0].Value)
+                        && (store.Identity(i.GetType()) == null || plain(store.Identity(i.GetType()).Name) == plain(same.Name) || plain(i.GetType().Name).Contains(plain(Regex.Replace(same.Name, "_?(Id|id)$", ""))))));
                     if (found.Count == 0 && carried.Count > 0)
                     {
                         // A container that stands for none stored names them by its identity (a ShipmentRequestCancelationContainer's ShipmentRequestId).
@@ -445,6 +463,12 @@ namespace enolasvc
                         var texts = filter.Where(f => f.Value is string && !Regex.IsMatch(f.Key, "(Id|ID|Key|Code)[0-9]*$")).ToList();
                         found = texts.Count == 0 ? found : store.Items(typeof(object)).Where(i => texts.All(f => i.GetType().GetProperty(f.Key) != null) && store.Fits(i, texts)).ToList();
                     }
+                    // A state change of an item that is not stored, named by a text (an unknown Barcode) or by the id the command names, is refused.
+                    var sought = filter.Where(f => f.Value is string && !Regex.IsMatch(f.Key, "(Id|ID|Key|Code)[0-9]*$")).Concat(createWords.Contains(word) ? last.Take(0) : last).ToList();
+                    if (found.Count == 0 && carried.Count == 0 && verb == Verb.Mark && sought.Count > 0)
+                    {
+                        throw new InvalidOperationException("Не е намерен запис с " + string.Join(", ", sought.Select(f => f.Key + " " + Store.Text(f.Value))));
+                    }
                     if (found.Count == 0 && createWords.Contains(word))
                     {
                         Create(response, filter, command);
@@ -453,7 +477,7 @@ namespace enolasvc
                     foreach (var c in found)
                     {
                         var before = string.Join("|", Fields(store.FindSame(c) ?? c));
-                        var stated = ChangeState(c, word, Regex.IsMatch(command, "(?i)" + word + ".*(?-i)Undo|Un(?i)" + word));
+                        var stated = ChangeState(c, word, Regex.IsMatch(command, "(?i)" + word + ".*(?-i)(Undo|Back)$|Un(?i)" + word));
                         if (!stated && verb == Verb.Remove)
                         {
                             store.Remove(c);
@@ -501,15 +525,19 @@ namespace enolasvc
                     // shares their fields, most words of its name first (TransferOrCreateMerge: CrmCallListSourceItemContainer → CallListItemContainer),
                     // from their fields (<Stem>Name → Name: WarehouseName); they are stored as sent too. A …Merge keeps a stored one with those fields.
                     var thing = createWords.Contains(word) ? Regex.Replace(Regex.Match(command, "(?i)(create|insert|register|new|add)(?-i)_?([A-Z].*)$").Groups[2].Value, "^New(?=[A-Z])", "") : "";
+                    // Else what its name holds before the verb, also in capitals with underscores (EXTERNAL_NOTE_CREATE → ExternalNote).
+                    thing = thing.Length > 0 || !createWords.Contains(word) ? thing : Regex.Match(Pascal(command), "^([A-Z][A-Za-z]*?)(Create|Insert|Register|Add)$").Groups[1].Value;
                     Func<Type, bool> held = t => Store.Members(response.GetType()).Any(p => (Store.ListElementType(p.PropertyType) ?? p.PropertyType).IsAssignableFrom(t));
                     var thingType = thing.Length == 0 ? null : store.FindType(thing + "Container") ?? store.FindType(thing);
+                    // <Stem>Name stands for Name (WarehouseName), so does the …Name of what the command names (AddNew3PLCustomer: CustomerName).
+                    Func<string, Type, string> rename = (key, t) => key.StartsWith(Stem(t)) && t.GetProperty(key) == null && t.GetProperty(key.Substring(Stem(t).Length)) != null ? key.Substring(Stem(t).Length)
+                        : Regex.IsMatch(key, "^[A-Z][a-z]+Name$") && t.GetProperty(key) == null && t.GetProperty("Name") != null && Words(command).Contains(key.Substring(0, key.Length - 4).ToLowerInvariant()) ? "Name" : key;
                     thingType = store.IsContainerType(thingType) || !createWords.Contains(word) || carried.Any(c => held(c.GetType())) ? thingType
-                        : Store.Members(response.GetType()).Select(p => Store.ListElementType(p.PropertyType) ?? p.PropertyType).Where(t => store.IsContainerType(t) && carried.SelectMany(Scalars).Any(f => t.GetProperty(f.Key) != null))
+                        : Store.Members(response.GetType()).Select(p => Store.ListElementType(p.PropertyType) ?? p.PropertyType).Where(t => store.IsContainerType(t) && carried.SelectMany(Scalars).Any(f => t.GetProperty(rename(f.Key, t)) != null))
                             .OrderByDescending(t => Words(t.Name).Count(w => carried.Any(c => Words(c.GetType().Name).Contains(w)))).FirstOrDefault();
                     if (store.IsContainerType(thingType) && held(thingType) && !carried.Any(c => held(c.GetType())))
                     {
-                        var fields = carried.SelectMany(Scalars).Select(f => new KeyValuePair<string, object>(f.Key.StartsWith(Stem(thingType)) && thingType.GetProperty(f.Key) == null
-                            && thingType.GetProperty(f.Key.Substring(Stem(thingType).Length)) != null ? f.Key.Substring(Stem(thingType).Length) : f.Key, f.Value)).ToList();
+                        var fields = carried.SelectMany(Scalars).Select(f => new KeyValuePair<string, object>(rename(f.Key, thingType), f.Value)).ToList();
                         var kept = command.EndsWith("Merge") ? store.Items(thingType).FirstOrDefault(i => fields.All(f => thingType.GetProperty(f.Key) == null || Store.Matches(i, new[] { f }))) : null;
                         Answer(response, new List<object> { kept ?? store.Save(Made(thingType, fields, command)) }, thingType);
                         carried.ForEach(c => store.Save(c));
@@ -525,6 +553,7 @@ namespace enolasvc
                         carried.Remove(c);
                         Answer(response, new List<object> { c }, c.GetType());
                     }
+                    carried.Where(c => store.Identity(c.GetType()) is PropertyInfo own && (int)own.GetValue(c) == 0).ToList().ForEach(Fresh);
                     foreach (var saved in carried.Select(store.Save).GroupBy(c => c.GetType()))
                     {
                         Answer(response, saved.ToList(), saved.Key);
@@ -615,14 +644,25 @@ namespace enolasvc
                 stamp.SetValue(stored, negated ^ !Regex.IsMatch(stem, "^(activate|enable|open)$") ? (type == null || type == typeof(DateTime) ? DateTime.Now : Activator.CreateInstance(type)) : null);
                 changed = true;
             }
+            // Without either, a delete closes it where it has a close date (WarehouseContainer.CloseDate): the lists leave out the closed ones.
+            var closing = changed || stem != "delete" ? null : Store.Members(stored.GetType()).FirstOrDefault(p => Regex.IsMatch(p.Name, "^Close[a-z]*(Date|On|At)$") && (p.PropertyType == typeof(object) || Nullable.GetUnderlyingType(p.PropertyType) == typeof(DateTime)));
+            if (closing != null)
+            {
+                closing.SetValue(stored, negated ? null : (object)DateTime.Now);
+                changed = true;
+            }
             foreach (var p in Store.Members(stored.GetType()).Where(p => p.PropertyType.IsEnum && Regex.IsMatch(p.Name, "(Status|State)$")))
             {
                 var key = Tuple.Create(stored, p.Name);
                 // An undo (CancelRequestUndo) gives back the status before that verb, else the open one (Open, Opened, Active); so does an
                 // activate of one that a cancel or delete ended (ActivateWmsPickingDocument after CancelPickingDocument).
                 var restore = undo || Regex.IsMatch(verb, "^(activate|enable|reopen|undelete)$") && previous.ContainsKey(key) && Regex.IsMatch(p.GetValue(stored).ToString(), "^(Closed|Cancell?ed|Deleted|Archived|Inactive|Disabled)$");
-                var named = restore ? (previous.TryGetValue(key, out var before) ? before : Enum.GetNames(p.PropertyType).FirstOrDefault(n => Regex.IsMatch(n, "^(Open|Active)")))
+                var named = restore ? (previous.TryGetValue(key, out var before) ? before : Enum.GetNames(p.PropertyType).FirstOrDefault(n => Regex.IsMatch(n, "^(Open|Active|New)")))
                     : Enum.GetNames(p.PropertyType).Where(n => n.ToLowerInvariant().StartsWith(verb.Substring(0, Math.Min(4, verb.Length)))).OrderBy(n => n.EndsWith("ed") ? 0 : 1).FirstOrDefault();
+                // A close whose state no list of the program asks for, where they ask for states of the type, ends in the done state (DoClose → Received).
+                var asked = listed.Where(e => e.GetType() == p.PropertyType).Select(e => e.ToString()).ToList();
+                named = !restore && stem == "close" && asked.Count > 0 && !asked.Contains(named) ? Enum.GetNames(p.PropertyType).OrderBy(n => asked.Contains(n) ? 0 : 1)
+                    .FirstOrDefault(n => Regex.IsMatch(n, "^(Received|Completed|Conducted|Executed|Realized|Finished|Done)$")) ?? named : named;
                 if (named != null)
                 {
                     if (restore)
@@ -634,27 +674,79 @@ namespace enolasvc
                         previous[key] = p.GetValue(stored).ToString();
                     }
                     p.SetValue(stored, Enum.Parse(p.PropertyType, named));
+                    // Its text beside it (StatusName) reads as the stored items in that state read it, else the state's name.
+                    var text = stored.GetType().GetProperty(p.Name + "Name");
+                    if (text?.PropertyType == typeof(string))
+                    {
+                        text.SetValue(stored, store.Items(stored.GetType()).Where(i => i != stored && Equals(p.GetValue(i), p.GetValue(stored))).Select(i => text.GetValue(i) as string)
+                            .FirstOrDefault(n => !string.IsNullOrEmpty(n)) ?? named);
+                    }
                     changed = true;
                 }
+            }
+            if (changed || !stateWords.Contains(stem) || stem == "delete" || Store.Members(stored.GetType()).Any(p => p.PropertyType.IsEnum && Regex.IsMatch(p.Name, "(Status|State)$")))
+            {
+                return changed;
+            }
+            // Without a flag, stamp or enum, a text status (status_code, CourseStatusName) takes the state: the value a stored item
+            // of the type holds that begins as the verb does, else, where they hold short codes (new), the verb's first letters, else its
+            // past form (Canceled); an undo gives back the one before it.
+            foreach (var p in Store.Members(stored.GetType()).Where(p => p.PropertyType == typeof(string) && Regex.IsMatch(p.Name, "(?i)status_?(code|name)?$")))
+            {
+                var key = Tuple.Create(stored, p.Name);
+                var back = negated || Regex.IsMatch(verb, "^(activate|enable|reopen)$");
+                stem = stem == "storno" || stem == "cancellation" ? "cancel" : stem;
+                // A code (status_code) also takes the codes the program's lists ask for (StatusCodes: new, can, arc).
+                var held = store.Items(stored.GetType()).Select(i => p.GetValue(i) as string).Where(v => !string.IsNullOrEmpty(v)).Concat(p.Name.EndsWith("code", StringComparison.OrdinalIgnoreCase) ? listedCodes : Enumerable.Empty<string>()).Distinct().ToList();
+                var past = Regex.Replace(stem, "e$", "") + "ed";
+                var value = back ? (previous.TryGetValue(key, out var before) ? before : null)
+                    : held.FirstOrDefault(v => v.StartsWith(stem.Substring(0, Math.Min(3, stem.Length)), StringComparison.OrdinalIgnoreCase))
+                    ?? (held.Count > 0 && held.All(v => Regex.IsMatch(v, "^[a-z]{2,4}$")) ? stem.Substring(0, Math.Min(3, stem.Length)) : char.ToUpperInvariant(past[0]) + past.Substring(1));
+                if (value == null)
+                {
+                    continue;
+                }
+                if (back)
+                {
+                    previous.Remove(key);
+                }
+                else if (!previous.ContainsKey(key))
+                {
+                    previous[key] = p.GetValue(stored) as string;
+                }
+                p.SetValue(stored, value);
+                changed = true;
             }
             return changed;
         }
 
         private static readonly Regex successName = new Regex("^(Is)?(Success|Successful|Valid|Granted|Ok|Allowed|Passed)$");
 
-        private void Succeed(object response)
+        private void Succeed(object response, bool granted = true)
         {
             foreach (var p in Store.Members(response.GetType()))
             {
                 if (p.PropertyType == typeof(bool) && successName.IsMatch(p.Name))
                 {
-                    p.SetValue(response, true);
+                    p.SetValue(response, granted || !Regex.IsMatch(p.Name, "Granted|Allowed"));
                 }
                 else if (p.PropertyType.Name.EndsWith("Res") && p.GetValue(response) != null)
                 {
-                    Succeed(p.GetValue(response));
+                    Succeed(p.GetValue(response), granted);
                 }
             }
+        }
+
+        /// <summary>
+        /// A permission is granted where a stored container holds the request's …Id (an access code's UacId) and, among its parts,
+        /// the request's …Key (RuleKey) granted (a UacDescriptionItem with that Key and IsGranted).
+        /// </summary>
+        private bool Granted(List<KeyValuePair<string, object>> filter)
+        {
+            var ids = filter.Where(f => f.Key.EndsWith("Id") && !(f.Value is IList)).ToList();
+            var keys = filter.Where(f => f.Key.EndsWith("Key") && f.Value is string).Select(f => (string)f.Value).ToList();
+            return store.Items(typeof(object)).Where(i => ids.Any(f => i.GetType().GetProperty(f.Key) != null) && Store.Matches(i, ids)).SelectMany(i => Nested(i, 3))
+                .Any(o => keys.Contains(Get(o, "Key") as string) && Store.Members(o.GetType()).Any(m => m.PropertyType == typeof(bool) && successName.IsMatch(m.Name) && (bool)m.GetValue(o)));
         }
 
         private void Relate(string loginName, IEnumerable<string> roleKeys, bool add)
@@ -687,7 +779,7 @@ namespace enolasvc
             }
             // What the command names before its verb (InvoiceCreate → InvoiceContainer), where no member of the
             // response holds it, is made too, and its identity is the response's one …Id (DocId).
-            var named = Regex.Match(command, "^([A-Z][A-Za-z]*?)(Create|Insert|Register|Add)").Groups[1].Value;
+            var named = Regex.Match(Pascal(command), "^([A-Z][A-Za-z]*?)(Create|Insert|Register|Add)").Groups[1].Value;
             var type = named.Length == 0 ? null : store.FindType(named + "Container") ?? store.FindType(named);
             var ids = Store.Members(response.GetType()).Where(m => m.PropertyType == typeof(int) && m.Name.EndsWith("Id")).ToList();
             if (store.IsContainerType(type) && store.Identity(type) != null && ids.Count == 1
@@ -747,10 +839,12 @@ namespace enolasvc
         private object Made(Type type, List<KeyValuePair<string, object>> filter, string command)
         {
             var created = New(type, 2);
-            var words = Store.Tokens(command).Skip(1).Select(w => w.ToLowerInvariant()).ToList();
+            var tokens = Store.Tokens(command).Skip(1).Select(w => w.ToLowerInvariant()).ToList();
+            // Also a run of them, case and '_' aside (LoadingOrder → LOADING_ORDER), the longest first.
+            var words = Enumerable.Range(1, 3).Reverse().SelectMany(n => Enumerable.Range(0, Math.Max(0, tokens.Count - n + 1)).Select(i => string.Concat(tokens.Skip(i).Take(n)))).ToList();
             foreach (var m in Store.Members(type).Where(m => m.PropertyType.IsEnum))
             {
-                var named = Enum.GetNames(m.PropertyType).FirstOrDefault(n => words.Contains(n.ToLowerInvariant()));
+                var named = Enum.GetNames(m.PropertyType).Where(n => words.Contains(n.Replace("_", "").ToLowerInvariant())).OrderBy(n => words.IndexOf(n.Replace("_", "").ToLowerInvariant())).FirstOrDefault();
                 if (named != null)
                 {
                     m.SetValue(created, Enum.Parse(m.PropertyType, named));
@@ -802,7 +896,46 @@ namespace enolasvc
             }
             Store.Members(type).Where(m => Regex.IsMatch(m.Name, "^(Reg|Created|Creation|Doc)[A-Za-z]*(Date|On|At)$") && (m.PropertyType == typeof(DateTime) || m.PropertyType == typeof(DateTime?)))
                 .ToList().ForEach(m => m.SetValue(created, DateTime.Now));
+            Fresh(created);
             return created;
+        }
+
+        /// <summary>
+        /// A new container as the lists show it: a …Status enum still at its first value takes the member that names a new or
+        /// active state (CRMAccountStatusTypes.Active), where the enum has one; an empty &lt;X&gt;Name takes the Name of the stored
+        /// …&lt;X&gt;Container that its &lt;X&gt;Id names (AccountId → AccountName), as an update's does.
+        /// </summary>
+        private void Fresh(object created)
+        {
+            foreach (var m in Store.Members(created.GetType()).Where(m => m.PropertyType.IsEnum && m.CanWrite && Regex.IsMatch(m.Name, "(Status|State)$") && Convert.ToInt32(m.GetValue(created)) == 0))
+            {
+                var names = Enum.GetNames(m.PropertyType);
+                var fresh = names.FirstOrDefault(n => n == "New") ?? names.FirstOrDefault(n => Regex.IsMatch(n, "^(Active|Open|Registered|Register)$"));
+                if (fresh != null && !Regex.IsMatch(names[0], "^(New|Active|Open|Registered|Register|Created|Start)$"))
+                {
+                    m.SetValue(created, Enum.Parse(m.PropertyType, fresh));
+                }
+            }
+            foreach (var m in Store.Members(created.GetType()).Where(m => m.PropertyType == typeof(string) && m.CanWrite && m.Name.EndsWith("Name") && string.IsNullOrEmpty(m.GetValue(created) as string)))
+            {
+                // The …Id beside it, or one ending so (CRMAccountId for AccountName), names the type by its last words (CRMAccountContainer).
+                var ids = Store.Members(created.GetType()).Where(i => i.PropertyType == typeof(int) && i.Name.EndsWith(Regex.Replace(m.Name, "Name$", "Id")) && !Store.IsDefault(i.GetValue(created)))
+                    .OrderBy(i => i.Name.Length).Take(1).ToList();
+                var name = ids.SelectMany(i => Store.Singular(Regex.Replace(i.Name, "Id$", "")).Select(n => store.FindType(n + "Container")).Where(store.IsContainerType).SelectMany(store.Items)
+                    .Where(o => Store.Text(OwnId(o.GetType())?.GetValue(o)) == Store.Text(i.GetValue(created)))).Select(o => Get(o, "Name")).OfType<string>().FirstOrDefault();
+                if (name != null)
+                {
+                    m.SetValue(created, name);
+                }
+            }
+        }
+
+        /// <summary>
+        /// A command in capitals with underscores as one word a part (EXTERNAL_NOTE_CREATE → ExternalNoteCreate); others as they are.
+        /// </summary>
+        private static string Pascal(string command)
+        {
+            return Regex.IsMatch(command, "^[A-Z0-9]+(_[A-Z0-9]+)+$") ? string.Concat(command.Split('_').Select(w => w.Substring(0, 1) + w.Substring(1).ToLowerInvariant())) : command;
         }
 
         /// <summary>
@@ -950,6 +1083,7 @@ namespace enolasvc
             {
                 Set(created, m.Name, fields.FirstOrDefault(f => f.Name == "Name")?.Value);
             }
+            Fresh(created);
             store.Save(created);
             link.SetValue(saved, store.Identity(type).GetValue(created));
         }
