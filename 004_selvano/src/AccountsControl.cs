@@ -684,12 +684,20 @@ namespace selvano
 
         public void NewShipmentRequest()
         {
+            // The actions control works on the account last handed to it by the detail refill:
+            // hand it the current one first, whichever tab was shown.
+            if (SelectedAccount == null)
+                return;
+            accountActionsControl.Refill(SelectedAccount);
             accountActionsControl.NewShipmentRequest();
         }
 
 
         public void NewComplain()
         {
+            if (SelectedAccount == null)
+                return;
+            accountActionsControl.Refill(SelectedAccount);
             accountActionsControl.NewComplain();
         }   
 
