@@ -64,10 +64,12 @@ namespace selvano.ShipmentRequest
             CvaUpTerminalUpdateControls();
             CvaUpdateControls();
             // What was just loaded or saved is the baseline that edits are compared with; the
-            // transport-schema baseline is the request as it was opened.
-            originalObjectHashTable[originalObjectHashTypes.AllParams] = Misc.GetObjectHash(cRMShipmentRequest.ShipmentRequestContainer);
+            // transport-schema baseline is the request as it was opened or last evaluated, and the
+            // price line is shown against it before the whole request's baseline is taken.
             if (originalObjectHashTable[originalObjectHashTypes.TransportSchemaParams] == "")
                 originalObjectHashTable[originalObjectHashTypes.TransportSchemaParams] = Misc.GetObjectHashN(cRMShipmentRequest.ShipmentRequestContainer, fieldsImportantForTs);
+            CvaTsParamChangedC();
+            originalObjectHashTable[originalObjectHashTypes.AllParams] = Misc.GetObjectHash(cRMShipmentRequest.ShipmentRequestContainer);
             // Marking the request modified comes last, after every control refresh.
             CvaRequestModified();
         }
@@ -481,6 +483,95 @@ namespace selvano.ShipmentRequest
 
         private void ProcExecTsSelector()
         {
+            try
+            {
+                // The request is saved first so the selector evaluates the stored record, as
+                // ShipmentRequestEditorForm4 does.
+                if (!CrmaSaveAction()) return;
+
+                int shipmentRequestId = cRMShipmentRequest.ShipmentRequestContainer.ShipmentRequestId;
+
+                welnerio.NE.StartupContext startupContext = new welnerio.NE.StartupContext();
+                startupContext.MainForm = mainForm;
+                startupContext.Role = role;
+
+                using (norrevik.NE.TS.TsResultSelectForm03 editorForm = new norrevik.NE.TS.TsResultSelectForm03(startupContext, shipmentRequestId))
+                {
+                    if (editorForm.ShowDialog() != DialogResult.OK || !editorForm.Success) return;
+
+                    SrgLoadRes srgLoadRes = cRMService.SrgLoad(new SrgLoadReq() { ShipmentRequestId = shipmentRequestId, ReturnContainer = true });
+
+                    if (srgLoadRes.Srg.Proposal.Obligations == null)
+                        srgLoadRes.Srg.Proposal.Obligations = new List<ObligationContainer>();
+                    if (srgLoadRes.Srg.Proposal.ObligationsCost == null)
+                        srgLoadRes.Srg.Proposal.ObligationsCost = new List<ObligationContainer>();
+
+                    // A repeated import replaces the rows of the earlier one (SysAmountSet) and
+                    // keeps the others.
+                    srgLoadRes.Srg.Proposal.Obligations.RemoveAll(w => w.SysAmountSet == true);
+                    srgLoadRes.Srg.Proposal.ObligationsCost.RemoveAll(w => w.SysAmountSet == true);
+
+                    Func<TsResObligation, string, ObligationContainer> obligation = (ob, customerFullName) => new ObligationContainer()
+                    {
+                        AccountingPeriodId = 0,
+                        Amount = ob.Amount,
+                        ArticleCode = ob.ServiceCode,
+                        ArticleCommonName = ob.ServiceName,
+                        ArticleCommonNameLT = ob.ServiceName,
+                        ArticleId = 0,
+                        ArticleName = ob.ServiceName,
+                        ArticleNameLT = ob.ServiceName,
+                        BalanceAmount = ob.Amount,
+                        BalanceBookingAmount = 0,
+                        BalanceDocumentAmount = 0,
+                        BalanceStatisticalAmount = 0,
+                        BeneficiaryFinCenterId = ob.SupplierFcId,
+                        BeneficiaryFinCenterName = "",
+                        BeneficiaryFullName = "",
+                        SysAmount = ob.Amount,
+                        SysAmountSet = true,
+                        CurrencyCode = ob.CurrencyCode,
+                        CustomerFullName = customerFullName,
+                        SupplierFullName = ob.SupplierSummary,
+                        CustomerId = ob.CustomerId,
+                        CustomerProfitCenterId = ob.CustomerFcId,
+                        SupplierId = ob.SupplierId,
+                        SupplierProfitCenterId = ob.SupplierFcId,
+                        RowIndex = ob.RowIndex
+                    };
+
+                    // Income and cost rows are told apart by RowIndex; an income of customer -1 is
+                    // the request's account.
+                    foreach (TsResObligation ob in editorForm.Selected.Obligations.Items)
+                    {
+                        if (ob.RowIndex.Contains("0020-TsIncome"))
+                            srgLoadRes.Srg.Proposal.Obligations.Add(obligation(ob, (ob.CustomerId == -1) ? cRMShipmentRequest.AccountName : ob.CustomerSummary));
+                        if (ob.RowIndex.Contains("0021-TsCost"))
+                            srgLoadRes.Srg.Proposal.ObligationsCost.Add(obligation(ob, ob.CustomerSummary));
+                    }
+
+                    srgLoadRes.Srg.Proposal.Opportunity = editorForm.Selected;
+                    srgLoadRes.Srg.Proposal.EvalBy = mainForm.GetLogin();
+                    srgLoadRes.Srg.Proposal.EvalByName = mainForm.GetEmployeeInfo().PersonName;
+                    srgLoadRes.Srg.Proposal.EvalDate = DateTime.Now;
+                    srgLoadRes.Srg.Proposal.EvalType = SpTsEvalInfoItemTypes.SpecialArrangement;
+
+                    cRMService.SrgSave(new SrgSaveReq() { Governor = srgLoadRes.Srg, SaveProposal = true });
+                }
+
+                // The request is shown as stored after the evaluation, and its transport-schema
+                // parameters are the baseline that later edits make the price dirty against.
+                cRMShipmentRequest.ShipmentRequestContainer = cRMService.SrgLoad(new SrgLoadReq() { ShipmentRequestId = shipmentRequestId, ReturnContainer = true }).ShipmentContainer;
+                originalObjectHashTable[originalObjectHashTypes.TransportSchemaParams] = "";
+                CrmaNewAction();
+            }
+            catch (ServiceException)
+            {
+            }
+            catch (Exception ex)
+            {
+                mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(ex.Message), ex, true);
+            }
         }
 
         private void PrcMakeOffer()

@@ -326,6 +326,12 @@ namespace selvano.ShipmentRequest
             this.btnShowShipmentRequestDocuments.Caption = "Документи";
             this.btnExit.Caption = "Изход";
             this.btnConfirmShipmentRequest.Caption = "Потвърждаване";
+            this.btnShipmentRequestReload.Caption = "Опресняване";
+            this.btnNewShipmentRequest.Caption = "Ново запитване";
+            this.btnEmailAdditionalInfo.Caption = "Нужни са още данни";
+            this.btnEmailNoPosibillity.Caption = "Няма възможност";
+            this.btnEditAccountData.Caption = "Данни на клиента";
+            this.btnExecTsSelector.Caption = "Цена и възможност";
             this.btnSendRequest.Text = "Изпращане";
             this.btnSave.ItemClick += this.BtnSave_ItemClick;
             this.btnSendOffer.ItemClick += this.BtnSendOffer_ItemClick;
