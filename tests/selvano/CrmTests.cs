@@ -627,5 +627,83 @@ namespace tests
                 Assert.Contains(posted.ChatAttendants, a => a.Attendant == "mpetrova");
             }
         }
+
+        [Fact]
+        public void ShipmentRequestOnTheAccountsPageIsRegisteredForTheSelectedAccount()
+        {
+            using (var server = new StandInServer())
+            {
+                var config = SeedCrmConfiguration(server);
+                server.Store.Save(new CrmRoleConfig());
+                server.Store.Save(new BrirenexConfig { CustomerPaymentConditions = new System.Collections.Generic.List<CustomerPaymentCondition>() });
+                server.Store.Save(new ShipmentRequestRoleConfig { RoleKey = "test" });
+                server.Store.Save(new CRMAccountBrowserContainer { CRMAccountId = 1, SubjectId = 1, SubjectName = "Енола ООД" });
+                server.Store.Save(new CRMAccountBrowserContainer { CRMAccountId = 3, SubjectId = 3, SubjectName = "Марица Транс ЕООД" });
+
+                // The account's actions tab was never shown: the contacts tab is.
+                using (var accounts = new selvano.AccountsControl(server.MainForm, server.Role, selvano.AccountsControl.AccountControlSearchModeTypes.Client, selvano.AccountsControl.AccountControlEditModeTypes.MasterAndDetailEditOptions, new Window()) { Config = config })
+                {
+                    var list = Field<BindingSource>(accounts, "AccountsBindingSource");
+                    accounts.RefillAccountsList(true);
+                    server.WaitFor(() => list.Count == 2 && list.Current is CRMAccountBrowserContainer);
+                    list.Position = list.IndexOf(list.Cast<CRMAccountBrowserContainer>().Single(a => a.CRMAccountId == 3));
+
+                    Dialogs.Answer(() => accounts.NewShipmentRequest(), DialogResult.Cancel, DialogResult.No);
+                }
+
+                Assert.Empty(server.Errors);
+                var stored = server.Store.Items(typeof(CRMActionShipmentRequestContainer)).Cast<CRMActionShipmentRequestContainer>().Single();
+                Assert.Equal(3, stored.CRMAccountId);
+                Assert.Equal(3, stored.AccountSubjectId);
+            }
+        }
+
+        [Fact]
+        public void PriceAndPossibilityStoresTheChosenServiceAndShowsTheRequestPricedAgain()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new CrmRoleConfig());
+                server.Store.Save(new BrirenexConfig { CustomerPaymentConditions = new System.Collections.Generic.List<CustomerPaymentCondition>() });
+                server.Store.Save(new ShipmentRequestRoleConfig { RoleKey = "test" });
+                server.Store.Save(new LanguageItem { LanguageCode = "bg-BG", Language = "Български" });
+                server.Store.Save(new CRMAccountBrowserContainer { CRMAccountId = 3, SubjectId = 3, SubjectName = "Марица Транс ЕООД" });
+                var evaluated = new ShipmentRequestContainer { ShipmentRequestId = 2, Version = 2, Status = ShipmentRequestStatusTypes.Register, FromCountryCode = "BG", FromPostCode = "4000", ToCountryCode = "GR", ToPostCode = "54622", LoadingDateFrom = DateTime.Today.AddDays(2), Weight = 1500, IsTsExecuted = true, TsPrice = "1450.00", TsPriceCurrency = "EUR", TsPricePercent = 95 };
+                server.Store.Save(evaluated);
+                server.Store.Save(new Srg { ShipmentRequestId = 2, CustomerId = 3, CRMAccountId = 3, CRMActionId = 4, Lp = new Lp(), Up = new Up(), Destination = new SrpDestination(), Dates = new SrgDates(), Proposal = new Proposal { Obligations = new System.Collections.Generic.List<ObligationContainer>() }, Tugs = new Tugs() });
+                Func<string, int, TSPriceAndOpportunity> service = (id, amount) => new TSPriceAndOpportunity { OpportunityId = id, OpportunityName = id, Obligations = new Obligations { Items = new System.Collections.Generic.List<TsResObligation> { new TsResObligation { RowIndex = "0020-TsIncome-1", ServiceName = "Превоз", Amount = amount, CurrencyCode = "EUR", CustomerId = -1 } } } };
+                server.Store.Save(service("RD-BGDE", 1200));
+                server.Store.Save(service("FT-BGGR", 2100));
+                var request = new CRMActionShipmentRequestContainer { CRMActionId = 4, CRMAccountId = 3, AccountName = "Марица Транс ЕООД", PreferedLanguage = "bg-BG", ShipmentRequestContainer = welnerio.Utils.Misc.CopyObject(evaluated) };
+                server.Store.Save(request);
+
+                using (var editor = new selvano.ShipmentRequest.ShipmentRequestEditorForm3(server.MainForm, server.Role, SeedCrmConfiguration(server), request, false))
+                {
+                    editor.Show();
+                    Call(editor, "Startup_Tick", null, EventArgs.Empty);
+                    var line = Field<DevExpress.XtraEditors.HyperlinkLabelControl>(editor, "tsLineEdit");
+                    Assert.Contains("1450.00 EUR", line.Text);
+
+                    // More cargo: the price is not for these parameters any more.
+                    Field<DevExpress.XtraEditors.SpinEdit>(editor, "weightEdit").EditValue = 1800m;
+                    Assert.Contains("не е пресмятана", line.Text);
+
+                    using (Dialogs.OnShown<norrevik.NE.TS.TsResultSelectForm03>(selector => { Field<ListBox>(selector, "listBox").SelectedIndex = 1; Field<DevExpress.XtraEditors.SimpleButton>(selector, "btnOk").PerformClick(); }))
+                    {
+                        Call(editor, "btnExecTsSelector_ItemClick", null, null);
+                    }
+                    Assert.Contains("1450.00 EUR", line.Text);
+                }
+
+                Assert.Empty(server.Errors);
+                Assert.Equal(1800, server.Store.Items(typeof(ShipmentRequestContainer)).Cast<ShipmentRequestContainer>().Single().Weight);
+                var proposal = server.Store.Items(typeof(Srg)).Cast<Srg>().Single().Proposal;
+                Assert.Equal("FT-BGGR", proposal.Opportunity.OpportunityId);
+                var income = proposal.Obligations.Single();
+                Assert.Equal(2100, income.Amount);
+                Assert.Equal("Марица Транс ЕООД", income.CustomerFullName);
+                Assert.True(income.SysAmountSet);
+            }
+        }
     }
 }
