@@ -343,6 +343,16 @@ namespace selvano.ShipmentRequest
             this.btnShowShipmentRequestDocuments.Caption = "Документи";
             this.btnExit.Caption = "Изход";
             this.btnConfirmShipmentRequest.Caption = "Потвърждаване";
+            this.btnNewShipmentRequest.Caption = "Ново запитване";
+            this.btnEmailAdditionalInfo.Caption = "Нужни са още данни";
+            this.btnEmailNoPosibillity.Caption = "Няма възможност";
+            this.btnEditAccountData.Caption = "Данни на клиента";
+            this.btnExecTsSelector.Caption = "Цена и възможност";
+            this.btnMflowNew.Caption = "Нов ред на офертата";
+            this.btnMflowEdit.Caption = "Редактиране на ред";
+            this.btnMflowDelete.Caption = "Изтриване на ред";
+            this.btnTransfetToIMS.Caption = "Прехвърляне към IMS";
+            this.btnChangeAccount.Caption = "Смяна на клиента";
             this.btnSendRequest.Text = "Изпращане";
             this.btnSave.ItemClick += this.BtnSave_ItemClick;
             this.btnSendOffer.ItemClick += this.BtnSendOffer_ItemClick;
