@@ -43,5 +43,32 @@ namespace tests
                 }
             }
         }
+
+        [Fact]
+        public void EditAfterASaveInTheSameEditorIsSaved()
+        {
+            using (var server = new StandInServer())
+            {
+                var context = new StartupContext { MainForm = server.MainForm, Role = server.Role };
+                var line = new NE_McoBrirenexLine { LineCode = "BG-DE", LineName = "България - Германия" };
+
+                using (var editor = new NE_CourseEditor01(context, line, new RoadCourseContainer { RegPlate1 = "CA1234AB" }))
+                {
+                    Action<string> call = name => typeof(NE_CourseEditor01).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(editor, new object[] { null, null });
+                    var courseBS = (System.Windows.Forms.BindingSource)typeof(NE_CourseEditor01)
+                        .GetField("courseBS", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(editor);
+                    call("init_Tick");
+                    call("btnSave_ItemClick");
+                    // The user's next edit goes into what the editors are bound to.
+                    ((RoadCourseContainer)courseBS.Current).RegPlate1 = "CB1234XX";
+                    call("btnSave_ItemClick");
+
+                    Assert.Empty(server.Errors);
+                    var stored = server.Store.Items(typeof(RoadCourseContainer)).Cast<RoadCourseContainer>().Single();
+                    Assert.Equal("CB1234XX", stored.RegPlate1);
+                }
+            }
+        }
     }
 }

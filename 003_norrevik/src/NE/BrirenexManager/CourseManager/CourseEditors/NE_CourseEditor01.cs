@@ -97,9 +97,9 @@ namespace norrevik.NE.BrirenexManager.CourseManager.CourseEditors
 				// IsCourseSaved becomes true after the first successful save and stays true, so
 				// callers learn whether anything was saved even after a later failed save.
 				IsCourseSaved = true;
-				// Later saves send the course returned by the service. The binding source keeps
-				// the object it was bound to.
+				// Later saves send the course returned by the service, so the editors are bound to it.
 				roadCourse = resp.RoadCourse;
+				courseBS.DataSource = roadCourse;
 			}
 			catch
 			{
