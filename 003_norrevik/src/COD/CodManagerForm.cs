@@ -599,6 +599,7 @@ namespace norrevik.COD
 
                 using (PdfViewerForm pf = new PdfViewerForm("Печат на протокол", false))
                 {
+                    pf.SetMainAndRole(mainForm, role);
                     // The PDF prints automatically and the viewer closes when printing finishes.
                     pf.AutoPrint = true;
                     pf.CloseAfterPrint = true;
@@ -624,6 +625,7 @@ namespace norrevik.COD
 
                 using (PdfViewerForm pf = new PdfViewerForm("Печат на протокол", false))
                 {
+                    pf.SetMainAndRole(mainForm, role);
                     pf.AutoPrint = true;
                     pf.CloseAfterPrint = true;
                     pf.LoadFromByteArray(res.Doc);
