@@ -5,6 +5,7 @@ namespace calverix.QuataZa.Inserts.CRM
 	using welnerio;
 	using welnerio.Utils;
 	using System;
+	using System.Collections.Generic;
 	using System.ComponentModel;
 	using System.Windows.Forms;
 
@@ -22,6 +23,20 @@ namespace calverix.QuataZa.Inserts.CRM
 
 		private void TryLoadConfig()
 		{
+			try
+			{
+				// The role's list, read under the keys that the CRM mail browsers read it with; a role
+				// without one gets the empty list, which the first edit saves.
+				var key = new EmailatorMailsByRole { SystemId = 40, ModuleId = 400002, RoleId = role.RoleId, RoleKey = role.Key };
+				MdoUtils mdoUtils = new MdoUtils(mainForm, role);
+				config = mdoUtils.LoadMdo(key, true) as EmailatorMailsByRole ?? key;
+				if (config.Emails == null) config.Emails = new List<EmailatorMailsByRoleItem>();
+				mailsBindingSource.DataSource = config.Emails;
+			}
+			catch (Exception ex)
+			{
+				mainForm.GetLogger().LogException("EmailatorMailsByRoleConfig.TryLoadConfig", ex, true);
+			}
 		}
 
 		private void TrySaveConfig()
