@@ -41,9 +41,9 @@ namespace calverix.QuataZa.Editors
             role = Role;
             Text = "Създаване на нов потребител";
 
-            // A new login starts as an empty container bound to the editors, and it is sent with
-            // SaveOrCreateLogin.
-            login = new LoginContainer();
+            // A new login starts as an empty local container bound to the editors, and it is sent
+            // with SaveOrCreateLogin.
+            login = new LoginContainer { LoginType = LoginTypes.Local };
             LoginBindingSource.DataSource = login;
             newLoginMode = true;
         }
