@@ -86,6 +86,12 @@ namespace renvomex.ImportExportFilter
                     filter = response.ImportExportFilter;
                     this.importExportFilterBindingSource.DataSource = response.ImportExportFilter;
                     this.importExportFilterBindingSource.ResetBindings(false);
+
+                    this.importExportFilterColumnMapping1BindingSource.DataSource = this.filter.Mappings.Where(w => w.IsIncluded == false).ToList();
+                    this.importExportFilterColumnMapping1BindingSource.ResetBindings(false);
+
+                    this.importExportFilterColumnMapping2BindingSource.DataSource = this.filter.Mappings.Where(w => w.IsIncluded == true).ToList();
+                    this.importExportFilterColumnMapping2BindingSource.ResetBindings(false);
                 }
             }
             catch (Exception ex)
@@ -136,6 +142,12 @@ namespace renvomex.ImportExportFilter
                     filter = response.ImportExportFilter;
                     this.importExportFilterBindingSource.DataSource = response.ImportExportFilter;
                     this.importExportFilterBindingSource.ResetBindings(false);
+
+                    this.importExportFilterColumnMapping1BindingSource.DataSource = this.filter.Mappings.Where(w => w.IsIncluded == false).ToList();
+                    this.importExportFilterColumnMapping1BindingSource.ResetBindings(false);
+
+                    this.importExportFilterColumnMapping2BindingSource.DataSource = this.filter.Mappings.Where(w => w.IsIncluded == true).ToList();
+                    this.importExportFilterColumnMapping2BindingSource.ResetBindings(false);
                 }
             }
             catch (Exception ex)
@@ -186,6 +198,12 @@ namespace renvomex.ImportExportFilter
                     filter = response.ImportExportFilter;
                     this.importExportFilterBindingSource.DataSource = response.ImportExportFilter;
                     this.importExportFilterBindingSource.ResetBindings(false);
+
+                    this.importExportFilterColumnMapping1BindingSource.DataSource = this.filter.Mappings.Where(w => w.IsIncluded == false).ToList();
+                    this.importExportFilterColumnMapping1BindingSource.ResetBindings(false);
+
+                    this.importExportFilterColumnMapping2BindingSource.DataSource = this.filter.Mappings.Where(w => w.IsIncluded == true).ToList();
+                    this.importExportFilterColumnMapping2BindingSource.ResetBindings(false);
                 }
             }
             catch (Exception ex)
@@ -236,6 +254,12 @@ namespace renvomex.ImportExportFilter
                     filter = response.ImportExportFilter;
                     this.importExportFilterBindingSource.DataSource = response.ImportExportFilter;
                     this.importExportFilterBindingSource.ResetBindings(false);
+
+                    this.importExportFilterColumnMapping1BindingSource.DataSource = this.filter.Mappings.Where(w => w.IsIncluded == false).ToList();
+                    this.importExportFilterColumnMapping1BindingSource.ResetBindings(false);
+
+                    this.importExportFilterColumnMapping2BindingSource.DataSource = this.filter.Mappings.Where(w => w.IsIncluded == true).ToList();
+                    this.importExportFilterColumnMapping2BindingSource.ResetBindings(false);
                 }
             }
             catch (Exception ex)
@@ -286,6 +310,12 @@ namespace renvomex.ImportExportFilter
                     filter = response.ImportExportFilter;
                     this.importExportFilterBindingSource.DataSource = response.ImportExportFilter;
                     this.importExportFilterBindingSource.ResetBindings(false);
+
+                    this.importExportFilterColumnMapping1BindingSource.DataSource = this.filter.Mappings.Where(w => w.IsIncluded == false).ToList();
+                    this.importExportFilterColumnMapping1BindingSource.ResetBindings(false);
+
+                    this.importExportFilterColumnMapping2BindingSource.DataSource = this.filter.Mappings.Where(w => w.IsIncluded == true).ToList();
+                    this.importExportFilterColumnMapping2BindingSource.ResetBindings(false);
                 }
             }
             catch (Exception ex)
@@ -336,6 +366,12 @@ namespace renvomex.ImportExportFilter
                     filter = response.ImportExportFilter;
                     this.importExportFilterBindingSource.DataSource = response.ImportExportFilter;
                     this.importExportFilterBindingSource.ResetBindings(false);
+
+                    this.importExportFilterColumnMapping1BindingSource.DataSource = this.filter.Mappings.Where(w => w.IsIncluded == false).ToList();
+                    this.importExportFilterColumnMapping1BindingSource.ResetBindings(false);
+
+                    this.importExportFilterColumnMapping2BindingSource.DataSource = this.filter.Mappings.Where(w => w.IsIncluded == true).ToList();
+                    this.importExportFilterColumnMapping2BindingSource.ResetBindings(false);
                 }
             }
             catch (Exception ex)
@@ -387,6 +423,12 @@ namespace renvomex.ImportExportFilter
                     filter = response.ImportExportFilter;
                     this.importExportFilterBindingSource.DataSource = response.ImportExportFilter;
                     this.importExportFilterBindingSource.ResetBindings(false);
+
+                    this.importExportFilterColumnMapping1BindingSource.DataSource = this.filter.Mappings.Where(w => w.IsIncluded == false).ToList();
+                    this.importExportFilterColumnMapping1BindingSource.ResetBindings(false);
+
+                    this.importExportFilterColumnMapping2BindingSource.DataSource = this.filter.Mappings.Where(w => w.IsIncluded == true).ToList();
+                    this.importExportFilterColumnMapping2BindingSource.ResetBindings(false);
                 }
             }
             catch (Exception ex)
