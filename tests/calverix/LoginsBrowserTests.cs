@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using enolasoapclient.AldedorSvc;
+using calverix.QuataZa.Editors;
 using calverix.QuataZa.Inserts.Administrative;
 using Xunit;
 
@@ -11,7 +12,7 @@ namespace tests
 {
     /// <summary>
     /// calverix's logins browser: a deleted login leaves the list; the type buttons keep local or web
-    /// logins only.
+    /// logins only; a login just made with "Нов потребител" opens in the editor (J99).
     /// </summary>
     public class CalverixLoginsBrowserTests
     {
@@ -68,6 +69,31 @@ namespace tests
                 Click(browser, "btnFilterByType99");
                 Assert.Equal(new[] { "ivanov", "klient@alfa.bg" }, Shown(browser));
                 Assert.Empty(server.Errors);
+            }
+        }
+
+        [Fact]
+        public void NewLoginOpensInTheEditor()
+        {
+            using (var server = new StandInServer())
+            using (var host = new Form())
+            using (var browser = new LoginsBrowser())
+            {
+                browser.Exec(host, server.MainForm, server.Role);
+                using (Dialogs.OnShown<LoginEditorForm>(f =>
+                {
+                    ((LoginContainer)Field(f, "login")).Name = "ivan";
+                    ((Button)Field(f, "BtnOk")).PerformClick();
+                }))
+                {
+                    Click(browser, "btnNewUser");
+                }
+                ((BindingSource)Field(browser, "loginsBindingSource")).Position = Shown(browser).IndexOf("ivan");
+
+                var shown = Dialogs.Answer(() => Click(browser, "btnEditLogin"));
+
+                Assert.Empty(server.Errors);
+                Assert.Equal(new[] { "Редактиране на потребител" }, shown);
             }
         }
     }
