@@ -13,7 +13,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The shell's dialogs: the news (J4), the reported problems (J8), the shipment search window (J9) and the e-mail sent through the SMTP server of the user's configuration (J10).
+    /// The shell's dialogs: the news from the customer-service desk's button (J4), the reported problems (J8), the shipment search window (J9) and the e-mail sent through the SMTP server of the user's configuration (J10).
     /// </summary>
     public class ShellDialogsTests
     {
@@ -32,6 +32,7 @@ namespace tests
             using (var server = new StandInServer())
             {
                 server.Store.Save(new enolaNewsTopicContainer { Title = "Нова версия", Resume = "Подробности" });
+                server.Store.Save(new CrmConfig());
                 using (var form = SignedInMainForm(server))
                 {
                     string shown = "";
@@ -43,7 +44,10 @@ namespace tests
                             shown = news == null ? "" : news.Controls.Find("newsContent", true)[0].Text;
                             if (shown.Length > 0) news.Close();
                         };
-                        form.StartModule("SHOWNEWS", null, null, null);
+                        using (var desk = new selvano.ShipmentRequest.Srb2CsForm(form, server.Role))
+                        {
+                            ((DevExpress.XtraBars.BarItem)typeof(selvano.ShipmentRequest.Srb2CsForm).GetField("btnShowNews", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(desk)).PerformClick();
+                        }
                     }
                     Assert.Contains("Нова версия", shown);
                 }

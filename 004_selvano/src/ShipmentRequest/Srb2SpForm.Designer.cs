@@ -29,6 +29,7 @@ namespace selvano.ShipmentRequest
             this.BtnHelp = new DevExpress.XtraBars.BarButtonItem();
             this.BtnExit = new DevExpress.XtraBars.BarButtonItem();
             this.btnAlert = new DevExpress.XtraBars.BarButtonItem();
+            this.btnShowNews = new DevExpress.XtraBars.BarButtonItem();
             this.btnFeSetup = new DevExpress.XtraBars.BarButtonItem();
             this.BtnUser = new DevExpress.XtraBars.BarSubItem();
             this.btnUserChangePassword = new DevExpress.XtraBars.BarButtonItem();
@@ -93,6 +94,7 @@ namespace selvano.ShipmentRequest
             this.BtnHelp,
             this.BtnExit,
             this.btnAlert,
+            this.btnShowNews,
             this.btnFeSetup,
             this.BtnUser,
             this.btnUserChangePassword,
@@ -103,11 +105,12 @@ namespace selvano.ShipmentRequest
             this.btnStartRemoteSupport,
             this.btnShipmentSearch});
             this.ribbon.Location = new System.Drawing.Point(0, 0);
-            this.ribbon.MaxItemId = 29;
+            this.ribbon.MaxItemId = 30;
             this.ribbon.Name = "ribbon";
             this.ribbon.PageHeaderItemLinks.Add(this.btnFeSetup);
             this.ribbon.PageHeaderItemLinks.Add(this.btnStartRemoteSupport);
             this.ribbon.PageHeaderItemLinks.Add(this.btnAlert);
+            this.ribbon.PageHeaderItemLinks.Add(this.btnShowNews);
             this.ribbon.PageHeaderItemLinks.Add(this.btnQuataZa);
             this.ribbon.PageHeaderItemLinks.Add(this.BtnHelp);
             this.ribbon.PageHeaderItemLinks.Add(this.BtnUser);
@@ -235,6 +238,14 @@ namespace selvano.ShipmentRequest
             this.btnAlert.Id = 13;
             this.btnAlert.ImageIndex = 0;
             this.btnAlert.Name = "btnAlert";
+            // 
+            // btnShowNews
+            // 
+            this.btnShowNews.Caption = "Покажи новините";
+            this.btnShowNews.CategoryGuid = new System.Guid("6ffddb2b-9015-4d97-a4c1-91613e0ef537");
+            this.btnShowNews.Id = 29;
+            this.btnShowNews.Name = "btnShowNews";
+            this.btnShowNews.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnShowNews_ItemClick);
             // 
             // btnFeSetup
             // 
@@ -591,6 +602,7 @@ namespace selvano.ShipmentRequest
         private DevExpress.XtraBars.BarButtonItem BtnHelp;
         private DevExpress.XtraBars.BarButtonItem BtnExit;
         private DevExpress.XtraBars.BarButtonItem btnAlert;
+        private DevExpress.XtraBars.BarButtonItem btnShowNews;
         private DevExpress.Utils.ImageCollection il;
         private DevExpress.XtraBars.BarButtonItem btnFeSetup;
         private DevExpress.XtraBars.BarSubItem BtnUser;
