@@ -156,7 +156,14 @@ namespace welnerio.CommonForms
         {
             if (AutoPrint)
             {
-                PrintAll();
+                try
+                {
+                    PrintAll();
+                }
+                catch (Exception ex)
+                {
+                    mainForm.GetLogger().LogException(ex.Message, ex, true);
+                }
             }
         }
 
