@@ -98,6 +98,27 @@ namespace tests
         }
 
         [Fact]
+        public void CodProtocolPrintThatFailsIsLoggedAndTheNextDialogStillOpens()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new CodRoleConfig { CdWarehouseId = 1, CdWarehouseName = "Терминал София", UIConfig = new UIConfig { ShowReport01 = true } });
+                server.Store.Save(new CodProtocol1DTO { CodProtocol1Id = 2, DocNum = "П1-0002", Amount = 300m, Shipments = new List<CodProtocol1ShipmentDTO>() });
+                using (var form = new CodManagerForm(server.MainForm, server.Role))
+                {
+                    var protocols = Field<BindingSource>(form, "cod1ProtocolsBS");
+                    Open(server, form, () => protocols.Count > 0);
+                    var print = typeof(CodManagerForm).GetMethod("btnProtocolPrint_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance);
+
+                    var shown = Dialogs.Answer(() => { print.Invoke(form, new object[] { null, null }); print.Invoke(form, new object[] { null, null }); });
+
+                    Assert.Equal(new[] { "Печат на протокол", "Печат на протокол" }, shown);
+                    Assert.DoesNotContain(server.Errors, e => e.IndexOf("dispos", System.StringComparison.OrdinalIgnoreCase) >= 0);
+                }
+            }
+        }
+
+        [Fact]
         public void EdiIncomingTripsBrowserListsThePartnersTrips()
         {
             using (var server = new StandInServer())
