@@ -123,6 +123,7 @@ namespace enolasvc
                     BegDate = begun, EndDate = DateTime.Now, Errors = errors.ToList()
                 });
 
+                EmptyLists(response);
                 if (!SetLog(response, errors, Request == null ? null : Get(Request, "ClientKey")) && errors.Count > 0)
                 {
                     // A response without a procedure log carries the failure as a fault.
@@ -1752,6 +1753,25 @@ namespace enolasvc
         #endregion Exchange rates
 
         #region Log
+
+        /// <summary>
+        /// A list member of an answer (GetShipmentRequestFeedBack's Feedbacks), and of its parts (…Res), that nothing filled is an empty list.
+        /// </summary>
+        private static void EmptyLists(object response)
+        {
+            foreach (var p in Store.Members(response.GetType()).Where(p => p.CanWrite && p.GetIndexParameters().Length == 0 && !(response is IEnumerable)))
+            {
+                var value = p.GetValue(response);
+                if (value == null && Store.ListElementType(p.PropertyType) != null && p.PropertyType.GetConstructor(Type.EmptyTypes) != null)
+                {
+                    p.SetValue(response, Activator.CreateInstance(p.PropertyType));
+                }
+                else if (value != null && p.PropertyType.Name.EndsWith("Res"))
+                {
+                    EmptyLists(value);
+                }
+            }
+        }
 
         /// <summary>
         /// Gives the response its procedure log: ErrorCount 0, or the errors as its steps, and the request's ClientKey. False when
