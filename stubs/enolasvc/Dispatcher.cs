@@ -44,7 +44,7 @@ namespace enolasvc
         private static readonly string[] createWords = { "create", "insert", "add", "register", "new", "archive" };
         private static readonly string[] checkWords = { "check", "validate", "verify" };
         private static readonly string[] stateWords = { "close", "reopen", "cancel", "cancellation", "storno", "archive", "confirm", "activate", "deactivate",
-            "enable", "disable", "undelete", "reserve", "ship", "receive", "lock", "unlock", "merge", "write" };
+            "enable", "disable", "undelete", "reserve", "ship", "receive", "lock", "unlock", "merge", "write", "complete" };
 
         public static Dispatcher Current { get; set; }
 
@@ -478,7 +478,7 @@ namespace enolasvc
                     foreach (var c in found)
                     {
                         var before = string.Join("|", Fields(store.FindSame(c) ?? c));
-                        var stated = ChangeState(c, word, Regex.IsMatch(command, "(?i)" + word + ".*(?-i)(Undo|Back)$|Un(?i)" + word));
+                        var stated = ChangeState(c, word, Regex.IsMatch(command, "(?i)" + word + ".*(?-i)(Undo|Back)|Un(?i)" + word));
                         if (!stated && verb == Verb.Remove)
                         {
                             store.Remove(c);
@@ -662,7 +662,8 @@ namespace enolasvc
                     : Enum.GetNames(p.PropertyType).Where(n => n.ToLowerInvariant().StartsWith(verb.Substring(0, Math.Min(4, verb.Length)))).OrderBy(n => n.EndsWith("ed") ? 0 : 1).FirstOrDefault();
                 // A close whose state no list of the program asks for, where they ask for states of the type, ends in the done state (DoClose → Received).
                 var asked = listed.Where(e => e.GetType() == p.PropertyType).Select(e => e.ToString()).ToList();
-                named = !restore && stem == "close" && asked.Count > 0 && !asked.Contains(named) ? Enum.GetNames(p.PropertyType).OrderBy(n => asked.Contains(n) ? 0 : 1)
+                // So does a complete where the enum has no member named so (CompleteAction → Conducted).
+                named = !restore && (stem == "close" && asked.Count > 0 && !asked.Contains(named) || stem == "complete" && named == null) ? Enum.GetNames(p.PropertyType).OrderBy(n => asked.Contains(n) ? 0 : 1)
                     .FirstOrDefault(n => Regex.IsMatch(n, "^(Received|Completed|Conducted|Executed|Realized|Finished|Done)$")) ?? named : named;
                 if (named != null)
                 {
