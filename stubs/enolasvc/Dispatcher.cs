@@ -544,6 +544,13 @@ namespace enolasvc
                         carried.ForEach(c => store.Save(c));
                         break;
                     }
+                    // An attach of a file part (AttachExternalDocumentToCourse with an AttachmentBinary) makes, as a create of the request's
+                    // fields, the container of the response that the command names (RoadCourseDocument for CourseId).
+                    if (word == "attach" && thingType == null && !carried.Any(c => held(c.GetType())) && carried.All(c => Store.Members(c.GetType()).Any(m => m.PropertyType == typeof(byte[]))))
+                    {
+                        Create(response, filter, command);
+                        break;
+                    }
                     // Rows of a generated day's type replace their like in the day last read (SaveCurrencyLog after LoadCurrencyLog of that day).
                     foreach (var c in carried.Where(c => lastDay.ContainsKey(c.GetType())).ToList())
                     {
@@ -898,17 +905,107 @@ namespace enolasvc
             }
             Store.Members(type).Where(m => Regex.IsMatch(m.Name, "^(Reg|Created|Creation|Doc)[A-Za-z]*(Date|On|At)$") && (m.PropertyType == typeof(DateTime) || m.PropertyType == typeof(DateTime?)))
                 .ToList().ForEach(m => m.SetValue(created, DateTime.Now));
+            FromItems(created, filter);
             Fresh(created);
             return created;
         }
 
         /// <summary>
-        /// A new container as the lists show it: a …Status enum still at its first value takes the member that names a new or
+        /// A container made from stored items that the request lists by id (InvoiceCreate's ObligationsIds): it takes their shared fields
+        /// it lacks (CustomerName, CurrencyCode), the sum of their amounts under the same last word (Amount → NetAmount, TotalAmount),
+        /// a line a item in its list of lines (DocumentBody.ServicesBG: NetAmount, Text from the item's own …Name) and the next number
+        /// (DocNum); the items are then its: the members named by the prefix of their …Type enum that names it (FdType Invoice: FdId, FdSn, FdDt).
+        /// </summary>
+        private void FromItems(object created, List<KeyValuePair<string, object>> filter)
+        {
+            var type = created.GetType();
+            var own = store.Identity(type);
+            var items = filter.Where(f => f.Key.EndsWith("Ids") && f.Value is IList).SelectMany(f => store.Items(typeof(object))
+                .Where(i => store.Identity(i.GetType()) is PropertyInfo id && Store.Singular(f.Key).Contains(id.Name) && ((IList)f.Value).Cast<object>().Any(v => Store.Text(v) == Store.Text(id.GetValue(i))))).ToList();
+            if (items.Count == 0 || own == null)
+            {
+                return;
+            }
+            // Its identity now, so the items can name it (as the store would give it).
+            if ((int)own.GetValue(created) == 0)
+            {
+                own.SetValue(created, store.Items(typeof(object)).Select(i => i.GetType().GetProperty(own.Name)?.GetValue(i)).OfType<int>().DefaultIfEmpty(0).Max() + 1);
+            }
+            Func<string, string> lastWord = n => Regex.Match(n, "[A-Z][a-z]+$").Value;
+            foreach (var m in Store.Members(type).Where(m => m.CanWrite && Store.IsScalarType(m.PropertyType) && m != own && Store.IsDefault(m.GetValue(created))))
+            {
+                var same = items[0].GetType().GetProperty(m.Name);
+                if (same != null && same.PropertyType == m.PropertyType && !Store.IsDefault(same.GetValue(items[0])))
+                {
+                    m.SetValue(created, same.GetValue(items[0]));
+                }
+                else if (m.PropertyType == typeof(decimal) && !Regex.IsMatch(m.Name, "^(Balance|Payed|Paid)"))
+                {
+                    var amounts = items.SelectMany(i => Store.Members(i.GetType()).Where(x => x.PropertyType == typeof(decimal) && x.Name == lastWord(m.Name)).Select(x => (decimal)x.GetValue(i))).ToList();
+                    m.SetValue(created, amounts.Sum());
+                }
+                else if (m.PropertyType == typeof(string) && Regex.IsMatch(m.Name, "(Num|Number)$"))
+                {
+                    m.SetValue(created, (store.Items(type).Count() + 1).ToString("D10"));
+                }
+            }
+            foreach (var part in Nested(created, 1).Skip(1).Concat(new[] { created }))
+            {
+                foreach (var m in Store.Members(part.GetType()).Where(m => store.IsContainerType(Store.ListElementType(m.PropertyType))))
+                {
+                    var element = Store.ListElementType(m.PropertyType);
+                    var lines = (IList)m.GetValue(part) ?? (IList)Activator.CreateInstance(m.PropertyType);
+                    foreach (var i in items)
+                    {
+                        var line = New(element, 0);
+                        foreach (var x in Store.Members(element).Where(x => x.CanWrite))
+                        {
+                            var from = Store.Members(i.GetType()).FirstOrDefault(y => y.Name == x.Name && y.PropertyType == x.PropertyType)
+                                ?? (x.PropertyType == typeof(decimal) ? Store.Members(i.GetType()).FirstOrDefault(y => y.PropertyType == typeof(decimal) && y.Name == lastWord(x.Name)) : null)
+                                ?? (x.PropertyType == typeof(string) ? Store.Members(i.GetType()).FirstOrDefault(y => y.PropertyType == typeof(string) && y.Name.EndsWith("Name") && type.GetProperty(y.Name) == null && !Store.IsDefault(y.GetValue(i))) : null);
+                            if (from != null)
+                            {
+                                x.SetValue(line, from.GetValue(i));
+                            }
+                        }
+                        lines.Add(line);
+                    }
+                    m.SetValue(part, lines);
+                }
+                if (part == created)
+                {
+                    break;
+                }
+            }
+            var stem = Stem(type);
+            foreach (var i in items)
+            {
+                foreach (var kind in Store.Members(i.GetType()).Where(k => (Nullable.GetUnderlyingType(k.PropertyType) ?? k.PropertyType).IsEnum && k.Name.EndsWith("Type")
+                    && Enum.GetNames(Nullable.GetUnderlyingType(k.PropertyType) ?? k.PropertyType).Contains(stem)))
+                {
+                    var prefix = kind.Name.Substring(0, kind.Name.Length - 4);
+                    kind.SetValue(i, Enum.Parse(Nullable.GetUnderlyingType(kind.PropertyType) ?? kind.PropertyType, stem));
+                    Set(i, prefix + "Id", own.GetValue(created));
+                    Set(i, prefix + "Sn", Store.Members(type).Where(m => m.PropertyType == typeof(string) && Regex.IsMatch(m.Name, "(Num|Number)$")).Select(m => m.GetValue(created)).FirstOrDefault());
+                    Set(i, prefix + "Dt", DateTime.Now.ToString("dd.MM.yyyy"));
+                }
+            }
+        }
+
+        /// <summary>
+        /// A new container as the lists show it: its empty parts of plain values made; a …Status enum still at its first value takes the member that names a new or
         /// active state (CRMAccountStatusTypes.Active), where the enum has one; an empty &lt;X&gt;Name takes the Name of the stored
         /// …&lt;X&gt;Container that its &lt;X&gt;Id names (AccountId → AccountName), as an update's does.
         /// </summary>
         private void Fresh(object created)
         {
+            // A part of plain values that the program left empty (a new DealContainer's DealProps) is made, as the lists read it.
+            foreach (var m in Store.Members(created.GetType()).Where(m => m.CanWrite && m.GetValue(created) == null && m.PropertyType.Assembly == store.Contracts && m.PropertyType.IsClass
+                && !m.PropertyType.IsAbstract && m.PropertyType.GetConstructor(Type.EmptyTypes) != null && Store.Members(m.PropertyType).Any()
+                && Store.Members(m.PropertyType).All(x => Store.IsScalarType(x.PropertyType) || Store.ListElementType(x.PropertyType) is Type e && Store.IsScalarType(e))))
+            {
+                m.SetValue(created, New(m.PropertyType, 0));
+            }
             foreach (var m in Store.Members(created.GetType()).Where(m => m.PropertyType.IsEnum && m.CanWrite && Regex.IsMatch(m.Name, "(Status|State)$") && Convert.ToInt32(m.GetValue(created)) == 0))
             {
                 var names = Enum.GetNames(m.PropertyType);
@@ -1627,7 +1724,9 @@ namespace enolasvc
                 var value = p.GetValue(response);
                 if (p.PropertyType == typeof(byte[]) && value == null)
                 {
-                    p.SetValue(response, Regex.IsMatch(p.Name, "Excel|Xlsx") || !Regex.IsMatch(p.Name + command, "Pdf|PDF|Print|Doc|Image|Copy|Chunk") ? Xlsx(rows, filter) : Pdf(rows, filter));
+                    // An export (ExportDocumentForDeliveryDocument's DocumentContent) is a workbook unless it names a PDF.
+                    p.SetValue(response, Regex.IsMatch(p.Name, "Excel|Xlsx") || Regex.IsMatch(command, "Export") && !Regex.IsMatch(p.Name + command, "Pdf|PDF")
+                        || !Regex.IsMatch(p.Name + command, "Pdf|PDF|Print|Doc|Image|Copy|Chunk") ? Xlsx(rows, filter) : Pdf(rows, filter));
                     // Its text beside it (HardCopyText for HardCopyBytes) is the same lines.
                     if (Get(response, Regex.Replace(p.Name, "Bytes$", "Text")) == null)
                     {
