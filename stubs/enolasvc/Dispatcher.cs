@@ -981,7 +981,7 @@ namespace enolasvc
             foreach (var i in items)
             {
                 foreach (var kind in Store.Members(i.GetType()).Where(k => (Nullable.GetUnderlyingType(k.PropertyType) ?? k.PropertyType).IsEnum && k.Name.EndsWith("Type")
-                    && Enum.GetNames(Nullable.GetUnderlyingType(k.PropertyType) ?? k.PropertyType).Contains(stem)))
+                    && Enum.GetNames(Nullable.GetUnderlyingType(k.PropertyType) ?? k.PropertyType).Contains(stem) && store.Identity(i.GetType())?.Name != k.Name.Substring(0, k.Name.Length - 4) + "Id"))
                 {
                     var prefix = kind.Name.Substring(0, kind.Name.Length - 4);
                     kind.SetValue(i, Enum.Parse(Nullable.GetUnderlyingType(kind.PropertyType) ?? kind.PropertyType, stem));
