@@ -810,6 +810,7 @@ namespace enolasvc
             {
                 targets = taking.Count > 0 ? taking : targets.Where(lists).ToList();
             }
+            var made = new Dictionary<Type, object>();
             foreach (var p in targets)
             {
                 if (IsPart(p.PropertyType))
@@ -824,10 +825,17 @@ namespace enolasvc
                 {
                     continue;
                 }
+                // One made is answered in each member that holds its type (RoadCourseDocument and a list of them).
+                if (made.TryGetValue(type, out var again))
+                {
+                    SetFound(response, p, new List<object> { again });
+                    continue;
+                }
                 var created = Made(type, filter, command);
                 // A create of a container that is stored already (the request names its identity) answers that one.
                 var same = store.FindSame(created);
-                SetFound(response, p, new List<object> { same ?? store.Save(created) });
+                made[type] = same ?? store.Save(created);
+                SetFound(response, p, new List<object> { made[type] });
                 if (same == null)
                 {
                     Mirror(created, true);

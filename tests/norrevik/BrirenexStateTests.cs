@@ -81,5 +81,26 @@ namespace tests
                 }
             }
         }
+
+        [Fact]
+        public void AttachedFileIsListedAmongItsCourseDocuments()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new RoadCourseContainer { CourseId = 201, CarrierName = "Карго Транс ЕООД" });
+                server.Store.Save(new RoadCourseDocumentContainer { RoadCourseDocumentId = 1, CourseId = 202, Title = "Заявка към превозвач" });
+                var service = new welnerio.Services.BrirenexService(server.MainForm, server.Role);
+
+                var document = service.AttachExternalDocumentToCourse(new AttachExternalDocumentToCourseRequest
+                {
+                    CourseId = 201,
+                    Attachment = new AttachmentBinary { FullFileName = "/tmp/cmr-201.pdf", Content = new byte[] { 37, 80, 68, 70 } }
+                });
+
+                Assert.Empty(server.Errors);
+                Assert.Equal(201, document.CourseId);
+                Assert.Equal(new[] { document.RoadCourseDocumentId }, service.GetCourseDocuments(201).Select(d => d.RoadCourseDocumentId));
+            }
+        }
     }
 }
