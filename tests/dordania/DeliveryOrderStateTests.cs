@@ -48,7 +48,7 @@ namespace tests
                     Assert.Equal(new[] { "П-1 регистрирана", "П-2 резервирана" }, view(active));
                     click("П-2", "btnCloseProcess3Popup_ItemClick");
                     Assert.Equal(new[] { "П-1 регистрирана" }, view(active));
-                    Assert.Equal(new[] { "П-2 Received" }, view(closed));
+                    Assert.Equal(new[] { "П-2 приемане" }, view(closed));
                     Assert.Empty(server.Errors);
                 }
             }
