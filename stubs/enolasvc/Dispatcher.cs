@@ -538,7 +538,8 @@ namespace enolasvc
                             .OrderByDescending(t => Words(t.Name).Count(w => carried.Any(c => Words(c.GetType().Name).Contains(w)))).FirstOrDefault();
                     if (store.IsContainerType(thingType) && held(thingType) && !carried.Any(c => held(c.GetType())))
                     {
-                        var fields = carried.SelectMany(Scalars).Select(f => new KeyValuePair<string, object>(rename(f.Key, thingType), f.Value)).ToList();
+                        // The lists of ids the request gives (ObligationsIds) name the stored items it is made from.
+                        var fields = carried.SelectMany(Scalars).Select(f => new KeyValuePair<string, object>(rename(f.Key, thingType), f.Value)).Concat(filter.Where(f => f.Value is IList)).ToList();
                         var kept = command.EndsWith("Merge") ? store.Items(thingType).FirstOrDefault(i => fields.All(f => thingType.GetProperty(f.Key) == null || Store.Matches(i, new[] { f }))) : null;
                         Answer(response, new List<object> { kept ?? store.Save(Made(thingType, fields, command)) }, thingType);
                         carried.ForEach(c => store.Save(c));
