@@ -1254,7 +1254,10 @@ namespace enolasvc
             foreach (var o in store.Items(typeof(object)).SelectMany(i => Nested(i, 3)).ToList())
             {
                 var t = o.GetType();
-                var held = keys.Where(k => t.GetProperty(k.Key) != null || store.IsIdentityField(t, k.Key) || k.Value is IList && Store.Singular(k.Key).Any(n => t.GetProperty(n) != null || t.GetProperty(n + "Id") != null)).ToList();
+                // An id the type holds only at the end of one member's name stands for it (CustomerId → an overdue alert's InvoiceCustomerId).
+                var held = keys.Select(k => t.GetProperty(k.Key) != null || !k.Key.EndsWith("Id") || k.Value is IList ? k : Store.Members(t).Where(m => m.Name.EndsWith(k.Key)).Take(2).ToList() is List<PropertyInfo> ends && ends.Count == 1
+                    ? new KeyValuePair<string, object>(ends[0].Name, k.Value) : k).ToList();
+                held = held.Where(k => t.GetProperty(k.Key) != null || store.IsIdentityField(t, k.Key) || k.Value is IList && Store.Singular(k.Key).Any(n => t.GetProperty(n) != null || t.GetProperty(n + "Id") != null)).ToList();
                 var set = values.Where(v => t.GetProperty(v.Key) != null).Concat(names.Where(n => t.GetProperty(n.Key)?.PropertyType == typeof(string) && t.GetProperty(Regex.Replace(n.Key, "Name$", "Id")) == null
                     && held.Any(h => store.Identity(t)?.Name == h.Key))).ToList();
                 if (held.Count > 0 && set.Count > 0 && store.Fits(o, held))
