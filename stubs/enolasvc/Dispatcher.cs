@@ -530,12 +530,13 @@ namespace enolasvc
                     thing = thing.Length > 0 || !createWords.Contains(word) ? thing : Regex.Match(Pascal(command), "^([A-Z][A-Za-z]*?)(Create|Insert|Register|Add)$").Groups[1].Value;
                     Func<Type, bool> held = t => Store.Members(response.GetType()).Any(p => (Store.ListElementType(p.PropertyType) ?? p.PropertyType).IsAssignableFrom(t));
                     var thingType = thing.Length == 0 ? null : store.FindType(thing + "Container") ?? store.FindType(thing);
-                    // <Stem>Name stands for Name (WarehouseName), so does the …Name of what the command names (AddNew3PLCustomer: CustomerName).
+                    // <Stem>Name stands for Name (WarehouseName), so does the …Name of what the command names (AddNew3PLCustomer: CustomerName);
+                    // of the types that take them alike, the plainest (WarehouseContainer, not WarehouseGroupContainer).
                     Func<string, Type, string> rename = (key, t) => key.StartsWith(Stem(t)) && t.GetProperty(key) == null && t.GetProperty(key.Substring(Stem(t).Length)) != null ? key.Substring(Stem(t).Length)
                         : Regex.IsMatch(key, "^[A-Z][a-z]+Name$") && t.GetProperty(key) == null && t.GetProperty("Name") != null && Words(command).Contains(key.Substring(0, key.Length - 4).ToLowerInvariant()) ? "Name" : key;
                     thingType = store.IsContainerType(thingType) || !createWords.Contains(word) || carried.Any(c => held(c.GetType())) ? thingType
                         : Store.Members(response.GetType()).Select(p => Store.ListElementType(p.PropertyType) ?? p.PropertyType).Where(t => store.IsContainerType(t) && carried.SelectMany(Scalars).Any(f => t.GetProperty(rename(f.Key, t)) != null))
-                            .OrderByDescending(t => Words(t.Name).Count(w => carried.Any(c => Words(c.GetType().Name).Contains(w)))).FirstOrDefault();
+                            .OrderByDescending(t => Words(t.Name).Count(w => carried.Any(c => Words(c.GetType().Name).Contains(w)))).ThenBy(t => Words(t.Name).Count()).FirstOrDefault();
                     if (store.IsContainerType(thingType) && held(thingType) && !carried.Any(c => held(c.GetType())))
                     {
                         // The lists of ids the request gives (ObligationsIds) name the stored items it is made from.
