@@ -645,13 +645,14 @@ namespace enolasvc
             var stampName = stem == "close" ? "^Clos" : Regex.IsMatch(stem, "^(activate|enable|disable)$") ? "^(Clos|Deactivat|Disabl)" : stem == "archive" ? "^Archiv"
                 : stem == "delete" ? "^(Deleted|Archiv)" : stem == "cancel" ? "^Cancel" : null;
             var stamp = stampName == null ? null : Store.Members(stored.GetType()).FirstOrDefault(p => Store.StateStamp.IsMatch(p.Name) && Regex.IsMatch(p.Name, stampName)
-                && (p.PropertyType == typeof(object) || Nullable.GetUnderlyingType(p.PropertyType) != null));
+                && (p.PropertyType == typeof(object) || p.PropertyType == typeof(string) || Nullable.GetUnderlyingType(p.PropertyType) != null));
             if (stamp != null)
             {
                 // Without a flag, a stamp tells the state (RoleContainer.ClosingDate for DeactivateRole,
-                // CRMActionContainer.DeletedOn for DeleteAction): set, or cleared by the opposite verb.
+                // CRMActionContainer.DeletedOn for DeleteAction, CallListItemContainer.ClosedAt as text): set, or cleared by the opposite verb.
                 var type = Nullable.GetUnderlyingType(stamp.PropertyType);
-                stamp.SetValue(stored, negated ^ !Regex.IsMatch(stem, "^(activate|enable|open)$") ? (type == null || type == typeof(DateTime) ? DateTime.Now : Activator.CreateInstance(type)) : null);
+                stamp.SetValue(stored, negated ^ !Regex.IsMatch(stem, "^(activate|enable|open)$") ? (stamp.PropertyType == typeof(string) ? DateTime.Now.ToString("dd.MM.yyyy HH:mm")
+                    : type == null || type == typeof(DateTime) ? (object)DateTime.Now : Activator.CreateInstance(type)) : null);
                 changed = true;
             }
             // Without either, a delete closes it where it has a close date (WarehouseContainer.CloseDate): the lists leave out the closed ones.
