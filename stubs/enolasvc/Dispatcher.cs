@@ -44,7 +44,7 @@ namespace enolasvc
         private static readonly string[] createWords = { "create", "insert", "add", "register", "new", "archive" };
         private static readonly string[] checkWords = { "check", "validate", "verify" };
         private static readonly string[] stateWords = { "close", "reopen", "cancel", "cancellation", "storno", "archive", "confirm", "activate", "deactivate",
-            "enable", "disable", "undelete", "reserve", "ship", "receive", "lock", "unlock", "merge", "write" };
+            "enable", "disable", "undelete", "reserve", "ship", "receive", "lock", "unlock", "merge", "write", "complete" };
 
         public static Dispatcher Current { get; set; }
 
@@ -123,6 +123,7 @@ namespace enolasvc
                     BegDate = begun, EndDate = DateTime.Now, Errors = errors.ToList()
                 });
 
+                EmptyLists(response);
                 if (!SetLog(response, errors, Request == null ? null : Get(Request, "ClientKey")) && errors.Count > 0)
                 {
                     // A response without a procedure log carries the failure as a fault.
@@ -477,7 +478,7 @@ namespace enolasvc
                     foreach (var c in found)
                     {
                         var before = string.Join("|", Fields(store.FindSame(c) ?? c));
-                        var stated = ChangeState(c, word, Regex.IsMatch(command, "(?i)" + word + ".*(?-i)(Undo|Back)$|Un(?i)" + word));
+                        var stated = ChangeState(c, word, Regex.IsMatch(command, "(?i)" + word + ".*(?-i)(Undo|Back)|Un(?i)" + word));
                         if (!stated && verb == Verb.Remove)
                         {
                             store.Remove(c);
@@ -529,18 +530,27 @@ namespace enolasvc
                     thing = thing.Length > 0 || !createWords.Contains(word) ? thing : Regex.Match(Pascal(command), "^([A-Z][A-Za-z]*?)(Create|Insert|Register|Add)$").Groups[1].Value;
                     Func<Type, bool> held = t => Store.Members(response.GetType()).Any(p => (Store.ListElementType(p.PropertyType) ?? p.PropertyType).IsAssignableFrom(t));
                     var thingType = thing.Length == 0 ? null : store.FindType(thing + "Container") ?? store.FindType(thing);
-                    // <Stem>Name stands for Name (WarehouseName), so does the …Name of what the command names (AddNew3PLCustomer: CustomerName).
+                    // <Stem>Name stands for Name (WarehouseName), so does the …Name of what the command names (AddNew3PLCustomer: CustomerName);
+                    // of the types that take them alike, the plainest (WarehouseContainer, not WarehouseGroupContainer).
                     Func<string, Type, string> rename = (key, t) => key.StartsWith(Stem(t)) && t.GetProperty(key) == null && t.GetProperty(key.Substring(Stem(t).Length)) != null ? key.Substring(Stem(t).Length)
                         : Regex.IsMatch(key, "^[A-Z][a-z]+Name$") && t.GetProperty(key) == null && t.GetProperty("Name") != null && Words(command).Contains(key.Substring(0, key.Length - 4).ToLowerInvariant()) ? "Name" : key;
                     thingType = store.IsContainerType(thingType) || !createWords.Contains(word) || carried.Any(c => held(c.GetType())) ? thingType
                         : Store.Members(response.GetType()).Select(p => Store.ListElementType(p.PropertyType) ?? p.PropertyType).Where(t => store.IsContainerType(t) && carried.SelectMany(Scalars).Any(f => t.GetProperty(rename(f.Key, t)) != null))
-                            .OrderByDescending(t => Words(t.Name).Count(w => carried.Any(c => Words(c.GetType().Name).Contains(w)))).FirstOrDefault();
+                            .OrderByDescending(t => Words(t.Name).Count(w => carried.Any(c => Words(c.GetType().Name).Contains(w)))).ThenBy(t => Words(t.Name).Count()).FirstOrDefault();
                     if (store.IsContainerType(thingType) && held(thingType) && !carried.Any(c => held(c.GetType())))
                     {
-                        var fields = carried.SelectMany(Scalars).Select(f => new KeyValuePair<string, object>(rename(f.Key, thingType), f.Value)).ToList();
+                        // The lists of ids the request gives (ObligationsIds) name the stored items it is made from.
+                        var fields = carried.SelectMany(Scalars).Select(f => new KeyValuePair<string, object>(rename(f.Key, thingType), f.Value)).Concat(filter.Where(f => f.Value is IList)).ToList();
                         var kept = command.EndsWith("Merge") ? store.Items(thingType).FirstOrDefault(i => fields.All(f => thingType.GetProperty(f.Key) == null || Store.Matches(i, new[] { f }))) : null;
                         Answer(response, new List<object> { kept ?? store.Save(Made(thingType, fields, command)) }, thingType);
                         carried.ForEach(c => store.Save(c));
+                        break;
+                    }
+                    // An attach of a file part (AttachExternalDocumentToCourse with an AttachmentBinary) makes, as a create of the request's
+                    // fields, the container of the response that the command names (RoadCourseDocument for CourseId).
+                    if (word == "attach" && thingType == null && !carried.Any(c => held(c.GetType())) && carried.All(c => Store.Members(c.GetType()).Any(m => m.PropertyType == typeof(byte[]))))
+                    {
+                        Create(response, filter, command);
                         break;
                     }
                     // Rows of a generated day's type replace their like in the day last read (SaveCurrencyLog after LoadCurrencyLog of that day).
@@ -635,13 +645,14 @@ namespace enolasvc
             var stampName = stem == "close" ? "^Clos" : Regex.IsMatch(stem, "^(activate|enable|disable)$") ? "^(Clos|Deactivat|Disabl)" : stem == "archive" ? "^Archiv"
                 : stem == "delete" ? "^(Deleted|Archiv)" : stem == "cancel" ? "^Cancel" : null;
             var stamp = stampName == null ? null : Store.Members(stored.GetType()).FirstOrDefault(p => Store.StateStamp.IsMatch(p.Name) && Regex.IsMatch(p.Name, stampName)
-                && (p.PropertyType == typeof(object) || Nullable.GetUnderlyingType(p.PropertyType) != null));
+                && (p.PropertyType == typeof(object) || p.PropertyType == typeof(string) || Nullable.GetUnderlyingType(p.PropertyType) != null));
             if (stamp != null)
             {
                 // Without a flag, a stamp tells the state (RoleContainer.ClosingDate for DeactivateRole,
-                // CRMActionContainer.DeletedOn for DeleteAction): set, or cleared by the opposite verb.
+                // CRMActionContainer.DeletedOn for DeleteAction, CallListItemContainer.ClosedAt as text): set, or cleared by the opposite verb.
                 var type = Nullable.GetUnderlyingType(stamp.PropertyType);
-                stamp.SetValue(stored, negated ^ !Regex.IsMatch(stem, "^(activate|enable|open)$") ? (type == null || type == typeof(DateTime) ? DateTime.Now : Activator.CreateInstance(type)) : null);
+                stamp.SetValue(stored, negated ^ !Regex.IsMatch(stem, "^(activate|enable|open)$") ? (stamp.PropertyType == typeof(string) ? DateTime.Now.ToString("dd.MM.yyyy HH:mm")
+                    : type == null || type == typeof(DateTime) ? (object)DateTime.Now : Activator.CreateInstance(type)) : null);
                 changed = true;
             }
             // Without either, a delete closes it where it has a close date (WarehouseContainer.CloseDate): the lists leave out the closed ones.
@@ -661,7 +672,8 @@ namespace enolasvc
                     : Enum.GetNames(p.PropertyType).Where(n => n.ToLowerInvariant().StartsWith(verb.Substring(0, Math.Min(4, verb.Length)))).OrderBy(n => n.EndsWith("ed") ? 0 : 1).FirstOrDefault();
                 // A close whose state no list of the program asks for, where they ask for states of the type, ends in the done state (DoClose → Received).
                 var asked = listed.Where(e => e.GetType() == p.PropertyType).Select(e => e.ToString()).ToList();
-                named = !restore && stem == "close" && asked.Count > 0 && !asked.Contains(named) ? Enum.GetNames(p.PropertyType).OrderBy(n => asked.Contains(n) ? 0 : 1)
+                // So does a complete where the enum has no member named so (CompleteAction → Conducted).
+                named = !restore && (stem == "close" && asked.Count > 0 && !asked.Contains(named) || stem == "complete" && named == null) ? Enum.GetNames(p.PropertyType).OrderBy(n => asked.Contains(n) ? 0 : 1)
                     .FirstOrDefault(n => Regex.IsMatch(n, "^(Received|Completed|Conducted|Executed|Realized|Finished|Done)$")) ?? named : named;
                 if (named != null)
                 {
@@ -801,6 +813,7 @@ namespace enolasvc
             {
                 targets = taking.Count > 0 ? taking : targets.Where(lists).ToList();
             }
+            var made = new Dictionary<Type, object>();
             foreach (var p in targets)
             {
                 if (IsPart(p.PropertyType))
@@ -815,10 +828,17 @@ namespace enolasvc
                 {
                     continue;
                 }
+                // One made is answered in each member that holds its type (RoadCourseDocument and a list of them).
+                if (made.TryGetValue(type, out var again))
+                {
+                    SetFound(response, p, new List<object> { again });
+                    continue;
+                }
                 var created = Made(type, filter, command);
                 // A create of a container that is stored already (the request names its identity) answers that one.
                 var same = store.FindSame(created);
-                SetFound(response, p, new List<object> { same ?? store.Save(created) });
+                made[type] = same ?? store.Save(created);
+                SetFound(response, p, new List<object> { made[type] });
                 if (same == null)
                 {
                     Mirror(created, true);
@@ -896,17 +916,107 @@ namespace enolasvc
             }
             Store.Members(type).Where(m => Regex.IsMatch(m.Name, "^(Reg|Created|Creation|Doc)[A-Za-z]*(Date|On|At)$") && (m.PropertyType == typeof(DateTime) || m.PropertyType == typeof(DateTime?)))
                 .ToList().ForEach(m => m.SetValue(created, DateTime.Now));
+            FromItems(created, filter);
             Fresh(created);
             return created;
         }
 
         /// <summary>
-        /// A new container as the lists show it: a …Status enum still at its first value takes the member that names a new or
+        /// A container made from stored items that the request lists by id (InvoiceCreate's ObligationsIds): it takes their shared fields
+        /// it lacks (CustomerName, CurrencyCode), the sum of their amounts under the same last word (Amount → NetAmount, TotalAmount),
+        /// a line a item in its list of lines (DocumentBody.ServicesBG: NetAmount, Text from the item's own …Name) and the next number
+        /// (DocNum); the items are then its: the members named by the prefix of their …Type enum that names it (FdType Invoice: FdId, FdSn, FdDt).
+        /// </summary>
+        private void FromItems(object created, List<KeyValuePair<string, object>> filter)
+        {
+            var type = created.GetType();
+            var own = store.Identity(type);
+            var items = filter.Where(f => f.Key.EndsWith("Ids") && f.Value is IList).SelectMany(f => store.Items(typeof(object))
+                .Where(i => store.Identity(i.GetType()) is PropertyInfo id && Store.Singular(f.Key).Contains(id.Name) && ((IList)f.Value).Cast<object>().Any(v => Store.Text(v) == Store.Text(id.GetValue(i))))).ToList();
+            if (items.Count == 0 || own == null)
+            {
+                return;
+            }
+            // Its identity now, so the items can name it (as the store would give it).
+            if ((int)own.GetValue(created) == 0)
+            {
+                own.SetValue(created, store.Items(typeof(object)).Select(i => i.GetType().GetProperty(own.Name)?.GetValue(i)).OfType<int>().DefaultIfEmpty(0).Max() + 1);
+            }
+            Func<string, string> lastWord = n => Regex.Match(n, "[A-Z][a-z]+$").Value;
+            foreach (var m in Store.Members(type).Where(m => m.CanWrite && Store.IsScalarType(m.PropertyType) && m != own && Store.IsDefault(m.GetValue(created))))
+            {
+                var same = items[0].GetType().GetProperty(m.Name);
+                if (same != null && same.PropertyType == m.PropertyType && !Store.IsDefault(same.GetValue(items[0])))
+                {
+                    m.SetValue(created, same.GetValue(items[0]));
+                }
+                else if (m.PropertyType == typeof(decimal) && !Regex.IsMatch(m.Name, "^(Balance|Payed|Paid)"))
+                {
+                    var amounts = items.SelectMany(i => Store.Members(i.GetType()).Where(x => x.PropertyType == typeof(decimal) && x.Name == lastWord(m.Name)).Select(x => (decimal)x.GetValue(i))).ToList();
+                    m.SetValue(created, amounts.Sum());
+                }
+                else if (m.PropertyType == typeof(string) && Regex.IsMatch(m.Name, "(Num|Number)$"))
+                {
+                    m.SetValue(created, (store.Items(type).Count() + 1).ToString("D10"));
+                }
+            }
+            foreach (var part in Nested(created, 1).Skip(1).Concat(new[] { created }))
+            {
+                foreach (var m in Store.Members(part.GetType()).Where(m => store.IsContainerType(Store.ListElementType(m.PropertyType))))
+                {
+                    var element = Store.ListElementType(m.PropertyType);
+                    var lines = (IList)m.GetValue(part) ?? (IList)Activator.CreateInstance(m.PropertyType);
+                    foreach (var i in items)
+                    {
+                        var line = New(element, 0);
+                        foreach (var x in Store.Members(element).Where(x => x.CanWrite))
+                        {
+                            var from = Store.Members(i.GetType()).FirstOrDefault(y => y.Name == x.Name && y.PropertyType == x.PropertyType)
+                                ?? (x.PropertyType == typeof(decimal) ? Store.Members(i.GetType()).FirstOrDefault(y => y.PropertyType == typeof(decimal) && y.Name == lastWord(x.Name)) : null)
+                                ?? (x.PropertyType == typeof(string) ? Store.Members(i.GetType()).FirstOrDefault(y => y.PropertyType == typeof(string) && y.Name.EndsWith("Name") && type.GetProperty(y.Name) == null && !Store.IsDefault(y.GetValue(i))) : null);
+                            if (from != null)
+                            {
+                                x.SetValue(line, from.GetValue(i));
+                            }
+                        }
+                        lines.Add(line);
+                    }
+                    m.SetValue(part, lines);
+                }
+                if (part == created)
+                {
+                    break;
+                }
+            }
+            var stem = Stem(type);
+            foreach (var i in items)
+            {
+                foreach (var kind in Store.Members(i.GetType()).Where(k => (Nullable.GetUnderlyingType(k.PropertyType) ?? k.PropertyType).IsEnum && k.Name.EndsWith("Type")
+                    && Enum.GetNames(Nullable.GetUnderlyingType(k.PropertyType) ?? k.PropertyType).Contains(stem) && store.Identity(i.GetType())?.Name != k.Name.Substring(0, k.Name.Length - 4) + "Id"))
+                {
+                    var prefix = kind.Name.Substring(0, kind.Name.Length - 4);
+                    kind.SetValue(i, Enum.Parse(Nullable.GetUnderlyingType(kind.PropertyType) ?? kind.PropertyType, stem));
+                    Set(i, prefix + "Id", own.GetValue(created));
+                    Set(i, prefix + "Sn", Store.Members(type).Where(m => m.PropertyType == typeof(string) && Regex.IsMatch(m.Name, "(Num|Number)$")).Select(m => m.GetValue(created)).FirstOrDefault());
+                    Set(i, prefix + "Dt", DateTime.Now.ToString("dd.MM.yyyy"));
+                }
+            }
+        }
+
+        /// <summary>
+        /// A new container as the lists show it: its empty parts of plain values made; a …Status enum still at its first value takes the member that names a new or
         /// active state (CRMAccountStatusTypes.Active), where the enum has one; an empty &lt;X&gt;Name takes the Name of the stored
         /// …&lt;X&gt;Container that its &lt;X&gt;Id names (AccountId → AccountName), as an update's does.
         /// </summary>
         private void Fresh(object created)
         {
+            // A part of plain values that the program left empty (a new DealContainer's DealProps) is made, as the lists read it.
+            foreach (var m in Store.Members(created.GetType()).Where(m => m.CanWrite && m.GetValue(created) == null && m.PropertyType.Assembly == store.Contracts && m.PropertyType.IsClass
+                && !m.PropertyType.IsAbstract && m.PropertyType.GetConstructor(Type.EmptyTypes) != null && Store.Members(m.PropertyType).Any()
+                && Store.Members(m.PropertyType).All(x => Store.IsScalarType(x.PropertyType) || Store.ListElementType(x.PropertyType) is Type e && Store.IsScalarType(e))))
+            {
+                m.SetValue(created, New(m.PropertyType, 0));
+            }
             foreach (var m in Store.Members(created.GetType()).Where(m => m.PropertyType.IsEnum && m.CanWrite && Regex.IsMatch(m.Name, "(Status|State)$") && Convert.ToInt32(m.GetValue(created)) == 0))
             {
                 var names = Enum.GetNames(m.PropertyType);
@@ -1146,7 +1256,10 @@ namespace enolasvc
             foreach (var o in store.Items(typeof(object)).SelectMany(i => Nested(i, 3)).ToList())
             {
                 var t = o.GetType();
-                var held = keys.Where(k => t.GetProperty(k.Key) != null || store.IsIdentityField(t, k.Key) || k.Value is IList && Store.Singular(k.Key).Any(n => t.GetProperty(n) != null || t.GetProperty(n + "Id") != null)).ToList();
+                // An id the type holds only at the end of one member's name stands for it (CustomerId → an overdue alert's InvoiceCustomerId).
+                var held = keys.Select(k => t.GetProperty(k.Key) != null || !k.Key.EndsWith("Id") || k.Value is IList ? k : Store.Members(t).Where(m => m.Name.EndsWith(k.Key)).Take(2).ToList() is List<PropertyInfo> ends && ends.Count == 1
+                    ? new KeyValuePair<string, object>(ends[0].Name, k.Value) : k).ToList();
+                held = held.Where(k => t.GetProperty(k.Key) != null || store.IsIdentityField(t, k.Key) || k.Value is IList && Store.Singular(k.Key).Any(n => t.GetProperty(n) != null || t.GetProperty(n + "Id") != null)).ToList();
                 var set = values.Where(v => t.GetProperty(v.Key) != null).Concat(names.Where(n => t.GetProperty(n.Key)?.PropertyType == typeof(string) && t.GetProperty(Regex.Replace(n.Key, "Name$", "Id")) == null
                     && held.Any(h => store.Identity(t)?.Name == h.Key))).ToList();
                 if (held.Count > 0 && set.Count > 0 && store.Fits(o, held))
@@ -1659,7 +1772,9 @@ namespace enolasvc
                 var value = p.GetValue(response);
                 if (p.PropertyType == typeof(byte[]) && value == null)
                 {
-                    p.SetValue(response, Regex.IsMatch(p.Name, "Excel|Xlsx") || !Regex.IsMatch(p.Name + command, "Pdf|PDF|Print|Doc|Image|Copy|Chunk") ? Xlsx(rows, filter) : Pdf(rows, filter));
+                    // An export (ExportDocumentForDeliveryDocument's DocumentContent) is a workbook unless it names a PDF.
+                    p.SetValue(response, Regex.IsMatch(p.Name, "Excel|Xlsx") || Regex.IsMatch(command, "Export") && !Regex.IsMatch(p.Name + command, "Pdf|PDF")
+                        || !Regex.IsMatch(p.Name + command, "Pdf|PDF|Print|Doc|Image|Copy|Chunk") ? Xlsx(rows, filter) : Pdf(rows, filter));
                     // Its text beside it (HardCopyText for HardCopyBytes) is the same lines.
                     if (Get(response, Regex.Replace(p.Name, "Bytes$", "Text")) == null)
                     {
@@ -1786,6 +1901,25 @@ namespace enolasvc
         #endregion Exchange rates
 
         #region Log
+
+        /// <summary>
+        /// A list member of an answer (GetShipmentRequestFeedBack's Feedbacks), and of its parts (…Res), that nothing filled is an empty list.
+        /// </summary>
+        private static void EmptyLists(object response)
+        {
+            foreach (var p in Store.Members(response.GetType()).Where(p => p.CanWrite && p.GetIndexParameters().Length == 0 && !(response is IEnumerable)))
+            {
+                var value = p.GetValue(response);
+                if (value == null && Store.ListElementType(p.PropertyType) != null && p.PropertyType.GetConstructor(Type.EmptyTypes) != null)
+                {
+                    p.SetValue(response, Activator.CreateInstance(p.PropertyType));
+                }
+                else if (value != null && p.PropertyType.Name.EndsWith("Res"))
+                {
+                    EmptyLists(value);
+                }
+            }
+        }
 
         /// <summary>
         /// Gives the response its procedure log: ErrorCount 0, or the errors as its steps, and the request's ClientKey. False when
