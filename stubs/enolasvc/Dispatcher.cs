@@ -1455,7 +1455,8 @@ namespace enolasvc
         }
 
         /// <summary>
-        /// Puts the found items into the response's properties that can hold them.
+        /// Puts the found items into the response's properties that can hold them, and the identity of the one found into a
+        /// plain member of its name.
         /// </summary>
         private void Answer(object response, IList<object> found, Type type)
         {
@@ -1465,6 +1466,11 @@ namespace enolasvc
                 if ((element ?? p.PropertyType).IsAssignableFrom(type) && (element != null || store.IsContainerType(p.PropertyType) || p.PropertyType == type))
                 {
                     SetFound(response, p, found);
+                }
+                // A plain member named after its identity gets it (ExternalTransportSaveRes.ExternalTransportId of the saved vehicle).
+                else if (found.Count == 1 && p.PropertyType == typeof(int) && (int)p.GetValue(response) == 0 && store.Identity(type)?.Name == p.Name)
+                {
+                    p.SetValue(response, store.Identity(type).GetValue(found[0]));
                 }
             }
         }
