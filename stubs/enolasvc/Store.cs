@@ -473,7 +473,9 @@ namespace enolasvc
                 if (f.Value is IList list)
                 {
                     var member = Singular(f.Key).Select(n => Member(t, n) ?? t.GetProperty(n + "Id")).FirstOrDefault(m => m != null)
-                        ?? (IsIdentityField(t, Singular(f.Key).First()) ? Identity(t) : null);
+                        ?? (IsIdentityField(t, Singular(f.Key).First()) ? Identity(t) : null)
+                        // Ids given as texts (CreatorIds: login names) name the row's one text …Id (RegUserId).
+                        ?? (f.Key.EndsWith("Ids") && ListElementType(f.Value.GetType()) == typeof(string) && Members(t).Where(m => m.PropertyType == typeof(string) && m.Name.EndsWith("Id")).ToList() is List<PropertyInfo> texts && texts.Count == 1 ? texts[0] : null);
                     // An item whose text there is empty (a shipment without its status code yet) is not excluded.
                     if (list.Count > 0 && member != null && !(member.PropertyType == typeof(string) && IsDefault(member.GetValue(item))) && !list.Cast<object>().Any(v => Text(v) == Text(member.GetValue(item))))
                     {
