@@ -519,6 +519,21 @@ namespace enolasvc
                         }
                         continue;
                     }
+                    // An id it doesn't hold names an object its links point to (GetNdocs Id with RequestType RoadCourse: a COURSE connector).
+                    if (inner == null && f.Value is int id && Regex.IsMatch(f.Key, "^([A-Z][A-Za-z]*)?Id$") && Links(t) is PropertyInfo links)
+                    {
+                        var kinds = filter.Where(k => k.Value is Enum).SelectMany(k => Tokens(k.Value.ToString())).Select(w => w.ToLowerInvariant()).Where(w => w.Length >= 4).ToList();
+                        var linked = ((links.GetValue(item) as IList)?.Cast<object>() ?? new object[0]).Where(l => l != null && Text(l.GetType().GetProperty("Id").GetValue(l)) == Text(id)).ToList();
+                        // Of the kind the request names, where the links' kinds name it (COURSE for RoadCourse).
+                        var linkKind = Members(ListElementType(links.PropertyType)).FirstOrDefault(m => m.PropertyType.IsEnum && m.Name.EndsWith("Type"));
+                        Func<object, bool> named = v => Tokens(v.ToString()).Any(w => kinds.Contains(w.ToLowerInvariant()));
+                        var typed = linkKind != null && Enum.GetValues(linkKind.PropertyType).Cast<object>().Any(named);
+                        if (!linked.Any(l => !typed || named(linkKind.GetValue(l))))
+                        {
+                            return false;
+                        }
+                        continue;
+                    }
                     if (inner == null)
                     {
                         if (f.Value is Enum && !StateFits(item, f.Value.ToString()))
@@ -557,8 +572,9 @@ namespace enolasvc
             foreach (var beg in filter.Where(f => f.Value is DateTime && Member(t, f.Key) == null))
             {
                 var m = Regex.Match(beg.Key, "^(Beg|Begin|Start|From)([A-Za-z]*)$|^([A-Za-z]*?)(From|Beg)$");
-                var x = m.Groups[2].Value + m.Groups[3].Value;
-                var end = m.Success ? filter.FirstOrDefault(f => f.Value is DateTime && Regex.IsMatch(f.Key, "^(End|To|Till)" + x + "$|^" + x + "(To|End|Till)$")) : default(KeyValuePair<string, object>);
+                var raw = m.Groups[2].Value + m.Groups[3].Value;
+                var x = raw == "Date" ? "" : raw;
+                var end = m.Success ? filter.FirstOrDefault(f => f.Value is DateTime && Regex.IsMatch(f.Key, "^(End|To|Till)" + raw + "$|^" + raw + "(To|End|Till)$")) : default(KeyValuePair<string, object>);
                 if (end.Key == null)
                 {
                     continue;
