@@ -1,0 +1,39 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using enolasoapclient.AldedorSvc;
+using norrevik.NE.BrirenexManager.CourseManager.CourseDetails;
+using welnerio.NE;
+using Xunit;
+
+namespace tests
+{
+    /// <summary>
+    /// norrevik's course documents panel (J25): a course lists the documents linked to it, not those of another
+    /// course or of a shipment with the same number.
+    /// </summary>
+    public class NorrevikCourseDocumentsSelectionTests
+    {
+        [Fact]
+        public void CourseListsOnlyTheDocumentsLinkedToIt()
+        {
+            using (var server = new StandInServer())
+            using (var host = new Form())
+            {
+                server.Store.Save(new NDocDTO { NDocId = 1, Title = "CMR на курс 201", Connectors = new List<Connector> { new Connector { ConnectorType = NDocConnectorTypes.COURSE, Id = 201 } } });
+                server.Store.Save(new NDocDTO { NDocId = 2, Title = "CMR на курс 202", Connectors = new List<Connector> { new Connector { ConnectorType = NDocConnectorTypes.COURSE, Id = 202 } } });
+                server.Store.Save(new NDocDTO { NDocId = 3, Title = "Товарителница на пратка 201", Connectors = new List<Connector> { new Connector { ConnectorType = NDocConnectorTypes.BRIRENEX_SHIPMENT, Id = 201 } } });
+                var documents = new NE_CourseDocumentsControl(new StartupContext { MainForm = server.MainForm, Role = server.Role }) { Dock = DockStyle.Fill };
+                host.Controls.Add(documents);
+                host.Show();
+
+                documents.Rfl(201);
+
+                var listed = (BindingSource)typeof(NE_CourseDocumentsControl).GetField("ndocsBindingSource", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(documents);
+                Assert.Empty(server.Errors);
+                Assert.Equal(new[] { 1 }, listed.Cast<NDocDTO>().Select(d => d.NDocId));
+            }
+        }
+    }
+}
