@@ -519,16 +519,31 @@ namespace enolasvc
                         }
                         continue;
                     }
+                    // An id that names no type (ThreadId) selects by the row's parent link: the row whose own id or parent id it is
+                    // (an action and the ones that answer it).
+                    var parentLink = inner == null && f.Value is int && f.Key.EndsWith("Id") && f.Key.Length > 2 && FindType(f.Key.Substring(0, f.Key.Length - 2)) == null
+                        && FindType(f.Key.Substring(0, f.Key.Length - 2) + "Container") == null && Identity(t) != null
+                        ? Members(t).Where(m => m.PropertyType == typeof(int) && Regex.IsMatch(m.Name, "Parent[A-Za-z]*Id$")).ToList() : new List<PropertyInfo>();
+                    if (parentLink.Count == 1)
+                    {
+                        if (Text(parentLink[0].GetValue(item)) != Text(f.Value) && Text(Identity(t).GetValue(item)) != Text(f.Value))
+                        {
+                            return false;
+                        }
+                        continue;
+                    }
                     // An id it doesn't hold names an object its links point to (GetNdocs Id with RequestType RoadCourse: a COURSE connector).
                     if (inner == null && f.Value is int id && Regex.IsMatch(f.Key, "^([A-Z][A-Za-z]*)?Id$") && Links(t) is PropertyInfo links)
                     {
                         var kinds = filter.Where(k => k.Value is Enum).SelectMany(k => Tokens(k.Value.ToString())).Select(w => w.ToLowerInvariant()).Where(w => w.Length >= 4).ToList();
-                        var linked = ((links.GetValue(item) as IList)?.Cast<object>() ?? new object[0]).Where(l => l != null && Text(l.GetType().GetProperty("Id").GetValue(l)) == Text(id)).ToList();
+                        // One without links (a document not yet linked) is not excluded.
+                        var all = ((links.GetValue(item) as IList)?.Cast<object>() ?? new object[0]).Where(l => l != null).ToList();
+                        var linked = all.Where(l => Text(l.GetType().GetProperty("Id").GetValue(l)) == Text(id)).ToList();
                         // Of the kind the request names, where the links' kinds name it (COURSE for RoadCourse).
                         var linkKind = Members(ListElementType(links.PropertyType)).FirstOrDefault(m => m.PropertyType.IsEnum && m.Name.EndsWith("Type"));
                         Func<object, bool> named = v => Tokens(v.ToString()).Any(w => kinds.Contains(w.ToLowerInvariant()));
                         var typed = linkKind != null && Enum.GetValues(linkKind.PropertyType).Cast<object>().Any(named);
-                        if (!linked.Any(l => !typed || named(linkKind.GetValue(l))))
+                        if (all.Count > 0 && !linked.Any(l => !typed || named(linkKind.GetValue(l))))
                         {
                             return false;
                         }
