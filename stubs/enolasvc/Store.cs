@@ -31,6 +31,7 @@ namespace enolasvc
 
         private readonly Dictionary<string, List<object>> items = new Dictionary<string, List<object>>();
         private readonly Dictionary<Type, PropertyInfo> identities = new Dictionary<Type, PropertyInfo>();
+        private readonly Dictionary<Type, HashSet<string>> listedBy = new Dictionary<Type, HashSet<string>>();
 
         public Assembly Contracts { get; }
         public List<Login> Logins { get; } = new List<Login>();
@@ -251,6 +252,22 @@ namespace enolasvc
         }
 
         /// <summary>
+        /// The fields a request part lists the type by (InvoicesDueDateDetailsSelectReq.CustomerId for the List of
+        /// DocumentDueDateDetailDTO in its …Res).
+        /// </summary>
+        public HashSet<string> ListedBy(Type t)
+        {
+            if (!listedBy.TryGetValue(t, out var names))
+            {
+                names = new HashSet<string>(Contracts.GetTypes().Where(r => r.Name.EndsWith("Req") && Contracts.GetType(r.FullName.Substring(0, r.FullName.Length - 3) + "Res", false) is Type res
+                        && Members(res).Any(m => ListElementType(m.PropertyType) == t))
+                    .SelectMany(r => Members(r).Select(m => m.Name)).Where(n => t.GetProperty(n) != null));
+                listedBy[t] = names;
+            }
+            return names;
+        }
+
+        /// <summary>
         /// The request parts (…Req) whose response part (…Res) holds the type.
         /// </summary>
         private IEnumerable<Type> LoadedBy(Type t)
@@ -324,10 +341,11 @@ namespace enolasvc
                 return key == 0 ? null : list.FirstOrDefault(i => (int)identity.GetValue(i) == key);
             }
             // Its Id/Key/Code fields and the …Type enums that tell its kind (ImportExportFilter: ClientId1, FilterType);
-            // without any, or where they are all empty (two new logins) or name only its parent (two details of one
-            // company's balance), by its plain fields.
+            // without any, or where they are all empty (two new logins), name only its parent (two details of one
+            // company's balance) or one is what a request lists it by (two due documents of one customer), by its plain fields.
             var fields = KeyLike(t).ToList();
-            var empty = fields.All(p => IsParent(t, p) || IsDefault(p.GetValue(container)));
+            var listedBy = ListedBy(t);
+            var empty = fields.All(p => IsParent(t, p) || IsDefault(p.GetValue(container))) || fields.Any(p => listedBy.Contains(p.Name));
             fields.AddRange(fields.Count == 0 ? new PropertyInfo[0] : Members(t).Where(p => p.PropertyType.IsEnum && p.Name.EndsWith("Type")));
             if (empty)
             {
@@ -464,7 +482,7 @@ namespace enolasvc
         public bool Fits(object item, IEnumerable<KeyValuePair<string, object>> filter)
         {
             var t = item.GetType();
-            if (!InPeriod(item, filter))
+            if (!InPeriod(item, filter) || !InRange(item, filter))
             {
                 return false;
             }
@@ -602,6 +620,42 @@ namespace enolasvc
                     : all.FirstOrDefault(p => Regex.IsMatch(p.Name, "^(Reg[A-Za-z]*(Date|On|At)|Doc(ument)?Date|Creat[a-z]*(Date|On)|Date)$")) ?? (all.Count == 1 ? all[0] : null);
                 var dates = (named != null ? new[] { named } : new PropertyInfo[0]).Select(p => p.GetValue(item)).OfType<DateTime>().Where(d => d != default(DateTime)).ToList();
                 if (from <= to && from != default(DateTime) && dates.Count > 0 && !dates.Any(d => d >= from && d < to))
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// A range of numbers the item doesn't hold by name (LoLimit and HiLimit, Min&lt;X&gt; and Max&lt;X&gt;) keeps the items whose
+        /// number &lt;X&gt;, else their only number that is no id (DueDays), lies in it, or whose only text interval ("16 - 30")
+        /// meets it. An item whose number is 0 or text empty is kept.
+        /// </summary>
+        public static bool InRange(object item, IEnumerable<KeyValuePair<string, object>> filter)
+        {
+            var t = item.GetType();
+            foreach (var lo in filter.Where(f => f.Value is int && Member(t, f.Key) == null))
+            {
+                var m = Regex.Match(lo.Key, "^(Lo|Low|Min)([A-Z][A-Za-z]*)$");
+                var hi = m.Success ? filter.FirstOrDefault(f => f.Value is int && Regex.IsMatch(f.Key, "^(Hi|High|Max)" + m.Groups[2].Value + "$")) : default(KeyValuePair<string, object>);
+                if (hi.Key == null)
+                {
+                    continue;
+                }
+                var numbers = Members(t).Where(p => p.PropertyType == typeof(int) && !p.Name.EndsWith("Id")).ToList();
+                var number = t.GetProperty(m.Groups[2].Value) is PropertyInfo named && named.PropertyType == typeof(int) ? named : numbers.Count == 1 ? numbers[0] : null;
+                var texts = Members(t).Where(p => p.PropertyType == typeof(string) && p.Name.EndsWith("Interval")).ToList();
+                if (number != null && (int)number.GetValue(item) != 0)
+                {
+                    var n = (int)number.GetValue(item);
+                    if (n < (int)lo.Value || n > (int)hi.Value)
+                    {
+                        return false;
+                    }
+                }
+                else if (number == null && texts.Count == 1 && Regex.Match(texts[0].GetValue(item) as string ?? "", "^\\s*([0-9]+)\\s*-\\s*([0-9]+)\\s*$") is Match interval && interval.Success
+                    && (int.Parse(interval.Groups[2].Value) < (int)lo.Value || int.Parse(interval.Groups[1].Value) > (int)hi.Value))
                 {
                     return false;
                 }
