@@ -537,11 +537,11 @@ namespace enolasvc
                         }
                         continue;
                     }
-                    // An id that names no type (ThreadId) selects by the row's parent link: the row whose own id or parent id it is
-                    // (an action and the ones that answer it).
+                    // An id that names no type (ThreadId) selects by the row's link to a parent of its own type (CRMParentActionId):
+                    // the row whose own id or parent id it is (an action and the ones that answer it).
                     var parentLink = inner == null && f.Value is int && f.Key.EndsWith("Id") && f.Key.Length > 2 && FindType(f.Key.Substring(0, f.Key.Length - 2)) == null
                         && FindType(f.Key.Substring(0, f.Key.Length - 2) + "Container") == null && Identity(t) != null
-                        ? Members(t).Where(m => m.PropertyType == typeof(int) && Regex.IsMatch(m.Name, "Parent[A-Za-z]*Id$")).ToList() : new List<PropertyInfo>();
+                        ? Members(t).Where(m => m.PropertyType == typeof(int) && m.Name.Contains("Parent") && m.Name.Replace("Parent", "") == Identity(t).Name).ToList() : new List<PropertyInfo>();
                     if (parentLink.Count == 1)
                     {
                         if (Text(parentLink[0].GetValue(item)) != Text(f.Value) && Text(Identity(t).GetValue(item)) != Text(f.Value))
