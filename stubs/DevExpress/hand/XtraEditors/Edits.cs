@@ -153,6 +153,7 @@ namespace DevExpress.XtraEditors
             OldEditValue = editValue;
             editValue = value;
             if (!byUser || !Equals(proposed, value)) SyncInner();
+            if (byUser && WritesWhenChanged) WriteValues(this);
             OnEditValueChanged();
             if (byUser)
             {
@@ -163,6 +164,11 @@ namespace DevExpress.XtraEditors
         }
 
         protected virtual void OnEditValueChanged() => properties.RaiseEditValueChanged(this, EventArgs.Empty);
+
+        /// <summary>An editor whose change by the user is a whole edit (a check box) writes its value into its bindings before its
+        /// change events: their handlers end the binding source's edit to save it, which on .NET pulls the bound editors' values
+        /// and on Mono pulls none.</summary>
+        private protected virtual bool WritesWhenChanged => false;
 
         void SyncInner()
         {
@@ -804,6 +810,7 @@ namespace DevExpress.XtraEditors
         }
 
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemCheckEdit();
+        private protected override bool WritesWhenChanged => true;
 
         [Browsable(false)]
         public new RepositoryItemCheckEdit Properties => (RepositoryItemCheckEdit)base.Properties;

@@ -17,7 +17,7 @@ namespace DevExpress.XtraTab
 
         public new XtraTabPageCollection TabPages { get; }
 
-        DevExpress.Utils.DefaultBoolean showTabHeader;
+        DevExpress.Utils.DefaultBoolean showTabHeader = DevExpress.Utils.DefaultBoolean.Default;
 
         /// <summary>False hides the page headers: the selected page fills the control.</summary>
         public DevExpress.Utils.DefaultBoolean ShowTabHeader
