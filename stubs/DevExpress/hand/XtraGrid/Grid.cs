@@ -273,7 +273,7 @@ namespace DevExpress.XtraGrid.Views.Base
         bool hooked;
         readonly Dictionary<GridColumn, BaseEdit> inplaceEditors = new Dictionary<GridColumn, BaseEdit>();
         bool rowDirty;
-        readonly HashSet<TextBox> typedBoxes = new HashSet<TextBox>();
+        readonly HashSet<Control> typedControls = new HashSet<Control>();
         /// <summary>The item of the row whose cells were changed (rowDirty).</summary>
         object dirtyItem;
 
@@ -429,22 +429,22 @@ namespace DevExpress.XtraGrid.Views.Base
             g.DataBindingComplete += (s, e) => { if (IsShown) ShowNewItemRow(); };
             g.Enter += (s, e) => { if (IsShown) ShowNewItemRow(); };
             g.CellBeginEdit += (s, e) => { if (IsShown && !IsEditable(ColumnAt(e.ColumnIndex))) e.Cancel = true; };
-            // Mono's text box cell tells of no change until it is committed (no CurrentCellDirtyStateChanged): each change the
-            // user types into it is a CellValueChanging with the text typed so far.
+            // Mono's text box and combo box cells tell of no change until it is committed (no CurrentCellDirtyStateChanged): each
+            // change the user types or chooses in one is a CellValueChanging with the text typed so far or the value chosen.
             g.EditingControlShowing += (s, e) =>
             {
-                if (!(e.Control is TextBox box) || !typedBoxes.Add(box)) return;
-                box.TextChanged += (bs, be) =>
-                {
-                    if (IsShown && box.Modified && g.EditingControl == box && g.CurrentCell != null)
-                        CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(g.CurrentCell.RowIndex, ColumnAt(g.CurrentCell.ColumnIndex), box.Text));
-                };
+                if (!typedControls.Add(e.Control)) return;
+                if (e.Control is TextBox box)
+                    box.TextChanged += (bs, be) => { if (box.Modified) RaiseTyped(g, box, box.Text); };
+                else if (e.Control is ComboBox combo)
+                    combo.SelectionChangeCommitted += (bs, be) => RaiseTyped(g, combo, combo.SelectedValue ?? combo.SelectedItem);
             };
             g.CurrentCellDirtyStateChanged += (s, e) =>
             {
-                if (!IsShown || !g.IsCurrentCellDirty || g.EditingControl is TextBox) return;
+                if (!IsShown || !g.IsCurrentCellDirty) return;
                 var col = ColumnAt(g.CurrentCell.ColumnIndex);
-                CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(g.CurrentCell.RowIndex, col, g.CurrentCell.EditedFormattedValue));
+                if (!(g.EditingControl is TextBox || g.EditingControl is ComboBox))
+                    CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(g.CurrentCell.RowIndex, col, g.CurrentCell.EditedFormattedValue));
                 if (g.CurrentCell is DataGridViewCheckBoxCell || g.CurrentCell is DataGridViewComboBoxCell) g.CommitEdit(DataGridViewDataErrorContexts.Commit);
             };
             g.CellValueChanged += (s, e) =>
@@ -481,6 +481,12 @@ namespace DevExpress.XtraGrid.Views.Base
             };
             g.CellContentClick += (s, e) => { if (IsShown && e.RowIndex >= 0) CellContentClick(e.RowIndex, e.ColumnIndex); };
             g.SelectionChanged += (s, e) => { if (IsShown) SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle)); };
+        }
+
+        void RaiseTyped(DataGridView g, Control editing, object value)
+        {
+            if (IsShown && g.EditingControl == editing && g.CurrentCell != null)
+                CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(g.CurrentCell.RowIndex, ColumnAt(g.CurrentCell.ColumnIndex), value));
         }
 
         GridColumn ColumnAt(int index) => index >= 0 && index < Grid.Columns.Count ? Grid.Columns[index].Tag as GridColumn : null;
