@@ -1556,10 +1556,10 @@ namespace enolasvc
                         found.Add(row);
                     }
                 }
-                if (login != null && login.Roles.Count > 0 && type?.Name == "RoleContainer")
+                if (loginName != null && type?.Name == "RoleContainer")
                 {
-                    // The roles of a named login are the ones its login record lists.
-                    found = found.Where(i => login.Roles.Contains(Store.Text(Get(i, "Key")))).ToList();
+                    // The roles of a named login are the ones its login record lists (none for a login without one).
+                    found = found.Where(i => login != null && login.Roles.Contains(Store.Text(Get(i, "Key")))).ToList();
                 }
                 if (roleKey != null && type?.Name == "LoginContainer")
                 {

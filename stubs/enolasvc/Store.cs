@@ -446,7 +446,8 @@ namespace enolasvc
         /// <summary>
         /// The member of a type that a request field names: the same name, else written in lower case with underscores
         /// (StatusCode → status_code); for an Id/Key/Code field also with one more word in it (CourseId → CourseLinkId,
-        /// CompanyId → DimCompanyId) or by the initials of its words (LlId → LeasingOrLoanId). Null when none.
+        /// CompanyId → DimCompanyId), by the initials of its words (LlId → LeasingOrLoanId) or as the last words of
+        /// only one member (GroupId → MeasurementUnitGroupId). Null when none.
         /// </summary>
         public static PropertyInfo Member(Type t, string name)
         {
@@ -467,7 +468,9 @@ namespace enolasvc
                     && Enumerable.Range(0, w.Count - 1).Any(i => w.Take(i).Concat(w.Skip(i + 1)).SequenceEqual(words)))
                 .OrderBy(m => m.Name.Length).FirstOrDefault()
                 ?? (initials.Success ? members.FirstOrDefault(m => m.Name.EndsWith(initials.Groups[2].Value) && Tokens(m.Name).Count > 2
-                    && Regex.IsMatch(string.Concat(Tokens(m.Name).Take(Tokens(m.Name).Count - 1).Select(w => w.Substring(0, 1))).ToLowerInvariant(), "^" + string.Join(".?", initials.Groups[1].Value.ToLowerInvariant().ToCharArray()) + "$")) : null);
+                    && Regex.IsMatch(string.Concat(Tokens(m.Name).Take(Tokens(m.Name).Count - 1).Select(w => w.Substring(0, 1))).ToLowerInvariant(), "^" + string.Join(".?", initials.Groups[1].Value.ToLowerInvariant().ToCharArray()) + "$")) : null)
+                // Else the one member whose last words it is (GroupId → MeasurementUnitGroupId).
+                ?? (words.Count >= 2 && members.Where(m => Tokens(m.Name) is List<string> w && w.Count > words.Count && w.Skip(w.Count - words.Count).SequenceEqual(words)).ToList() is List<PropertyInfo> ending && ending.Count == 1 ? ending[0] : null);
         }
 
         private static readonly Regex offFlag = new Regex("^Is(Deleted|InArchive|Archived|Disabled|Inactive|Closed|Cancell?ed)$");
