@@ -557,14 +557,14 @@ namespace enolasvc
                     if (inner == null && f.Value is int id && Regex.IsMatch(f.Key, "^([A-Z][A-Za-z]*)?Id$") && Links(t) is PropertyInfo links)
                     {
                         var kinds = filter.Where(k => k.Value is Enum).SelectMany(k => Tokens(k.Value.ToString())).Select(w => w.ToLowerInvariant()).Where(w => w.Length >= 4).ToList();
-                        // One without links (a document not yet linked) is not excluded.
+                        // One without links (a document not yet linked) is not excluded, unless the request names the linked one's kind.
                         var all = ((links.GetValue(item) as IList)?.Cast<object>() ?? new object[0]).Where(l => l != null).ToList();
                         var linked = all.Where(l => Text(l.GetType().GetProperty("Id").GetValue(l)) == Text(id)).ToList();
                         // Of the kind the request names, where the links' kinds name it (COURSE for RoadCourse).
                         var linkKind = Members(ListElementType(links.PropertyType)).FirstOrDefault(m => m.PropertyType.IsEnum && m.Name.EndsWith("Type"));
                         Func<object, bool> named = v => Tokens(v.ToString()).Any(w => kinds.Contains(w.ToLowerInvariant()));
                         var typed = linkKind != null && Enum.GetValues(linkKind.PropertyType).Cast<object>().Any(named);
-                        if (all.Count > 0 && !linked.Any(l => !typed || named(linkKind.GetValue(l))))
+                        if ((all.Count > 0 || filter.Any(k => KindOfLinked(t, k, filter))) && !linked.Any(l => !typed || named(linkKind.GetValue(l))))
                         {
                             return false;
                         }
@@ -581,7 +581,7 @@ namespace enolasvc
                     owner = inner;
                     p = Member(inner.GetType(), f.Key);
                 }
-                if (p.GetIndexParameters().Length > 0)
+                if (p.GetIndexParameters().Length > 0 || owner == item && KindOfLinked(t, f, filter))
                 {
                     continue;
                 }
@@ -595,6 +595,18 @@ namespace enolasvc
                 }
             }
             return true;
+        }
+
+        /// <summary>
+        /// A request's kind that no stored row of the type holds (GetNdocs NDocType fd: a finance document), where the request
+        /// selects the rows by an id in their links: the kind of what that id names, so the rows are those linked to it, whatever
+        /// their own kind (an invoice's ACC_INVOICE print).
+        /// </summary>
+        private bool KindOfLinked(Type t, KeyValuePair<string, object> f, IEnumerable<KeyValuePair<string, object>> filter)
+        {
+            return f.Value is Enum && Member(t, f.Key) is PropertyInfo p && p.PropertyType == f.Value.GetType() && Links(t) != null
+                && filter.Any(i => i.Value is int && Regex.IsMatch(i.Key, "^([A-Z][A-Za-z]*)?Id$") && Member(t, i.Key) == null && !IsIdentityField(t, i.Key, true))
+                && !Items(t).Any(i => Equals(p.GetValue(i), f.Value));
         }
 
         /// <summary>

@@ -21,6 +21,13 @@ namespace tests
             return owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
 
+        /// <summary>Focuses the login and runs the detail refill that the focus change starts (its 250 ms timer).</summary>
+        private static void Focus(LoginsBrowser browser, BindingSource logins, string name)
+        {
+            logins.Position = logins.Cast<LoginContainer>().ToList().FindIndex(l => l.Name == name);
+            browser.GetType().GetMethod("DetailsRefill_Tick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(browser, new object[] { null, System.EventArgs.Empty });
+        }
+
         private static List<string> Offered(LoginsBrowser browser)
         {
             var offered = new List<string>();
@@ -52,11 +59,11 @@ namespace tests
                 var logins = (BindingSource)Field(browser, "loginsBindingSource");
                 var roles = (BindingSource)Field(browser, "rolesBindingSource");
 
-                logins.Position = logins.Cast<LoginContainer>().ToList().FindIndex(l => l.Name == "ivan");
+                Focus(browser, logins, "ivan");
                 Assert.Empty(roles.Cast<RoleContainer>());
                 Assert.Equal(new[] { "ADMIN", "OPER", "WEB" }, Offered(browser).OrderBy(k => k));
 
-                logins.Position = logins.Cast<LoginContainer>().ToList().FindIndex(l => l.Name == "admin");
+                Focus(browser, logins, "admin");
                 Assert.Equal(new[] { "ADMIN", "OPER" }, roles.Cast<RoleContainer>().Select(r => r.Key).OrderBy(k => k));
                 Assert.Equal(new[] { "WEB" }, Offered(browser));
                 Assert.Empty(server.Errors);
