@@ -728,12 +728,12 @@ namespace enolasvc
         }
 
         /// <summary>
-        /// The singular names a list field stands for: StatusList → Status, LineCodes → LineCode,
+        /// The singular names a list field stands for: StatusList → Status, DesiredStatuses → DesiredStatus, Status, LineCodes → LineCode,
         /// PickingDocumentsIds → PickingDocumentId, AllowedEmployees → AllowedEmployee, Employee.
         /// </summary>
         public static List<string> Singular(string name)
         {
-            var words = Tokens(Regex.Replace(name, "List$", "")).Select(w => Regex.Replace(w, "(?<![su])s$", "")).ToList();
+            var words = Tokens(Regex.Replace(name, "List$", "")).Select(w => Regex.Replace(w, "(?<=[su]s)es$|(?<![su])s$", "")).ToList();
             return Enumerable.Range(0, words.Count).Select(i => string.Concat(words.Skip(i))).Where(n => n.Length > 2).ToList();
         }
 
