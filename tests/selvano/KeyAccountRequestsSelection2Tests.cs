@@ -36,6 +36,7 @@ namespace tests
                 using (var form = new selvano.ShipmentRequest.ShipmentRequestBrowserForKeyAccountsForm(server.MainForm, server.Role, new MsipForKeyAccountCrmManager { CompanyId = 1 }))
                 {
                     form.Show();
+                    server.WaitFor(() => Field(form, "shipmentRequestBrowserControl") != null);
                     var browser = Field(form, "shipmentRequestBrowserControl");
                     var requests = (BindingSource)Field(browser, "shipmentRequestsBindingSource");
                     server.WaitFor(() => requests.Count > 0);
