@@ -1556,9 +1556,10 @@ namespace enolasvc
                         found.Add(row);
                     }
                 }
-                if (loginName != null && type?.Name == "RoleContainer")
+                if (loginName != null && type?.Name == "RoleContainer" && login?.Roles.Count != 0)
                 {
-                    // The roles of a named login are the ones its login record lists (none for a login without one).
+                    // The roles of a named login are the ones its login record lists; one without a record (made in the
+                    // program) is in none, a record that lists none (a seeded login) in every role.
                     found = found.Where(i => login != null && login.Roles.Contains(Store.Text(Get(i, "Key")))).ToList();
                 }
                 if (roleKey != null && type?.Name == "LoginContainer")
