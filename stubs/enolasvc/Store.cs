@@ -446,7 +446,8 @@ namespace enolasvc
         /// <summary>
         /// The member of a type that a request field names: the same name, else written in lower case with underscores
         /// (StatusCode → status_code); for an Id/Key/Code field also with one more word in it (CourseId → CourseLinkId,
-        /// CompanyId → DimCompanyId) or by the initials of its words (LlId → LeasingOrLoanId). Null when none.
+        /// CompanyId → DimCompanyId), by the initials of its words (LlId → LeasingOrLoanId) or as the last words of
+        /// only one member (GroupId → MeasurementUnitGroupId). Null when none.
         /// </summary>
         public static PropertyInfo Member(Type t, string name)
         {
@@ -467,7 +468,9 @@ namespace enolasvc
                     && Enumerable.Range(0, w.Count - 1).Any(i => w.Take(i).Concat(w.Skip(i + 1)).SequenceEqual(words)))
                 .OrderBy(m => m.Name.Length).FirstOrDefault()
                 ?? (initials.Success ? members.FirstOrDefault(m => m.Name.EndsWith(initials.Groups[2].Value) && Tokens(m.Name).Count > 2
-                    && Regex.IsMatch(string.Concat(Tokens(m.Name).Take(Tokens(m.Name).Count - 1).Select(w => w.Substring(0, 1))).ToLowerInvariant(), "^" + string.Join(".?", initials.Groups[1].Value.ToLowerInvariant().ToCharArray()) + "$")) : null);
+                    && Regex.IsMatch(string.Concat(Tokens(m.Name).Take(Tokens(m.Name).Count - 1).Select(w => w.Substring(0, 1))).ToLowerInvariant(), "^" + string.Join(".?", initials.Groups[1].Value.ToLowerInvariant().ToCharArray()) + "$")) : null)
+                // Else the one member whose last words it is (GroupId → MeasurementUnitGroupId).
+                ?? (words.Count >= 2 && members.Where(m => Tokens(m.Name) is List<string> w && w.Count > words.Count && w.Skip(w.Count - words.Count).SequenceEqual(words)).ToList() is List<PropertyInfo> ending && ending.Count == 1 ? ending[0] : null);
         }
 
         private static readonly Regex offFlag = new Regex("^Is(Deleted|InArchive|Archived|Disabled|Inactive|Closed|Cancell?ed)$");
@@ -554,14 +557,14 @@ namespace enolasvc
                     if (inner == null && f.Value is int id && Regex.IsMatch(f.Key, "^([A-Z][A-Za-z]*)?Id$") && Links(t) is PropertyInfo links)
                     {
                         var kinds = filter.Where(k => k.Value is Enum).SelectMany(k => Tokens(k.Value.ToString())).Select(w => w.ToLowerInvariant()).Where(w => w.Length >= 4).ToList();
-                        // One without links (a document not yet linked) is not excluded.
+                        // One without links (a document not yet linked) is not excluded, unless the request names the linked one's kind.
                         var all = ((links.GetValue(item) as IList)?.Cast<object>() ?? new object[0]).Where(l => l != null).ToList();
                         var linked = all.Where(l => Text(l.GetType().GetProperty("Id").GetValue(l)) == Text(id)).ToList();
                         // Of the kind the request names, where the links' kinds name it (COURSE for RoadCourse).
                         var linkKind = Members(ListElementType(links.PropertyType)).FirstOrDefault(m => m.PropertyType.IsEnum && m.Name.EndsWith("Type"));
                         Func<object, bool> named = v => Tokens(v.ToString()).Any(w => kinds.Contains(w.ToLowerInvariant()));
                         var typed = linkKind != null && Enum.GetValues(linkKind.PropertyType).Cast<object>().Any(named);
-                        if (all.Count > 0 && !linked.Any(l => !typed || named(linkKind.GetValue(l))))
+                        if ((all.Count > 0 || filter.Any(k => KindOfLinked(t, k, filter))) && !linked.Any(l => !typed || named(linkKind.GetValue(l))))
                         {
                             return false;
                         }
@@ -578,7 +581,7 @@ namespace enolasvc
                     owner = inner;
                     p = Member(inner.GetType(), f.Key);
                 }
-                if (p.GetIndexParameters().Length > 0)
+                if (p.GetIndexParameters().Length > 0 || owner == item && KindOfLinked(t, f, filter))
                 {
                     continue;
                 }
@@ -592,6 +595,18 @@ namespace enolasvc
                 }
             }
             return true;
+        }
+
+        /// <summary>
+        /// A request's kind that no stored row of the type holds (GetNdocs NDocType fd: a finance document), where the request
+        /// selects the rows by an id in their links: the kind of what that id names, so the rows are those linked to it, whatever
+        /// their own kind (an invoice's ACC_INVOICE print).
+        /// </summary>
+        private bool KindOfLinked(Type t, KeyValuePair<string, object> f, IEnumerable<KeyValuePair<string, object>> filter)
+        {
+            return f.Value is Enum && Member(t, f.Key) is PropertyInfo p && p.PropertyType == f.Value.GetType() && Links(t) != null
+                && filter.Any(i => i.Value is int && Regex.IsMatch(i.Key, "^([A-Z][A-Za-z]*)?Id$") && Member(t, i.Key) == null && !IsIdentityField(t, i.Key, true))
+                && !Items(t).Any(i => Equals(p.GetValue(i), f.Value));
         }
 
         /// <summary>
@@ -713,12 +728,12 @@ namespace enolasvc
         }
 
         /// <summary>
-        /// The singular names a list field stands for: StatusList → Status, LineCodes → LineCode,
+        /// The singular names a list field stands for: StatusList → Status, DesiredStatuses → DesiredStatus, Status, LineCodes → LineCode,
         /// PickingDocumentsIds → PickingDocumentId, AllowedEmployees → AllowedEmployee, Employee.
         /// </summary>
         public static List<string> Singular(string name)
         {
-            var words = Tokens(Regex.Replace(name, "List$", "")).Select(w => Regex.Replace(w, "(?<![su])s$", "")).ToList();
+            var words = Tokens(Regex.Replace(name, "List$", "")).Select(w => Regex.Replace(w, "(?<=[su]s)es$|(?<![su])s$", "")).ToList();
             return Enumerable.Range(0, words.Count).Select(i => string.Concat(words.Skip(i))).Where(n => n.Length > 2).ToList();
         }
 
