@@ -35,6 +35,8 @@ namespace tests
                     };
                     Action<string, string> click = (number, handler) =>
                     {
+                        // The grid's own refocus after its refill is handled first, so that the order chosen here stays current.
+                        Application.DoEvents();
                         orders.Position = orders.Cast<DeliveryOrderContainer>().ToList().FindIndex(o => o.DocumentNumber == number);
                         Dialogs.Answer(() => Private.Call(control, handler, null, null), DialogResult.Yes);
                         // The control refills its own list after the change.
