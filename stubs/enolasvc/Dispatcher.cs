@@ -853,7 +853,8 @@ namespace enolasvc
         /// <summary>
         /// A new container with the request's fields of the same names (CrmParentActionId for CRMParentActionId); a request enum that no member names
         /// sets the one member of its type (DocumentType → NDocType); an enum the request leaves takes the value that is
-        /// a whole word of the command after its first, which names what it acts on (CodP1OfficeCreateOrUpdate → Office);
+        /// a whole word of the command after its first, which names what it acts on (CodP1OfficeCreateOrUpdate → Office),
+        /// else, or where the word alone is that value, the first value that it begins (RoadCourseEmptyCMRCreate → CMR_EUROPEAN_UNION, not CMR);
         /// its registration date is now.
         /// </summary>
         private object Made(Type type, List<KeyValuePair<string, object>> filter, string command)
@@ -864,7 +865,11 @@ namespace enolasvc
             var words = Enumerable.Range(1, 3).Reverse().SelectMany(n => Enumerable.Range(0, Math.Max(0, tokens.Count - n + 1)).Select(i => string.Concat(tokens.Skip(i).Take(n)))).ToList();
             foreach (var m in Store.Members(type).Where(m => m.PropertyType.IsEnum))
             {
-                var named = Enum.GetNames(m.PropertyType).Where(n => words.Contains(n.Replace("_", "").ToLowerInvariant())).OrderBy(n => words.IndexOf(n.Replace("_", "").ToLowerInvariant())).FirstOrDefault();
+                var whole = Enum.GetNames(m.PropertyType).Where(n => words.Contains(n.Replace("_", "").ToLowerInvariant())).OrderBy(n => words.IndexOf(n.Replace("_", "").ToLowerInvariant())).ToList();
+                // A single word that begins a family of values (CMR: CMR_EUROPEAN_UNION, CMR_THIRD_COUNTRY) takes the family's first, not the bare value.
+                var family = Enum.GetNames(m.PropertyType).FirstOrDefault(n => n.Contains("_") && tokens.Contains(n.Split('_')[0].ToLowerInvariant()) && !createWords.Concat(storeWords).Contains(n.Split('_')[0].ToLowerInvariant()));
+                var named = whole.FirstOrDefault(n => tokens.Contains(n.Replace("_", "").ToLowerInvariant()) && family != null && n.Replace("_", "").ToLowerInvariant() == family.Split('_')[0].ToLowerInvariant()) != null
+                    ? family : whole.FirstOrDefault() ?? family;
                 if (named != null)
                 {
                     m.SetValue(created, Enum.Parse(m.PropertyType, named));
