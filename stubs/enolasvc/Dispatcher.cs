@@ -1006,6 +1006,7 @@ namespace enolasvc
                     Set(i, prefix + "Dt", DateTime.Now.ToString("dd.MM.yyyy"));
                 }
             }
+            Linked(items);
         }
 
         /// <summary>
@@ -1401,7 +1402,28 @@ namespace enolasvc
                 Set(made, m.Name, m.GetValue(first));
             }
             member.SetValue(response, store.Save(made));
+            Linked(store.Items(typeof(object)).Where(i => store.Fits(i, lists) && lists.All(l => Store.Singular(l.Key).Any(n => i.GetType().GetProperty(n) != null))).ToList());
             return true;
+        }
+
+        /// <summary>
+        /// The items a command made something from or for by their ids (ProcessSelectedEmails, …AttachEmailMessageByEmailMessageIds) are linked to it:
+        /// a text …Status of theirs takes the linked state that a read of the contract's commands names for their type (CrmGetConnectedEmails → EmailMessage.CRMStatus "Connected").
+        /// </summary>
+        private void Linked(List<object> items)
+        {
+            var reads = store.Contracts.GetTypes().Where(t => t.IsEnum && t.Name.EndsWith("CommandTypes")).SelectMany(Enum.GetNames)
+                .Select(n => Regex.Match(n, "(?:Get|Load|Select|List|Show)((?:Connect|Attach|Link|Assign)[a-z]*ed)([A-Z][a-z]+?)s?$")).Where(m => m.Success).ToList();
+            foreach (var p in items.SelectMany(i => Store.Members(i.GetType()).Where(m => m.PropertyType == typeof(string) && m.Name.EndsWith("Status")).Select(m => Tuple.Create(i, m))))
+            {
+                var state = reads.Where(m => p.Item1.GetType().Name.StartsWith(m.Groups[2].Value)).Select(m => m.Groups[1].Value).FirstOrDefault();
+                if (state == null)
+                {
+                    continue;
+                }
+                previous[Tuple.Create(p.Item1, p.Item2.Name)] = p.Item2.GetValue(p.Item1) as string;
+                p.Item2.SetValue(p.Item1, state);
+            }
         }
 
         /// <summary>
