@@ -388,6 +388,27 @@ namespace enolasvc
                     }
                 }
             }
+            // A word of the command that is no verb of the rules above but whose past form stamps what it carries (EverydaySharedProcessItem:
+            // CallListItemContainer.ProcessedAt, ProcessedByName) sets the stamp to now and its …ByName to the session's employee.
+            foreach (var w in Store.Tokens(command).Select(w => w.ToLowerInvariant()).Where(w => w.Length > 3 && !readWords.Concat(storeWords).Concat(removeWords).Concat(checkWords).Concat(stateWords).Contains(w)))
+            {
+                var past = char.ToUpperInvariant(w[0]) + Regex.Replace(w.Substring(1), "e$", "") + "ed";
+                foreach (var c in carried)
+                {
+                    var stamp = Store.Members(c.GetType()).FirstOrDefault(m => Regex.IsMatch(m.Name, "^" + past + "(At|On|Date)$") && (m.PropertyType == typeof(string) || Nullable.GetUnderlyingType(m.PropertyType) == typeof(DateTime)));
+                    if (stamp == null)
+                    {
+                        continue;
+                    }
+                    stamp.SetValue(c, stamp.PropertyType == typeof(string) ? DateTime.Now.ToString("dd.MM.yyyy HH:mm") : (object)DateTime.Now);
+                    var employee = session == null ? null : store.FindByIdentity(new List<KeyValuePair<string, object>> { new KeyValuePair<string, object>("EmployeeId", session.Login.EmployeeId) })
+                        .Where(e => e.GetType().Name.StartsWith("Employee")).SelectMany(e => Store.Members(e.GetType()).Where(m => m.Name.EndsWith("Name")).Select(m => m.GetValue(e) as string)).FirstOrDefault(n => !string.IsNullOrEmpty(n));
+                    if (c.GetType().GetProperty(past + "ByName")?.PropertyType == typeof(string) && employee != null)
+                    {
+                        Set(c, past + "ByName", employee);
+                    }
+                }
+            }
 
             var verb = VerbOf(command, out var word);
             if (verb == null && carried.Count == 0 && Regex.IsMatch(command, "(?i)as+o[cs]iate") && Link(filter))
