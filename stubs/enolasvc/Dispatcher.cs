@@ -58,6 +58,7 @@ namespace enolasvc
         private readonly HashSet<Enum> listed = new HashSet<Enum>();
         private readonly HashSet<string> listedCodes = new HashSet<string>();
         private int procedures;
+        private string by;
 
         public string Version { get; }
 
@@ -364,6 +365,9 @@ namespace enolasvc
                 filter.Add(new KeyValuePair<string, object>(name, f.Value));
             }
             var session = CurrentSession(request);
+            // The name of the session's employee, for the …ByName beside a stamp.
+            by = session == null ? null : store.FindByIdentity(new List<KeyValuePair<string, object>> { new KeyValuePair<string, object>("EmployeeId", session.Login.EmployeeId) })
+                .Where(e => e.GetType().Name.StartsWith("Employee")).SelectMany(e => Store.Members(e.GetType()).Where(m => m.Name.EndsWith("Name")).Select(m => m.GetValue(e) as string)).FirstOrDefault(n => !string.IsNullOrEmpty(n));
             if (session != null && Regex.IsMatch(command, "(Current|Own)(?![a-z])"))
             {
                 filter.Add(new KeyValuePair<string, object>("EmployeeId", session.Login.EmployeeId));
@@ -401,11 +405,9 @@ namespace enolasvc
                         continue;
                     }
                     stamp.SetValue(c, stamp.PropertyType == typeof(string) ? DateTime.Now.ToString("dd.MM.yyyy HH:mm") : (object)DateTime.Now);
-                    var employee = session == null ? null : store.FindByIdentity(new List<KeyValuePair<string, object>> { new KeyValuePair<string, object>("EmployeeId", session.Login.EmployeeId) })
-                        .Where(e => e.GetType().Name.StartsWith("Employee")).SelectMany(e => Store.Members(e.GetType()).Where(m => m.Name.EndsWith("Name")).Select(m => m.GetValue(e) as string)).FirstOrDefault(n => !string.IsNullOrEmpty(n));
-                    if (c.GetType().GetProperty(past + "ByName")?.PropertyType == typeof(string) && employee != null)
+                    if (c.GetType().GetProperty(past + "ByName")?.PropertyType == typeof(string) && by != null)
                     {
-                        Set(c, past + "ByName", employee);
+                        Set(c, past + "ByName", by);
                     }
                 }
             }
@@ -466,6 +468,12 @@ namespace enolasvc
                     var last = filter.Where(f => f.Key.EndsWith("Id") && f.Key.Length > 4 && command.IndexOf(f.Key.Substring(0, f.Key.Length - 2), StringComparison.OrdinalIgnoreCase) >= 0)
                         .OrderByDescending(f => command.IndexOf(f.Key.Substring(0, f.Key.Length - 2), StringComparison.OrdinalIgnoreCase)).Take(1).ToList();
                     var found = carried.Count > 0 ? carried.Select(store.FindSame).Where(c => c != null).ToList() : store.FindByIdentity(named.Count > 0 ? named : last.Count > 0 ? last : filter);
+                    // A carried container gives the stored one it stands for the plain values it set there and the stored one lacks (CommentOnRemoval).
+                    foreach (var c in carried.Where(c => store.FindSame(c) is object same && same != c))
+                    {
+                        var same = store.FindSame(c);
+                        Store.Members(c.GetType()).Where(m => Store.IsScalarType(m.PropertyType) && !Store.IsDefault(m.GetValue(c)) && Store.IsDefault(m.GetValue(same))).ToList().ForEach(m => m.SetValue(same, m.GetValue(c)));
+                    }
                     // The rows that show it reach the state too: those holding the id the command names under its own name, also written
                     // with underscores (ShipmentId → NE_Shipment02DTO.shipment_id, CourseId → NE_CourseDTO.CourseId), where it is their own id or their name names it.
                     Func<string, string> plain = n => n.Replace("_", "").ToLowerInvariant();
@@ -667,6 +675,10 @@ namespace enolasvc
                 : stem == "delete" ? "^(Deleted|Archiv)" : stem == "cancel" ? "^Cancel" : null;
             var stamp = stampName == null ? null : Store.Members(stored.GetType()).FirstOrDefault(p => Store.StateStamp.IsMatch(p.Name) && Regex.IsMatch(p.Name, stampName)
                 && (p.PropertyType == typeof(object) || p.PropertyType == typeof(string) || Nullable.GetUnderlyingType(p.PropertyType) != null));
+            // Else a stamp of the verb's own past form (GroupItemContainer.RemovedAt for a remove).
+            var own = char.ToUpperInvariant(stem[0]) + Regex.Replace(stem.Substring(1), "e$", "") + "ed";
+            stamp = stamp ?? (stampName != null ? null : Store.Members(stored.GetType()).FirstOrDefault(p => Regex.IsMatch(p.Name, "^" + own + "(Date|On|At)$")
+                && (p.PropertyType == typeof(string) || Nullable.GetUnderlyingType(p.PropertyType) == typeof(DateTime))));
             if (stamp != null)
             {
                 // Without a flag, a stamp tells the state (RoleContainer.ClosingDate for DeactivateRole,
@@ -674,6 +686,10 @@ namespace enolasvc
                 var type = Nullable.GetUnderlyingType(stamp.PropertyType);
                 stamp.SetValue(stored, negated ^ !Regex.IsMatch(stem, "^(activate|enable|open)$") ? (stamp.PropertyType == typeof(string) ? DateTime.Now.ToString("dd.MM.yyyy HH:mm")
                     : type == null || type == typeof(DateTime) ? (object)DateTime.Now : Activator.CreateInstance(type)) : null);
+                // Who did it, beside the stamp (RemovedByName, ClosedByName).
+                var who = stored.GetType().GetProperty(Regex.Replace(stamp.Name, "(Date|On|At)$", "ByName"));
+                who = who?.PropertyType == typeof(string) && who.CanWrite && by != null ? who : null;
+                who?.SetValue(stored, stamp.GetValue(stored) == null ? null : by);
                 changed = true;
             }
             // Without either, a delete closes it where it has a close date (WarehouseContainer.CloseDate): the lists leave out the closed ones.
