@@ -9,7 +9,8 @@ namespace tests
 {
     /// <summary>
     /// What the CRM desks do reaches the rows they list: an incoming e-mail processed into an account's request leaves the
-    /// registered e-mails and is listed among the processed (J52); a call-list item processed shows who processed it and when (J57).
+    /// registered e-mails and is listed among the processed (J52); a call-list item processed shows who processed it and when (J57);
+    /// a customer's call-list exception lifted is kept, listed among the removed with who, when and why, not dropped (J56).
     /// </summary>
     public class SelvanoCrmState2Tests
     {
@@ -48,6 +49,29 @@ namespace tests
                 Assert.NotNull(processed.ProcessedAt);
                 Assert.Equal("Администратор на системата", items.Single(i => i.CallListItemId == 1).ProcessedByName);
                 Assert.Null(items.Single(i => i.CallListItemId == 2).ProcessedAt);
+            }
+        }
+
+        [Fact]
+        public void LiftedExceptionIsListedAsRemovedWithWhoWhenAndWhy()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new EmployeeContainer { EmployeeId = 1, PersonName = "Администратор на системата" });
+                server.Store.Save(new GroupItemContainer { GroupItemId = 1, GroupId = 1, SubjectId = 2, SubjectName = "Алфа Транс ЕООД" });
+                server.Store.Save(new GroupItemContainer { GroupItemId = 2, GroupId = 1, SubjectId = 8, SubjectName = "Делта Логистик ООД" });
+                var crm = new CRMService(server.MainForm, server.Role);
+
+                new SubjectService(server.MainForm, server.Role).RemoveFromSubjectsGroup(new GroupItemContainer { GroupItemId = 1, GroupId = 1, SubjectId = 2, CommentOnRemoval = "Възобновиха обажданията" });
+
+                var removed = crm.LoadEverydaySharedCallListBlockedUsersGroupItems(new AldedorListRestriction { RestrictionScope = AldedorEnumsAldedorListScope.Removed });
+                Assert.Empty(server.Errors);
+                var lifted = removed.Single(i => i.GroupItemId == 1);
+                Assert.Equal("Алфа Транс ЕООД", lifted.SubjectName);
+                Assert.Equal("Възобновиха обажданията", lifted.CommentOnRemoval);
+                Assert.Equal("Администратор на системата", lifted.RemovedByName);
+                Assert.False(string.IsNullOrEmpty(lifted.RemovedAt));
+                Assert.Null(server.Store.Items(typeof(GroupItemContainer)).Cast<GroupItemContainer>().Single(i => i.GroupItemId == 2).RemovedAt);
             }
         }
     }
