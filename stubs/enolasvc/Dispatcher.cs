@@ -468,8 +468,9 @@ namespace enolasvc
                     var last = filter.Where(f => f.Key.EndsWith("Id") && f.Key.Length > 4 && command.IndexOf(f.Key.Substring(0, f.Key.Length - 2), StringComparison.OrdinalIgnoreCase) >= 0)
                         .OrderByDescending(f => command.IndexOf(f.Key.Substring(0, f.Key.Length - 2), StringComparison.OrdinalIgnoreCase)).Take(1).ToList();
                     var found = carried.Count > 0 ? carried.Select(store.FindSame).Where(c => c != null).ToList() : store.FindByIdentity(named.Count > 0 ? named : last.Count > 0 ? last : filter);
-                    // A carried container gives the stored one it stands for the plain values it set there and the stored one lacks (CommentOnRemoval).
-                    foreach (var c in carried.Where(c => store.FindSame(c) is object same && same != c))
+                    // A removed container gives the stored one of its identity the plain values it set there and the stored one lacks (CommentOnRemoval).
+                    foreach (var c in carried.Where(c => verb == Verb.Remove && store.Identity(c.GetType()) is PropertyInfo id && store.FindSame(c) is object same && same != c
+                        && same.GetType() == c.GetType() && Equals(id.GetValue(same), id.GetValue(c))))
                     {
                         var same = store.FindSame(c);
                         Store.Members(c.GetType()).Where(m => Store.IsScalarType(m.PropertyType) && !Store.IsDefault(m.GetValue(c)) && Store.IsDefault(m.GetValue(same))).ToList().ForEach(m => m.SetValue(same, m.GetValue(c)));
@@ -891,7 +892,7 @@ namespace enolasvc
         /// A new container with the request's fields of the same names (CrmParentActionId for CRMParentActionId); a request enum that no member names
         /// sets the one member of its type (DocumentType → NDocType); an enum the request leaves takes the value that is
         /// a whole word of the command after its first, which names what it acts on (CodP1OfficeCreateOrUpdate → Office),
-        /// else, or where the word alone is that value, the first value that it begins (RoadCourseEmptyCMRCreate → CMR_EUROPEAN_UNION, not CMR);
+        /// where that word also begins a family of values, the family's first (RoadCourseEmptyCMRCreate → CMR_EUROPEAN_UNION, not CMR);
         /// its registration date is now.
         /// </summary>
         private object Made(Type type, List<KeyValuePair<string, object>> filter, string command)
@@ -903,10 +904,10 @@ namespace enolasvc
             foreach (var m in Store.Members(type).Where(m => m.PropertyType.IsEnum))
             {
                 var whole = Enum.GetNames(m.PropertyType).Where(n => words.Contains(n.Replace("_", "").ToLowerInvariant())).OrderBy(n => words.IndexOf(n.Replace("_", "").ToLowerInvariant())).ToList();
-                // A single word that begins a family of values (CMR: CMR_EUROPEAN_UNION, CMR_THIRD_COUNTRY) takes the family's first, not the bare value.
+                // A single word that is a bare value and begins a family of values (CMR: CMR_EUROPEAN_UNION, CMR_THIRD_COUNTRY) takes the family's first.
                 var family = Enum.GetNames(m.PropertyType).FirstOrDefault(n => n.Contains("_") && tokens.Contains(n.Split('_')[0].ToLowerInvariant()) && !createWords.Concat(storeWords).Contains(n.Split('_')[0].ToLowerInvariant()));
                 var named = whole.FirstOrDefault(n => tokens.Contains(n.Replace("_", "").ToLowerInvariant()) && family != null && n.Replace("_", "").ToLowerInvariant() == family.Split('_')[0].ToLowerInvariant()) != null
-                    ? family : whole.FirstOrDefault() ?? family;
+                    ? family : whole.FirstOrDefault();
                 if (named != null)
                 {
                     m.SetValue(created, Enum.Parse(m.PropertyType, named));
