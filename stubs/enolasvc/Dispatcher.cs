@@ -431,7 +431,9 @@ namespace enolasvc
                 filter.Select(f => f.Value).OfType<IList>().SelectMany(l => l.Cast<object>()).OfType<Enum>().ToList().ForEach(e => listed.Add(e));
                 filter.Where(f => f.Key.Contains("Status") && f.Value is IList).SelectMany(f => ((IList)f.Value).OfType<string>()).ToList().ForEach(c => listedCodes.Add(c));
                 // A container that the response can't hold is the read's filter (ListRestriction, …Filter).
-                var filters = carried.Where(c => !Store.Members(response.GetType()).Any(p => (Store.ListElementType(p.PropertyType) ?? p.PropertyType) is Type held && held != typeof(object) && held.IsInstanceOfType(c))).ToList();
+                // Flat rows of a container it can hold (ExternalInventoryFlatContainer) are not.
+                var filters = carried.Where(c => !Store.Members(response.GetType()).Any(p => (Store.ListElementType(p.PropertyType) ?? p.PropertyType) is Type held && held != typeof(object)
+                    && (held.IsInstanceOfType(c) || held.Name == Regex.Replace(c.GetType().Name, "FlatContainer$", "Container")))).ToList();
                 carried = carried.Except(filters).ToList();
                 filter.AddRange(filters.SelectMany(Scalars).Where(f => !(f.Value is DateTime)));
                 // A filter's conditions name a field and its value (FieldName PeerId, FieldValue TP01).
@@ -582,6 +584,14 @@ namespace enolasvc
                     {
                         Create(response, filter, command);
                         break;
+                    }
+                    // Rows of an <X>FlatContainer (S91_ImportExternalInventory's ExternalInventory) are an <X>Container's lines flattened: one is made of them.
+                    foreach (var rows in carried.GroupBy(c => c.GetType()).Where(g => g.Key.Name.EndsWith("FlatContainer")).ToList())
+                    {
+                        if (Unflatten(rows.ToList(), filter, response, command))
+                        {
+                            carried.RemoveAll(c => c.GetType() == rows.Key);
+                        }
                     }
                     // Rows of a generated day's type replace their like in the day last read (SaveCurrencyLog after LoadCurrencyLog of that day).
                     foreach (var c in carried.Where(c => lastDay.ContainsKey(c.GetType())).ToList())
@@ -1441,6 +1451,74 @@ namespace enolasvc
             }
             member.SetValue(response, store.Save(made));
             Linked(store.Items(typeof(object)).Where(i => store.Fits(i, lists) && lists.All(l => Store.Singular(l.Key).Any(n => i.GetType().GetProperty(n) != null))).ToList());
+            return true;
+        }
+
+        /// <summary>
+        /// Flat rows (ExternalInventoryFlatContainer) make the container their name tells (ExternalInventoryContainer) with the fields they share with it,
+        /// the request's (WarehouseId: the stored warehouse's name in WarehouseName) and a line a row in its list of lines, by same-named fields. A line's
+        /// Internal&lt;Q&gt; beside the row's External&lt;Q&gt; is what the store holds of the row's codes (the &lt;Q&gt;…InStock of the stored items with its
+        /// ArticleCode), and its Difference the one less the other. It is stored and its identity answered (InventoryComparisonId). False when the name tells no such container.
+        /// </summary>
+        private bool Unflatten(List<object> rows, List<KeyValuePair<string, object>> filter, object response, string command)
+        {
+            var flat = rows[0].GetType();
+            var whole = store.FindType(Regex.Replace(flat.Name, "FlatContainer$", "Container"));
+            var lines = whole == null ? null : Store.Members(whole).FirstOrDefault(m => store.IsContainerType(Store.ListElementType(m.PropertyType)));
+            var id = whole == null ? null : OwnId(whole);
+            if (lines == null || id == null)
+            {
+                return false;
+            }
+            var made = Made(whole, filter.Where(f => !(f.Value is IList) && !f.Key.EndsWith("Id")).ToList(), command);
+            Store.Members(whole).Where(m => Store.IsScalarType(m.PropertyType) && flat.GetProperty(m.Name)?.PropertyType == m.PropertyType && Store.IsDefault(m.GetValue(made))).ToList()
+                .ForEach(m => m.SetValue(made, flat.GetProperty(m.Name).GetValue(rows[0])));
+            Store.Members(whole).Where(m => Regex.IsMatch(m.Name, "Created(At|On|Date)$") && m.PropertyType == typeof(DateTime) && Store.IsDefault(m.GetValue(made))).ToList().ForEach(m => m.SetValue(made, DateTime.Now));
+            foreach (var f in filter.Where(f => f.Key.EndsWith("Id") && f.Value is int && whole.GetProperty(Regex.Replace(f.Key, "Id$", "Name"))?.PropertyType == typeof(string)))
+            {
+                var named = store.FindByIdentity(new List<KeyValuePair<string, object>> { f }).Select(i => Get(i, "Name") as string ?? Get(i, Regex.Replace(f.Key, "Id$", "Name")) as string).FirstOrDefault(n => n != null);
+                Set(made, Regex.Replace(f.Key, "Id$", "Name"), named);
+            }
+            var element = Store.ListElementType(lines.PropertyType);
+            var list = (IList)Activator.CreateInstance(lines.PropertyType);
+            foreach (var row in rows)
+            {
+                var line = New(element, 0);
+                foreach (var x in Store.Members(element).Where(x => Store.IsScalarType(x.PropertyType) && flat.GetProperty(x.Name) != null))
+                {
+                    var from = flat.GetProperty(x.Name);
+                    if ((Nullable.GetUnderlyingType(x.PropertyType) ?? x.PropertyType) == (Nullable.GetUnderlyingType(from.PropertyType) ?? from.PropertyType))
+                    {
+                        x.SetValue(line, from.GetValue(row));
+                    }
+                }
+                var codes = Store.Members(flat).Where(k => k.PropertyType == typeof(string) && k.Name.EndsWith("Code") && !string.IsNullOrEmpty(k.GetValue(row) as string))
+                    .Select(k => new KeyValuePair<string, object>(k.Name, k.GetValue(row))).ToList();
+                foreach (var external in Store.Members(element).Where(x => x.Name.StartsWith("External") && x.PropertyType == typeof(decimal)))
+                {
+                    var q = external.Name.Substring("External".Length);
+                    var own = element.GetProperty("Internal" + q);
+                    if (own == null || codes.Count == 0)
+                    {
+                        continue;
+                    }
+                    var held = store.Items(typeof(object)).Where(i => i.GetType() != flat && codes.All(k => i.GetType().GetProperty(k.Key) != null) && store.Fits(i, codes))
+                        .Select(i => Store.Members(i.GetType()).FirstOrDefault(m => m.Name.StartsWith(q) && m.Name.EndsWith("InStock"))?.GetValue(i))
+                        .Sum(v => decimal.TryParse(Store.Text(v), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out var d) ? d : 0m);
+                    own.SetValue(line, Convert.ChangeType(held, own.PropertyType));
+                    var difference = element.GetProperty("Difference");
+                    difference?.SetValue(line, Convert.ChangeType((decimal)external.GetValue(line) - held, difference.PropertyType));
+                }
+                list.Add(line);
+            }
+            lines.SetValue(made, list);
+            if (Store.IsDefault(id.GetValue(made)))
+            {
+                id.SetValue(made, store.Items(whole).Select(i => id.GetValue(i)).OfType<int>().DefaultIfEmpty(0).Max() + 1);
+            }
+            var saved = store.Save(made);
+            Set(response, id.Name, id.GetValue(saved));
+            Answer(response, new List<object> { saved }, whole);
             return true;
         }
 
