@@ -58,6 +58,7 @@ namespace enolasvc
         private readonly HashSet<Enum> listed = new HashSet<Enum>();
         private readonly HashSet<string> listedCodes = new HashSet<string>();
         private int procedures;
+        private string by;
 
         public string Version { get; }
 
@@ -364,6 +365,9 @@ namespace enolasvc
                 filter.Add(new KeyValuePair<string, object>(name, f.Value));
             }
             var session = CurrentSession(request);
+            // The name of the session's employee, for the …ByName beside a stamp.
+            by = session == null ? null : store.FindByIdentity(new List<KeyValuePair<string, object>> { new KeyValuePair<string, object>("EmployeeId", session.Login.EmployeeId) })
+                .Where(e => e.GetType().Name.StartsWith("Employee")).SelectMany(e => Store.Members(e.GetType()).Where(m => m.Name.EndsWith("Name")).Select(m => m.GetValue(e) as string)).FirstOrDefault(n => !string.IsNullOrEmpty(n));
             if (session != null && Regex.IsMatch(command, "(Current|Own)(?![a-z])"))
             {
                 filter.Add(new KeyValuePair<string, object>("EmployeeId", session.Login.EmployeeId));
@@ -388,6 +392,25 @@ namespace enolasvc
                     }
                 }
             }
+            // A word of the command that is no verb of the rules above but whose past form stamps what it carries (EverydaySharedProcessItem:
+            // CallListItemContainer.ProcessedAt, ProcessedByName) sets the stamp to now and its …ByName to the session's employee.
+            foreach (var w in Store.Tokens(command).Select(w => w.ToLowerInvariant()).Where(w => w.Length > 3 && !readWords.Concat(storeWords).Concat(removeWords).Concat(checkWords).Concat(stateWords).Contains(w)))
+            {
+                var past = char.ToUpperInvariant(w[0]) + Regex.Replace(w.Substring(1), "e$", "") + "ed";
+                foreach (var c in carried)
+                {
+                    var stamp = Store.Members(c.GetType()).FirstOrDefault(m => Regex.IsMatch(m.Name, "^" + past + "(At|On|Date)$") && (m.PropertyType == typeof(string) || Nullable.GetUnderlyingType(m.PropertyType) == typeof(DateTime)));
+                    if (stamp == null)
+                    {
+                        continue;
+                    }
+                    stamp.SetValue(c, stamp.PropertyType == typeof(string) ? DateTime.Now.ToString("dd.MM.yyyy HH:mm") : (object)DateTime.Now);
+                    if (c.GetType().GetProperty(past + "ByName")?.PropertyType == typeof(string) && by != null)
+                    {
+                        Set(c, past + "ByName", by);
+                    }
+                }
+            }
 
             var verb = VerbOf(command, out var word);
             if (verb == null && carried.Count == 0 && Regex.IsMatch(command, "(?i)as+o[cs]iate") && Link(filter))
@@ -408,7 +431,9 @@ namespace enolasvc
                 filter.Select(f => f.Value).OfType<IList>().SelectMany(l => l.Cast<object>()).OfType<Enum>().ToList().ForEach(e => listed.Add(e));
                 filter.Where(f => f.Key.Contains("Status") && f.Value is IList).SelectMany(f => ((IList)f.Value).OfType<string>()).ToList().ForEach(c => listedCodes.Add(c));
                 // A container that the response can't hold is the read's filter (ListRestriction, …Filter).
-                var filters = carried.Where(c => !Store.Members(response.GetType()).Any(p => (Store.ListElementType(p.PropertyType) ?? p.PropertyType) is Type held && held != typeof(object) && held.IsInstanceOfType(c))).ToList();
+                // Flat rows of a container it can hold (ExternalInventoryFlatContainer) are not.
+                var filters = carried.Where(c => !Store.Members(response.GetType()).Any(p => (Store.ListElementType(p.PropertyType) ?? p.PropertyType) is Type held && held != typeof(object)
+                    && (held.IsInstanceOfType(c) || held.Name == Regex.Replace(c.GetType().Name, "FlatContainer$", "Container")))).ToList();
                 carried = carried.Except(filters).ToList();
                 filter.AddRange(filters.SelectMany(Scalars).Where(f => !(f.Value is DateTime)));
                 // A filter's conditions name a field and its value (FieldName PeerId, FieldValue TP01).
@@ -445,6 +470,13 @@ namespace enolasvc
                     var last = filter.Where(f => f.Key.EndsWith("Id") && f.Key.Length > 4 && command.IndexOf(f.Key.Substring(0, f.Key.Length - 2), StringComparison.OrdinalIgnoreCase) >= 0)
                         .OrderByDescending(f => command.IndexOf(f.Key.Substring(0, f.Key.Length - 2), StringComparison.OrdinalIgnoreCase)).Take(1).ToList();
                     var found = carried.Count > 0 ? carried.Select(store.FindSame).Where(c => c != null).ToList() : store.FindByIdentity(named.Count > 0 ? named : last.Count > 0 ? last : filter);
+                    // A removed container gives the stored one of its identity the plain values it set there and the stored one lacks (CommentOnRemoval).
+                    foreach (var c in carried.Where(c => verb == Verb.Remove && store.Identity(c.GetType()) is PropertyInfo id && store.FindSame(c) is object same && same != c
+                        && same.GetType() == c.GetType() && Equals(id.GetValue(same), id.GetValue(c))))
+                    {
+                        var same = store.FindSame(c);
+                        Store.Members(c.GetType()).Where(m => Store.IsScalarType(m.PropertyType) && !Store.IsDefault(m.GetValue(c)) && Store.IsDefault(m.GetValue(same))).ToList().ForEach(m => m.SetValue(same, m.GetValue(c)));
+                    }
                     // The rows that show it reach the state too: those holding the id the command names under its own name, also written
                     // with underscores (ShipmentId → NE_Shipment02DTO.shipment_id, CourseId → NE_CourseDTO.CourseId), where it is their own id or their name names it.
                     Func<string, string> plain = n => n.Replace("_", "").ToLowerInvariant();
@@ -553,6 +585,14 @@ namespace enolasvc
                         Create(response, filter, command);
                         break;
                     }
+                    // Rows of an <X>FlatContainer (S91_ImportExternalInventory's ExternalInventory) are an <X>Container's lines flattened: one is made of them.
+                    foreach (var rows in carried.GroupBy(c => c.GetType()).Where(g => g.Key.Name.EndsWith("FlatContainer")).ToList())
+                    {
+                        if (Unflatten(rows.ToList(), filter, response, command))
+                        {
+                            carried.RemoveAll(c => c.GetType() == rows.Key);
+                        }
+                    }
                     // Rows of a generated day's type replace their like in the day last read (SaveCurrencyLog after LoadCurrencyLog of that day).
                     foreach (var c in carried.Where(c => lastDay.ContainsKey(c.GetType())).ToList())
                     {
@@ -646,6 +686,10 @@ namespace enolasvc
                 : stem == "delete" ? "^(Deleted|Archiv)" : stem == "cancel" ? "^Cancel" : null;
             var stamp = stampName == null ? null : Store.Members(stored.GetType()).FirstOrDefault(p => Store.StateStamp.IsMatch(p.Name) && Regex.IsMatch(p.Name, stampName)
                 && (p.PropertyType == typeof(object) || p.PropertyType == typeof(string) || Nullable.GetUnderlyingType(p.PropertyType) != null));
+            // Else a stamp of the verb's own past form (GroupItemContainer.RemovedAt for a remove).
+            var own = char.ToUpperInvariant(stem[0]) + Regex.Replace(stem.Substring(1), "e$", "") + "ed";
+            stamp = stamp ?? (stampName != null ? null : Store.Members(stored.GetType()).FirstOrDefault(p => Regex.IsMatch(p.Name, "^" + own + "(Date|On|At)$")
+                && (p.PropertyType == typeof(string) || Nullable.GetUnderlyingType(p.PropertyType) == typeof(DateTime))));
             if (stamp != null)
             {
                 // Without a flag, a stamp tells the state (RoleContainer.ClosingDate for DeactivateRole,
@@ -653,6 +697,10 @@ namespace enolasvc
                 var type = Nullable.GetUnderlyingType(stamp.PropertyType);
                 stamp.SetValue(stored, negated ^ !Regex.IsMatch(stem, "^(activate|enable|open)$") ? (stamp.PropertyType == typeof(string) ? DateTime.Now.ToString("dd.MM.yyyy HH:mm")
                     : type == null || type == typeof(DateTime) ? (object)DateTime.Now : Activator.CreateInstance(type)) : null);
+                // Who did it, beside the stamp (RemovedByName, ClosedByName).
+                var who = stored.GetType().GetProperty(Regex.Replace(stamp.Name, "(Date|On|At)$", "ByName"));
+                who = who?.PropertyType == typeof(string) && who.CanWrite && by != null ? who : null;
+                who?.SetValue(stored, stamp.GetValue(stored) == null ? null : by);
                 changed = true;
             }
             // Without either, a delete closes it where it has a close date (WarehouseContainer.CloseDate): the lists leave out the closed ones.
@@ -853,7 +901,8 @@ namespace enolasvc
         /// <summary>
         /// A new container with the request's fields of the same names (CrmParentActionId for CRMParentActionId); a request enum that no member names
         /// sets the one member of its type (DocumentType → NDocType); an enum the request leaves takes the value that is
-        /// a whole word of the command after its first, which names what it acts on (CodP1OfficeCreateOrUpdate → Office);
+        /// a whole word of the command after its first, which names what it acts on (CodP1OfficeCreateOrUpdate → Office),
+        /// where that word also begins a family of values, the family's first (RoadCourseEmptyCMRCreate → CMR_EUROPEAN_UNION, not CMR);
         /// its registration date is now.
         /// </summary>
         private object Made(Type type, List<KeyValuePair<string, object>> filter, string command)
@@ -864,7 +913,11 @@ namespace enolasvc
             var words = Enumerable.Range(1, 3).Reverse().SelectMany(n => Enumerable.Range(0, Math.Max(0, tokens.Count - n + 1)).Select(i => string.Concat(tokens.Skip(i).Take(n)))).ToList();
             foreach (var m in Store.Members(type).Where(m => m.PropertyType.IsEnum))
             {
-                var named = Enum.GetNames(m.PropertyType).Where(n => words.Contains(n.Replace("_", "").ToLowerInvariant())).OrderBy(n => words.IndexOf(n.Replace("_", "").ToLowerInvariant())).FirstOrDefault();
+                var whole = Enum.GetNames(m.PropertyType).Where(n => words.Contains(n.Replace("_", "").ToLowerInvariant())).OrderBy(n => words.IndexOf(n.Replace("_", "").ToLowerInvariant())).ToList();
+                // A single word that is a bare value and begins a family of values (CMR: CMR_EUROPEAN_UNION, CMR_THIRD_COUNTRY) takes the family's first.
+                var family = Enum.GetNames(m.PropertyType).FirstOrDefault(n => n.Contains("_") && tokens.Contains(n.Split('_')[0].ToLowerInvariant()) && !createWords.Concat(storeWords).Contains(n.Split('_')[0].ToLowerInvariant()));
+                var named = whole.FirstOrDefault(n => tokens.Contains(n.Replace("_", "").ToLowerInvariant()) && family != null && n.Replace("_", "").ToLowerInvariant() == family.Split('_')[0].ToLowerInvariant()) != null
+                    ? family : whole.FirstOrDefault();
                 if (named != null)
                 {
                     m.SetValue(created, Enum.Parse(m.PropertyType, named));
@@ -1001,6 +1054,7 @@ namespace enolasvc
                     Set(i, prefix + "Dt", DateTime.Now.ToString("dd.MM.yyyy"));
                 }
             }
+            Linked(items);
         }
 
         /// <summary>
@@ -1396,7 +1450,96 @@ namespace enolasvc
                 Set(made, m.Name, m.GetValue(first));
             }
             member.SetValue(response, store.Save(made));
+            Linked(store.Items(typeof(object)).Where(i => store.Fits(i, lists) && lists.All(l => Store.Singular(l.Key).Any(n => i.GetType().GetProperty(n) != null))).ToList());
             return true;
+        }
+
+        /// <summary>
+        /// Flat rows (ExternalInventoryFlatContainer) make the container their name tells (ExternalInventoryContainer) with the fields they share with it,
+        /// the request's (WarehouseId: the stored warehouse's name in WarehouseName) and a line a row in its list of lines, by same-named fields. A line's
+        /// Internal&lt;Q&gt; beside the row's External&lt;Q&gt; is what the store holds of the row's codes (the &lt;Q&gt;…InStock of the stored items with its
+        /// ArticleCode), and its Difference the one less the other. It is stored and its identity answered (InventoryComparisonId). False when the name tells no such container.
+        /// </summary>
+        private bool Unflatten(List<object> rows, List<KeyValuePair<string, object>> filter, object response, string command)
+        {
+            var flat = rows[0].GetType();
+            var whole = store.FindType(Regex.Replace(flat.Name, "FlatContainer$", "Container"));
+            var lines = whole == null ? null : Store.Members(whole).FirstOrDefault(m => store.IsContainerType(Store.ListElementType(m.PropertyType)));
+            var id = whole == null ? null : OwnId(whole);
+            if (lines == null || id == null)
+            {
+                return false;
+            }
+            var made = Made(whole, filter.Where(f => !(f.Value is IList) && !f.Key.EndsWith("Id")).ToList(), command);
+            Store.Members(whole).Where(m => Store.IsScalarType(m.PropertyType) && flat.GetProperty(m.Name)?.PropertyType == m.PropertyType && Store.IsDefault(m.GetValue(made))).ToList()
+                .ForEach(m => m.SetValue(made, flat.GetProperty(m.Name).GetValue(rows[0])));
+            Store.Members(whole).Where(m => Regex.IsMatch(m.Name, "Created(At|On|Date)$") && m.PropertyType == typeof(DateTime) && Store.IsDefault(m.GetValue(made))).ToList().ForEach(m => m.SetValue(made, DateTime.Now));
+            foreach (var f in filter.Where(f => f.Key.EndsWith("Id") && f.Value is int && whole.GetProperty(Regex.Replace(f.Key, "Id$", "Name"))?.PropertyType == typeof(string)))
+            {
+                var named = store.FindByIdentity(new List<KeyValuePair<string, object>> { f }).Select(i => Get(i, "Name") as string ?? Get(i, Regex.Replace(f.Key, "Id$", "Name")) as string).FirstOrDefault(n => n != null);
+                Set(made, Regex.Replace(f.Key, "Id$", "Name"), named);
+            }
+            var element = Store.ListElementType(lines.PropertyType);
+            var list = (IList)Activator.CreateInstance(lines.PropertyType);
+            foreach (var row in rows)
+            {
+                var line = New(element, 0);
+                foreach (var x in Store.Members(element).Where(x => Store.IsScalarType(x.PropertyType) && flat.GetProperty(x.Name) != null))
+                {
+                    var from = flat.GetProperty(x.Name);
+                    if ((Nullable.GetUnderlyingType(x.PropertyType) ?? x.PropertyType) == (Nullable.GetUnderlyingType(from.PropertyType) ?? from.PropertyType))
+                    {
+                        x.SetValue(line, from.GetValue(row));
+                    }
+                }
+                var codes = Store.Members(flat).Where(k => k.PropertyType == typeof(string) && k.Name.EndsWith("Code") && !string.IsNullOrEmpty(k.GetValue(row) as string))
+                    .Select(k => new KeyValuePair<string, object>(k.Name, k.GetValue(row))).ToList();
+                foreach (var external in Store.Members(element).Where(x => x.Name.StartsWith("External") && x.PropertyType == typeof(decimal)))
+                {
+                    var q = external.Name.Substring("External".Length);
+                    var own = element.GetProperty("Internal" + q);
+                    if (own == null || codes.Count == 0)
+                    {
+                        continue;
+                    }
+                    var held = store.Items(typeof(object)).Where(i => i.GetType() != flat && codes.All(k => i.GetType().GetProperty(k.Key) != null) && store.Fits(i, codes))
+                        .Select(i => Store.Members(i.GetType()).FirstOrDefault(m => m.Name.StartsWith(q) && m.Name.EndsWith("InStock"))?.GetValue(i))
+                        .Sum(v => decimal.TryParse(Store.Text(v), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out var d) ? d : 0m);
+                    own.SetValue(line, Convert.ChangeType(held, own.PropertyType));
+                    var difference = element.GetProperty("Difference");
+                    difference?.SetValue(line, Convert.ChangeType((decimal)external.GetValue(line) - held, difference.PropertyType));
+                }
+                list.Add(line);
+            }
+            lines.SetValue(made, list);
+            if (Store.IsDefault(id.GetValue(made)))
+            {
+                id.SetValue(made, store.Items(whole).Select(i => id.GetValue(i)).OfType<int>().DefaultIfEmpty(0).Max() + 1);
+            }
+            var saved = store.Save(made);
+            Set(response, id.Name, id.GetValue(saved));
+            Answer(response, new List<object> { saved }, whole);
+            return true;
+        }
+
+        /// <summary>
+        /// The items a command made something from or for by their ids (ProcessSelectedEmails, …AttachEmailMessageByEmailMessageIds) are linked to it:
+        /// a text …Status of theirs takes the linked state that a read of the contract's commands names for their type (CrmGetConnectedEmails → EmailMessage.CRMStatus "Connected").
+        /// </summary>
+        private void Linked(List<object> items)
+        {
+            var reads = store.Contracts.GetTypes().Where(t => t.IsEnum && t.Name.EndsWith("CommandTypes")).SelectMany(Enum.GetNames)
+                .Select(n => Regex.Match(n, "(?:Get|Load|Select|List|Show)((?:Connect|Attach|Link|Assign)[a-z]*ed)([A-Z][a-z]+?)s?$")).Where(m => m.Success).ToList();
+            foreach (var p in items.SelectMany(i => Store.Members(i.GetType()).Where(m => m.PropertyType == typeof(string) && m.Name.EndsWith("Status")).Select(m => Tuple.Create(i, m))))
+            {
+                var state = reads.Where(m => p.Item1.GetType().Name.StartsWith(m.Groups[2].Value)).Select(m => m.Groups[1].Value).FirstOrDefault();
+                if (state == null)
+                {
+                    continue;
+                }
+                previous[Tuple.Create(p.Item1, p.Item2.Name)] = p.Item2.GetValue(p.Item1) as string;
+                p.Item2.SetValue(p.Item1, state);
+            }
         }
 
         /// <summary>
