@@ -749,8 +749,8 @@ namespace enolasvc
                 return changed;
             }
             // Without a flag, stamp or enum, a text status (status_code, CourseStatusName) takes the state: the value a stored item
-            // of the type holds that begins as the verb does, else, where they hold short codes (new), the verb's first letters, else its
-            // past form (Canceled); an undo gives back the one before it.
+            // of the type holds that begins as the verb does, else, where they hold short codes (new), none (a confirmed shipment stays
+            // "new"), else its past form (Canceled); an undo gives back the one before it.
             foreach (var p in Store.Members(stored.GetType()).Where(p => p.PropertyType == typeof(string) && Regex.IsMatch(p.Name, "(?i)status_?(code|name)?$")))
             {
                 var key = Tuple.Create(stored, p.Name);
@@ -761,7 +761,7 @@ namespace enolasvc
                 var past = Regex.Replace(stem, "e$", "") + "ed";
                 var value = back ? (previous.TryGetValue(key, out var before) ? before : null)
                     : held.FirstOrDefault(v => v.StartsWith(stem.Substring(0, Math.Min(3, stem.Length)), StringComparison.OrdinalIgnoreCase))
-                    ?? (held.Count > 0 && held.All(v => Regex.IsMatch(v, "^[a-z]{2,4}$")) ? stem.Substring(0, Math.Min(3, stem.Length)) : char.ToUpperInvariant(past[0]) + past.Substring(1));
+                    ?? (held.Count > 0 && held.All(v => Regex.IsMatch(v, "^[a-z]{2,4}$")) ? null : char.ToUpperInvariant(past[0]) + past.Substring(1));
                 if (value == null)
                 {
                     continue;

@@ -683,7 +683,7 @@ namespace enolasvc
         /// keeps the items whose off flags (IsDeleted, IsInArchive, IsDisabled, IsClosed, …, a stamp as ClosingDate)
         /// agree with it.
         /// </summary>
-        public static readonly Regex StateStamp = new Regex("^(Closing|Closed|Deleted|Deactivat[a-z]*|Archiv[a-z]*|Cancell?ed)(Date|On|At)$");
+        public static readonly Regex StateStamp = new Regex("^(Closing|Closed|Deleted|Removed|Deactivat[a-z]*|Archiv[a-z]*|Cancell?ed)(Date|On|At)$");
 
         public static bool StateFits(object item, string state)
         {
@@ -710,7 +710,7 @@ namespace enolasvc
             switch (word)
             {
                 case "Active": case "Open": case "Enabled": return flags.Count == 0 || on.Count == 0;
-                case "Deleted": case "Archive": case "Archived": case "Archiver": case "Inactive": case "Disabled":
+                case "Deleted": case "Removed": case "Archive": case "Archived": case "Archiver": case "Inactive": case "Disabled":
                     return flags.Count == 0 || on.Any(n => !Regex.IsMatch(n, "Closed|Cancel"));
                 case "Closed": case "Canceled": case "Cancelled":
                     return !flags.Any(p => p.Name.Contains(word.Substring(0, 5))) || on.Any(n => n.Contains(word.Substring(0, 5)));
