@@ -641,7 +641,13 @@ namespace DevExpress.XtraEditors
             var c = new ComboBox();
             c.SelectionChangeCommitted += (s, e) => InnerChangedByUser(c.SelectedItem);
             c.TextUpdate += (s, e) => InnerChangedByUser(c.Text);
-            c.SelectedIndexChanged += (s, e) => Properties.RaiseSelectedIndexChanged(this);
+            c.SelectedIndexChanged += (s, e) =>
+            {
+                // Mono's combo box commits no selection made with the keyboard (no SelectionChangeCommitted): one the user makes
+                // in the focused box is a change by the user.
+                if (c.ContainsFocus && c.SelectedIndex >= 0) InnerChangedByUser(c.SelectedItem);
+                Properties.RaiseSelectedIndexChanged(this);
+            };
             c.DropDownClosed += (s, e) => RaiseCloseUp();
             return c;
         }
@@ -705,6 +711,7 @@ namespace DevExpress.XtraEditors
         {
             var c = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
             c.SelectionChangeCommitted += (s, e) => InnerChangedByUser(Properties.GetKeyValue(c.SelectedItem));
+            c.SelectedIndexChanged += (s, e) => { if (c.ContainsFocus && c.SelectedIndex >= 0) InnerChangedByUser(Properties.GetKeyValue(c.SelectedItem)); };
             c.DropDownClosed += (s, e) => RaiseCloseUp();
             return c;
         }
