@@ -164,6 +164,33 @@ namespace DevExpress.XtraGrid
             BeginEdit(true);
         }
 
+        /// <summary>The suite's check cell changes under a click anywhere in it; Mono's only under one on its box: a click elsewhere
+        /// in an editable check box cell that changed nothing ticks or clears it, as a change the user made.</summary>
+        DataGridViewCheckBoxCell pressedCell;
+        object pressedValue;
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            var hit = HitTest(e.X, e.Y);
+            pressedCell = e.Button == MouseButtons.Left && hit.RowIndex >= 0 && hit.ColumnIndex >= 0 ? Rows[hit.RowIndex].Cells[hit.ColumnIndex] as DataGridViewCheckBoxCell : null;
+            pressedValue = pressedCell?.EditedFormattedValue;
+            base.OnMouseDown(e);
+        }
+
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            var cell = pressedCell;
+            pressedCell = null;
+            var hit = HitTest(e.X, e.Y);
+            if (cell == null || cell.DataGridView != this || hit.RowIndex != cell.RowIndex || hit.ColumnIndex != cell.ColumnIndex || CurrentCell != cell || cell.ReadOnly
+                || !Equals(pressedValue, cell.EditedFormattedValue) || (!IsCurrentCellInEditMode && !BeginEdit(false)))
+                return;
+            var value = cell.EditedFormattedValue;
+            ((IDataGridViewEditingCell)cell).EditingCellFormattedValue = value is CheckState state ? (object)(state == CheckState.Checked ? CheckState.Unchecked : CheckState.Checked) : !(value is bool b && b);
+            NotifyCurrentCellDirty(true);
+        }
+
         void ClampPosition() => Clamp(DataSource == null || BindingContext == null ? null : BindingContext[DataSource, DataMember] as CurrencyManager);
 
         /// <summary>Keeps a CurrencyManager's position inside its list (the TreeList stand-in needs the same).</summary>
@@ -274,6 +301,8 @@ namespace DevExpress.XtraGrid.Views.Base
         readonly Dictionary<GridColumn, BaseEdit> inplaceEditors = new Dictionary<GridColumn, BaseEdit>();
         bool rowDirty;
         readonly HashSet<Control> typedControls = new HashSet<Control>();
+        /// <summary>The value last chosen in a combo box cell (each choice is one change).</summary>
+        object chosen;
         /// <summary>The item of the row whose cells were changed (rowDirty).</summary>
         object dirtyItem;
 
@@ -431,13 +460,24 @@ namespace DevExpress.XtraGrid.Views.Base
             g.CellBeginEdit += (s, e) => { if (IsShown && !IsEditable(ColumnAt(e.ColumnIndex))) e.Cancel = true; };
             // Mono's text box and combo box cells tell of no change until it is committed (no CurrentCellDirtyStateChanged): each
             // change the user types or chooses in one is a CellValueChanging with the text typed so far or the value chosen.
+            // A selection made with the keyboard in the combo box counts too (Mono commits none, and hands the keys on from the grid).
             g.EditingControlShowing += (s, e) =>
             {
+                chosen = null;
                 if (!typedControls.Add(e.Control)) return;
                 if (e.Control is TextBox box)
                     box.TextChanged += (bs, be) => { if (box.Modified) RaiseTyped(g, box, box.Text); };
                 else if (e.Control is ComboBox combo)
-                    combo.SelectionChangeCommitted += (bs, be) => RaiseTyped(g, combo, combo.SelectedValue ?? combo.SelectedItem);
+                {
+                    EventHandler choose = (bs, be) =>
+                    {
+                        var value = combo.SelectedValue ?? combo.SelectedItem;
+                        if (combo.SelectedIndex >= 0 && g.IsCurrentCellInEditMode && g.CurrentCell != null && !Equals(value, g.CurrentCell.Value) && !Equals(value, chosen))
+                            RaiseTyped(g, combo, chosen = value);
+                    };
+                    combo.SelectionChangeCommitted += choose;
+                    combo.SelectedIndexChanged += choose;
+                }
             };
             g.CurrentCellDirtyStateChanged += (s, e) =>
             {
