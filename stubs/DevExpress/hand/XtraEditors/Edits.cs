@@ -576,6 +576,13 @@ namespace DevExpress.XtraEditors
         {
             var n = new NumericUpDown { Minimum = decimal.MinValue, Maximum = decimal.MaxValue, TextAlign = HorizontalAlignment.Right };
             n.ValueChanged += (s, e) => owner.ChangeEditValueFromInner(n.Value);
+            // Mono's box takes typed text as its Value only when it is validated, after the editor's binding has written: each
+            // number the user types is the value at once.
+            n.TextChanged += (s, e) =>
+            {
+                if (n.ContainsFocus && decimal.TryParse(n.Text, NumberStyles.Number, CultureInfo.CurrentCulture, out var typed) && typed >= n.Minimum && typed <= n.Maximum)
+                    owner.ChangeEditValueFromInner(typed);
+            };
             return n;
         }
 
