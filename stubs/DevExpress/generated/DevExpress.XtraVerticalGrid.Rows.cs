@@ -22,10 +22,6 @@ namespace DevExpress.XtraVerticalGrid.Rows
         private global::DevExpress.XtraVerticalGrid.Rows.Properties _properties;
         public virtual global::DevExpress.XtraVerticalGrid.Rows.Properties Properties { get => _properties ??= new global::DevExpress.XtraVerticalGrid.Rows.Properties(); set => _properties = value; }
     }
-    public partial class ChildRows
-    {
-        public virtual void AddRange(global::DevExpress.XtraVerticalGrid.Rows.BaseRow[] p0) {  }
-    }
     public partial class EditorRow : global::DevExpress.XtraVerticalGrid.Rows.BaseRow
     {
         private global::DevExpress.XtraVerticalGrid.Rows.ChildRows _childRows;

@@ -28,9 +28,6 @@ namespace DevExpress.XtraVerticalGrid
     }
     public partial class VGridControl : global::DevExpress.XtraGrid.GridControl, global::System.ComponentModel.ISupportInitialize
     {
-        void global::System.ComponentModel.ISupportInitialize.BeginInit() { }
-        void global::System.ComponentModel.ISupportInitialize.EndInit() { }
-        public virtual void CloseEditor() {  }
         public virtual global::System.Drawing.Rectangle CustomizationFormBounds { get; set; }
         public virtual global::DevExpress.XtraVerticalGrid.LayoutViewStyle LayoutStyle { get; set; }
         private global::DevExpress.XtraVerticalGrid.OptionsBehavior _optionsBehavior;
@@ -41,10 +38,5 @@ namespace DevExpress.XtraVerticalGrid
         public virtual int RowHeaderWidth { get; set; }
         private global::DevExpress.XtraVerticalGrid.VGridControlRows _rows;
         public virtual global::DevExpress.XtraVerticalGrid.VGridControlRows Rows { get => _rows ??= new global::DevExpress.XtraVerticalGrid.VGridControlRows(); set => _rows = value; }
-        public virtual void UpdateFocusedRecord() {  }
-    }
-    public partial class VGridControlRows
-    {
-        public virtual void AddRange(global::DevExpress.XtraVerticalGrid.Rows.BaseRow[] p0) {  }
     }
 }
