@@ -165,7 +165,7 @@ namespace DevExpress.XtraGrid
         }
 
         /// <summary>The suite's check cell changes under a click anywhere in it; Mono's only under one on its box: a click elsewhere
-        /// in an editable check box cell that changed nothing ticks or clears it, as a change the user made.</summary>
+        /// in an editable check box cell that changed nothing ticks or clears it, as a change the user made, and posts it.</summary>
         DataGridViewCheckBoxCell pressedCell;
         object pressedValue;
 
@@ -189,6 +189,7 @@ namespace DevExpress.XtraGrid
             var value = cell.EditedFormattedValue;
             ((IDataGridViewEditingCell)cell).EditingCellFormattedValue = value is CheckState state ? (object)(state == CheckState.Checked ? CheckState.Unchecked : CheckState.Checked) : !(value is bool b && b);
             NotifyCurrentCellDirty(true);
+            EndEdit();
         }
 
         void ClampPosition() => Clamp(DataSource == null || BindingContext == null ? null : BindingContext[DataSource, DataMember] as CurrencyManager);
