@@ -2605,7 +2605,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string ItemType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ItemTypeId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string SadResume { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CRMAccountStatusTypes Status { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Status { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CDItemsForExpeditionGetReq
@@ -7175,7 +7175,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int? CarrierId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CarrierName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CdWarehouseName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime CmCaCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CmCaCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? CmDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CmId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CmNumber { get; set; }
@@ -12969,7 +12969,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string CarrierContacts { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CarrierId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CarrierName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime CmCaCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CmCaCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? CmDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CmId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CmNumber { get; set; }
@@ -14421,7 +14421,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentCustomsDTO
     {
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime CmCaCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CmCaCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? CmDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CmId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CmNumber { get; set; }
@@ -15413,7 +15413,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string CaCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? CaDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CaNumber { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime CmCaCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string CmCaCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? CmDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CmNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CmStatia { get; set; }

@@ -10,7 +10,7 @@ namespace tests
 {
     /// <summary>
     /// norrevik's cross-dock terminal (J28): a new terminal shipment is made from the template that
-    /// the terminal's role profile names.
+    /// the terminal's role profile names; a course's customs declaration shows its customs office code (J29).
     /// </summary>
     public class NorrevikTerminalTests
     {
@@ -47,6 +47,31 @@ namespace tests
                 Assert.Equal(0, shown.ShipmentId);
                 Assert.Equal("0001-Road|^0105-Destination-BGRO|^", shown.Main.ShipmentIndex);
                 Assert.Equal("RO", shown.Up.CountryCode);
+            }
+        }
+
+        [Fact]
+        public void CourseSadEditorShowsTheCustomsOfficeCodeTheCourseHolds()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new RoadCourseContainer { CourseId = 201, CarrierName = "Карго Транс ЕООД", CmCaCode = "BG001000", CmNumber = "26BG0010" });
+                string shown = "";
+                using (var form = new norrevik.Customs.SadCourseEditor(server.MainForm, server.Role, new List<SadShipmentDTO>(), 201, new CdRoleConfigItem { CdWarehouseId = 1 }))
+                using (var timer = new Timer { Interval = 100, Enabled = true })
+                {
+                    var code = (Control)typeof(norrevik.Customs.SadCourseEditor).GetField("cmCaCodeEdit", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                    var until = System.DateTime.Now.AddSeconds(20);
+                    timer.Tick += (s, e) =>
+                    {
+                        shown = code.Text;
+                        if (shown.Length > 0 || System.DateTime.Now > until) form.DialogResult = DialogResult.Cancel;
+                    };
+                    form.ShowDialog();
+                }
+
+                Assert.Empty(server.Errors);
+                Assert.Equal("BG001000", shown);
             }
         }
     }
