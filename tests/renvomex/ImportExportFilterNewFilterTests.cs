@@ -31,8 +31,14 @@ namespace tests
                     Mappings = new[] { new ImportExportFilterColumnMapping { ColumnName = "Баркод", PropertyName = "Barcode", IsIncluded = true },
                                        new ImportExportFilterColumnMapping { ColumnName = "Ред", PropertyName = "Row" } }.ToList()
                 });
-                using (Dialogs.OnShown<ImportExportFilterSelect>(f => f.DialogResult = DialogResult.OK))
+                // OK once the list has selected its filter, as the user sees it.
+                using (var timer = new Timer { Interval = 100, Enabled = true })
                 {
+                    timer.Tick += (s, e) =>
+                    {
+                        var select = Application.OpenForms.OfType<ImportExportFilterSelect>().FirstOrDefault(f => f.Visible);
+                        if (select?.GetSelected() != null) select.DialogResult = DialogResult.OK;
+                    };
                     ((DevExpress.XtraBars.BarItem)Field(editor, "btnLoadFilter")).PerformClick();
                 }
                 Assert.Single((BindingSource)Field(editor, "importExportFilterColumnMapping2BindingSource"));
