@@ -1722,6 +1722,8 @@ namespace enolasvc
                 {
                     // One container: of those that fit, one that holds the request's fields (a subclass's part).
                     found = found.OrderBy(i => filter.Count(f => i.GetType().GetProperty(f.Key) != null || Store.Members(i.GetType()).Any(m => m.PropertyType.GetProperty(f.Key) != null))).ToList();
+                    // Its rows (a report's Items) are selected by the request's period as stored rows are: answered in a copy.
+                    found = found.Select(i => InPeriod(i, filter)).ToList();
                 }
                 SetFound(response, p, found);
             }
@@ -1737,6 +1739,32 @@ namespace enolasvc
                     p.SetValue(response, type.GetProperty(p.Name.Substring(Stem(type).Length)).GetValue(item));
                 }
             }
+        }
+
+        /// <summary>
+        /// A copy of a container whose lists keep only the rows that lie in the request's period (Store.InPeriod), or the
+        /// container itself where none is left out.
+        /// </summary>
+        private static object InPeriod(object container, List<KeyValuePair<string, object>> filter)
+        {
+            var lists = Store.Members(container.GetType()).Where(m => m.GetValue(container) is IList l && l.Cast<object>().Any(r => r != null && !Store.InPeriod(r, filter))).ToList();
+            if (lists.Count == 0)
+            {
+                return container;
+            }
+            var copy = Activator.CreateInstance(container.GetType());
+            foreach (var m in Store.Members(container.GetType()).Where(m => m.CanWrite))
+            {
+                var value = m.GetValue(container);
+                if (lists.Contains(m))
+                {
+                    var kept = (IList)Activator.CreateInstance(m.PropertyType);
+                    ((IList)value).Cast<object>().Where(r => r == null || Store.InPeriod(r, filter)).ToList().ForEach(r => kept.Add(r));
+                    value = kept;
+                }
+                m.SetValue(copy, value);
+            }
+            return copy;
         }
 
         /// <summary>
