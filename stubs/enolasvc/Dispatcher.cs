@@ -1644,6 +1644,28 @@ namespace enolasvc
                 // A filter or show command that names a state (FilterActive, FilterDeleted, ShowUncompleted) keeps the items in it.
                 var kept = Regex.Match(command, "^(Filter|Show)([A-Z][a-z]+)$").Groups[2].Value;
                 found = kept.Length == 0 ? found : found.Where(i => Store.StateFits(i, kept)).ToList();
+                // Show<State>[Filtered] flags of the request that the rows don't hold by name (CodP3Select ShowActive, ShowPayedFiltered)
+                // keep the rows in one of the states set true: a state the row holds as a stamp (PayedAt) where it is set, and a filtered
+                // one within the request's other period (ClosedBegDate, ClosedEndDate); active where no stamp of a past state (PayedAt) is set.
+                var shows = type == null ? new List<KeyValuePair<string, object>>() : filter.Where(f => f.Value is bool && Regex.IsMatch(f.Key, "^Show[A-Z][a-z]+(Filtered)?$") && Store.Member(type, f.Key) == null).ToList();
+                if (shows.Count > 0)
+                {
+                    Func<object, string, object> stamp = (i, w) => Store.Members(i.GetType()).Where(m => Regex.IsMatch(m.Name, "^" + w + "(At|Date|On)$")).Select(m => m.GetValue(i)).FirstOrDefault(v => !Store.IsDefault(v) && Store.Text(v) != "");
+                    var period = filter.Where(f => f.Value is DateTime d && d != default(DateTime) && Regex.IsMatch(f.Key, "^[A-Z][a-z]+Beg(in)?(Date)?$") && type.GetProperty(f.Key) == null)
+                        .Select(f => new { beg = (DateTime)f.Value, end = filter.FirstOrDefault(e => e.Value is DateTime && e.Key == Regex.Replace(f.Key, "Beg(in)?", "End")).Value as DateTime? }).FirstOrDefault(x => x.end != null);
+                    Func<object, KeyValuePair<string, object>, bool> inState = (i, f) =>
+                    {
+                        var state = Regex.Match(f.Key, "^Show([A-Z][a-z]+)").Groups[1].Value;
+                        if (Store.Members(i.GetType()).All(m => !Regex.IsMatch(m.Name, "^" + state + "(At|Date|On)$")))
+                        {
+                            return Regex.IsMatch(state, "^(Active|Open)$") ? Store.StateFits(i, state) && stamp(i, "(?!Reg|Creat|Modif|Updat|Chang|Doc)[A-Z][a-z]+ed") == null : Store.StateFits(i, state);
+                        }
+                        var at = stamp(i, state);
+                        var when = at is DateTime t ? t : DateTime.TryParse(Store.Text(at), out var parsed) ? parsed : (DateTime?)null;
+                        return at != null && (!f.Key.EndsWith("Filtered") || period == null || when == null || when >= period.beg && when < (period.end == period.end.Value.Date ? period.end.Value.AddDays(1) : period.end));
+                    };
+                    found = !shows.Any(f => (bool)f.Value) ? found : found.Where(i => shows.Any(f => (bool)f.Value && inState(i, f))).ToList();
+                }
                 // A command that names a state the stored items hold in a text …Status, or a state between its verb and the
                 // type's name (CrmGetRegisteredEmails: CRMStatus "registered"), keeps the items in that state.
                 foreach (var m in type == null ? new List<PropertyInfo>() : Store.Members(type).Where(m => m.PropertyType == typeof(string) && m.Name.EndsWith("Status")).ToList())
