@@ -1647,15 +1647,29 @@ namespace enolasvc
                 // Show<State>[Filtered] flags of the request that the rows don't hold by name (CodP3Select ShowActive, ShowPayedFiltered)
                 // keep the rows in one of the states set true: a state the row holds as a stamp (PayedAt) where it is set, and a filtered
                 // one within the request's other period (ClosedBegDate, ClosedEndDate); active where no stamp of a past state (PayedAt) is set.
-                var shows = type == null ? new List<KeyValuePair<string, object>>() : filter.Where(f => f.Value is bool && Regex.IsMatch(f.Key, "^Show[A-Z][a-z]+(Filtered)?$") && Store.Member(type, f.Key) == null).ToList();
+                var shows = type == null ? new List<KeyValuePair<string, object>>() : filter.Where(f => f.Value is bool && Regex.IsMatch(f.Key, "^Show([A-Z][a-z]+)+$") && Store.Member(type, f.Key) == null).ToList();
                 if (shows.Count > 0)
                 {
                     Func<object, string, object> stamp = (i, w) => Store.Members(i.GetType()).Where(m => Regex.IsMatch(m.Name, "^" + w + "(At|Date|On)$")).Select(m => m.GetValue(i)).FirstOrDefault(v => !Store.IsDefault(v) && Store.Text(v) != "");
                     var period = filter.Where(f => f.Value is DateTime d && d != default(DateTime) && Regex.IsMatch(f.Key, "^[A-Z][a-z]+Beg(in)?(Date)?$") && type.GetProperty(f.Key) == null)
                         .Select(f => new { beg = (DateTime)f.Value, end = filter.FirstOrDefault(e => e.Value is DateTime && e.Key == Regex.Replace(f.Key, "Beg(in)?", "End")).Value as DateTime? }).FirstOrDefault(x => x.end != null);
+                    // The kinds that stored items' own ids (ShipmentId 101, CourseId 201) tell, per id.
+                    var kindsOf = store.Items(typeof(object)).Where(o => o.GetType() != type && store.Identity(o.GetType()) is PropertyInfo id && id.Name.EndsWith("Id"))
+                        .GroupBy(o => Store.Text(store.Identity(o.GetType()).GetValue(o))).ToDictionary(g => g.Key, g => g.Select(o => store.Identity(o.GetType()).Name).Distinct().ToList());
+                    var identities = new HashSet<string>(kindsOf.Values.SelectMany(k => k));
                     Func<object, KeyValuePair<string, object>, bool> inState = (i, f) =>
                     {
                         var state = Regex.Match(f.Key, "^Show([A-Z][a-z]+)").Groups[1].Value;
+                        // A flag that names a kind of stored item (ShowShipments, ShowExternalTransports) keeps the rows whose own id (else their
+                        // one …Id that tells no type: CDItemDTO.ItemId) is that of a stored item of the kind (ShipmentId 101), and those whose id
+                        // is no stored item's own.
+                        var kinds = shows.Select(k => Store.Singular(k.Key.Substring(4)).First() + "Id").Where(k => identities.Contains(k)).ToList();
+                        var own = store.Identity(i.GetType()) ?? (Store.Members(i.GetType()).Where(m => m.PropertyType == typeof(int) && m.Name.EndsWith("Id") && !m.Name.EndsWith("TypeId")).ToList() is List<PropertyInfo> ids && ids.Count == 1 ? ids[0] : null);
+                        var ofKinds = own == null || !kindsOf.TryGetValue(Store.Text(own.GetValue(i)), out var held) ? new List<string>() : held;
+                        if (kinds.Count > 0)
+                        {
+                            return ofKinds.Count == 0 || ofKinds.Contains(Store.Singular(f.Key.Substring(4)).First() + "Id");
+                        }
                         if (Store.Members(i.GetType()).All(m => !Regex.IsMatch(m.Name, "^" + state + "(At|Date|On)$")))
                         {
                             return Regex.IsMatch(state, "^(Active|Open)$") ? Store.StateFits(i, state) && stamp(i, "(?!Reg|Creat|Modif|Updat|Chang|Doc)[A-Z][a-z]+ed") == null : Store.StateFits(i, state);

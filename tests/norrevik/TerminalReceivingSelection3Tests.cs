@@ -1,0 +1,67 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using enolasoapclient.AldedorSvc;
+using norrevik.CD;
+using Xunit;
+
+namespace tests
+{
+    /// <summary>
+    /// norrevik's cross-dock terminal (J26): the shipments, courses and vehicles toggles of the receiving list keep the items of those kinds.
+    /// </summary>
+    public class TerminalReceivingSelection3Tests
+    {
+        private static T Field<T>(object owner, string path)
+        {
+            object o = owner;
+            foreach (var name in path.Split('.'))
+            {
+                FieldInfo f = null;
+                for (var t = o.GetType(); t != null && f == null; t = t.BaseType)
+                    f = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+                o = f == null ? null : f.GetValue(o);
+                if (o == null) return default(T);
+            }
+            return (T)o;
+        }
+
+        [Fact]
+        public void KindTogglesListTheirItems()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new CdRoleConfig { Items = new List<CdRoleConfigItem> { new CdRoleConfigItem { CdWarehouseId = 1, CdWarehouseName = "Терминал София", CdBrirenexRoleProfile = new CdBrirenexRoleProfile() } } });
+                server.Store.Save(new BrirenexConfig { BrandedServices = new List<BrandedService>() });
+                server.Store.Save(new Sg { ShipmentId = 101, Main = new Main { ShipmentIndex = "", CustomerName = "Алфа ООД", ConsignorName = "", ConsigneeName = "", Incoterms = "", IncotermsCountryCode = "", IncotermsPlace = "" },
+                    Lp = new Lp { CountryCode = "BG", PostCode = "1000", SiteName = "София", AddressComment = "", OwnerName = "" }, Up = new Up { CountryCode = "DE", PostCode = "80331", SiteName = "Мюнхен", AddressComment = "", OwnerName = "" },
+                    Memo = new Memo { LpContacts = "", LpContactPhones = "", LpContactEmails = "", UpContacts = "", UpContactPhones = "", UpContactEmails = "", Ups = new List<SpUp>() },
+                    Ref = new Ref { References = new List<SpRef>() }, Fin = new Fin(), Customs = new SgCustoms(), Tugs = new SpTugs { Items = new List<SpTug>() } });
+                server.Store.Save(new RoadCourseContainer { CourseId = 201 });
+                server.Store.Save(new ExternalTransportDTO { ExternalTransportId = 501 });
+                foreach (var item in new[] { new CDItemDTO { ItemId = 101, ItemTypeId = 2 }, new CDItemDTO { ItemId = 201, ItemTypeId = 1 }, new CDItemDTO { ItemId = 501, ItemTypeId = 3 } })
+                    server.Store.Save(item);
+                using (var form = new CdManagerForm(server.MainForm, server.Role))
+                {
+                    form.Show();
+                    Func<int[]> shown = () => (Field<BindingSource>(form, "cdRcvInsert.cDItemsBS")?.Cast<CDItemDTO>() ?? new CDItemDTO[0]).Select(i => i.ItemId).OrderBy(i => i).ToArray();
+                    server.WaitFor(() => shown().Length > 0);
+                    server.Errors.RemoveAll(e => e.Contains("LoadSettingsPermission"));
+
+                    // Courses off: the shipments and vehicles.
+                    Field<DevExpress.XtraBars.BarButtonItem>(form, "btnF12U").PerformClick();
+                    server.WaitFor(() => shown().SequenceEqual(new[] { 101, 501 }));
+                    Assert.Equal(new[] { 101, 501 }, shown());
+
+                    // Vehicles off too: the shipments.
+                    Field<DevExpress.XtraBars.BarButtonItem>(form, "btnF13U").PerformClick();
+                    server.WaitFor(() => shown().SequenceEqual(new[] { 101 }));
+                    Assert.Empty(server.Errors);
+                    Assert.Equal(new[] { 101 }, shown());
+                }
+            }
+        }
+    }
+}
