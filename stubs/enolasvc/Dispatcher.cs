@@ -1646,7 +1646,7 @@ namespace enolasvc
                 found = kept.Length == 0 ? found : found.Where(i => Store.StateFits(i, kept)).ToList();
                 // Show<State>[Filtered] flags of the request that the rows don't hold by name (CodP3Select ShowActive, ShowPayedFiltered)
                 // keep the rows in one of the states set true: a state the row holds as a stamp (PayedAt) where it is set, and a filtered
-                // one within the request's other period (ClosedBegDate, ClosedEndDate); active where no stamp of a past state (PayedAt) is set.
+                // one within the request's other period (ClosedBegDate, ClosedEndDate); active where no stamp of a past state (PayedAt) is set; another state (ShowDeleted: also the deleted ones) selects none out.
                 var shows = type == null ? new List<KeyValuePair<string, object>>() : filter.Where(f => f.Value is bool && Regex.IsMatch(f.Key, "^Show([A-Z][a-z]+)+$") && Store.Member(type, f.Key) == null).ToList();
                 if (shows.Count > 0)
                 {
@@ -1668,11 +1668,13 @@ namespace enolasvc
                         var ofKinds = own == null || !kindsOf.TryGetValue(Store.Text(own.GetValue(i)), out var held) ? new List<string>() : held;
                         if (kinds.Count > 0)
                         {
-                            return ofKinds.Count == 0 || ofKinds.Contains(Store.Singular(f.Key.Substring(4)).First() + "Id");
+                            // A flag beside them that names no kind (ShowExtrans) selects none out.
+                            var kind = Store.Singular(f.Key.Substring(4)).First() + "Id";
+                            return ofKinds.Count == 0 || ofKinds.Contains(kind) || !identities.Contains(kind);
                         }
                         if (Store.Members(i.GetType()).All(m => !Regex.IsMatch(m.Name, "^" + state + "(At|Date|On)$")))
                         {
-                            return Regex.IsMatch(state, "^(Active|Open)$") ? Store.StateFits(i, state) && stamp(i, "(?!Reg|Creat|Modif|Updat|Chang|Doc)[A-Z][a-z]+ed") == null : Store.StateFits(i, state);
+                            return Regex.IsMatch(state, "^(Active|Open)$") ? Store.StateFits(i, state) && stamp(i, "(?!Reg|Creat|Modif|Updat|Chang|Doc)[A-Z][a-z]+ed") == null : true;
                         }
                         var at = stamp(i, state);
                         var when = at is DateTime t ? t : DateTime.TryParse(Store.Text(at), out var parsed) ? parsed : (DateTime?)null;
