@@ -1644,6 +1644,44 @@ namespace enolasvc
                 // A filter or show command that names a state (FilterActive, FilterDeleted, ShowUncompleted) keeps the items in it.
                 var kept = Regex.Match(command, "^(Filter|Show)([A-Z][a-z]+)$").Groups[2].Value;
                 found = kept.Length == 0 ? found : found.Where(i => Store.StateFits(i, kept)).ToList();
+                // Show<State>[Filtered] flags of the request that the rows don't hold by name (CodP3Select ShowActive, ShowPayedFiltered)
+                // keep the rows in one of the states set true: a state the row holds as a stamp (PayedAt) where it is set, and a filtered
+                // one within the request's other period (ClosedBegDate, ClosedEndDate); active where no stamp of a past state (PayedAt) is set; another state (ShowDeleted: also the deleted ones) selects none out.
+                var shows = type == null ? new List<KeyValuePair<string, object>>() : filter.Where(f => f.Value is bool && Regex.IsMatch(f.Key, "^Show([A-Z][a-z]+)+$") && Store.Member(type, f.Key) == null).ToList();
+                if (shows.Count > 0)
+                {
+                    Func<object, string, object> stamp = (i, w) => Store.Members(i.GetType()).Where(m => Regex.IsMatch(m.Name, "^" + w + "(At|Date|On)$")).Select(m => m.GetValue(i)).FirstOrDefault(v => !Store.IsDefault(v) && Store.Text(v) != "");
+                    var period = filter.Where(f => f.Value is DateTime d && d != default(DateTime) && Regex.IsMatch(f.Key, "^[A-Z][a-z]+Beg(in)?(Date)?$") && type.GetProperty(f.Key) == null)
+                        .Select(f => new { beg = (DateTime)f.Value, end = filter.FirstOrDefault(e => e.Value is DateTime && e.Key == Regex.Replace(f.Key, "Beg(in)?", "End")).Value as DateTime? }).FirstOrDefault(x => x.end != null);
+                    // The kinds that stored items' own ids (ShipmentId 101, CourseId 201) tell, per id.
+                    var kindsOf = store.Items(typeof(object)).Where(o => o.GetType() != type && store.Identity(o.GetType()) is PropertyInfo id && id.Name.EndsWith("Id"))
+                        .GroupBy(o => Store.Text(store.Identity(o.GetType()).GetValue(o))).ToDictionary(g => g.Key, g => g.Select(o => store.Identity(o.GetType()).Name).Distinct().ToList());
+                    var identities = new HashSet<string>(kindsOf.Values.SelectMany(k => k));
+                    Func<object, KeyValuePair<string, object>, bool> inState = (i, f) =>
+                    {
+                        var state = Regex.Match(f.Key, "^Show([A-Z][a-z]+)").Groups[1].Value;
+                        // A flag that names a kind of stored item (ShowShipments, ShowExternalTransports) keeps the rows whose own id (else their
+                        // one …Id that tells no type: CDItemDTO.ItemId) is that of a stored item of the kind (ShipmentId 101), and those whose id
+                        // is no stored item's own.
+                        var kinds = shows.Select(k => Store.Singular(k.Key.Substring(4)).First() + "Id").Where(k => identities.Contains(k)).ToList();
+                        var own = store.Identity(i.GetType()) ?? (Store.Members(i.GetType()).Where(m => m.PropertyType == typeof(int) && m.Name.EndsWith("Id") && !m.Name.EndsWith("TypeId")).ToList() is List<PropertyInfo> ids && ids.Count == 1 ? ids[0] : null);
+                        var ofKinds = own == null || !kindsOf.TryGetValue(Store.Text(own.GetValue(i)), out var held) ? new List<string>() : held;
+                        if (kinds.Count > 0)
+                        {
+                            // A flag beside them that names no kind (ShowExtrans) selects none out.
+                            var kind = Store.Singular(f.Key.Substring(4)).First() + "Id";
+                            return ofKinds.Count == 0 || ofKinds.Contains(kind) || !identities.Contains(kind);
+                        }
+                        if (Store.Members(i.GetType()).All(m => !Regex.IsMatch(m.Name, "^" + state + "(At|Date|On)$")))
+                        {
+                            return Regex.IsMatch(state, "^(Active|Open)$") ? Store.StateFits(i, state) && stamp(i, "(?!Reg|Creat|Modif|Updat|Chang|Doc)[A-Z][a-z]+ed") == null : true;
+                        }
+                        var at = stamp(i, state);
+                        var when = at is DateTime t ? t : DateTime.TryParse(Store.Text(at), out var parsed) ? parsed : (DateTime?)null;
+                        return at != null && (!f.Key.EndsWith("Filtered") || period == null || when == null || when >= period.beg && when < (period.end == period.end.Value.Date ? period.end.Value.AddDays(1) : period.end));
+                    };
+                    found = !shows.Any(f => (bool)f.Value) ? found : found.Where(i => shows.Any(f => (bool)f.Value && inState(i, f))).ToList();
+                }
                 // A command that names a state the stored items hold in a text …Status, or a state between its verb and the
                 // type's name (CrmGetRegisteredEmails: CRMStatus "registered"), keeps the items in that state.
                 foreach (var m in type == null ? new List<PropertyInfo>() : Store.Members(type).Where(m => m.PropertyType == typeof(string) && m.Name.EndsWith("Status")).ToList())
@@ -1722,6 +1760,8 @@ namespace enolasvc
                 {
                     // One container: of those that fit, one that holds the request's fields (a subclass's part).
                     found = found.OrderBy(i => filter.Count(f => i.GetType().GetProperty(f.Key) != null || Store.Members(i.GetType()).Any(m => m.PropertyType.GetProperty(f.Key) != null))).ToList();
+                    // Its rows (a report's Items) are selected by the request's period as stored rows are: answered in a copy.
+                    found = found.Select(i => InPeriod(i, filter)).ToList();
                 }
                 SetFound(response, p, found);
             }
@@ -1737,6 +1777,32 @@ namespace enolasvc
                     p.SetValue(response, type.GetProperty(p.Name.Substring(Stem(type).Length)).GetValue(item));
                 }
             }
+        }
+
+        /// <summary>
+        /// A copy of a container whose lists keep only the rows that lie in the request's period (Store.InPeriod), or the
+        /// container itself where none is left out.
+        /// </summary>
+        private static object InPeriod(object container, List<KeyValuePair<string, object>> filter)
+        {
+            var lists = Store.Members(container.GetType()).Where(m => m.GetValue(container) is IList l && l.Cast<object>().Any(r => r != null && !Store.InPeriod(r, filter))).ToList();
+            if (lists.Count == 0)
+            {
+                return container;
+            }
+            var copy = Activator.CreateInstance(container.GetType());
+            foreach (var m in Store.Members(container.GetType()).Where(m => m.CanWrite))
+            {
+                var value = m.GetValue(container);
+                if (lists.Contains(m))
+                {
+                    var kept = (IList)Activator.CreateInstance(m.PropertyType);
+                    ((IList)value).Cast<object>().Where(r => r == null || Store.InPeriod(r, filter)).ToList().ForEach(r => kept.Add(r));
+                    value = kept;
+                }
+                m.SetValue(copy, value);
+            }
+            return copy;
         }
 
         /// <summary>
