@@ -451,6 +451,12 @@ namespace enolasvc
                 return;
             }
 
+            // An add or remove of the ids of two stored kinds (NE_CourseShipmentLegAdd {CourseId, ShipmentLegId}) links them on the rows that hold one.
+            if (carried.Count == 0 && (word == "add" || word == "remove") && Join(filter, response, command, word == "add"))
+            {
+                return;
+            }
+
             switch (verb)
             {
                 case Verb.Check:
@@ -510,13 +516,26 @@ namespace enolasvc
                     foreach (var c in found)
                     {
                         var before = string.Join("|", Fields(store.FindSame(c) ?? c));
+                        var was = Store.Members((store.FindSame(c) ?? c).GetType()).Where(m => Store.IsScalarType(m.PropertyType)).ToDictionary(m => m, m => m.GetValue(store.FindSame(c) ?? c));
                         var stated = ChangeState(c, word, Regex.IsMatch(command, "(?i)" + word + ".*(?-i)(Undo|Back)|Un(?i)" + word));
                         if (!stated && verb == Verb.Remove)
                         {
                             store.Remove(c);
                             Attach(c, false);
                         }
-                        else if (stated && before == string.Join("|", Fields(store.FindSame(c) ?? c)))
+                        else if (stated && before != string.Join("|", Fields(store.FindSame(c) ?? c)))
+                        {
+                            // The copies of it that other stored items hold as parts (an action's ShipmentRequestContainer, which the editor loads) change with it.
+                            var now = store.FindSame(c) ?? c;
+                            var own = store.Identity(now.GetType());
+                            foreach (var copy in own == null ? new List<object>() : store.Items(typeof(object)).Where(i => i != now).SelectMany(i => Nested(i, 3).Skip(1))
+                                .Where(o => o != now && o.GetType() == now.GetType() && Equals(own.GetValue(o), own.GetValue(now))).ToList())
+                            {
+                                Store.Members(now.GetType()).Where(m => was.ContainsKey(m) && m.CanWrite && !Equals(was[m], m.GetValue(now)))
+                                    .ToList().ForEach(m => m.SetValue(copy, m.GetValue(now)));
+                            }
+                        }
+                        else if (stated)
                         {
                             // Already in that state (AlreadyArchived).
                             var past = Regex.Replace(word, "e$", "") + "ed";
@@ -734,12 +753,12 @@ namespace enolasvc
                         previous[key] = p.GetValue(stored).ToString();
                     }
                     p.SetValue(stored, Enum.Parse(p.PropertyType, named));
-                    // Its text beside it (StatusName) reads as the stored items in that state read it, else the state's name.
+                    // Its text beside it (StatusName) reads as the stored items in that state read it, else as the program's lookups name it, else the state's name.
                     var text = stored.GetType().GetProperty(p.Name + "Name");
                     if (text?.PropertyType == typeof(string))
                     {
                         text.SetValue(stored, store.Items(stored.GetType()).Where(i => i != stored && Equals(p.GetValue(i), p.GetValue(stored))).Select(i => text.GetValue(i) as string)
-                            .FirstOrDefault(n => !string.IsNullOrEmpty(n)) ?? named);
+                            .FirstOrDefault(n => !string.IsNullOrEmpty(n)) ?? LookupName(p.PropertyType, named) ?? named);
                     }
                     changed = true;
                 }
@@ -1229,8 +1248,9 @@ namespace enolasvc
         /// </summary>
         private void Register(object saved, string x)
         {
-            var type = store.Contracts.GetTypes().OrderBy(t => t.Name.StartsWith(x, StringComparison.OrdinalIgnoreCase) ? 0 : 1).ThenBy(t => t.Name.Length)
-                .FirstOrDefault(t => store.IsContainerType(t) && Store.Members(t).Any() && string.Equals(store.Identity(t)?.Name, x + "Id", StringComparison.OrdinalIgnoreCase));
+            var types = store.Contracts.GetTypes().OrderBy(t => t.Name.StartsWith(x, StringComparison.OrdinalIgnoreCase) ? 0 : 1).ThenBy(t => t.Name.Length)
+                .Where(t => store.IsContainerType(t) && Store.Members(t).Any() && string.Equals(store.Identity(t)?.Name, x + "Id", StringComparison.OrdinalIgnoreCase)).ToList();
+            var type = types.FirstOrDefault();
             var link = Store.Members(saved.GetType()).FirstOrDefault(m => string.Equals(m.Name, x + "Id", StringComparison.OrdinalIgnoreCase) && m.PropertyType == typeof(int));
             if (type == null || link == null || (int)link.GetValue(saved) != 0)
             {
@@ -1250,6 +1270,14 @@ namespace enolasvc
             Fresh(created);
             store.Save(created);
             link.SetValue(saved, store.Identity(type).GetValue(created));
+            // The list types of X that the store holds rows of (CRMAccountBrowserContainer for the accounts page) list it under the same id.
+            foreach (var t in types.Skip(1).Where(t => store.Items(t).Any(i => i.GetType() == t)))
+            {
+                var row = New(t, 1);
+                fields.Concat(Store.Members(type).Where(m => Store.IsScalarType(m.PropertyType) && !Store.IsDefault(m.GetValue(created))).Select(m => new { m.Name, Value = m.GetValue(created) })).ToList().ForEach(f => Set(row, f.Name, f.Value));
+                Fresh(row);
+                store.Save(row);
+            }
         }
 
         /// <summary>
@@ -1539,6 +1567,109 @@ namespace enolasvc
                 }
                 previous[Tuple.Create(p.Item1, p.Item2.Name)] = p.Item2.GetValue(p.Item1) as string;
                 p.Item2.SetValue(p.Item1, state);
+            }
+        }
+
+        /// <summary>
+        /// An add (remove) of two ids, each held by a stored row (CourseId, ShipmentLegId): the rows that hold the one the command names last, under its name or another spelling
+        /// (NE_Shipment02DTO.shipment_route_leg_id, ShipmentContainer.LegId), and not as their identity, get the other in its member (CourseLinkId),
+        /// or have it cleared where they hold it. False when no row holds one id and a member for the other.
+        /// </summary>
+        private bool Join(List<KeyValuePair<string, object>> filter, object response, string command, bool add)
+        {
+            var ids = filter.Where(f => f.Key.EndsWith("Id") && f.Value is int && !Store.IsDefault(f.Value)).ToList();
+            if (ids.Count != 2 || !ids.All(f => store.Items(typeof(object)).Any(i => Spelled(i.GetType(), f.Key) is PropertyInfo m && Equals(m.GetValue(i), f.Value))))
+            {
+                return false;
+            }
+            var joined = new List<object>();
+            // The rows of what the command names last (…ShipmentLegAdd: the leg) take the other id.
+            foreach (var one in ids.OrderByDescending(f => command.IndexOf(Regex.Replace(f.Key, "Id$", ""), StringComparison.OrdinalIgnoreCase)).Take(1))
+            {
+                var other = ids.First(f => f.Key != one.Key);
+                foreach (var i in store.Items(typeof(object)).Where(i => Spelled(i.GetType(), one.Key) is PropertyInfo m && Equals(m.GetValue(i), one.Value)))
+                {
+                    var to = Spelled(i.GetType(), other.Key);
+                    if (to != null && to.PropertyType == typeof(int) && to != store.Identity(i.GetType()) && (add || Equals(to.GetValue(i), other.Value)))
+                    {
+                        to.SetValue(i, add ? other.Value : 0);
+                        joined.Add(i);
+                    }
+                }
+            }
+            joined.GroupBy(i => i.GetType()).ToList().ForEach(g => Answer(response, g.ToList(), g.Key));
+            return joined.Count > 0;
+        }
+
+        /// <summary>
+        /// The member a request's id field names on a type: as the store reads it, else with one more word in lower case with underscores
+        /// (ShipmentLegId → shipment_route_leg_id), else without the first word of the type's name (ShipmentContainer: ShipmentLegId → LegId).
+        /// </summary>
+        private static PropertyInfo Spelled(Type t, string key)
+        {
+            var words = Store.Tokens(key).Select(w => w.ToLowerInvariant()).ToList();
+            return Store.Member(t, key) ?? Store.Members(t).FirstOrDefault(m => m.Name.Contains("_") && m.Name.ToLowerInvariant().Split('_').ToList() is List<string> w && w.Count == words.Count + 1
+                    && w.Last() == words.Last() && Enumerable.Range(1, w.Count - 2).Any(x => w.Take(x).Concat(w.Skip(x + 1)).SequenceEqual(words)))
+                ?? Store.Members(t).FirstOrDefault(m => Store.Tokens(t.Name).First() + m.Name == key);
+        }
+
+        private static readonly Dictionary<string, Dictionary<string, string>> lookups = new Dictionary<string, Dictionary<string, string>>();
+
+        /// <summary>
+        /// The name the program's own lookups give a state (ShpmentRequestStatusLookupResolver: Register → "регистрирано"): the parts beside the
+        /// stand-in that use the contract have classes whose static parameterless method lists items of the class, each with a member of the
+        /// enum's type and its text &lt;member&gt;Name. Null where none lists the state.
+        /// </summary>
+        private static string LookupName(Type enumType, string state)
+        {
+            lock (lookups)
+            {
+                if (!lookups.TryGetValue(enumType.FullName, out var names))
+                {
+                    names = new Dictionary<string, string>();
+                    foreach (var file in System.IO.Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "*.dll"))
+                    {
+                        Type[] types;
+                        try
+                        {
+                            var assembly = Assembly.LoadFrom(file);
+                            if (!assembly.GetReferencedAssemblies().Any(r => r.Name == enumType.Assembly.GetName().Name))
+                            {
+                                continue;
+                            }
+                            types = assembly.GetTypes();
+                        }
+                        catch (ReflectionTypeLoadException e)
+                        {
+                            types = e.Types.Where(t => t != null).ToArray();
+                        }
+                        catch (Exception)
+                        {
+                            continue;
+                        }
+                        foreach (var t in types.Where(t => t.IsClass && !t.IsGenericTypeDefinition))
+                        {
+                            var member = t.GetProperties().FirstOrDefault(p => p.PropertyType.FullName == enumType.FullName && t.GetProperty(p.Name + "Name")?.PropertyType == typeof(string));
+                            var list = member == null ? null : t.GetMethods(BindingFlags.Public | BindingFlags.Static).FirstOrDefault(m => m.GetParameters().Length == 0 && Store.ListElementType(m.ReturnType) == t);
+                            try
+                            {
+                                foreach (var item in list == null ? Enumerable.Empty<object>() : ((IEnumerable)list.Invoke(null, null)).Cast<object>())
+                                {
+                                    var key = member.GetValue(item)?.ToString();
+                                    if (key != null && !names.ContainsKey(key) && !string.IsNullOrEmpty(t.GetProperty(member.Name + "Name").GetValue(item) as string))
+                                    {
+                                        names[key] = (string)t.GetProperty(member.Name + "Name").GetValue(item);
+                                    }
+                                }
+                            }
+                            catch (Exception)
+                            {
+                            }
+                        }
+                    }
+                    lookups[enumType.FullName] = names;
+                }
+                return names.TryGetValue(state, out var name) ? name : null;
             }
         }
 
