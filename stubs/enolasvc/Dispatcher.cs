@@ -1248,9 +1248,8 @@ namespace enolasvc
         /// </summary>
         private void Register(object saved, string x)
         {
-            var types = store.Contracts.GetTypes().OrderBy(t => t.Name.StartsWith(x, StringComparison.OrdinalIgnoreCase) ? 0 : 1).ThenBy(t => t.Name.Length)
-                .Where(t => store.IsContainerType(t) && Store.Members(t).Any() && string.Equals(store.Identity(t)?.Name, x + "Id", StringComparison.OrdinalIgnoreCase)).ToList();
-            var type = types.FirstOrDefault();
+            var type = store.Contracts.GetTypes().OrderBy(t => t.Name.StartsWith(x, StringComparison.OrdinalIgnoreCase) ? 0 : 1).ThenBy(t => t.Name.Length)
+                .FirstOrDefault(t => store.IsContainerType(t) && Store.Members(t).Any() && string.Equals(store.Identity(t)?.Name, x + "Id", StringComparison.OrdinalIgnoreCase));
             var link = Store.Members(saved.GetType()).FirstOrDefault(m => string.Equals(m.Name, x + "Id", StringComparison.OrdinalIgnoreCase) && m.PropertyType == typeof(int));
             if (type == null || link == null || (int)link.GetValue(saved) != 0)
             {
@@ -1270,14 +1269,6 @@ namespace enolasvc
             Fresh(created);
             store.Save(created);
             link.SetValue(saved, store.Identity(type).GetValue(created));
-            // The list types of X that the store holds rows of (CRMAccountBrowserContainer for the accounts page) list it under the same id.
-            foreach (var t in types.Skip(1).Where(t => store.Items(t).Any(i => i.GetType() == t)))
-            {
-                var row = New(t, 1);
-                fields.Concat(Store.Members(type).Where(m => Store.IsScalarType(m.PropertyType) && !Store.IsDefault(m.GetValue(created))).Select(m => new { m.Name, Value = m.GetValue(created) })).ToList().ForEach(f => Set(row, f.Name, f.Value));
-                Fresh(row);
-                store.Save(row);
-            }
         }
 
         /// <summary>
