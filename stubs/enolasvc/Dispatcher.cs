@@ -276,10 +276,13 @@ namespace enolasvc
         private static Verb? VerbOf(string command, out string verb)
         {
             var words = Store.Tokens(command);
+            string before = null;
             foreach (var w in words.Select(w => w.ToLowerInvariant()))
             {
                 verb = w;
-                if (readWords.Contains(w)) return Verb.Read;
+                // A verb after "For" tells what the item is read for (DoForEdit loads an order to edit it).
+                if (readWords.Contains(w) || before == "for" && storeWords.Concat(removeWords).Concat(stateWords).Contains(w)) return Verb.Read;
+                before = w;
                 if (checkWords.Contains(w)) return Verb.Check;
                 if (storeWords.Contains(w)) return Verb.Store;
                 if (removeWords.Contains(w)) return Verb.Remove;
@@ -516,26 +519,13 @@ namespace enolasvc
                     foreach (var c in found)
                     {
                         var before = string.Join("|", Fields(store.FindSame(c) ?? c));
-                        var was = Store.Members((store.FindSame(c) ?? c).GetType()).Where(m => Store.IsScalarType(m.PropertyType)).ToDictionary(m => m, m => m.GetValue(store.FindSame(c) ?? c));
                         var stated = ChangeState(c, word, Regex.IsMatch(command, "(?i)" + word + ".*(?-i)(Undo|Back)|Un(?i)" + word));
                         if (!stated && verb == Verb.Remove)
                         {
                             store.Remove(c);
                             Attach(c, false);
                         }
-                        else if (stated && before != string.Join("|", Fields(store.FindSame(c) ?? c)))
-                        {
-                            // The copies of it that other stored items hold as parts (an action's ShipmentRequestContainer, which the editor loads) change with it.
-                            var now = store.FindSame(c) ?? c;
-                            var own = store.Identity(now.GetType());
-                            foreach (var copy in own == null ? new List<object>() : store.Items(typeof(object)).Where(i => i != now).SelectMany(i => Nested(i, 3).Skip(1))
-                                .Where(o => o != now && o.GetType() == now.GetType() && Equals(own.GetValue(o), own.GetValue(now))).ToList())
-                            {
-                                Store.Members(now.GetType()).Where(m => was.ContainsKey(m) && m.CanWrite && !Equals(was[m], m.GetValue(now)))
-                                    .ToList().ForEach(m => m.SetValue(copy, m.GetValue(now)));
-                            }
-                        }
-                        else if (stated)
+                        else if (stated && before == string.Join("|", Fields(store.FindSame(c) ?? c)))
                         {
                             // Already in that state (AlreadyArchived).
                             var past = Regex.Replace(word, "e$", "") + "ed";
@@ -753,12 +743,12 @@ namespace enolasvc
                         previous[key] = p.GetValue(stored).ToString();
                     }
                     p.SetValue(stored, Enum.Parse(p.PropertyType, named));
-                    // Its text beside it (StatusName) reads as the stored items in that state read it, else as the program's lookups name it, else the state's name.
+                    // Its text beside it (StatusName) reads as the stored items in that state read it, else the state's name.
                     var text = stored.GetType().GetProperty(p.Name + "Name");
                     if (text?.PropertyType == typeof(string))
                     {
                         text.SetValue(stored, store.Items(stored.GetType()).Where(i => i != stored && Equals(p.GetValue(i), p.GetValue(stored))).Select(i => text.GetValue(i) as string)
-                            .FirstOrDefault(n => !string.IsNullOrEmpty(n)) ?? LookupName(p.PropertyType, named) ?? named);
+                            .FirstOrDefault(n => !string.IsNullOrEmpty(n)) ?? named);
                     }
                     changed = true;
                 }
@@ -1602,66 +1592,6 @@ namespace enolasvc
             return Store.Member(t, key) ?? Store.Members(t).FirstOrDefault(m => m.Name.Contains("_") && m.Name.ToLowerInvariant().Split('_').ToList() is List<string> w && w.Count == words.Count + 1
                     && w.Last() == words.Last() && Enumerable.Range(1, w.Count - 2).Any(x => w.Take(x).Concat(w.Skip(x + 1)).SequenceEqual(words)))
                 ?? Store.Members(t).FirstOrDefault(m => Store.Tokens(t.Name).First() + m.Name == key);
-        }
-
-        private static readonly Dictionary<string, Dictionary<string, string>> lookups = new Dictionary<string, Dictionary<string, string>>();
-
-        /// <summary>
-        /// The name the program's own lookups give a state (ShpmentRequestStatusLookupResolver: Register → "регистрирано"): the parts beside the
-        /// stand-in that use the contract have classes whose static parameterless method lists items of the class, each with a member of the
-        /// enum's type and its text &lt;member&gt;Name. Null where none lists the state.
-        /// </summary>
-        private static string LookupName(Type enumType, string state)
-        {
-            lock (lookups)
-            {
-                if (!lookups.TryGetValue(enumType.FullName, out var names))
-                {
-                    names = new Dictionary<string, string>();
-                    foreach (var file in System.IO.Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "*.dll"))
-                    {
-                        Type[] types;
-                        try
-                        {
-                            var assembly = Assembly.LoadFrom(file);
-                            if (!assembly.GetReferencedAssemblies().Any(r => r.Name == enumType.Assembly.GetName().Name))
-                            {
-                                continue;
-                            }
-                            types = assembly.GetTypes();
-                        }
-                        catch (ReflectionTypeLoadException e)
-                        {
-                            types = e.Types.Where(t => t != null).ToArray();
-                        }
-                        catch (Exception)
-                        {
-                            continue;
-                        }
-                        foreach (var t in types.Where(t => t.IsClass && !t.IsGenericTypeDefinition))
-                        {
-                            var member = t.GetProperties().FirstOrDefault(p => p.PropertyType.FullName == enumType.FullName && t.GetProperty(p.Name + "Name")?.PropertyType == typeof(string));
-                            var list = member == null ? null : t.GetMethods(BindingFlags.Public | BindingFlags.Static).FirstOrDefault(m => m.GetParameters().Length == 0 && Store.ListElementType(m.ReturnType) == t);
-                            try
-                            {
-                                foreach (var item in list == null ? Enumerable.Empty<object>() : ((IEnumerable)list.Invoke(null, null)).Cast<object>())
-                                {
-                                    var key = member.GetValue(item)?.ToString();
-                                    if (key != null && !names.ContainsKey(key) && !string.IsNullOrEmpty(t.GetProperty(member.Name + "Name").GetValue(item) as string))
-                                    {
-                                        names[key] = (string)t.GetProperty(member.Name + "Name").GetValue(item);
-                                    }
-                                }
-                            }
-                            catch (Exception)
-                            {
-                            }
-                        }
-                    }
-                    lookups[enumType.FullName] = names;
-                }
-                return names.TryGetValue(state, out var name) ? name : null;
-            }
         }
 
         /// <summary>
