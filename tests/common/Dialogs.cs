@@ -33,14 +33,16 @@ namespace tests
             return shown;
         }
 
-        /// <summary>Runs the answer once on the first visible form of type T, as the user would while the code waits in ShowDialog.</summary>
+        /// <summary>Runs the answer once on the first visible form of type T, as the user would while the code waits in ShowDialog:
+        /// after the form has been shown for a moment, so that what it loads as it opens is there.</summary>
         public static Timer OnShown<T>(Action<T> answer) where T : Form
         {
             var timer = new Timer { Interval = 100 };
+            var seen = 0;
             timer.Tick += (s, e) =>
             {
                 var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (form == null) return;
+                if (form == null || ++seen < 4) return;
                 timer.Stop();
                 answer(form);
             };
