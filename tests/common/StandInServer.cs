@@ -168,6 +168,12 @@ namespace tests
 
         public void Dispose()
         {
+            // The window messages that the test's closed forms left are handled now, not inside the next test's dialogs (they ended its ShowDialog at once).
+            for (var i = 0; i < 10; i++)
+            {
+                System.Windows.Forms.Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
             var until = DateTime.Now.AddSeconds(10);
             while (inFlight.Count > 0 && DateTime.Now < until) System.Threading.Thread.Sleep(20);
             System.Threading.Thread.Sleep(50);
