@@ -482,7 +482,7 @@ namespace enolasvc
         /// Status, PickingDocumentsIds → PickingDocumentId), or a list type that names a state
         /// (ActiveLogins, DeletedLogins) against the item's flags. Fields the item doesn't hold are skipped.
         /// </summary>
-        public bool Fits(object item, IEnumerable<KeyValuePair<string, object>> filter)
+        public bool Fits(object item, IEnumerable<KeyValuePair<string, object>> filter, string command = null)
         {
             var t = item.GetType();
             if (!InPeriod(item, filter) || !InRange(item, filter))
@@ -540,9 +540,10 @@ namespace enolasvc
                         }
                         continue;
                     }
-                    // An id that names no type (ThreadId) selects by the row's link to a parent of its own type (CRMParentActionId):
-                    // the row whose own id or parent id it is (an action and the ones that answer it).
+                    // An id that names no type and that the command names (FillByThread: ThreadId, not CRMSetId) selects by the row's link
+                    // to a parent of its own type (CRMParentActionId): the row whose own id or parent id it is (an action and the ones that answer it).
                     var parentLink = inner == null && f.Value is int && f.Key.EndsWith("Id") && f.Key.Length > 2 && FindType(f.Key.Substring(0, f.Key.Length - 2)) == null
+                        && command != null && Tokens(f.Key.Substring(0, f.Key.Length - 2)).All(w => Tokens(command).Contains(w))
                         && FindType(f.Key.Substring(0, f.Key.Length - 2) + "Container") == null && Identity(t) != null
                         ? Members(t).Where(m => m.PropertyType == typeof(int) && m.Name.Contains("Parent") && m.Name.Replace("Parent", "") == Identity(t).Name).ToList() : new List<PropertyInfo>();
                     if (parentLink.Count == 1)
