@@ -2013,8 +2013,11 @@ namespace enolasvc
                     continue;
                 }
                 var value = p.GetValue(request);
-                // A …Status enum whose first value names a state (GetShipmentRequestStatus.Active) selects by it all the same.
-                if ((!Store.IsDefault(value) || value is Enum && Regex.IsMatch(p.Name, "(Status|State)$") && Regex.IsMatch(value.ToString(), "^(Active|Open)$")) && (Store.IsScalarType(value.GetType()) || value is IList && !(value is Array) && Store.ListElementType(value.GetType()) is Type e && Store.IsScalarType(e)))
+                // A …Status enum whose first value names a state (GetShipmentRequestStatus.Active) selects by it all the same, and so does the
+                // kind 0 of a thing whose id the request gives (FilterTypeId 0 beside FilterId 3: a DeliveryOrderType filter).
+                var kindOf = Regex.Match(p.Name, "^([A-Z][A-Za-z]*)TypeId$");
+                if ((!Store.IsDefault(value) || value is Enum && Regex.IsMatch(p.Name, "(Status|State)$") && Regex.IsMatch(value.ToString(), "^(Active|Open)$")
+                    || value is int && kindOf.Success && request.GetType().GetProperty(kindOf.Groups[1].Value + "Id") is PropertyInfo of && of.PropertyType == typeof(int) && !Store.IsDefault(of.GetValue(request))) && (Store.IsScalarType(value.GetType()) || value is IList && !(value is Array) && Store.ListElementType(value.GetType()) is Type e && Store.IsScalarType(e)))
                 {
                     yield return new KeyValuePair<string, object>(p.Name, value);
                 }
