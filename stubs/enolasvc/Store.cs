@@ -540,6 +540,20 @@ namespace enolasvc
                         }
                         continue;
                     }
+                    // On a read, a text the row doesn't hold is looked for in the stored rows of other types that hold it beside the row's own id
+                    // (an account's e-mail in its contacts: CRMContactContainer.Email by CRMAccountId): the row fits where one of its own holds it.
+                    var related = inner != null || command == null || !(f.Value is string sought) || keyLikeName.IsMatch(f.Key) || !(Identity(t) is PropertyInfo self) ? new List<object>()
+                        : Items(typeof(object)).Where(o => o.GetType() != t && Member(o.GetType(), f.Key)?.PropertyType == typeof(string) && o.GetType().GetProperty(self.Name)?.PropertyType == self.PropertyType).ToList();
+                    if (related.Count > 0)
+                    {
+                        var own = Identity(t);
+                        if (!related.Any(o => Text(o.GetType().GetProperty(own.Name).GetValue(o)) == Text(own.GetValue(item))
+                            && (Text(Member(o.GetType(), f.Key).GetValue(o)) ?? "").IndexOf((string)f.Value, StringComparison.OrdinalIgnoreCase) >= 0))
+                        {
+                            return false;
+                        }
+                        continue;
+                    }
                     // An id that names no type and that the command names (FillByThread: ThreadId, not CRMSetId) selects by the row's link
                     // to a parent of its own type (CRMParentActionId): the row whose own id or parent id it is (an action and the ones that answer it).
                     var parentLink = inner == null && f.Value is int && f.Key.EndsWith("Id") && f.Key.Length > 2 && FindType(f.Key.Substring(0, f.Key.Length - 2)) == null
