@@ -1658,6 +1658,8 @@ namespace enolasvc
                 // A subclass that has an identity of its own is another thing (a RoadCourseContainer is no shipment of a ShipmentContainer list).
                 var found = type == null ? new List<object>() : store.Items(type).Where(i => i.GetType() == type || store.Identity(i.GetType())?.Name == store.Identity(type)?.Name)
                     .Where(i => store.Fits(i, filter, command)).ToList();
+                // Rows kept under the request's key (a role's own startup configuration) stand before those kept under none.
+                found = found.Any(i => store.KeptUnder(i).Key != null) ? found.Where(i => store.KeptUnder(i).Key != null).ToList() : found;
                 // The rows generated for the day that the request gives, where the type holds no day (LoadCurrencyLog {BegDate}).
                 var ofDay = filter.Where(f => f.Value is DateTime && type != null && type.GetProperty(f.Key) == null)
                     .Select(f => generated.TryGetValue(Tuple.Create(type, ((DateTime)f.Value).Date), out var rows) ? rows : null).FirstOrDefault(r => r != null);

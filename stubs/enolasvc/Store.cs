@@ -32,6 +32,7 @@ namespace enolasvc
         private readonly Dictionary<string, List<object>> items = new Dictionary<string, List<object>>();
         private readonly Dictionary<Type, PropertyInfo> identities = new Dictionary<Type, PropertyInfo>();
         private readonly Dictionary<Type, HashSet<string>> listedBy = new Dictionary<Type, HashSet<string>>();
+        private readonly Dictionary<object, KeyValuePair<string, object>> kept = new Dictionary<object, KeyValuePair<string, object>>();
 
         public Assembly Contracts { get; }
         public List<Login> Logins { get; } = new List<Login>();
@@ -94,7 +95,7 @@ namespace enolasvc
                     if (container != null)
                     {
                         Scrub(container, entry.Name);
-                        Save(container);
+                        Keep(container, Under(type, row.Properties().Where(p => p.Value.Type == JTokenType.String).Select(p => new KeyValuePair<string, object>(p.Name, (string)p.Value))));
                     }
                 }
             }
@@ -333,7 +334,8 @@ namespace enolasvc
         public object FindSame(object container)
         {
             var t = container.GetType();
-            var list = ListOf(t);
+            // Rows kept under another key (another role's startup configuration) are others.
+            var list = ListOf(t).Where(i => i == container || KeptUnder(i).Equals(KeptUnder(container))).ToList();
             var identity = Identity(t);
             if (identity != null)
             {
@@ -355,6 +357,38 @@ namespace enolasvc
             }
             var keys = fields.Select(p => new KeyValuePair<string, object>(p.Name, p.GetValue(container))).ToList();
             return list.FirstOrDefault(i => Matches(i, keys));
+        }
+
+        /// <summary>
+        /// The key a container of the type is kept under: a text &lt;X&gt;Key of the given fields, X a word of the type's name, that the
+        /// type doesn't hold (a StartupRoleConfiguration saved or seeded with a RoleKey: that role's), where the type has no identity
+        /// and no Id/Key/Code field of its own to tell its rows apart. Default where none.
+        /// </summary>
+        public KeyValuePair<string, object> Under(Type t, IEnumerable<KeyValuePair<string, object>> fields)
+        {
+            return Identity(t) != null || KeyLike(t).Any() ? default(KeyValuePair<string, object>)
+                : fields.FirstOrDefault(f => f.Value is string v && v.Length > 0 && Regex.IsMatch(f.Key, "^[A-Z][a-z]+Key$") && t.GetProperty(f.Key) == null
+                    && Tokens(t.Name).Contains(f.Key.Substring(0, f.Key.Length - 3)));
+        }
+
+        /// <summary>
+        /// Stores the container as the one kept under the key (Under), where one is given.
+        /// </summary>
+        public object Keep(object container, KeyValuePair<string, object> under)
+        {
+            if (under.Key != null)
+            {
+                kept[container] = under;
+            }
+            return Save(container);
+        }
+
+        /// <summary>
+        /// The key the stored item is kept under (Under), default where none.
+        /// </summary>
+        public KeyValuePair<string, object> KeptUnder(object item)
+        {
+            return kept.TryGetValue(item, out var under) ? under : default(KeyValuePair<string, object>);
         }
 
         /// <summary>
@@ -396,6 +430,10 @@ namespace enolasvc
             if (same != null)
             {
                 list[list.IndexOf(same)] = container;
+                if (same != container)
+                {
+                    kept.Remove(same);
+                }
             }
             else
             {
@@ -486,6 +524,12 @@ namespace enolasvc
         {
             var t = item.GetType();
             if (!InPeriod(item, filter) || !InRange(item, filter))
+            {
+                return false;
+            }
+            // A row kept under a key (Under) answers only the reads of that key.
+            var under = KeptUnder(item);
+            if (under.Key != null && filter.Any(f => f.Key == under.Key && !string.Equals(Text(f.Value), Text(under.Value), StringComparison.OrdinalIgnoreCase)))
             {
                 return false;
             }
