@@ -541,6 +541,23 @@ namespace enolasvc
                         ?? (IsIdentityField(t, Singular(f.Key).First()) ? Identity(t) : null)
                         // Ids given as texts (CreatorIds: login names) name the row's one text …Id (RegUserId).
                         ?? (f.Key.EndsWith("Ids") && ListElementType(f.Value.GetType()) == typeof(string) && Members(t).Where(m => m.PropertyType == typeof(string) && m.Name.EndsWith("Id")).ToList() is List<PropertyInfo> texts && texts.Count == 1 ? texts[0] : null);
+                    // On a read, ids the row doesn't hold select by the stored containers that hold it as a part and one of those ids in a member
+                    // named so, case aside, or with one more word, not their own id (CrmIds: the CRMActionShipmentRequestContainer holding a
+                    // request, by its CRMAccountId); a row that none holds is not excluded.
+                    if (member == null && list.Count > 0 && command != null && f.Key.EndsWith("Ids") && Identity(t) is PropertyInfo self)
+                    {
+                        var words = Tokens(Singular(f.Key).First());
+                        Func<Type, PropertyInfo> named = h => Members(h).FirstOrDefault(m => m.PropertyType == typeof(int) && m != Identity(h) && Tokens(m.Name) is List<string> w
+                            && (w.SequenceEqual(words, StringComparer.OrdinalIgnoreCase) || w.Count == words.Count + 1 && w.Last() == words.Last()
+                                && Enumerable.Range(0, w.Count - 1).Any(i => w.Take(i).Concat(w.Skip(i + 1)).SequenceEqual(words, StringComparer.OrdinalIgnoreCase))));
+                        var holders = Items(typeof(object)).Where(o => o.GetType() != t && named(o.GetType()) != null).Where(o => Members(o.GetType()).Where(m => m.PropertyType == t)
+                            .Select(m => m.GetValue(o)).Any(v => v != null && Text(self.GetValue(v)) == Text(self.GetValue(item)))).ToList();
+                        if (holders.Count > 0 && !holders.Any(o => list.Cast<object>().Any(v => Text(v) == Text(named(o.GetType()).GetValue(o)))))
+                        {
+                            return false;
+                        }
+                        continue;
+                    }
                     // An item whose text there is empty (a shipment without its status code yet) is not excluded.
                     if (list.Count > 0 && member != null && !(member.PropertyType == typeof(string) && IsDefault(member.GetValue(item))) && !list.Cast<object>().Any(v => Text(v) == Text(member.GetValue(item))))
                     {
