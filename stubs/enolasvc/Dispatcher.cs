@@ -1657,7 +1657,9 @@ namespace enolasvc
                     : Store.ListElementType(p.PropertyType) ?? p.PropertyType;
                 // A subclass that has an identity of its own is another thing (a RoadCourseContainer is no shipment of a ShipmentContainer list).
                 var found = type == null ? new List<object>() : store.Items(type).Where(i => i.GetType() == type || store.Identity(i.GetType())?.Name == store.Identity(type)?.Name)
-                    .Where(i => store.Fits(i, filter)).ToList();
+                    .Where(i => store.Fits(i, filter, command)).ToList();
+                // Rows kept under the request's key (a role's own startup configuration) stand before those kept under none.
+                found = found.Any(i => store.KeptUnder(i).Key != null) ? found.Where(i => store.KeptUnder(i).Key != null).ToList() : found;
                 // The rows generated for the day that the request gives, where the type holds no day (LoadCurrencyLog {BegDate}).
                 var ofDay = filter.Where(f => f.Value is DateTime && type != null && type.GetProperty(f.Key) == null)
                     .Select(f => generated.TryGetValue(Tuple.Create(type, ((DateTime)f.Value).Date), out var rows) ? rows : null).FirstOrDefault(r => r != null);
@@ -2013,8 +2015,11 @@ namespace enolasvc
                     continue;
                 }
                 var value = p.GetValue(request);
-                // A …Status enum whose first value names a state (GetShipmentRequestStatus.Active) selects by it all the same.
-                if ((!Store.IsDefault(value) || value is Enum && Regex.IsMatch(p.Name, "(Status|State)$") && Regex.IsMatch(value.ToString(), "^(Active|Open)$")) && (Store.IsScalarType(value.GetType()) || value is IList && !(value is Array) && Store.ListElementType(value.GetType()) is Type e && Store.IsScalarType(e)))
+                // A …Status enum whose first value names a state (GetShipmentRequestStatus.Active) selects by it all the same, and so does the
+                // kind 0 of a thing whose id the request gives (FilterTypeId 0 beside FilterId 3: a DeliveryOrderType filter).
+                var kindOf = Regex.Match(p.Name, "^([A-Z][A-Za-z]*)TypeId$");
+                if ((!Store.IsDefault(value) || value is Enum && Regex.IsMatch(p.Name, "(Status|State)$") && Regex.IsMatch(value.ToString(), "^(Active|Open)$")
+                    || value is int && kindOf.Success && request.GetType().GetProperty(kindOf.Groups[1].Value + "Id") is PropertyInfo of && of.PropertyType == typeof(int) && !Store.IsDefault(of.GetValue(request))) && (Store.IsScalarType(value.GetType()) || value is IList && !(value is Array) && Store.ListElementType(value.GetType()) is Type e && Store.IsScalarType(e)))
                 {
                     yield return new KeyValuePair<string, object>(p.Name, value);
                 }

@@ -32,6 +32,7 @@ namespace enolasvc
         private readonly Dictionary<string, List<object>> items = new Dictionary<string, List<object>>();
         private readonly Dictionary<Type, PropertyInfo> identities = new Dictionary<Type, PropertyInfo>();
         private readonly Dictionary<Type, HashSet<string>> listedBy = new Dictionary<Type, HashSet<string>>();
+        private readonly Dictionary<object, KeyValuePair<string, object>> kept = new Dictionary<object, KeyValuePair<string, object>>();
 
         public Assembly Contracts { get; }
         public List<Login> Logins { get; } = new List<Login>();
@@ -94,7 +95,7 @@ namespace enolasvc
                     if (container != null)
                     {
                         Scrub(container, entry.Name);
-                        Save(container);
+                        Keep(container, Under(type, row.Properties().Where(p => p.Value.Type == JTokenType.String).Select(p => new KeyValuePair<string, object>(p.Name, (string)p.Value))));
                     }
                 }
             }
@@ -333,7 +334,8 @@ namespace enolasvc
         public object FindSame(object container)
         {
             var t = container.GetType();
-            var list = ListOf(t);
+            // Rows kept under another key (another role's startup configuration) are others.
+            var list = ListOf(t).Where(i => i == container || KeptUnder(i).Equals(KeptUnder(container))).ToList();
             var identity = Identity(t);
             if (identity != null)
             {
@@ -355,6 +357,38 @@ namespace enolasvc
             }
             var keys = fields.Select(p => new KeyValuePair<string, object>(p.Name, p.GetValue(container))).ToList();
             return list.FirstOrDefault(i => Matches(i, keys));
+        }
+
+        /// <summary>
+        /// The key a container of the type is kept under: a text &lt;X&gt;Key of the given fields, X a word of the type's name, that the
+        /// type doesn't hold (a StartupRoleConfiguration saved or seeded with a RoleKey: that role's), where the type has no identity
+        /// and no Id/Key/Code field of its own to tell its rows apart. Default where none.
+        /// </summary>
+        public KeyValuePair<string, object> Under(Type t, IEnumerable<KeyValuePair<string, object>> fields)
+        {
+            return Identity(t) != null || KeyLike(t).Any() ? default(KeyValuePair<string, object>)
+                : fields.FirstOrDefault(f => f.Value is string v && v.Length > 0 && Regex.IsMatch(f.Key, "^[A-Z][a-z]+Key$") && t.GetProperty(f.Key) == null
+                    && Tokens(t.Name).Contains(f.Key.Substring(0, f.Key.Length - 3)));
+        }
+
+        /// <summary>
+        /// Stores the container as the one kept under the key (Under), where one is given.
+        /// </summary>
+        public object Keep(object container, KeyValuePair<string, object> under)
+        {
+            if (under.Key != null)
+            {
+                kept[container] = under;
+            }
+            return Save(container);
+        }
+
+        /// <summary>
+        /// The key the stored item is kept under (Under), default where none.
+        /// </summary>
+        public KeyValuePair<string, object> KeptUnder(object item)
+        {
+            return kept.TryGetValue(item, out var under) ? under : default(KeyValuePair<string, object>);
         }
 
         /// <summary>
@@ -396,6 +430,10 @@ namespace enolasvc
             if (same != null)
             {
                 list[list.IndexOf(same)] = container;
+                if (same != container)
+                {
+                    kept.Remove(same);
+                }
             }
             else
             {
@@ -482,10 +520,16 @@ namespace enolasvc
         /// Status, PickingDocumentsIds → PickingDocumentId), or a list type that names a state
         /// (ActiveLogins, DeletedLogins) against the item's flags. Fields the item doesn't hold are skipped.
         /// </summary>
-        public bool Fits(object item, IEnumerable<KeyValuePair<string, object>> filter)
+        public bool Fits(object item, IEnumerable<KeyValuePair<string, object>> filter, string command = null)
         {
             var t = item.GetType();
             if (!InPeriod(item, filter) || !InRange(item, filter))
+            {
+                return false;
+            }
+            // A row kept under a key (Under) answers only the reads of that key.
+            var under = KeptUnder(item);
+            if (under.Key != null && filter.Any(f => f.Key == under.Key && !string.Equals(Text(f.Value), Text(under.Value), StringComparison.OrdinalIgnoreCase)))
             {
                 return false;
             }
@@ -497,6 +541,23 @@ namespace enolasvc
                         ?? (IsIdentityField(t, Singular(f.Key).First()) ? Identity(t) : null)
                         // Ids given as texts (CreatorIds: login names) name the row's one text …Id (RegUserId).
                         ?? (f.Key.EndsWith("Ids") && ListElementType(f.Value.GetType()) == typeof(string) && Members(t).Where(m => m.PropertyType == typeof(string) && m.Name.EndsWith("Id")).ToList() is List<PropertyInfo> texts && texts.Count == 1 ? texts[0] : null);
+                    // On a read, ids the row doesn't hold select by the stored containers that hold it as a part and one of those ids in a member
+                    // named so, case aside, or with one more word, not their own id (CrmIds: the CRMActionShipmentRequestContainer holding a
+                    // request, by its CRMAccountId); a row that none holds is not excluded.
+                    if (member == null && list.Count > 0 && command != null && f.Key.EndsWith("Ids") && Identity(t) is PropertyInfo self)
+                    {
+                        var words = Tokens(Singular(f.Key).First());
+                        Func<Type, PropertyInfo> named = h => Members(h).FirstOrDefault(m => m.PropertyType == typeof(int) && m != Identity(h) && Tokens(m.Name) is List<string> w
+                            && (w.SequenceEqual(words, StringComparer.OrdinalIgnoreCase) || w.Count == words.Count + 1 && w.Last() == words.Last()
+                                && Enumerable.Range(0, w.Count - 1).Any(i => w.Take(i).Concat(w.Skip(i + 1)).SequenceEqual(words, StringComparer.OrdinalIgnoreCase))));
+                        var holders = Items(typeof(object)).Where(o => o.GetType() != t && named(o.GetType()) != null).Where(o => Members(o.GetType()).Where(m => m.PropertyType == t)
+                            .Select(m => m.GetValue(o)).Any(v => v != null && Text(self.GetValue(v)) == Text(self.GetValue(item)))).ToList();
+                        if (holders.Count > 0 && !holders.Any(o => list.Cast<object>().Any(v => Text(v) == Text(named(o.GetType()).GetValue(o)))))
+                        {
+                            return false;
+                        }
+                        continue;
+                    }
                     // An item whose text there is empty (a shipment without its status code yet) is not excluded.
                     if (list.Count > 0 && member != null && !(member.PropertyType == typeof(string) && IsDefault(member.GetValue(item))) && !list.Cast<object>().Any(v => Text(v) == Text(member.GetValue(item))))
                     {
@@ -540,9 +601,24 @@ namespace enolasvc
                         }
                         continue;
                     }
-                    // An id that names no type (ThreadId) selects by the row's link to a parent of its own type (CRMParentActionId):
-                    // the row whose own id or parent id it is (an action and the ones that answer it).
+                    // On a read, a text the row doesn't hold is looked for in the stored rows of other types that hold it beside the row's own id
+                    // (an account's e-mail in its contacts: CRMContactContainer.Email by CRMAccountId): the row fits where one of its own holds it.
+                    var related = inner != null || command == null || !(f.Value is string sought) || keyLikeName.IsMatch(f.Key) || !(Identity(t) is PropertyInfo self) ? new List<object>()
+                        : Items(typeof(object)).Where(o => o.GetType() != t && Member(o.GetType(), f.Key)?.PropertyType == typeof(string) && o.GetType().GetProperty(self.Name)?.PropertyType == self.PropertyType).ToList();
+                    if (related.Count > 0)
+                    {
+                        var own = Identity(t);
+                        if (!related.Any(o => Text(o.GetType().GetProperty(own.Name).GetValue(o)) == Text(own.GetValue(item))
+                            && (Text(Member(o.GetType(), f.Key).GetValue(o)) ?? "").IndexOf((string)f.Value, StringComparison.OrdinalIgnoreCase) >= 0))
+                        {
+                            return false;
+                        }
+                        continue;
+                    }
+                    // An id that names no type and that the command names (FillByThread: ThreadId, not CRMSetId) selects by the row's link
+                    // to a parent of its own type (CRMParentActionId): the row whose own id or parent id it is (an action and the ones that answer it).
                     var parentLink = inner == null && f.Value is int && f.Key.EndsWith("Id") && f.Key.Length > 2 && FindType(f.Key.Substring(0, f.Key.Length - 2)) == null
+                        && command != null && Tokens(f.Key.Substring(0, f.Key.Length - 2)).All(w => Tokens(command).Contains(w))
                         && FindType(f.Key.Substring(0, f.Key.Length - 2) + "Container") == null && Identity(t) != null
                         ? Members(t).Where(m => m.PropertyType == typeof(int) && m.Name.Contains("Parent") && m.Name.Replace("Parent", "") == Identity(t).Name).ToList() : new List<PropertyInfo>();
                     if (parentLink.Count == 1)
