@@ -460,6 +460,15 @@ namespace enolasvc
                 return;
             }
 
+            if (carried.Count == 0 && (word == "add" || word == "remove" || word == "delete") && Enlist(filter, response, word == "add"))
+            {
+                return;
+            }
+            if (carried.Count == 0 && (word == "set" || word == "remove") && SetFor(filter, response, command))
+            {
+                return;
+            }
+
             switch (verb)
             {
                 case Verb.Check:
@@ -1611,6 +1620,120 @@ namespace enolasvc
             }
             items.GroupBy(i => i.GetType()).ToList().ForEach(g => Answer(response, g.ToList(), g.Key));
             return items.Count > 0;
+        }
+
+        /// <summary>
+        /// An add (delete, remove) of two ids where one names a stored item and the other a stored item of another type with a list of the first one's
+        /// type (COMMAND_ADD_MEASUREMENT_UNIT_TO_GROUP {MeasurementUnitId, MeasurementUnitGroupId}: the group's Items) puts the item in that list
+        /// (takes it out, by its identity). False when the ids name no such pair.
+        /// </summary>
+        private bool Enlist(List<KeyValuePair<string, object>> filter, object response, bool add)
+        {
+            var ids = filter.Where(f => f.Key.EndsWith("Id") && (f.Value is int || f.Value is string) && !Store.IsDefault(f.Value)).ToList();
+            if (ids.Count != 2)
+            {
+                return false;
+            }
+            // By its identity, or a text id named after its type (MeasurementUnitContainer.MeasurementUnitId).
+            Func<Type, PropertyInfo> own = t => store.Identity(t) ?? (Regex.Replace(t.Name, "(Container|DTO)$", "") + "Id" is string name && t.GetProperty(name)?.PropertyType == typeof(string) ? t.GetProperty(name) : null);
+            Func<KeyValuePair<string, object>, List<object>> named = f => store.Items(typeof(object)).Where(i => own(i.GetType())?.Name == f.Key && Store.Text(own(i.GetType()).GetValue(i)) == Store.Text(f.Value)).ToList();
+            foreach (var pair in new[] { ids, Enumerable.Reverse(ids).ToList() })
+            {
+                var item = named(pair[0]).FirstOrDefault();
+                var owners = item == null ? new List<object>() : named(pair[1]).Where(o => o.GetType() != item.GetType()).ToList();
+                foreach (var owner in owners)
+                {
+                    var list = Store.Members(owner.GetType()).FirstOrDefault(m => Store.ListElementType(m.PropertyType)?.IsInstanceOfType(item) == true);
+                    if (list == null)
+                    {
+                        continue;
+                    }
+                    var held = (IList)list.GetValue(owner) ?? (IList)Activator.CreateInstance(list.PropertyType);
+                    var same = held.Cast<object>().Where(o => o != null && Store.Text(Get(o, pair[0].Key)) == Store.Text(pair[0].Value)).ToList();
+                    if (add && same.Count == 0)
+                    {
+                        held.Add(item);
+                    }
+                    same.Where(o => !add).ToList().ForEach(held.Remove);
+                    list.SetValue(owner, held);
+                    Answer(response, new List<object> { owner }, owner.GetType());
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// Set&lt;Type&gt;&lt;What&gt;For&lt;Y&gt; (Remove…) that carries only ids (SetInvoiceOverdueAlertPaymentExceptionForInvoice {DocumentId}) marks the stored items
+        /// of Type that the ids name, by the member of that name, else the one that ends in it (CustomerId → InvoiceCustomerId), else Y's (DocumentId → InvoiceId);
+        /// other ids are left out. It sets (clears) what What names: a flag with a word of it, a number …Type with a word of it to the place of For&lt;Y&gt;
+        /// among the commands that differ only there (ForInvoice 1, ForClient 2), a text that a stored item of Type holds as What (NextNotificationType
+        /// InFinalState; a remove gives back the one before); a text beside one so set (ExceptionAbr, NextNotificationTypeName) reads as the stored items
+        /// with that value read it. False when the command names no stored type or no item.
+        /// </summary>
+        private bool SetFor(List<KeyValuePair<string, object>> filter, object response, string command)
+        {
+            var type = store.Contracts.GetTypes().Where(t => store.IsContainerType(t) && store.Items(t).Any() && Regex.IsMatch(command, "^(Set|Remove)" + t.Name + "[A-Z][A-Za-z]*For[A-Z][a-z]+$"))
+                .OrderByDescending(t => t.Name.Length).FirstOrDefault();
+            if (type == null)
+            {
+                return false;
+            }
+            var parts = Regex.Match(command, "^(Set|Remove)" + type.Name + "([A-Za-z]+)For([A-Z][a-z]+)$");
+            var set = parts.Groups[1].Value == "Set";
+            var what = parts.Groups[2].Value;
+            var ids = new List<KeyValuePair<string, object>>();
+            foreach (var f in filter.Where(f => f.Key.EndsWith("Id") && f.Value is int && !Store.IsDefault(f.Value)))
+            {
+                var ends = Store.Members(type).Where(m => m.Name.EndsWith(f.Key)).ToList();
+                var member = type.GetProperty(f.Key) ?? (ends.Count == 1 ? ends[0] : type.GetProperty(parts.Groups[3].Value + "Id"));
+                if (member != null && !ids.Any(i => i.Key == member.Name))
+                {
+                    ids.Add(new KeyValuePair<string, object>(member.Name, f.Value));
+                }
+            }
+            var found = ids.Count == 0 ? new List<object>() : store.Items(type).Where(i => Store.Matches(i, ids)).ToList();
+            var words = Store.Tokens(what).Where(w => w.Length > 3).ToList();
+            // The place of For<Y> among the commands of the same enum that differ only after For.
+            var siblings = store.Contracts.GetTypes().Where(t => t.IsEnum && Enum.GetNames(t).Contains(command)).SelectMany(Enum.GetNames)
+                .Where(n => n.StartsWith(Regex.Replace(command, "For[A-Z][a-z]+$", "For"))).ToList();
+            foreach (var i in found)
+            {
+                foreach (var m in Store.Members(type).Where(m => m.CanWrite))
+                {
+                    object value;
+                    if (m.PropertyType == typeof(bool) && Store.Tokens(m.Name).Any(words.Contains))
+                    {
+                        value = set;
+                    }
+                    else if (m.PropertyType == typeof(int) && m.Name.EndsWith("Type") && Store.Tokens(m.Name).Any(words.Contains))
+                    {
+                        value = set ? siblings.IndexOf(command) + 1 : 0;
+                    }
+                    else if (m.PropertyType == typeof(string) && store.Items(type).Any(o => (string)m.GetValue(o) == what))
+                    {
+                        var key = Tuple.Create(i, m.Name);
+                        value = set ? what : previous.TryGetValue(key, out var before) ? before : null;
+                        if (set && (string)m.GetValue(i) != what)
+                        {
+                            previous[key] = (string)m.GetValue(i);
+                        }
+                    }
+                    else
+                    {
+                        continue;
+                    }
+                    m.SetValue(i, value);
+                    // Its text beside it (ExceptionType → ExceptionAbr) reads as the stored items with that value read it.
+                    var stem = Regex.Replace(m.Name, "[A-Z][a-z]+$", "");
+                    foreach (var text in Store.Members(type).Where(t => t != m && t.PropertyType == typeof(string) && stem.Length > 0 && t.Name.StartsWith(stem) && t.CanWrite))
+                    {
+                        text.SetValue(i, store.Items(type).Where(o => o != i && Equals(m.GetValue(o), value)).Select(o => text.GetValue(o) as string).FirstOrDefault(n => !string.IsNullOrEmpty(n)));
+                    }
+                }
+            }
+            Answer(response, found, type);
+            return found.Count > 0;
         }
 
         private IEnumerable<object> Nested(object o, int depth)
