@@ -356,7 +356,9 @@ namespace enolasvc
             // A command in words of another script (Архивиране_на_курс) is told by the name of the request part it carries (RoadCourseArchiveSetReq).
             if (Regex.IsMatch(command, "[^\\x00-\\x7F]") && sources.Count == 2)
             {
-                command = Regex.Replace(sources[1].GetType().Name, "Req(uest)?$", "");
+                // One that is another command of its enum with words before it (Отмяна_на_финансово_прикючване_на_курс) undoes that one (…SetBack).
+                var undoes = Get(request, "Command") is Enum e && Enum.GetNames(e.GetType()).Any(n => n != command && command.EndsWith("_" + n, StringComparison.OrdinalIgnoreCase));
+                command = Regex.Replace(sources[1].GetType().Name, "Req(uest)?$", "") + (undoes ? "Back" : "");
             }
 
             var filter = sources.SelectMany(Scalars).ToList();
@@ -416,6 +418,9 @@ namespace enolasvc
             }
 
             var verb = VerbOf(command, out var word);
+            // A state word in its -ing form before a closing Set (RoadCourseFinancialClosingSet[Back]) is that state verb.
+            var ing = Regex.Match(command, "([A-Z][a-z]+?)e?ingSet(Back)?$").Groups[1].Value.ToLowerInvariant();
+            (verb, word) = ing.Length > 0 && stateWords.FirstOrDefault(v => v == ing || v == ing + "e") is string state ? (Verb.Mark, state) : (verb, word);
             if (verb == null && carried.Count == 0 && Regex.IsMatch(command, "(?i)as+o[cs]iate") && Link(filter))
             {
                 return;
@@ -528,7 +533,7 @@ namespace enolasvc
                     foreach (var c in found)
                     {
                         var before = string.Join("|", Fields(store.FindSame(c) ?? c));
-                        var stated = ChangeState(c, word, Regex.IsMatch(command, "(?i)" + word + ".*(?-i)(Undo|Back)|Un(?i)" + word));
+                        var stated = ChangeState(c, word, Regex.IsMatch(command, "(?i)" + Regex.Replace(word, "e$", "") + ".*(?-i)(Undo|Back)|Un(?i)" + word));
                         if (!stated && verb == Verb.Remove)
                         {
                             store.Remove(c);
