@@ -508,6 +508,7 @@ namespace enolasvc
                     found.AddRange(carried.Count > 0 || named.Count > 0 || last.Count == 0 ? new List<object>() : store.Items(typeof(object)).Where(i => !found.Contains(i)
                         && Store.Members(i.GetType()).FirstOrDefault(m => plain(m.Name) == plain(last[0].Key)) is PropertyInfo same && Store.Text(same.GetValue(i)) == Store.Text(last[0].Value)
                         && (store.Identity(i.GetType()) == null || plain(store.Identity(i.GetType()).Name) == plain(same.Name) || plain(i.GetType().Name).Contains(plain(Regex.Replace(same.Name, "_?(Id|id)$", ""))))));
+                    found.AddRange(carried.Count > 0 || named.Count > 0 || last.Count == 0 ? new List<object>() : Showing(last[0]).Where(i => !found.Contains(i)).ToList());
                     if (found.Count == 0 && carried.Count > 0)
                     {
                         // A container that stands for none stored names them by its identity (a ShipmentRequestCancelationContainer's ShipmentRequestId).
@@ -1625,6 +1626,23 @@ namespace enolasvc
             }
             items.GroupBy(i => i.GetType()).ToList().ForEach(g => Answer(response, g.ToList(), g.Key));
             return items.Count > 0;
+        }
+
+        /// <summary>
+        /// The rows without an identity that show a stored item by their one plain …Id (CDItemDTO.ItemId, not ItemTypeId) where the id is the own id of a
+        /// stored item of the kind the request's id names (ShipmentId 101) and of no other kind.
+        /// </summary>
+        private IEnumerable<object> Showing(KeyValuePair<string, object> id)
+        {
+            var kinds = store.Items(typeof(object)).Where(o => store.Identity(o.GetType()) is PropertyInfo own && own.Name.EndsWith("Id") && Store.Text(own.GetValue(o)) == Store.Text(id.Value))
+                .Select(o => store.Identity(o.GetType()).Name).Distinct().ToList();
+            if (kinds.Count != 1 || kinds[0] != id.Key)
+            {
+                return Enumerable.Empty<object>();
+            }
+            return store.Items(typeof(object)).Where(i => store.Identity(i.GetType()) == null && Store.Member(i.GetType(), id.Key) == null
+                && Store.Members(i.GetType()).Where(m => m.PropertyType == typeof(int) && m.Name.EndsWith("Id") && !m.Name.EndsWith("TypeId")).ToList() is List<PropertyInfo> ids
+                && ids.Count == 1 && Store.Text(ids[0].GetValue(i)) == Store.Text(id.Value));
         }
 
         /// <summary>
