@@ -551,6 +551,7 @@ namespace enolasvc
                     {
                         Answer(response, changed.ToList(), changed.Key);
                     }
+                    Result(found, response, command);
                     // A member that can't hold the changed container gets one of its own type with its fields (NDocConnectorDTO from NDocDTO).
                     foreach (var p in Store.Members(response.GetType()).Where(p => found.Count == 1 && p.GetValue(response) == null && store.IsContainerType(p.PropertyType) && p.PropertyType.GetConstructor(Type.EmptyTypes) != null))
                     {
@@ -1626,6 +1627,48 @@ namespace enolasvc
             }
             items.GroupBy(i => i.GetType()).ToList().ForEach(g => Answer(response, g.ToList(), g.Key));
             return items.Count > 0;
+        }
+
+        /// <summary>
+        /// A state change of a container made for a stored one (Close_ControlByDeliveryOrder: the control block made for DeliveryOrderId 1) whose answer
+        /// has a plain &lt;X&gt;Id of a third stored kind of the stored one's family (DeliveryDocumentId for a DeliveryOrder) makes that X of the stored one, as a create for its id does (its lines), with the
+        /// plain values the two share but its kind's number, code and state, and the next number of X's (ДД-0002 → ДД-0003); it is stored and answered.
+        /// </summary>
+        private void Result(List<object> found, object response, string command)
+        {
+            // Made for it as it was before a save put another of its identity in its place (Save_ControlByDeliveryOrder).
+            var own = found.Count == 1 ? store.Identity(found[0].GetType()) : null;
+            var pair = madeFor.Where(k => own != null && k.Key.GetType() == found[0].GetType() && Equals(own.GetValue(k.Key), own.GetValue(found[0]))).Select(k => k.Value).FirstOrDefault();
+            if (pair.Key == null)
+            {
+                return;
+            }
+            var source = store.FindByIdentity(new List<KeyValuePair<string, object>> { pair }).FirstOrDefault(i => i.GetType() != found[0].GetType());
+            foreach (var p in Store.Members(response.GetType()).Where(p => p.PropertyType == typeof(int) && p.Name.EndsWith("Id") && Store.IsDefault(p.GetValue(response))))
+            {
+                var type = store.FindType(Regex.Replace(p.Name, "Id$", "Container"));
+                if (source == null || !store.IsContainerType(type) || type == source.GetType() || type == found[0].GetType() || store.Identity(type)?.Name != p.Name || !store.Items(type).Any()
+                    || Store.Tokens(type.Name)[0] != Store.Tokens(source.GetType().Name)[0])
+                {
+                    continue;
+                }
+                var made = Made(type, new List<KeyValuePair<string, object>> { pair }, command);
+                foreach (var m in Store.Members(type).Where(m => m.CanWrite && Store.IsScalarType(m.PropertyType) && m != store.Identity(type) && !Regex.IsMatch(m.Name, "(Number|Code|TypeName|Status|StatusName)$")
+                    && Store.IsDefault(m.GetValue(made)) && source.GetType().GetProperty(m.Name)?.PropertyType == m.PropertyType))
+                {
+                    m.SetValue(made, source.GetType().GetProperty(m.Name).GetValue(source));
+                }
+                foreach (var m in Store.Members(type).Where(m => m.PropertyType == typeof(string) && Regex.IsMatch(m.Name, "(Number|Code)$")))
+                {
+                    // The kind's code its stored ones hold (DD), its number the next after theirs.
+                    var held = store.Items(type).Select(i => m.GetValue(i) as string).Where(v => !string.IsNullOrEmpty(v)).ToList();
+                    var last = held.Select(v => Regex.Match(v, "^(.*?)([0-9]+)$")).Where(x => x.Success).OrderBy(x => long.Parse(x.Groups[2].Value)).LastOrDefault();
+                    m.SetValue(made, m.Name.EndsWith("Code") ? held.GroupBy(v => v).OrderByDescending(g => g.Count()).Select(g => g.Key).FirstOrDefault()
+                        : last == null ? null : last.Groups[1].Value + (long.Parse(last.Groups[2].Value) + 1).ToString(new string('0', last.Groups[2].Value.Length)));
+                }
+                store.Identity(type).SetValue(made, store.Items(type).Select(i => (int)store.Identity(type).GetValue(i)).DefaultIfEmpty(0).Max() + 1);
+                Answer(response, new List<object> { store.Save(made) }, type);
+            }
         }
 
         /// <summary>
