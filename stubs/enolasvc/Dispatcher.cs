@@ -534,7 +534,7 @@ namespace enolasvc
                     foreach (var c in found)
                     {
                         var before = string.Join("|", Fields(store.FindSame(c) ?? c));
-                        var stated = ChangeState(c, word, Regex.IsMatch(command, "(?i)" + Regex.Replace(word, "e$", "") + ".*(?-i)(Undo|Back)|Un(?i)" + word));
+                        var stated = ChangeState(c, word, Regex.IsMatch(command, "(?i)" + Regex.Replace(word, "e$", "") + ".*(?-i)(Undo|Back)|Un(?i)" + word), carried);
                         if (!stated && verb == Verb.Remove)
                         {
                             store.Remove(c);
@@ -688,7 +688,7 @@ namespace enolasvc
         /// by Close, Deactivate, Archive, Delete, Cancel, cleared by their opposites), and the member of a
         /// …Status enum named after it (Reserve → Reserved, Delete → Deleted). False when it has none of them.
         /// </summary>
-        private bool ChangeState(object container, string verb, bool undo = false)
+        private bool ChangeState(object container, string verb, bool undo = false, List<object> records = null)
         {
             var stored = store.FindSame(container) ?? container;
             var changed = false;
@@ -741,8 +741,15 @@ namespace enolasvc
                 // An undo (CancelRequestUndo) gives back the status before that verb, else the open one (Open, Opened, Active); so does an
                 // activate of one that a cancel or delete ended (ActivateWmsPickingDocument after CancelPickingDocument).
                 var restore = undo || Regex.IsMatch(verb, "^(activate|enable|reopen|undelete)$") && previous.ContainsKey(key) && Regex.IsMatch(p.GetValue(stored).ToString(), "^(Closed|Cancell?ed|Deleted|Archived|Inactive|Disabled)$");
+                // The state that the items a stored record of the request's kind names already hold (a request cancelled before: its stored
+                // ShipmentRequestCancelationContainer), where there are such; else the member that begins as the verb does.
+                var self = store.Identity(stored.GetType());
+                var recorded = records == null || self == null ? new List<string>() : records.Select(r => r.GetType()).Distinct().Where(t => t.GetProperty(self.Name) != null && t != stored.GetType())
+                    .SelectMany(t => store.Items(t).Where(r => !records.Contains(r)).Select(r => Store.Text(t.GetProperty(self.Name).GetValue(r))))
+                    .SelectMany(id => store.Items(stored.GetType()).Where(i => i != stored && Store.Text(self.GetValue(i)) == id)).Select(i => p.GetValue(i).ToString()).ToList();
                 var named = restore ? (previous.TryGetValue(key, out var before) ? before : Enum.GetNames(p.PropertyType).FirstOrDefault(n => Regex.IsMatch(n, "^(Open|Active|New)")))
-                    : Enum.GetNames(p.PropertyType).Where(n => n.ToLowerInvariant().StartsWith(verb.Substring(0, Math.Min(4, verb.Length)))).OrderBy(n => n.EndsWith("ed") ? 0 : 1).FirstOrDefault();
+                    : recorded.GroupBy(n => n).OrderByDescending(g => g.Count()).Select(g => g.Key).FirstOrDefault()
+                    ?? Enum.GetNames(p.PropertyType).Where(n => n.ToLowerInvariant().StartsWith(verb.Substring(0, Math.Min(4, verb.Length)))).OrderBy(n => n.EndsWith("ed") ? 0 : 1).FirstOrDefault();
                 // A close whose state no list of the program asks for, where they ask for states of the type, ends in the done state (DoClose → Received).
                 var asked = listed.Where(e => e.GetType() == p.PropertyType).Select(e => e.ToString()).ToList();
                 // So does a complete where the enum has no member named so (CompleteAction → Conducted).

@@ -15,7 +15,7 @@ namespace tests
     /// <summary>
     /// State changes the server stand-in writes into the rows that show them: overdue alerts marked by the ids a request carries (J84),
     /// a unit added to a measurement-unit group (J107), a course's financial closing and its undo (J20), a terminal shipment's cancel (J28),
-    /// and the delivery document a receiving by order ends in (J66).
+    /// the delivery document a receiving by order ends in (J66) and the state a cancelled shipment request takes (J48).
     /// </summary>
     public class EnolasvcState4Tests
     {
@@ -158,6 +158,29 @@ namespace tests
                 Assert.Equal("Canceled", rows[102]);
                 Assert.Null(rows[101]);
                 Assert.Null(rows[201]);
+            }
+        }
+
+        [Fact]
+        public void CancelledRequestTakesTheStateOfTheRequestsCancelledBefore()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new ShipmentRequestContainer { ShipmentRequestId = 1, Status = ShipmentRequestStatusTypes.Opened, StatusName = "отворено" });
+                server.Store.Save(new ShipmentRequestContainer { ShipmentRequestId = 3, Status = ShipmentRequestStatusTypes.Offered, StatusName = "оферирано" });
+                server.Store.Save(new ShipmentRequestContainer { ShipmentRequestId = 5, Status = ShipmentRequestStatusTypes.FinalyOffer, StatusName = "отказано" });
+                server.Store.Save(new ShipmentRequestCancelationContainer { ShipmentRequestId = 5, CancelationReason = "Клиентът се отказа от превоза" });
+                using (var form = new selvano.ShipmentRequest.ShipmentRequestCancelationForm(server.MainForm, server.Role, new CrmManagerConfig(), 1))
+                {
+                    ((DevExpress.XtraEditors.MemoEdit)Field(form, "reasonEdit")).Text = "Цената е висока";
+                    Call(form, "btnOk_Click", null, EventArgs.Empty);
+                }
+
+                Assert.Empty(server.Errors);
+                var requests = server.Store.Items(typeof(ShipmentRequestContainer)).Cast<ShipmentRequestContainer>().ToDictionary(r => r.ShipmentRequestId);
+                Assert.Equal(ShipmentRequestStatusTypes.FinalyOffer, requests[1].Status);
+                Assert.Equal("отказано", requests[1].StatusName);
+                Assert.Equal(ShipmentRequestStatusTypes.Offered, requests[3].Status);
             }
         }
 
