@@ -465,7 +465,7 @@ namespace enolasvc
                 return;
             }
 
-            if (carried.Count == 0 && (word == "add" || word == "remove" || word == "delete") && Enlist(filter, response, word == "add"))
+            if (carried.Count == 0 && (word == "add" || word == "remove" || word == "delete") && Enlist(filter, response, command, word == "add"))
             {
                 return;
             }
@@ -1696,14 +1696,16 @@ namespace enolasvc
         }
 
         /// <summary>
-        /// An add (delete, remove) of two ids where one names a stored item and the other a stored item of another type with a list of the first one's
-        /// type (COMMAND_ADD_MEASUREMENT_UNIT_TO_GROUP {MeasurementUnitId, MeasurementUnitGroupId}: the group's Items) puts the item in that list
+        /// An add (delete, remove) of two ids where one names a stored item and the other a stored item of another type, named after To (From), with a list
+        /// of the first one's type (COMMAND_ADD_MEASUREMENT_UNIT_TO_GROUP {MeasurementUnitId, MeasurementUnitGroupId}: the group's Items) puts the item in that list
         /// (takes it out, by its identity). False when the ids name no such pair.
         /// </summary>
-        private bool Enlist(List<KeyValuePair<string, object>> filter, object response, bool add)
+        private bool Enlist(List<KeyValuePair<string, object>> filter, object response, string command, bool add)
         {
             var ids = filter.Where(f => f.Key.EndsWith("Id") && (f.Value is int || f.Value is string) && !Store.IsDefault(f.Value)).ToList();
-            if (ids.Count != 2)
+            // The holder is what the command names after To or From (…_TO_GROUP: MeasurementUnitGroupContainer).
+            var holder = Regex.Match(command, "(?<=_|[a-z])(?i:to|from)_?([A-Za-z]+)$").Groups[1].Value;
+            if (ids.Count != 2 || holder.Length == 0)
             {
                 return false;
             }
@@ -1713,7 +1715,7 @@ namespace enolasvc
             foreach (var pair in new[] { ids, Enumerable.Reverse(ids).ToList() })
             {
                 var item = named(pair[0]).FirstOrDefault();
-                var owners = item == null ? new List<object>() : named(pair[1]).Where(o => o.GetType() != item.GetType()).ToList();
+                var owners = item == null ? new List<object>() : named(pair[1]).Where(o => o.GetType() != item.GetType() && o.GetType().Name.IndexOf(holder, StringComparison.OrdinalIgnoreCase) >= 0).ToList();
                 foreach (var owner in owners)
                 {
                     var list = Store.Members(owner.GetType()).FirstOrDefault(m => Store.ListElementType(m.PropertyType)?.IsInstanceOfType(item) == true);
