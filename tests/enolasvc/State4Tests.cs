@@ -168,7 +168,7 @@ namespace tests
             {
                 server.Store.Save(new ShipmentRequestContainer { ShipmentRequestId = 1, Status = ShipmentRequestStatusTypes.Opened, StatusName = "отворено" });
                 server.Store.Save(new ShipmentRequestContainer { ShipmentRequestId = 3, Status = ShipmentRequestStatusTypes.Offered, StatusName = "оферирано" });
-                server.Store.Save(new ShipmentRequestContainer { ShipmentRequestId = 5, Status = ShipmentRequestStatusTypes.FinalyOffer, StatusName = "отказано" });
+                server.Store.Save(new ShipmentRequestContainer { ShipmentRequestId = 5, Status = ShipmentRequestStatusTypes.Closed, StatusName = "отказано" });
                 server.Store.Save(new ShipmentRequestCancelationContainer { ShipmentRequestId = 5, CancelationReason = "Клиентът се отказа от превоза" });
                 using (var form = new selvano.ShipmentRequest.ShipmentRequestCancelationForm(server.MainForm, server.Role, new CrmManagerConfig(), 1))
                 {
@@ -178,7 +178,7 @@ namespace tests
 
                 Assert.Empty(server.Errors);
                 var requests = server.Store.Items(typeof(ShipmentRequestContainer)).Cast<ShipmentRequestContainer>().ToDictionary(r => r.ShipmentRequestId);
-                Assert.Equal(ShipmentRequestStatusTypes.FinalyOffer, requests[1].Status);
+                Assert.Equal(ShipmentRequestStatusTypes.Closed, requests[1].Status);
                 Assert.Equal("отказано", requests[1].StatusName);
                 Assert.Equal(ShipmentRequestStatusTypes.Offered, requests[3].Status);
             }
