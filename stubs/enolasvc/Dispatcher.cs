@@ -356,7 +356,9 @@ namespace enolasvc
             // A command in words of another script (Архивиране_на_курс) is told by the name of the request part it carries (RoadCourseArchiveSetReq).
             if (Regex.IsMatch(command, "[^\\x00-\\x7F]") && sources.Count == 2)
             {
-                command = Regex.Replace(sources[1].GetType().Name, "Req(uest)?$", "");
+                // One that is another command of its enum with words before it (Отмяна_на_финансово_прикючване_на_курс) undoes that one (…SetBack).
+                var undoes = Get(request, "Command") is Enum e && Enum.GetNames(e.GetType()).Any(n => n != command && command.EndsWith("_" + n, StringComparison.OrdinalIgnoreCase));
+                command = Regex.Replace(sources[1].GetType().Name, "Req(uest)?$", "") + (undoes ? "Back" : "");
             }
 
             var filter = sources.SelectMany(Scalars).ToList();
@@ -416,6 +418,9 @@ namespace enolasvc
             }
 
             var verb = VerbOf(command, out var word);
+            // A state word in its -ing form before a closing Set (RoadCourseFinancialClosingSet[Back]) is that state verb.
+            var ing = Regex.Match(command, "([A-Z][a-z]+?)e?ingSet(Back)?$").Groups[1].Value.ToLowerInvariant();
+            (verb, word) = ing.Length > 0 && stateWords.FirstOrDefault(v => v == ing || v == ing + "e") is string state ? (Verb.Mark, state) : (verb, word);
             if (verb == null && carried.Count == 0 && Regex.IsMatch(command, "(?i)as+o[cs]iate") && Link(filter))
             {
                 return;
@@ -460,6 +465,15 @@ namespace enolasvc
                 return;
             }
 
+            if (carried.Count == 0 && (word == "add" || word == "remove" || word == "delete") && Enlist(filter, response, command, word == "add"))
+            {
+                return;
+            }
+            if (carried.Count == 0 && (word == "set" || word == "remove") && SetFor(filter, response, command))
+            {
+                return;
+            }
+
             switch (verb)
             {
                 case Verb.Check:
@@ -494,6 +508,7 @@ namespace enolasvc
                     found.AddRange(carried.Count > 0 || named.Count > 0 || last.Count == 0 ? new List<object>() : store.Items(typeof(object)).Where(i => !found.Contains(i)
                         && Store.Members(i.GetType()).FirstOrDefault(m => plain(m.Name) == plain(last[0].Key)) is PropertyInfo same && Store.Text(same.GetValue(i)) == Store.Text(last[0].Value)
                         && (store.Identity(i.GetType()) == null || plain(store.Identity(i.GetType()).Name) == plain(same.Name) || plain(i.GetType().Name).Contains(plain(Regex.Replace(same.Name, "_?(Id|id)$", ""))))));
+                    found.AddRange(carried.Count > 0 || named.Count > 0 || last.Count == 0 ? new List<object>() : Showing(last[0]).Where(i => !found.Contains(i)).ToList());
                     if (found.Count == 0 && carried.Count > 0)
                     {
                         // A container that stands for none stored names them by its identity (a ShipmentRequestCancelationContainer's ShipmentRequestId).
@@ -519,7 +534,7 @@ namespace enolasvc
                     foreach (var c in found)
                     {
                         var before = string.Join("|", Fields(store.FindSame(c) ?? c));
-                        var stated = ChangeState(c, word, Regex.IsMatch(command, "(?i)" + word + ".*(?-i)(Undo|Back)|Un(?i)" + word));
+                        var stated = ChangeState(c, word, Regex.IsMatch(command, "(?i)" + Regex.Replace(word, "e$", "") + ".*(?-i)(Undo|Back)|Un(?i)" + word), carried);
                         if (!stated && verb == Verb.Remove)
                         {
                             store.Remove(c);
@@ -536,6 +551,7 @@ namespace enolasvc
                     {
                         Answer(response, changed.ToList(), changed.Key);
                     }
+                    Result(found, response, command);
                     // A member that can't hold the changed container gets one of its own type with its fields (NDocConnectorDTO from NDocDTO).
                     foreach (var p in Store.Members(response.GetType()).Where(p => found.Count == 1 && p.GetValue(response) == null && store.IsContainerType(p.PropertyType) && p.PropertyType.GetConstructor(Type.EmptyTypes) != null))
                     {
@@ -672,7 +688,7 @@ namespace enolasvc
         /// by Close, Deactivate, Archive, Delete, Cancel, cleared by their opposites), and the member of a
         /// …Status enum named after it (Reserve → Reserved, Delete → Deleted). False when it has none of them.
         /// </summary>
-        private bool ChangeState(object container, string verb, bool undo = false)
+        private bool ChangeState(object container, string verb, bool undo = false, List<object> records = null)
         {
             var stored = store.FindSame(container) ?? container;
             var changed = false;
@@ -725,8 +741,15 @@ namespace enolasvc
                 // An undo (CancelRequestUndo) gives back the status before that verb, else the open one (Open, Opened, Active); so does an
                 // activate of one that a cancel or delete ended (ActivateWmsPickingDocument after CancelPickingDocument).
                 var restore = undo || Regex.IsMatch(verb, "^(activate|enable|reopen|undelete)$") && previous.ContainsKey(key) && Regex.IsMatch(p.GetValue(stored).ToString(), "^(Closed|Cancell?ed|Deleted|Archived|Inactive|Disabled)$");
+                // The state that the items a stored record of the request's kind names already hold (a request cancelled before: its stored
+                // ShipmentRequestCancelationContainer), where there are such; else the member that begins as the verb does.
+                var self = store.Identity(stored.GetType());
+                var recorded = records == null || self == null ? new List<string>() : records.Select(r => r.GetType()).Distinct().Where(t => t.GetProperty(self.Name) != null && t != stored.GetType())
+                    .SelectMany(t => store.Items(t).Where(r => !records.Contains(r)).Select(r => Store.Text(t.GetProperty(self.Name).GetValue(r))))
+                    .SelectMany(id => store.Items(stored.GetType()).Where(i => i != stored && Store.Text(self.GetValue(i)) == id)).Select(i => p.GetValue(i).ToString()).ToList();
                 var named = restore ? (previous.TryGetValue(key, out var before) ? before : Enum.GetNames(p.PropertyType).FirstOrDefault(n => Regex.IsMatch(n, "^(Open|Active|New)")))
-                    : Enum.GetNames(p.PropertyType).Where(n => n.ToLowerInvariant().StartsWith(verb.Substring(0, Math.Min(4, verb.Length)))).OrderBy(n => n.EndsWith("ed") ? 0 : 1).FirstOrDefault();
+                    : recorded.GroupBy(n => n).OrderByDescending(g => g.Count()).Select(g => g.Key).FirstOrDefault()
+                    ?? Enum.GetNames(p.PropertyType).Where(n => n.ToLowerInvariant().StartsWith(verb.Substring(0, Math.Min(4, verb.Length)))).OrderBy(n => n.EndsWith("ed") ? 0 : 1).FirstOrDefault();
                 // A close whose state no list of the program asks for, where they ask for states of the type, ends in the done state (DoClose → Received).
                 var asked = listed.Where(e => e.GetType() == p.PropertyType).Select(e => e.ToString()).ToList();
                 // So does a complete where the enum has no member named so (CompleteAction → Conducted).
@@ -1611,6 +1634,181 @@ namespace enolasvc
             }
             items.GroupBy(i => i.GetType()).ToList().ForEach(g => Answer(response, g.ToList(), g.Key));
             return items.Count > 0;
+        }
+
+        /// <summary>
+        /// A state change of a container made for a stored one (Close_ControlByDeliveryOrder: the control block made for DeliveryOrderId 1) whose answer
+        /// has a plain &lt;X&gt;Id of a third stored kind of the stored one's family (DeliveryDocumentId for a DeliveryOrder) makes that X of the stored one, as a create for its id does (its lines), with the
+        /// plain values the two share but its kind's number, code and state, and the next number of X's (ДД-0002 → ДД-0003); it is stored and answered.
+        /// </summary>
+        private void Result(List<object> found, object response, string command)
+        {
+            // Made for it as it was before a save put another of its identity in its place (Save_ControlByDeliveryOrder).
+            var own = found.Count == 1 ? store.Identity(found[0].GetType()) : null;
+            var pair = madeFor.Where(k => own != null && k.Key.GetType() == found[0].GetType() && Equals(own.GetValue(k.Key), own.GetValue(found[0]))).Select(k => k.Value).FirstOrDefault();
+            if (pair.Key == null)
+            {
+                return;
+            }
+            var source = store.FindByIdentity(new List<KeyValuePair<string, object>> { pair }).FirstOrDefault(i => i.GetType() != found[0].GetType());
+            foreach (var p in Store.Members(response.GetType()).Where(p => p.PropertyType == typeof(int) && p.Name.EndsWith("Id") && Store.IsDefault(p.GetValue(response))))
+            {
+                var type = store.FindType(Regex.Replace(p.Name, "Id$", "Container"));
+                if (source == null || !store.IsContainerType(type) || type == source.GetType() || type == found[0].GetType() || store.Identity(type)?.Name != p.Name || !store.Items(type).Any()
+                    || Store.Tokens(type.Name)[0] != Store.Tokens(source.GetType().Name)[0])
+                {
+                    continue;
+                }
+                var made = Made(type, new List<KeyValuePair<string, object>> { pair }, command);
+                foreach (var m in Store.Members(type).Where(m => m.CanWrite && Store.IsScalarType(m.PropertyType) && m != store.Identity(type) && !Regex.IsMatch(m.Name, "(Number|Code|TypeName|Status|StatusName)$")
+                    && Store.IsDefault(m.GetValue(made)) && source.GetType().GetProperty(m.Name)?.PropertyType == m.PropertyType))
+                {
+                    m.SetValue(made, source.GetType().GetProperty(m.Name).GetValue(source));
+                }
+                foreach (var m in Store.Members(type).Where(m => m.PropertyType == typeof(string) && Regex.IsMatch(m.Name, "(Number|Code)$")))
+                {
+                    // The kind's code its stored ones hold (DD), its number the next after theirs.
+                    var held = store.Items(type).Select(i => m.GetValue(i) as string).Where(v => !string.IsNullOrEmpty(v)).ToList();
+                    var last = held.Select(v => Regex.Match(v, "^(.*?)([0-9]+)$")).Where(x => x.Success).OrderBy(x => long.Parse(x.Groups[2].Value)).LastOrDefault();
+                    m.SetValue(made, m.Name.EndsWith("Code") ? held.GroupBy(v => v).OrderByDescending(g => g.Count()).Select(g => g.Key).FirstOrDefault()
+                        : last == null ? null : last.Groups[1].Value + (long.Parse(last.Groups[2].Value) + 1).ToString(new string('0', last.Groups[2].Value.Length)));
+                }
+                store.Identity(type).SetValue(made, store.Items(type).Select(i => (int)store.Identity(type).GetValue(i)).DefaultIfEmpty(0).Max() + 1);
+                Answer(response, new List<object> { store.Save(made) }, type);
+            }
+        }
+
+        /// <summary>
+        /// The rows without an identity that show a stored item by their one plain …Id (CDItemDTO.ItemId, not ItemTypeId) where the id is the own id of a
+        /// stored item of the kind the request's id names (ShipmentId 101) and of no other kind.
+        /// </summary>
+        private IEnumerable<object> Showing(KeyValuePair<string, object> id)
+        {
+            var kinds = store.Items(typeof(object)).Where(o => store.Identity(o.GetType()) is PropertyInfo own && own.Name.EndsWith("Id") && Store.Text(own.GetValue(o)) == Store.Text(id.Value))
+                .Select(o => store.Identity(o.GetType()).Name).Distinct().ToList();
+            if (kinds.Count != 1 || kinds[0] != id.Key)
+            {
+                return Enumerable.Empty<object>();
+            }
+            return store.Items(typeof(object)).Where(i => store.Identity(i.GetType()) == null && Store.Member(i.GetType(), id.Key) == null
+                && Store.Members(i.GetType()).Where(m => m.PropertyType == typeof(int) && m.Name.EndsWith("Id") && !m.Name.EndsWith("TypeId")).ToList() is List<PropertyInfo> ids
+                && ids.Count == 1 && Store.Text(ids[0].GetValue(i)) == Store.Text(id.Value));
+        }
+
+        /// <summary>
+        /// An add (delete, remove) of two ids where one names a stored item and the other a stored item of another type, named after To (From), with a list
+        /// of the first one's type (COMMAND_ADD_MEASUREMENT_UNIT_TO_GROUP {MeasurementUnitId, MeasurementUnitGroupId}: the group's Items) puts the item in that list
+        /// (takes it out, by its identity). False when the ids name no such pair.
+        /// </summary>
+        private bool Enlist(List<KeyValuePair<string, object>> filter, object response, string command, bool add)
+        {
+            var ids = filter.Where(f => f.Key.EndsWith("Id") && (f.Value is int || f.Value is string) && !Store.IsDefault(f.Value)).ToList();
+            // The holder is what the command names after To or From (…_TO_GROUP: MeasurementUnitGroupContainer).
+            var holder = Regex.Match(command, "(?<=_|[a-z])(?i:to|from)_?([A-Za-z]+)$").Groups[1].Value;
+            if (ids.Count != 2 || holder.Length == 0)
+            {
+                return false;
+            }
+            // By its identity, or a text id named after its type (MeasurementUnitContainer.MeasurementUnitId).
+            Func<Type, PropertyInfo> own = t => store.Identity(t) ?? (Regex.Replace(t.Name, "(Container|DTO)$", "") + "Id" is string name && t.GetProperty(name)?.PropertyType == typeof(string) ? t.GetProperty(name) : null);
+            Func<KeyValuePair<string, object>, List<object>> named = f => store.Items(typeof(object)).Where(i => own(i.GetType())?.Name == f.Key && Store.Text(own(i.GetType()).GetValue(i)) == Store.Text(f.Value)).ToList();
+            foreach (var pair in new[] { ids, Enumerable.Reverse(ids).ToList() })
+            {
+                var item = named(pair[0]).FirstOrDefault();
+                var owners = item == null ? new List<object>() : named(pair[1]).Where(o => o.GetType() != item.GetType() && o.GetType().Name.IndexOf(holder, StringComparison.OrdinalIgnoreCase) >= 0).ToList();
+                foreach (var owner in owners)
+                {
+                    var list = Store.Members(owner.GetType()).FirstOrDefault(m => Store.ListElementType(m.PropertyType)?.IsInstanceOfType(item) == true);
+                    if (list == null)
+                    {
+                        continue;
+                    }
+                    var held = (IList)list.GetValue(owner) ?? (IList)Activator.CreateInstance(list.PropertyType);
+                    var same = held.Cast<object>().Where(o => o != null && Store.Text(Get(o, pair[0].Key)) == Store.Text(pair[0].Value)).ToList();
+                    if (add && same.Count == 0)
+                    {
+                        held.Add(item);
+                    }
+                    same.Where(o => !add).ToList().ForEach(held.Remove);
+                    list.SetValue(owner, held);
+                    Answer(response, new List<object> { owner }, owner.GetType());
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// Set&lt;Type&gt;&lt;What&gt;For&lt;Y&gt; (Remove…) that carries only ids (SetInvoiceOverdueAlertPaymentExceptionForInvoice {DocumentId}) marks the stored items
+        /// of Type that the ids name, by the member of that name, else the one that ends in it (CustomerId → InvoiceCustomerId), else Y's (DocumentId → InvoiceId);
+        /// other ids are left out. It sets (clears) what What names: a flag with a word of it, a number …Type with a word of it to the place of For&lt;Y&gt;
+        /// among the commands that differ only there (ForInvoice 1, ForClient 2), a text that a stored item of Type holds as What (NextNotificationType
+        /// InFinalState; a remove gives back the one before); a text beside one so set (ExceptionAbr, NextNotificationTypeName) reads as the stored items
+        /// with that value read it. False when the command names no stored type or no item.
+        /// </summary>
+        private bool SetFor(List<KeyValuePair<string, object>> filter, object response, string command)
+        {
+            var type = store.Contracts.GetTypes().Where(t => store.IsContainerType(t) && store.Items(t).Any() && Regex.IsMatch(command, "^(Set|Remove)" + t.Name + "[A-Z][A-Za-z]*For[A-Z][a-z]+$"))
+                .OrderByDescending(t => t.Name.Length).FirstOrDefault();
+            if (type == null)
+            {
+                return false;
+            }
+            var parts = Regex.Match(command, "^(Set|Remove)" + type.Name + "([A-Za-z]+)For([A-Z][a-z]+)$");
+            var set = parts.Groups[1].Value == "Set";
+            var what = parts.Groups[2].Value;
+            var ids = new List<KeyValuePair<string, object>>();
+            foreach (var f in filter.Where(f => f.Key.EndsWith("Id") && f.Value is int && !Store.IsDefault(f.Value)))
+            {
+                var ends = Store.Members(type).Where(m => m.Name.EndsWith(f.Key)).ToList();
+                var member = type.GetProperty(f.Key) ?? (ends.Count == 1 ? ends[0] : type.GetProperty(parts.Groups[3].Value + "Id"));
+                if (member != null && !ids.Any(i => i.Key == member.Name))
+                {
+                    ids.Add(new KeyValuePair<string, object>(member.Name, f.Value));
+                }
+            }
+            var found = ids.Count == 0 ? new List<object>() : store.Items(type).Where(i => Store.Matches(i, ids)).ToList();
+            var words = Store.Tokens(what).Where(w => w.Length > 3).ToList();
+            // The place of For<Y> among the commands of the same enum that differ only after For.
+            var siblings = store.Contracts.GetTypes().Where(t => t.IsEnum && Enum.GetNames(t).Contains(command)).SelectMany(Enum.GetNames)
+                .Where(n => n.StartsWith(Regex.Replace(command, "For[A-Z][a-z]+$", "For"))).ToList();
+            foreach (var i in found)
+            {
+                foreach (var m in Store.Members(type).Where(m => m.CanWrite))
+                {
+                    object value;
+                    if (m.PropertyType == typeof(bool) && Store.Tokens(m.Name).Any(words.Contains))
+                    {
+                        value = set;
+                    }
+                    else if (m.PropertyType == typeof(int) && m.Name.EndsWith("Type") && Store.Tokens(m.Name).Any(words.Contains))
+                    {
+                        value = set ? siblings.IndexOf(command) + 1 : 0;
+                    }
+                    else if (m.PropertyType == typeof(string) && store.Items(type).Any(o => (string)m.GetValue(o) == what))
+                    {
+                        var key = Tuple.Create(i, m.Name);
+                        value = set ? what : previous.TryGetValue(key, out var before) ? before : null;
+                        if (set && (string)m.GetValue(i) != what)
+                        {
+                            previous[key] = (string)m.GetValue(i);
+                        }
+                    }
+                    else
+                    {
+                        continue;
+                    }
+                    m.SetValue(i, value);
+                    // Its text beside it (ExceptionType → ExceptionAbr) reads as the stored items with that value read it.
+                    var stem = Regex.Replace(m.Name, "[A-Z][a-z]+$", "");
+                    foreach (var text in Store.Members(type).Where(t => t != m && t.PropertyType == typeof(string) && stem.Length > 0 && t.Name.StartsWith(stem) && t.CanWrite))
+                    {
+                        text.SetValue(i, store.Items(type).Where(o => o != i && Equals(m.GetValue(o), value)).Select(o => text.GetValue(o) as string).FirstOrDefault(n => !string.IsNullOrEmpty(n)));
+                    }
+                }
+            }
+            Answer(response, found, type);
+            return found.Count > 0;
         }
 
         private IEnumerable<object> Nested(object o, int depth)
