@@ -629,7 +629,7 @@ namespace enolasvc
                         Answer(response, new List<object> { c }, c.GetType());
                     }
                     carried.Where(c => store.Identity(c.GetType()) is PropertyInfo own && (int)own.GetValue(c) == 0).ToList().ForEach(Fresh);
-                    foreach (var saved in carried.Select(store.Save).GroupBy(c => c.GetType()))
+                    foreach (var saved in carried.Select(c => store.Keep(c, store.Under(c.GetType(), filter))).GroupBy(c => c.GetType()))
                     {
                         Answer(response, saved.ToList(), saved.Key);
                     }
