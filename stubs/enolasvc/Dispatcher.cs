@@ -1220,6 +1220,7 @@ namespace enolasvc
                 // Not a part of it (PickingControlBlockScanItemContainer's PickingControlBlockId names the block it belongs to).
                 type = store.IsContainerType(type) && !type.IsAssignableFrom(saved.GetType()) && !saved.GetType().IsAssignableFrom(type) && !saved.GetType().Name.StartsWith(stem) && store.Items(type).Any() ? type : null;
             }
+            Rows(saved);
             if (type == null)
             {
                 return;
@@ -1529,6 +1530,73 @@ namespace enolasvc
             Set(response, id.Name, id.GetValue(saved));
             Answer(response, new List<object> { saved }, whole);
             return true;
+        }
+
+        /// <summary>
+        /// A list type whose stored rows stand one to one, by its identity, for the other stored containers of the saved one's type
+        /// (NE_CourseDTO.CourseId for RoadCourseContainer 201 and 202) gets a row for it too, or its row takes what changed: its same-named
+        /// fields, &lt;IdStem&gt;&lt;X&gt; from &lt;X&gt; (CourseStatusName from StatusName), an &lt;X&gt;Summary[Ex] from &lt;X&gt;, &lt;X&gt;1, &lt;X&gt;2… (RegPlateSummaryEx "CA1234AB / CA5678BC").
+        /// </summary>
+        private void Rows(object saved)
+        {
+            var type = saved.GetType();
+            var identity = store.Identity(type);
+            var key = identity?.GetValue(saved);
+            var others = identity == null ? new List<string>() : store.Items(type).Where(i => i.GetType() == type && !Equals(identity.GetValue(i), key)).Select(i => Store.Text(identity.GetValue(i))).ToList();
+            var stem = identity == null ? "" : Regex.Replace(identity.Name, "(Id|Key)$", "");
+            foreach (var t in store.Contracts.GetTypes().Where(t => others.Count > 0 && t.GetProperty(identity.Name)?.PropertyType == identity.PropertyType && !t.IsAssignableFrom(type) && !type.IsAssignableFrom(t)
+                && store.IsContainerType(t) && (store.Identity(t) == null || store.Identity(t).Name == identity.Name)).ToList())
+            {
+                var rows = store.Items(t).Where(i => i.GetType() == t).ToList();
+                var held = rows.Select(i => Store.Text(t.GetProperty(identity.Name).GetValue(i))).Where(i => i != Store.Text(key)).ToList();
+                if (held.Count != others.Count || !others.All(held.Contains))
+                {
+                    continue;
+                }
+                var row = rows.FirstOrDefault(i => Equals(t.GetProperty(identity.Name).GetValue(i), key));
+                var fresh = row == null;
+                row = row ?? New(t, 0);
+                foreach (var m in Store.Members(t).Where(m => m.CanWrite && Store.IsScalarType(m.PropertyType)))
+                {
+                    var same = type.GetProperty(m.Name);
+                    var value = same?.PropertyType == m.PropertyType ? same.GetValue(saved) : null;
+                    var bare = m.Name.StartsWith(stem) ? type.GetProperty(m.Name.Substring(stem.Length)) : null;
+                    value = Store.IsDefault(value) && bare?.PropertyType == m.PropertyType ? bare.GetValue(saved) : value;
+                    var summary = Regex.Match(m.Name, "^(.+)Summary(Ex)?$").Groups[1].Value;
+                    value = Store.IsDefault(value) && summary.Length > 0 && m.PropertyType == typeof(string) ? string.Join(" / ", Store.Members(type)
+                        .Where(x => x.PropertyType == typeof(string) && Regex.IsMatch(x.Name, "^" + summary + "[0-9]?$")).OrderBy(x => x.Name).Select(x => x.GetValue(saved) as string).Where(v => !string.IsNullOrEmpty(v))) : value;
+                    if (fresh || !Store.IsDefault(value))
+                    {
+                        Set(row, m.Name, value);
+                    }
+                }
+                store.Save(row);
+            }
+            // A list whose rows name stored items of several kinds by one id that names no type, with the number of their kind (CDItemDTO.ItemId:
+            // shipment 101 ItemTypeId 2, course 201 ItemTypeId 1), gets a row for a saved item of a kind it lists whose index (a text of |-parts) is
+            // that of one listed (a terminal's new shipment made from the same template): its id and the number of its kind.
+            Func<object, IEnumerable<string>> index = o => Nested(o, 1).SelectMany(n => Store.Members(n.GetType()).Where(m => m.PropertyType == typeof(string)).Select(m => m.GetValue(n) as string)).Where(v => v != null && v.Contains("|"));
+            var ofKind = identity == null ? new List<object>() : store.Items(typeof(object)).Where(i => store.Identity(i.GetType())?.Name == identity.Name && i != saved).ToList();
+            foreach (var t in store.Contracts.GetTypes().Where(t => ofKind.Count > 0 && store.IsContainerType(t) && store.Items(t).Any()))
+            {
+                var ids = Store.Members(t).Where(m => m.PropertyType == typeof(int) && m.Name.EndsWith("Id") && !m.Name.EndsWith("TypeId")).ToList();
+                var kind = Store.Members(t).Where(m => m.PropertyType == typeof(int) && m.Name.EndsWith("TypeId")).ToList();
+                if (ids.Count != 1 || kind.Count != 1 || store.FindType(Regex.Replace(ids[0].Name, "Id$", "Container")) != null || store.Items(t).Any(i => Equals(ids[0].GetValue(i), key)))
+                {
+                    continue;
+                }
+                Func<object, object> idOf = o => store.Identity(o.GetType()).GetValue(o);
+                var listed = store.Items(t).Where(i => ofKind.Any(o => Equals(idOf(o), ids[0].GetValue(i)))).ToList();
+                var kinds = listed.Select(i => kind[0].GetValue(i)).Distinct().ToList();
+                if (kinds.Count != 1 || listed.Count == store.Items(t).Count() || !ofKind.Where(o => listed.Any(i => Equals(idOf(o), ids[0].GetValue(i)))).SelectMany(index).Intersect(index(saved)).Any())
+                {
+                    continue;
+                }
+                var row = New(t, 0);
+                ids[0].SetValue(row, key);
+                kind[0].SetValue(row, kinds[0]);
+                store.Save(row);
+            }
         }
 
         /// <summary>
