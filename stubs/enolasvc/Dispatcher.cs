@@ -438,7 +438,7 @@ namespace enolasvc
                 var filters = carried.Where(c => !Store.Members(response.GetType()).Any(p => (Store.ListElementType(p.PropertyType) ?? p.PropertyType) is Type held && held != typeof(object)
                     && (held.IsInstanceOfType(c) || held.Name == Regex.Replace(c.GetType().Name, "FlatContainer$", "Container")))).ToList();
                 carried = carried.Except(filters).ToList();
-                filter.AddRange(filters.SelectMany(Scalars).Where(f => !(f.Value is DateTime)));
+                filter.AddRange(filters.SelectMany(Scalars).Where(f => !(f.Value is DateTime) || Regex.IsMatch(f.Key, "(Beg(in)?|End)Date$") && !filter.Any(o => o.Key == f.Key)));
                 // A filter's conditions name a field and its value (FieldName PeerId, FieldValue TP01).
                 filter.AddRange(filters.SelectMany(c => Store.Members(c.GetType()).Select(m => m.GetValue(c)).OfType<IList>().SelectMany(l => l.Cast<object>()))
                     .Where(o => o != null && Get(o, "FieldName") is string name && name.Length > 0).Select(o => new KeyValuePair<string, object>((string)Get(o, "FieldName"), Get(o, "FieldValue"))));
@@ -1221,6 +1221,7 @@ namespace enolasvc
                 type = store.IsContainerType(type) && !type.IsAssignableFrom(saved.GetType()) && !saved.GetType().IsAssignableFrom(type) && !saved.GetType().Name.StartsWith(stem) && store.Items(type).Any() ? type : null;
             }
             Rows(saved);
+            Report(saved);
             if (type == null)
             {
                 return;
@@ -1530,6 +1531,55 @@ namespace enolasvc
             Set(response, id.Name, id.GetValue(saved));
             Answer(response, new List<object> { saved }, whole);
             return true;
+        }
+
+        /// <summary>
+        /// A report sent to be made (an &lt;X&gt;Report without an identity, InventoryReport) gets in its empty list of &lt;R&gt; rows a row per stored
+        /// &lt;X&gt;&lt;R&gt;Container (InventoryItemContainer for its Items) that holds what the report names (WarehouseId where they hold it), with its
+        /// same-named fields, a number kept as text read as the number (QuantityInStock "10" → 10).
+        /// </summary>
+        private void Report(object report)
+        {
+            var type = report.GetType();
+            var x = Regex.Match(type.Name, "^([A-Z][A-Za-z]*)Report$").Groups[1].Value;
+            if (x.Length == 0 || store.Identity(type) != null)
+            {
+                return;
+            }
+            var fields = Scalars(report).Where(f => f.Key.EndsWith("Id")).ToList();
+            foreach (var m in Store.Members(type).Where(m => Store.ListElementType(m.PropertyType) is Type e && store.IsContainerType(e) && !((m.GetValue(report) as IList)?.Count > 0)))
+            {
+                var element = Store.ListElementType(m.PropertyType);
+                var source = store.FindType(x + element.Name + "Container") ?? store.FindType(x + element.Name);
+                if (source == null || source == element)
+                {
+                    continue;
+                }
+                var rows = (IList)Activator.CreateInstance(m.PropertyType);
+                // A false Show…WithZero… flag (ShowItemsWithZeroInventory) leaves out the rows whose quantities are all 0.
+                var zero = Store.Members(type).Any(f => Regex.IsMatch(f.Name, "^Show[A-Za-z]*WithZero") && false.Equals(f.GetValue(report)));
+                foreach (var i in store.Items(source).Where(i => store.Fits(i, fields)))
+                {
+                    var row = New(element, 0);
+                    foreach (var from in Store.Members(source).Where(f => Store.IsScalarType(f.PropertyType) && element.GetProperty(f.Name)?.CanWrite == true))
+                    {
+                        var to = element.GetProperty(from.Name);
+                        var target = Nullable.GetUnderlyingType(to.PropertyType) ?? to.PropertyType;
+                        var value = from.GetValue(i);
+                        if (value is string text && (target == typeof(decimal) || target == typeof(int)) && decimal.TryParse(text, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out var number))
+                        {
+                            value = Convert.ChangeType(number, target);
+                        }
+                        Set(row, to.Name, value);
+                    }
+                    var quantities = Store.Members(element).Where(q => q.Name.StartsWith("Quantity") && q.PropertyType == typeof(decimal) && source.GetProperty(q.Name) != null).ToList();
+                    if (!zero || quantities.Any(q => (decimal)q.GetValue(row) != 0))
+                    {
+                        rows.Add(row);
+                    }
+                }
+                m.SetValue(report, rows);
+            }
         }
 
         /// <summary>

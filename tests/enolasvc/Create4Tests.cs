@@ -71,5 +71,44 @@ namespace tests
                 Assert.Equal(3, items.Count);
             }
         }
+
+        private class Receiver : welnerio.IMessageReceiver
+        {
+            public InventoryReport Report;
+
+            public void ProcessMessage(string MessageText, object MessageContent, object Sender)
+            {
+                Report = MessageText == "Inventory report ready" ? MessageContent as InventoryReport : Report;
+            }
+        }
+
+        [Fact]
+        public void InventoryReportListsTheStoredStockZeroOnesOnlyWhenAsked()
+        {
+            using (var server = new StandInServer())
+            using (var parent = new System.Windows.Forms.Form())
+            {
+                server.Store.Save(new InventoryItemContainer { InventoryItemId = 1, ArticleCode = "A-100", ArticleName = "Кашон вода", QuantityInStock = "10", QuantityReserved = "2", QuantityFree = "8" });
+                server.Store.Save(new InventoryItemContainer { InventoryItemId = 2, ArticleCode = "B-200", ArticleName = "Палет захар", QuantityInStock = "3", QuantityReserved = "0", QuantityFree = "3" });
+                server.Store.Save(new InventoryItemContainer { InventoryItemId = 3, ArticleCode = "C-300", ArticleName = "Кашон сок", QuantityInStock = "0", QuantityReserved = "0", QuantityFree = "0" });
+                System.Func<bool, List<Item>> report = zero =>
+                {
+                    var receiver = new Receiver();
+                    new dordania.Inventory.InventoryReportProcessor(server.MainForm, server.Role, parent, receiver)
+                        .Exec(new dordania.Reports.InventoryReportSettings { WarehouseId = 1, IsForToday = true, ForDate = System.DateTime.Today, ShowItemsWithZeroInventory = zero });
+                    server.WaitFor(() => receiver.Report != null);
+                    return receiver.Report.Items;
+                };
+
+                var stock = report(false);
+                var all = report(true);
+
+                Assert.Empty(server.Errors);
+                Assert.Equal(new[] { "A-100", "B-200" }, stock.Select(i => i.ArticleCode));
+                Assert.Equal(new[] { 10m, 3m }, stock.Select(i => i.QuantityInStock));
+                Assert.Equal(8m, stock[0].QuantityFree);
+                Assert.Equal(new[] { "A-100", "B-200", "C-300" }, all.Select(i => i.ArticleCode));
+            }
+        }
     }
 }
