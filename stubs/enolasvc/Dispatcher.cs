@@ -919,6 +919,7 @@ namespace enolasvc
             var created = New(type, 2);
             var tokens = Store.Tokens(command).Skip(1).Select(w => w.ToLowerInvariant()).ToList();
             // Also a run of them, case and '_' aside (LoadingOrder → LOADING_ORDER), the longest first.
+            var kinds = new List<PropertyInfo>();
             var words = Enumerable.Range(1, 3).Reverse().SelectMany(n => Enumerable.Range(0, Math.Max(0, tokens.Count - n + 1)).Select(i => string.Concat(tokens.Skip(i).Take(n)))).ToList();
             foreach (var m in Store.Members(type).Where(m => m.PropertyType.IsEnum))
             {
@@ -930,7 +931,16 @@ namespace enolasvc
                 if (named != null)
                 {
                     m.SetValue(created, Enum.Parse(m.PropertyType, named));
+                    kinds.Add(m);
                 }
+            }
+            // A configuration without an identity (ImportExportFilter) of the kind the command names (FilterType Sku) takes the other enums and the
+            // lists of plain rows of the latest stored one of that kind (FilterClass ExcelSourceFilter, its Mappings), where the request gives none.
+            var like = store.Identity(type) != null || kinds.Count == 0 ? null : store.Items(type).LastOrDefault(i => i.GetType() == type && kinds.All(k => Equals(k.GetValue(i), k.GetValue(created))));
+            foreach (var m in like == null ? new List<PropertyInfo>() : Store.Members(type).Where(m => m.CanWrite && !kinds.Contains(m) && !filter.Any(f => string.Equals(f.Key, m.Name, StringComparison.OrdinalIgnoreCase))
+                && (m.PropertyType.IsEnum || Store.ListElementType(m.PropertyType) is Type e && e.IsClass && !Store.Members(e).Any(x => Regex.IsMatch(x.Name, "(Id|Key)$")))).ToList())
+            {
+                m.SetValue(created, m.PropertyType.IsEnum ? m.GetValue(like) : m.GetValue(like) == null ? null : Activator.CreateInstance(m.PropertyType, m.GetValue(like)));
             }
             foreach (var f in filter.Where(f => !(f.Value is IList)))
             {

@@ -110,5 +110,30 @@ namespace tests
                 Assert.Equal(new[] { "A-100", "B-200", "C-300" }, all.Select(i => i.ArticleCode));
             }
         }
+
+        [Fact]
+        public void NewSkuFilterTakesTheClassAndColumnsOfTheStoredSkuFilter()
+        {
+            using (var server = new StandInServer())
+            using (var editor = new renvomex.ImportExportFilter.ImportExportFilterEditor(server.MainForm, server.Role))
+            {
+                server.Store.Save(new ImportExportFilter { ClientId1 = 1, Name = "Складови адреси", FilterType = ImportExportFilterTypes.Warehouses, FilterClass = ImportExportFilterClasses.Excel,
+                    Mappings = new List<ImportExportFilterColumnMapping> { new ImportExportFilterColumnMapping { ColumnName = "Баркод", PropertyName = "Barcode", IsIncluded = true } } });
+                server.Store.Save(new ImportExportFilter { ClientId1 = 2, Name = "Артикули", FilterType = ImportExportFilterTypes.Sku, FilterClass = ImportExportFilterClasses.ExcelSourceFilter,
+                    Mappings = new List<ImportExportFilterColumnMapping> { new ImportExportFilterColumnMapping { ColumnName = "Код", PropertyName = "Code", IsIncluded = true },
+                                                                           new ImportExportFilterColumnMapping { ColumnName = "Баркод", PropertyName = "Barcode" } } });
+                var field = typeof(renvomex.ImportExportFilter.ImportExportFilterEditor).GetField("btnNewWmsSkuFilter", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+
+                ((DevExpress.XtraBars.BarItem)field.GetValue(editor)).PerformClick();
+
+                Assert.Empty(server.Errors);
+                var filter = (ImportExportFilter)typeof(renvomex.ImportExportFilter.ImportExportFilterEditor).GetField("filter", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(editor);
+                Assert.Equal(ImportExportFilterTypes.Sku, filter.FilterType);
+                Assert.Equal(ImportExportFilterClasses.ExcelSourceFilter, filter.FilterClass);
+                Assert.Equal(new[] { "Code", "Barcode" }, filter.Mappings.Select(m => m.PropertyName));
+                Assert.Equal(0, filter.ClientId1);
+                Assert.Null(filter.Name);
+            }
+        }
     }
 }
