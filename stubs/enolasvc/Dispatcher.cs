@@ -619,6 +619,7 @@ namespace enolasvc
                     }
                     carried.ForEach(c => Attach(c, true));
                     carried.ForEach(c => Mirror(c));
+                    Declare(carried, filter);
                     // A part named after its own stored type (a saved action's ShipmentRequestContainer) gives the stored one of its key its set fields.
                     foreach (var inner in carried.SelectMany(c => Store.Members(c.GetType()).Where(p => store.IsContainerType(p.PropertyType)).Select(p => p.GetValue(c))).Where(i => i != null))
                     {
@@ -1544,6 +1545,59 @@ namespace enolasvc
         }
 
         /// <summary>
+        /// Rows saved with a header of the request's fields (ShipmentsSadInfoSave: Shipments with CmNumber, CmDate, CmCaCode, CmId), the selected
+        /// ones where they hold IsSelected, also stand as the rows of the stored list type that holds their id as its own and most of the header
+        /// (ShipmentCustomsDTO by ShipmentId): made or updated with the header, their same-named fields, and &lt;W&gt;&lt;X&gt;, W a word of that type's name,
+        /// from their &lt;X&gt;, &lt;X&gt;Name or &lt;X&gt; without Name (CustomsQuantity from Quantity, CustomsConsignor from ConsignorName); an id of the
+        /// header left 0 that the type holds (CmId) takes the next one.
+        /// </summary>
+        private void Declare(List<object> carried, List<KeyValuePair<string, object>> filter)
+        {
+            var header = filter.Where(f => !(f.Value is IList)).ToList();
+            foreach (var group in carried.GroupBy(c => c.GetType()).Where(g => header.Count > 0))
+            {
+                var rowType = group.Key;
+                var ids = Store.Members(rowType).Where(m => m.PropertyType == typeof(int) && m.Name.EndsWith("Id")).ToList();
+                if (ids.Count != 1)
+                {
+                    continue;
+                }
+                var id = ids[0];
+                Func<Type, int> shared = t => header.Count(f => t.GetProperty(f.Key) != null);
+                var target = store.Contracts.GetTypes().Where(t => t != rowType && !t.IsAssignableFrom(rowType) && !rowType.IsAssignableFrom(t) && store.IsContainerType(t)
+                    && t.GetProperty(id.Name)?.PropertyType == typeof(int) && store.Identity(t)?.Name == id.Name && shared(t) >= 2 && store.Items(t).Any())
+                    .OrderByDescending(shared).FirstOrDefault();
+                if (target == null)
+                {
+                    continue;
+                }
+                var words = Store.Tokens(target.Name);
+                var next = new Dictionary<string, object>();
+                foreach (var m in Store.Members(target).Where(m => m.PropertyType == typeof(int) && m.Name.EndsWith("Id") && m.Name != id.Name && !header.Any(f => f.Key == m.Name) && rowType.GetProperty(m.Name) == null))
+                {
+                    next[m.Name] = store.Items(target).Select(i => (int)m.GetValue(i)).DefaultIfEmpty(0).Max() + 1;
+                }
+                foreach (var r in group.Where(r => !(Get(r, "IsSelected") is bool selected) || selected))
+                {
+                    var row = store.Items(target).FirstOrDefault(i => Equals(id.GetValue(r), target.GetProperty(id.Name).GetValue(i))) ?? New(target, 0);
+                    foreach (var m in Store.Members(target).Where(m => m.CanWrite && Store.IsScalarType(m.PropertyType)))
+                    {
+                        var word = words.FirstOrDefault(w => m.Name.StartsWith(w) && m.Name.Length > w.Length);
+                        var x = word == null ? null : m.Name.Substring(word.Length);
+                        var from = rowType.GetProperty(m.Name) ?? (x == null ? null : rowType.GetProperty(x) ?? rowType.GetProperty(x + "Name") ?? rowType.GetProperty(Regex.Replace(x, "Name$", "")));
+                        var value = header.FirstOrDefault(f => f.Key == m.Name).Value ?? (next.TryGetValue(m.Name, out var n) ? n : null)
+                            ?? (from != null && (Nullable.GetUnderlyingType(m.PropertyType) ?? m.PropertyType) == from.PropertyType ? from.GetValue(r) : null);
+                        if (!Store.IsDefault(value))
+                        {
+                            Set(row, m.Name, value);
+                        }
+                    }
+                    store.Save(row);
+                }
+            }
+        }
+
+        /// <summary>
         /// A report sent to be made (an &lt;X&gt;Report without an identity, InventoryReport) gets in its empty list of &lt;R&gt; rows a row per stored
         /// &lt;X&gt;&lt;R&gt;Container (InventoryItemContainer for its Items) that holds what the report names (WarehouseId where they hold it), with its
         /// same-named fields, a number kept as text read as the number (QuantityInStock "10" → 10).
@@ -2162,6 +2216,13 @@ namespace enolasvc
         private void Documents(object response, List<KeyValuePair<string, object>> filter, string command, List<object> carried)
         {
             var rows = carried.Count > 0 ? carried : store.FindByIdentity(filter);
+            // Else the stored documents with a balance (rows with a …Num/…Number text and a Balance… amount) that hold the request's ids under
+            // their names or another spelling (BullshitsSelect's CompanyId: the company's FdDwDTO by DimCompanyId), where a file is asked for.
+            var ids = filter.Where(f => f.Key.EndsWith("Id") && f.Value is int).ToList();
+            rows = rows.Count > 0 || ids.Count == 0 || !Store.Members(response.GetType()).Any(p => p.PropertyType == typeof(byte[]) && p.GetValue(response) == null) ? rows
+                : store.Items(typeof(object)).Where(i => Store.Members(i.GetType()).Any(m => m.PropertyType == typeof(string) && Regex.IsMatch(m.Name, "(Num|Number)$"))
+                    && Store.Members(i.GetType()).Any(m => m.Name.StartsWith("Balance") && m.PropertyType == typeof(decimal))
+                    && ids.All(f => Store.Member(i.GetType(), f.Key) is PropertyInfo m && Store.Text(m.GetValue(i)) == Store.Text(f.Value))).ToList();
             var filled = false;
             foreach (var p in Store.Members(response.GetType()))
             {
@@ -2224,14 +2285,21 @@ namespace enolasvc
             using (var stream = new System.IO.MemoryStream())
             {
                 var sheet = book.Worksheets.Add("enolasvc");
-                var lines = rows.Count > 0 ? rows.Select(r => Fields(r).ToList()).ToList() : new List<List<KeyValuePair<string, string>>> { filter.Select(f => new KeyValuePair<string, string>(f.Key, Store.Text(f.Value))).ToList() };
-                for (int c = 0; c < lines[0].Count; c++)
+                // Rows of each type under a header of their own.
+                var blocks = rows.Count > 0 ? rows.GroupBy(r => r.GetType()).Select(g => g.Select(r => Fields(r).ToList()).ToList()).ToList()
+                    : new List<List<List<KeyValuePair<string, string>>>> { new List<List<KeyValuePair<string, string>>> { filter.Select(f => new KeyValuePair<string, string>(f.Key, Store.Text(f.Value))).ToList() } };
+                var top = 1;
+                foreach (var lines in blocks)
                 {
-                    sheet.Cell(1, c + 1).Value = lines[0][c].Key;
-                    for (int r = 0; r < lines.Count; r++)
+                    for (int c = 0; c < lines[0].Count; c++)
                     {
-                        sheet.Cell(r + 2, c + 1).Value = c < lines[r].Count ? lines[r][c].Value : null;
+                        sheet.Cell(top, c + 1).Value = lines[0][c].Key;
+                        for (int r = 0; r < lines.Count; r++)
+                        {
+                            sheet.Cell(top + r + 1, c + 1).Value = c < lines[r].Count ? lines[r][c].Value : null;
+                        }
                     }
+                    top += lines.Count + 2;
                 }
                 book.SaveAs(stream);
                 return stream.ToArray();

@@ -135,5 +135,68 @@ namespace tests
                 Assert.Null(filter.Name);
             }
         }
+
+        [Fact]
+        public void BalanceByDocumentsListsTheCompanysOwnDocuments()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new FdDwDTO { DimCompanyId = 1, FdNum = "0000000001", DimCustomerName = "Алфа ООД", BalanceWithSign = 1200 });
+                server.Store.Save(new FdDwDTO { DimCompanyId = 2, FdNum = "0000000002", DimCustomerName = "Бета АД", BalanceWithSign = 800 });
+                server.Store.Save(new LeasingOrLoanContainer { LeasingOrLoanId = 1, CompanyId = 1, ContractNum = "Л-2026-01" });
+                var service = new DWService(server.MainForm, server.Role);
+                System.Func<int, List<string>> sheet = company =>
+                {
+                    var bytes = service.BullshitsSelect(new BullshitsSelectReq { CompanyId = company, MakeExcelBytes = true, Lang = "bg" }).ExcelBytes;
+                    using (var book = new ClosedXML.Excel.XLWorkbook(new System.IO.MemoryStream(bytes)))
+                        return book.Worksheet(1).CellsUsed().Select(c => c.GetString()).ToList();
+                };
+
+                var first = sheet(1);
+                var second = sheet(2);
+
+                Assert.Empty(server.Errors);
+                Assert.Contains("Алфа ООД", first);
+                Assert.DoesNotContain("Бета АД", first);
+                Assert.DoesNotContain("Л-2026-01", first);
+                Assert.Contains("Бета АД", second);
+                Assert.DoesNotContain("CompanyId", first);
+            }
+        }
+
+        [Fact]
+        public void RegisteredSadShowsItsSelectedShipmentInTheCustomsInventory()
+        {
+            using (var server = new StandInServer())
+            using (var inventory = new norrevik.CD.Inserts.CdCustomsInventoryInsert(server.MainForm, server.Role))
+            {
+                server.Store.Save(new ShipmentCustomsDTO { ShipmentId = 102, CmId = 1, CmNumber = "26BG00000100", CmStatia = 1, CustomerName = "Бета АД", CustomsQuantity = 2 });
+                var shipments = new List<SadShipmentDTO>
+                {
+                    new SadShipmentDTO { ShipmentId = 101, CustomerName = "Алфа ООД", ConsignorName = "Алфа ООД", Description = "Резервни части", Quantity = 5, BWeight = 300, UnitType = "Палет", CmStatia = 7, IsSelected = true },
+                    new SadShipmentDTO { ShipmentId = 103, CustomerName = "Гама ГмбХ", Quantity = 1 }
+                };
+
+                new BrirenexService(server.MainForm, server.Role).ShipmentsSadInfoSave(new ShipmentsSadInfoSaveReq
+                {
+                    OperationType = ShipmentsSadInfoSaveTypes.StatiaSave, CourseOrExternalTransportId = 501, CmCaCode = "BG001000", CmDate = new System.DateTime(2026, 12, 15), CmNumber = "26BG00000200", Shipments = shipments
+                });
+                inventory.ProfileChanged(new CdRoleConfigItem { CdWarehouseId = 1 });
+                inventory.Rfl();
+
+                Assert.Empty(server.Errors);
+                var rows = ((System.Windows.Forms.BindingSource)typeof(norrevik.CD.Inserts.CdCustomsInventoryInsert).GetField("shipmentsBS", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(inventory))
+                    .Cast<ShipmentCustomsDTO>().ToDictionary(r => r.ShipmentId);
+                Assert.Equal(new[] { 101, 102 }, rows.Keys.OrderBy(k => k));
+                Assert.Equal("26BG00000200", rows[101].CmNumber);
+                Assert.Equal("BG001000", rows[101].CmCaCode);
+                Assert.Equal(7, rows[101].CmStatia);
+                Assert.Equal(5m, rows[101].CustomsQuantity);
+                Assert.Equal("Алфа ООД", rows[101].CustomsConsignor);
+                Assert.Equal("Палет", rows[101].CustomsUnitTypeName);
+                Assert.Equal(2, rows[101].CmId);
+                Assert.Equal("26BG00000100", rows[102].CmNumber);
+            }
+        }
     }
 }
