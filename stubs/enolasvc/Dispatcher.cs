@@ -1233,6 +1233,7 @@ namespace enolasvc
             }
             Rows(saved);
             Report(saved);
+            Priced(saved);
             if (type == null)
             {
                 return;
@@ -1593,6 +1594,44 @@ namespace enolasvc
                         }
                     }
                     store.Save(row);
+                }
+            }
+        }
+
+        /// <summary>
+        /// A saved container whose part holds a chosen price offer (Srg.Proposal.Opportunity, a TSPriceAndOpportunity: a type of a first word
+        /// &lt;P&gt; and Price) and the rows priced from it (Proposal.Obligations) prices the stored container of its identity that holds &lt;P&gt;Price
+        /// (ShipmentRequestContainer.TsPrice): the sum of the rows' amounts, their currency, that sum against the offer's rows of the same
+        /// RowIndex in &lt;P&gt;PricePercent, Is&lt;P&gt;Executed set and &lt;P&gt;PriceDirty cleared.
+        /// </summary>
+        private void Priced(object saved)
+        {
+            var identity = store.Identity(saved.GetType());
+            foreach (var part in identity == null ? new List<object>() : Nested(saved, 1).Skip(1).ToList())
+            {
+                var offer = Store.Members(part.GetType()).Select(m => m.GetValue(part)).FirstOrDefault(v => v != null && store.IsContainerType(v.GetType()) && Regex.IsMatch(v.GetType().Name, "^[A-Z]+[a-z]*Price"));
+                var rows = Store.Members(part.GetType()).Select(m => m.GetValue(part) as IList).FirstOrDefault(l => l != null && l.Count > 0 && Store.ListElementType(l.GetType())?.GetProperty("Amount") != null && Store.ListElementType(l.GetType()).GetProperty("RowIndex") != null);
+                var p = offer == null ? "" : Regex.Match(offer.GetType().Name, "^[A-Z]+?(?=[A-Z][a-z])|^[A-Z][a-z]+").Value;
+                var target = p.Length == 0 || rows == null ? null : store.Items(typeof(object)).FirstOrDefault(i => i != saved && i.GetType().GetProperty(identity.Name) is PropertyInfo id && Equals(id.GetValue(i), identity.GetValue(saved))
+                    && Store.Members(i.GetType()).Any(m => string.Equals(m.Name, p + "Price", StringComparison.OrdinalIgnoreCase)));
+                if (target == null)
+                {
+                    continue;
+                }
+                Func<object, decimal> amount = o => decimal.TryParse(Store.Text(Get(o, "Amount")), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out var d) ? d : 0m;
+                var priced = rows.Cast<object>().ToList();
+                var indexes = priced.Select(r => Get(r, "RowIndex") as string).ToList();
+                var table = Nested(offer, 2).Where(o => Get(o, "RowIndex") is string index && indexes.Contains(index) && o.GetType().GetProperty("Amount") != null).Sum(amount);
+                var price = priced.Sum(amount);
+                foreach (var m in Store.Members(target.GetType()).Where(m => m.Name.IndexOf(p, StringComparison.OrdinalIgnoreCase) >= 0 && m.CanWrite))
+                {
+                    var rest = Regex.Replace(m.Name, "(?i)^(Is)?" + p, "");
+                    var value = rest == "Price" ? (object)price : rest == "PriceCurrency" ? Get(priced[0], "CurrencyCode") : rest == "PricePercent" && table != 0 ? (object)Math.Round(100 * price / table, 2)
+                        : rest == "Executed" ? (object)true : rest == "PriceDirty" ? (object)false : null;
+                    if (value != null)
+                    {
+                        Set(target, m.Name, m.PropertyType == typeof(string) && value is decimal d ? d.ToString(System.Globalization.CultureInfo.InvariantCulture) : value);
+                    }
                 }
             }
         }

@@ -198,5 +198,36 @@ namespace tests
                 Assert.Equal("26BG00000100", rows[102].CmNumber);
             }
         }
+
+        [Fact]
+        public void ChosenOfferPricesTheRequestAgainstItsTablePrice()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new ShipmentRequestContainer { ShipmentRequestId = 1, CustomerName = "Енола ООД" });
+                server.Store.Save(new ShipmentRequestContainer { ShipmentRequestId = 2, CustomerName = "Марица Транс ЕООД" });
+                var offer = new TSPriceAndOpportunity { OpportunityId = "RD-BGDE", Obligations = new Obligations { Items = new List<TsResObligation>
+                {
+                    new TsResObligation { RowIndex = "0020-TsIncome-1", Amount = 1200, CurrencyCode = "EUR" },
+                    new TsResObligation { RowIndex = "0021-TsCost-1", Amount = 900, CurrencyCode = "EUR" }
+                } } };
+                var service = new CRMService(server.MainForm, server.Role);
+                service.SrgSave(new SrgSaveReq { SaveProposal = true, Governor = new Srg { ShipmentRequestId = 1, Proposal = new Proposal
+                {
+                    Opportunity = offer,
+                    Obligations = new List<ObligationContainer> { new ObligationContainer { RowIndex = "0020-TsIncome-1", Amount = 1080, CurrencyCode = "EUR" } }
+                } } });
+
+                var priced = service.SrgLoad(new SrgLoadReq { ShipmentRequestId = 1, ReturnContainer = true }).ShipmentContainer;
+                var other = service.SrgLoad(new SrgLoadReq { ShipmentRequestId = 2, ReturnContainer = true }).ShipmentContainer;
+
+                Assert.Empty(server.Errors);
+                Assert.True(priced.IsTsExecuted);
+                Assert.Equal("1080", priced.TsPrice);
+                Assert.Equal("EUR", priced.TsPriceCurrency);
+                Assert.Equal(90m, priced.TsPricePercent);
+                Assert.False(other.IsTsExecuted);
+            }
+        }
     }
 }
