@@ -1718,6 +1718,12 @@ namespace enolasvc
                     var summary = Regex.Match(m.Name, "^(.+)Summary(Ex)?$").Groups[1].Value;
                     value = Store.IsDefault(value) && summary.Length > 0 && m.PropertyType == typeof(string) ? string.Join(" / ", Store.Members(type)
                         .Where(x => x.PropertyType == typeof(string) && Regex.IsMatch(x.Name, "^" + summary + "[0-9]?$")).OrderBy(x => x.Name).Select(x => x.GetValue(saved) as string).Where(v => !string.IsNullOrEmpty(v))) : value;
+                    // A new row's status text is the one the rows of the other stored containers in the same state (…Status) all hold (course "нов").
+                    var states = Store.Members(type).Where(x => x.PropertyType.IsEnum && Regex.IsMatch(x.Name, "(Status|State)$")).ToList();
+                    var alike = fresh && Store.IsDefault(value) && m.PropertyType == typeof(string) && m.Name.EndsWith("StatusName") && states.Count > 0 ? rows.Where(i => store.Items(type)
+                        .Any(o => o.GetType() == type && Equals(identity.GetValue(o), t.GetProperty(identity.Name).GetValue(i)) && states.All(x => Equals(x.GetValue(o), x.GetValue(saved)))))
+                        .Select(i => m.GetValue(i) as string).Distinct().ToList() : new List<string>();
+                    value = alike.Count == 1 ? alike[0] : value;
                     if (fresh || !Store.IsDefault(value))
                     {
                         Set(row, m.Name, value);

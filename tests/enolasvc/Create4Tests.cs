@@ -26,8 +26,8 @@ namespace tests
         {
             using (var server = new StandInServer())
             {
-                server.Store.Save(new RoadCourseContainer { CourseId = 201, CarrierName = "Карго Транс ЕООД", RegPlate1 = "CA1234AB" });
-                server.Store.Save(new RoadCourseContainer { CourseId = 202, CarrierName = "Бета Логистик ООД", RegPlate1 = "PB7777KK" });
+                server.Store.Save(new RoadCourseContainer { CourseId = 201, CarrierName = "Карго Транс ЕООД", RegPlate1 = "CA1234AB", Status = ShipmentStatusTypes.Register });
+                server.Store.Save(new RoadCourseContainer { CourseId = 202, CarrierName = "Бета Логистик ООД", RegPlate1 = "PB7777KK", Status = ShipmentStatusTypes.Register });
                 server.Store.Save(new NE_CourseDTO { CourseId = 201, CarrierName = "Карго Транс ЕООД", RegPlateSummaryEx = "CA1234AB", CourseStatusName = "нов" });
                 server.Store.Save(new NE_CourseDTO { CourseId = 202, CarrierName = "Бета Логистик ООД", RegPlateSummaryEx = "PB7777KK", CourseStatusName = "нов" });
                 var service = new BrirenexService(server.MainForm, server.Role);
@@ -42,6 +42,7 @@ namespace tests
                 Assert.Equal(new[] { 201, 202, id }, rows.Keys.OrderBy(k => k));
                 Assert.Equal("Делта Карго", rows[id].CarrierName);
                 Assert.Equal("CB5555PP / CB6666PP", rows[id].RegPlateSummaryEx);
+                Assert.Equal("нов", rows[id].CourseStatusName);
                 Assert.Equal("PB8888MM", rows[202].RegPlateSummaryEx);
                 Assert.Equal("нов", rows[202].CourseStatusName);
                 Assert.Equal("CA1234AB", rows[201].RegPlateSummaryEx);
