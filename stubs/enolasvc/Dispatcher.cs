@@ -443,7 +443,7 @@ namespace enolasvc
                 var filters = carried.Where(c => !Store.Members(response.GetType()).Any(p => (Store.ListElementType(p.PropertyType) ?? p.PropertyType) is Type held && held != typeof(object)
                     && (held.IsInstanceOfType(c) || held.Name == Regex.Replace(c.GetType().Name, "FlatContainer$", "Container")))).ToList();
                 carried = carried.Except(filters).ToList();
-                filter.AddRange(filters.SelectMany(Scalars).Where(f => !(f.Value is DateTime)));
+                filter.AddRange(filters.SelectMany(Scalars).Where(f => !(f.Value is DateTime) || Regex.IsMatch(f.Key, "(Beg(in)?|End)Date$") && !filter.Any(o => o.Key == f.Key)));
                 // A filter's conditions name a field and its value (FieldName PeerId, FieldValue TP01).
                 filter.AddRange(filters.SelectMany(c => Store.Members(c.GetType()).Select(m => m.GetValue(c)).OfType<IList>().SelectMany(l => l.Cast<object>()))
                     .Where(o => o != null && Get(o, "FieldName") is string name && name.Length > 0).Select(o => new KeyValuePair<string, object>((string)Get(o, "FieldName"), Get(o, "FieldValue"))));
@@ -635,6 +635,7 @@ namespace enolasvc
                     }
                     carried.ForEach(c => Attach(c, true));
                     carried.ForEach(c => Mirror(c));
+                    Declare(carried, filter);
                     // A part named after its own stored type (a saved action's ShipmentRequestContainer) gives the stored one of its key its set fields.
                     foreach (var inner in carried.SelectMany(c => Store.Members(c.GetType()).Where(p => store.IsContainerType(p.PropertyType)).Select(p => p.GetValue(c))).Where(i => i != null))
                     {
@@ -942,6 +943,7 @@ namespace enolasvc
             var created = New(type, 2);
             var tokens = Store.Tokens(command).Skip(1).Select(w => w.ToLowerInvariant()).ToList();
             // Also a run of them, case and '_' aside (LoadingOrder → LOADING_ORDER), the longest first.
+            var kinds = new List<PropertyInfo>();
             var words = Enumerable.Range(1, 3).Reverse().SelectMany(n => Enumerable.Range(0, Math.Max(0, tokens.Count - n + 1)).Select(i => string.Concat(tokens.Skip(i).Take(n)))).ToList();
             foreach (var m in Store.Members(type).Where(m => m.PropertyType.IsEnum))
             {
@@ -953,7 +955,16 @@ namespace enolasvc
                 if (named != null)
                 {
                     m.SetValue(created, Enum.Parse(m.PropertyType, named));
+                    kinds.Add(m);
                 }
+            }
+            // A configuration without an identity (ImportExportFilter) of the kind the command names (FilterType Sku) takes the other enums and the
+            // lists of plain rows of the latest stored one of that kind (FilterClass ExcelSourceFilter, its Mappings), where the request gives none.
+            var like = store.Identity(type) != null || kinds.Count == 0 ? null : store.Items(type).LastOrDefault(i => i.GetType() == type && kinds.All(k => Equals(k.GetValue(i), k.GetValue(created))));
+            foreach (var m in like == null ? new List<PropertyInfo>() : Store.Members(type).Where(m => m.CanWrite && !kinds.Contains(m) && !filter.Any(f => string.Equals(f.Key, m.Name, StringComparison.OrdinalIgnoreCase))
+                && (m.PropertyType.IsEnum || Store.ListElementType(m.PropertyType) is Type e && e.IsClass && !Store.Members(e).Any(x => Regex.IsMatch(x.Name, "(Id|Key)$")))).ToList())
+            {
+                m.SetValue(created, m.PropertyType.IsEnum ? m.GetValue(like) : m.GetValue(like) == null ? null : Activator.CreateInstance(m.PropertyType, m.GetValue(like)));
             }
             foreach (var f in filter.Where(f => !(f.Value is IList)))
             {
@@ -1243,6 +1254,9 @@ namespace enolasvc
                 // Not a part of it (PickingControlBlockScanItemContainer's PickingControlBlockId names the block it belongs to).
                 type = store.IsContainerType(type) && !type.IsAssignableFrom(saved.GetType()) && !saved.GetType().IsAssignableFrom(type) && !saved.GetType().Name.StartsWith(stem) && store.Items(type).Any() ? type : null;
             }
+            Rows(saved);
+            Report(saved);
+            Priced(saved);
             if (type == null)
             {
                 return;
@@ -1552,6 +1566,219 @@ namespace enolasvc
             Set(response, id.Name, id.GetValue(saved));
             Answer(response, new List<object> { saved }, whole);
             return true;
+        }
+
+        /// <summary>
+        /// Rows saved with a header of the request's fields (ShipmentsSadInfoSave: Shipments with CmNumber, CmDate, CmCaCode, CmId), the selected
+        /// ones where they hold IsSelected, also stand as the rows of the stored list type that holds their id as its own and most of the header
+        /// (ShipmentCustomsDTO by ShipmentId): made or updated with the header, their same-named fields, and &lt;W&gt;&lt;X&gt;, W a word of that type's name,
+        /// from their &lt;X&gt;, &lt;X&gt;Name or &lt;X&gt; without Name (CustomsQuantity from Quantity, CustomsConsignor from ConsignorName); an id of the
+        /// header left 0 that the type holds (CmId) takes the next one.
+        /// </summary>
+        private void Declare(List<object> carried, List<KeyValuePair<string, object>> filter)
+        {
+            var header = filter.Where(f => !(f.Value is IList)).ToList();
+            foreach (var group in carried.GroupBy(c => c.GetType()).Where(g => header.Count > 0))
+            {
+                var rowType = group.Key;
+                var ids = Store.Members(rowType).Where(m => m.PropertyType == typeof(int) && m.Name.EndsWith("Id")).ToList();
+                if (ids.Count != 1)
+                {
+                    continue;
+                }
+                var id = ids[0];
+                Func<Type, int> shared = t => header.Count(f => t.GetProperty(f.Key) != null);
+                var target = store.Contracts.GetTypes().Where(t => t != rowType && !t.IsAssignableFrom(rowType) && !rowType.IsAssignableFrom(t) && store.IsContainerType(t)
+                    && t.GetProperty(id.Name)?.PropertyType == typeof(int) && store.Identity(t)?.Name == id.Name && shared(t) >= 2 && store.Items(t).Any())
+                    .OrderByDescending(shared).FirstOrDefault();
+                if (target == null)
+                {
+                    continue;
+                }
+                var words = Store.Tokens(target.Name);
+                var next = new Dictionary<string, object>();
+                foreach (var m in Store.Members(target).Where(m => m.PropertyType == typeof(int) && m.Name.EndsWith("Id") && m.Name != id.Name && !header.Any(f => f.Key == m.Name) && rowType.GetProperty(m.Name) == null))
+                {
+                    next[m.Name] = store.Items(target).Select(i => (int)m.GetValue(i)).DefaultIfEmpty(0).Max() + 1;
+                }
+                foreach (var r in group.Where(r => !(Get(r, "IsSelected") is bool selected) || selected))
+                {
+                    var row = store.Items(target).FirstOrDefault(i => Equals(id.GetValue(r), target.GetProperty(id.Name).GetValue(i))) ?? New(target, 0);
+                    foreach (var m in Store.Members(target).Where(m => m.CanWrite && Store.IsScalarType(m.PropertyType)))
+                    {
+                        var word = words.FirstOrDefault(w => m.Name.StartsWith(w) && m.Name.Length > w.Length);
+                        var x = word == null ? null : m.Name.Substring(word.Length);
+                        var from = rowType.GetProperty(m.Name) ?? (x == null ? null : rowType.GetProperty(x) ?? rowType.GetProperty(x + "Name") ?? rowType.GetProperty(Regex.Replace(x, "Name$", "")));
+                        var value = header.FirstOrDefault(f => f.Key == m.Name).Value ?? (next.TryGetValue(m.Name, out var n) ? n : null)
+                            ?? (from != null && (Nullable.GetUnderlyingType(m.PropertyType) ?? m.PropertyType) == from.PropertyType ? from.GetValue(r) : null);
+                        if (!Store.IsDefault(value))
+                        {
+                            Set(row, m.Name, value);
+                        }
+                    }
+                    store.Save(row);
+                }
+            }
+        }
+
+        /// <summary>
+        /// A saved container whose part holds a chosen price offer (Srg.Proposal.Opportunity, a TSPriceAndOpportunity: a type of a first word
+        /// &lt;P&gt; and Price) and the rows priced from it (Proposal.Obligations) prices the stored container of its identity that holds &lt;P&gt;Price
+        /// (ShipmentRequestContainer.TsPrice): the sum of the rows' amounts, their currency, that sum against the offer's rows of the same
+        /// RowIndex in &lt;P&gt;PricePercent, Is&lt;P&gt;Executed set and &lt;P&gt;PriceDirty cleared.
+        /// </summary>
+        private void Priced(object saved)
+        {
+            var identity = store.Identity(saved.GetType());
+            foreach (var part in identity == null ? new List<object>() : Nested(saved, 1).Skip(1).ToList())
+            {
+                var offer = Store.Members(part.GetType()).Select(m => m.GetValue(part)).FirstOrDefault(v => v != null && store.IsContainerType(v.GetType()) && Regex.IsMatch(v.GetType().Name, "^[A-Z]+[a-z]*Price"));
+                var rows = Store.Members(part.GetType()).Select(m => m.GetValue(part) as IList).FirstOrDefault(l => l != null && l.Count > 0 && Store.ListElementType(l.GetType())?.GetProperty("Amount") != null && Store.ListElementType(l.GetType()).GetProperty("RowIndex") != null);
+                var p = offer == null ? "" : Regex.Match(offer.GetType().Name, "^[A-Z]+?(?=[A-Z][a-z])|^[A-Z][a-z]+").Value;
+                var target = p.Length == 0 || rows == null ? null : store.Items(typeof(object)).FirstOrDefault(i => i != saved && i.GetType().GetProperty(identity.Name) is PropertyInfo id && Equals(id.GetValue(i), identity.GetValue(saved))
+                    && Store.Members(i.GetType()).Any(m => string.Equals(m.Name, p + "Price", StringComparison.OrdinalIgnoreCase)));
+                if (target == null)
+                {
+                    continue;
+                }
+                Func<object, decimal> amount = o => decimal.TryParse(Store.Text(Get(o, "Amount")), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out var d) ? d : 0m;
+                var priced = rows.Cast<object>().ToList();
+                var indexes = priced.Select(r => Get(r, "RowIndex") as string).ToList();
+                var table = Nested(offer, 2).Where(o => Get(o, "RowIndex") is string index && indexes.Contains(index) && o.GetType().GetProperty("Amount") != null).Sum(amount);
+                var price = priced.Sum(amount);
+                foreach (var m in Store.Members(target.GetType()).Where(m => m.Name.IndexOf(p, StringComparison.OrdinalIgnoreCase) >= 0 && m.CanWrite))
+                {
+                    var rest = Regex.Replace(m.Name, "(?i)^(Is)?" + p, "");
+                    var value = rest == "Price" ? (object)price : rest == "PriceCurrency" ? Get(priced[0], "CurrencyCode") : rest == "PricePercent" && table != 0 ? (object)Math.Round(100 * price / table, 2)
+                        : rest == "Executed" ? (object)true : rest == "PriceDirty" ? (object)false : null;
+                    if (value != null)
+                    {
+                        Set(target, m.Name, m.PropertyType == typeof(string) && value is decimal d ? d.ToString(System.Globalization.CultureInfo.InvariantCulture) : value);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// A report sent to be made (an &lt;X&gt;Report without an identity, InventoryReport) gets in its empty list of &lt;R&gt; rows a row per stored
+        /// &lt;X&gt;&lt;R&gt;Container (InventoryItemContainer for its Items) that holds what the report names (WarehouseId where they hold it), with its
+        /// same-named fields, a number kept as text read as the number (QuantityInStock "10" → 10).
+        /// </summary>
+        private void Report(object report)
+        {
+            var type = report.GetType();
+            var x = Regex.Match(type.Name, "^([A-Z][A-Za-z]*)Report$").Groups[1].Value;
+            if (x.Length == 0 || store.Identity(type) != null)
+            {
+                return;
+            }
+            var fields = Scalars(report).Where(f => f.Key.EndsWith("Id")).ToList();
+            foreach (var m in Store.Members(type).Where(m => Store.ListElementType(m.PropertyType) is Type e && store.IsContainerType(e) && !((m.GetValue(report) as IList)?.Count > 0)))
+            {
+                var element = Store.ListElementType(m.PropertyType);
+                var source = store.FindType(x + element.Name + "Container") ?? store.FindType(x + element.Name);
+                if (source == null || source == element)
+                {
+                    continue;
+                }
+                var rows = (IList)Activator.CreateInstance(m.PropertyType);
+                // A false Show…WithZero… flag (ShowItemsWithZeroInventory) leaves out the rows whose quantities are all 0.
+                var zero = Store.Members(type).Any(f => Regex.IsMatch(f.Name, "^Show[A-Za-z]*WithZero") && false.Equals(f.GetValue(report)));
+                foreach (var i in store.Items(source).Where(i => store.Fits(i, fields)))
+                {
+                    var row = New(element, 0);
+                    foreach (var from in Store.Members(source).Where(f => Store.IsScalarType(f.PropertyType) && element.GetProperty(f.Name)?.CanWrite == true))
+                    {
+                        var to = element.GetProperty(from.Name);
+                        var target = Nullable.GetUnderlyingType(to.PropertyType) ?? to.PropertyType;
+                        var value = from.GetValue(i);
+                        if (value is string text && (target == typeof(decimal) || target == typeof(int)) && decimal.TryParse(text, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out var number))
+                        {
+                            value = Convert.ChangeType(number, target);
+                        }
+                        Set(row, to.Name, value);
+                    }
+                    var quantities = Store.Members(element).Where(q => q.Name.StartsWith("Quantity") && q.PropertyType == typeof(decimal) && source.GetProperty(q.Name) != null).ToList();
+                    if (!zero || quantities.Any(q => (decimal)q.GetValue(row) != 0))
+                    {
+                        rows.Add(row);
+                    }
+                }
+                m.SetValue(report, rows);
+            }
+        }
+
+        /// <summary>
+        /// A list type whose stored rows stand one to one, by its identity, for the other stored containers of the saved one's type
+        /// (NE_CourseDTO.CourseId for RoadCourseContainer 201 and 202) gets a row for it too, or its row takes what changed: its same-named
+        /// fields, &lt;IdStem&gt;&lt;X&gt; from &lt;X&gt; (CourseStatusName from StatusName), an &lt;X&gt;Summary[Ex] from &lt;X&gt;, &lt;X&gt;1, &lt;X&gt;2… (RegPlateSummaryEx "CA1234AB / CA5678BC").
+        /// </summary>
+        private void Rows(object saved)
+        {
+            var type = saved.GetType();
+            var identity = store.Identity(type);
+            var key = identity?.GetValue(saved);
+            var others = identity == null ? new List<string>() : store.Items(type).Where(i => i.GetType() == type && !Equals(identity.GetValue(i), key)).Select(i => Store.Text(identity.GetValue(i))).ToList();
+            var stem = identity == null ? "" : Regex.Replace(identity.Name, "(Id|Key)$", "");
+            foreach (var t in store.Contracts.GetTypes().Where(t => others.Count > 0 && t.GetProperty(identity.Name)?.PropertyType == identity.PropertyType && !t.IsAssignableFrom(type) && !type.IsAssignableFrom(t)
+                && store.IsContainerType(t) && (store.Identity(t) == null || store.Identity(t).Name == identity.Name)).ToList())
+            {
+                var rows = store.Items(t).Where(i => i.GetType() == t).ToList();
+                var held = rows.Select(i => Store.Text(t.GetProperty(identity.Name).GetValue(i))).Where(i => i != Store.Text(key)).ToList();
+                if (held.Count != others.Count || !others.All(held.Contains))
+                {
+                    continue;
+                }
+                var row = rows.FirstOrDefault(i => Equals(t.GetProperty(identity.Name).GetValue(i), key));
+                var fresh = row == null;
+                row = row ?? New(t, 0);
+                foreach (var m in Store.Members(t).Where(m => m.CanWrite && Store.IsScalarType(m.PropertyType)))
+                {
+                    var same = type.GetProperty(m.Name);
+                    var value = same?.PropertyType == m.PropertyType ? same.GetValue(saved) : null;
+                    var bare = m.Name.StartsWith(stem) ? type.GetProperty(m.Name.Substring(stem.Length)) : null;
+                    value = Store.IsDefault(value) && bare?.PropertyType == m.PropertyType ? bare.GetValue(saved) : value;
+                    var summary = Regex.Match(m.Name, "^(.+)Summary(Ex)?$").Groups[1].Value;
+                    value = Store.IsDefault(value) && summary.Length > 0 && m.PropertyType == typeof(string) ? string.Join(" / ", Store.Members(type)
+                        .Where(x => x.PropertyType == typeof(string) && Regex.IsMatch(x.Name, "^" + summary + "[0-9]?$")).OrderBy(x => x.Name).Select(x => x.GetValue(saved) as string).Where(v => !string.IsNullOrEmpty(v))) : value;
+                    // A new row's status text is the one the rows of the other stored containers in the same state (…Status) all hold (course "нов").
+                    var states = Store.Members(type).Where(x => x.PropertyType.IsEnum && Regex.IsMatch(x.Name, "(Status|State)$")).ToList();
+                    var alike = fresh && Store.IsDefault(value) && m.PropertyType == typeof(string) && m.Name.EndsWith("StatusName") && states.Count > 0 ? rows.Where(i => store.Items(type)
+                        .Any(o => o.GetType() == type && Equals(identity.GetValue(o), t.GetProperty(identity.Name).GetValue(i)) && states.All(x => Equals(x.GetValue(o), x.GetValue(saved)))))
+                        .Select(i => m.GetValue(i) as string).Distinct().ToList() : new List<string>();
+                    value = alike.Count == 1 ? alike[0] : value;
+                    if (fresh || !Store.IsDefault(value))
+                    {
+                        Set(row, m.Name, value);
+                    }
+                }
+                store.Save(row);
+            }
+            // A list whose rows name stored items of several kinds by one id that names no type, with the number of their kind (CDItemDTO.ItemId:
+            // shipment 101 ItemTypeId 2, course 201 ItemTypeId 1), gets a row for a saved item of a kind it lists whose index (a text of |-parts) is
+            // that of one listed (a terminal's new shipment made from the same template): its id and the number of its kind.
+            Func<object, IEnumerable<string>> index = o => Nested(o, 1).SelectMany(n => Store.Members(n.GetType()).Where(m => m.PropertyType == typeof(string)).Select(m => m.GetValue(n) as string)).Where(v => v != null && v.Contains("|"));
+            var ofKind = identity == null ? new List<object>() : store.Items(typeof(object)).Where(i => store.Identity(i.GetType())?.Name == identity.Name && i != saved).ToList();
+            foreach (var t in store.Contracts.GetTypes().Where(t => ofKind.Count > 0 && store.IsContainerType(t) && store.Items(t).Any()))
+            {
+                var ids = Store.Members(t).Where(m => m.PropertyType == typeof(int) && m.Name.EndsWith("Id") && !m.Name.EndsWith("TypeId")).ToList();
+                var kind = Store.Members(t).Where(m => m.PropertyType == typeof(int) && m.Name.EndsWith("TypeId")).ToList();
+                if (ids.Count != 1 || kind.Count != 1 || store.FindType(Regex.Replace(ids[0].Name, "Id$", "Container")) != null || store.Items(t).Any(i => Equals(ids[0].GetValue(i), key)))
+                {
+                    continue;
+                }
+                Func<object, object> idOf = o => store.Identity(o.GetType()).GetValue(o);
+                var listed = store.Items(t).Where(i => ofKind.Any(o => Equals(idOf(o), ids[0].GetValue(i)))).ToList();
+                var kinds = listed.Select(i => kind[0].GetValue(i)).Distinct().ToList();
+                if (kinds.Count != 1 || listed.Count == store.Items(t).Count() || !ofKind.Where(o => listed.Any(i => Equals(idOf(o), ids[0].GetValue(i)))).SelectMany(index).Intersect(index(saved)).Any())
+                {
+                    continue;
+                }
+                var row = New(t, 0);
+                ids[0].SetValue(row, key);
+                kind[0].SetValue(row, kinds[0]);
+                store.Save(row);
+            }
         }
 
         /// <summary>
@@ -2237,6 +2464,13 @@ namespace enolasvc
         private void Documents(object response, List<KeyValuePair<string, object>> filter, string command, List<object> carried)
         {
             var rows = carried.Count > 0 ? carried : store.FindByIdentity(filter);
+            // Else the stored documents with a balance (rows with a …Num/…Number text and a Balance… amount) that hold the request's ids under
+            // their names or another spelling (BullshitsSelect's CompanyId: the company's FdDwDTO by DimCompanyId), where a file is asked for.
+            var ids = filter.Where(f => f.Key.EndsWith("Id") && f.Value is int).ToList();
+            rows = rows.Count > 0 || ids.Count == 0 || !Store.Members(response.GetType()).Any(p => p.PropertyType == typeof(byte[]) && p.GetValue(response) == null) ? rows
+                : store.Items(typeof(object)).Where(i => Store.Members(i.GetType()).Any(m => m.PropertyType == typeof(string) && Regex.IsMatch(m.Name, "(Num|Number)$"))
+                    && Store.Members(i.GetType()).Any(m => m.Name.StartsWith("Balance") && m.PropertyType == typeof(decimal))
+                    && ids.All(f => Store.Member(i.GetType(), f.Key) is PropertyInfo m && Store.Text(m.GetValue(i)) == Store.Text(f.Value))).ToList();
             var filled = false;
             foreach (var p in Store.Members(response.GetType()))
             {
@@ -2299,14 +2533,21 @@ namespace enolasvc
             using (var stream = new System.IO.MemoryStream())
             {
                 var sheet = book.Worksheets.Add("enolasvc");
-                var lines = rows.Count > 0 ? rows.Select(r => Fields(r).ToList()).ToList() : new List<List<KeyValuePair<string, string>>> { filter.Select(f => new KeyValuePair<string, string>(f.Key, Store.Text(f.Value))).ToList() };
-                for (int c = 0; c < lines[0].Count; c++)
+                // Rows of each type under a header of their own.
+                var blocks = rows.Count > 0 ? rows.GroupBy(r => r.GetType()).Select(g => g.Select(r => Fields(r).ToList()).ToList()).ToList()
+                    : new List<List<List<KeyValuePair<string, string>>>> { new List<List<KeyValuePair<string, string>>> { filter.Select(f => new KeyValuePair<string, string>(f.Key, Store.Text(f.Value))).ToList() } };
+                var top = 1;
+                foreach (var lines in blocks)
                 {
-                    sheet.Cell(1, c + 1).Value = lines[0][c].Key;
-                    for (int r = 0; r < lines.Count; r++)
+                    for (int c = 0; c < lines[0].Count; c++)
                     {
-                        sheet.Cell(r + 2, c + 1).Value = c < lines[r].Count ? lines[r][c].Value : null;
+                        sheet.Cell(top, c + 1).Value = lines[0][c].Key;
+                        for (int r = 0; r < lines.Count; r++)
+                        {
+                            sheet.Cell(top + r + 1, c + 1).Value = c < lines[r].Count ? lines[r][c].Value : null;
+                        }
                     }
+                    top += lines.Count + 2;
                 }
                 book.SaveAs(stream);
                 return stream.ToArray();
