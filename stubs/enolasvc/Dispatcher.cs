@@ -941,6 +941,8 @@ namespace enolasvc
         private object Made(Type type, List<KeyValuePair<string, object>> filter, string command)
         {
             var created = New(type, 2);
+            // A new one is active where it has a flag for it (a new personal task queue's IsActive): the lists of active ones list it.
+            Store.Members(type).Where(m => m.PropertyType == typeof(bool) && m.CanWrite && Regex.IsMatch(m.Name, "^Is(Active|Enabled)$")).ToList().ForEach(m => m.SetValue(created, true));
             var tokens = Store.Tokens(command).Skip(1).Select(w => w.ToLowerInvariant()).ToList();
             // Also a run of them, case and '_' aside (LoadingOrder → LOADING_ORDER), the longest first.
             var kinds = new List<PropertyInfo>();

@@ -48,8 +48,10 @@ namespace tests
                 Assert.Empty(server.Errors);
                 var modules = ((BindingSource)Field(browser, "startupInfoBindingSource")).Cast<ModuleStatupInfo>().ToList();
                 Assert.Equal(new[] { false, true }, modules.Select(m => m.Autostart));
-                var stored = server.Store.Items(typeof(StartupRoleConfiguration)).Cast<StartupRoleConfiguration>().Single();
-                Assert.Equal(new[] { false, true }, stored.StatupInfo.Select(m => m.Autostart));
+                // Saved as the role's own; the configuration of roles that have none stays as it was.
+                var stored = server.Store.Items(typeof(StartupRoleConfiguration)).Cast<StartupRoleConfiguration>().ToLookup(c => server.Store.KeptUnder(c).Value as string);
+                Assert.Equal(new[] { false, true }, stored["sklad"].Single().StatupInfo.Select(m => m.Autostart));
+                Assert.Equal(new[] { false, false }, stored[null].Single().StatupInfo.Select(m => m.Autostart));
             }
         }
     }

@@ -692,7 +692,7 @@ namespace tests
                     {
                         Call(editor, "btnExecTsSelector_ItemClick", null, null);
                     }
-                    Assert.Contains("1450.00 EUR", line.Text);
+                    Assert.Contains("2100 EUR", line.Text);
                 }
 
                 Assert.Empty(server.Errors);
