@@ -164,8 +164,10 @@ namespace DevExpress.XtraGrid
             BeginEdit(true);
         }
 
-        /// <summary>The suite's check cell changes under a click anywhere in it; Mono's only under one on its box: a click elsewhere
-        /// in an editable check box cell that changed nothing ticks or clears it, as a change the user made, and posts it.</summary>
+        /// <summary>The suite's check cell changes under a click anywhere in it and posts the change at once; Mono's only under one on
+        /// its box, and then only in the cell's edited value (no CurrentCellDirtyStateChanged, nothing in the bound item): a click
+        /// elsewhere in an editable check box cell that changed nothing ticks or clears it, and either change is made dirty (as a
+        /// change the user made) and posted.</summary>
         DataGridViewCheckBoxCell pressedCell;
         object pressedValue;
 
@@ -183,11 +185,14 @@ namespace DevExpress.XtraGrid
             var cell = pressedCell;
             pressedCell = null;
             var hit = HitTest(e.X, e.Y);
-            if (cell == null || cell.DataGridView != this || hit.RowIndex != cell.RowIndex || hit.ColumnIndex != cell.ColumnIndex || CurrentCell != cell || cell.ReadOnly
-                || !Equals(pressedValue, cell.EditedFormattedValue) || (!IsCurrentCellInEditMode && !BeginEdit(false)))
+            if (cell == null || cell.DataGridView != this || hit.RowIndex != cell.RowIndex || hit.ColumnIndex != cell.ColumnIndex || CurrentCell != cell || cell.ReadOnly)
                 return;
             var value = cell.EditedFormattedValue;
-            ((IDataGridViewEditingCell)cell).EditingCellFormattedValue = value is CheckState state ? (object)(state == CheckState.Checked ? CheckState.Unchecked : CheckState.Checked) : !(value is bool b && b);
+            bool ticked = !Equals(pressedValue, value);
+            if (!IsCurrentCellInEditMode && (ticked || !BeginEdit(false)))
+                return;
+            if (!ticked)
+                ((IDataGridViewEditingCell)cell).EditingCellFormattedValue = value is CheckState state ? (object)(state == CheckState.Checked ? CheckState.Unchecked : CheckState.Checked) : !(value is bool b && b);
             NotifyCurrentCellDirty(true);
             EndEdit();
         }
