@@ -1127,11 +1127,14 @@ namespace enolasvc
             }
             foreach (var m in Store.Members(created.GetType()).Where(m => m.PropertyType == typeof(string) && m.CanWrite && m.Name.EndsWith("Name") && string.IsNullOrEmpty(m.GetValue(created) as string)))
             {
-                // The …Id beside it, or one ending so (CRMAccountId for AccountName), names the type by its last words (CRMAccountContainer).
+                // The …Id beside it, or one ending so (CRMAccountId for AccountName), names the type by its last words (CRMAccountContainer, else
+                // a CRMAccount…Container whose own id it is, named by its first …Name text that is no member's text: SubjectName, not StatusName).
                 var ids = Store.Members(created.GetType()).Where(i => i.PropertyType == typeof(int) && i.Name.EndsWith(Regex.Replace(m.Name, "Name$", "Id")) && !Store.IsDefault(i.GetValue(created)))
                     .OrderBy(i => i.Name.Length).Take(1).ToList();
-                var name = ids.SelectMany(i => Store.Singular(Regex.Replace(i.Name, "Id$", "")).Select(n => store.FindType(n + "Container")).Where(store.IsContainerType).SelectMany(store.Items)
-                    .Where(o => Store.Text(OwnId(o.GetType())?.GetValue(o)) == Store.Text(i.GetValue(created)))).Select(o => Get(o, "Name")).OfType<string>().FirstOrDefault();
+                var name = ids.SelectMany(i => Store.Singular(Regex.Replace(i.Name, "Id$", "")).SelectMany(n => store.Contracts.GetTypes().Where(t => t.Name.StartsWith(n) && t.Name.EndsWith("Container")).OrderBy(t => t.Name.Length))
+                    .Where(store.IsContainerType).SelectMany(store.Items).Where(o => OwnId(o.GetType())?.Name == i.Name && Store.Text(OwnId(o.GetType()).GetValue(o)) == Store.Text(i.GetValue(created))))
+                    .Select(o => Get(o, "Name") ?? Store.Members(o.GetType()).Where(x => x.PropertyType == typeof(string) && x.Name.EndsWith("Name") && o.GetType().GetProperty(x.Name.Substring(0, x.Name.Length - 4)) == null)
+                        .Select(x => x.GetValue(o)).FirstOrDefault(v => v != null)).OfType<string>().FirstOrDefault();
                 if (name != null)
                 {
                     m.SetValue(created, name);
