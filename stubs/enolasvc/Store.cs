@@ -706,16 +706,33 @@ namespace enolasvc
                 var from = (DateTime)beg.Value;
                 var to = (DateTime)end.Value;
                 to = to == to.Date ? to.AddDays(1) : to;
-                var all = Members(t).Where(p => p.PropertyType == typeof(DateTime) || p.PropertyType == typeof(DateTime?)).ToList();
-                var named = x.Length > 0 ? all.FirstOrDefault(p => p.Name == x || p.Name == x + "Date")
-                    : all.FirstOrDefault(p => Regex.IsMatch(p.Name, "^(Reg[A-Za-z]*(Date|On|At)|Doc(ument)?Date|Creat[a-z]*(Date|On)|Date)$")) ?? (all.Count == 1 ? all[0] : null);
-                var dates = (named != null ? new[] { named } : new PropertyInfo[0]).Select(p => p.GetValue(item)).OfType<DateTime>().Where(d => d != default(DateTime)).ToList();
+                var dates = Dated(t, item, x);
                 if (from <= to && from != default(DateTime) && dates.Count > 0 && !dates.Any(d => d >= from && d < to))
                 {
                     return false;
                 }
             }
+            // A number of months back beside a period (MonthsBack 3) keeps the items dated from that many months before today on.
+            foreach (var back in filter.Where(f => f.Value is int n && n > 0 && Regex.IsMatch(f.Key, "^([A-Za-z]*?)Months(Back)?$") && Member(t, f.Key) == null))
+            {
+                var dates = Dated(t, item, "");
+                if (dates.Count > 0 && !dates.Any(d => d >= DateTime.Today.AddMonths(-(int)back.Value)))
+                {
+                    return false;
+                }
+            }
             return true;
+        }
+
+        /// <summary>
+        /// The item's date &lt;X&gt;, or where X is empty its registration, document or creation date (else its only date), if set.
+        /// </summary>
+        private static List<DateTime> Dated(Type t, object item, string x)
+        {
+            var all = Members(t).Where(p => p.PropertyType == typeof(DateTime) || p.PropertyType == typeof(DateTime?)).ToList();
+            var named = x.Length > 0 ? all.FirstOrDefault(p => p.Name == x || p.Name == x + "Date")
+                : all.FirstOrDefault(p => Regex.IsMatch(p.Name, "^(Reg[A-Za-z]*(Date|On|At)|Doc(ument)?Date|Creat[a-z]*(Date|On|At)|Date)$")) ?? (all.Count == 1 ? all[0] : null);
+            return (named != null ? new[] { named } : new PropertyInfo[0]).Select(p => p.GetValue(item)).OfType<DateTime>().Where(d => d != default(DateTime)).ToList();
         }
 
         /// <summary>
