@@ -465,7 +465,8 @@ namespace enolasvc
         /// True when a request field names the type's identity: by its own name, as &lt;Stem&gt;Id
         /// (RoadCourseId for RoadCourseContainer's CourseId), or by the initials of its words (LlId for
         /// LeasingOrLoanId); for a read also by the last words of the type's name where the identity names
-        /// none (TemplateId for ShipmentTemplate's Id, not ShipmentRequestId for CRMActionShipmentRequest's CRMActionId).
+        /// none (TemplateId for ShipmentTemplate's Id, not ShipmentRequestId for CRMActionShipmentRequest's CRMActionId), or with words in
+        /// front of the identity that tell no other item (WarehouseGroupId for GroupContainer's GroupId, not ParentGroupId).
         /// </summary>
         public bool IsIdentityField(Type t, string field, bool read = false)
         {
@@ -477,7 +478,9 @@ namespace enolasvc
             var stem = Regex.Replace(t.Name, "(Container|Configuration|Config|Item|Info)$", "");
             var initials = string.Concat(Regex.Matches(identity.Name, "[A-Z]").Cast<Match>().Select(m => m.Value)).ToLowerInvariant();
             var abbreviation = Regex.Replace(field, "(Id|Key)$", "").ToLowerInvariant();
-            return field == identity.Name || field == stem + "Id" || read && Regex.IsMatch(identity.Name, "^(Id|Key)$") && abbreviation.Length >= 4 && field.EndsWith("Id") && stem.EndsWith(field.Substring(0, abbreviation.Length))
+            return field == identity.Name || field == stem + "Id" || read && identity.Name.Length > 2 && field.EndsWith(identity.Name) && Regex.IsMatch(field, "^[A-Z][a-z]+([A-Z][a-z]+)*" + identity.Name + "$")
+                    && !Regex.IsMatch(field, "^(Parent|Master|Root|Main|Base|Source|Target|Old|New|Prev|Previous|Next|Original|Linked|Related|Other)[A-Z]")
+                || read && Regex.IsMatch(identity.Name, "^(Id|Key)$") && abbreviation.Length >= 4 && field.EndsWith("Id") && stem.EndsWith(field.Substring(0, abbreviation.Length))
                 || abbreviation.Length >= 2 && Regex.IsMatch(abbreviation, "^[a-z]+$") && Regex.IsMatch(initials, string.Join(".*", abbreviation.ToCharArray()));
         }
 
