@@ -2060,6 +2060,26 @@ namespace enolasvc
         }
 
         /// <summary>
+        /// True when each list of rows of the made one that the stored one holds rows in has as many there, and the rows agree in each plain
+        /// member both hold set.
+        /// </summary>
+        private bool SameLines(object stored, object made)
+        {
+            foreach (var m in Store.Members(made.GetType()).Where(m => Store.ListElementType(m.PropertyType) != null && (m.GetValue(made) as IList)?.Count > 0))
+            {
+                var mine = ((IList)m.GetValue(made)).Cast<object>().ToList();
+                var theirs = ((m.GetValue(stored) as IList) ?? new List<object>()).Cast<object>().ToList();
+                Func<object, object, bool> differ = (a, b) => b == null || Store.Members(a.GetType()).Where(x => Store.IsScalarType(x.PropertyType) && x != store.Identity(a.GetType()) && b.GetType().GetProperty(x.Name) != null)
+                    .Any(x => !Store.IsDefault(x.GetValue(a)) && !Store.IsDefault(b.GetType().GetProperty(x.Name).GetValue(b)) && Store.Text(x.GetValue(a)) != Store.Text(b.GetType().GetProperty(x.Name).GetValue(b)));
+                if (theirs.Count > 0 && (mine.Count != theirs.Count || mine.Zip(theirs, differ).Any(d => d)))
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
         /// Answers the stored items of the response's container and list types, selected by the
         /// request's fields; a response part (…Res) is made and filled the same way, a list of …Ids
         /// gets the identities of the stored containers it names.
@@ -2105,9 +2125,16 @@ namespace enolasvc
                 {
                     var mine = store.Items(type).Where(i => madeFor.TryGetValue(i, out var k) && names.Contains(k)).ToList();
                     found = mine.Count > 0 ? mine : found.Where(i => !(madeFor.TryGetValue(i, out var k) && names.Any(n => n.Key == k.Key))).ToList();
-                    // A stored one made for none (a seeded DeliveryControlBlock) is taken for the named one, else one is made.
-                    var free = found.LastOrDefault(i => !madeFor.ContainsKey(i));
-                    var made = mine.Count > 0 || !make || free != null ? null : Made(type, filter, command);
+                    // A stored one made for none (a seeded DeliveryControlBlock) is taken for the named one where its lines agree with those
+                    // one made for it gets (the order's articles and quantities), else one is made.
+                    var candidate = mine.Count > 0 || !make ? null : Made(type, filter, command);
+                    var lined = candidate != null && madeFor.ContainsKey(candidate);
+                    var free = found.LastOrDefault(i => !madeFor.ContainsKey(i) && (!lined || SameLines(i, candidate)));
+                    var made = free != null ? null : candidate;
+                    if (made == null && lined)
+                    {
+                        madeFor.Remove(candidate);
+                    }
                     if (mine.Count == 0 && make && free != null)
                     {
                         madeFor[free] = names.Where(n => store.FindByIdentity(new List<KeyValuePair<string, object>> { n }).Any(i => i.GetType() != type)).DefaultIfEmpty(names[0]).First();
