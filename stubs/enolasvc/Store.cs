@@ -715,8 +715,9 @@ namespace enolasvc
                     return false;
                 }
             }
-            // A number of months back beside a period (MonthsBack 3) keeps the items dated from that many months before today on.
-            foreach (var back in filter.Where(f => f.Value is int n && n > 0 && Regex.IsMatch(f.Key, "^([A-Za-z]*?)Months(Back)?$") && Member(t, f.Key) == null))
+            // A number of months back beside a period (MonthsBack 3) keeps the items dated from that many months before today on (all
+            // where it reaches past the calendar's start: 99999999).
+            foreach (var back in filter.Where(f => f.Value is int n && n > 0 && n < 12 * (DateTime.Today.Year - 1) && Regex.IsMatch(f.Key, "^([A-Za-z]*?)Months(Back)?$") && Member(t, f.Key) == null))
             {
                 var dates = Dated(t, item, "");
                 if (dates.Count > 0 && !dates.Any(d => d >= DateTime.Today.AddMonths(-(int)back.Value)))

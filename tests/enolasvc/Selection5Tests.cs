@@ -40,6 +40,8 @@ namespace tests
                 Assert.Equal(new[] { 2 }, trips(period(80, 60)));
                 Assert.Equal(new[] { 1 }, trips(back(1)));
                 Assert.Equal(new[] { 1, 2 }, trips(back(3)));
+                // All, as a count of months past any date (the EDI trips page of the road manager).
+                Assert.Equal(new[] { 1, 2 }, trips(back(99999999)));
                 Assert.Empty(server.Errors);
             }
         }
