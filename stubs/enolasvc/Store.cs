@@ -465,7 +465,8 @@ namespace enolasvc
         /// True when a request field names the type's identity: by its own name, as &lt;Stem&gt;Id
         /// (RoadCourseId for RoadCourseContainer's CourseId), or by the initials of its words (LlId for
         /// LeasingOrLoanId); for a read also by the last words of the type's name where the identity names
-        /// none (TemplateId for ShipmentTemplate's Id, not ShipmentRequestId for CRMActionShipmentRequest's CRMActionId).
+        /// none (TemplateId for ShipmentTemplate's Id, not ShipmentRequestId for CRMActionShipmentRequest's CRMActionId), or with words in
+        /// front of the identity that tell no other item (WarehouseGroupId for GroupContainer's GroupId, not ParentGroupId).
         /// </summary>
         public bool IsIdentityField(Type t, string field, bool read = false)
         {
@@ -477,7 +478,9 @@ namespace enolasvc
             var stem = Regex.Replace(t.Name, "(Container|Configuration|Config|Item|Info)$", "");
             var initials = string.Concat(Regex.Matches(identity.Name, "[A-Z]").Cast<Match>().Select(m => m.Value)).ToLowerInvariant();
             var abbreviation = Regex.Replace(field, "(Id|Key)$", "").ToLowerInvariant();
-            return field == identity.Name || field == stem + "Id" || read && Regex.IsMatch(identity.Name, "^(Id|Key)$") && abbreviation.Length >= 4 && field.EndsWith("Id") && stem.EndsWith(field.Substring(0, abbreviation.Length))
+            return field == identity.Name || field == stem + "Id" || read && identity.Name.Length > 2 && field.EndsWith(identity.Name) && Regex.IsMatch(field, "^[A-Z][a-z]+([A-Z][a-z]+)*" + identity.Name + "$")
+                    && !Regex.IsMatch(field, "^(Parent|Master|Root|Main|Base|Source|Target|Old|New|Prev|Previous|Next|Original|Linked|Related|Other)[A-Z]")
+                || read && Regex.IsMatch(identity.Name, "^(Id|Key)$") && abbreviation.Length >= 4 && field.EndsWith("Id") && stem.EndsWith(field.Substring(0, abbreviation.Length))
                 || abbreviation.Length >= 2 && Regex.IsMatch(abbreviation, "^[a-z]+$") && Regex.IsMatch(initials, string.Join(".*", abbreviation.ToCharArray()));
         }
 
@@ -706,16 +709,34 @@ namespace enolasvc
                 var from = (DateTime)beg.Value;
                 var to = (DateTime)end.Value;
                 to = to == to.Date ? to.AddDays(1) : to;
-                var all = Members(t).Where(p => p.PropertyType == typeof(DateTime) || p.PropertyType == typeof(DateTime?)).ToList();
-                var named = x.Length > 0 ? all.FirstOrDefault(p => p.Name == x || p.Name == x + "Date")
-                    : all.FirstOrDefault(p => Regex.IsMatch(p.Name, "^(Reg[A-Za-z]*(Date|On|At)|Doc(ument)?Date|Creat[a-z]*(Date|On)|Date)$")) ?? (all.Count == 1 ? all[0] : null);
-                var dates = (named != null ? new[] { named } : new PropertyInfo[0]).Select(p => p.GetValue(item)).OfType<DateTime>().Where(d => d != default(DateTime)).ToList();
+                var dates = Dated(t, item, x);
                 if (from <= to && from != default(DateTime) && dates.Count > 0 && !dates.Any(d => d >= from && d < to))
                 {
                     return false;
                 }
             }
+            // A number of months back beside a period (MonthsBack 3) keeps the items dated from that many months before today on (all
+            // where it reaches past the calendar's start: 99999999).
+            foreach (var back in filter.Where(f => f.Value is int n && n > 0 && n < 12 * (DateTime.Today.Year - 1) && Regex.IsMatch(f.Key, "^([A-Za-z]*?)Months(Back)?$") && Member(t, f.Key) == null))
+            {
+                var dates = Dated(t, item, "");
+                if (dates.Count > 0 && !dates.Any(d => d >= DateTime.Today.AddMonths(-(int)back.Value)))
+                {
+                    return false;
+                }
+            }
             return true;
+        }
+
+        /// <summary>
+        /// The item's date &lt;X&gt;, or where X is empty its registration, document or creation date (else its only date), if set.
+        /// </summary>
+        private static List<DateTime> Dated(Type t, object item, string x)
+        {
+            var all = Members(t).Where(p => p.PropertyType == typeof(DateTime) || p.PropertyType == typeof(DateTime?)).ToList();
+            var named = x.Length > 0 ? all.FirstOrDefault(p => p.Name == x || p.Name == x + "Date")
+                : all.FirstOrDefault(p => Regex.IsMatch(p.Name, "^(Reg[A-Za-z]*(Date|On|At)|Doc(ument)?Date|Creat[a-z]*(Date|On|At)|Date)$")) ?? (all.Count == 1 ? all[0] : null);
+            return (named != null ? new[] { named } : new PropertyInfo[0]).Select(p => p.GetValue(item)).OfType<DateTime>().Where(d => d != default(DateTime)).ToList();
         }
 
         /// <summary>
