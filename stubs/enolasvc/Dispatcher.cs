@@ -1109,12 +1109,15 @@ namespace enolasvc
         /// </summary>
         private void Fresh(object created)
         {
-            // A part of plain values that the program left empty (a new DealContainer's DealProps) is made, as the lists read it.
+            // A part of plain values that the program left empty (a new DealContainer's DealProps) is made, as the lists read it, its texts
+            // empty (a new shipment's Ts: the program reads the length of its OpportunityName).
             foreach (var m in Store.Members(created.GetType()).Where(m => m.CanWrite && m.GetValue(created) == null && m.PropertyType.Assembly == store.Contracts && m.PropertyType.IsClass
                 && !m.PropertyType.IsAbstract && m.PropertyType.GetConstructor(Type.EmptyTypes) != null && Store.Members(m.PropertyType).Any()
                 && Store.Members(m.PropertyType).All(x => Store.IsScalarType(x.PropertyType) || Store.ListElementType(x.PropertyType) is Type e && Store.IsScalarType(e))))
             {
-                m.SetValue(created, New(m.PropertyType, 0));
+                var part = New(m.PropertyType, 0);
+                Store.Members(m.PropertyType).Where(x => x.PropertyType == typeof(string) && x.CanWrite).ToList().ForEach(x => x.SetValue(part, ""));
+                m.SetValue(created, part);
             }
             foreach (var m in Store.Members(created.GetType()).Where(m => m.PropertyType.IsEnum && m.CanWrite && Regex.IsMatch(m.Name, "(Status|State)$") && Convert.ToInt32(m.GetValue(created)) == 0))
             {
@@ -1138,6 +1141,34 @@ namespace enolasvc
                 if (name != null)
                 {
                     m.SetValue(created, name);
+                }
+            }
+            Blank(created, store.Items(created.GetType()));
+        }
+
+        /// <summary>
+        /// A text that the stored ones of its type hold (as a database's text column, never null) is empty where it is null, and a part
+        /// that they all hold is made, in its parts too (a new shipment's Main.CustomerName, Lp.AddressComment: the program reads their lengths).
+        /// </summary>
+        private void Blank(object o, IEnumerable<object> stored)
+        {
+            var rows = stored.Where(r => r != null).ToList();
+            foreach (var m in Store.Members(o.GetType()).Where(m => m.CanWrite && rows.Count > 0))
+            {
+                if (m.PropertyType == typeof(string) && m.GetValue(o) == null && rows.Any(r => m.GetValue(r) is string))
+                {
+                    m.SetValue(o, "");
+                }
+                else if (m.PropertyType.Assembly == store.Contracts && m.PropertyType.IsClass && !m.PropertyType.IsAbstract && Store.ListElementType(m.PropertyType) == null)
+                {
+                    if (m.GetValue(o) == null && rows.All(r => m.GetValue(r) != null) && m.PropertyType.GetConstructor(Type.EmptyTypes) != null)
+                    {
+                        m.SetValue(o, New(m.PropertyType, 1));
+                    }
+                    if (m.GetValue(o) is object part)
+                    {
+                        Blank(part, rows.Select(r => m.GetValue(r)));
+                    }
                 }
             }
         }
