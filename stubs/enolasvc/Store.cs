@@ -561,6 +561,13 @@ namespace enolasvc
                         }
                         continue;
                     }
+                    // On a read, codes named after no member of the row (IndexFilters: exp, prc) select by its one text that stored rows of its
+                    // type hold one of them in (CDItemDTO.Status).
+                    if (member == null && command != null && ListElementType(f.Value.GetType()) == typeof(string) && list.Cast<string>().Where(v => !string.IsNullOrEmpty(v)).ToList() is List<string> codes && codes.Count > 0
+                        && Members(t).Where(m => m.PropertyType == typeof(string) && Items(t).Any(i => codes.Contains(m.GetValue(i) as string))).ToList() is List<PropertyInfo> holding && holding.Count == 1)
+                    {
+                        member = holding[0];
+                    }
                     // An item whose text there is empty (a shipment without its status code yet) is not excluded.
                     if (list.Count > 0 && member != null && !(member.PropertyType == typeof(string) && IsDefault(member.GetValue(item))) && !list.Cast<object>().Any(v => Text(v) == Text(member.GetValue(item))))
                     {
@@ -708,9 +715,13 @@ namespace enolasvc
                 }
                 var from = (DateTime)beg.Value;
                 var to = (DateTime)end.Value;
-                to = to == to.Date ? to.AddDays(1) : to;
+                // An end at midnight on the first of a later month than a begin on the first of a month (1 Nov to 1 Dec: the program's
+                // month presets) is where the period stops; another end takes in its whole day.
+                to = to == to.Date && !(from.Day == 1 && from == from.Date && to.Day == 1 && to > from) ? to.AddDays(1) : to;
                 var dates = Dated(t, item, x);
-                if (from <= to && from != default(DateTime) && dates.Count > 0 && !dates.Any(d => d >= from && d < to))
+                // A row without a date is in the period where the month of its …Year and …Month numbers meets it (PeriodYear, PeriodMonth).
+                var month = dates.Count == 0 ? Month(t, item) : null;
+                if (from <= to && from != default(DateTime) && (dates.Count > 0 && !dates.Any(d => d >= from && d < to) || month != null && !(month < to && month.Value.AddMonths(1) > from)))
                 {
                     return false;
                 }
@@ -734,9 +745,26 @@ namespace enolasvc
         private static List<DateTime> Dated(Type t, object item, string x)
         {
             var all = Members(t).Where(p => p.PropertyType == typeof(DateTime) || p.PropertyType == typeof(DateTime?)).ToList();
+            // Of its registration, document and creation dates the first that is set (a report row's DocDate beside an empty CreationDate).
             var named = x.Length > 0 ? all.FirstOrDefault(p => p.Name == x || p.Name == x + "Date")
-                : all.FirstOrDefault(p => Regex.IsMatch(p.Name, "^(Reg[A-Za-z]*(Date|On|At)|Doc(ument)?Date|Creat[a-z]*(Date|On|At)|Date)$")) ?? (all.Count == 1 ? all[0] : null);
+                : all.Where(p => Regex.IsMatch(p.Name, "^(Reg[A-Za-z]*(Date|On|At)|Doc(ument)?Date|Creat[a-z]*(Date|On|At)|Date)$")).OrderBy(p => IsDefault(p.GetValue(item)) ? 1 : 0).FirstOrDefault()
+                    ?? (all.Count == 1 ? all[0] : null);
             return (named != null ? new[] { named } : new PropertyInfo[0]).Select(p => p.GetValue(item)).OfType<DateTime>().Where(d => d != default(DateTime)).ToList();
+        }
+
+        /// <summary>
+        /// The first day of the month that the item's numbers &lt;X&gt;Year and &lt;X&gt;Month name (PeriodYear 2026, PeriodMonth 11), if set.
+        /// </summary>
+        private static DateTime? Month(Type t, object item)
+        {
+            var months = Members(t).Where(p => p.PropertyType == typeof(int) && p.Name.EndsWith("Month") && t.GetProperty(p.Name.Substring(0, p.Name.Length - 5) + "Year")?.PropertyType == typeof(int)).ToList();
+            if (months.Count != 1)
+            {
+                return null;
+            }
+            var m = (int)months[0].GetValue(item);
+            var y = (int)t.GetProperty(months[0].Name.Substring(0, months[0].Name.Length - 5) + "Year").GetValue(item);
+            return m >= 1 && m <= 12 && y >= 1 ? new DateTime(y, m, 1) : (DateTime?)null;
         }
 
         /// <summary>
