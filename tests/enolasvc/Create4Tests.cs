@@ -133,7 +133,7 @@ namespace tests
                 Assert.Equal(ImportExportFilterClasses.ExcelSourceFilter, filter.FilterClass);
                 Assert.Equal(new[] { "Code", "Barcode" }, filter.Mappings.Select(m => m.PropertyName));
                 Assert.Equal(0, filter.ClientId1);
-                Assert.Null(filter.Name);
+                Assert.Equal("", filter.Name);
             }
         }
 

@@ -205,5 +205,38 @@ namespace tests
                 Assert.Equal("0001-Road|^0105-Destination-BGDE|^", copy.Main.ShipmentIndex);
             }
         }
+        [Fact]
+        public void NewShipmentBesideAStoredOneShowsItsDetailsAsTheStoredOnesDo()
+        {
+            using (var server = new StandInServer())
+            {
+                Seed(server);
+                var stored = Shipment(101, 0);
+                stored.Main.ConsignorName = stored.Main.ConsigneeName = stored.Main.Incoterms = stored.Main.IncotermsCountryCode = stored.Main.IncotermsPlace = "";
+                stored.Lp.SiteName = stored.Lp.OwnerName = stored.Lp.AddressComment = stored.Up.SiteName = stored.Up.OwnerName = stored.Up.AddressComment = "";
+                stored.Memo = new Memo { LpContacts = "", LpContactPhones = "", LpContactEmails = "", UpContacts = "", UpContactPhones = "", UpContactEmails = "" };
+                stored.Ref = new Ref { References = new List<SpRef>() };
+                stored.Ts = new Ts { OpportunityName = "", OpportunityShortName = "" };
+                server.Store.Save(stored);
+                server.Store.Save(new ShipmentTemplate { Id = 2, Governor = new Governor { Main = new Main { ShipmentIndex = "0001-Road|^0105-Destination-BGDE|^" }, Lp = new Lp { CountryCode = "BG", PostCode = "1000" }, Up = new Up { CountryCode = "DE", PostCode = "80331" } } });
+                var profile = new BrirenexRoleProfile { Name = "България - Германия", CompanyId = 1, ShipmentDestinations = new List<ShipmentDestination> { new ShipmentDestination { TemplateId = 2, Name = "България - Германия" } } };
+                var editor = Dialogs.OnShown<ShipmentEditorForm>(f =>
+                {
+                    typeof(ShipmentEditorForm).GetMethod("btnSave_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, null });
+                    f.DialogResult = DialogResult.Cancel;
+                });
+                new ShipmentCrudProcessor(server.MainForm, server.Role, profile).CreateNewShipment();
+                editor.Stop();
+                var saved = server.Store.Items(typeof(Sg)).Cast<Sg>().Single(s => s.ShipmentId != 101);
+
+                // The details panel of the shipment lists reads the lengths of its texts.
+                using (var details = new norrevik.Shipments.ShipmentDetailDataBrowsers.ShipmentRequestDataControl(server.MainForm, server.Role))
+                {
+                    details.SetDataSource(new welnerio.Services.BrirenexService(server.MainForm, server.Role).LoadShipment(new SgLoadReq { ShipmentId = saved.ShipmentId }).Sg);
+                }
+
+                Assert.True(Unexpected(server) == "", Unexpected(server));
+            }
+        }
     }
 }
