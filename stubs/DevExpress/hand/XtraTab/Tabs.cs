@@ -37,7 +37,21 @@ namespace DevExpress.XtraTab
         public XtraTabPage SelectedTabPage
         {
             get => SelectedTab as XtraTabPage;
-            set { if (value != null && value.PageVisible && TabPages.Contains(value)) SelectedTab = value; }
+            set
+            {
+                if (value == null || !value.PageVisible || !TabPages.Contains(value)) return;
+                // Mono's TabControl takes the focus when its page changes; a page chosen by code leaves the focus where it was (e.g. on a navigator).
+                var focused = FocusedControl(FindForm());
+                SelectedTab = value;
+                if (focused != null && !Contains(focused) && ContainsFocus && focused.CanFocus) focused.Focus();
+            }
+        }
+
+        static Control FocusedControl(Control c)
+        {
+            if (c == null || c.Focused) return c;
+            foreach (Control child in c.Controls) if (child.ContainsFocus) return FocusedControl(child);
+            return null;
         }
 
         public int SelectedTabPageIndex
