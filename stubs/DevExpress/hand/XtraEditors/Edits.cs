@@ -651,11 +651,11 @@ namespace DevExpress.XtraEditors
             c.SelectedIndexChanged += (s, e) =>
             {
                 // Mono's combo box commits no selection made with the keyboard (no SelectionChangeCommitted): one the user makes
-                // in the focused box is a change by the user.
-                if (c.ContainsFocus && c.SelectedIndex >= 0) InnerChangedByUser(c.SelectedItem);
+                // in the focused box is a change by the user, taken when its list closes (as the list's Enter or click accepts it).
+                if (c.ContainsFocus && c.SelectedIndex >= 0 && !c.DroppedDown) InnerChangedByUser(c.SelectedItem);
                 Properties.RaiseSelectedIndexChanged(this);
             };
-            c.DropDownClosed += (s, e) => RaiseCloseUp();
+            c.DropDownClosed += (s, e) => { if (c.SelectedIndex >= 0) InnerChangedByUser(c.SelectedItem); RaiseCloseUp(); };
             return c;
         }
 
@@ -718,8 +718,8 @@ namespace DevExpress.XtraEditors
         {
             var c = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
             c.SelectionChangeCommitted += (s, e) => InnerChangedByUser(Properties.GetKeyValue(c.SelectedItem));
-            c.SelectedIndexChanged += (s, e) => { if (c.ContainsFocus && c.SelectedIndex >= 0) InnerChangedByUser(Properties.GetKeyValue(c.SelectedItem)); };
-            c.DropDownClosed += (s, e) => RaiseCloseUp();
+            c.SelectedIndexChanged += (s, e) => { if (c.ContainsFocus && c.SelectedIndex >= 0 && !c.DroppedDown) InnerChangedByUser(Properties.GetKeyValue(c.SelectedItem)); };
+            c.DropDownClosed += (s, e) => { if (c.SelectedIndex >= 0) InnerChangedByUser(Properties.GetKeyValue(c.SelectedItem)); RaiseCloseUp(); };
             return c;
         }
 
