@@ -297,6 +297,9 @@ namespace DevExpress.XtraBars
                 int editWidth = EditWidth > 0 ? EditWidth : Width > 0 ? Width : 120;
                 host.Width = editWidth + (Caption.Length > 0 ? TextRenderer.MeasureText(Caption, label.Font).Width + 6 : 0);
                 host.Control.Width = host.Width;
+                // Mono's tool strip sizes a host by its control's preferred size (the caption alone) when it lays it out again,
+                // e.g. when the item becomes visible: the editor beside the caption then gets no width.
+                host.Control.MinimumSize = new Size(host.Width, 0);
             }
         }
     }
