@@ -4606,11 +4606,11 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] Driver,
         [global::System.Runtime.Serialization.EnumMember] Plates,
         [global::System.Runtime.Serialization.EnumMember] Destination,
-        [global::System.Runtime.Serialization.EnumMember] COURSEREFERENCE,
-        [global::System.Runtime.Serialization.EnumMember] TRANSPORTER,
-        [global::System.Runtime.Serialization.EnumMember] DRIVERNAME,
-        [global::System.Runtime.Serialization.EnumMember] VEHICLEPLATES,
-        [global::System.Runtime.Serialization.EnumMember] DESTINATION,
+        COURSEREFERENCE = RefNo,
+        TRANSPORTER = Carrier,
+        DRIVERNAME = Driver,
+        VEHICLEPLATES = Plates,
+        DESTINATION = Destination,
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CoursesForManagesSelectReq

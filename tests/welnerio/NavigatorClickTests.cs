@@ -9,7 +9,7 @@ namespace tests
 {
     /// <summary>
     /// Navigators and pickers a user works by mouse and keys: the companies window's node tree (welnerio SubjectBrowser, J91)
-    /// and the road manager's EDI period picker (norrevik NE_BrirenexManagerForm, J35).
+    /// the road manager's EDI period picker (norrevik NE_BrirenexManagerForm, J35) and the course search method (norrevik CourseSearchControl, J9).
     /// </summary>
     public class NavigatorClickTests
     {
@@ -75,5 +75,30 @@ namespace tests
         }
 
         static IEnumerable<Control> All(Control root) => root.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+
+        [Fact]
+        public void TheCarrierSearchMethodChosenWithTheKeysOpensItsTabAndBox()
+        {
+            using (var server = new StandInServer())
+            using (var form = new Form())
+            using (var search = new norrevik.Courses.CourseSearchControl(server.MainForm, server.Role) { Dock = DockStyle.Fill })
+            {
+                form.Controls.Add(search);
+                form.Show();
+                search.Init();
+                Application.DoEvents();
+                var method = Private.Get<DevExpress.XtraEditors.LookUpEdit>(search, "searchMethodEdit");
+                var list = method.Controls.OfType<ComboBox>().Single();
+                list.Focus();
+                // The user opens the list, goes down to "по превозвач" and presses Enter.
+                list.DroppedDown = true;
+                list.SelectedIndex = 1;
+                list.DroppedDown = false;
+                Application.DoEvents();
+
+                Assert.Same(Private.Get<DevExpress.XtraTab.XtraTabPage>(search, "xtraTabPage2"), Private.Get<DevExpress.XtraTab.XtraTabControl>(search, "xtraTabControl1").SelectedTabPage);
+                Assert.True(Private.Get<DevExpress.XtraEditors.TextEdit>(search, "carrierSearchEdit").ContainsFocus);
+            }
+        }
     }
 }
