@@ -473,6 +473,10 @@ namespace enolasvc
             {
                 return;
             }
+            if (carried.Count == 0 && word == "set" && TakenOn(filter, response, command))
+            {
+                return;
+            }
 
             switch (verb)
             {
@@ -2071,6 +2075,35 @@ namespace enolasvc
                 }
             }
             Answer(response, found, type);
+            return found.Count > 0;
+        }
+
+        /// <summary>
+        /// Set…On&lt;X&gt; carrying only the id of a stored item (EverydaySharedSetOnOtherChannel {CallListItemId}): another X takes the item on, so it
+        /// leaves its list as a close ends it (ClosedAt, ClosedByName), and a row of the fields they share goes into each list of another stored kind
+        /// that the response holds (GroupItems: SubjectId, SubjectName), with the other ids all stored rows hold alike (GroupId) and an add's stamp
+        /// (AddedAt, AddedByName). False when the command is no such set or names no stored item.
+        /// </summary>
+        private bool TakenOn(List<KeyValuePair<string, object>> filter, object response, string command)
+        {
+            var found = Regex.IsMatch(command, "SetOn[A-Z][A-Za-z]+$") ? store.FindByIdentity(filter.Where(f => f.Key.EndsWith("Id") && !Store.IsDefault(f.Value)).ToList()) : new List<object>();
+            foreach (var item in found)
+            {
+                ChangeState(item, "close");
+                foreach (var t in Store.Members(response.GetType()).Select(p => Store.ListElementType(p.PropertyType)).Where(t => t != item.GetType() && store.IsContainerType(t) && store.Items(t).Any()).ToList())
+                {
+                    var row = New(t, 0);
+                    var shared = Store.Members(t).Where(m => m.CanWrite && Store.IsScalarType(m.PropertyType) && m != store.Identity(t) && item.GetType().GetProperty(m.Name)?.PropertyType == m.PropertyType).ToList();
+                    shared.ForEach(m => m.SetValue(row, item.GetType().GetProperty(m.Name).GetValue(item)));
+                    Store.Members(t).Where(m => m.CanWrite && m.PropertyType == typeof(int) && m.Name.EndsWith("Id") && m != store.Identity(t) && !shared.Contains(m) && store.Items(t).Select(i => m.GetValue(i)).Distinct().Count() == 1)
+                        .ToList().ForEach(m => m.SetValue(row, m.GetValue(store.Items(t).First())));
+                    Store.Members(t).Where(m => Regex.IsMatch(m.Name, "^Added(At|On|Date)$") && m.PropertyType == typeof(string)).ToList().ForEach(m => m.SetValue(row, DateTime.Now.ToString("dd.MM.yyyy HH:mm")));
+                    Set(row, "AddedByName", by);
+                    Fresh(row);
+                    Answer(response, new List<object> { store.Save(row) }, t);
+                }
+            }
+            found.GroupBy(i => i.GetType()).ToList().ForEach(g => Answer(response, g.ToList(), g.Key));
             return found.Count > 0;
         }
 
