@@ -2199,19 +2199,22 @@ namespace enolasvc
                     var kindsOf = store.Items(typeof(object)).Where(o => o.GetType() != type && store.Identity(o.GetType()) is PropertyInfo id && id.Name.EndsWith("Id"))
                         .GroupBy(o => Store.Text(store.Identity(o.GetType()).GetValue(o))).ToDictionary(g => g.Key, g => g.Select(o => store.Identity(o.GetType()).Name).Distinct().ToList());
                     var identities = new HashSet<string>(kindsOf.Values.SelectMany(k => k));
+                    // The kind a flag names: the identity <Kind>Id, or one whose words begin as the flag's word does (ShowExtrans: ExternalTransportId).
+                    Func<string, string> kindOf = k => Store.Singular(k.Substring(4)).First() is string w ? identities.Contains(w + "Id") ? w + "Id"
+                        : identities.Where(n => Spells(w, Store.Tokens(Regex.Replace(n, "Id$", "")))).DefaultIfEmpty(w + "Id").First() : null;
+                    var flagKinds = shows.Select(k => kindOf(k.Key)).Where(k => identities.Contains(k)).ToList();
                     Func<object, KeyValuePair<string, object>, bool> inState = (i, f) =>
                     {
                         var state = Regex.Match(f.Key, "^Show([A-Z][a-z]+)").Groups[1].Value;
                         // A flag that names a kind of stored item (ShowShipments, ShowExternalTransports) keeps the rows whose own id (else their
                         // one …Id that tells no type: CDItemDTO.ItemId) is that of a stored item of the kind (ShipmentId 101), and those whose id
                         // is no stored item's own.
-                        var kinds = shows.Select(k => Store.Singular(k.Key.Substring(4)).First() + "Id").Where(k => identities.Contains(k)).ToList();
                         var own = store.Identity(i.GetType()) ?? (Store.Members(i.GetType()).Where(m => m.PropertyType == typeof(int) && m.Name.EndsWith("Id") && !m.Name.EndsWith("TypeId")).ToList() is List<PropertyInfo> ids && ids.Count == 1 ? ids[0] : null);
                         var ofKinds = own == null || !kindsOf.TryGetValue(Store.Text(own.GetValue(i)), out var held) ? new List<string>() : held;
-                        if (kinds.Count > 0)
+                        if (flagKinds.Count > 0)
                         {
-                            // A flag beside them that names no kind (ShowExtrans) selects none out.
-                            var kind = Store.Singular(f.Key.Substring(4)).First() + "Id";
+                            // A flag beside them that names no kind selects none out.
+                            var kind = kindOf(f.Key);
                             return ofKinds.Count == 0 || ofKinds.Contains(kind) || !identities.Contains(kind);
                         }
                         if (Store.Members(i.GetType()).All(m => !Regex.IsMatch(m.Name, "^" + state + "(At|Date|On)$")))
@@ -2223,6 +2226,19 @@ namespace enolasvc
                         return at != null && (!f.Key.EndsWith("Filtered") || period == null || when == null || when >= period.beg && when < (period.end == period.end.Value.Date ? period.end.Value.AddDays(1) : period.end));
                     };
                     found = !shows.Any(f => (bool)f.Value) ? found : found.Where(i => shows.Any(f => (bool)f.Value && inState(i, f))).ToList();
+                }
+                // A word after For in the command that is a value of an enum of the stored item a row shows by its one plain …Id
+                // (CDItemsForReceivingGet, CDItemsForExpeditionGet: ExternalTransportDTO.TransportCdType) keeps the rows whose item holds
+                // that value; a row whose item holds no such enum (a shipment, a course) is kept.
+                var purpose = Regex.Match(command, "For([A-Z][a-z]+)").Groups[1].Value;
+                var plainId = type == null || purpose.Length == 0 || store.Identity(type) != null ? new List<PropertyInfo>()
+                    : Store.Members(type).Where(m => m.PropertyType == typeof(int) && m.Name.EndsWith("Id") && !m.Name.EndsWith("TypeId")).ToList();
+                if (plainId.Count == 1)
+                {
+                    Func<object, IEnumerable<string>> purposes = i => store.Items(typeof(object)).Where(o => o.GetType() != type && store.Identity(o.GetType()) is PropertyInfo id && id.Name.EndsWith("Id")
+                        && Store.Text(id.GetValue(o)) == Store.Text(plainId[0].GetValue(i))).SelectMany(o => Store.Members(o.GetType()).Where(m => m.PropertyType.IsEnum && Enum.IsDefined(m.PropertyType, purpose))
+                        .Select(m => m.GetValue(o).ToString()));
+                    found = found.Where(i => purposes(i).All(v => v == purpose)).ToList();
                 }
                 // A command that names a state the stored items hold in a text …Status, or a state between its verb and the
                 // type's name (CrmGetRegisteredEmails: CRMStatus "registered"), keeps the items in that state.
@@ -2345,6 +2361,15 @@ namespace enolasvc
                 m.SetValue(copy, value);
             }
             return copy;
+        }
+
+        /// <summary>
+        /// True when the word is made of the beginnings of the words, in their order (Extran: External, Transport).
+        /// </summary>
+        private static bool Spells(string word, List<string> words)
+        {
+            return words.Count == 0 ? word.Length == 0 : Enumerable.Range(1, Math.Min(word.Length, words[0].Length))
+                .Any(k => string.Equals(word.Substring(0, k), words[0].Substring(0, k), StringComparison.OrdinalIgnoreCase) && Spells(word.Substring(k), words.Skip(1).ToList()));
         }
 
         /// <summary>

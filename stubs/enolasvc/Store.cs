@@ -562,12 +562,14 @@ namespace enolasvc
                         continue;
                     }
                     // On a read, codes named after no member of the row (IndexFilters: exp, prc) select by its one text that stored rows of its
-                    // type hold one of them in (CDItemDTO.Status).
-                    if (member == null && command != null && ListElementType(f.Value.GetType()) == typeof(string) && list.Cast<string>().Where(v => !string.IsNullOrEmpty(v)).ToList() is List<string> codes && codes.Count > 0
-                        && Members(t).Where(m => m.PropertyType == typeof(string) && Items(t).Any(i => codes.Contains(m.GetValue(i) as string))).ToList() is List<PropertyInfo> holding && holding.Count == 1)
-                    {
-                        member = holding[0];
-                    }
+                    // type hold one of them in (CDItemDTO.Status); codes that none holds, by the one text whose stored values are all written as
+                    // they are (three small letters: NE_CourseDTO.CourseStatusName new, dep for StatusCodes arv), so they keep none.
+                    var codes = member == null && command != null && ListElementType(f.Value.GetType()) == typeof(string) ? list.Cast<string>().Where(v => !string.IsNullOrEmpty(v)).ToList() : new List<string>();
+                    Func<string, string> shape = v => Regex.Replace(Regex.Replace(Regex.Replace(v, "[a-z]", "a"), "[A-Z]", "A"), "[0-9]", "9");
+                    var holding = codes.Count == 0 ? new List<PropertyInfo>() : Members(t).Where(m => m.PropertyType == typeof(string) && Items(t).Any(i => codes.Contains(m.GetValue(i) as string))).ToList();
+                    var alike = codes.Count == 0 || holding.Count > 0 ? new List<PropertyInfo>() : Members(t).Where(m => m.PropertyType == typeof(string)
+                        && Items(t).Select(i => m.GetValue(i) as string).Where(v => !string.IsNullOrEmpty(v)).ToList() is List<string> held && held.Count > 0 && held.All(v => codes.Any(c => shape(c) == shape(v)))).ToList();
+                    member = holding.Count == 1 ? holding[0] : alike.Count == 1 ? alike[0] : member;
                     // An item whose text there is empty (a shipment without its status code yet) is not excluded.
                     if (list.Count > 0 && member != null && !(member.PropertyType == typeof(string) && IsDefault(member.GetValue(item))) && !list.Cast<object>().Any(v => Text(v) == Text(member.GetValue(item))))
                     {
