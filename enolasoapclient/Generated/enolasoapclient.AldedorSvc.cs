@@ -3276,7 +3276,7 @@ namespace enolasoapclient.AldedorSvc
     {
         [global::System.Runtime.Serialization.DataMember] public decimal Amount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CodProtocol1Id { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int? ConformedAt { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ConformedAt { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ConformedByName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CourierName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DocDate { get; set; }
@@ -3311,7 +3311,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public decimal Amount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CDWarehouseName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CodProtocol2Id { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int? ConformedAt { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ConformedAt { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ConformedByName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DocDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocNum { get; set; }
@@ -3330,7 +3330,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string Cod2Terminal { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CodProtocol3Id { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal CodValue { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int? ConformedAt { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ConformedAt { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ConformedBy { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ConsigneeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string ConsignorName { get; set; }

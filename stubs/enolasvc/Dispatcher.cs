@@ -110,6 +110,7 @@ namespace enolasvc
                     }
                     else if (CheckSession(Request, errors))
                     {
+                        by = null;
                         Handle(Request, response, command == null ? Operation : command.ToString());
                     }
                 }
@@ -370,8 +371,8 @@ namespace enolasvc
                 filter.Add(new KeyValuePair<string, object>(name, f.Value));
             }
             var session = CurrentSession(request);
-            // The name of the session's employee, for the …ByName beside a stamp.
-            by = session == null ? null : store.FindByIdentity(new List<KeyValuePair<string, object>> { new KeyValuePair<string, object>("EmployeeId", session.Login.EmployeeId) })
+            // The name of the session's employee, for the …ByName beside a stamp (a request part's is its request's).
+            by = session == null ? (request.GetType().GetProperty("SessionKey") == null ? by : null) : store.FindByIdentity(new List<KeyValuePair<string, object>> { new KeyValuePair<string, object>("EmployeeId", session.Login.EmployeeId) })
                 .Where(e => e.GetType().Name.StartsWith("Employee")).SelectMany(e => Store.Members(e.GetType()).Where(m => m.Name.EndsWith("Name")).Select(m => m.GetValue(e) as string)).FirstOrDefault(n => !string.IsNullOrEmpty(n));
             if (session != null && Regex.IsMatch(command, "(Current|Own)(?![a-z])"))
             {
@@ -712,10 +713,12 @@ namespace enolasvc
                 : stem == "delete" ? "^(Deleted|Archiv)" : stem == "cancel" ? "^Cancel" : null;
             var stamp = stampName == null ? null : Store.Members(stored.GetType()).FirstOrDefault(p => Store.StateStamp.IsMatch(p.Name) && Regex.IsMatch(p.Name, stampName)
                 && (p.PropertyType == typeof(object) || p.PropertyType == typeof(string) || Nullable.GetUnderlyingType(p.PropertyType) != null));
-            // Else a stamp of the verb's own past form (GroupItemContainer.RemovedAt for a remove).
+            // Else a stamp of the verb's own past form (GroupItemContainer.RemovedAt for a remove), else of a past form spelled
+            // otherwise after the verb's first four letters, as the flags are found (CodProtocol3DTO.ConformedAt for a confirm).
             var own = char.ToUpperInvariant(stem[0]) + Regex.Replace(stem.Substring(1), "e$", "") + "ed";
-            stamp = stamp ?? (stampName != null ? null : Store.Members(stored.GetType()).FirstOrDefault(p => Regex.IsMatch(p.Name, "^" + own + "(Date|On|At)$")
-                && (p.PropertyType == typeof(string) || Nullable.GetUnderlyingType(p.PropertyType) == typeof(DateTime))));
+            var spelled = own.Substring(0, Math.Min(4, stem.Length)) + "[a-z]*ed";
+            stamp = stamp ?? (stampName != null ? null : Store.Members(stored.GetType()).Where(p => Regex.IsMatch(p.Name, "^(" + own + "|" + spelled + ")(Date|On|At)$")
+                && (p.PropertyType == typeof(string) || Nullable.GetUnderlyingType(p.PropertyType) == typeof(DateTime))).OrderBy(p => p.Name.StartsWith(own) ? 0 : 1).FirstOrDefault());
             if (stamp != null)
             {
                 // Without a flag, a stamp tells the state (RoleContainer.ClosingDate for DeactivateRole,
@@ -723,8 +726,8 @@ namespace enolasvc
                 var type = Nullable.GetUnderlyingType(stamp.PropertyType);
                 stamp.SetValue(stored, negated ^ !Regex.IsMatch(stem, "^(activate|enable|open)$") ? (stamp.PropertyType == typeof(string) ? DateTime.Now.ToString("dd.MM.yyyy HH:mm")
                     : type == null || type == typeof(DateTime) ? (object)DateTime.Now : Activator.CreateInstance(type)) : null);
-                // Who did it, beside the stamp (RemovedByName, ClosedByName).
-                var who = stored.GetType().GetProperty(Regex.Replace(stamp.Name, "(Date|On|At)$", "ByName"));
+                // Who did it, beside the stamp (RemovedByName, ClosedByName, ConformedBy).
+                var who = stored.GetType().GetProperty(Regex.Replace(stamp.Name, "(Date|On|At)$", "ByName")) ?? stored.GetType().GetProperty(Regex.Replace(stamp.Name, "(Date|On|At)$", "By"));
                 who = who?.PropertyType == typeof(string) && who.CanWrite && by != null ? who : null;
                 who?.SetValue(stored, stamp.GetValue(stored) == null ? null : by);
                 changed = true;
@@ -886,6 +889,13 @@ namespace enolasvc
             var kinds = Store.Members(response.GetType()).Where(p => store.IsContainerType(Store.ListElementType(p.PropertyType) ?? p.PropertyType)
                 && filter.Any(f => f.Value is Enum && f.Key.EndsWith("Type") && (Store.ListElementType(p.PropertyType) ?? p.PropertyType).GetProperty(f.Key)?.PropertyType == f.Value.GetType())).ToList();
             var targets = (kinds.Count > 0 ? kinds : Targets(response, after.Length > 0 ? after : command, filter, true)).Where(p => !Ids(p)).ToList();
+            // <X>By<Y> (CreateOfferByRequest) makes only what names X (the offer's e-mail container, not a shipment of the request's id), made for the
+            // stored Y that the request's id naming it gives (ShipmentRequestId 2): the reads that name that Y by the id answer it.
+            var madeBy = Regex.Match(after, "^([A-Z][A-Za-z]*?)By([A-Z][a-z]+)");
+            Func<PropertyInfo, bool> namesX = p => Words(p.Name).Concat(Words((Store.ListElementType(p.PropertyType) ?? p.PropertyType).Name)).Any(w => Words(madeBy.Groups[1].Value).Any(x => SameWord(x, w)));
+            targets = madeBy.Success && targets.Any(namesX) ? targets.Where(namesX).ToList() : targets;
+            var of = madeBy.Success ? filter.FirstOrDefault(f => f.Key.EndsWith("Id") && f.Value is int && Words(f.Key).Contains(madeBy.Groups[2].Value.ToLowerInvariant())
+                && store.FindByIdentity(new List<KeyValuePair<string, object>> { f }).Any()) : default(KeyValuePair<string, object>);
             // A bare create (Create {ListType}) makes the members that take a request's field, else, where there is one, the one that
             // holds only lists (CallListSource), not blank rows of the others.
             Func<PropertyInfo, bool> lists = p => Store.Members(p.PropertyType).Any() && Store.Members(p.PropertyType).All(m => Store.ListElementType(m.PropertyType) != null);
@@ -919,6 +929,13 @@ namespace enolasvc
                 // A create of a container that is stored already (the request names its identity) answers that one.
                 var same = store.FindSame(created);
                 made[type] = same ?? store.Save(created);
+                if (of.Key != null && same == null && type.GetProperty(of.Key) == null)
+                {
+                    madeFor[made[type]] = of;
+                    // Its empty texts (PlainEmailText, HtmlEmailText) hold the lines of that Y, as a file's text does.
+                    var lines = string.Join("\n", Lines(store.FindByIdentity(new List<KeyValuePair<string, object>> { of }).Where(i => store.Identity(i.GetType())?.Name == of.Key && i.GetType().Name.Contains(madeBy.Groups[2].Value)).ToList(), filter));
+                    Store.Members(type).Where(m => m.PropertyType == typeof(string) && m.CanWrite && m.Name.EndsWith("Text") && string.IsNullOrEmpty(m.GetValue(created) as string)).ToList().ForEach(m => m.SetValue(created, lines));
+                }
                 SetFound(response, p, new List<object> { made[type] });
                 if (same == null)
                 {
@@ -972,6 +989,10 @@ namespace enolasvc
             {
                 var byType = Store.Members(type).Where(m => m.PropertyType == f.Value.GetType()).ToList();
                 var member = Store.Members(type).OrderBy(m => m.Name == f.Key ? 0 : 1).FirstOrDefault(m => string.Equals(m.Name, f.Key, StringComparison.OrdinalIgnoreCase));
+                // Else an id goes to the one id member with more words before its Id (CRMActionId → CRMActionShipmentRequestId).
+                var longer = Store.Members(type).Where(m => f.Value is int && f.Key.EndsWith("Id") && m.PropertyType == typeof(int) && m.Name.EndsWith("Id") && m.Name.Length > f.Key.Length
+                    && m.Name.StartsWith(f.Key.Substring(0, f.Key.Length - 2))).ToList();
+                member = member ?? (longer.Count == 1 ? longer[0] : null);
                 Set(created, member == null && f.Value is Enum && byType.Count == 1 ? byType[0].Name : member?.Name ?? f.Key, f.Value);
             }
             // A request's …Id that the type doesn't hold names a stored container (PickingDocumentId → PickingDocumentContainer): each
@@ -1131,11 +1152,12 @@ namespace enolasvc
             foreach (var m in Store.Members(created.GetType()).Where(m => m.PropertyType == typeof(string) && m.CanWrite && m.Name.EndsWith("Name") && string.IsNullOrEmpty(m.GetValue(created) as string)))
             {
                 // The …Id beside it, or one ending so (CRMAccountId for AccountName), names the type by its last words (CRMAccountContainer, else
-                // a CRMAccount…Container whose own id it is, named by its first …Name text that is no member's text: SubjectName, not StatusName).
-                var ids = Store.Members(created.GetType()).Where(i => i.PropertyType == typeof(int) && i.Name.EndsWith(Regex.Replace(m.Name, "Name$", "Id")) && !Store.IsDefault(i.GetValue(created)))
+                // a CRMAccount…Container whose own id it is, named by its first …Name text that is no member's text: SubjectName, not StatusName);
+                // an id with words in front of a type's own id names that type (ResponsableEmployeeId: the EmployeeContainer's EmployeeId, PersonName).
+                var ids = Store.Members(created.GetType()).Where(i => (i.PropertyType == typeof(int) || i.PropertyType == typeof(int?)) && i.Name.EndsWith(Regex.Replace(m.Name, "Name$", "Id")) && !Store.IsDefault(i.GetValue(created)))
                     .OrderBy(i => i.Name.Length).Take(1).ToList();
-                var name = ids.SelectMany(i => Store.Singular(Regex.Replace(i.Name, "Id$", "")).SelectMany(n => store.Contracts.GetTypes().Where(t => t.Name.StartsWith(n) && t.Name.EndsWith("Container")).OrderBy(t => t.Name.Length))
-                    .Where(store.IsContainerType).SelectMany(store.Items).Where(o => OwnId(o.GetType())?.Name == i.Name && Store.Text(OwnId(o.GetType()).GetValue(o)) == Store.Text(i.GetValue(created))))
+                var name = ids.SelectMany(i => Store.Singular(Regex.Replace(i.Name, "Id$", "")).SelectMany(n => store.Contracts.GetTypes().Where(t => t.Name.StartsWith(n) && t.Name.EndsWith("Container")).OrderBy(t => t.Name.Length)
+                    .Where(store.IsContainerType).SelectMany(store.Items).Where(o => OwnId(o.GetType())?.Name is string own && (own == i.Name || own == n + "Id") && Store.Text(OwnId(o.GetType()).GetValue(o)) == Store.Text(i.GetValue(created)))))
                     .Select(o => Get(o, "Name") ?? Store.Members(o.GetType()).Where(x => x.PropertyType == typeof(string) && x.Name.EndsWith("Name") && o.GetType().GetProperty(x.Name.Substring(0, x.Name.Length - 4)) == null)
                         .Select(x => x.GetValue(o)).FirstOrDefault(v => v != null)).OfType<string>().FirstOrDefault();
                 if (name != null)
@@ -2055,6 +2077,27 @@ namespace enolasvc
                         if (set && (string)m.GetValue(i) != what)
                         {
                             previous[key] = (string)m.GetValue(i);
+                        }
+                        // The flags that the stored items in that state all hold set come with it (a written-off alert's InvoiceAbandoned), with the
+                        // texts named after them (InvoiceCanceledAbandonedText) as those items read; a remove gives back the ones before.
+                        var alike = store.Items(type).Where(o => o != i && (string)m.GetValue(o) == what).ToList();
+                        foreach (var flag in Store.Members(type).Where(f => f.PropertyType == typeof(bool) && f.CanWrite && alike.Count > 0 && alike.All(o => (bool)f.GetValue(o))).ToList())
+                        {
+                            var last = Regex.Match(flag.Name, "[A-Z][a-z]+$").Value;
+                            foreach (var x in Store.Members(type).Where(t => t == flag || t.PropertyType == typeof(string) && t.CanWrite && last.Length > 0 && t.Name.Contains(last)))
+                            {
+                                var held = Tuple.Create(i, x.Name);
+                                if (set && !previous.ContainsKey(held))
+                                {
+                                    previous[held] = Store.Text(x.GetValue(i));
+                                }
+                                var now = set ? (x == flag ? "True" : alike.Select(o => x.GetValue(o) as string).FirstOrDefault(n => !string.IsNullOrEmpty(n))) : previous.TryGetValue(held, out var was) ? was : Store.Text(x.GetValue(i));
+                                x.SetValue(i, x == flag ? (object)(now == "True") : now);
+                                if (!set)
+                                {
+                                    previous.Remove(held);
+                                }
+                            }
                         }
                     }
                     else
