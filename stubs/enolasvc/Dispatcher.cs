@@ -312,6 +312,10 @@ namespace enolasvc
             }
             // The response tells which command it answers.
             Set(response, "Command", Get(request, "Command"));
+            // The name of the session's employee, for the …ByName beside a stamp (a request part's is its request's).
+            by = CurrentSession(request) is Session signed ? store.FindByIdentity(new List<KeyValuePair<string, object>> { new KeyValuePair<string, object>("EmployeeId", signed.Login.EmployeeId) })
+                .Where(e => e.GetType().Name.StartsWith("Employee")).SelectMany(e => Store.Members(e.GetType()).Where(m => m.Name.EndsWith("Name")).Select(m => m.GetValue(e) as string)).FirstOrDefault(n => !string.IsNullOrEmpty(n))
+                : request.GetType().GetProperty("SessionKey") == null ? by : null;
 
             // A request part (…Req) is answered in the response part of the same name (…Res), as a
             // request of its own whose verb its name tells (WarehouseGroupGetReq → Get); a part without
@@ -371,9 +375,6 @@ namespace enolasvc
                 filter.Add(new KeyValuePair<string, object>(name, f.Value));
             }
             var session = CurrentSession(request);
-            // The name of the session's employee, for the …ByName beside a stamp (a request part's is its request's).
-            by = session == null ? (request.GetType().GetProperty("SessionKey") == null ? by : null) : store.FindByIdentity(new List<KeyValuePair<string, object>> { new KeyValuePair<string, object>("EmployeeId", session.Login.EmployeeId) })
-                .Where(e => e.GetType().Name.StartsWith("Employee")).SelectMany(e => Store.Members(e.GetType()).Where(m => m.Name.EndsWith("Name")).Select(m => m.GetValue(e) as string)).FirstOrDefault(n => !string.IsNullOrEmpty(n));
             if (session != null && Regex.IsMatch(command, "(Current|Own)(?![a-z])"))
             {
                 filter.Add(new KeyValuePair<string, object>("EmployeeId", session.Login.EmployeeId));
