@@ -2082,7 +2082,7 @@ namespace enolasvc
                         // The flags that the stored items in that state all hold set come with it (a written-off alert's InvoiceAbandoned), with the
                         // texts named after them (InvoiceCanceledAbandonedText) as those items read; a remove gives back the ones before.
                         var alike = store.Items(type).Where(o => o != i && (string)m.GetValue(o) == what).ToList();
-                        foreach (var flag in Store.Members(type).Where(f => f.PropertyType == typeof(bool) && f.CanWrite && alike.Count > 0 && alike.All(o => (bool)f.GetValue(o))).ToList())
+                        foreach (var flag in Store.Members(type).Where(f => f.PropertyType == typeof(bool) && f.CanWrite && (alike.Count > 0 && alike.All(o => (bool)f.GetValue(o)) || !set && previous.ContainsKey(Tuple.Create(i, f.Name)))).ToList())
                         {
                             var last = Regex.Match(flag.Name, "[A-Z][a-z]+$").Value;
                             foreach (var x in Store.Members(type).Where(t => t == flag || t.PropertyType == typeof(string) && t.CanWrite && last.Length > 0 && t.Name.Contains(last)))
