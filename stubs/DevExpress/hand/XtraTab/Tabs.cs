@@ -166,7 +166,9 @@ namespace DevExpress.XtraTab
 
 namespace DevExpress.XtraTabbedMdi
 {
-    /// <summary>MDI children shown one at a time (maximized).</summary>
+    /// <summary>MDI children shown one at a time (maximized). Mono takes a maximize set while the child is being shown (its
+    /// MdiChildActivate inside Show) as the child's state only and leaves it at its own size: such a child is maximized again
+    /// once it is visible.</summary>
     public partial class XtraTabbedMdiManager : Component, ISupportInitialize
     {
         Form mdiParent;
@@ -188,7 +190,21 @@ namespace DevExpress.XtraTabbedMdi
         void ChildActivated(object sender, EventArgs e)
         {
             var child = mdiParent.ActiveMdiChild;
-            if (child != null && child.WindowState != FormWindowState.Maximized) child.WindowState = FormWindowState.Maximized;
+            if (child == null) return;
+            if (child.WindowState != FormWindowState.Maximized) child.WindowState = FormWindowState.Maximized;
+            child.VisibleChanged -= ChildShown;
+            child.VisibleChanged += ChildShown;
+            ChildShown(child, e);
+        }
+
+        void ChildShown(object sender, EventArgs e)
+        {
+            var child = (Form)sender;
+            var client = mdiParent?.Controls.OfType<MdiClient>().FirstOrDefault();
+            if (client == null || !child.Visible || child.WindowState != FormWindowState.Maximized
+                || (child.Width >= client.ClientSize.Width && child.Height >= client.ClientSize.Height)) return;
+            child.WindowState = FormWindowState.Normal;
+            child.WindowState = FormWindowState.Maximized;
         }
 
         public void BeginInit() { }
