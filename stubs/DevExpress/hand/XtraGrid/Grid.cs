@@ -54,7 +54,62 @@ namespace DevExpress.XtraGrid
         public object DataSource
         {
             get => dataSource;
-            set { dataSource = value; Bind(); }
+            set { dataSource = value; WatchChained(value as BindingSource); Bind(); }
+        }
+
+        /// <summary>The grid's BindingSource, whose DataMember Mono may drop; its last DataMember and the one it dropped.</summary>
+        BindingSource chained;
+        string chainedMember = "", lostMember;
+
+        /// <summary>Mono's BindingSource drops a DataMember that its DataSource, another BindingSource, has no item property for when
+        /// it is set, even inside BeginInit/EndInit where the parent has no list yet (.NET keeps it there), and then lists the parent's
+        /// rows: a DataMember the grid's BindingSource loses that way is given back once it is initialized and the parent has that
+        /// property, so that it lists the parent's current item's child list, as .NET's does.</summary>
+        void WatchChained(BindingSource source)
+        {
+            if (source == chained) return;
+            if (chained != null)
+            {
+                chained.DataMemberChanged -= ChainedMemberChanged;
+                ((ISupportInitializeNotification)chained).Initialized -= RestoreMember;
+            }
+            chained = source;
+            chainedMember = source?.DataMember ?? "";
+            lostMember = null;
+            if (source == null) return;
+            source.DataMemberChanged += ChainedMemberChanged;
+            ((ISupportInitializeNotification)source).Initialized += RestoreMember;
+        }
+
+        void ChainedMemberChanged(object sender, EventArgs e)
+        {
+            if (chained.DataMember.Length == 0 && chainedMember.Length > 0 && !((ISupportInitializeNotification)chained).IsInitialized && chained.DataSource is BindingSource parent)
+            {
+                lostMember = chainedMember;
+                parent.ListChanged += (s, a) => RestoreMember(s, a);
+                // Handled before the child BindingSource hooks it (right after this change).
+                parent.CurrencyManager.MetaDataChanged += KeepPosition;
+            }
+            chainedMember = chained.DataMember;
+        }
+
+        /// <summary>Mono's CurrencyManager tells of its BindingSource's new list (MetaDataChanged) while its position still stands for
+        /// the old list (-1 for an empty one), and a BindingSource bound to one of its members then reads its current item there and
+        /// throws: the position is brought into the new list first.</summary>
+        static void KeepPosition(object sender, EventArgs e)
+        {
+            var cm = (CurrencyManager)sender;
+            BoundGrid.Clamp(cm);
+            if (cm.Count > 0 && cm.Position < 0) cm.Position = 0;
+        }
+
+        void RestoreMember(object sender, EventArgs e)
+        {
+            if (lostMember == null || chained.DataMember.Length > 0 || !((ISupportInitializeNotification)chained).IsInitialized || !(chained.DataSource is BindingSource parent)
+                || ListBindingHelper.GetListItemProperties(parent).Find(lostMember, true) == null) return;
+            var member = lostMember;
+            lostMember = null;
+            chained.DataMember = member;
         }
 
         public string DataMember
