@@ -168,7 +168,7 @@ namespace DevExpress.XtraTabbedMdi
 {
     /// <summary>MDI children shown one at a time (maximized). Mono takes a maximize set while the child is being shown (its
     /// MdiChildActivate inside Show) as the child's state only and leaves it at its own size: such a child is maximized again
-    /// once it is visible.</summary>
+    /// once it is shown.</summary>
     public partial class XtraTabbedMdiManager : Component, ISupportInitialize
     {
         Form mdiParent;
@@ -192,16 +192,13 @@ namespace DevExpress.XtraTabbedMdi
             var child = mdiParent.ActiveMdiChild;
             if (child == null) return;
             if (child.WindowState != FormWindowState.Maximized) child.WindowState = FormWindowState.Maximized;
-            child.VisibleChanged -= ChildShown;
-            child.VisibleChanged += ChildShown;
-            ChildShown(child, e);
+            if (mdiParent.IsHandleCreated) mdiParent.BeginInvoke((Action)(() => Fit(child)));
         }
 
-        void ChildShown(object sender, EventArgs e)
+        void Fit(Form child)
         {
-            var child = (Form)sender;
             var client = mdiParent?.Controls.OfType<MdiClient>().FirstOrDefault();
-            if (client == null || !child.Visible || child.WindowState != FormWindowState.Maximized
+            if (client == null || child.IsDisposed || !child.Visible || child.WindowState != FormWindowState.Maximized
                 || (child.Width >= client.ClientSize.Width && child.Height >= client.ClientSize.Height)) return;
             child.WindowState = FormWindowState.Normal;
             child.WindowState = FormWindowState.Maximized;
