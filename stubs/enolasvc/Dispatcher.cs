@@ -673,6 +673,7 @@ namespace enolasvc
                     else
                     {
                         Read(filter, response, command, VerbOf(command, out _) == null);
+                        Unmarked(response, command);
                     }
                     break;
             }
@@ -794,6 +795,8 @@ namespace enolasvc
                 var past = Regex.Replace(stem, "e$", "") + "ed";
                 var value = back ? (previous.TryGetValue(key, out var before) ? before : null)
                     : held.FirstOrDefault(v => v.StartsWith(stem.Substring(0, Math.Min(3, stem.Length)), StringComparison.OrdinalIgnoreCase))
+                    // A cancel or close that no code fits ends the item among the archived (CDItemDTO.Status prc → arc).
+                    ?? (Regex.IsMatch(stem, "^(cancel|close)$") ? held.FirstOrDefault(v => v.StartsWith("arc", StringComparison.OrdinalIgnoreCase)) : null)
                     ?? (held.Count > 0 && held.All(v => Regex.IsMatch(v, "^[a-z]{2,4}$")) ? null : char.ToUpperInvariant(past[0]) + past.Substring(1));
                 if (value == null)
                 {
@@ -1100,6 +1103,24 @@ namespace enolasvc
                 }
             }
             Linked(items);
+        }
+
+        /// <summary>
+        /// A read named Un&lt;X&gt;ed (GetUninvoicedCustomerObligations) leaves out of its answer the rows that a create of X from them marked:
+        /// those whose &lt;P&gt;Type names X and whose &lt;P&gt;Id is set (ObligationContainer.FdType Invoice, FdId).
+        /// </summary>
+        private void Unmarked(object response, string command)
+        {
+            var x = Regex.Match(command, "Un([a-z]+?)e?d(?=[A-Z]|$)").Groups[1].Value;
+            x = x.Length == 0 ? x : char.ToUpperInvariant(x[0]) + x.Substring(1);
+            foreach (var list in x.Length == 0 ? new IList[0] : Store.Members(response.GetType()).Select(p => p.GetValue(response)).OfType<IList>())
+            {
+                foreach (var row in list.Cast<object>().Where(r => r != null && Store.Members(r.GetType()).Any(k => (Nullable.GetUnderlyingType(k.PropertyType) ?? k.PropertyType).IsEnum
+                    && k.Name.EndsWith("Type") && (Store.Text(k.GetValue(r)) ?? "").StartsWith(x) && Get(r, k.Name.Substring(0, k.Name.Length - 4) + "Id") is int id && id != 0)).ToList())
+                {
+                    list.Remove(row);
+                }
+            }
         }
 
         /// <summary>
