@@ -1673,6 +1673,17 @@ namespace enolasvc
                             Set(row, m.Name, value);
                         }
                     }
+                    // Its …Resume/…Summary text reads as another stored row's, with that row's own values (not ids) in it taken from this one
+                    // (CustomsResume "ДВС 26BG00000100, статия 1" → "ДВС 26BG00000200, статия 7").
+                    foreach (var m in Store.Members(target).Where(m => m.PropertyType == typeof(string) && m.CanWrite && Regex.IsMatch(m.Name, "(Resume|Summary)$")))
+                    {
+                        var other = store.Items(target).FirstOrDefault(i => i != row && !string.IsNullOrEmpty(m.GetValue(i) as string));
+                        var values = other == null ? null : Store.Members(target).Where(p => p != m && !p.Name.EndsWith("Id") && Store.IsScalarType(p.PropertyType) && !Store.IsDefault(p.GetValue(other))).ToList();
+                        if (other != null)
+                        {
+                            m.SetValue(row, Regex.Replace((string)m.GetValue(other), "[\\p{L}\\p{N}]+", t => values.FirstOrDefault(p => Store.Text(p.GetValue(other)) == t.Value) is PropertyInfo q ? Store.Text(q.GetValue(row)) ?? "" : t.Value));
+                        }
+                    }
                     store.Save(row);
                 }
             }

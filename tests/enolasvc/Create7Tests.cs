@@ -8,7 +8,8 @@ namespace tests
 {
     /// <summary>
     /// What a create changes beside what it makes: an invoice made of a customer's positions leaves them out of the positions
-    /// the invoicing wizards still offer (J22).
+    /// the invoicing wizards still offer (J22); a registered SAD's shipment shows its own number and article in the customs
+    /// inventory's resume (J29).
     /// </summary>
     public class EnolasvcCreate7Tests
     {
@@ -28,6 +29,34 @@ namespace tests
 
                 Assert.Empty(server.Errors);
                 Assert.Equal(new[] { 2 }, service.GetUninvoicedCustomerObligations(request).Select(o => o.ObligationId));
+            }
+        }
+
+        [Fact]
+        public void RegisteredSadShipmentShowsItsOwnNumberInItsCustomsResume()
+        {
+            using (var server = new StandInServer())
+            using (var inventory = new norrevik.CD.Inserts.CdCustomsInventoryInsert(server.MainForm, server.Role))
+            {
+                server.Store.Save(new ShipmentCustomsDTO { ShipmentId = 102, CmId = 1, CmNumber = "26BG00000100", CmStatia = 1, CustomerName = "Бета АД", CustomsResume = "ДВС 26BG00000100, статия 1" });
+                var shipments = new List<SadShipmentDTO>
+                {
+                    new SadShipmentDTO { ShipmentId = 101, CustomerName = "Алфа ООД", Quantity = 5, CmStatia = 7, IsSelected = true },
+                    new SadShipmentDTO { ShipmentId = 103, CustomerName = "Гама ГмбХ", Quantity = 1 }
+                };
+
+                new BrirenexService(server.MainForm, server.Role).ShipmentsSadInfoSave(new ShipmentsSadInfoSaveReq
+                {
+                    OperationType = ShipmentsSadInfoSaveTypes.StatiaSave, CourseOrExternalTransportId = 501, CmCaCode = "BG001000", CmNumber = "26BG00000200", Shipments = shipments
+                });
+                inventory.ProfileChanged(new CdRoleConfigItem { CdWarehouseId = 1 });
+                inventory.Rfl();
+
+                Assert.Empty(server.Errors);
+                var rows = ((System.Windows.Forms.BindingSource)typeof(norrevik.CD.Inserts.CdCustomsInventoryInsert).GetField("shipmentsBS", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(inventory))
+                    .Cast<ShipmentCustomsDTO>().ToDictionary(r => r.ShipmentId, r => r.CustomsResume);
+                Assert.Equal("ДВС 26BG00000200, статия 7", rows[101]);
+                Assert.Equal("ДВС 26BG00000100, статия 1", rows[102]);
             }
         }
     }
