@@ -1954,9 +1954,17 @@ namespace enolasvc
                 {
                     continue;
                 }
-                var made = Made(type, new List<KeyValuePair<string, object>> { pair }, command);
+                // One per stored one: an X already made for it with its lines (by a read that named it) is that X, numbered now.
+                var fresh = Made(type, new List<KeyValuePair<string, object>> { pair }, command);
+                var before = store.Items(type).FirstOrDefault(i => i != fresh && madeFor.TryGetValue(i, out var k) && k.Equals(pair) && SameLines(i, fresh)
+                    && Store.Members(type).Where(m => (m.GetValue(fresh) as IList)?.Count > 0).All(m => (m.GetValue(i) as IList)?.Count > 0));
+                if (before != null)
+                {
+                    madeFor.Remove(fresh);
+                }
+                var made = before ?? fresh;
                 foreach (var m in Store.Members(type).Where(m => m.CanWrite && Store.IsScalarType(m.PropertyType) && m != store.Identity(type) && !Regex.IsMatch(m.Name, "(Number|Code|TypeName|Status|StatusName)$")
-                    && Store.IsDefault(m.GetValue(made)) && source.GetType().GetProperty(m.Name)?.PropertyType == m.PropertyType))
+                    && (Store.IsDefault(m.GetValue(made)) || before != null && m.PropertyType != typeof(DateTime)) && source.GetType().GetProperty(m.Name)?.PropertyType == m.PropertyType))
                 {
                     m.SetValue(made, source.GetType().GetProperty(m.Name).GetValue(source));
                 }
@@ -1968,7 +1976,10 @@ namespace enolasvc
                     m.SetValue(made, m.Name.EndsWith("Code") ? held.GroupBy(v => v).OrderByDescending(g => g.Count()).Select(g => g.Key).FirstOrDefault()
                         : last == null ? null : last.Groups[1].Value + (long.Parse(last.Groups[2].Value) + 1).ToString(new string('0', last.Groups[2].Value.Length)));
                 }
-                store.Identity(type).SetValue(made, store.Items(type).Select(i => (int)store.Identity(type).GetValue(i)).DefaultIfEmpty(0).Max() + 1);
+                if (before == null)
+                {
+                    store.Identity(type).SetValue(made, store.Items(type).Select(i => (int)store.Identity(type).GetValue(i)).DefaultIfEmpty(0).Max() + 1);
+                }
                 Answer(response, new List<object> { store.Save(made) }, type);
             }
         }
