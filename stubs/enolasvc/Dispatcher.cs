@@ -679,6 +679,7 @@ namespace enolasvc
                     else
                     {
                         Read(filter, response, command, VerbOf(command, out _) == null);
+                        Unmarked(response, command);
                     }
                     break;
             }
@@ -802,6 +803,8 @@ namespace enolasvc
                 var past = Regex.Replace(stem, "e$", "") + "ed";
                 var value = back ? (previous.TryGetValue(key, out var before) ? before : null)
                     : held.FirstOrDefault(v => v.StartsWith(stem.Substring(0, Math.Min(3, stem.Length)), StringComparison.OrdinalIgnoreCase))
+                    // A cancel or close that no code fits ends the item among the archived (CDItemDTO.Status prc → arc).
+                    ?? (Regex.IsMatch(stem, "^(cancel|close)$") ? held.FirstOrDefault(v => v.StartsWith("arc", StringComparison.OrdinalIgnoreCase)) : null)
                     ?? (held.Count > 0 && held.All(v => Regex.IsMatch(v, "^[a-z]{2,4}$")) ? null : char.ToUpperInvariant(past[0]) + past.Substring(1));
                 if (value == null)
                 {
@@ -1126,6 +1129,24 @@ namespace enolasvc
                 }
             }
             Linked(items);
+        }
+
+        /// <summary>
+        /// A read named Un&lt;X&gt;ed (GetUninvoicedCustomerObligations) leaves out of its answer the rows that a create of X from them marked:
+        /// those whose &lt;P&gt;Type names X and whose &lt;P&gt;Id is set (ObligationContainer.FdType Invoice, FdId).
+        /// </summary>
+        private void Unmarked(object response, string command)
+        {
+            var x = Regex.Match(command, "Un([a-z]+?)e?d(?=[A-Z]|$)").Groups[1].Value;
+            x = x.Length == 0 ? x : char.ToUpperInvariant(x[0]) + x.Substring(1);
+            foreach (var list in x.Length == 0 ? new IList[0] : Store.Members(response.GetType()).Select(p => p.GetValue(response)).OfType<IList>())
+            {
+                foreach (var row in list.Cast<object>().Where(r => r != null && Store.Members(r.GetType()).Any(k => (Nullable.GetUnderlyingType(k.PropertyType) ?? k.PropertyType).IsEnum
+                    && k.Name.EndsWith("Type") && (Store.Text(k.GetValue(r)) ?? "").StartsWith(x) && Get(r, k.Name.Substring(0, k.Name.Length - 4) + "Id") is int id && id != 0)).ToList())
+                {
+                    list.Remove(row);
+                }
+            }
         }
 
         /// <summary>
@@ -1679,6 +1700,17 @@ namespace enolasvc
                             Set(row, m.Name, value);
                         }
                     }
+                    // Its …Resume/…Summary text reads as another stored row's, with that row's own values (not ids) in it taken from this one
+                    // (CustomsResume "ДВС 26BG00000100, статия 1" → "ДВС 26BG00000200, статия 7").
+                    foreach (var m in Store.Members(target).Where(m => m.PropertyType == typeof(string) && m.CanWrite && Regex.IsMatch(m.Name, "(Resume|Summary)$")))
+                    {
+                        var other = store.Items(target).FirstOrDefault(i => i != row && !string.IsNullOrEmpty(m.GetValue(i) as string));
+                        var values = other == null ? null : Store.Members(target).Where(p => p != m && !p.Name.EndsWith("Id") && Store.IsScalarType(p.PropertyType) && !Store.IsDefault(p.GetValue(other))).ToList();
+                        if (other != null)
+                        {
+                            m.SetValue(row, Regex.Replace((string)m.GetValue(other), "[\\p{L}\\p{N}]+", t => values.FirstOrDefault(p => Store.Text(p.GetValue(other)) == t.Value) is PropertyInfo q ? Store.Text(q.GetValue(row)) ?? "" : t.Value));
+                        }
+                    }
                     store.Save(row);
                 }
             }
@@ -1949,9 +1981,17 @@ namespace enolasvc
                 {
                     continue;
                 }
-                var made = Made(type, new List<KeyValuePair<string, object>> { pair }, command);
+                // One per stored one: an X already made for it with its lines (by a read that named it) is that X, numbered now.
+                var fresh = Made(type, new List<KeyValuePair<string, object>> { pair }, command);
+                var before = store.Items(type).FirstOrDefault(i => i != fresh && madeFor.TryGetValue(i, out var k) && k.Equals(pair) && SameLines(i, fresh)
+                    && Store.Members(type).Where(m => (m.GetValue(fresh) as IList)?.Count > 0).All(m => (m.GetValue(i) as IList)?.Count > 0));
+                if (before != null)
+                {
+                    madeFor.Remove(fresh);
+                }
+                var made = before ?? fresh;
                 foreach (var m in Store.Members(type).Where(m => m.CanWrite && Store.IsScalarType(m.PropertyType) && m != store.Identity(type) && !Regex.IsMatch(m.Name, "(Number|Code|TypeName|Status|StatusName)$")
-                    && Store.IsDefault(m.GetValue(made)) && source.GetType().GetProperty(m.Name)?.PropertyType == m.PropertyType))
+                    && (Store.IsDefault(m.GetValue(made)) || before != null && m.PropertyType != typeof(DateTime)) && source.GetType().GetProperty(m.Name)?.PropertyType == m.PropertyType))
                 {
                     m.SetValue(made, source.GetType().GetProperty(m.Name).GetValue(source));
                 }
@@ -1963,7 +2003,10 @@ namespace enolasvc
                     m.SetValue(made, m.Name.EndsWith("Code") ? held.GroupBy(v => v).OrderByDescending(g => g.Count()).Select(g => g.Key).FirstOrDefault()
                         : last == null ? null : last.Groups[1].Value + (long.Parse(last.Groups[2].Value) + 1).ToString(new string('0', last.Groups[2].Value.Length)));
                 }
-                store.Identity(type).SetValue(made, store.Items(type).Select(i => (int)store.Identity(type).GetValue(i)).DefaultIfEmpty(0).Max() + 1);
+                if (before == null)
+                {
+                    store.Identity(type).SetValue(made, store.Items(type).Select(i => (int)store.Identity(type).GetValue(i)).DefaultIfEmpty(0).Max() + 1);
+                }
                 Answer(response, new List<object> { store.Save(made) }, type);
             }
         }
