@@ -2265,7 +2265,7 @@ namespace enolasvc
                 found = kept.Length == 0 ? found : found.Where(i => Store.StateFits(i, kept)).ToList();
                 // Show<State>[Filtered] flags of the request that the rows don't hold by name (CodP3Select ShowActive, ShowPayedFiltered)
                 // keep the rows in one of the states set true: a state the row holds as a stamp (PayedAt) where it is set, and a filtered
-                // one within the request's other period (ClosedBegDate, ClosedEndDate); active where no stamp of a past state (PayedAt) is set; another state (ShowDeleted: also the deleted ones) selects none out.
+                // one within the request's other period (ClosedBegDate, ClosedEndDate); active where no stamp of a state another flag names (PayedAt) is set; another state (ShowDeleted: also the deleted ones) selects none out.
                 var shows = type == null ? new List<KeyValuePair<string, object>>() : filter.Where(f => f.Value is bool && Regex.IsMatch(f.Key, "^Show([A-Z][a-z]+)+$") && Store.Member(type, f.Key) == null).ToList();
                 if (shows.Count > 0)
                 {
@@ -2296,7 +2296,14 @@ namespace enolasvc
                         }
                         if (Store.Members(i.GetType()).All(m => !Regex.IsMatch(m.Name, "^" + state + "(At|Date|On)$")))
                         {
-                            return Regex.IsMatch(state, "^(Active|Open)$") ? Store.StateFits(i, state) && stamp(i, "(?!Reg|Creat|Modif|Updat|Chang|Doc)[A-Z][a-z]+ed") == null : true;
+                            // Active/Open ends with an end state (StateFits) or a stamp of a state another flag of the request part names, also a false
+                            // one (CodP3SelectReq.ShowPayedFiltered: PayedAt, not a confirm's ConformedAt); where that state has no stamp of its own
+                            // (ShowClosed), any past-state stamp stands for it.
+                            var ends = shows.Select(s => s.Key).Union(command.Length == 0 ? new List<string>() : store.Contracts.GetTypes().Where(t => t.Name.StartsWith(command) && t.GetProperty(f.Key)?.PropertyType == typeof(bool))
+                                .SelectMany(t => Store.Members(t).Where(m => m.PropertyType == typeof(bool) && Regex.IsMatch(m.Name, "^Show([A-Z][a-z]+)+$") && Store.Member(type, m.Name) == null).Select(m => m.Name)))
+                                .Where(s => s != f.Key).Select(s => Regex.Match(s, "^Show([A-Z][a-z]+)").Groups[1].Value)
+                                .Select(s => Store.Members(i.GetType()).Any(m => Regex.IsMatch(m.Name, "^" + s + "(At|Date|On)$")) ? s : "(?!Reg|Creat|Modif|Updat|Chang|Doc)[A-Z][a-z]+ed");
+                            return Regex.IsMatch(state, "^(Active|Open)$") ? Store.StateFits(i, state) && ends.All(s => stamp(i, s) == null) : true;
                         }
                         var at = stamp(i, state);
                         var when = at is DateTime t ? t : DateTime.TryParse(Store.Text(at), out var parsed) ? parsed : (DateTime?)null;
@@ -2522,7 +2529,9 @@ namespace enolasvc
                 // A two-letter word stands for the initials of the type's words (Ll for LeasingOrLoan).
                 var initials = string.Concat(Regex.Matches(Stem(type), "[A-Z]").Cast<Match>().Select(m => m.Value)).ToLowerInvariant();
                 score += shortWords.Count(w => initials.StartsWith(w.Substring(0, 1)) && initials.IndexOf(w[1], 1) > 0);
-                score += ids.Count(id => type.GetProperty(id) != null || Store.Members(type).Any(m => store.IsContainerType(m.PropertyType) && m.PropertyType.GetProperty(id) != null));
+                // An id the type holds, or names the stored one a stored item of the type was made for (an offer made for its request).
+                score += ids.Count(id => type.GetProperty(id) != null || Store.Members(type).Any(m => store.IsContainerType(m.PropertyType) && m.PropertyType.GetProperty(id) != null)
+                    || store.Items(type).Any(i => madeFor.TryGetValue(i, out var k) && k.Key == id && Store.Text(k.Value) == Store.Text(filter.First(f => f.Key == id).Value)));
                 return new { p, score };
             }).ToList();
             // The best ranks, down to the first whose types hold stored items (a read), or the best alone (a

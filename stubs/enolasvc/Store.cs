@@ -664,6 +664,15 @@ namespace enolasvc
                         {
                             return false;
                         }
+                        // A scope named Active keeps the rows out of the end state that stored rows of their type hold in a text (an overdue
+                        // alert's NextNotificationType InFinalState); a scope of the past (Closed, Passed, MonthsBack) keeps only those.
+                        var ending = f.Value is Enum && Regex.IsMatch(f.Key, "Scope$") ? Members(t).Where(m => m.PropertyType == typeof(string)
+                            && Items(t).Any(i => endText.IsMatch(m.GetValue(i) as string ?? ""))).ToList() : new List<PropertyInfo>();
+                        if (ending.Count > 0 && Regex.IsMatch(f.Value.ToString(), "^(Active|Open|Closed|Passed|[A-Za-z]+Back)$")
+                            && ending.Any(m => endText.IsMatch(m.GetValue(item) as string ?? "")) != !Regex.IsMatch(f.Value.ToString(), "^(Active|Open)$"))
+                        {
+                            return false;
+                        }
                         continue;
                     }
                     owner = inner;
@@ -810,6 +819,7 @@ namespace enolasvc
         /// keeps the items whose off flags (IsDeleted, IsInArchive, IsDisabled, IsClosed, …, a stamp as ClosingDate)
         /// agree with it.
         /// </summary>
+        private static readonly Regex endText = new Regex("^(In)?(Final|Closed|Ended|Completed|Cancell?ed)State$");
         public static readonly Regex StateStamp = new Regex("^(Closing|Closed|Deleted|Removed|Deactivat[a-z]*|Archiv[a-z]*|Cancell?ed)(Date|On|At)$");
 
         public static bool StateFits(object item, string state)
