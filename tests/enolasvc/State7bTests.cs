@@ -81,6 +81,9 @@ namespace tests
                     Assert.Equal("InFinalState|True|О", shown(1));
                     Assert.Equal("|False|", shown(2));
 
+                    Field<DevExpress.XtraBars.BarButtonItem>(control, "btnShowClosed").Down = true;
+                    Field<DevExpress.XtraBars.BarButtonItem>(control, "btnShowActive").Down = false;
+                    control.Refill();
                     alerts.Position = alerts.List.Cast<InvoiceOverdueAlert>().ToList().FindIndex(a => a.InvoiceId == 1);
                     dialog = Dialogs.OnShown<InvoiceOverdueAlertAbandonBackForm>(f =>
                     {
