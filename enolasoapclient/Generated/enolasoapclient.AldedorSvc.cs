@@ -9300,16 +9300,10 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class InventoryMovementReport
     {
-        [global::System.Runtime.Serialization.DataMember] public string ArticleCode { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string ArticleMmuName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string ArticleName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime BegDate { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public decimal ClosingBalance { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string Credit { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string Debit { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime EndDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsForToday { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public decimal OpeningBalance { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.Item> Items { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool ShowEuInfo { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool ShowItemsWithZeroInventory { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool ShowLotExpInfo { get; set; }
@@ -9708,10 +9702,13 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public int AttachmentsCount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string AttachmentsCountText { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int Balance_SC { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal ClosingBalance { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Code { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CollectionSchemeCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string CollectionSchemeName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public object CommType { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Credit { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal Debit { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int DimDateRullerItemId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DocumentDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocumentNumber { get; set; }
@@ -9733,6 +9730,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string MonthName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int NativeId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal OpeningBalance { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int PackageCount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal PackageQuantity { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string PackageTypeName { get; set; }

@@ -57,6 +57,8 @@ namespace enolasvc
         private readonly Dictionary<object, KeyValuePair<string, object>> madeFor = new Dictionary<object, KeyValuePair<string, object>>();
         private readonly HashSet<Enum> listed = new HashSet<Enum>();
         private readonly HashSet<string> listedCodes = new HashSet<string>();
+        // The initials of a state in two words (RoadCourseFinancialClosingSet: "fc"), which a code of it begins with (fch).
+        private string stateInitials = "";
         private int procedures;
         private string by;
 
@@ -422,6 +424,7 @@ namespace enolasvc
             var verb = VerbOf(command, out var word);
             // A state word in its -ing form before a closing Set (RoadCourseFinancialClosingSet[Back]) is that state verb.
             var ing = Regex.Match(command, "([A-Z][a-z]+?)e?ingSet(Back)?$").Groups[1].Value.ToLowerInvariant();
+            stateInitials = string.Concat(Regex.Match(command, "([A-Z])[a-z]+([A-Z])[a-z]+?e?ingSet(Back)?$").Groups.Cast<Group>().Skip(1).Take(2).Select(g => g.Value)).ToLowerInvariant();
             (verb, word) = ing.Length > 0 && stateWords.FirstOrDefault(v => v == ing || v == ing + "e") is string state ? (Verb.Mark, state) : (verb, word);
             if (verb == null && carried.Count == 0 && Regex.IsMatch(command, "(?i)as+o[cs]iate") && Link(filter))
             {
@@ -635,6 +638,24 @@ namespace enolasvc
                         Answer(response, new List<object> { c }, c.GetType());
                     }
                     carried.Where(c => store.Identity(c.GetType()) is PropertyInfo own && (int)own.GetValue(c) == 0).ToList().ForEach(Fresh);
+                    // A stored item saved with a <Stem>ion… text it lacked (a planned call's ExecutionComments) is done: its empty <Stem>ed stamp
+                    // (ExecutedOn) is set to now and its …Status enum, where the save leaves it as stored, takes <Stem>ed (Executed; a complaint closed stays Closed).
+                    foreach (var c in carried)
+                    {
+                        var stored = store.FindSame(c);
+                        foreach (var text in Store.Members(c.GetType()).Where(m => stored != null && stored != c && m.PropertyType == typeof(string) && Regex.IsMatch(m.Name, "^[A-Z][a-z]+ion[A-Z]")
+                            && !string.IsNullOrWhiteSpace(Store.Text(m.GetValue(c))) && string.IsNullOrWhiteSpace(Store.Text(m.GetValue(stored)))))
+                        {
+                            var past = Regex.Match(text.Name, "^([A-Z][a-z]+)ion").Groups[1].Value + "ed";
+                            var stamp = Store.Members(c.GetType()).FirstOrDefault(m => Regex.IsMatch(m.Name, "^" + past + "(At|On|Date)$") && Nullable.GetUnderlyingType(m.PropertyType) == typeof(DateTime) && m.GetValue(c) == null);
+                            if (stamp == null)
+                            {
+                                continue;
+                            }
+                            stamp.SetValue(c, DateTime.Now);
+                            Store.Members(c.GetType()).Where(m => m.PropertyType.IsEnum && m.Name.EndsWith("Status") && Enum.IsDefined(m.PropertyType, past) && Equals(m.GetValue(c), m.GetValue(stored))).ToList().ForEach(m => m.SetValue(c, Enum.Parse(m.PropertyType, past)));
+                        }
+                    }
                     foreach (var saved in carried.Select(c => store.Keep(c, store.Under(c.GetType(), filter))).GroupBy(c => c.GetType()))
                     {
                         Answer(response, saved.ToList(), saved.Key);
@@ -798,11 +819,16 @@ namespace enolasvc
                 var key = Tuple.Create(stored, p.Name);
                 var back = negated || Regex.IsMatch(verb, "^(activate|enable|reopen)$");
                 stem = stem == "storno" || stem == "cancellation" ? "cancel" : stem;
-                // A code (status_code) also takes the codes the program's lists ask for (StatusCodes: new, can, arc).
-                var held = store.Items(stored.GetType()).Select(i => p.GetValue(i) as string).Where(v => !string.IsNullOrEmpty(v)).Concat(p.Name.EndsWith("code", StringComparison.OrdinalIgnoreCase) ? listedCodes : Enumerable.Empty<string>()).Distinct().ToList();
+                // A code (status_code, and a text whose stored values are all codes: CourseStatusName) also takes the codes the program's
+                // lists ask for (StatusCodes: new, can, arc).
+                var values = store.Items(stored.GetType()).Select(i => p.GetValue(i) as string).Where(v => !string.IsNullOrEmpty(v)).ToList();
+                var coded = p.Name.EndsWith("code", StringComparison.OrdinalIgnoreCase) || values.Count > 0 && values.All(v => Regex.IsMatch(v, "^[a-z]{3}$"));
+                var held = values.Concat(coded ? listedCodes : Enumerable.Empty<string>()).Distinct().ToList();
                 var past = Regex.Replace(stem, "e$", "") + "ed";
                 var value = back ? (previous.TryGetValue(key, out var before) ? before : null)
                     : held.FirstOrDefault(v => v.StartsWith(stem.Substring(0, Math.Min(3, stem.Length)), StringComparison.OrdinalIgnoreCase))
+                    // A state in two words takes the code that begins with their initials (FinancialClosing: fch).
+                    ?? held.FirstOrDefault(v => stateInitials.Length == 2 && v.StartsWith(stateInitials))
                     // A cancel or close that no code fits ends the item among the archived (CDItemDTO.Status prc → arc).
                     ?? (Regex.IsMatch(stem, "^(cancel|close)$") ? held.FirstOrDefault(v => v.StartsWith("arc", StringComparison.OrdinalIgnoreCase)) : null)
                     ?? (held.Count > 0 && held.All(v => Regex.IsMatch(v, "^[a-z]{2,4}$")) ? null : char.ToUpperInvariant(past[0]) + past.Substring(1));
@@ -1772,6 +1798,11 @@ namespace enolasvc
             {
                 var element = Store.ListElementType(m.PropertyType);
                 var source = store.FindType(x + element.Name + "Container") ?? store.FindType(x + element.Name);
+                // Else those of its first words (InventoryMovementReport: InventoryItemContainer, the stock of each article).
+                for (var w = Store.Tokens(x).ToList(); source == null && w.Count > 1; w.RemoveAt(w.Count - 1))
+                {
+                    source = store.FindType(string.Join("", w.Take(w.Count - 1)) + element.Name + "Container");
+                }
                 if (source == null || source == element)
                 {
                     continue;
@@ -1792,6 +1823,14 @@ namespace enolasvc
                             value = Convert.ChangeType(number, target);
                         }
                         Set(row, to.Name, value);
+                    }
+                    // Its balances (OpeningBalance, ClosingBalance) that the source doesn't hold are the source's stock (QuantityInStock): no stored
+                    // row holds a movement, so both are the same and Debit and Credit stay 0.
+                    var stock = Store.Members(source).FirstOrDefault(q => q.Name.StartsWith("Quantity") && q.Name.EndsWith("Stock"));
+                    foreach (var b in Store.Members(element).Where(b => stock != null && b.Name.EndsWith("Balance") && b.PropertyType == typeof(decimal) && source.GetProperty(b.Name) == null))
+                    {
+                        decimal.TryParse(Store.Text(stock.GetValue(i)), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out var held);
+                        b.SetValue(row, held);
                     }
                     var quantities = Store.Members(element).Where(q => q.Name.StartsWith("Quantity") && q.PropertyType == typeof(decimal) && source.GetProperty(q.Name) != null).ToList();
                     if (!zero || quantities.Any(q => (decimal)q.GetValue(row) != 0))
