@@ -540,7 +540,7 @@ namespace enolasvc
             {
                 if (f.Value is IList list)
                 {
-                    var member = Singular(f.Key).Select(n => Member(t, n) ?? t.GetProperty(n + "Id")).FirstOrDefault(m => m != null)
+                    var member = Singular(f.Key).Select(n => Member(t, n) ?? Member(t, n + "Id")).FirstOrDefault(m => m != null)
                         ?? (IsIdentityField(t, Singular(f.Key).First()) ? Identity(t) : null)
                         // Ids given as texts (CreatorIds: login names) name the row's one text …Id (RegUserId).
                         ?? (f.Key.EndsWith("Ids") && ListElementType(f.Value.GetType()) == typeof(string) && Members(t).Where(m => m.PropertyType == typeof(string) && m.Name.EndsWith("Id")).ToList() is List<PropertyInfo> texts && texts.Count == 1 ? texts[0] : null);
@@ -636,6 +636,23 @@ namespace enolasvc
                     if (parentLink.Count == 1)
                     {
                         if (Text(parentLink[0].GetValue(item)) != Text(f.Value) && Text(Identity(t).GetValue(item)) != Text(f.Value))
+                        {
+                            return false;
+                        }
+                        continue;
+                    }
+                    // An id it doesn't hold of the kind a request value names (ObjectId with SelectType byCourseId) selects by the stored rows
+                    // of other types that hold the row's own id and one of that kind (NE_Shipment02DTO: shipment_id 102, CourseLinkId 201);
+                    // a row none of them holds is not excluded, nor is any where no stored row holds that kind.
+                    // (The row's own id, else its one …Id: SadShipmentDTO.ShipmentId.)
+                    var ownId = Identity(t) ?? (Members(t).Where(m => m.PropertyType == typeof(int) && m.Name.EndsWith("Id")).ToList() is List<PropertyInfo> ints && ints.Count == 1 ? ints[0] : null);
+                    var byKind = inner == null && f.Value is int && keyLikeName.IsMatch(f.Key) && command != null && ownId != null
+                        ? filter.Select(k => k.Value is Enum ? Regex.Match(k.Value.ToString(), "^by([A-Z][A-Za-z]*Id)$").Groups[1].Value : "").FirstOrDefault(k => k.Length > 0) : null;
+                    var holding = byKind == null ? new List<object>() : Items(typeof(object)).Where(o => o.GetType() != t && Member(o.GetType(), byKind) != null
+                        && Member(o.GetType(), ownId.Name) is PropertyInfo own && Text(own.GetValue(o)) == Text(ownId.GetValue(item))).ToList();
+                    if (byKind != null)
+                    {
+                        if (holding.Count > 0 && !holding.Any(o => Text(Member(o.GetType(), byKind).GetValue(o)) == Text(f.Value)))
                         {
                             return false;
                         }
