@@ -312,6 +312,20 @@ namespace enolasvc
                 }
                 return;
             }
+            // A code the request carries under the name of a stored container of codes (ShipmentCloseReq.Uac: UacContainer.UacId) grants
+            // the write only where one of them holds it.
+            foreach (var o in new[] { request }.Concat(Store.Members(request.GetType()).Select(p => p.GetValue(request)).Where(v => v != null && v.GetType().Assembly == store.Contracts)))
+            {
+                foreach (var m in Store.Members(o.GetType()).Where(m => m.PropertyType == typeof(string) && !string.IsNullOrEmpty(m.GetValue(o) as string)))
+                {
+                    var codes = store.FindType(m.Name + "Container");
+                    var id = codes == null || !store.IsContainerType(codes) ? null : codes.GetProperty(m.Name + "Id");
+                    if (id?.PropertyType == typeof(string) && store.Items(codes).Any() && !store.Items(codes).Any(i => id.GetValue(i) as string == (string)m.GetValue(o)))
+                    {
+                        throw new Exception("Отказан достъп: кодът за достъп не е валиден");
+                    }
+                }
+            }
             // The response tells which command it answers.
             Set(response, "Command", Get(request, "Command"));
             // The name of the session's employee, for the …ByName beside a stamp (a request part's is its request's).
@@ -637,7 +651,7 @@ namespace enolasvc
                         carried.Remove(c);
                         Answer(response, new List<object> { c }, c.GetType());
                     }
-                    carried.Where(c => store.Identity(c.GetType()) is PropertyInfo own && (int)own.GetValue(c) == 0).ToList().ForEach(Fresh);
+                    carried.Where(c => store.Identity(c.GetType()) is PropertyInfo own && (int)own.GetValue(c) == 0).ToList().ForEach(c => Fresh(c));
                     // A stored item saved with a <Stem>ion… text it lacked (a planned call's ExecutionComments) is done: its empty <Stem>ed stamp
                     // (ExecutedOn) is set to now and its …Status enum, where the save leaves it as stored, takes <Stem>ed (Executed; a complaint closed stays Closed).
                     foreach (var c in carried)
@@ -1180,7 +1194,7 @@ namespace enolasvc
         /// active state (CRMAccountStatusTypes.Active), where the enum has one; an empty &lt;X&gt;Name takes the Name of the stored
         /// …&lt;X&gt;Container that its &lt;X&gt;Id names (AccountId → AccountName), as an update's does.
         /// </summary>
-        private void Fresh(object created)
+        private void Fresh(object created, object source = null)
         {
             // A part of plain values that the program left empty (a new DealContainer's DealProps) is made, as the lists read it, its texts
             // empty (a new shipment's Ts: the program reads the length of its OpportunityName).
@@ -1196,9 +1210,18 @@ namespace enolasvc
             {
                 var names = Enum.GetNames(m.PropertyType);
                 var fresh = names.FirstOrDefault(n => n == "New") ?? names.FirstOrDefault(n => Regex.IsMatch(n, "^(Active|Open|Registered|Register)$"));
-                if (fresh != null && !Regex.IsMatch(names[0], "^(New|Active|Open|Registered|Register|Created|Start)$"))
+                // A first value that names one which no stored one holds gives way to the one of those the stored ones hold (Start → Register).
+                var held = store.Items(created.GetType()).Where(i => i != created).Select(i => m.GetValue(i).ToString()).ToList();
+                fresh = held.Count > 0 && !held.Contains(names[0]) ? names.FirstOrDefault(n => held.Contains(n) && Regex.IsMatch(n, "^(New|Active|Open|Registered|Register|Created)$")) ?? fresh : fresh;
+                if (fresh != null && (!Regex.IsMatch(names[0], "^(New|Active|Open|Registered|Register|Created|Start)$") || held.Contains(fresh) && !held.Contains(names[0])))
                 {
                     m.SetValue(created, Enum.Parse(m.PropertyType, fresh));
+                }
+                // Its text beside it reads as the stored ones in that state read it (регистрирано).
+                var text = created.GetType().GetProperty(m.Name + "Name");
+                if (text?.PropertyType == typeof(string) && text.CanWrite && string.IsNullOrEmpty(text.GetValue(created) as string))
+                {
+                    text.SetValue(created, store.Items(created.GetType()).Where(i => i != created && Equals(m.GetValue(i), m.GetValue(created))).Select(i => text.GetValue(i) as string).FirstOrDefault(n => !string.IsNullOrEmpty(n)));
                 }
             }
             foreach (var m in Store.Members(created.GetType()).Where(m => m.PropertyType == typeof(string) && m.CanWrite && m.Name.EndsWith("Name") && string.IsNullOrEmpty(m.GetValue(created) as string)))
@@ -1206,12 +1229,18 @@ namespace enolasvc
                 // The …Id beside it, or one ending so (CRMAccountId for AccountName), names the type by its last words (CRMAccountContainer, else
                 // a CRMAccount…Container whose own id it is, named by its first …Name text that is no member's text: SubjectName, not StatusName);
                 // an id with words in front of a type's own id names that type (ResponsableEmployeeId: the EmployeeContainer's EmployeeId, PersonName).
-                var ids = Store.Members(created.GetType()).Where(i => (i.PropertyType == typeof(int) || i.PropertyType == typeof(int?)) && i.Name.EndsWith(Regex.Replace(m.Name, "Name$", "Id")) && !Store.IsDefault(i.GetValue(created)))
+                // A row that stands for another made container (a new Srg's ShipmentRequestContainer) takes the ids of that one (CustomerId).
+                var from = source != null && !Store.Members(created.GetType()).Any(i => i.Name.EndsWith(Regex.Replace(m.Name, "Name$", "Id"))) ? source : created;
+                var ids = Store.Members(from.GetType()).Where(i => (i.PropertyType == typeof(int) || i.PropertyType == typeof(int?)) && i.Name.EndsWith(Regex.Replace(m.Name, "Name$", "Id")) && !Store.IsDefault(i.GetValue(from)))
                     .OrderBy(i => i.Name.Length).Take(1).ToList();
                 var name = ids.SelectMany(i => Store.Singular(Regex.Replace(i.Name, "Id$", "")).SelectMany(n => store.Contracts.GetTypes().Where(t => t.Name.StartsWith(n) && t.Name.EndsWith("Container")).OrderBy(t => t.Name.Length)
-                    .Where(store.IsContainerType).SelectMany(store.Items).Where(o => OwnId(o.GetType())?.Name is string own && (own == i.Name || own == n + "Id") && Store.Text(OwnId(o.GetType()).GetValue(o)) == Store.Text(i.GetValue(created)))))
+                    .Where(store.IsContainerType).SelectMany(store.Items).Where(o => OwnId(o.GetType())?.Name is string own && (own == i.Name || own == n + "Id") && Store.Text(OwnId(o.GetType()).GetValue(o)) == Store.Text(i.GetValue(from)))))
                     .Select(o => Get(o, "Name") ?? Store.Members(o.GetType()).Where(x => x.PropertyType == typeof(string) && x.Name.EndsWith("Name") && o.GetType().GetProperty(x.Name.Substring(0, x.Name.Length - 4)) == null)
                         .Select(x => x.GetValue(o)).FirstOrDefault(v => v != null)).OfType<string>().FirstOrDefault();
+                // Else, where no type is named so, the name that the rows standing for stored ones with that id hold (Srg.CustomerId 6 → CustomerName).
+                var self = from == created ? null : store.Identity(from.GetType());
+                name = name ?? ids.SelectMany(i => store.Items(from.GetType()).Where(o => o != from && o.GetType() == from.GetType() && Store.Text(i.GetValue(o)) == Store.Text(i.GetValue(from))))
+                    .SelectMany(o => store.Items(created.GetType()).Where(r => self != null && r != created && Store.Text(Get(r, self.Name)) == Store.Text(self.GetValue(o)))).Select(r => m.GetValue(r) as string).FirstOrDefault(n => !string.IsNullOrEmpty(n));
                 if (name != null)
                 {
                     m.SetValue(created, name);
@@ -1364,7 +1393,7 @@ namespace enolasvc
                 // Not a part of it (PickingControlBlockScanItemContainer's PickingControlBlockId names the block it belongs to).
                 type = store.IsContainerType(type) && !type.IsAssignableFrom(saved.GetType()) && !saved.GetType().IsAssignableFrom(type) && !saved.GetType().Name.StartsWith(stem) && store.Items(type).Any() ? type : null;
             }
-            Rows(saved);
+            Rows(saved, made);
             Report(saved);
             Priced(saved);
             if (type == null)
@@ -1372,10 +1401,26 @@ namespace enolasvc
                 return;
             }
             var key = identity.GetValue(saved);
-            var row = store.Items(type).FirstOrDefault(i => Equals(Get(i, identity.Name), key)) ?? New(type, 0);
+            var stored = store.Items(type).FirstOrDefault(i => Equals(Get(i, identity.Name), key));
+            var row = stored ?? New(type, 0);
             Set(row, identity.Name, key);
             Store.Members(main.GetType()).Where(m => Store.IsScalarType(m.PropertyType)).ToList().ForEach(m => Set(row, m.Name, m.GetValue(main)));
+            if (stored == null && made)
+            {
+                Standing(row, saved);
+            }
             store.Save(row);
+        }
+
+        /// <summary>
+        /// A new row that stands for a made container is made as a create makes one: registered now, its status and names as for a new
+        /// container, the names by the made one's ids (a new Srg's ShipmentRequestContainer: CustomerName by its CustomerId).
+        /// </summary>
+        private void Standing(object row, object made)
+        {
+            Store.Members(row.GetType()).Where(m => Regex.IsMatch(m.Name, "^(Reg|Created|Creation|Doc)[A-Za-z]*(Date|On|At)$") && (m.PropertyType == typeof(DateTime) || m.PropertyType == typeof(DateTime?)))
+                .ToList().ForEach(m => m.SetValue(row, DateTime.Now));
+            Fresh(row, made);
         }
 
         /// <summary>
@@ -1847,7 +1892,7 @@ namespace enolasvc
         /// (NE_CourseDTO.CourseId for RoadCourseContainer 201 and 202) gets a row for it too, or its row takes what changed: its same-named
         /// fields, &lt;IdStem&gt;&lt;X&gt; from &lt;X&gt; (CourseStatusName from StatusName), an &lt;X&gt;Summary[Ex] from &lt;X&gt;, &lt;X&gt;1, &lt;X&gt;2… (RegPlateSummaryEx "CA1234AB / CA5678BC").
         /// </summary>
-        private void Rows(object saved)
+        private void Rows(object saved, bool made = false)
         {
             var type = saved.GetType();
             var identity = store.Identity(type);
@@ -1885,6 +1930,10 @@ namespace enolasvc
                     {
                         Set(row, m.Name, value);
                     }
+                }
+                if (fresh && made)
+                {
+                    Standing(row, saved);
                 }
                 store.Save(row);
             }
