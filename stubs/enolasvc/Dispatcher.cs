@@ -1081,8 +1081,7 @@ namespace enolasvc
                 }
                 break;
             }
-            Store.Members(type).Where(m => Regex.IsMatch(m.Name, "^(Reg|Created|Creation|Doc)[A-Za-z]*(Date|On|At)$") && (m.PropertyType == typeof(DateTime) || m.PropertyType == typeof(DateTime?)))
-                .ToList().ForEach(m => m.SetValue(created, DateTime.Now));
+            Registered(created);
             FromItems(created, filter);
             Fresh(created);
             return created;
@@ -1418,9 +1417,17 @@ namespace enolasvc
         /// </summary>
         private void Standing(object row, object made)
         {
-            Store.Members(row.GetType()).Where(m => Regex.IsMatch(m.Name, "^(Reg|Created|Creation|Doc)[A-Za-z]*(Date|On|At)$") && (m.PropertyType == typeof(DateTime) || m.PropertyType == typeof(DateTime?)))
-                .ToList().ForEach(m => m.SetValue(row, DateTime.Now));
+            Registered(row);
             Fresh(row, made);
+        }
+
+        /// <summary>
+        /// A new container's registration, creation and document dates (Reg…, Created…, Creation…, Doc… Date/On/At) are now.
+        /// </summary>
+        private static void Registered(object created)
+        {
+            Store.Members(created.GetType()).Where(m => Regex.IsMatch(m.Name, "^(Reg|Created|Creation|Doc)[A-Za-z]*(Date|On|At)$") && (m.PropertyType == typeof(DateTime) || m.PropertyType == typeof(DateTime?)))
+                .ToList().ForEach(m => m.SetValue(created, DateTime.Now));
         }
 
         /// <summary>
