@@ -631,6 +631,16 @@ namespace enolasvc
                     if (word == "attach" && thingType == null && !carried.Any(c => held(c.GetType())) && carried.All(c => Store.Members(c.GetType()).Any(m => m.PropertyType == typeof(byte[]))))
                     {
                         Create(response, filter, command);
+                        // The file is also kept as a document: the response's member with a list of links (NDoc), titled by the file's name where
+                        // it has no title, and linked to what the request's ids name (CourseId → COURSE), so that the reads by those links list it.
+                        foreach (var p in Store.Members(response.GetType()).Where(p => store.IsContainerType(p.PropertyType) && Store.Links(p.PropertyType) != null))
+                        {
+                            var doc = p.GetValue(response) ?? store.Save(Made(p.PropertyType, filter, command));
+                            var file = carried.SelectMany(Scalars).Where(f => f.Key.EndsWith("FileName") && f.Value is string).Select(f => System.IO.Path.GetFileName((string)f.Value)).FirstOrDefault();
+                            Set(doc, "Title", string.IsNullOrEmpty(Get(doc, "Title") as string) ? file : Get(doc, "Title"));
+                            Link(filter.Concat(new[] { new KeyValuePair<string, object>(store.Identity(doc.GetType()).Name, store.Identity(doc.GetType()).GetValue(doc)) }).ToList());
+                            p.SetValue(response, doc);
+                        }
                         break;
                     }
                     // Rows of an <X>FlatContainer (S91_ImportExternalInventory's ExternalInventory) are an <X>Container's lines flattened: one is made of them.
