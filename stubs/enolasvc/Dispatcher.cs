@@ -2527,6 +2527,11 @@ namespace enolasvc
                         found.Add(row);
                     }
                 }
+                // A list type whose rows hold members of a stored container and of its lines (DeliveryOrderFlatItemContainer: an order's
+                // DocumentNumber, its Items' ArticleCode) and of which none is stored answers, for the containers the request's list of ids
+                // names, a row a line.
+                var flat = type == null || Store.ListElementType(p.PropertyType) == null || store.Items(type).Any() ? new List<object>() : Flattened(type, filter);
+                found = flat.Count > 0 ? flat : found;
                 if (loginName != null && type?.Name == "RoleContainer" && login?.Roles.Count != 0)
                 {
                     // The roles of a named login are the ones its login record lists; one without a record (made in the
@@ -2567,6 +2572,47 @@ namespace enolasvc
                     p.SetValue(response, type.GetProperty(p.Name.Substring(Stem(type).Length)).GetValue(item));
                 }
             }
+        }
+
+        /// <summary>
+        /// Rows of a flat type for the stored containers that a request's list of ids names by the last words of their own id (OrderIds:
+        /// DeliveryOrderContainer.DeliveryOrderId), where the type holds members of the container and others of the rows of one of its
+        /// lists (Items): one row a line, each member from the line, else from its container, by name.
+        /// </summary>
+        private List<object> Flattened(Type type, List<KeyValuePair<string, object>> filter)
+        {
+            var rows = new List<object>();
+            var members = Store.Members(type).Where(m => Store.IsScalarType(m.PropertyType) && m.CanWrite).ToList();
+            Func<object, PropertyInfo, PropertyInfo> same = (o, m) => o.GetType().GetProperty(m.Name) is PropertyInfo x
+                && (Nullable.GetUnderlyingType(x.PropertyType) ?? x.PropertyType) == (Nullable.GetUnderlyingType(m.PropertyType) ?? m.PropertyType) ? x : null;
+            foreach (var ids in filter.Where(f => f.Key.EndsWith("Ids") && f.Value is IList && store.Identity(type) == null))
+            {
+                var wanted = ((IList)ids.Value).Cast<object>().Select(Store.Text).ToList();
+                var named = Store.Singular(ids.Key).First();
+                var containers = store.Items(typeof(object)).Where(o => o.GetType() != type && store.Identity(o.GetType()) is PropertyInfo own && own.Name.EndsWith(named)
+                    && wanted.Contains(Store.Text(own.GetValue(o)))).GroupBy(o => o.GetType()).OrderByDescending(g => Words(g.Key.Name).Count(w => Words(type.Name).Contains(w))).FirstOrDefault();
+                // Of the kinds of container, the one whose name shares most words with the type's (DeliveryOrder), in the request's order.
+                foreach (var c in (containers ?? Enumerable.Empty<object>()).OrderBy(o => wanted.IndexOf(Store.Text(store.Identity(o.GetType()).GetValue(o)))))
+                {
+                    var lines = Store.Members(c.GetType()).Select(m => m.GetValue(c)).OfType<IList>().Select(l => l.Cast<object>().Where(i => i != null && store.IsContainerType(i.GetType())).ToList())
+                        .FirstOrDefault(l => l.Count > 0 && members.Any(m => same(l[0], m) != null && same(c, m) == null) && members.Any(m => same(c, m) != null && same(l[0], m) == null));
+                    foreach (var line in lines ?? new List<object>())
+                    {
+                        var row = Activator.CreateInstance(type);
+                        foreach (var m in members)
+                        {
+                            var from = same(line, m) != null ? line : same(c, m) != null ? c : null;
+                            var value = from == null ? null : same(from, m).GetValue(from);
+                            if (value != null)
+                            {
+                                m.SetValue(row, value);
+                            }
+                        }
+                        rows.Add(row);
+                    }
+                }
+            }
+            return rows;
         }
 
         /// <summary>
