@@ -977,6 +977,13 @@ namespace enolasvc
                 // A create of a container that is stored already (the request names its identity) answers that one.
                 var same = store.FindSame(created);
                 made[type] = same ?? store.Save(created);
+                // A new one with a list of links (NDocDTO.Connectors) is linked to the stored item a request's …Id names that it doesn't
+                // hold (a cession's ShipmentId), as an associate command links them.
+                if (same == null && Store.Links(type) != null && store.Identity(type) is PropertyInfo own)
+                {
+                    Link(filter.Where(f => f.Key.EndsWith("Id") && f.Value is int && type.GetProperty(f.Key) == null && store.FindByIdentity(new List<KeyValuePair<string, object>> { f }).Any())
+                        .Concat(new[] { new KeyValuePair<string, object>(own.Name, own.GetValue(created)) }).ToList());
+                }
                 if (of.Key != null && same == null && type.GetProperty(of.Key) == null)
                 {
                     madeFor[made[type]] = of;
@@ -1089,7 +1096,7 @@ namespace enolasvc
 
         /// <summary>
         /// A container made from stored items that the request lists by id (InvoiceCreate's ObligationsIds): it takes their shared fields
-        /// it lacks (CustomerName, CurrencyCode), the sum of their amounts under the same last word (Amount → NetAmount, TotalAmount),
+        /// it lacks (CustomerName, CurrencyCode), the sum of their amounts under the same name (BalanceAmount) or last word (Amount → NetAmount, TotalAmount),
         /// a line a item in its list of lines (DocumentBody.ServicesBG: NetAmount, Text from the item's own …Name) and the next number
         /// (DocNum); the items are then its: the members named by the prefix of their …Type enum that names it (FdType Invoice: FdId, FdSn, FdDt).
         /// </summary>
@@ -1112,7 +1119,11 @@ namespace enolasvc
             foreach (var m in Store.Members(type).Where(m => m.CanWrite && Store.IsScalarType(m.PropertyType) && m != own && Store.IsDefault(m.GetValue(created))))
             {
                 var same = items[0].GetType().GetProperty(m.Name);
-                if (same != null && same.PropertyType == m.PropertyType && !Store.IsDefault(same.GetValue(items[0])))
+                if (same != null && same.PropertyType == typeof(decimal) && m.PropertyType == typeof(decimal) && m.Name.EndsWith("Amount"))
+                {
+                    m.SetValue(created, items.Select(i => i.GetType().GetProperty(m.Name)?.GetValue(i)).OfType<decimal>().Sum());
+                }
+                else if (same != null && same.PropertyType == m.PropertyType && !Store.IsDefault(same.GetValue(items[0])))
                 {
                     m.SetValue(created, same.GetValue(items[0]));
                 }
@@ -1833,6 +1844,60 @@ namespace enolasvc
         }
 
         /// <summary>
+        /// A movement report's row (BegDate, EndDate; Debit, Credit) from the lines of the stored documents of the report's warehouse
+        /// that hold the row's article (the ids the line shares with the stock item, ArticleId) under their first Quantity… amount
+        /// (QuantityDocument): goods received (Delivery…DocumentContainer) are Debit, goods issued (Picking…DocumentContainer) Credit, a
+        /// cancelled document neither, each by its DocumentDate in the period. What moved after the period is taken off ClosingBalance,
+        /// and the period's Debit less Credit off OpeningBalance.
+        /// </summary>
+        private void Movement(object report, object row, object stocked, List<KeyValuePair<string, object>> fields)
+        {
+            var begin = report.GetType().GetProperty("BegDate")?.GetValue(report) as DateTime?;
+            var end = report.GetType().GetProperty("EndDate")?.GetValue(report) as DateTime?;
+            if (begin == null || end == null || row.GetType().GetProperty("Debit") == null || row.GetType().GetProperty("Credit") == null)
+            {
+                return;
+            }
+            decimal debit = 0, credit = 0, after = 0;
+            foreach (var document in store.Items(typeof(object)).Where(d => Regex.IsMatch(d.GetType().Name, "^(Delivery|Picking)[A-Za-z]*DocumentContainer$") && store.Fits(d, fields)))
+            {
+                var type = document.GetType();
+                var date = type.GetProperty("DocumentDate")?.GetValue(document) as DateTime?;
+                if (date == null || Regex.IsMatch(Store.Text(type.GetProperty("Status")?.GetValue(document)), "^Cancel"))
+                {
+                    continue;
+                }
+                var sign = type.Name.StartsWith("Delivery") ? 1 : -1;
+                foreach (var lines in Store.Members(type).Select(m => m.GetValue(document) as IList).Where(l => l != null))
+                {
+                    foreach (var line in lines.Cast<object>().Where(l => l != null))
+                    {
+                        var quantity = Store.Members(line.GetType()).FirstOrDefault(q => q.Name.StartsWith("Quantity") && q.PropertyType == typeof(decimal));
+                        var shared = Store.Members(line.GetType()).Where(k => k.Name.EndsWith("Id") && k.Name != "WarehouseId" && stocked.GetType().GetProperty(k.Name) != null).ToList();
+                        if (quantity == null || shared.Count == 0 || shared.Any(k => Store.Text(k.GetValue(line)) != Store.Text(stocked.GetType().GetProperty(k.Name).GetValue(stocked))))
+                        {
+                            continue;
+                        }
+                        var moved = (decimal)quantity.GetValue(line);
+                        if (date.Value.Date > end.Value.Date)
+                        {
+                            after += sign * moved;
+                        }
+                        else if (date.Value.Date >= begin.Value.Date)
+                        {
+                            debit += sign > 0 ? moved : 0;
+                            credit += sign < 0 ? moved : 0;
+                        }
+                    }
+                }
+            }
+            Set(row, "Debit", debit);
+            Set(row, "Credit", credit);
+            Set(row, "ClosingBalance", (decimal)(row.GetType().GetProperty("ClosingBalance")?.GetValue(row) ?? 0m) - after);
+            Set(row, "OpeningBalance", (decimal)(row.GetType().GetProperty("OpeningBalance")?.GetValue(row) ?? 0m) - after - debit + credit);
+        }
+
+        /// <summary>
         /// A report sent to be made (an &lt;X&gt;Report without an identity, InventoryReport) gets in its empty list of &lt;R&gt; rows a row per stored
         /// &lt;X&gt;&lt;R&gt;Container (InventoryItemContainer for its Items) that holds what the report names (WarehouseId where they hold it), with its
         /// same-named fields, a number kept as text read as the number (QuantityInStock "10" → 10).
@@ -1876,14 +1941,15 @@ namespace enolasvc
                         }
                         Set(row, to.Name, value);
                     }
-                    // Its balances (OpeningBalance, ClosingBalance) that the source doesn't hold are the source's stock (QuantityInStock): no stored
-                    // row holds a movement, so both are the same and Debit and Credit stay 0.
+                    // Its balances (OpeningBalance, ClosingBalance) that the source doesn't hold are the source's stock (QuantityInStock), less
+                    // what moved after the period (ClosingBalance) and in it (OpeningBalance); Debit and Credit are what moved in the period.
                     var stock = Store.Members(source).FirstOrDefault(q => q.Name.StartsWith("Quantity") && q.Name.EndsWith("Stock"));
                     foreach (var b in Store.Members(element).Where(b => stock != null && b.Name.EndsWith("Balance") && b.PropertyType == typeof(decimal) && source.GetProperty(b.Name) == null))
                     {
                         decimal.TryParse(Store.Text(stock.GetValue(i)), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out var held);
                         b.SetValue(row, held);
                     }
+                    Movement(report, row, i, fields);
                     var quantities = Store.Members(element).Where(q => q.Name.StartsWith("Quantity") && q.PropertyType == typeof(decimal) && source.GetProperty(q.Name) != null).ToList();
                     if (!zero || quantities.Any(q => (decimal)q.GetValue(row) != 0))
                     {
