@@ -61,6 +61,8 @@ namespace enolasvc
         private string stateInitials = "";
         private int procedures;
         private string by;
+        // The session's login name, for a new container's Reg…UserId.
+        private string user;
 
         public string Version { get; }
 
@@ -112,7 +114,7 @@ namespace enolasvc
                     }
                     else if (CheckSession(Request, errors))
                     {
-                        by = null;
+                        by = user = null;
                         Handle(Request, response, command == null ? Operation : command.ToString());
                     }
                 }
@@ -332,6 +334,7 @@ namespace enolasvc
             by = CurrentSession(request) is Session signed ? store.FindByIdentity(new List<KeyValuePair<string, object>> { new KeyValuePair<string, object>("EmployeeId", signed.Login.EmployeeId) })
                 .Where(e => e.GetType().Name.StartsWith("Employee")).SelectMany(e => Store.Members(e.GetType()).Where(m => m.Name.EndsWith("Name")).Select(m => m.GetValue(e) as string)).FirstOrDefault(n => !string.IsNullOrEmpty(n))
                 : request.GetType().GetProperty("SessionKey") == null ? by : null;
+            user = CurrentSession(request)?.Login.Name ?? (request.GetType().GetProperty("SessionKey") == null ? user : null);
 
             // A request part (…Req) is answered in the response part of the same name (…Res), as a
             // request of its own whose verb its name tells (WarehouseGroupGetReq → Get); a part without
@@ -652,6 +655,9 @@ namespace enolasvc
                         Answer(response, new List<object> { c }, c.GetType());
                     }
                     carried.Where(c => store.Identity(c.GetType()) is PropertyInfo own && (int)own.GetValue(c) == 0).ToList().ForEach(c => Fresh(c));
+                    // A new container nested in a saved one (a new action's ShipmentRequestContainer), once stored as itself, is made as a create makes one, by the holder's ids.
+                    var nested = carried.SelectMany(c => Store.Members(c.GetType()).Where(p => store.IsContainerType(p.PropertyType)).Select(p => new { c, i = p.GetValue(c) }))
+                        .Where(n => n.i != null && store.Identity(n.i.GetType()) is PropertyInfo own && (int)own.GetValue(n.i) == 0).ToList();
                     // A stored item saved with a <Stem>ion… text it lacked (a planned call's ExecutionComments) is done: its empty <Stem>ed stamp
                     // (ExecutedOn) is set to now and its …Status enum, where the save leaves it as stored, takes <Stem>ed (Executed; a complaint closed stays Closed).
                     foreach (var c in carried)
@@ -674,6 +680,7 @@ namespace enolasvc
                     {
                         Answer(response, saved.ToList(), saved.Key);
                     }
+                    nested.Where(n => (int)store.Identity(n.i.GetType()).GetValue(n.i) != 0).ToList().ForEach(n => Standing(n.i, n.c));
                     carried.ForEach(c => Attach(c, true));
                     carried.ForEach(c => Mirror(c));
                     Declare(carried, filter);
@@ -1205,18 +1212,18 @@ namespace enolasvc
                 Store.Members(m.PropertyType).Where(x => x.PropertyType == typeof(string) && x.CanWrite).ToList().ForEach(x => x.SetValue(part, ""));
                 m.SetValue(created, part);
             }
-            foreach (var m in Store.Members(created.GetType()).Where(m => m.PropertyType.IsEnum && m.CanWrite && Regex.IsMatch(m.Name, "(Status|State)$") && Convert.ToInt32(m.GetValue(created)) == 0))
+            foreach (var m in Store.Members(created.GetType()).Where(m => m.PropertyType.IsEnum && m.CanWrite && Regex.IsMatch(m.Name, "(Status|State)$")))
             {
                 var names = Enum.GetNames(m.PropertyType);
                 var fresh = names.FirstOrDefault(n => n == "New") ?? names.FirstOrDefault(n => Regex.IsMatch(n, "^(Active|Open|Registered|Register)$"));
                 // A first value that names one which no stored one holds gives way to the one of those the stored ones hold (Start → Register).
                 var held = store.Items(created.GetType()).Where(i => i != created).Select(i => m.GetValue(i).ToString()).ToList();
                 fresh = held.Count > 0 && !held.Contains(names[0]) ? names.FirstOrDefault(n => held.Contains(n) && Regex.IsMatch(n, "^(New|Active|Open|Registered|Register|Created)$")) ?? fresh : fresh;
-                if (fresh != null && (!Regex.IsMatch(names[0], "^(New|Active|Open|Registered|Register|Created|Start)$") || held.Contains(fresh) && !held.Contains(names[0])))
+                if (fresh != null && Convert.ToInt32(m.GetValue(created)) == 0 && (!Regex.IsMatch(names[0], "^(New|Active|Open|Registered|Register|Created|Start)$") || held.Contains(fresh) && !held.Contains(names[0])))
                 {
                     m.SetValue(created, Enum.Parse(m.PropertyType, fresh));
                 }
-                // Its text beside it reads as the stored ones in that state read it (регистрирано).
+                // Its text beside it, whatever the state (a new request sent as Register), reads as the stored ones in that state read it (регистрирано).
                 var text = created.GetType().GetProperty(m.Name + "Name");
                 if (text?.PropertyType == typeof(string) && text.CanWrite && string.IsNullOrEmpty(text.GetValue(created) as string))
                 {
@@ -1422,12 +1429,15 @@ namespace enolasvc
         }
 
         /// <summary>
-        /// A new container's registration, creation and document dates (Reg…, Created…, Creation…, Doc… Date/On/At) are now.
+        /// A new container's registration, creation and document dates (Reg…, Created…, Creation…, Doc… Date/On/At) are now; an empty Reg…UserId
+        /// and Reg…ByName are the session's login and employee.
         /// </summary>
-        private static void Registered(object created)
+        private void Registered(object created)
         {
             Store.Members(created.GetType()).Where(m => Regex.IsMatch(m.Name, "^(Reg|Created|Creation|Doc)[A-Za-z]*(Date|On|At)$") && (m.PropertyType == typeof(DateTime) || m.PropertyType == typeof(DateTime?)))
                 .ToList().ForEach(m => m.SetValue(created, DateTime.Now));
+            Store.Members(created.GetType()).Where(m => m.PropertyType == typeof(string) && Regex.IsMatch(m.Name, "^Reg[A-Za-z]*(UserId|ByName)$") && string.IsNullOrEmpty(m.GetValue(created) as string))
+                .ToList().ForEach(m => m.SetValue(created, m.Name.EndsWith("UserId") ? user : by));
         }
 
         /// <summary>

@@ -467,7 +467,11 @@ namespace DevExpress.XtraEditors
         {
             var picker = new DateTimePicker { Format = format, ShowCheckBox = true, Checked = false };
             if (format == DateTimePickerFormat.Time) picker.ShowUpDown = true;
-            picker.ValueChanged += (s, e) => owner.ChangeEditValueFromInner(picker.Checked ? (object)picker.Value : null);
+            EventHandler changed = (s, e) => owner.ChangeEditValueFromInner(picker.Checked ? (object)picker.Value : null);
+            picker.ValueChanged += changed;
+            // Mono's picker raises no ValueChanged when its box is ticked or cleared: the click or key that does it hands the value on.
+            picker.MouseUp += (s, e) => changed(s, e);
+            picker.KeyUp += (s, e) => changed(s, e);
             return picker;
         }
 
