@@ -557,7 +557,22 @@ namespace enolasvc
                     foreach (var c in found)
                     {
                         var before = string.Join("|", Fields(store.FindSame(c) ?? c));
-                        var stated = ChangeState(c, word, Regex.IsMatch(command, "(?i)" + Regex.Replace(word, "e$", "") + ".*(?-i)(Undo|Back)|Un(?i)" + word), carried);
+                        var undo = Regex.IsMatch(command, "(?i)" + Regex.Replace(word, "e$", "") + ".*(?-i)(Undo|Back)|Un(?i)" + word);
+                        var stated = ChangeState(c, word, undo, carried);
+                        // The copies of it that stored containers hold as a part of its type, by its id (a CRM action's ShipmentRequestContainer), change
+                        // with it, each among the copies in the same place (the state the copy there of a request cancelled before holds).
+                        var key = stated ? store.Identity(c.GetType()) : null;
+                        foreach (var holder in key == null ? new List<object>() : store.Items(typeof(object)).ToList())
+                        {
+                            foreach (var part in Store.Members(holder.GetType()).Where(m => m.PropertyType == c.GetType()))
+                            {
+                                var copy = part.GetValue(holder);
+                                if (copy != null && copy != (store.FindSame(c) ?? c) && !found.Contains(copy) && Equals(key.GetValue(copy), key.GetValue(c)))
+                                {
+                                    ChangeState(copy, word, undo, carried, store.Items(holder.GetType()).Select(h => part.GetValue(h)).Where(x => x != null).ToList());
+                                }
+                            }
+                        }
                         if (!stated && verb == Verb.Remove)
                         {
                             store.Remove(c);
@@ -731,9 +746,11 @@ namespace enolasvc
         /// by Close, Deactivate, Archive, Delete, Cancel, cleared by their opposites), and the member of a
         /// …Status enum named after it (Reserve → Reserved, Delete → Deleted). False when it has none of them.
         /// </summary>
-        private bool ChangeState(object container, string verb, bool undo = false, List<object> records = null)
+        private bool ChangeState(object container, string verb, bool undo = false, List<object> records = null, List<object> peers = null)
         {
-            var stored = store.FindSame(container) ?? container;
+            // A copy that a stored container holds as a part is changed itself, among the copies in the same place (peers).
+            var stored = peers != null ? container : store.FindSame(container) ?? container;
+            peers = peers ?? store.Items(stored.GetType()).ToList();
             var changed = false;
             var negated = Regex.IsMatch(verb, "^(de|un)(activate|delete|lock|archive)$") || verb == "reopen" || undo;
             var stem = verb == "reopen" ? "close" : negated ? Regex.Replace(verb, "^(de|un)", "") : verb;
@@ -791,7 +808,7 @@ namespace enolasvc
                 var self = store.Identity(stored.GetType());
                 var recorded = records == null || self == null ? new List<string>() : records.Select(r => r.GetType()).Distinct().Where(t => t.GetProperty(self.Name) != null && t != stored.GetType())
                     .SelectMany(t => store.Items(t).Where(r => !records.Contains(r)).Select(r => Store.Text(t.GetProperty(self.Name).GetValue(r))))
-                    .SelectMany(id => store.Items(stored.GetType()).Where(i => i != stored && Store.Text(self.GetValue(i)) == id)).Select(i => p.GetValue(i).ToString()).ToList();
+                    .SelectMany(id => peers.Where(i => i != stored && Store.Text(self.GetValue(i)) == id)).Select(i => p.GetValue(i).ToString()).ToList();
                 var named = restore ? (previous.TryGetValue(key, out var before) ? before : Enum.GetNames(p.PropertyType).FirstOrDefault(n => Regex.IsMatch(n, "^(Open|Active|New)")))
                     : recorded.GroupBy(n => n).OrderByDescending(g => g.Count()).Select(g => g.Key).FirstOrDefault()
                     ?? Enum.GetNames(p.PropertyType).Where(n => n.ToLowerInvariant().StartsWith(verb.Substring(0, Math.Min(4, verb.Length)))).OrderBy(n => n.EndsWith("ed") ? 0 : 1).FirstOrDefault();
@@ -815,7 +832,7 @@ namespace enolasvc
                     var text = stored.GetType().GetProperty(p.Name + "Name");
                     if (text?.PropertyType == typeof(string))
                     {
-                        text.SetValue(stored, store.Items(stored.GetType()).Where(i => i != stored && Equals(p.GetValue(i), p.GetValue(stored))).Select(i => text.GetValue(i) as string)
+                        text.SetValue(stored, peers.Where(i => i != stored && Equals(p.GetValue(i), p.GetValue(stored))).Select(i => text.GetValue(i) as string)
                             .FirstOrDefault(n => !string.IsNullOrEmpty(n)) ?? named);
                     }
                     changed = true;
@@ -1043,6 +1060,18 @@ namespace enolasvc
                 member = member ?? (longer.Count == 1 ? longer[0] : null);
                 Set(created, member == null && f.Value is Enum && byType.Count == 1 ? byType[0].Name : member?.Name ?? f.Key, f.Value);
             }
+            // The stored item a …Parent…Id names (CrmParentActionId: the incoming call a request is made under) gives the made one the ids it
+            // holds that the made one lacks (the call's CRMAccountId), the own ids of both aside.
+            foreach (var f in filter.Where(f => f.Value is int v && v != 0 && Regex.IsMatch(f.Key, "^[A-Za-z]+Parent[A-Z][A-Za-z]*Id$")))
+            {
+                var parent = store.Items(typeof(object)).FirstOrDefault(o => store.Identity(o.GetType()) is PropertyInfo own && string.Equals(own.Name, f.Key.Replace("Parent", ""), StringComparison.OrdinalIgnoreCase)
+                    && Store.Text(own.GetValue(o)) == Store.Text(f.Value));
+                foreach (var m in parent == null ? new List<PropertyInfo>() : Store.Members(type).Where(m => m.PropertyType == typeof(int) && m.CanWrite && m.Name.EndsWith("Id") && (int)m.GetValue(created) == 0
+                    && m.Name != store.Identity(parent.GetType()).Name && m != store.Identity(type) && parent.GetType().GetProperty(m.Name)?.PropertyType == typeof(int)).ToList())
+                {
+                    m.SetValue(created, parent.GetType().GetProperty(m.Name).GetValue(parent));
+                }
+            }
             // A request's …Id that the type doesn't hold names a stored container (PickingDocumentId → PickingDocumentContainer): each
             // empty list of containers gets a row per line of its list whose rows share most members (Items), with those members.
             // It is then made for that one (madeFor).
@@ -1240,6 +1269,16 @@ namespace enolasvc
                 var self = from == created ? null : store.Identity(from.GetType());
                 name = name ?? ids.SelectMany(i => store.Items(from.GetType()).Where(o => o != from && o.GetType() == from.GetType() && Store.Text(i.GetValue(o)) == Store.Text(i.GetValue(from))))
                     .SelectMany(o => store.Items(created.GetType()).Where(r => self != null && r != created && Store.Text(Get(r, self.Name)) == Store.Text(self.GetValue(o)))).Select(r => m.GetValue(r) as string).FirstOrDefault(n => !string.IsNullOrEmpty(n));
+                // Else the name that stored rows of another kind hold beside that id under another …Id, where for the stored ones of more than
+                // one id the rows with their id so named hold the names their standing rows show (Srg.CustomerId is a SubjectId: the
+                // SubjectContainer's Name, a customer with no earlier request).
+                var known = ids.SelectMany(i => store.Items(from.GetType()).Where(o => o != from && o.GetType() == from.GetType() && !Store.IsDefault(i.GetValue(o)))
+                    .SelectMany(o => store.Items(created.GetType()).Where(r => self != null && r != created && Store.Text(Get(r, self.Name)) == Store.Text(self.GetValue(o)) && !string.IsNullOrEmpty(m.GetValue(r) as string))
+                        .Select(r => new KeyValuePair<string, string>(Store.Text(i.GetValue(o)), (string)m.GetValue(r))))).Distinct().ToList();
+                name = name ?? (known.Select(k => k.Key).Distinct().Count() < 2 ? null : store.Items(typeof(object)).Where(o => o.GetType() != from.GetType() && o.GetType() != created.GetType())
+                    .SelectMany(o => Store.Members(o.GetType()).Where(k => k.Name.EndsWith("Id") && Store.Text(k.GetValue(o)) == Store.Text(ids[0].GetValue(from)))
+                        .SelectMany(k => Store.Members(o.GetType()).Where(n => n.PropertyType == typeof(string) && known.All(p => store.Items(o.GetType()).Any(r => Store.Text(k.GetValue(r)) == p.Key && n.GetValue(r) as string == p.Value)))
+                            .Select(n => n.GetValue(o) as string))).FirstOrDefault(n => !string.IsNullOrEmpty(n)));
                 if (name != null)
                 {
                     m.SetValue(created, name);
