@@ -1192,12 +1192,12 @@ namespace enolasvc
         }
 
         /// <summary>
-        /// A read named Un&lt;X&gt;ed (GetUninvoicedCustomerObligations) leaves out of its answer the rows that a create of X from them marked:
+        /// A read named Un&lt;X&gt;ed (GetUninvoicedCustomerObligations, DEAL_UNINVOICED_INCOMES_GET) leaves out of its answer the rows that a create of X from them marked:
         /// those whose &lt;P&gt;Type names X and whose &lt;P&gt;Id is set (ObligationContainer.FdType Invoice, FdId).
         /// </summary>
         private void Unmarked(object response, string command)
         {
-            var x = Regex.Match(command, "Un([a-z]+?)e?d(?=[A-Z]|$)").Groups[1].Value;
+            var x = Regex.Match(Pascal(command), "Un([a-z]+?)e?d(?=[A-Z]|$)").Groups[1].Value;
             x = x.Length == 0 ? x : char.ToUpperInvariant(x[0]) + x.Substring(1);
             foreach (var list in x.Length == 0 ? new IList[0] : Store.Members(response.GetType()).Select(p => p.GetValue(response)).OfType<IList>())
             {
