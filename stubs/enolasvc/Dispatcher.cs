@@ -1496,7 +1496,7 @@ namespace enolasvc
         {
             Store.Members(created.GetType()).Where(m => Regex.IsMatch(m.Name, "^(Reg|Created|Creation|Doc)[A-Za-z]*(Date|On|At)$") && (m.PropertyType == typeof(DateTime) || m.PropertyType == typeof(DateTime?)))
                 .ToList().ForEach(m => m.SetValue(created, DateTime.Now));
-            Store.Members(created.GetType()).Where(m => m.PropertyType == typeof(string) && Regex.IsMatch(m.Name, "^Reg[A-Za-z]*(UserId|ByName)$") && string.IsNullOrEmpty(m.GetValue(created) as string))
+            Store.Members(created.GetType()).Where(m => m.PropertyType == typeof(string) && Regex.IsMatch(m.Name, "^Reg[A-Za-z]*(UserId|By[A-Za-z]*Name)$") && string.IsNullOrEmpty(m.GetValue(created) as string))
                 .ToList().ForEach(m => m.SetValue(created, m.Name.EndsWith("UserId") ? user : by));
         }
 
