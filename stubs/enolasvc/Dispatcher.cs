@@ -836,20 +836,26 @@ namespace enolasvc
                     .FirstOrDefault(n => Regex.IsMatch(n, "^(Received|Completed|Conducted|Executed|Realized|Finished|Done)$")) ?? named : named;
                 if (named != null)
                 {
+                    var text = stored.GetType().GetProperty(p.Name + "Name");
+                    var textKey = Tuple.Create(stored, text?.Name);
+                    string was = null;
                     if (restore)
                     {
                         previous.Remove(key);
+                        previous.TryGetValue(textKey, out was);
+                        previous.Remove(textKey);
                     }
                     else
                     {
                         previous[key] = p.GetValue(stored).ToString();
+                        previous[textKey] = text?.GetValue(stored) as string;
                     }
                     p.SetValue(stored, Enum.Parse(p.PropertyType, named));
-                    // Its text beside it (StatusName) reads as the stored items in that state read it, else the state's name.
-                    var text = stored.GetType().GetProperty(p.Name + "Name");
+                    // Its text beside it (StatusName) reads as it did before, where a restore gives its state back, else as the stored
+                    // items in that state read it, else the state's name.
                     if (text?.PropertyType == typeof(string))
                     {
-                        text.SetValue(stored, peers.Where(i => i != stored && Equals(p.GetValue(i), p.GetValue(stored))).Select(i => text.GetValue(i) as string)
+                        text.SetValue(stored, (string.IsNullOrEmpty(was) ? null : was) ?? peers.Where(i => i != stored && Equals(p.GetValue(i), p.GetValue(stored))).Select(i => text.GetValue(i) as string)
                             .FirstOrDefault(n => !string.IsNullOrEmpty(n)) ?? named);
                     }
                     changed = true;
