@@ -2129,10 +2129,32 @@ namespace enolasvc
                 return false;
             }
             var joined = new List<object>();
-            // The rows of what the command names last (…ShipmentLegAdd: the leg) take the other id.
-            foreach (var one in ids.OrderByDescending(f => command.IndexOf(Regex.Replace(f.Key, "Id$", ""), StringComparison.OrdinalIgnoreCase)).Take(1))
+            // The rows of what the command names last (…ShipmentLegAdd: the leg; ShpmentId by the ShipmentId it spells) take the other id.
+            foreach (var one in ids.OrderByDescending(f => store.Items(typeof(object)).Select(i => Spelled(i.GetType(), f.Key)?.Name).Concat(new[] { f.Key }).Where(n => n != null)
+                .Max(n => command.IndexOf(Regex.Replace(n, "Id$", ""), StringComparison.OrdinalIgnoreCase))).Take(1))
             {
                 var other = ids.First(f => f.Key != one.Key);
+                // A link type the command names before its verb (ExternalTransportShipmentDTO) that holds the one id and not the other keeps a link row
+                // under the other (ExternalTransportId 501), with the one, the next …LinkId and the plain values of the stored item the one names; a remove takes it out.
+                var link = store.FindType(Regex.Replace(command, "(Add|Remove)$", "DTO"));
+                if (link != null && store.Identity(link) == null && Spelled(link, one.Key) is PropertyInfo held && Spelled(link, other.Key) == null)
+                {
+                    var rows = store.Items(link).Where(i => store.KeptUnder(i).Equals(other) && Equals(held.GetValue(i), one.Value)).ToList();
+                    if (!add)
+                    {
+                        rows.ForEach(i => store.Remove(i));
+                    }
+                    else if (rows.Count == 0)
+                    {
+                        var row = Activator.CreateInstance(link);
+                        store.FindByIdentity(new[] { new KeyValuePair<string, object>(held.Name, one.Value) }).SelectMany(i => Store.Members(i.GetType()).Where(m => Store.IsScalarType(m.PropertyType) && !Store.IsDefault(m.GetValue(i)))
+                            .Select(m => new KeyValuePair<string, object>(m.Name, m.GetValue(i)))).ToList().ForEach(f => Set(row, f.Key, f.Value));
+                        held.SetValue(row, one.Value);
+                        Store.Members(link).Where(m => m.Name.EndsWith("LinkId") && m.PropertyType == typeof(int)).ToList().ForEach(m => m.SetValue(row, store.Items(link).Select(i => (int)m.GetValue(i)).DefaultIfEmpty(0).Max() + 1));
+                        store.Keep(row, other);
+                    }
+                    return true;
+                }
                 foreach (var i in store.Items(typeof(object)).Where(i => Spelled(i.GetType(), one.Key) is PropertyInfo m && Equals(m.GetValue(i), one.Value)))
                 {
                     var to = Spelled(i.GetType(), other.Key);
@@ -2156,7 +2178,9 @@ namespace enolasvc
             var words = Store.Tokens(key).Select(w => w.ToLowerInvariant()).ToList();
             return Store.Member(t, key) ?? Store.Members(t).FirstOrDefault(m => m.Name.Contains("_") && m.Name.ToLowerInvariant().Split('_').ToList() is List<string> w && w.Count == words.Count + 1
                     && w.Last() == words.Last() && Enumerable.Range(1, w.Count - 2).Any(x => w.Take(x).Concat(w.Skip(x + 1)).SequenceEqual(words)))
-                ?? Store.Members(t).FirstOrDefault(m => Store.Tokens(t.Name).First() + m.Name == key);
+                ?? Store.Members(t).FirstOrDefault(m => Store.Tokens(t.Name).First() + m.Name == key)
+                // Else the member it spells with one letter left out (ExternalTransportShipmentAddReq.ShpmentId → ShipmentId).
+                ?? Store.Members(t).FirstOrDefault(m => m.Name.Length == key.Length + 1 && Enumerable.Range(1, key.Length - 1).Any(x => m.Name.Remove(x, 1) == key));
         }
 
         /// <summary>
@@ -2759,7 +2783,7 @@ namespace enolasvc
         /// <summary>
         /// True when the word is made of the beginnings of the words, in their order (Extran: External, Transport).
         /// </summary>
-        private static bool Spells(string word, List<string> words)
+        internal static bool Spells(string word, List<string> words)
         {
             return words.Count == 0 ? word.Length == 0 : Enumerable.Range(1, Math.Min(word.Length, words[0].Length))
                 .Any(k => string.Equals(word.Substring(0, k), words[0].Substring(0, k), StringComparison.OrdinalIgnoreCase) && Spells(word.Substring(k), words.Skip(1).ToList()));

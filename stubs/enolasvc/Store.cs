@@ -95,7 +95,8 @@ namespace enolasvc
                     if (container != null)
                     {
                         Scrub(container, entry.Name);
-                        Keep(container, Under(type, row.Properties().Where(p => p.Value.Type == JTokenType.String).Select(p => new KeyValuePair<string, object>(p.Name, (string)p.Value))));
+                        Keep(container, Under(type, row.Properties().Where(p => p.Value.Type == JTokenType.String || p.Value.Type == JTokenType.Integer)
+                            .Select(p => new KeyValuePair<string, object>(p.Name, p.Value.Type == JTokenType.String ? (object)(string)p.Value : (int)p.Value))));
                     }
                 }
             }
@@ -362,11 +363,15 @@ namespace enolasvc
         /// <summary>
         /// The key a container of the type is kept under: a text &lt;X&gt;Key of the given fields, X a word of the type's name, that the
         /// type doesn't hold (a StartupRoleConfiguration saved or seeded with a RoleKey: that role's), where the type has no identity
-        /// and no Id/Key/Code field of its own to tell its rows apart. Default where none.
+        /// and no Id/Key/Code field of its own to tell its rows apart; for a link row of two kinds without identity (ExternalTransportShipmentDTO), the
+        /// &lt;X&gt;Id of the first that it doesn't hold beside the second's (ExternalTransportId 501 beside ShipmentId). Default where none.
         /// </summary>
         public KeyValuePair<string, object> Under(Type t, IEnumerable<KeyValuePair<string, object>> fields)
         {
-            return Identity(t) != null || KeyLike(t).Any() ? default(KeyValuePair<string, object>)
+            var stem = Regex.Replace(t.Name, "(Container|DTO)$", "");
+            var link = Identity(t) != null ? default(KeyValuePair<string, object>) : fields.FirstOrDefault(f => f.Value is int v && v != 0 && Regex.IsMatch(f.Key, "^[A-Z][A-Za-z]+Id$")
+                && stem.StartsWith(f.Key.Substring(0, f.Key.Length - 2)) && Member(t, f.Key) == null && Member(t, stem.Substring(f.Key.Length - 2) + "Id") != null);
+            return link.Key != null ? link : Identity(t) != null || KeyLike(t).Any() ? default(KeyValuePair<string, object>)
                 : fields.FirstOrDefault(f => f.Value is string v && v.Length > 0 && Regex.IsMatch(f.Key, "^[A-Z][a-z]+Key$") && t.GetProperty(f.Key) == null
                     && Tokens(t.Name).Contains(f.Key.Substring(0, f.Key.Length - 3)));
         }
@@ -648,11 +653,14 @@ namespace enolasvc
                     var ownId = Identity(t) ?? (Members(t).Where(m => m.PropertyType == typeof(int) && m.Name.EndsWith("Id")).ToList() is List<PropertyInfo> ints && ints.Count == 1 ? ints[0] : null);
                     var byKind = inner == null && f.Value is int && keyLikeName.IsMatch(f.Key) && command != null && ownId != null
                         ? filter.Select(k => k.Value is Enum ? Regex.Match(k.Value.ToString(), "^by([A-Z][A-Za-z]*Id)$").Groups[1].Value : "").FirstOrDefault(k => k.Length > 0) : null;
-                    var holding = byKind == null ? new List<object>() : Items(typeof(object)).Where(o => o.GetType() != t && Member(o.GetType(), byKind) != null
+                    // Also a link row kept under an id whose words that kind spells (ExtransId: ExternalTransportShipmentDTO under ExternalTransportId 501).
+                    Func<object, object> ofKind = o => Member(o.GetType(), byKind) is PropertyInfo k ? k.GetValue(o)
+                        : KeptUnder(o) is KeyValuePair<string, object> u && u.Key != null && Dispatcher.Spells(byKind, Tokens(u.Key)) ? u.Value : null;
+                    var holding = byKind == null ? new List<object>() : Items(typeof(object)).Where(o => o.GetType() != t && ofKind(o) != null
                         && Member(o.GetType(), ownId.Name) is PropertyInfo own && Text(own.GetValue(o)) == Text(ownId.GetValue(item))).ToList();
                     if (byKind != null)
                     {
-                        if (holding.Count > 0 && !holding.Any(o => Text(Member(o.GetType(), byKind).GetValue(o)) == Text(f.Value)))
+                        if (holding.Count > 0 && !holding.Any(o => Text(ofKind(o)) == Text(f.Value)))
                         {
                             return false;
                         }
