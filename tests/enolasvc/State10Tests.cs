@@ -9,8 +9,8 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// What a write changes: a cancelled shipment request as the editor reads it from its CRM action (J48), and the request an incoming
-    /// call makes for a customer with no earlier request (J51).
+    /// What a write changes: a cancelled shipment request as the editor reads it from its CRM action (J48) and activated again from the
+    /// desk (J50), and the request an incoming call makes for a customer with no earlier request (J51).
     /// </summary>
     public class EnolasvcState10Tests
     {
@@ -26,11 +26,7 @@ namespace tests
                 server.Store.Save(new CRMActionShipmentRequestContainer { CRMActionId = 2, CRMAccountId = 1, ShipmentRequestContainer = new ShipmentRequestContainer { ShipmentRequestId = 1, Status = ShipmentRequestStatusTypes.Register } });
                 server.Store.Save(new CRMActionShipmentRequestContainer { CRMActionId = 6, CRMAccountId = 1, ShipmentRequestContainer = new ShipmentRequestContainer { ShipmentRequestId = 3, Status = ShipmentRequestStatusTypes.Register } });
                 server.Store.Save(new CRMActionShipmentRequestContainer { CRMActionId = 7, CRMAccountId = 3, ShipmentRequestContainer = new ShipmentRequestContainer { ShipmentRequestId = 5, Status = ShipmentRequestStatusTypes.FinalyOffer, StatusName = "отказано" } });
-                using (var form = new selvano.ShipmentRequest.ShipmentRequestCancelationForm(server.MainForm, server.Role, new CrmManagerConfig(), 1))
-                {
-                    ((DevExpress.XtraEditors.MemoEdit)typeof(selvano.ShipmentRequest.ShipmentRequestCancelationForm).GetField("reasonEdit", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Text = "Цената е висока";
-                    typeof(selvano.ShipmentRequest.ShipmentRequestCancelationForm).GetMethod("btnOk_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
-                }
+                CancelRequest1(server);
 
                 Assert.Empty(server.Errors);
                 var service = new CRMService(server.MainForm, server.Role);
@@ -38,6 +34,35 @@ namespace tests
                 Assert.Equal("отказано", names[service.GetActionByShipmentRequestId(1).ShipmentRequestContainer.Status]);
                 Assert.Equal("регистрирано", names[service.GetActionByShipmentRequestId(3).ShipmentRequestContainer.Status]);
                 Assert.Equal(ShipmentRequestStatusTypes.Closed, server.Store.Items(typeof(ShipmentRequestContainer)).Cast<ShipmentRequestContainer>().Single(r => r.ShipmentRequestId == 1).Status);
+            }
+        }
+
+        private static void CancelRequest1(StandInServer server)
+        {
+            using (var form = new selvano.ShipmentRequest.ShipmentRequestCancelationForm(server.MainForm, server.Role, new CrmManagerConfig(), 1))
+            {
+                ((DevExpress.XtraEditors.MemoEdit)typeof(selvano.ShipmentRequest.ShipmentRequestCancelationForm).GetField("reasonEdit", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Text = "Цената е висока";
+                typeof(selvano.ShipmentRequest.ShipmentRequestCancelationForm).GetMethod("btnOk_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+            }
+        }
+
+        [Fact]
+        public void ActivatedRequestGetsBackItsStateAndItsText()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new ShipmentRequestContainer { ShipmentRequestId = 1, Status = ShipmentRequestStatusTypes.Opened, StatusName = "отворено" });
+                server.Store.Save(new ShipmentRequestContainer { ShipmentRequestId = 5, Status = ShipmentRequestStatusTypes.Closed, StatusName = "отказано" });
+                server.Store.Save(new ShipmentRequestCancelationContainer { ShipmentRequestId = 5, CancelationReason = "Клиентът се отказа от превоза" });
+                CancelRequest1(server);
+                var row = server.Store.Items(typeof(ShipmentRequestContainer)).Cast<ShipmentRequestContainer>().Single(r => r.ShipmentRequestId == 1);
+                Assert.Equal("отказано", row.StatusName);
+
+                new CRMService(server.MainForm, server.Role).CancelShipmentRequestUndo(1, row.Status);
+
+                Assert.Empty(server.Errors);
+                Assert.Equal(ShipmentRequestStatusTypes.Opened, row.Status);
+                Assert.Equal("отворено", row.StatusName);
             }
         }
 
