@@ -415,6 +415,14 @@ namespace enolasvc
                     p.SetValue(container, DateTime.Now);
                 }
             }
+            // Without identity, a type whose only Id/Key member is a text …Id named after it or a word of its name (EmailSignatureTemplate.TemplateId)
+            // is told by it: a new one that comes without it gets the next number of its stored ones, as text.
+            var ids = identity == null ? Members(t).Where(p => Regex.IsMatch(p.Name, "(Id|ID|Key)[0-9]*$")).ToList() : new List<PropertyInfo>();
+            if (ids.Count == 1 && ids[0].PropertyType == typeof(string) && Regex.Replace(ids[0].Name, "Id$", "") is string named && named != ids[0].Name
+                && (named == Regex.Replace(t.Name, "(Container|DTO)$", "") || Tokens(t.Name).Contains(named)) && IsDefault(ids[0].GetValue(container)))
+            {
+                ids[0].SetValue(container, Text(list.Select(i => int.TryParse(ids[0].GetValue(i) as string, out var n) ? n : 0).DefaultIfEmpty(0).Max() + 1));
+            }
             // A container it holds whose identity is named after its own type and still 0 (a new action's
             // ShipmentRequestContainer) is new too: it gets its key and is stored as itself.
             foreach (var inner in Members(t).Where(p => IsContainerType(p.PropertyType)).Select(p => p.GetValue(container)).Where(i => i != null))
