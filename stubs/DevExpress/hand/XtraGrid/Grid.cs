@@ -54,7 +54,26 @@ namespace DevExpress.XtraGrid
         public object DataSource
         {
             get => dataSource;
-            set { dataSource = value; WatchChained(value as BindingSource); Bind(); }
+            set { dataSource = value; WatchChained(value as BindingSource); ClampOnReset(value as BindingSource); Bind(); }
+        }
+
+        static readonly System.Reflection.PropertyInfo events = typeof(Component).GetProperty("Events", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+        static readonly object listChangedKey = typeof(BindingSource).GetField("ListChangedEvent", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)?.GetValue(null);
+
+        /// <summary>Mono's CurrencyManager, the first to hear its BindingSource's Reset, pushes its old position into the bound edits
+        /// before it looks at the new list, and throws reading the current item where the list got shorter (.NET brings the position
+        /// into the list first): the position is brought into the list ahead of it.</summary>
+        static void ClampOnReset(BindingSource source)
+        {
+            if (source == null || listChangedKey == null) return;
+            var handlers = (EventHandlerList)events.GetValue(source);
+            ListChangedEventHandler clamp = ClampReset;
+            handlers[listChangedKey] = Delegate.Combine(clamp, Delegate.Remove(handlers[listChangedKey], clamp));
+        }
+
+        static void ClampReset(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == ListChangedType.Reset) BoundGrid.Clamp(((BindingSource)sender).CurrencyManager);
         }
 
         /// <summary>The grid's BindingSource, whose DataMember Mono may drop; its last DataMember and the one it dropped.</summary>
