@@ -2667,6 +2667,16 @@ namespace enolasvc
                             }
                         }
                     }
+                    // Its text status (status_code) is the one the rows of the stored items in its state (…Status) all hold, else the one
+                    // their rows hold that begins as a word that stores an item (new: a copied shipment is a new one).
+                    foreach (var s in Store.Members(type).Where(s => s.PropertyType == typeof(string) && Regex.IsMatch(s.Name, "(?i)status_?(code|name)?$") && Store.IsDefault(s.GetValue(row))))
+                    {
+                        var peers = shown.Where(v => held.Contains(shownId(v)) && same.Any(o => o.GetType() == v.GetType() && Store.Members(o.GetType()).Where(x => x.PropertyType.IsEnum
+                            && Regex.IsMatch(x.Name, "(Status|State)$")).ToList() is List<PropertyInfo> st && st.Count > 0 && st.All(x => Equals(x.GetValue(o), x.GetValue(v))))).Select(shownId).ToList();
+                        var alike = store.Items(type).Where(i => peers.Contains(Store.Text(rowId.GetValue(i)))).Select(i => s.GetValue(i) as string).Distinct().ToList();
+                        s.SetValue(row, alike.Count == 1 ? alike[0] : store.Items(type).Select(i => s.GetValue(i) as string)
+                            .FirstOrDefault(v => v != null && storeWords.Any(w => v.StartsWith(w.Substring(0, 3), StringComparison.OrdinalIgnoreCase))));
+                    }
                     if (store.Fits(row, filter))
                     {
                         found.Add(row);

@@ -583,7 +583,7 @@ namespace enolasvc
                     var alike = codes.Count == 0 || holding.Count > 0 ? new List<PropertyInfo>() : Members(t).Where(m => m.PropertyType == typeof(string)
                         && Items(t).Select(i => m.GetValue(i) as string).Where(v => !string.IsNullOrEmpty(v)).ToList() is List<string> held && held.Count > 0 && held.All(v => codes.Any(c => shape(c) == shape(v)))).ToList();
                     member = holding.Count == 1 ? holding[0] : alike.Count == 1 ? alike[0] : member;
-                    // An item whose text there is empty (a shipment without its status code yet) is not excluded.
+                    // An item whose text there is empty (a row that no stored row gives a code) is not excluded.
                     if (list.Count > 0 && member != null && !(member.PropertyType == typeof(string) && IsDefault(member.GetValue(item))) && !list.Cast<object>().Any(v => Text(v) == Text(member.GetValue(item))))
                     {
                         return false;

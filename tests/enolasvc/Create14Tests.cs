@@ -1,0 +1,47 @@
+using System.Collections.Generic;
+using System.Linq;
+using enolasoapclient.AldedorSvc;
+using welnerio.Services;
+using Xunit;
+
+namespace tests
+{
+    /// <summary>
+    /// A new (or copied) shipment (J13, J32) is listed as a new one: its list row takes the status code that stored rows give a new
+    /// shipment, so the "Нови" toggle lists it and the "Анулирани" or "Архивирани" one does not.
+    /// </summary>
+    public class EnolasvcCreate14Tests
+    {
+        [Fact]
+        public void SavedShipmentIsListedUnderNewOnlyNotUnderCanceledOrArchived()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new ShipmentContainer { ShipmentId = 101, ShipmentIndex = "0001-Road|^", CustomerName = "Алфа ООД" });
+                server.Store.Save(new ShipmentContainer { ShipmentId = 102, ShipmentIndex = "0001-Road|^", CustomerName = "Бета АД" });
+                server.Store.Save(new ShipmentContainer { ShipmentId = 105, ShipmentIndex = "0001-Road|^", CustomerName = "Гама ЕООД" });
+                server.Store.Save(new NE_Shipment02DTO { shipment_id = 101, status_code = "dep", customer_name = "Алфа ООД" });
+                server.Store.Save(new NE_Shipment02DTO { shipment_id = 102, status_code = "new", customer_name = "Бета АД" });
+                server.Store.Save(new NE_Shipment02DTO { shipment_id = 105, status_code = "can", customer_name = "Гама ЕООД" });
+                var service = new BrirenexService(server.MainForm, server.Role);
+
+                var id = service.SaveShipment(new SgSaveReq
+                {
+                    Governor = new Sg
+                    {
+                        Main = new Main { ShipmentIndex = "0001-Road|^", CustomerName = "Делта ГмбХ" }, Lp = new Lp(), Up = new Up(), Memo = new Memo(),
+                        Ref = new Ref { References = new List<SpRef>() }, Fin = new Fin(), Customs = new SgCustoms(), Tugs = new SpTugs { Items = new List<SpTug>() }
+                    },
+                    SaveAll = true
+                }).Governor.ShipmentId;
+                System.Func<string, List<int>> listed = code => service.NE_ShipmentsSelect(new NE_ShipmentsSelectReq { LineCodes = new List<string>(), StatusCodes = new List<string> { code } })
+                    .Res.Select(r => r.shipment_id).OrderBy(i => i).ToList();
+
+                Assert.Empty(server.Errors);
+                Assert.Equal(new[] { 102, id }, listed("new"));
+                Assert.Equal(new[] { 105 }, listed("can"));
+                Assert.Empty(listed("arc"));
+            }
+        }
+    }
+}
