@@ -331,10 +331,12 @@ namespace enolasvc
             // The response tells which command it answers.
             Set(response, "Command", Get(request, "Command"));
             // The name of the session's employee, for the …ByName beside a stamp (a request part's is its request's).
-            by = CurrentSession(request) is Session signed ? store.FindByIdentity(new List<KeyValuePair<string, object>> { new KeyValuePair<string, object>("EmployeeId", signed.Login.EmployeeId) })
+            var signed = CurrentSession(request);
+            var isPart = request.GetType().GetProperty("SessionKey") == null;
+            by = signed != null ? store.FindByIdentity(new List<KeyValuePair<string, object>> { new KeyValuePair<string, object>("EmployeeId", signed.Login.EmployeeId) })
                 .Where(e => e.GetType().Name.StartsWith("Employee")).SelectMany(e => Store.Members(e.GetType()).Where(m => m.Name.EndsWith("Name")).Select(m => m.GetValue(e) as string)).FirstOrDefault(n => !string.IsNullOrEmpty(n))
-                : request.GetType().GetProperty("SessionKey") == null ? by : null;
-            user = CurrentSession(request)?.Login.Name ?? (request.GetType().GetProperty("SessionKey") == null ? user : null);
+                : isPart ? by : null;
+            user = signed?.Login.Name ?? (isPart ? user : null);
 
             // A request part (…Req) is answered in the response part of the same name (…Res), as a
             // request of its own whose verb its name tells (WarehouseGroupGetReq → Get); a part without
@@ -565,12 +567,13 @@ namespace enolasvc
                         // The copies of it that stored containers hold as a part of its type, by its id (a CRM action's ShipmentRequestContainer), change
                         // with it, each among the copies in the same place (the state the copy there of a request cancelled before holds).
                         var key = stated ? store.Identity(c.GetType()) : null;
+                        var original = store.FindSame(c) ?? c;
                         foreach (var holder in key == null ? new List<object>() : store.Items(typeof(object)).ToList())
                         {
                             foreach (var part in Store.Members(holder.GetType()).Where(m => m.PropertyType == c.GetType()))
                             {
                                 var copy = part.GetValue(holder);
-                                if (copy != null && copy != (store.FindSame(c) ?? c) && !found.Contains(copy) && Equals(key.GetValue(copy), key.GetValue(c)))
+                                if (copy != null && copy != original && !found.Contains(copy) && Equals(key.GetValue(copy), key.GetValue(c)))
                                 {
                                     ChangeState(copy, word, undo, carried, store.Items(holder.GetType()).Select(h => part.GetValue(h)).Where(x => x != null).ToList());
                                 }
@@ -2136,7 +2139,7 @@ namespace enolasvc
             }
             var joined = new List<object>();
             // The rows of what the command names last (…ShipmentLegAdd: the leg; ShpmentId by the ShipmentId it spells) take the other id.
-            foreach (var one in ids.OrderByDescending(f => store.Items(typeof(object)).Select(i => Spelled(i.GetType(), f.Key)?.Name).Concat(new[] { f.Key }).Where(n => n != null)
+            foreach (var one in ids.OrderByDescending(f => store.Items(typeof(object)).Select(i => i.GetType()).Distinct().Select(t => Spelled(t, f.Key)?.Name).Concat(new[] { f.Key }).Where(n => n != null)
                 .Max(n => command.IndexOf(Regex.Replace(n, "Id$", ""), StringComparison.OrdinalIgnoreCase))).Take(1))
             {
                 var other = ids.First(f => f.Key != one.Key);
