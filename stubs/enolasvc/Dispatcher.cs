@@ -533,6 +533,13 @@ namespace enolasvc
                     Func<string, string> plain = n => n.Replace("_", "").ToLowerInvariant();
                     var ids = filter.Where(f => f.Key.EndsWith("Id") && !(f.Value is IList)).ToList();
                     last = last.Count > 0 || ids.Count != 1 ? last : ids;
+                    // A state change of an item that a list shows by a row made on each read (Unlisted: a copied shipment) stores
+                    // that row, so the state reaches it.
+                    foreach (var t in verb != Verb.Mark || carried.Count > 0 || named.Count > 0 || last.Count == 0 ? new List<Type>()
+                        : store.Contracts.GetTypes().Where(t => store.Items(t).Any() && store.Identity(t) is PropertyInfo rowId && rowId.Name.Contains("_") && Store.Member(t, last[0].Key) == rowId).ToList())
+                    {
+                        Unlisted(t, store.Identity(t)).Where(row => Store.Text(store.Identity(t).GetValue(row)) == Store.Text(last[0].Value)).ToList().ForEach(row => store.Save(row));
+                    }
                     found.AddRange(carried.Count > 0 || named.Count > 0 || last.Count == 0 ? new List<object>() : store.Items(typeof(object)).Where(i => !found.Contains(i)
                         && Store.Members(i.GetType()).FirstOrDefault(m => plain(m.Name) == plain(last[0].Key)) is PropertyInfo same && Store.Text(same.GetValue(i)) == Store.Text(last[0].Value)
                         && (store.Identity(i.GetType()) == null || plain(store.Identity(i.GetType()).Name) == plain(same.Name) || plain(i.GetType().Name).Contains(plain(Regex.Replace(same.Name, "_?(Id|id)$", ""))))));
@@ -2265,6 +2272,54 @@ namespace enolasvc
         }
 
         /// <summary>
+        /// The rows that a list type whose rows hold their id in another spelling (NE_Shipment02DTO.shipment_id) lists for the stored
+        /// containers that id names (ShipmentContainer, and an Sg by its Main part: a saved shipment) that it doesn't hold yet:
+        /// rows with their same-named fields, one level down too; where its rows stand for some of them, only those whose index
+        /// (a text of |-separated parts) begins as theirs do (a road shipment, not an air one).
+        /// </summary>
+        private List<object> Unlisted(Type type, PropertyInfo rowId)
+        {
+            var rows = new List<object>();
+            var shown = rowId == null || !rowId.Name.Contains("_") ? new List<object>() : store.Items(typeof(object)).Where(v => v.GetType() != type
+                && store.Identity(v.GetType()) is PropertyInfo vid && Store.Member(type, vid.Name) == rowId
+                && (v.GetType().Name == Regex.Replace(vid.Name, "Id$", "Container") || store.IsContainerType(v.GetType().GetProperty("Main")?.PropertyType))).ToList();
+            var held = shown.Count == 0 ? null : store.Items(type).Select(i => Store.Text(rowId.GetValue(i))).ToList();
+            Func<object, string> shownId = v => Store.Text(store.Identity(v.GetType()).GetValue(v));
+            Func<IEnumerable<object>, IEnumerable<string>> heads = vs => vs.SelectMany(v => Nested(v, 1)).SelectMany(o => Store.Members(o.GetType()).Select(m => m.GetValue(o)))
+                .OfType<string>().Where(x => x.Contains("|")).Select(x => x.Substring(0, x.IndexOf('|')));
+            var kinds = shown.Count == 0 ? null : heads(shown.Where(v => held.Contains(shownId(v)))).Distinct().ToList();
+            foreach (var same in shown.Where(v => !held.Contains(shownId(v))).GroupBy(shownId).Where(g => kinds.Count == 0 || heads(g).Any(kinds.Contains)).ToList())
+            {
+                var row = Activator.CreateInstance(type);
+                foreach (var o in same.SelectMany(v => Nested(v, 1)))
+                {
+                    foreach (var m in Store.Members(o.GetType()).Where(m => Store.IsScalarType(m.PropertyType) && !Store.IsDefault(m.GetValue(o))))
+                    {
+                        var to = Store.Member(type, m.Name);
+                        if (to != null && to.PropertyType == m.PropertyType && Store.IsDefault(to.GetValue(row)))
+                        {
+                            to.SetValue(row, m.GetValue(o));
+                        }
+                    }
+                }
+                // Its text status (status_code) is the one the rows of the stored items in its state (…Status) all hold, else the one
+                // their rows hold that begins as a word that stores an item (new: a copied shipment is a new one), each as the row held
+                // it before a state change of its own.
+                foreach (var s in Store.Members(type).Where(s => s.PropertyType == typeof(string) && Regex.IsMatch(s.Name, "(?i)status_?(code|name)?$") && Store.IsDefault(s.GetValue(row))))
+                {
+                    var peers = shown.Where(v => held.Contains(shownId(v)) && same.Any(o => o.GetType() == v.GetType() && Store.Members(o.GetType()).Where(x => x.PropertyType.IsEnum
+                        && Regex.IsMatch(x.Name, "(Status|State)$")).ToList() is List<PropertyInfo> st && st.Count > 0 && st.All(x => Equals(x.GetValue(o), x.GetValue(v))))).Select(shownId).ToList();
+                    Func<object, string> before = i => previous.TryGetValue(Tuple.Create(i, s.Name), out var was) ? was : s.GetValue(i) as string;
+                    var alike = store.Items(type).Where(i => peers.Contains(Store.Text(rowId.GetValue(i)))).Select(before).Distinct().ToList();
+                    s.SetValue(row, alike.Count == 1 ? alike[0] : store.Items(type).Select(before)
+                        .FirstOrDefault(v => v != null && storeWords.Any(w => v.StartsWith(w.Substring(0, 3), StringComparison.OrdinalIgnoreCase))));
+                }
+                rows.Add(row);
+            }
+            return rows;
+        }
+
+        /// <summary>
         /// The rows without an identity that show a stored item by their one plain …Id (CDItemDTO.ItemId, not ItemTypeId) where the id is the own id of a
         /// stored item of the kind the request's id names (ShipmentId 101) and of no other kind.
         /// </summary>
@@ -2643,48 +2698,9 @@ namespace enolasvc
                         found.Add(row);
                     }
                 }
-                // A list type whose rows hold their id in another spelling (NE_Shipment02DTO.shipment_id) also lists the stored
-                // containers that id names (ShipmentContainer, and an Sg by its Main part: a saved shipment) that it doesn't hold yet, as
-                // rows with their same-named fields, one level down too; where its rows stand for some of them, only those whose index
-                // (a text of |-separated parts) begins as theirs do (a road shipment, not an air one).
+                // A list type whose rows hold their id in another spelling also lists the stored containers it doesn't hold yet (Unlisted).
                 var rowId = type == null || Store.ListElementType(p.PropertyType) == null ? null : store.Identity(type);
-                var shown = rowId == null || !rowId.Name.Contains("_") ? new List<object>() : store.Items(typeof(object)).Where(v => v.GetType() != type
-                    && store.Identity(v.GetType()) is PropertyInfo vid && Store.Member(type, vid.Name) == rowId
-                    && (v.GetType().Name == Regex.Replace(vid.Name, "Id$", "Container") || store.IsContainerType(v.GetType().GetProperty("Main")?.PropertyType))).ToList();
-                var held = shown.Count == 0 ? null : store.Items(type).Select(i => Store.Text(rowId.GetValue(i))).ToList();
-                Func<object, string> shownId = v => Store.Text(store.Identity(v.GetType()).GetValue(v));
-                Func<IEnumerable<object>, IEnumerable<string>> heads = vs => vs.SelectMany(v => Nested(v, 1)).SelectMany(o => Store.Members(o.GetType()).Select(m => m.GetValue(o)))
-                    .OfType<string>().Where(x => x.Contains("|")).Select(x => x.Substring(0, x.IndexOf('|')));
-                var kinds = shown.Count == 0 ? null : heads(shown.Where(v => held.Contains(shownId(v)))).Distinct().ToList();
-                foreach (var same in shown.Where(v => !held.Contains(shownId(v))).GroupBy(shownId).Where(g => kinds.Count == 0 || heads(g).Any(kinds.Contains)).ToList())
-                {
-                    var row = Activator.CreateInstance(type);
-                    foreach (var o in same.SelectMany(v => Nested(v, 1)))
-                    {
-                        foreach (var m in Store.Members(o.GetType()).Where(m => Store.IsScalarType(m.PropertyType) && !Store.IsDefault(m.GetValue(o))))
-                        {
-                            var to = Store.Member(type, m.Name);
-                            if (to != null && to.PropertyType == m.PropertyType && Store.IsDefault(to.GetValue(row)))
-                            {
-                                to.SetValue(row, m.GetValue(o));
-                            }
-                        }
-                    }
-                    // Its text status (status_code) is the one the rows of the stored items in its state (…Status) all hold, else the one
-                    // their rows hold that begins as a word that stores an item (new: a copied shipment is a new one).
-                    foreach (var s in Store.Members(type).Where(s => s.PropertyType == typeof(string) && Regex.IsMatch(s.Name, "(?i)status_?(code|name)?$") && Store.IsDefault(s.GetValue(row))))
-                    {
-                        var peers = shown.Where(v => held.Contains(shownId(v)) && same.Any(o => o.GetType() == v.GetType() && Store.Members(o.GetType()).Where(x => x.PropertyType.IsEnum
-                            && Regex.IsMatch(x.Name, "(Status|State)$")).ToList() is List<PropertyInfo> st && st.Count > 0 && st.All(x => Equals(x.GetValue(o), x.GetValue(v))))).Select(shownId).ToList();
-                        var alike = store.Items(type).Where(i => peers.Contains(Store.Text(rowId.GetValue(i)))).Select(i => s.GetValue(i) as string).Distinct().ToList();
-                        s.SetValue(row, alike.Count == 1 ? alike[0] : store.Items(type).Select(i => s.GetValue(i) as string)
-                            .FirstOrDefault(v => v != null && storeWords.Any(w => v.StartsWith(w.Substring(0, 3), StringComparison.OrdinalIgnoreCase))));
-                    }
-                    if (store.Fits(row, filter))
-                    {
-                        found.Add(row);
-                    }
-                }
+                found.AddRange(Unlisted(type, rowId).Where(row => store.Fits(row, filter)));
                 // A list type whose rows hold members of a stored container and of its lines (DeliveryOrderFlatItemContainer: an order's
                 // DocumentNumber, its Items' ArticleCode) and of which none is stored answers, for the containers the request's list of ids
                 // names, a row a line.

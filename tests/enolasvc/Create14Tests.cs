@@ -8,7 +8,7 @@ namespace tests
 {
     /// <summary>
     /// A new (or copied) shipment (J13, J32) is listed as a new one: its list row takes the status code that stored rows give a new
-    /// shipment, so the "Нови" toggle lists it and the "Анулирани" or "Архивирани" one does not.
+    /// shipment, so the "Нови" toggle lists it and the "Анулирани" or "Архивирани" one does not, until it is cancelled itself (J15, J33).
     /// </summary>
     public class EnolasvcCreate14Tests
     {
@@ -41,6 +41,31 @@ namespace tests
                 Assert.Equal(new[] { 102, id }, listed("new"));
                 Assert.Equal(new[] { 105 }, listed("can"));
                 Assert.Empty(listed("arc"));
+            }
+        }
+
+        [Fact]
+        public void CopyStaysNewWhenTheOriginalIsCancelledAndIsListedCancelledAfterItsOwnCancel()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new ShipmentContainer { ShipmentId = 301, ShipmentIndex = "0002-Air|^", CustomerName = "Алфа ООД" });
+                server.Store.Save(new Sg { ShipmentId = 301, Main = new Main { ShipmentIndex = "0002-Air|^", CustomerName = "Алфа ООД" } });
+                server.Store.Save(new NE_Shipment03DTO { shipment_id = 301, status_code = "new", customer_name = "Алфа ООД" });
+                server.Store.Save(new NE_Shipment03DTO { shipment_id = 305, status_code = "can", customer_name = "Гама ЕООД" });
+                var service = new BrirenexService(server.MainForm, server.Role);
+                var copy = service.LoadShipment(new SgLoadReq { ShipmentId = 301 }).Sg;
+                copy.ShipmentId = 0;
+                var id = service.SaveShipment(new SgSaveReq { Governor = copy, SaveAll = true }).Governor.ShipmentId;
+                System.Func<string, List<int>> listed = code => service.NE_ShipmentsAvioSelect(new NE_ShipmentsAvioSelectReq { LineCodes = new List<string>(), StatusCodes = new List<string> { code } })
+                    .Shipments.Select(r => r.shipment_id).OrderBy(i => i).ToList();
+
+                service.ShipmentCancel(new ShipmentCancelReq { ShipmentId = 301 });
+                Assert.Equal(new[] { id }, listed("new"));
+                service.ShipmentCancel(new ShipmentCancelReq { ShipmentId = id });
+                Assert.Empty(listed("new"));
+                Assert.Equal(new[] { 301, 305, id }.OrderBy(i => i), listed("can"));
+                Assert.Empty(server.Errors);
             }
         }
     }
