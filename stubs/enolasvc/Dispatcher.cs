@@ -549,6 +549,14 @@ namespace enolasvc
                         // A container that stands for none stored names them by its identity (a ShipmentRequestCancelationContainer's ShipmentRequestId).
                         found = store.FindByIdentity(carried.Select(c => store.Identity(c.GetType())).Zip(carried, (i, c) => i == null ? default(KeyValuePair<string, object>) : new KeyValuePair<string, object>(i.Name, i.GetValue(c))).Where(k => k.Key != null).ToList());
                     }
+                    if (found.Count == 0 && carried.Count > 0 && carried.All(c => store.Identity(c.GetType()) == null))
+                    {
+                        // A part without an identity (EverydaySharedCloseNegative's NegativeResult) names none: the request's ids do (CallListItemId),
+                        // unless a flag of the part named after the verb is false (CloseItem: a call back keeps the item open).
+                        var verbFlag = char.ToUpperInvariant(word[0]) + word.Substring(1);
+                        found = carried.Any(c => Store.Members(c.GetType()).Any(m => m.PropertyType == typeof(bool) && m.Name.StartsWith(verbFlag) && !(bool)m.GetValue(c))) ? found
+                            : store.FindByIdentity(named.Count > 0 ? named : filter);
+                    }
                     if (found.Count == 0 && carried.Count == 0)
                     {
                         // Else the stored containers that hold the request's plain texts (a scanned Barcode).
@@ -689,7 +697,8 @@ namespace enolasvc
                         carried.Remove(c);
                         Answer(response, new List<object> { c }, c.GetType());
                     }
-                    carried.Where(c => store.Identity(c.GetType()) is PropertyInfo own && (int)own.GetValue(c) == 0).ToList().ForEach(c => Fresh(c));
+                    // A new one saved also takes the session's names where its Reg…UserId and Reg…ByName are empty (a new action's RegisteredByEmployeeName).
+                    carried.Where(c => store.Identity(c.GetType()) is PropertyInfo own && (int)own.GetValue(c) == 0).ToList().ForEach(c => { Fresh(c); Registered(c, false); });
                     // A new container nested in a saved one (a new action's ShipmentRequestContainer), once stored as itself, is made as a create makes one, by the holder's ids.
                     var nested = carried.SelectMany(c => Store.Members(c.GetType()).Where(p => store.IsContainerType(p.PropertyType)).Select(p => new { c, i = p.GetValue(c) }))
                         .Where(n => n.i != null && store.Identity(n.i.GetType()) is PropertyInfo own && (int)own.GetValue(n.i) == 0).ToList();
@@ -1159,8 +1168,8 @@ namespace enolasvc
         /// <summary>
         /// A container made from stored items that the request lists by id (InvoiceCreate's ObligationsIds): it takes their shared fields
         /// it lacks (CustomerName, CurrencyCode), the sum of their amounts under the same name (BalanceAmount) or last word (Amount → NetAmount, TotalAmount),
-        /// a line a item in its list of lines (DocumentBody.ServicesBG: NetAmount, Text from the item's own …Name) and the next number
-        /// (DocNum); the items are then its: the members named by the prefix of their …Type enum that names it (FdType Invoice: FdId, FdSn, FdDt).
+        /// a line a item in its list of lines (DocumentBody.ServicesBG: NetAmount, Text from the item's own …Name), the next number
+        /// (DocNum) and a print; the items are then its: the members named by the prefix of their …Type enum that names it (FdType Invoice: FdId, FdSn, FdDt).
         /// </summary>
         private void FromItems(object created, List<KeyValuePair<string, object>> filter)
         {
@@ -1241,20 +1250,56 @@ namespace enolasvc
                 }
             }
             Linked(items);
+            Printed(created);
+        }
+
+        /// <summary>
+        /// A made document of a kind whose stored ones have prints (NDocDTO linked by a connector named after its identity: InvoiceId) gets
+        /// its own, like the last of them: of its type and format, titled and described with its number in place of theirs, the next barcode.
+        /// </summary>
+        private void Printed(object created)
+        {
+            var own = store.Identity(created.GetType());
+            var number = Store.Members(created.GetType()).FirstOrDefault(m => m.PropertyType == typeof(string) && Regex.IsMatch(m.Name, "(Num|Number)$"));
+            Func<object, object> link = d => (Get(d, "Connectors") as IList)?.Cast<object>().FirstOrDefault(l => Store.Text(Get(l, "ConnectorType")) == own?.Name);
+            var like = number == null ? null : store.Items(typeof(object)).LastOrDefault(d => link(d) != null);
+            var theirs = like == null ? null : store.Items(created.GetType()).FirstOrDefault(i => Store.Text(own.GetValue(i)) == Store.Text(Get(link(like), "Id")));
+            if (theirs == null || string.IsNullOrEmpty(number.GetValue(theirs) as string))
+            {
+                return;
+            }
+            var print = New(like.GetType(), 0);
+            var ours = number.GetValue(created) as string;
+            foreach (var m in Store.Members(like.GetType()).Where(m => m.CanWrite && Store.IsScalarType(m.PropertyType) && m != store.Identity(like.GetType())))
+            {
+                var value = m.GetValue(like);
+                m.SetValue(print, value is string text ? text.Replace((string)number.GetValue(theirs), ours) : value);
+            }
+            var last = store.Items(like.GetType()).Select(d => Regex.Match(Get(d, "Barcode") as string ?? "", "^(.*?)([0-9]+)$")).Where(x => x.Success).OrderBy(x => long.Parse(x.Groups[2].Value)).LastOrDefault();
+            Set(print, "Barcode", last == null ? null : last.Groups[1].Value + (long.Parse(last.Groups[2].Value) + 1).ToString(new string('0', last.Groups[2].Length)));
+            Set(print, "RegDate", DateTime.Now);
+            var connector = New(link(like).GetType(), 0);
+            Set(connector, "ConnectorType", Get(link(like), "ConnectorType"));
+            Set(connector, "Id", own.GetValue(created));
+            ((IList)Get(print, "Connectors")).Add(connector);
+            store.Save(print);
         }
 
         /// <summary>
         /// A read named Un&lt;X&gt;ed (GetUninvoicedCustomerObligations, DEAL_UNINVOICED_INCOMES_GET) leaves out of its answer the rows that a create of X from them marked:
-        /// those whose &lt;P&gt;Type names X and whose &lt;P&gt;Id is set (ObligationContainer.FdType Invoice, FdId).
+        /// those whose &lt;P&gt;Type names X and whose &lt;P&gt;Id is set (ObligationContainer.FdType Invoice, FdId), unless that stored X is cancelled (IsCanceled).
         /// </summary>
         private void Unmarked(object response, string command)
         {
             var x = Regex.Match(Pascal(command), "Un([a-z]+?)e?d(?=[A-Z]|$)").Groups[1].Value;
             x = x.Length == 0 ? x : char.ToUpperInvariant(x[0]) + x.Substring(1);
+            var made = x.Length == 0 ? null : store.FindType(x + "Container") ?? store.FindType(x + "eContainer");
+            Func<int, bool> cancelled = id => made != null && store.Items(made).Any(i => Store.Text((made.GetProperty(Stem(made) + "Id") ?? store.Identity(made))?.GetValue(i)) == Store.Text(id)
+                && Store.Members(made).Any(m => m.PropertyType == typeof(bool) && Regex.IsMatch(m.Name, "^Is[A-Za-z]*Cancell?ed$") && (bool)m.GetValue(i)));
             foreach (var list in x.Length == 0 ? new IList[0] : Store.Members(response.GetType()).Select(p => p.GetValue(response)).OfType<IList>())
             {
                 foreach (var row in list.Cast<object>().Where(r => r != null && Store.Members(r.GetType()).Any(k => (Nullable.GetUnderlyingType(k.PropertyType) ?? k.PropertyType).IsEnum
-                    && k.Name.EndsWith("Type") && (Store.Text(k.GetValue(r)) ?? "").StartsWith(x) && Get(r, k.Name.Substring(0, k.Name.Length - 4) + "Id") is int id && id != 0)).ToList())
+                    && k.Name.EndsWith("Type") && (Store.Text(k.GetValue(r)) ?? "").StartsWith(x) && Get(r, k.Name.Substring(0, k.Name.Length - 4) + "Id") is int id && id != 0 && !cancelled(id))).ToList())
                 {
                     list.Remove(row);
                 }
@@ -1505,12 +1550,12 @@ namespace enolasvc
         }
 
         /// <summary>
-        /// A new container's registration, creation and document dates (Reg…, Created…, Creation…, Doc… Date/On/At) are now; an empty Reg…UserId
-        /// and Reg…ByName are the session's login and employee.
+        /// A new container's registration, creation and document dates (Reg…, Created…, Creation…, Doc… Date/On/At) are now, where dates are
+        /// asked for; an empty Reg…UserId and Reg…ByName are the session's login and employee.
         /// </summary>
-        private void Registered(object created)
+        private void Registered(object created, bool dates = true)
         {
-            Store.Members(created.GetType()).Where(m => Regex.IsMatch(m.Name, "^(Reg|Created|Creation|Doc)[A-Za-z]*(Date|On|At)$") && (m.PropertyType == typeof(DateTime) || m.PropertyType == typeof(DateTime?)))
+            Store.Members(created.GetType()).Where(m => dates && Regex.IsMatch(m.Name, "^(Reg|Created|Creation|Doc)[A-Za-z]*(Date|On|At)$") && (m.PropertyType == typeof(DateTime) || m.PropertyType == typeof(DateTime?)))
                 .ToList().ForEach(m => m.SetValue(created, DateTime.Now));
             Store.Members(created.GetType()).Where(m => m.PropertyType == typeof(string) && Regex.IsMatch(m.Name, "^Reg[A-Za-z]*(UserId|By[A-Za-z]*Name)$") && string.IsNullOrEmpty(m.GetValue(created) as string))
                 .ToList().ForEach(m => m.SetValue(created, m.Name.EndsWith("UserId") ? user : by));
@@ -1607,6 +1652,10 @@ namespace enolasvc
                 // An id the type holds only at the end of one member's name stands for it (CustomerId → an overdue alert's InvoiceCustomerId).
                 var held = keys.Select(k => t.GetProperty(k.Key) != null || !k.Key.EndsWith("Id") || k.Value is IList ? k : Store.Members(t).Where(m => m.Name.EndsWith(k.Key)).Take(2).ToList() is List<PropertyInfo> ends && ends.Count == 1
                     ? new KeyValuePair<string, object>(ends[0].Name, k.Value) : k).ToList();
+                // A DocumentId it doesn't hold stands for its one <X>Id with an <X>Number and <X>Date beside it (an overdue alert's InvoiceId).
+                held = held.Select(k => k.Key != "DocumentId" || t.GetProperty(k.Key) != null ? k : Store.Members(t).Where(m => m.PropertyType == typeof(int) && m.Name.EndsWith("Id")
+                    && t.GetProperty(Regex.Replace(m.Name, "Id$", "Number")) != null && t.GetProperty(Regex.Replace(m.Name, "Id$", "Date")) != null).ToList() is List<PropertyInfo> documents && documents.Count == 1
+                    ? new KeyValuePair<string, object>(documents[0].Name, k.Value) : k).ToList();
                 held = held.Where(k => t.GetProperty(k.Key) != null || store.IsIdentityField(t, k.Key) || k.Value is IList && Store.Singular(k.Key).Any(n => t.GetProperty(n) != null || t.GetProperty(n + "Id") != null)).ToList();
                 var set = values.Where(v => t.GetProperty(v.Key) != null).Concat(names.Where(n => t.GetProperty(n.Key)?.PropertyType == typeof(string) && t.GetProperty(Regex.Replace(n.Key, "Name$", "Id")) == null
                     && held.Any(h => store.Identity(t)?.Name == h.Key))).ToList();
@@ -2303,12 +2352,13 @@ namespace enolasvc
                     }
                 }
                 // Its text status (status_code) is the one the rows of the stored items in its state (…Status) all hold, else the one
-                // their rows hold that begins as a word that stores an item (new: a copied shipment is a new one), each as the row held
-                // it before a state change of its own.
+                // their rows hold that begins as a word that stores an item (new: a copied shipment is a new one), each item and row as
+                // it was before a state change of its own.
                 foreach (var s in Store.Members(type).Where(s => s.PropertyType == typeof(string) && Regex.IsMatch(s.Name, "(?i)status_?(code|name)?$") && Store.IsDefault(s.GetValue(row))))
                 {
+                    Func<object, PropertyInfo, object> state = (v, x) => previous.TryGetValue(Tuple.Create(v, x.Name), out var was) ? Enum.Parse(x.PropertyType, was) : x.GetValue(v);
                     var peers = shown.Where(v => held.Contains(shownId(v)) && same.Any(o => o.GetType() == v.GetType() && Store.Members(o.GetType()).Where(x => x.PropertyType.IsEnum
-                        && Regex.IsMatch(x.Name, "(Status|State)$")).ToList() is List<PropertyInfo> st && st.Count > 0 && st.All(x => Equals(x.GetValue(o), x.GetValue(v))))).Select(shownId).ToList();
+                        && Regex.IsMatch(x.Name, "(Status|State)$")).ToList() is List<PropertyInfo> st && st.Count > 0 && st.All(x => Equals(x.GetValue(o), state(v, x))))).Select(shownId).ToList();
                     Func<object, string> before = i => previous.TryGetValue(Tuple.Create(i, s.Name), out var was) ? was : s.GetValue(i) as string;
                     var alike = store.Items(type).Where(i => peers.Contains(Store.Text(rowId.GetValue(i)))).Select(before).Distinct().ToList();
                     s.SetValue(row, alike.Count == 1 ? alike[0] : store.Items(type).Select(before)
@@ -2567,6 +2617,12 @@ namespace enolasvc
                 // A subclass that has an identity of its own is another thing (a RoadCourseContainer is no shipment of a ShipmentContainer list).
                 var found = type == null ? new List<object>() : store.Items(type).Where(i => i.GetType() == type || store.Identity(i.GetType())?.Name == store.Identity(type)?.Name)
                     .Where(i => store.Fits(i, filter, command)).ToList();
+                // A list of a type that no stored item is (InvoiceItems: InvoiceItemContainer) holds those nested in the stored container
+                // the request's id names (an invoice's DocumentBody.ServicesBG by its InvoiceId).
+                if (found.Count == 0 && type != null && Store.ListElementType(p.PropertyType) != null && !store.Items(type).Any())
+                {
+                    found = store.FindByIdentity(filter.Where(f => f.Key.EndsWith("Id") && f.Value is int && !Store.IsDefault(f.Value)).ToList()).SelectMany(i => Nested(i, 3)).Where(o => o.GetType() == type).ToList();
+                }
                 // Rows kept under the request's key (a role's own startup configuration) stand before those kept under none.
                 found = found.Any(i => store.KeptUnder(i).Key != null) ? found.Where(i => store.KeptUnder(i).Key != null).ToList() : found;
                 // The rows generated for the day that the request gives, where the type holds no day (LoadCurrencyLog {BegDate}).

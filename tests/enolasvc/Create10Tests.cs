@@ -8,7 +8,7 @@ namespace tests
 {
     /// <summary>
     /// A shipment request registered from the daily activity (J41): the new request that the saved action carries is listed on the
-    /// customer service desk of its registering user with the action's customer and the text of its state.
+    /// customer service desk of its registering user with the action's customer and the text of its state; the action names its registering employee.
     /// </summary>
     public class EnolasvcCreate10Tests
     {
@@ -30,6 +30,7 @@ namespace tests
                 Assert.Empty(server.Errors);
                 var row = Assert.Single(rows);
                 Assert.Equal(new[] { "Марица Транс ЕООД", "регистрирано", "тест", "Мария Петрова" }, new[] { row.CRMAccountName, row.StatusName, row.RegUserId, row.RegByName });
+                Assert.Equal("Мария Петрова", server.Store.Items(typeof(CRMActionShipmentRequestContainer)).Cast<CRMActionShipmentRequestContainer>().Single().RegisteredByEmployeeName);
             }
         }
     }

@@ -45,13 +45,16 @@ namespace tests
         }
 
         [Fact]
-        public void CopyStaysNewWhenTheOriginalIsCancelledAndIsListedCancelledAfterItsOwnCancel()
+        public void CopyStaysNewWhenTheOriginalIsConfirmedOrCancelledAndIsListedCancelledAfterItsOwnCancel()
         {
             using (var server = new StandInServer())
             {
                 server.Store.Save(new ShipmentContainer { ShipmentId = 301, ShipmentIndex = "0002-Air|^", CustomerName = "Алфа ООД" });
                 server.Store.Save(new Sg { ShipmentId = 301, Main = new Main { ShipmentIndex = "0002-Air|^", CustomerName = "Алфа ООД" } });
+                server.Store.Save(new ShipmentContainer { ShipmentId = 302, ShipmentIndex = "0002-Air|^", CustomerName = "Бета АД" });
+                server.Store.Save(new Sg { ShipmentId = 302, Main = new Main { ShipmentIndex = "0002-Air|^", CustomerName = "Бета АД" } });
                 server.Store.Save(new NE_Shipment03DTO { shipment_id = 301, status_code = "new", customer_name = "Алфа ООД" });
+                server.Store.Save(new NE_Shipment03DTO { shipment_id = 302, status_code = "dep", customer_name = "Бета АД" });
                 server.Store.Save(new NE_Shipment03DTO { shipment_id = 305, status_code = "can", customer_name = "Гама ЕООД" });
                 var service = new BrirenexService(server.MainForm, server.Role);
                 var copy = service.LoadShipment(new SgLoadReq { ShipmentId = 301 }).Sg;
@@ -60,6 +63,8 @@ namespace tests
                 System.Func<string, List<int>> listed = code => service.NE_ShipmentsAvioSelect(new NE_ShipmentsAvioSelectReq { LineCodes = new List<string>(), StatusCodes = new List<string> { code } })
                     .Shipments.Select(r => r.shipment_id).OrderBy(i => i).ToList();
 
+                service.ShipmentConfirm(new ShipmentConfirmReq { ShipmentId = 301, CompanyId = 1 });
+                Assert.Equal(new[] { 301, id }, listed("new"));
                 service.ShipmentCancel(new ShipmentCancelReq { ShipmentId = 301 });
                 Assert.Equal(new[] { id }, listed("new"));
                 service.ShipmentCancel(new ShipmentCancelReq { ShipmentId = id });

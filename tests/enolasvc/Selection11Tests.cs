@@ -8,7 +8,7 @@ namespace tests
 {
     /// <summary>
     /// What the server stand-in's reads select after a write: a deal's invoicing wizard no longer offers the positions an invoice
-    /// was made of (J22/J24, DEAL_UNINVOICED_INCOMES_GET).
+    /// was made of (J22/J24, DEAL_UNINVOICED_INCOMES_GET), until that invoice is cancelled.
     /// </summary>
     public class EnolasvcSelection11Tests
     {
@@ -24,12 +24,16 @@ namespace tests
                 List<int> Offered() => service.GetUninvoicedDealIncomes(1).Select(o => o.ObligationId).ToList();
                 Assert.Equal(new[] { 1, 21, 22 }, Offered());
 
-                service.InvoiceCreate(new InvoiceCreateReq { CustomerId = 1, SupplierId = 1, DocCurrency = "BGN", DocType = 2, ObligationsIds = new List<int> { 1 } });
+                var first = service.InvoiceCreate(new InvoiceCreateReq { CustomerId = 1, SupplierId = 1, DocCurrency = "BGN", DocType = 2, ObligationsIds = new List<int> { 1 } }).DocId;
                 Assert.Equal(new[] { 21, 22 }, Offered());
 
                 service.InvoiceCreate(new InvoiceCreateReq { CustomerId = 1, SupplierId = 1, DocCurrency = "BGN", DocType = 2, ObligationsIds = new List<int> { 21 } });
                 Assert.Empty(server.Errors);
                 Assert.Equal(new[] { 22 }, Offered());
+
+                // A cancelled invoice's positions are offered again (J87).
+                service.InvoiceCancel(new InvoiceCancelReq { InvoiceId = first });
+                Assert.Equal(new[] { 1, 22 }, Offered());
             }
         }
     }

@@ -11,7 +11,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// What a write makes: an invoice's amounts from the positions it is made from (J22), a movement report's Debit and Credit from
+    /// What a write makes: an invoice's amounts and lines from the positions it is made from and its own print (J22, J24, J87), a movement report's Debit and Credit from
     /// the stored documents (J63), a cession's document listed for its shipment (J29).
     /// </summary>
     public class EnolasvcState10bTests
@@ -32,8 +32,10 @@ namespace tests
             using (var server = new StandInServer())
             {
                 server.Store.Save(new ObligationContainer { ObligationId = 1, CustomerId = 1, CustomerName = "Енола ООД", Amount = 1000, BalanceAmount = 1000 });
-                server.Store.Save(new ObligationContainer { ObligationId = 21, CustomerId = 1, CustomerName = "Енола ООД", Amount = 700, BalanceAmount = 700 });
-                server.Store.Save(new ObligationContainer { ObligationId = 22, CustomerId = 1, CustomerName = "Енола ООД", Amount = 150, BalanceAmount = 150 });
+                server.Store.Save(new ObligationContainer { ObligationId = 21, CustomerId = 1, CustomerName = "Енола ООД", Amount = 700, BalanceAmount = 700, ArticleName = "Превоз" });
+                server.Store.Save(new ObligationContainer { ObligationId = 22, CustomerId = 1, CustomerName = "Енола ООД", Amount = 150, BalanceAmount = 150, ArticleName = "Товарене" });
+                server.Store.Save(new InvoiceContainer { InvoiceId = 9, DocNum = "0000000009", CustomerId = 2 });
+                server.Store.Save(new NDocDTO { NDocId = 3, NDocType = NDocTypes.ACC_INVOICE, Barcode = "ND0000003", Title = "Фактура 0000000009", Connectors = new List<Connector> { new Connector { ConnectorType = NDocConnectorTypes.InvoiceId, Id = 9 } } });
                 var service = new AccountingService(server.MainForm, server.Role);
                 Func<List<int>, InvoiceContainer> invoice = ids =>
                 {
@@ -47,6 +49,9 @@ namespace tests
                 Assert.Empty(server.Errors);
                 Assert.Equal(new[] { 850m, 850m, 850m }, new[] { two.NetAmount, two.TotalAmount, two.BalanceAmount });
                 Assert.Equal(new[] { 1000m, 1000m, 1000m }, new[] { one.NetAmount, one.TotalAmount, one.BalanceAmount });
+                Assert.Equal(new[] { "Превоз 700", "Товарене 150" }, service.GetInvoiceContent(two.InvoiceId).Select(l => l.Text + " " + l.NetAmount.ToString("0")));
+                var print = new CommonService(server.MainForm, server.Role).GetNdocs(new GetNdocsReq { Id = two.InvoiceId, NDocType = NDocTypes.fd, RequestType = GetNdocsRequestTypes.LastDefaultPrint, FilterByType = true }).NDocs;
+                Assert.Equal("Фактура " + two.DocNum, Assert.Single(print).Title);
             }
         }
 
