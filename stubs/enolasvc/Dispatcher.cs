@@ -453,6 +453,10 @@ namespace enolasvc
             {
                 return;
             }
+            if (verb == null && Regex.IsMatch(command, "Generate[A-Z][a-z]+[A-Z][a-z]+s(Req)?$") && GenerateFor(filter, sources, command))
+            {
+                return;
+            }
             if (verb == null && carried.Count == 0 && Regex.IsMatch(command, "^Process[A-Z]") && Process(filter, response, command))
             {
                 return;
@@ -1764,6 +1768,41 @@ namespace enolasvc
             var rows = carried.SelectMany(c => Nested(c, 1)).Where(type.IsInstanceOfType).ToList();
             generated[Tuple.Create(type, ((DateTime)day.Value).Date)] = rows;
             Answer(response, rows, type);
+            return true;
+        }
+
+        /// <summary>
+        /// …Generate&lt;Y&gt;&lt;X&gt;s with a &lt;Y&gt;Id and a list of rows of another type (TsFreeTarifGenerateShipmentObligations {ShipmentId,
+        /// Obligations.Items}) stores an &lt;X&gt;Container a row, with the row's same-named fields (numbers as the container holds them) and
+        /// the request's &lt;Y&gt;Id, made as a new container is: the reads by that id (GetShipmentObligations) list them. False when nothing fits.
+        /// </summary>
+        private bool GenerateFor(List<KeyValuePair<string, object>> filter, List<object> sources, string command)
+        {
+            var named = Regex.Match(command, "Generate([A-Z][a-z]+)([A-Z][a-z]+?)s(Req)?$");
+            var type = store.FindType(named.Groups[2].Value + "Container");
+            var owner = filter.FirstOrDefault(f => f.Key == named.Groups[1].Value + "Id" && f.Value is int);
+            var rows = sources.SelectMany(s => Nested(s, 2)).SelectMany(o => Store.Members(o.GetType()).Select(m => m.GetValue(o)).OfType<IList>().SelectMany(l => l.Cast<object>()))
+                .Where(i => i != null && i.GetType().Assembly == store.Contracts && i.GetType().IsClass && i.GetType() != type).Distinct().ToList();
+            if (!store.IsContainerType(type) || owner.Key == null || type.GetProperty(owner.Key) == null || rows.Count == 0)
+            {
+                return false;
+            }
+            Func<Type, bool> number = t => t.IsPrimitive && t != typeof(bool) || t == typeof(decimal);
+            foreach (var row in rows)
+            {
+                var made = New(type, 0);
+                foreach (var m in Store.Members(row.GetType()).Where(m => Store.IsScalarType(m.PropertyType) && !Store.IsDefault(m.GetValue(row))))
+                {
+                    var to = type.GetProperty(m.Name);
+                    if (to != null && to.CanWrite && to != store.Identity(type) && (to.PropertyType == m.PropertyType || number(to.PropertyType) && number(m.PropertyType)))
+                    {
+                        to.SetValue(made, Convert.ChangeType(m.GetValue(row), to.PropertyType));
+                    }
+                }
+                type.GetProperty(owner.Key).SetValue(made, owner.Value);
+                Fresh(made);
+                store.Save(made);
+            }
             return true;
         }
 

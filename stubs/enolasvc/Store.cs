@@ -524,7 +524,11 @@ namespace enolasvc
                 ?? (initials.Success ? members.FirstOrDefault(m => m.Name.EndsWith(initials.Groups[2].Value) && Tokens(m.Name).Count > 2
                     && Regex.IsMatch(string.Concat(Tokens(m.Name).Take(Tokens(m.Name).Count - 1).Select(w => w.Substring(0, 1))).ToLowerInvariant(), "^" + string.Join(".?", initials.Groups[1].Value.ToLowerInvariant().ToCharArray()) + "$")) : null)
                 // Else the one member whose last words it is (GroupId → MeasurementUnitGroupId).
-                ?? (words.Count >= 2 && members.Where(m => Tokens(m.Name) is List<string> w && w.Count > words.Count && w.Skip(w.Count - words.Count).SequenceEqual(words)).ToList() is List<PropertyInfo> ending && ending.Count == 1 ? ending[0] : null);
+                ?? (words.Count >= 2 && members.Where(m => Tokens(m.Name) is List<string> w && w.Count > words.Count && w.Skip(w.Count - words.Count).SequenceEqual(words)).ToList() is List<PropertyInfo> ending && ending.Count == 1 ? ending[0] : null)
+                // Else, in a type that holds no id of that kind, the link to the kind its last word before Id names (RoadCourseId →
+                // ShipmentContainer.CourseLinkId; not a RoadCourseContainer, which holds its CourseId).
+                ?? (words.Count >= 2 && words.Last() == "Id" && !members.Any(m => m.Name.EndsWith(words[words.Count - 2] + "Id"))
+                    ? members.FirstOrDefault(m => m.Name == words[words.Count - 2] + "LinkId") : null);
         }
 
         private static readonly Regex offFlag = new Regex("^Is(Deleted|InArchive|Archived|Disabled|Inactive|Closed|Cancell?ed)$");

@@ -9,10 +9,26 @@ namespace tests
 {
     /// <summary>
     /// What the server stand-in's reads select after a link write: the shipments a vehicle's editor adds to it are its shipments, and the
-    /// customs declaration by a vehicle lists those and not another vehicle's (J29).
+    /// customs declaration by a vehicle lists those and not another vehicle's (J29); a course's shipments are those linked to it (J31).
     /// </summary>
     public class EnolasvcSelection12Tests
     {
+        [Fact]
+        public void CourseShipmentsAreThoseLinkedToTheCourse()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new ShipmentContainer { ShipmentId = 101, CustomerName = "Алфа ООД" });
+                server.Store.Save(new ShipmentContainer { ShipmentId = 102, CustomerName = "Бета АД", CourseLinkId = 201 });
+                server.Store.Save(new ShipmentContainer { ShipmentId = 103, CustomerName = "Гама ЕООД", CourseLinkId = 202 });
+
+                var shipments = new BrirenexService(server.MainForm, server.Role).GetCourseShipments(201);
+
+                Assert.Empty(server.Errors);
+                Assert.Equal(new[] { 102 }, shipments.Select(s => s.ShipmentId));
+            }
+        }
+
         [Fact]
         public void DeclarationShipmentsOfAVehicleAreThoseAddedToIt()
         {

@@ -11,7 +11,8 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// What a write makes: an invoice's amounts and lines from the positions it is made from and its own print (J22, J24, J87), a movement report's Debit and Credit from
+    /// What a write makes: an invoice's amounts and lines from the positions it is made from and its own print (J22, J24, J87), a shipment's
+    /// obligations from the price calculation's lines (J16), a movement report's Debit and Credit from
     /// the stored documents (J63), a cession's document listed for its shipment (J29).
     /// </summary>
     public class EnolasvcState10bTests
@@ -52,6 +53,26 @@ namespace tests
                 Assert.Equal(new[] { "Превоз 700", "Товарене 150" }, service.GetInvoiceContent(two.InvoiceId).Select(l => l.Text + " " + l.NetAmount.ToString("0")));
                 var print = new CommonService(server.MainForm, server.Role).GetNdocs(new GetNdocsReq { Id = two.InvoiceId, NDocType = NDocTypes.fd, RequestType = GetNdocsRequestTypes.LastDefaultPrint, FilterByType = true }).NDocs;
                 Assert.Equal("Фактура " + two.DocNum, Assert.Single(print).Title);
+            }
+        }
+
+        [Fact]
+        public void GeneratedObligationsAreListedForTheirShipmentOnly()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new ObligationContainer { ObligationId = 1, ShipmentId = 102, RowIndex = "0020-TsIncome-1", Amount = 500 });
+                // As the speditor's price calculation (J16) hands the offer's lines on.
+                new BrirenexService(server.MainForm, server.Role).TsFreeTarifGenerateShipmentObligations(new TsFreeTarifGenerateShipmentObligationsReq
+                {
+                    ShipmentId = 101,
+                    Obligations = new Obligations { Items = new List<TsResObligation> { new TsResObligation { RowIndex = "0020-TsIncome-1", Amount = 1200, CurrencyCode = "EUR" }, new TsResObligation { RowIndex = "0021-TsCost-1", Amount = 900, CurrencyCode = "EUR" } } }
+                });
+                var obligations = new ObligationService(server.MainForm, server.Role);
+
+                Assert.Empty(server.Errors);
+                Assert.Equal(new[] { "0020-TsIncome-1 1200", "0021-TsCost-1 900" }, obligations.GetShipmentObligations(101).Select(o => o.RowIndex + " " + o.Amount.ToString("0")));
+                Assert.Equal(new[] { 500m }, obligations.GetShipmentObligations(102).Select(o => o.Amount));
             }
         }
 
