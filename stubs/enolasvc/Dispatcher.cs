@@ -724,8 +724,15 @@ namespace enolasvc
                             Store.Members(c.GetType()).Where(m => m.PropertyType.IsEnum && m.Name.EndsWith("Status") && Enum.IsDefined(m.PropertyType, past) && Equals(m.GetValue(c), m.GetValue(stored))).ToList().ForEach(m => m.SetValue(c, Enum.Parse(m.PropertyType, past)));
                         }
                     }
+                    // A saved one that takes the place of a stored one made for another (a control block for its document) is made for it in its place.
+                    var were = carried.ToDictionary(c => c, c => store.FindSame(c));
                     foreach (var saved in carried.Select(c => store.Keep(c, store.Under(c.GetType(), filter))).GroupBy(c => c.GetType()))
                     {
+                        foreach (var pair in were.Where(w => w.Value != null && saved.Contains(w.Key) && w.Value != w.Key && madeFor.ContainsKey(w.Value)).ToList())
+                        {
+                            madeFor[pair.Key] = madeFor[pair.Value];
+                            madeFor.Remove(pair.Value);
+                        }
                         Answer(response, saved.ToList(), saved.Key);
                     }
                     nested.Where(n => (int)store.Identity(n.i.GetType()).GetValue(n.i) != 0).ToList().ForEach(n => Standing(n.i, n.c));

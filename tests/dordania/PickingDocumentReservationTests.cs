@@ -98,5 +98,30 @@ namespace tests
                 }
             }
         }
+
+        [Fact]
+        public void CountPausedAndOpenedAgainHasTheDocumentsLines()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new PickingDocumentContainer { PickingDocumentId = 7, WarehouseId = 2, DocumentNumber = "Е-7", Items = new List<PickingDocumentItemContainer>
+                {
+                    new PickingDocumentItemContainer { LineNumber = 1, ArticleId = 2, ArticleCode = "B-200", QuantityDocument = 1 }
+                } });
+                foreach (var round in new[] { 1, 2 })
+                {
+                    using (var form = new dordania.Picking.PickingByDocumentSimpleForm(server.MainForm, server.Role, new WmsWarehouseRoleConfig(),
+                        new PickingDocumentContainer { PickingDocumentId = 7, DocumentNumber = "Е-7", DocumentDate = DateTime.Today }))
+                    {
+                        // As the count window's load, then its pause (J70).
+                        Private.Call(form, "LoadControlBlock");
+                        Assert.Equal(new[] { "B-200" }, Private.Get<PickingControlBlockContainer>(form, "controlBlock").AnnouncedItems.Select(i => i.ArticleCode));
+                        Private.Call(form, "SaveControlBlock");
+                        Private.Call(form, "PauseControlBlock");
+                    }
+                }
+                Assert.Empty(server.Errors);
+            }
+        }
     }
 }
