@@ -725,7 +725,7 @@ namespace enolasvc
                         }
                     }
                     // A saved one that takes the place of a stored one made for another (a control block for its document) is made for it in its place.
-                    var were = carried.ToDictionary(c => c, c => store.FindSame(c));
+                    var were = carried.Distinct().ToDictionary(c => c, c => store.FindSame(c));
                     foreach (var saved in carried.Select(c => store.Keep(c, store.Under(c.GetType(), filter))).GroupBy(c => c.GetType()))
                     {
                         foreach (var pair in were.Where(w => w.Value != null && saved.Contains(w.Key) && w.Value != w.Key && madeFor.ContainsKey(w.Value)).ToList())
