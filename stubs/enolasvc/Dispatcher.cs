@@ -1274,7 +1274,8 @@ namespace enolasvc
             var number = Store.Members(created.GetType()).FirstOrDefault(m => m.PropertyType == typeof(string) && Regex.IsMatch(m.Name, "(Num|Number)$"));
             Func<object, object> link = d => (Get(d, "Connectors") as IList)?.Cast<object>().FirstOrDefault(l => Store.Text(Get(l, "ConnectorType")) == own?.Name);
             var like = number == null ? null : store.Items(typeof(object)).LastOrDefault(d => link(d) != null);
-            var theirs = like == null ? null : store.Items(created.GetType()).FirstOrDefault(i => Store.Text(own.GetValue(i)) == Store.Text(Get(link(like), "Id")));
+            var linked = like == null ? null : link(like);
+            var theirs = like == null ? null : store.Items(created.GetType()).FirstOrDefault(i => Store.Text(own.GetValue(i)) == Store.Text(Get(linked, "Id")));
             if (theirs == null || string.IsNullOrEmpty(number.GetValue(theirs) as string))
             {
                 return;
@@ -1289,8 +1290,8 @@ namespace enolasvc
             var last = store.Items(like.GetType()).Select(d => Regex.Match(Get(d, "Barcode") as string ?? "", "^(.*?)([0-9]+)$")).Where(x => x.Success).OrderBy(x => long.Parse(x.Groups[2].Value)).LastOrDefault();
             Set(print, "Barcode", last == null ? null : last.Groups[1].Value + (long.Parse(last.Groups[2].Value) + 1).ToString(new string('0', last.Groups[2].Length)));
             Set(print, "RegDate", DateTime.Now);
-            var connector = New(link(like).GetType(), 0);
-            Set(connector, "ConnectorType", Get(link(like), "ConnectorType"));
+            var connector = New(linked.GetType(), 0);
+            Set(connector, "ConnectorType", Get(linked, "ConnectorType"));
             Set(connector, "Id", own.GetValue(created));
             ((IList)Get(print, "Connectors")).Add(connector);
             store.Save(print);
@@ -2400,9 +2401,9 @@ namespace enolasvc
                 // Its text status (status_code) is the one the rows of the stored items in its state (…Status) all hold, else the one
                 // their rows hold that begins as a word that stores an item (new: a copied shipment is a new one), each item and row as
                 // it was before a state change of its own.
+                Func<object, PropertyInfo, object> state = (v, x) => previous.TryGetValue(Tuple.Create(v, x.Name), out var was) ? Enum.Parse(x.PropertyType, was) : x.GetValue(v);
                 foreach (var s in Store.Members(type).Where(s => s.PropertyType == typeof(string) && Regex.IsMatch(s.Name, "(?i)status_?(code|name)?$") && Store.IsDefault(s.GetValue(row))))
                 {
-                    Func<object, PropertyInfo, object> state = (v, x) => previous.TryGetValue(Tuple.Create(v, x.Name), out var was) ? Enum.Parse(x.PropertyType, was) : x.GetValue(v);
                     var peers = shown.Where(v => held.Contains(shownId(v)) && same.Any(o => o.GetType() == v.GetType() && Store.Members(o.GetType()).Where(x => x.PropertyType.IsEnum
                         && Regex.IsMatch(x.Name, "(Status|State)$")).ToList() is List<PropertyInfo> st && st.Count > 0 && st.All(x => Equals(x.GetValue(o), state(v, x))))).Select(shownId).ToList();
                     Func<object, string> before = i => previous.TryGetValue(Tuple.Create(i, s.Name), out var was) ? was : s.GetValue(i) as string;
