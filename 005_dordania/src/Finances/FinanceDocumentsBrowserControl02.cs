@@ -16,7 +16,7 @@ namespace dordania.Finances
     /// Списък на финансовите документи (фактури) за избран счетоводен период, с печат, изпращане по
     /// e-mail, справка по документ и редактиране на текущия документ.
     /// </summary>
-    public class FinanceDocumentsBrowserControl02 : XtraUserControl, IOfInsert
+    public partial class FinanceDocumentsBrowserControl02 : XtraUserControl, IOfInsert
     {
         private IMainForm mainForm;
         private RoleContainer role;
@@ -25,24 +25,23 @@ namespace dordania.Finances
         private CommonService commonService;
         private SecurityService securityService;
         private Navigator.NavigatorForm navigatorForm;
-        private BindingSource invoicesBindingSource;
-        private DataGridView documentsGrid;
 
         /// <param name="NavigatorForm">навигаторът, чиито бутони за документи се показват; null извън навигатора</param>
         public FinanceDocumentsBrowserControl02(IMainForm MainForm, RoleContainer Role, Navigator.NavigatorForm NavigatorForm)
         {
+            InitializeComponent();
+
             mainForm = MainForm;
             role = Role;
             navigatorForm = NavigatorForm;
             service = new AccountingService(mainForm, role);
             commonService = new CommonService(mainForm, role);
             securityService = new SecurityService(mainForm, role);
+        }
 
-            invoicesBindingSource = new BindingSource();
-            documentsGrid = new DataGridView() { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, DataSource = invoicesBindingSource };
-            documentsGrid.DoubleClick += (s, e) => EditInvoice();
-            Controls.Add(documentsGrid);
+        private void documentsView_DoubleClick(object sender, EventArgs e)
+        {
+            EditInvoice();
         }
 
         public void Exec(Control Parent, AccountingPeriodContainer AccountingPeriod)

@@ -11,26 +11,21 @@ namespace dordania.ShippingModule
     /// Модул за експедиция на склада: списък на пратките от последния месец, нова пратка
     /// (SmShipmentEditor) и окомплектоване на избраната пратка (SmConsolidatorForm).
     /// </summary>
-    public class ShippingModuleManagerComponent : XtraUserControl
+    public partial class ShippingModuleManagerComponent : XtraUserControl
     {
         private IMainForm mainForm;
         private RoleContainer role;
         private WmsWarehouseConfig config;
         private WmsWarehouseRoleConfig roleConfig;
-        private BindingSource shipmentsBindingSource;
-        private DataGridView shipmentsGrid;
 
         public ShippingModuleManagerComponent(IMainForm MainForm, RoleContainer Role, WmsWarehouseConfig Config, WmsWarehouseRoleConfig RoleConfig)
         {
+            InitializeComponent();
+
             mainForm = MainForm;
             role = Role;
             config = Config;
             roleConfig = RoleConfig;
-            shipmentsBindingSource = new BindingSource();
-            shipmentsGrid = new DataGridView() { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, DataSource = shipmentsBindingSource };
-            shipmentsGrid.DoubleClick += (s, e) => ConsolidateShipment();
-            Controls.Add(shipmentsGrid);
         }
 
         public void RefillShipmentsList()
@@ -59,6 +54,11 @@ namespace dordania.ShippingModule
                 editor.ShowDialog();
             }
             RefillShipmentsList();
+        }
+
+        private void shipmentsView_DoubleClick(object sender, EventArgs e)
+        {
+            ConsolidateShipment();
         }
 
         private void ConsolidateShipment()
