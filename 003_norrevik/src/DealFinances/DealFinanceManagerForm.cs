@@ -26,7 +26,7 @@ namespace norrevik.DealFinances
             role = Role;
             var top = new Panel { Dock = DockStyle.Top, Height = 36 };
             top.Controls.Add(new LabelControl { Text = "Счетоводен период:", Location = new Point(8, 11) });
-            periodsEdit = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Location = new Point(130, 7), Width = 260, DisplayMember = "AccountingPeriodIndex" };
+            periodsEdit = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Location = new Point(130, 7), Width = 260, DisplayMember = "Name" };
             periodsEdit.SelectedIndexChanged += new EventHandler(periodsEdit_SelectedIndexChanged);
             top.Controls.Add(periodsEdit);
             positionsBrowser = new FinancePositionsBrowserControl03(mainForm, role, this) { Dock = DockStyle.Fill };

@@ -32,7 +32,7 @@ namespace norrevik.Finances
             service = new CDWarehouseService(mainForm, role);
             var top = new Panel { Dock = DockStyle.Top, Height = 34 };
             var periodLabel = new LabelControl { Text = "Счетоводен период:", Location = new Point(8, 10) };
-            periodsEdit = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Location = new Point(130, 6), Width = 260, DisplayMember = "AccountingPeriodIndex" };
+            periodsEdit = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Location = new Point(130, 6), Width = 260, DisplayMember = "Name" };
             periodsEdit.SelectedIndexChanged += (s, e) => FpListRfl();
             top.Controls.Add(periodLabel);
             top.Controls.Add(periodsEdit);
