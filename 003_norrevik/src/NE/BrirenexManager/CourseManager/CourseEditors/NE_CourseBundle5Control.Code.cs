@@ -288,7 +288,7 @@ namespace norrevik.NE.BrirenexManager.CourseManager.CourseEditors {
 
         private void btnMoveUp_ItemClick(object sender, ItemClickEventArgs e) {
             try {
-                ShipmentContainer shipment = shipmentsBS.Current as ShipmentContainer;
+                NE_Shipment02DTO shipment = shipmentsBS.Current as NE_Shipment02DTO;
                 if (shipment == null) {
                     return;
                 }
@@ -300,7 +300,7 @@ namespace norrevik.NE.BrirenexManager.CourseManager.CourseEditors {
 
         private void btnMoveDown_ItemClick(object sender, ItemClickEventArgs e) {
             try {
-                ShipmentContainer shipment = shipmentsBS.Current as ShipmentContainer;
+                NE_Shipment02DTO shipment = shipmentsBS.Current as NE_Shipment02DTO;
                 if (shipment == null) {
                     return;
                 }
