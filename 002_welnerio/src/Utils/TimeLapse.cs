@@ -3,7 +3,7 @@ using System;
 namespace welnerio.Utils
 {
     /// <summary>
-    /// Отброява интервал от Seconds секунди; след изтичането му започва отначало.
+    /// Отброява интервал от Seconds секунди; първата проверка го започва, след изтичането му започва отначало.
     /// </summary>
     public class TimeLapse
     {
@@ -13,10 +13,10 @@ namespace welnerio.Utils
         public TimeLapse(int Seconds)
         {
             interval = TimeSpan.FromSeconds(Seconds);
-            startedAt = DateTime.Now;
+            startedAt = DateTime.MinValue;
         }
 
-        // true, докато интервалът не е изтекъл; изтеклият интервал започва наново и дава false
+        // true, докато интервалът не е изтекъл; първата проверка и изтеклият интервал започват наново и дават false
         public bool CheckNotLapsed()
         {
             if (DateTime.Now - startedAt < interval)
