@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using welnerio.NDoc;
 
@@ -152,6 +153,23 @@ namespace welnerio.CommonForms
             PrintAll();
         }
 
+        // неуспешният печат при отваряне; ShowDialog го предава на извикващия
+        private Exception printFailure;
+
+        /// <summary>
+        /// Показва прегледа. Неуспешният печат при отваряне затваря прегледа и излиза оттук при
+        /// извикващия, който го съобщава, както съобщава другите си грешки при печат.
+        /// </summary>
+        public new DialogResult ShowDialog()
+        {
+            DialogResult result = base.ShowDialog();
+            if (printFailure != null)
+            {
+                ExceptionDispatchInfo.Capture(printFailure).Throw();
+            }
+            return result;
+        }
+
         private void PdfViewerForm_Shown(object sender, EventArgs e)
         {
             if (AutoPrint)
@@ -162,7 +180,8 @@ namespace welnerio.CommonForms
                 }
                 catch (Exception ex)
                 {
-                    mainForm.GetLogger().LogException(ex.Message, ex, true);
+                    printFailure = ex;
+                    Close();
                 }
             }
         }
