@@ -153,11 +153,12 @@ namespace welnerio.CommonForms
             PrintAll();
         }
 
-        // неуспешният печат при отваряне; ShowDialog го предава на извикващия
+        // неуспешният печат при отваряне без главна форма; ShowDialog го предава на извикващия
         private Exception printFailure;
 
         /// <summary>
-        /// Показва прегледа. Неуспешният печат при отваряне затваря прегледа и излиза оттук при
+        /// Показва прегледа. Неуспешният печат при отваряне се съобщава през главната форма, ако
+        /// извикващият я е дал (SetMainAndRole); иначе затваря прегледа и излиза оттук при
         /// извикващия, който го съобщава, както съобщава другите си грешки при печат.
         /// </summary>
         public new DialogResult ShowDialog()
@@ -180,6 +181,11 @@ namespace welnerio.CommonForms
                 }
                 catch (Exception ex)
                 {
+                    if (mainForm != null)
+                    {
+                        mainForm.GetLogger().LogException(ex.Message, ex, true);
+                        return;
+                    }
                     printFailure = ex;
                     Close();
                 }
