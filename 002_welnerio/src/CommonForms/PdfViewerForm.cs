@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using welnerio.NDoc;
 
@@ -152,6 +153,24 @@ namespace welnerio.CommonForms
             PrintAll();
         }
 
+        // неуспешният печат при отваряне без главна форма; ShowDialog го предава на извикващия
+        private Exception printFailure;
+
+        /// <summary>
+        /// Показва прегледа. Неуспешният печат при отваряне се съобщава през главната форма, ако
+        /// извикващият я е дал (SetMainAndRole); иначе затваря прегледа и излиза оттук при
+        /// извикващия, който го съобщава, както съобщава другите си грешки при печат.
+        /// </summary>
+        public new DialogResult ShowDialog()
+        {
+            DialogResult result = base.ShowDialog();
+            if (printFailure != null)
+            {
+                ExceptionDispatchInfo.Capture(printFailure).Throw();
+            }
+            return result;
+        }
+
         private void PdfViewerForm_Shown(object sender, EventArgs e)
         {
             if (AutoPrint)
@@ -162,7 +181,13 @@ namespace welnerio.CommonForms
                 }
                 catch (Exception ex)
                 {
-                    mainForm.GetLogger().LogException(ex.Message, ex, true);
+                    if (mainForm != null)
+                    {
+                        mainForm.GetLogger().LogException(ex.Message, ex, true);
+                        return;
+                    }
+                    printFailure = ex;
+                    Close();
                 }
             }
         }
