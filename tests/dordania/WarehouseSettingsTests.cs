@@ -3,46 +3,48 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using enolasoapclient.AldedorSvc;
-using welnerio;
 using Xunit;
 
 namespace tests
 {
     /// <summary>
-    /// The warehouse's finances (dordania.Finances.FinancesManager, J76): the warehouse window is told which finance
-    /// group to show for the list in view, and the common company's last period is chosen.
+    /// The warehouse's finances (dordania.Finances.FinancesManager, J76), opened from the warehouse window's "Финанси"
+    /// page: the common company's periods are listed by their names, the first the server lists is opened, and a chosen
+    /// period lists its own deals.
     /// </summary>
     public class DordaniaWarehouseFinancesTests
     {
-        private class Window : IMessageReceiver
-        {
-            public List<string> Messages { get; } = new List<string>();
-
-            public void ProcessMessage(string MessageText, object MessageContent, object Sender)
-            {
-                Messages.Add(MessageText);
-            }
-        }
-
         [Fact]
-        public void TheGroupOfTheListInViewIsShownAndTheLastPeriodIsChosen()
+        public void PeriodsAreListedByNameTheFirstIsOpenedAndAChosenOneListsItsDeals()
         {
             using (var server = new StandInServer())
             {
                 server.Store.Save(new WmsCommonConfig { CompanyId = 4 });
-                server.Store.Save(new AccountingPeriodContainer { AccountingPeriodId = 1, CompanyId = 4, BegDate = new DateTime(2026, 11, 1), EndDate = new DateTime(2026, 11, 30) });
-                server.Store.Save(new AccountingPeriodContainer { AccountingPeriodId = 2, CompanyId = 4, BegDate = new DateTime(2026, 12, 1), EndDate = new DateTime(2026, 12, 31) });
-                var window = new Window();
-                using (var form = new Form())
-                using (var manager = new dordania.Finances.FinancesManager(server.MainForm, server.Role, new WmsWarehouseConfig { WarehouseId = 2 }, new WmsWarehouseRoleConfig { WarehouseId = 2 }, window) { Parent = form })
+                server.Store.Save(new GlRoleConfiguration { ActionMap = new ActionMap() });
+                server.Store.Save(new AccountingPeriodContainer { AccountingPeriodId = 1, CompanyId = 4, CompanyAccountingId = 1, Name = "Финансови позиции 12/2026", BegDate = new DateTime(2026, 12, 1), EndDate = new DateTime(2026, 12, 31) });
+                server.Store.Save(new AccountingPeriodContainer { AccountingPeriodId = 2, CompanyId = 4, CompanyAccountingId = 1, Name = "Финансови документи 12/2026", BegDate = new DateTime(2026, 12, 1), EndDate = new DateTime(2026, 12, 31) });
+                server.Store.Save(new DealContainer { DealId = 1, AccountingPeriodId = 1, CompanyAccountingId = 1, CorespondentName = "Енола ООД", DealProps = new DealProps() });
+                server.Store.Save(new DealContainer { DealId = 2, AccountingPeriodId = 2, CompanyAccountingId = 1, CorespondentName = "Алфа Транс ЕООД", DealProps = new DealProps() });
+                var config = new WmsWarehouseConfig { WarehouseId = 2 };
+                var roleConfig = new WmsWarehouseRoleConfig { RoleKey = "test", WarehouseId = 2 };
+                server.Store.Save(new WarehoseConfigTemplate { Config = config, RoleTemplates = new List<WarehoseConfigRoleTemplate> { new WarehoseConfigRoleTemplate { RoleKey = "test", Config = roleConfig } } });
+                using (var form = new dordania.ribbonPageGroupFinancesFp(server.MainForm, server.Role, config, roleConfig))
                 {
                     form.Show();
-                    manager.Rfl();
-                    Assert.Equal("Set finance Gfa group visible", window.Messages.Last());
-                    Assert.Equal(2, Private.Get<AccountingPeriodContainer>(manager, "accountingPeriod").AccountingPeriodId);
+                    server.WaitFor(() => !Private.Get<bool>(form, "inInitialization"));
+                    // The window's start asks the main window for settings the test host doesn't give: only the finances' own errors count.
+                    server.Errors.Clear();
+                    Private.Get<DevExpress.XtraBars.Ribbon.RibbonControl>(form, "RibbonControl").SelectedPage = Private.Get<DevExpress.XtraBars.Ribbon.RibbonPage>(form, "FinansesPage");
+                    var manager = Private.Get<dordania.Finances.FinancesManager>(form, "financesManager");
+                    var periods = Private.Get<ComboBox>(manager, "periodsCombo");
+                    var deals = Private.Get<BindingSource>(Private.Get<zendelio.OperationalFinance.Inserts.OfFinancePositionsInsert>(manager, "financePositionsInsert"), "dealsBindingSource");
 
-                    Private.Get<TabControl>(manager, "tabControl").SelectedIndex = 2;
-                    Assert.Equal("Set finance Fd group visible", window.Messages.Last());
+                    Assert.Equal(new[] { "Финансови позиции 12/2026", "Финансови документи 12/2026" }, periods.Items.Cast<object>().Select(periods.GetItemText));
+                    Assert.Equal("Енола ООД", deals.Cast<DealContainer>().Single().CorespondentName);
+                    periods.SelectedIndex = 1;
+
+                    Assert.Empty(server.Errors);
+                    Assert.Equal("Алфа Транс ЕООД", deals.Cast<DealContainer>().Single().CorespondentName);
                 }
             }
         }

@@ -1,6 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using enolasoapclient.AldedorSvc;
@@ -41,12 +39,7 @@ namespace dordania.Finances
             warehouseManagerForm = WarehouseManagerForm;
             wmsWarehouseService = new WmsWarehouseService(mainForm, role);
 
-            periodsCombo = new ComboBox() { Dock = DockStyle.Top, DropDownStyle = ComboBoxStyle.DropDownList, FormattingEnabled = true };
-            periodsCombo.Format += (s, e) =>
-            {
-                var p = e.ListItem as AccountingPeriodContainer;
-                if (p != null) e.Value = string.Format("{0} - {1}", p.BegDate.ToShortDateString(), p.EndDate.ToShortDateString());
-            };
+            periodsCombo = new ComboBox() { Dock = DockStyle.Top, DropDownStyle = ComboBoxStyle.DropDownList, DisplayMember = "Name" };
             periodsCombo.SelectedIndexChanged += (s, e) => SetAccountingPeriod(periodsCombo.SelectedItem as AccountingPeriodContainer);
 
             groundsForAccrualBrowserControl = new GroundsForAccrualBrowserControl(mainForm, role, config, roleConfig, warehouseManagerForm) { Dock = DockStyle.Fill };
@@ -65,7 +58,7 @@ namespace dordania.Finances
         }
 
         /// <summary>
-        /// При първо извикване зарежда счетоводните периоди и избира последния; след това
+        /// При първо извикване зарежда счетоводните периоди в реда на сървъра и избира първия; след това
         /// опреснява списъците на избрания период.
         /// </summary>
         public void Rfl()
@@ -85,9 +78,7 @@ namespace dordania.Finances
                 }
                 WmsCommonConfig commonConfig = new ConfigurationService(mainForm, role).LoadWmsCommonConfig();
                 WmsCommonAccountingPeriodsGetRes res = wmsWarehouseService.WmsCommonAccountingPeriodsGet(new WmsCommonAccountingPeriodsGetReq() { CompanyId = commonConfig.CompanyId });
-                List<AccountingPeriodContainer> periods = res.Periods.OrderBy(o => o.BegDate).ToList();
-                periodsCombo.DataSource = periods;
-                if (periods.Count > 0) periodsCombo.SelectedIndex = periods.Count - 1;
+                periodsCombo.DataSource = res.Periods;
             }
             catch (ServiceException)
             {
