@@ -12,7 +12,7 @@ namespace welnerio.BarcodeLocator
 {
     /// <summary>
     /// Прозорец за търсене на баркод; за ролята, от която е отворен: намира артикула с баркода и
-    /// показва наличността му по складове и адреси.
+    /// показва наличността му по складове и адреси, а баркод на складов адрес - самия адрес.
     /// </summary>
     public class BarcodeLocatorForm : XtraForm
     {
@@ -83,7 +83,27 @@ namespace welnerio.BarcodeLocator
 
                     if (response.Article == null)
                     {
-                        mainForm.GetLogger().LogError($"Артикул с баркод {barcode} не е намерен.", true);
+                        // баркод без артикул - търсене на складов адрес
+                        var location = svc.WMS_LocationControl(new WMS_LocationControlRequest()
+                        {
+                            SessionKey = mainForm.GetSessionKey(),
+                            RoleKey = role.Key,
+                            Command = WarehouseLocationControlCommandTypes.WarehouseLocationGetByBarcode,
+                            Barcode = barcode
+                        });
+                        if (location == null)
+                        {
+                            mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
+                            return;
+                        }
+                        if (mainForm.GetLogger().LogAldedorResponse("Извличане на складов адрес", location.Log, true) > 0) return;
+                        if (location.LocationContainer == null)
+                        {
+                            mainForm.GetLogger().LogError($"Артикул с баркод {barcode} не е намерен.", true);
+                            return;
+                        }
+                        infoLabel.Text = $"Складов адрес {location.LocationContainer.Barcode} - {location.LocationContainer.Description}";
+                        locationsGrid.DataSource = null;
                         return;
                     }
 
