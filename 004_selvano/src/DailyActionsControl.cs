@@ -343,7 +343,7 @@ namespace selvano {
             // The contact types are distinct values, so at most one of these checks shows a menu.
             // A contact type not listed here shows nothing.
             if (Item.ContactType == CRMActionContactType.Incoming) { incomingCallPopup.ShowPopup(Cursor.Position); }
-            if (Item.ContactType == CRMActionContactType.OutgoingCall) {
+            if (Item.ContactType == CRMActionContactType.OutgoingCall || Item.ContactType == CRMActionContactType.OutgoingPhone) {
                 if (Item.Status == CRMActionStatusTypes.Scheduled) {
                     outgoingCallScheduledPopup.ShowPopup(Cursor.Position);
                 }

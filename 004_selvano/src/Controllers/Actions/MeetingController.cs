@@ -252,9 +252,10 @@ namespace selvano.Controllers.Actions
 
         public void CancelPlannedMeeting(CRMActionMeetingContainer Meeting)
         {
-            // Only a meeting whose status is Planned can be cancelled; any other status returns
+            // Only a planned meeting (Planned, or Scheduled as the planned-meeting editor saves it and
+            // the daily list and the planner show it) can be cancelled; any other status returns
             // silently before asking the user.
-            if (Meeting.Status != enolasoapclient.AldedorSvc.CRMActionStatusTypes.Planned) return;
+            if (Meeting.Status != enolasoapclient.AldedorSvc.CRMActionStatusTypes.Planned && Meeting.Status != enolasoapclient.AldedorSvc.CRMActionStatusTypes.Scheduled) return;
 
             // Nothing is sent to the service unless the user answers Yes.
             if (XtraMessageBox.Show(string.Format("Избрахте отмяна на пранирана среща с клиент {0}. Моля потвърдете.", Meeting.AccountName),

@@ -172,12 +172,13 @@ namespace selvano.Controllers.Actions
         }
 
         /// <summary>
-        /// Only a call in Planned status can be cancelled; any other status returns silently with
+        /// Only a planned call (Planned, or Scheduled as the schedule forms save it and the daily
+        /// list and the planner show it) can be cancelled; any other status returns silently with
         /// no prompt and no server call. The server is contacted only after the user answers Yes.
         /// </summary>
         public void CancelPlannedOutgoingCall(CRMActionContactContainer Call)
         {
-            if (Call.Status != CRMActionStatusTypes.Planned) { return; }
+            if (Call.Status != CRMActionStatusTypes.Planned && Call.Status != CRMActionStatusTypes.Scheduled) { return; }
             if (DevExpress.XtraEditors.XtraMessageBox.Show(String.Format("Избрахте отмяна на праниран разговор с клиент {0}. Моля потвърдете.", Call.AccountName), "Отмяна на планиран разговор", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) != System.Windows.Forms.DialogResult.Yes) { return; }
 
             using (IenolasvcClient client = new IenolasvcClient())
