@@ -257,12 +257,36 @@ namespace selvano.ShipmentRequest
             this.tableLayoutPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tableLayoutPanel2.AutoScroll = true;
             this.tableLayoutPanel2.ColumnCount = 4;
-            this.tableLayoutPanel2.Controls.AddRange(new System.Windows.Forms.Control[] { this.loadingPointCountryEdit, this.loadingPointPostcodeEdit, this.loadingPointCityEdit, this.loadingDateFromEdit, this.loadingDateToEdit, this.unloadingPointCountryEdit, this.unloadingPointPostcodeEdit, this.unloadingPointCityEdit, this.unloadingDateFromEdit, this.unloadingDateToEdit, this.descriptionOfGoodsEdit, this.weightEdit, this.volumeEdit, this.lmEdit, this.colliCountEdit, this.europalleteCountEdit, this.paymentConditionsEdit, this.notesEdit });
+            // Each editor beside its caption, the captions its validation names (the parties and the payment conditions an order needs),
+            // and the reference of the shipment made from the request.
+            foreach (var field in new (string, System.Windows.Forms.Control)[] {
+                ("Изпращач", this.consignerNameEdit), ("Фирма ТП", this.lpCompanyNameEdit),
+                ("Държава на товарене", this.loadingPointCountryEdit), ("Пощ. код на товарене", this.loadingPointPostcodeEdit),
+                ("Град на товарене", this.loadingPointCityEdit), ("Адрес на товарния пункт", this.fromAddressEdit),
+                ("Товарене от", this.loadingDateFromEdit), ("Товарене до", this.loadingDateToEdit),
+                ("Получател", this.consigneeNameEdit), ("Фирма РП", this.upCompanyNameEdit),
+                ("Държава на разтоварване", this.unloadingPointCountryEdit), ("Пощ. код на разтоварване", this.unloadingPointPostcodeEdit),
+                ("Град на разтоварване", this.unloadingPointCityEdit), ("Адрес на разтоварния пункт", this.toAddressEdit),
+                ("Доставка от", this.unloadingDateFromEdit), ("Доставка до", this.unloadingDateToEdit),
+                ("Описание на стоката", this.descriptionOfGoodsEdit), ("Тегло", this.weightEdit), ("Обем", this.volumeEdit), ("Товарни метри", this.lmEdit),
+                ("Колети", this.colliCountEdit), ("Европалети", this.europalleteCountEdit), ("Условия на плащане", this.paymentConditionsEdit), ("Бележки", this.notesEdit),
+                ("Референция на пратката", this.imsRefEdit) })
+            {
+                // In a cell of its own: an editor's error mark (Mono's ErrorProvider puts it in the same panel) moves none of them.
+                int cell = this.tableLayoutPanel2.Controls.Count;
+                this.tableLayoutPanel2.Controls.Add(new DevExpress.XtraEditors.LabelControl { Text = field.Item1 }, cell % 4, cell / 4);
+                this.tableLayoutPanel2.Controls.Add(field.Item2, cell % 4 + 1, cell / 4);
+            }
             this.xtraTabPage1.Controls.Add(this.tableLayoutPanel2);
+            this.xtraTabPage1.Text = "Запитване";
+            this.xtraTabPage2.Text = "Чат";
             this.loadingPointCountryEdit.Properties.DataSource = this.FrCountryBindingSource;
             this.unloadingPointCountryEdit.Properties.DataSource = this.ToCountryBindingSource;
             this.loadingPointCountryEdit.Properties.ValueMember = this.unloadingPointCountryEdit.Properties.ValueMember = "Code";
             this.loadingPointCountryEdit.Properties.DisplayMember = this.unloadingPointCountryEdit.Properties.DisplayMember = "Code";
+            this.paymentConditionsEdit.Properties.DataSource = this.paymentConditionsBindingSource;
+            this.paymentConditionsEdit.Properties.ValueMember = "Code";
+            this.paymentConditionsEdit.Properties.DisplayMember = "Name";
             this.loadingPointCountryEdit.DataBindings.Add("EditValue", this.ShipmentRequestBindingSource, "FromCountryCode", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
             this.loadingPointPostcodeEdit.DataBindings.Add("EditValue", this.ShipmentRequestBindingSource, "FromPostCode", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
             this.loadingPointCityEdit.DataBindings.Add("EditValue", this.ShipmentRequestBindingSource, "FromSiteName", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
@@ -271,6 +295,8 @@ namespace selvano.ShipmentRequest
             this.unloadingPointCountryEdit.DataBindings.Add("EditValue", this.ShipmentRequestBindingSource, "ToCountryCode", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
             this.unloadingPointPostcodeEdit.DataBindings.Add("EditValue", this.ShipmentRequestBindingSource, "ToPostCode", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
             this.unloadingPointCityEdit.DataBindings.Add("EditValue", this.ShipmentRequestBindingSource, "ToSiteName", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
+            this.fromAddressEdit.DataBindings.Add("EditValue", this.ShipmentRequestBindingSource, "FromAddress", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
+            this.toAddressEdit.DataBindings.Add("EditValue", this.ShipmentRequestBindingSource, "ToAddress", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
             this.unloadingDateToEdit.DataBindings.Add("EditValue", this.ShipmentRequestBindingSource, "UnloadingDateTo", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
             this.weightEdit.DataBindings.Add("EditValue", this.ShipmentRequestBindingSource, "Weight", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
             this.volumeEdit.DataBindings.Add("EditValue", this.ShipmentRequestBindingSource, "Volume", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
