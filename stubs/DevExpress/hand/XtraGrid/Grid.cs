@@ -250,7 +250,69 @@ namespace DevExpress.XtraGrid
             var hit = HitTest(e.X, e.Y);
             pressedCell = e.Button == MouseButtons.Left && hit.RowIndex >= 0 && hit.ColumnIndex >= 0 ? Rows[hit.RowIndex].Cells[hit.ColumnIndex] as DataGridViewCheckBoxCell : null;
             pressedValue = pressedCell?.EditedFormattedValue;
-            base.OnMouseDown(e);
+            var keys = ModifierKeys & (Keys.Control | Keys.Shift);
+            if (e.Button != MouseButtons.Left || keys == Keys.None || hit.RowIndex < 0 || (hit.Type != DataGridViewHitTestType.Cell && hit.Type != DataGridViewHitTestType.RowHeader))
+            {
+                base.OnMouseDown(e);
+                return;
+            }
+            var before = SelectedRowIndexes();
+            bool wasSelected = before.Contains(hit.RowIndex);
+            Extend(() => base.OnMouseDown(e), keys, hit.RowIndex);
+            if ((keys & Keys.Shift) == 0 && MultiRow)
+            {
+                if (wasSelected) before.Remove(hit.RowIndex); else before.Add(hit.RowIndex);
+                anchorRow = hit.RowIndex;
+                SelectOnly(before);
+            }
+        }
+
+        /// <summary>The suite's multi-row selection (OptionsSelection.MultiSelect): ctrl+click adds or takes out the clicked row,
+        /// shift+click and shift with an arrow, page or Home/End key select the rows from the anchor (the row last focused without
+        /// shift) to the focused one, ctrl+shift adds them. Mono's grid moves its list's position with the current cell and, on
+        /// that move, selects the new row only, and extends no selection by the keyboard.</summary>
+        int anchorRow = -1;
+        bool extending;
+
+        protected override void OnCurrentCellChanged(EventArgs e)
+        {
+            if (!extending && CurrentCell != null) anchorRow = CurrentCell.RowIndex;
+            base.OnCurrentCellChanged(e);
+        }
+
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+        {
+            var code = e.KeyCode;
+            if (!e.Shift || (code != Keys.Up && code != Keys.Down && code != Keys.PageUp && code != Keys.PageDown && code != Keys.Home && code != Keys.End))
+                return base.ProcessDataGridViewKey(e);
+            bool done = false;
+            Extend(() => done = base.ProcessDataGridViewKey(e), e.Modifiers, CurrentCell?.RowIndex ?? -1);
+            return done;
+        }
+
+        bool MultiRow => MultiSelect && SelectionMode == DataGridViewSelectionMode.FullRowSelect;
+
+        void Extend(Action move, Keys keys, int row)
+        {
+            if (!MultiRow) { move(); return; }
+            var before = SelectedRowIndexes();
+            int anchor = anchorRow >= 0 && anchorRow < Rows.Count ? anchorRow : row;
+            extending = true;
+            try { move(); }
+            finally { extending = false; }
+            if ((keys & Keys.Shift) == 0 || CurrentCell == null || anchor < 0) return;
+            int to = CurrentCell.RowIndex;
+            var rows = new HashSet<int>((keys & Keys.Control) != 0 ? before : Enumerable.Empty<int>());
+            for (int i = Math.Min(anchor, to); i <= Math.Max(anchor, to); i++) if (Rows[i].Visible && !Rows[i].IsNewRow) rows.Add(i);
+            SelectOnly(rows);
+        }
+
+        HashSet<int> SelectedRowIndexes() => new HashSet<int>(SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index));
+
+        void SelectOnly(HashSet<int> rows)
+        {
+            foreach (int i in SelectedRowIndexes()) if (!rows.Contains(i)) Rows[i].Selected = false;
+            foreach (int i in rows) if (!Rows[i].Selected) Rows[i].Selected = true;
         }
 
         protected override void OnMouseUp(MouseEventArgs e)
