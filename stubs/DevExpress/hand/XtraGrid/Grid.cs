@@ -629,6 +629,9 @@ namespace DevExpress.XtraGrid.Views.Base
                     CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(g.CurrentCell.RowIndex, col, g.CurrentCell.EditedFormattedValue));
                 if (g.CurrentCell is DataGridViewCheckBoxCell || g.CurrentCell is DataGridViewComboBoxCell) g.CommitEdit(DataGridViewDataErrorContexts.Commit);
             };
+            // The column editor's events tell of the user's change only: the commit of the cell the user edits, not one that a
+            // handler of those events sets off (Mono's grid commits the cell still in edit mode again into the rows a reload
+            // makes). A check cell, posted at once, leaves edit mode before its events, so that a reload then commits nothing.
             g.CellValueChanged += (s, e) =>
             {
                 if (!IsShown || e.RowIndex < 0) return;
@@ -636,10 +639,12 @@ namespace DevExpress.XtraGrid.Views.Base
                 dirtyItem = GetRow(e.RowIndex);
                 var col = ColumnAt(e.ColumnIndex);
                 var value = g.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+                bool users = committing == 0 && g.IsCurrentCellInEditMode && g.CurrentCell.RowIndex == e.RowIndex && g.CurrentCell.ColumnIndex == e.ColumnIndex;
+                if (users && g.CurrentCell is DataGridViewCheckBoxCell) g.CancelEdit();
                 committing++;
                 try
                 {
-                    if (col?.ColumnEdit != null)
+                    if (col?.ColumnEdit != null && users)
                     {
                         var editor = InplaceEditor(col, value);
                         col.ColumnEdit.RaiseEditValueChanged(editor, EventArgs.Empty);
