@@ -626,7 +626,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (!IsShown || !g.IsCurrentCellDirty) return;
                 var col = ColumnAt(g.CurrentCell.ColumnIndex);
                 if (!(g.EditingControl is TextBox || g.EditingControl is ComboBox))
-                    CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(g.CurrentCell.RowIndex, col, g.CurrentCell.EditedFormattedValue));
+                    RaiseChanging(g, col, g.CurrentCell.EditedFormattedValue);
                 if (g.CurrentCell is DataGridViewCheckBoxCell || g.CurrentCell is DataGridViewComboBoxCell) g.CommitEdit(DataGridViewDataErrorContexts.Commit);
             };
             // The column editor's events tell of the user's change only: the commit of the cell the user edits, not one that a
@@ -673,7 +673,15 @@ namespace DevExpress.XtraGrid.Views.Base
         void RaiseTyped(DataGridView g, Control editing, object value)
         {
             if (IsShown && g.EditingControl == editing && g.CurrentCell != null)
-                CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(g.CurrentCell.RowIndex, ColumnAt(g.CurrentCell.ColumnIndex), value));
+                RaiseChanging(g, ColumnAt(g.CurrentCell.ColumnIndex), value);
+        }
+
+        /// <summary>A change the user is making in the current cell: its column editor's EditValueChanging, then the view's CellValueChanging.</summary>
+        void RaiseChanging(DataGridView g, GridColumn col, object value)
+        {
+            if (col?.ColumnEdit != null)
+                col.ColumnEdit.RaiseEditValueChanging(InplaceEditor(col, g.CurrentCell.Value), new ChangingEventArgs(g.CurrentCell.Value, value));
+            CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(g.CurrentCell.RowIndex, col, value));
         }
 
         GridColumn ColumnAt(int index) => index >= 0 && index < Grid.Columns.Count ? Grid.Columns[index].Tag as GridColumn : null;
