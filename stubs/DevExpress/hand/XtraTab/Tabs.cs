@@ -40,19 +40,16 @@ namespace DevExpress.XtraTab
             set
             {
                 if (value == null || !value.PageVisible || !TabPages.Contains(value)) return;
-                // Mono's TabControl takes the focus when its page changes; a page chosen by code leaves the focus where it was (e.g. on a navigator).
-                var focused = FocusedControl(FindForm());
-                SelectedTab = value;
-                if (focused != null && !Contains(focused) && ContainsFocus && focused.CanFocus) focused.Focus();
+                // Mono's TabControl takes the focus when its page changes; a page chosen by code leaves the focus where it was (e.g. on a
+                // navigator or a search box), without a Leave and Enter there: the tab control's Focus() is skipped while it switches.
+                bool keep = !ContainsFocus && focusing != null;
+                if (keep) focusing.SetValue(this, true);
+                try { SelectedTab = value; }
+                finally { if (keep) focusing.SetValue(this, false); }
             }
         }
 
-        static Control FocusedControl(Control c)
-        {
-            if (c == null || c.Focused) return c;
-            foreach (Control child in c.Controls) if (child.ContainsFocus) return FocusedControl(child);
-            return null;
-        }
+        static readonly System.Reflection.FieldInfo focusing = typeof(Control).GetField("is_focusing", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
 
         public int SelectedTabPageIndex
         {
