@@ -447,6 +447,8 @@ namespace DevExpress.XtraGrid.Views.Base
         object chosen;
         /// <summary>The item of the row whose cells were changed (rowDirty).</summary>
         object dirtyItem;
+        /// <summary>The mouse click being handled was on a link column's cell (and raised its link's click).</summary>
+        bool linkClicked;
 
         public ColumnView()
         {
@@ -666,7 +668,21 @@ namespace DevExpress.XtraGrid.Views.Base
                 int handle = Enumerable.Range(0, RowCount).Where(i => ReferenceEquals(GetRow(i), dirtyItem)).DefaultIfEmpty(GridControl.InvalidRowHandle).First();
                 RowUpdated?.Invoke(this, new RowObjectEventArgs(handle, dirtyItem));
             };
-            g.CellContentClick += (s, e) => { if (IsShown && e.RowIndex >= 0) CellContentClick(e.RowIndex, e.ColumnIndex); };
+            // A click anywhere in a link column's cell is the click on its link (Mono's link cell tells only of one on its text).
+            g.MouseClick += (s, e) => linkClicked = false;
+            g.KeyDown += (s, e) => linkClicked = false;
+            g.CellMouseClick += (s, e) =>
+            {
+                if (!IsShown || e.RowIndex < 0 || e.ColumnIndex < 0 || e.Button != MouseButtons.Left || !(g.Columns[e.ColumnIndex] is DataGridViewLinkColumn)) return;
+                linkClicked = true;
+                CellContentClick(e.RowIndex, e.ColumnIndex);
+            };
+            g.CellContentClick += (s, e) =>
+            {
+                bool clicked = linkClicked;
+                linkClicked = false;
+                if (IsShown && e.RowIndex >= 0 && !(clicked && g.Columns[e.ColumnIndex] is DataGridViewLinkColumn)) CellContentClick(e.RowIndex, e.ColumnIndex);
+            };
             g.SelectionChanged += (s, e) => { if (IsShown) SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle)); };
         }
 
