@@ -24,7 +24,12 @@ namespace DevExpress.XtraVerticalGrid
             Grid.RowHeadersVisible = false;
             Grid.ColumnHeadersVisible = false;
             Grid.EditMode = DataGridViewEditMode.EditOnEnter;
-            Grid.CellValueChanged += (s, e) => { if (!filling && e.RowIndex >= 0 && e.ColumnIndex > 0) WriteCell(e.RowIndex, e.ColumnIndex); };
+            Grid.CellValueChanged += (s, e) =>
+            {
+                if (filling || e.RowIndex < 0 || e.ColumnIndex <= 0) return;
+                WriteCell(e.RowIndex, e.ColumnIndex);
+                RaiseRowEdit(e.RowIndex, e.ColumnIndex);
+            };
             Grid.CurrentCellDirtyStateChanged += (s, e) => { if (Grid.IsCurrentCellDirty && Grid.CurrentCell is DataGridViewCheckBoxCell) Grid.CommitEdit(DataGridViewDataErrorContexts.Commit); };
         }
 
@@ -112,6 +117,31 @@ namespace DevExpress.XtraVerticalGrid
             try { pd.SetValue(record, value == null || value is DBNull || (value is string t && t.Length == 0 && type != typeof(string)) ? null : type.IsInstanceOfType(value) ? value : Convert.ChangeType(value, type)); }
             catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException || ex is ArgumentException) { }
             finally { filling = false; }
+        }
+
+        bool raising;
+
+        /// <summary>A value the user changed, once in its record, is told by its row's editor (RowEdit): EditValueChanged, and a check
+        /// editor's CheckedChanged and CheckStateChanged. A check cell, posted at once, leaves edit mode first, so that the handlers'
+        /// CloseEditor commits nothing again.</summary>
+        void RaiseRowEdit(int rowIndex, int columnIndex)
+        {
+            var edit = (Grid.Rows[rowIndex].Tag as EditorRow)?.Properties.RowEdit;
+            if (edit == null || raising) return;
+            if (Grid.IsCurrentCellInEditMode && Grid.CurrentCell is DataGridViewCheckBoxCell) Grid.CancelEdit();
+            raising = true;
+            try
+            {
+                var editor = edit.CreateEditor();
+                editor.SetValueSilently(Grid.Rows[rowIndex].Cells[columnIndex].Value);
+                edit.RaiseEditValueChanged(editor, EventArgs.Empty);
+                if (edit is RepositoryItemCheckEdit check)
+                {
+                    check.RaiseCheckedChanged(editor);
+                    check.RaiseCheckStateChanged(editor);
+                }
+            }
+            finally { raising = false; }
         }
 
         public virtual void CloseEditor() => Grid.EndEdit();
