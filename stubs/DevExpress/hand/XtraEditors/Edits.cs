@@ -637,6 +637,18 @@ namespace DevExpress.XtraEditors
         }
     }
 
+    /// <summary>The drop-down list of the combo box and look-up editors: Enter in the open list only closes it with the choice
+    /// (Mono's combo box hands it on to the form too, whose AcceptButton is then pressed).</summary>
+    internal class PopupList : ComboBox
+    {
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            if ((keyData & Keys.KeyCode) != Keys.Return || !DroppedDown) return base.ProcessDialogKey(keyData);
+            DroppedDown = false;
+            return true;
+        }
+    }
+
     /// <summary>Drop-down list editor over a ComboBox; EditValue is the chosen item (or typed text).</summary>
     public partial class ComboBoxEdit : PopupBaseEdit
     {
@@ -649,7 +661,7 @@ namespace DevExpress.XtraEditors
 
         private protected override Control CreateInner()
         {
-            var c = new ComboBox();
+            var c = new PopupList();
             c.SelectionChangeCommitted += (s, e) => InnerChangedByUser(c.SelectedItem);
             c.TextUpdate += (s, e) => InnerChangedByUser(c.Text);
             c.SelectedIndexChanged += (s, e) =>
@@ -720,7 +732,7 @@ namespace DevExpress.XtraEditors
 
         private protected override Control CreateInner()
         {
-            var c = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
+            var c = new PopupList { DropDownStyle = ComboBoxStyle.DropDownList };
             c.SelectionChangeCommitted += (s, e) => InnerChangedByUser(Properties.GetKeyValue(c.SelectedItem));
             c.SelectedIndexChanged += (s, e) => { if (c.ContainsFocus && c.SelectedIndex >= 0 && !c.DroppedDown) InnerChangedByUser(Properties.GetKeyValue(c.SelectedItem)); };
             c.DropDownClosed += (s, e) => { if (c.SelectedIndex >= 0) InnerChangedByUser(Properties.GetKeyValue(c.SelectedItem)); RaiseCloseUp(); };
@@ -765,6 +777,10 @@ namespace DevExpress.XtraEditors
         }
 
         private protected override void ApplyReadOnly(bool readOnly) => inner.Enabled = !readOnly;
+
+        /// <summary>A row chosen in the list is posted to the bound field at once (as a check is), not only when the focus leaves:
+        /// Mono's button pressed by Enter (the form's AcceptButton) validates nothing first.</summary>
+        private protected override bool WritesWhenChanged => true;
 
         private protected override void WriteInner(object value)
         {
