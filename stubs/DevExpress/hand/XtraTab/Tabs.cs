@@ -163,12 +163,15 @@ namespace DevExpress.XtraTab
 
 namespace DevExpress.XtraTabbedMdi
 {
-    /// <summary>MDI children shown one at a time (maximized). Mono takes a maximize set while the child is being shown (its
-    /// MdiChildActivate inside Show) as the child's state only and leaves it at its own size: such a child is maximized again
-    /// once it is shown.</summary>
+    /// <summary>MDI children shown one at a time (maximized), with a strip of headers over them: one a child window, showing its
+    /// Text (the active one checked); a click on a header activates its window, and a closed window's header goes. Mono takes a
+    /// maximize set while the child is being shown (its MdiChildActivate inside Show) as the child's state only and leaves it at
+    /// its own size: such a child is maximized again once it is shown.</summary>
     public partial class XtraTabbedMdiManager : Component, ISupportInitialize
     {
         Form mdiParent;
+        readonly ToolStrip headers = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden, CanOverflow = true, ShowItemToolTips = false };
+        readonly System.Collections.Generic.HashSet<Form> hooked = new System.Collections.Generic.HashSet<Form>();
 
         public XtraTabbedMdiManager() { }
         public XtraTabbedMdiManager(IContainer container) { container?.Add(this); }
@@ -178,14 +181,23 @@ namespace DevExpress.XtraTabbedMdi
             get => mdiParent;
             set
             {
-                if (mdiParent != null) mdiParent.MdiChildActivate -= ChildActivated;
+                if (mdiParent != null)
+                {
+                    mdiParent.MdiChildActivate -= ChildActivated;
+                    mdiParent.Controls.Remove(headers);
+                }
                 mdiParent = value;
-                if (mdiParent != null) mdiParent.MdiChildActivate += ChildActivated;
+                if (mdiParent != null)
+                {
+                    mdiParent.MdiChildActivate += ChildActivated;
+                    mdiParent.Controls.Add(headers);
+                }
             }
         }
 
         void ChildActivated(object sender, EventArgs e)
         {
+            ShowHeaders();
             var child = mdiParent.ActiveMdiChild;
             if (child == null) return;
             if (child.WindowState != FormWindowState.Maximized) child.WindowState = FormWindowState.Maximized;
@@ -199,6 +211,28 @@ namespace DevExpress.XtraTabbedMdi
                 || (child.Width >= client.ClientSize.Width && child.Height >= client.ClientSize.Height)) return;
             child.WindowState = FormWindowState.Normal;
             child.WindowState = FormWindowState.Maximized;
+        }
+
+        /// <summary>Makes the headers anew from the parent's shown children, in the order they were opened.</summary>
+        void ShowHeaders()
+        {
+            if (mdiParent == null || mdiParent.IsDisposed) return;
+            var active = mdiParent.ActiveMdiChild;
+            if (AppearancePage.Header.Options.UseFont && AppearancePage.Header.Font != null) headers.Font = AppearancePage.Header.Font;
+            headers.SuspendLayout();
+            headers.Items.Clear();
+            foreach (var child in mdiParent.MdiChildren.Where(c => c.Visible && !c.IsDisposed))
+            {
+                if (hooked.Add(child))
+                {
+                    child.TextChanged += (s, e) => ShowHeaders();
+                    child.FormClosed += (s, e) => { hooked.Remove((Form)s); if (mdiParent.IsHandleCreated) mdiParent.BeginInvoke((Action)ShowHeaders); };
+                    child.VisibleChanged += (s, e) => ShowHeaders();
+                }
+                var form = child;
+                headers.Items.Add(new ToolStripButton(form.Text, null, (s, e) => form.Activate()) { Checked = form == active, CheckOnClick = false });
+            }
+            headers.ResumeLayout();
         }
 
         public void BeginInit() { }
