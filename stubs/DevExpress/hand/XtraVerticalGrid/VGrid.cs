@@ -127,7 +127,8 @@ namespace DevExpress.XtraVerticalGrid
         void RaiseRowEdit(int rowIndex, int columnIndex)
         {
             var edit = (Grid.Rows[rowIndex].Tag as EditorRow)?.Properties.RowEdit;
-            if (edit == null || raising) return;
+            // A row given no editor has the plain item its RowEdit makes when read: nothing listens to it.
+            if (edit == null || edit.GetType() == typeof(RepositoryItem) || raising) return;
             if (Grid.IsCurrentCellInEditMode && Grid.CurrentCell is DataGridViewCheckBoxCell) Grid.CancelEdit();
             raising = true;
             try
