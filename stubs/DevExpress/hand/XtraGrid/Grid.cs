@@ -250,7 +250,69 @@ namespace DevExpress.XtraGrid
             var hit = HitTest(e.X, e.Y);
             pressedCell = e.Button == MouseButtons.Left && hit.RowIndex >= 0 && hit.ColumnIndex >= 0 ? Rows[hit.RowIndex].Cells[hit.ColumnIndex] as DataGridViewCheckBoxCell : null;
             pressedValue = pressedCell?.EditedFormattedValue;
-            base.OnMouseDown(e);
+            var keys = ModifierKeys & (Keys.Control | Keys.Shift);
+            if (e.Button != MouseButtons.Left || keys == Keys.None || hit.RowIndex < 0 || (hit.Type != DataGridViewHitTestType.Cell && hit.Type != DataGridViewHitTestType.RowHeader))
+            {
+                base.OnMouseDown(e);
+                return;
+            }
+            var before = SelectedRowIndexes();
+            bool wasSelected = before.Contains(hit.RowIndex);
+            Extend(() => base.OnMouseDown(e), keys, hit.RowIndex);
+            if ((keys & Keys.Shift) == 0 && MultiRow)
+            {
+                if (wasSelected) before.Remove(hit.RowIndex); else before.Add(hit.RowIndex);
+                anchorRow = hit.RowIndex;
+                SelectOnly(before);
+            }
+        }
+
+        /// <summary>The suite's multi-row selection (OptionsSelection.MultiSelect): ctrl+click adds or takes out the clicked row,
+        /// shift+click and shift with an arrow, page or Home/End key select the rows from the anchor (the row last focused without
+        /// shift) to the focused one, ctrl+shift adds them. Mono's grid moves its list's position with the current cell and, on
+        /// that move, selects the new row only, and extends no selection by the keyboard.</summary>
+        int anchorRow = -1;
+        bool extending;
+
+        protected override void OnCurrentCellChanged(EventArgs e)
+        {
+            if (!extending && CurrentCell != null) anchorRow = CurrentCell.RowIndex;
+            base.OnCurrentCellChanged(e);
+        }
+
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+        {
+            var code = e.KeyCode;
+            if (!e.Shift || (code != Keys.Up && code != Keys.Down && code != Keys.PageUp && code != Keys.PageDown && code != Keys.Home && code != Keys.End))
+                return base.ProcessDataGridViewKey(e);
+            bool done = false;
+            Extend(() => done = base.ProcessDataGridViewKey(e), e.Modifiers, CurrentCell?.RowIndex ?? -1);
+            return done;
+        }
+
+        bool MultiRow => MultiSelect && SelectionMode == DataGridViewSelectionMode.FullRowSelect;
+
+        void Extend(Action move, Keys keys, int row)
+        {
+            if (!MultiRow) { move(); return; }
+            var before = SelectedRowIndexes();
+            int anchor = anchorRow >= 0 && anchorRow < Rows.Count ? anchorRow : row;
+            extending = true;
+            try { move(); }
+            finally { extending = false; }
+            if ((keys & Keys.Shift) == 0 || CurrentCell == null || anchor < 0) return;
+            int to = CurrentCell.RowIndex;
+            var rows = new HashSet<int>((keys & Keys.Control) != 0 ? before : Enumerable.Empty<int>());
+            for (int i = Math.Min(anchor, to); i <= Math.Max(anchor, to); i++) if (Rows[i].Visible && !Rows[i].IsNewRow) rows.Add(i);
+            SelectOnly(rows);
+        }
+
+        HashSet<int> SelectedRowIndexes() => new HashSet<int>(SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index));
+
+        void SelectOnly(HashSet<int> rows)
+        {
+            foreach (int i in SelectedRowIndexes()) if (!rows.Contains(i)) Rows[i].Selected = false;
+            foreach (int i in rows) if (!Rows[i].Selected) Rows[i].Selected = true;
         }
 
         protected override void OnMouseUp(MouseEventArgs e)
@@ -385,6 +447,8 @@ namespace DevExpress.XtraGrid.Views.Base
         object chosen;
         /// <summary>The item of the row whose cells were changed (rowDirty).</summary>
         object dirtyItem;
+        /// <summary>The mouse click being handled was on a link column's cell (and raised its link's click).</summary>
+        bool linkClicked;
 
         public ColumnView()
         {
@@ -564,9 +628,12 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (!IsShown || !g.IsCurrentCellDirty) return;
                 var col = ColumnAt(g.CurrentCell.ColumnIndex);
                 if (!(g.EditingControl is TextBox || g.EditingControl is ComboBox))
-                    CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(g.CurrentCell.RowIndex, col, g.CurrentCell.EditedFormattedValue));
+                    RaiseChanging(g, col, g.CurrentCell.EditedFormattedValue);
                 if (g.CurrentCell is DataGridViewCheckBoxCell || g.CurrentCell is DataGridViewComboBoxCell) g.CommitEdit(DataGridViewDataErrorContexts.Commit);
             };
+            // The column editor's events tell of the user's change only: the commit of the cell the user edits, not one that a
+            // handler of those events sets off (Mono's grid commits the cell still in edit mode again into the rows a reload
+            // makes). A check cell, posted at once, leaves edit mode before its events, so that a reload then commits nothing.
             g.CellValueChanged += (s, e) =>
             {
                 if (!IsShown || e.RowIndex < 0) return;
@@ -574,10 +641,12 @@ namespace DevExpress.XtraGrid.Views.Base
                 dirtyItem = GetRow(e.RowIndex);
                 var col = ColumnAt(e.ColumnIndex);
                 var value = g.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+                bool users = committing == 0 && g.IsCurrentCellInEditMode && g.CurrentCell.RowIndex == e.RowIndex && g.CurrentCell.ColumnIndex == e.ColumnIndex;
+                if (users && g.CurrentCell is DataGridViewCheckBoxCell) g.CancelEdit();
                 committing++;
                 try
                 {
-                    if (col?.ColumnEdit != null)
+                    if (col?.ColumnEdit != null && users)
                     {
                         var editor = InplaceEditor(col, value);
                         col.ColumnEdit.RaiseEditValueChanged(editor, EventArgs.Empty);
@@ -599,14 +668,36 @@ namespace DevExpress.XtraGrid.Views.Base
                 int handle = Enumerable.Range(0, RowCount).Where(i => ReferenceEquals(GetRow(i), dirtyItem)).DefaultIfEmpty(GridControl.InvalidRowHandle).First();
                 RowUpdated?.Invoke(this, new RowObjectEventArgs(handle, dirtyItem));
             };
-            g.CellContentClick += (s, e) => { if (IsShown && e.RowIndex >= 0) CellContentClick(e.RowIndex, e.ColumnIndex); };
+            // A click anywhere in a link column's cell is the click on its link (Mono's link cell tells only of one on its text).
+            g.MouseClick += (s, e) => linkClicked = false;
+            g.KeyDown += (s, e) => linkClicked = false;
+            g.CellMouseClick += (s, e) =>
+            {
+                if (!IsShown || e.RowIndex < 0 || e.ColumnIndex < 0 || e.Button != MouseButtons.Left || !(g.Columns[e.ColumnIndex] is DataGridViewLinkColumn)) return;
+                linkClicked = true;
+                CellContentClick(e.RowIndex, e.ColumnIndex);
+            };
+            g.CellContentClick += (s, e) =>
+            {
+                bool clicked = linkClicked;
+                linkClicked = false;
+                if (IsShown && e.RowIndex >= 0 && !(clicked && g.Columns[e.ColumnIndex] is DataGridViewLinkColumn)) CellContentClick(e.RowIndex, e.ColumnIndex);
+            };
             g.SelectionChanged += (s, e) => { if (IsShown) SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle)); };
         }
 
         void RaiseTyped(DataGridView g, Control editing, object value)
         {
             if (IsShown && g.EditingControl == editing && g.CurrentCell != null)
-                CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(g.CurrentCell.RowIndex, ColumnAt(g.CurrentCell.ColumnIndex), value));
+                RaiseChanging(g, ColumnAt(g.CurrentCell.ColumnIndex), value);
+        }
+
+        /// <summary>A change the user is making in the current cell: its column editor's EditValueChanging, then the view's CellValueChanging.</summary>
+        void RaiseChanging(DataGridView g, GridColumn col, object value)
+        {
+            if (col?.ColumnEdit != null)
+                col.ColumnEdit.RaiseEditValueChanging(InplaceEditor(col, g.CurrentCell.Value), new ChangingEventArgs(g.CurrentCell.Value, value));
+            CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(g.CurrentCell.RowIndex, col, value));
         }
 
         GridColumn ColumnAt(int index) => index >= 0 && index < Grid.Columns.Count ? Grid.Columns[index].Tag as GridColumn : null;
