@@ -525,6 +525,7 @@ namespace enolasvc
                     var last = filter.Where(f => f.Key.EndsWith("Id") && f.Key.Length > 4 && command.IndexOf(f.Key.Substring(0, f.Key.Length - 2), StringComparison.OrdinalIgnoreCase) >= 0)
                         .OrderByDescending(f => command.IndexOf(f.Key.Substring(0, f.Key.Length - 2), StringComparison.OrdinalIgnoreCase)).Take(1).ToList();
                     var found = carried.Count > 0 ? carried.Select(store.FindSame).Where(c => c != null).ToList() : store.FindByIdentity(named.Count > 0 ? named : last.Count > 0 ? last : filter);
+                    found = found.Count > 0 || carried.Count > 0 ? found : store.FindByIdentity(Abbreviated(filter, command));
                     // A removed container gives the stored one of its identity the plain values it set there and the stored one lacks (CommentOnRemoval).
                     foreach (var c in carried.Where(c => verb == Verb.Remove && store.Identity(c.GetType()) is PropertyInfo id && store.FindSame(c) is object same && same != c
                         && same.GetType() == c.GetType() && Equals(id.GetValue(same), id.GetValue(c))))
@@ -662,8 +663,22 @@ namespace enolasvc
                         // The lists of ids the request gives (ObligationsIds) name the stored items it is made from.
                         var fields = carried.SelectMany(Scalars).Select(f => new KeyValuePair<string, object>(rename(f.Key, thingType), f.Value)).Concat(filter.Where(f => f.Value is IList)).ToList();
                         var kept = command.EndsWith("Merge") ? store.Items(thingType).FirstOrDefault(i => fields.All(f => thingType.GetProperty(f.Key) == null || Store.Matches(i, new[] { f }))) : null;
-                        Answer(response, new List<object> { kept ?? store.Save(Made(thingType, fields, command)) }, thingType);
+                        var one = kept ?? store.Save(Made(thingType, fields, command));
+                        Answer(response, new List<object> { one }, thingType);
                         carried.ForEach(c => store.Save(c));
+                        // An item of a stored kind without identity that they hold (the wizard's chosen WarehoseConfigTemplate) is kept for the made one,
+                        // under its id: its members named as that id (Config.WarehouseId, its role templates' too) and <Stem>Name take the made one's values.
+                        var made = store.Identity(thingType);
+                        foreach (var chosen in made == null ? new List<object>() : carried.SelectMany(c => Store.Members(c.GetType()).Select(m => m.GetValue(c)))
+                            .Where(v => v != null && store.IsContainerType(v.GetType()) && store.Identity(v.GetType()) == null && store.Items(v.GetType()).Any()).ToList())
+                        {
+                            foreach (var part in Nested(chosen, 3).Where(o => o.GetType().GetProperty(made.Name)?.PropertyType == typeof(int)))
+                            {
+                                Set(part, made.Name, made.GetValue(one));
+                                Set(part, Stem(thingType) + "Name", Get(one, "Name"));
+                            }
+                            store.Keep(chosen, new KeyValuePair<string, object>(made.Name, made.GetValue(one)));
+                        }
                         break;
                     }
                     // An attach of a file part (AttachExternalDocumentToCourse with an AttachmentBinary) makes, as a create of the request's
@@ -1170,10 +1185,34 @@ namespace enolasvc
                 }
                 break;
             }
+            // A text …Id the type doesn't hold (CodP1CreateOrUpdate's CourierId, a login name) gives the empty <X>Name the Name of the stored row that holds it
+            // as its …Name, …Id, …Key or …Code (the LoginContainer's LoginName).
+            foreach (var f in filter.Where(f => f.Value is string v && v.Length > 0 && Regex.IsMatch(f.Key, "^[A-Z][a-z]+Id$") && Store.Member(type, f.Key) == null))
+            {
+                var holder = store.Items(typeof(object)).FirstOrDefault(o => Get(o, "Name") is string n && n.Length > 0 && Store.Members(o.GetType())
+                    .Any(k => k.Name != "Name" && k.PropertyType == typeof(string) && Regex.IsMatch(k.Name, "(Name|Id|Key|Code)$") && string.Equals(k.GetValue(o) as string, (string)f.Value, StringComparison.OrdinalIgnoreCase)));
+                if (holder != null && string.IsNullOrEmpty(Get(created, Regex.Replace(f.Key, "Id$", "Name")) as string))
+                {
+                    Set(created, Regex.Replace(f.Key, "Id$", "Name"), Get(holder, "Name"));
+                }
+            }
             Registered(created);
             FromItems(created, filter);
+            Numbered(created);
             Fresh(created);
             return created;
+        }
+
+        /// <summary>
+        /// A made item's empty number (…Num, …Number) is the next after its stored ones' (П1-0002 → П1-0003), where they hold one.
+        /// </summary>
+        private void Numbered(object made)
+        {
+            foreach (var m in Store.Members(made.GetType()).Where(m => m.PropertyType == typeof(string) && m.CanWrite && Regex.IsMatch(m.Name, "(Num|Number)$") && string.IsNullOrEmpty(m.GetValue(made) as string)))
+            {
+                var last = store.Items(made.GetType()).Where(i => i != made).Select(i => Regex.Match(m.GetValue(i) as string ?? "", "^(.*?)([0-9]+)$")).Where(x => x.Success).OrderBy(x => long.Parse(x.Groups[2].Value)).LastOrDefault();
+                m.SetValue(made, last == null ? null : last.Groups[1].Value + (long.Parse(last.Groups[2].Value) + 1).ToString(new string('0', last.Groups[2].Value.Length)));
+            }
         }
 
         /// <summary>
@@ -2355,10 +2394,9 @@ namespace enolasvc
                 {
                     // The kind's code its stored ones hold (DD), its number the next after theirs.
                     var held = store.Items(type).Select(i => m.GetValue(i) as string).Where(v => !string.IsNullOrEmpty(v)).ToList();
-                    var last = held.Select(v => Regex.Match(v, "^(.*?)([0-9]+)$")).Where(x => x.Success).OrderBy(x => long.Parse(x.Groups[2].Value)).LastOrDefault();
-                    m.SetValue(made, m.Name.EndsWith("Code") ? held.GroupBy(v => v).OrderByDescending(g => g.Count()).Select(g => g.Key).FirstOrDefault()
-                        : last == null ? null : last.Groups[1].Value + (long.Parse(last.Groups[2].Value) + 1).ToString(new string('0', last.Groups[2].Value.Length)));
+                    m.SetValue(made, m.Name.EndsWith("Code") ? held.GroupBy(v => v).OrderByDescending(g => g.Count()).Select(g => g.Key).FirstOrDefault() : null);
                 }
+                Numbered(made);
                 if (before == null)
                 {
                     store.Identity(type).SetValue(made, store.Items(type).Select(i => (int)store.Identity(type).GetValue(i)).DefaultIfEmpty(0).Max() + 1);
@@ -2398,6 +2436,18 @@ namespace enolasvc
                         }
                     }
                 }
+                // An int …_id that the stored rows all hold and the row lacks (shipment_route_leg_id) is the item's one member its last words spell
+                // (ShipmentContainer.LegId), else the next number after the rows', and the row is then stored with it (a new shipment's route leg).
+                var numbered = false;
+                foreach (var x in Store.Members(type).Where(x => x.PropertyType == typeof(int) && x != rowId && x.Name.Contains("_") && Store.IsDefault(x.GetValue(row))
+                    && store.Items(type).Any() && store.Items(type).All(i => !Store.IsDefault(x.GetValue(i)))).ToList())
+                {
+                    var words = x.Name.ToLowerInvariant().Split('_');
+                    var holder = same.Select(v => Store.Members(v.GetType()).Where(m => m.PropertyType == typeof(int) && Store.Tokens(m.Name).Select(w => w.ToLowerInvariant()).ToList() is List<string> w
+                        && w.Count > 1 && w.Count < words.Length && w.SequenceEqual(words.Skip(words.Length - w.Count))).Select(m => m.GetValue(v)).ToList()).FirstOrDefault(h => h.Count == 1 && !Store.IsDefault(h[0]));
+                    numbered = numbered || holder == null;
+                    x.SetValue(row, holder?[0] ?? store.Items(type).Concat(rows).Select(i => (int)x.GetValue(i)).Max() + 1);
+                }
                 // Its text status (status_code) is the one the rows of the stored items in its state (…Status) all hold, else the one
                 // their rows hold that begins as a word that stores an item (new: a copied shipment is a new one), each item and row as
                 // it was before a state change of its own.
@@ -2412,6 +2462,10 @@ namespace enolasvc
                         .FirstOrDefault(v => v != null && storeWords.Any(w => v.StartsWith(w.Substring(0, 3), StringComparison.OrdinalIgnoreCase))));
                 }
                 rows.Add(row);
+                if (numbered)
+                {
+                    store.Save(row);
+                }
             }
             return rows;
         }
@@ -2957,6 +3011,19 @@ namespace enolasvc
         private static bool Ids(PropertyInfo p)
         {
             return p.Name.EndsWith("Ids") && Store.ListElementType(p.PropertyType) == typeof(int);
+        }
+
+        /// <summary>
+        /// The request's ids given under a word of the identity of a stored type that the command's first words abbreviate, each letter run
+        /// a word's beginning (CodP2Confirm's ProtocolId: CodProtocol2DTO.CodProtocol2Id), under that identity's name.
+        /// </summary>
+        private List<KeyValuePair<string, object>> Abbreviated(List<KeyValuePair<string, object>> filter, string command)
+        {
+            var words = Regex.Matches(command, "[A-Z][a-z]*[0-9]*").Cast<Match>().Select(m => m.Value).ToList();
+            var shortened = Enumerable.Range(2, Math.Max(0, words.Count - 2)).Select(n => new Regex("^" + Regex.Replace(string.Concat(words.Take(n)), "(?<=[A-Za-z])(?=[A-Z0-9])", "[a-z]*") + "Id$")).ToList();
+            return store.Items(typeof(object)).Select(i => store.Identity(i.GetType())).Where(id => id != null && shortened.Any(r => r.IsMatch(id.Name))).Distinct()
+                .SelectMany(id => filter.Where(f => f.Value is int v && v != 0 && Regex.IsMatch(f.Key, "^[A-Z][a-z]+Id$") && Store.Tokens(id.Name).Contains(f.Key.Substring(0, f.Key.Length - 2)))
+                    .Select(f => new KeyValuePair<string, object>(id.Name, f.Value))).ToList();
         }
 
         private static IEnumerable<string> Words(string name)

@@ -352,7 +352,16 @@ namespace enolasvc
             fields.AddRange(fields.Count == 0 ? new PropertyInfo[0] : Members(t).Where(p => p.PropertyType.IsEnum && p.Name.EndsWith("Type")));
             if (empty)
             {
-                // Then it is the stored one that it only adds to (a new filter saved with its name), not one that differs (two new logins).
+                // Then it is the stored one of its Name where the stored ones' Names are all different (an edited login, its name unchanged).
+                var name = t.GetProperty("Name")?.PropertyType == typeof(string) ? t.GetProperty("Name") : null;
+                var names = name == null ? new List<string>() : list.Where(i => i != container).Select(i => Text(name.GetValue(i))).ToList();
+                var named = name == null || IsDefault(name.GetValue(container)) || names.Distinct(StringComparer.OrdinalIgnoreCase).Count() < names.Count ? null
+                    : list.FirstOrDefault(i => i == container) ?? list.FirstOrDefault(i => string.Equals(Text(name.GetValue(i)), Text(name.GetValue(container)), StringComparison.OrdinalIgnoreCase));
+                if (named != null)
+                {
+                    return named;
+                }
+                // Else the stored one that it only adds to (a new filter saved with its name), not one that differs (two new logins).
                 var scalars = Members(t).Where(p => IsScalarType(p.PropertyType) || p.PropertyType == typeof(object)).ToList();
                 return list.LastOrDefault(i => scalars.All(p => IsDefault(p.GetValue(i)) || string.Equals(Text(p.GetValue(i)), Text(p.GetValue(container)), StringComparison.OrdinalIgnoreCase)));
             }
@@ -549,7 +558,7 @@ namespace enolasvc
             }
             // A row kept under a key (Under) answers only the reads of that key.
             var under = KeptUnder(item);
-            if (under.Key != null && filter.Any(f => f.Key == under.Key && !string.Equals(Text(f.Value), Text(under.Value), StringComparison.OrdinalIgnoreCase)))
+            if (under.Key != null && !filter.Any(f => f.Key == under.Key && string.Equals(Text(f.Value), Text(under.Value), StringComparison.OrdinalIgnoreCase)))
             {
                 return false;
             }
@@ -721,6 +730,14 @@ namespace enolasvc
                 }
                 var value = Text(p.GetValue(owner));
                 var wanted = Text(f.Value);
+                // On a read, an id the row leaves empty is the one the stored item of its other ids holds (an income on shipment 102, CourseId 0:
+                // the course 201 of the ShipmentContainer's CourseLinkId).
+                if (command != null && f.Value is int && value == "0" && p.PropertyType == typeof(int) && owner == item && p != Identity(t) && Members(t).Where(m => m.PropertyType == typeof(int)
+                    && m.Name.EndsWith("Id") && m != p && m != Identity(t) && !IsDefault(m.GetValue(item))).SelectMany(m => FindByIdentity(new[] { new KeyValuePair<string, object>(m.Name, m.GetValue(item)) }))
+                    .Any(o => o.GetType() != t && Member(o.GetType(), f.Key) is PropertyInfo held && held != Identity(o.GetType()) && Text(held.GetValue(o)) == wanted))
+                {
+                    continue;
+                }
                 if (f.Value is string && !keyLikeName.IsMatch(f.Key)
                     ? value == null || value.IndexOf(wanted, StringComparison.OrdinalIgnoreCase) < 0
                     : !string.Equals(value, wanted, StringComparison.OrdinalIgnoreCase))

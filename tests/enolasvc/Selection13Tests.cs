@@ -1,4 +1,6 @@
 using System.Linq;
+using System.Reflection;
+using enolasoapclient.AldedorSvc;
 using welnerio.Services;
 using Xunit;
 
@@ -6,7 +8,7 @@ namespace tests
 {
     /// <summary>
     /// What the server stand-in's reads list after the e-mail signature templates' writes: a created template gets its id, so a delete
-    /// takes out only that one and a rename changes it in place (J109).
+    /// takes out only that one and a rename changes it in place (J109); a login edited under its unchanged name replaces the stored one (J99); a course's obligations are those on its shipments (J22).
     /// </summary>
     public class EnolasvcSelection13Tests
     {
@@ -26,6 +28,42 @@ namespace tests
 
                 Assert.Equal(new[] { sales + " Sales signature 2" }, service.EnumSignatureTemplates().Select(t => t.TemplateId + " " + t.Name));
                 Assert.Empty(server.Errors);
+            }
+        }
+
+        [Fact]
+        public void EditedLoginReplacesTheStoredOneOfItsName()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new LoginContainer { Name = "admin", EmployeeId = 1, LoginType = LoginTypes.Web });
+                server.Store.Save(new LoginContainer { Name = "ivan", Description = "Ivan", EmployeeId = 2, LoginType = LoginTypes.Web });
+                var login = new LoginContainer { Name = "ivan", Description = "Ivan Petrov", EmployeeId = 2, LoginType = LoginTypes.Web };
+
+                using (var form = new calverix.QuataZa.Inserts.Administrative.LoginEditorForm1(server.MainForm, server.Role, login))
+                {
+                    Assert.True((bool)form.GetType().GetMethod("Accept", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null));
+                }
+
+                Assert.Empty(server.Errors);
+                Assert.Equal(new[] { "admin ", "ivan Ivan Petrov" }, server.Store.Items(typeof(LoginContainer)).Cast<LoginContainer>().Select(l => l.Name + " " + l.Description));
+            }
+        }
+
+        [Fact]
+        public void CourseObligationsAreThoseOnItsShipments()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new ShipmentContainer { ShipmentId = 101 });
+                server.Store.Save(new ShipmentContainer { ShipmentId = 102, CourseLinkId = 201 });
+                server.Store.Save(new ObligationContainer { ObligationId = 4, ShipmentId = 102, CustomerName = "Бета АД" });
+                server.Store.Save(new ObligationContainer { ObligationId = 5, ShipmentId = 101, CustomerName = "Алфа ООД" });
+
+                var found = new ObligationService(server.MainForm, server.Role).GetShipmentsInCourseObligations(201);
+
+                Assert.Empty(server.Errors);
+                Assert.Equal(new[] { 4 }, found.Select(o => o.ObligationId));
             }
         }
     }

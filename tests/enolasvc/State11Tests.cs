@@ -1,0 +1,49 @@
+using System.Linq;
+using enolasoapclient.AldedorSvc;
+using welnerio.Services;
+using Xunit;
+
+namespace tests
+{
+    /// <summary>
+    /// What a write changes: a COD deposit protocol confirmed by the id its command abbreviates, and a new courier protocol's courier
+    /// and number (J34).
+    /// </summary>
+    public class EnolasvcState11Tests
+    {
+        [Fact]
+        public void DepositProtocolIsConfirmedByTheIdItsCommandAbbreviates()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new CodProtocol2DTO { CodProtocol2Id = 1, DocNum = "P2-0001" });
+                server.Store.Save(new CodProtocol2DTO { CodProtocol2Id = 2, DocNum = "P2-0002" });
+
+                new BrirenexService(server.MainForm, server.Role, null).CodP2Confirm(new CodP2ConfirmReq { ProtocolId = 2 });
+
+                Assert.Empty(server.Errors);
+                var rows = server.Store.Items(typeof(CodProtocol2DTO)).Cast<CodProtocol2DTO>().ToList();
+                Assert.NotNull(rows.Single(r => r.CodProtocol2Id == 2).ConformedAt);
+                Assert.Null(rows.Single(r => r.CodProtocol2Id == 1).ConformedAt);
+            }
+        }
+
+        [Fact]
+        public void NewCourierProtocolTakesTheCouriersNameAndTheNextNumber()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new CodProtocol1DTO { CodProtocol1Id = 1, DocNum = "П1-0001", CourierName = "Иван Петров", ProtocolType = CodProtocol1Types.Courier });
+                server.Store.Save(new CodProtocol1DTO { CodProtocol1Id = 2, DocNum = "П1-0002", ProtocolType = CodProtocol1Types.Office });
+                server.Store.Save(new LoginContainer { LoginName = "ipetrov", Name = "Иван Петров" });
+                server.Store.Save(new LoginContainer { LoginName = "gstoev", Name = "Георги Стоев" });
+
+                var protocol = new BrirenexService(server.MainForm, server.Role, null).CodP1CreateOrUpdate(new CodP1CreateOrUpdateReq { CourierId = "gstoev" }).Protocol;
+
+                Assert.Empty(server.Errors);
+                Assert.Equal("Георги Стоев", protocol.CourierName);
+                Assert.Equal("П1-0003", protocol.DocNum);
+            }
+        }
+    }
+}
