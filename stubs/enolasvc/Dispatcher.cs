@@ -1365,13 +1365,20 @@ namespace enolasvc
         private void Fresh(object created, object source = null)
         {
             // A part of plain values that the program left empty (a new DealContainer's DealProps) is made, as the lists read it, its texts
-            // empty (a new shipment's Ts: the program reads the length of its OpportunityName).
+            // empty (a new shipment's Ts: the program reads the length of its OpportunityName), each member as the stored ones of its template
+            // (TemplateId) all hold it there (AllowedFinanceCenters [1]).
             foreach (var m in Store.Members(created.GetType()).Where(m => m.CanWrite && m.GetValue(created) == null && m.PropertyType.Assembly == store.Contracts && m.PropertyType.IsClass
                 && !m.PropertyType.IsAbstract && m.PropertyType.GetConstructor(Type.EmptyTypes) != null && Store.Members(m.PropertyType).Any()
                 && Store.Members(m.PropertyType).All(x => Store.IsScalarType(x.PropertyType) || Store.ListElementType(x.PropertyType) is Type e && Store.IsScalarType(e))))
             {
                 var part = New(m.PropertyType, 0);
                 Store.Members(m.PropertyType).Where(x => x.PropertyType == typeof(string) && x.CanWrite).ToList().ForEach(x => x.SetValue(part, ""));
+                var template = Store.Members(created.GetType()).FirstOrDefault(t => t.PropertyType == typeof(int) && t.Name.EndsWith("TemplateId") && !Store.IsDefault(t.GetValue(created)));
+                var kin = template == null ? new List<object>() : store.Items(created.GetType()).Where(i => i != created && Equals(template.GetValue(i), template.GetValue(created)) && m.GetValue(i) != null).Select(m.GetValue).ToList();
+                foreach (var x in Store.Members(m.PropertyType).Where(x => x.CanWrite && kin.Count > 0 && kin.Select(k => x.GetValue(k) is IList l ? string.Join(",", l.Cast<object>()) : Store.Text(x.GetValue(k))).Distinct().Count() == 1))
+                {
+                    x.SetValue(part, x.GetValue(kin[0]) is IList l ? Activator.CreateInstance(x.PropertyType, l) : x.GetValue(kin[0]));
+                }
                 m.SetValue(created, part);
             }
             foreach (var m in Store.Members(created.GetType()).Where(m => m.PropertyType.IsEnum && m.CanWrite && Regex.IsMatch(m.Name, "(Status|State)$")))

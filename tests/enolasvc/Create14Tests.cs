@@ -11,7 +11,7 @@ namespace tests
     /// A new (or copied) shipment (J13, J32) is listed as a new one: its list row takes the status code that stored rows give a new
     /// shipment, so the "Нови" toggle lists it and the "Анулирани" or "Архивирани" one does not, until it is cancelled itself (J15, J33).
     /// A warehouse made by the wizard reads the template chosen for it, the other warehouse its own (J103). A new shipment's row has a
-    /// route leg of its own, by which it is planned into a course (J18).
+    /// route leg of its own, by which it is planned into a course (J18). A new deal's properties are those its template's deals all hold (J86).
     /// </summary>
     public class EnolasvcCreate14Tests
     {
@@ -136,6 +136,24 @@ namespace tests
                 Assert.Empty(server.Errors);
                 Assert.Equal(1003, leg);
                 Assert.Equal(new[] { "101 0", "102 201", id + " 201" }, listed().OrderBy(r => r.shipment_id).Select(r => r.shipment_id + " " + r.CourseLinkId));
+            }
+        }
+
+        [Fact]
+        public void NewDealTakesThePropertiesItsTemplatesDealsAllHold()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new DealContainer { DealId = 1, TemplateId = 1, DealProps = new DealProps { ServiceGroup = "TR", AllowedFinanceCenters = new List<int> { 11 } } });
+                server.Store.Save(new DealContainer { DealId = 2, TemplateId = 1, DealProps = new DealProps { ServiceGroup = "SK", AllowedFinanceCenters = new List<int> { 11 } } });
+                server.Store.Save(new DealContainer { DealId = 4, TemplateId = 2, DealProps = new DealProps { ServiceGroup = "TR", AllowedFinanceCenters = new List<int> { 12 } } });
+
+                new AccountingService(server.MainForm, server.Role, null).SaveDeal(new DealContainer { AccountingPeriodId = 1, CompanyAccountingId = 1, TemplateId = 1, CorespondentId = 2 });
+
+                Assert.Empty(server.Errors);
+                var made = server.Store.Items(typeof(DealContainer)).Cast<DealContainer>().Single(d => d.DealId > 4);
+                Assert.Equal(new[] { 11 }, made.DealProps.AllowedFinanceCenters);
+                Assert.Equal("", made.DealProps.ServiceGroup);
             }
         }
     }
