@@ -56,6 +56,7 @@ namespace enolasvc
         private readonly Dictionary<Type, List<object>> lastDay = new Dictionary<Type, List<object>>();
         private readonly Dictionary<object, KeyValuePair<string, object>> madeFor = new Dictionary<object, KeyValuePair<string, object>>();
         private readonly HashSet<Enum> listed = new HashSet<Enum>();
+        private readonly HashSet<Tuple<object, string>> marked = new HashSet<Tuple<object, string>>();
         private readonly HashSet<string> listedCodes = new HashSet<string>();
         // The initials of a state in two words (RoadCourseFinancialClosingSet: "fc"), which a code of it begins with (fch).
         private string stateInitials = "";
@@ -604,7 +605,13 @@ namespace enolasvc
                             store.Remove(c);
                             Attach(c, false);
                         }
-                        else if (stated && before == string.Join("|", Fields(store.FindSame(c) ?? c)))
+                        // An item with no member for the state keeps it beside it, so a second change finds it there (an archived barcode).
+                        var mark = Tuple.Create(store.FindSame(c) ?? c, word);
+                        if (!stated && verb == Verb.Mark && undo)
+                        {
+                            marked.Remove(mark);
+                        }
+                        else if (stated && before == string.Join("|", Fields(store.FindSame(c) ?? c)) || !stated && verb == Verb.Mark && !marked.Add(mark))
                         {
                             // Already in that state (AlreadyArchived).
                             var past = Regex.Replace(word, "e$", "") + "ed";

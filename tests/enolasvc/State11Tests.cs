@@ -7,7 +7,7 @@ namespace tests
 {
     /// <summary>
     /// What a write changes: a COD deposit protocol confirmed by the id its command abbreviates, and a new courier protocol's courier
-    /// and number (J34).
+    /// and number (J34); a barcode archived twice is already archived the second time (J95).
     /// </summary>
     public class EnolasvcState11Tests
     {
@@ -43,6 +43,23 @@ namespace tests
                 Assert.Empty(server.Errors);
                 Assert.Equal("Георги Стоев", protocol.CourierName);
                 Assert.Equal("П1-0003", protocol.DocNum);
+            }
+        }
+
+        [Fact]
+        public void BarcodeArchivedTwiceIsAlreadyArchivedTheSecondTime()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new NDocDTO { NDocId = 1, Barcode = "ND0000001", Title = "Сканиран CMR 0001" });
+                server.Store.Save(new NDocDTO { NDocId = 2, Barcode = "ND0000002", Title = "Сканирана фактура 0002" });
+                var service = new CommonService(server.MainForm, server.Role);
+                System.Func<string, bool> archive = barcode => service.ArchiveNdoc(new ArchiveNdocReq { ReqType = ArchiveNDocReqTypes.BARCODE, Barcode = barcode }).AlreadyArchived;
+
+                Assert.False(archive("ND0000001"));
+                Assert.True(archive("ND0000001"));
+                Assert.False(archive("ND0000002"));
+                Assert.Empty(server.Errors);
             }
         }
     }
