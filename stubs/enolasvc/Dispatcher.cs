@@ -869,9 +869,10 @@ namespace enolasvc
             foreach (var p in Store.Members(stored.GetType()).Where(p => p.PropertyType.IsEnum && Regex.IsMatch(p.Name, "(Status|State)$")))
             {
                 var key = Tuple.Create(stored, p.Name);
-                // An undo (CancelRequestUndo) gives back the status before that verb, else the open one (Open, Opened, Active); so does an
-                // activate of one that a cancel or delete ended (ActivateWmsPickingDocument after CancelPickingDocument).
-                var restore = undo || Regex.IsMatch(verb, "^(activate|enable|reopen|undelete)$") && previous.ContainsKey(key) && Regex.IsMatch(p.GetValue(stored).ToString(), "^(Closed|Cancell?ed|Deleted|Archived|Inactive|Disabled)$");
+                // An undo (CancelRequestUndo) gives back the status before that verb, else the open one (Open, Opened, Active, New: a new
+                // one's); so does an activate of one that a cancel or delete ended (ActivateWmsPickingDocument after CancelPickingDocument, a
+                // picking order seeded cancelled: New, as the client's Registered and PO_NEW read it).
+                var restore = undo || Regex.IsMatch(verb, "^(activate|enable|reopen|undelete)$") && Enum.GetNames(p.PropertyType).Any(n => Equals(Enum.Parse(p.PropertyType, n), p.GetValue(stored)) && Regex.IsMatch(n, "^(Closed|Cancell?ed|Deleted|Archived|Inactive|Disabled)$"));
                 // The state that the items a stored record of the request's kind names already hold (a request cancelled before: its stored
                 // ShipmentRequestCancelationContainer), where there are such; else the member that begins as the verb does.
                 var self = store.Identity(stored.GetType());

@@ -7,7 +7,7 @@ namespace tests
 {
     /// <summary>
     /// What a write changes: a COD deposit protocol confirmed by the id its command abbreviates, and a new courier protocol's courier
-    /// and number (J34); a barcode archived twice is already archived the second time (J95).
+    /// and number (J34); a barcode archived twice is already archived the second time (J95); a cancelled picking order activated again is registered (J68).
     /// </summary>
     public class EnolasvcState11Tests
     {
@@ -60,6 +60,26 @@ namespace tests
                 Assert.True(archive("ND0000001"));
                 Assert.False(archive("ND0000002"));
                 Assert.Empty(server.Errors);
+            }
+        }
+
+        [Fact]
+        public void CancelledPickingOrderActivatedAgainIsRegistered()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new PickingOrderContainer { PickingOrderId = 1, WarehouseId = 1, DocumentNumber = "ПЕ-0001", Status = PickingOrderHistoryStatusTypes.New, StatusName = "регистрирана" });
+                server.Store.Save(new PickingOrderContainer { PickingOrderId = 2, WarehouseId = 1, DocumentNumber = "ПЕ-0002", Status = PickingOrderHistoryStatusTypes.Canceled, StatusName = "анулирана" });
+                server.Store.Save(new PickingOrderContainer { PickingOrderId = 3, WarehouseId = 1, DocumentNumber = "ПЕ-0003", Status = PickingOrderHistoryStatusTypes.Canceled, StatusName = "анулирана" });
+                var order = server.Store.Items(typeof(PickingOrderContainer)).Cast<PickingOrderContainer>().Single(o => o.PickingOrderId == 2);
+                using (var control = new dordania.PickingOrdersControl(server.MainForm, server.Role, new WmsWarehouseConfig { WarehouseId = 1 }, new WmsWarehouseRoleConfig { WarehouseId = 1 }, null))
+                {
+                    control.ActivatePickupOrder(order);
+                }
+
+                Assert.Empty(server.Errors);
+                Assert.Equal(new[] { "ПЕ-0001 PO_NEW регистрирана", "ПЕ-0002 PO_NEW регистрирана", "ПЕ-0003 PO_CANCELED анулирана" },
+                    server.Store.Items(typeof(PickingOrderContainer)).Cast<PickingOrderContainer>().Select(o => o.DocumentNumber + " " + (o.Status == PickingOrderHistoryStatusTypes.PO_NEW ? "PO_NEW" : o.Status == PickingOrderHistoryStatusTypes.PO_CANCELED ? "PO_CANCELED" : o.Status.ToString()) + " " + o.StatusName));
             }
         }
     }
