@@ -2762,8 +2762,10 @@ namespace enolasvc
                     var mine = store.Items(type).Where(i => madeFor.TryGetValue(i, out var k) && names.Contains(k)).ToList();
                     found = mine.Count > 0 ? mine : found.Where(i => !(madeFor.TryGetValue(i, out var k) && names.Any(n => n.Key == k.Key))).ToList();
                     // A stored one made for none (a seeded DeliveryControlBlock) is taken for the named one where its lines agree with those
-                    // one made for it gets (the order's articles and quantities), else one is made.
-                    var candidate = mine.Count > 0 || !make ? null : Made(type, filter, command);
+                    // one made for it gets (the order's articles and quantities), else one is made: of a type that holds the word the command
+                    // names before By<X>, where it names one (…ControlByDeliveryOrder: the control block, no picking order).
+                    var kind = Regex.Match(command, "([A-Z][a-z]+)By[A-Z]").Groups[1].Value.ToLowerInvariant();
+                    var candidate = mine.Count > 0 || !make || kind.Length > 0 && !Words(type.Name).Contains(kind) ? null : Made(type, filter, command);
                     var lined = candidate != null && madeFor.ContainsKey(candidate);
                     var free = found.LastOrDefault(i => !madeFor.ContainsKey(i) && (!lined || SameLines(i, candidate)));
                     var made = free != null ? null : candidate;

@@ -7,7 +7,7 @@ namespace tests
 {
     /// <summary>
     /// What a write changes: a COD deposit protocol confirmed by the id its command abbreviates, and a new courier protocol's courier
-    /// and number (J34); a barcode archived twice is already archived the second time (J95); a cancelled picking order activated again is registered (J68).
+    /// and number (J34); a barcode archived twice is already archived the second time (J95); a cancelled picking order activated again is registered, and a receipt by order makes no picking order (J68).
     /// </summary>
     public class EnolasvcState11Tests
     {
@@ -80,6 +80,30 @@ namespace tests
                 Assert.Empty(server.Errors);
                 Assert.Equal(new[] { "ПЕ-0001 PO_NEW регистрирана", "ПЕ-0002 PO_NEW регистрирана", "ПЕ-0003 PO_CANCELED анулирана" },
                     server.Store.Items(typeof(PickingOrderContainer)).Cast<PickingOrderContainer>().Select(o => o.DocumentNumber + " " + (o.Status == PickingOrderHistoryStatusTypes.PO_NEW ? "PO_NEW" : o.Status == PickingOrderHistoryStatusTypes.PO_CANCELED ? "PO_CANCELED" : o.Status.ToString()) + " " + o.StatusName));
+            }
+        }
+
+        [Fact]
+        public void ReceiptByOrderMakesItsControlBlockAndNoPickingOrder()
+        {
+            using (var server = new StandInServer())
+            {
+                System.Func<int, string, DeliveryOrderContainer> order = (id, number) => new DeliveryOrderContainer { DeliveryOrderId = id, WarehouseId = 1, DocumentTypeCode = "DO", DocumentNumber = number,
+                    Items = new System.Collections.Generic.List<DeliveryOrderItemContainer> { new DeliveryOrderItemContainer { LineNumber = 1, ArticleId = 1, ArticleCode = "A-100", QuantityDocument = 4 * id } } };
+                server.Store.Save(order(1, "ПД-0001"));
+                server.Store.Save(order(2, "ПД-0002"));
+                server.Store.Save(new PickingOrderContainer { PickingOrderId = 1, WarehouseId = 1, DocumentNumber = "ПЕ-0001",
+                    Items = new System.Collections.Generic.List<PickingOrderItemContainer> { new PickingOrderItemContainer { LineNumber = 1, ArticleId = 1, ArticleCode = "A-100", QuantityDocument = 2 } } });
+                server.Store.Save(new DeliveryControlBlockContainer { DeliveryControlBlockId = 1, WarehouseId = 1,
+                    Items = new System.Collections.Generic.List<DeliveryControlBlockItemContainer> { new DeliveryControlBlockItemContainer { ArticleId = 1, ArticleCode = "A-100", QuantityDocument = 8 } } });
+                using (var form = new dordania.Receiving.ReceivingByOrderSimpleForm(server.MainForm, server.Role, new WmsWarehouseConfig(), new WmsWarehouseRoleConfig(), order(1, "ПД-0001")))
+                {
+                    form.GetType().GetMethod("LoadControlBlock", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, null);
+                }
+
+                Assert.Empty(server.Errors);
+                Assert.Equal(new[] { "ПЕ-0001" }, server.Store.Items(typeof(PickingOrderContainer)).Cast<PickingOrderContainer>().Select(o => o.DocumentNumber));
+                Assert.Equal(new[] { 8m, 4m }, server.Store.Items(typeof(DeliveryControlBlockContainer)).Cast<DeliveryControlBlockContainer>().Select(b => b.Items.Single().QuantityDocument));
             }
         }
     }
