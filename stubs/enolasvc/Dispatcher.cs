@@ -57,6 +57,8 @@ namespace enolasvc
         private readonly Dictionary<object, KeyValuePair<string, object>> madeFor = new Dictionary<object, KeyValuePair<string, object>>();
         private readonly HashSet<Enum> listed = new HashSet<Enum>();
         private readonly HashSet<Tuple<object, string>> marked = new HashSet<Tuple<object, string>>();
+        // Stored items made for none that a read took for the one it names (a seeded delivery document for its order).
+        private readonly HashSet<object> taken = new HashSet<object>();
         private readonly HashSet<string> listedCodes = new HashSet<string>();
         // The initials of a state in two words (RoadCourseFinancialClosingSet: "fc"), which a code of it begins with (fch).
         private string stateInitials = "";
@@ -621,6 +623,14 @@ namespace enolasvc
                     foreach (var changed in found.Where(c => store.FindSame(c) != null).GroupBy(c => c.GetType()))
                     {
                         Answer(response, changed.ToList(), changed.Key);
+                    }
+                    // A state change of a container made for a stored one (a control block for DeliveryOrderId 1) reaches that one too (a
+                    // closed count: the order received).
+                    foreach (var c in carried.Count > 0 || named.Count > 0 ? new List<object>() : found.Where(c => madeFor.ContainsKey(store.FindSame(c) ?? c)).ToList())
+                    {
+                        var pair = madeFor[store.FindSame(c) ?? c];
+                        store.FindByIdentity(new List<KeyValuePair<string, object>> { pair }).Where(i => i.GetType() != c.GetType() && !found.Contains(i)).ToList()
+                            .ForEach(i => ChangeState(i, word, Regex.IsMatch(command, "(?i)" + Regex.Replace(word, "e$", "") + ".*(?-i)(Undo|Back)|Un(?i)" + word)));
                     }
                     Result(found, response, command);
                     // A member that can't hold the changed container gets one of its own type with its fields (NDocConnectorDTO from NDocDTO).
@@ -2372,6 +2382,7 @@ namespace enolasvc
         /// A state change of a container made for a stored one (Close_ControlByDeliveryOrder: the control block made for DeliveryOrderId 1) whose answer
         /// has a plain &lt;X&gt;Id of a third stored kind of the stored one's family (DeliveryDocumentId for a DeliveryOrder) makes that X of the stored one, as a create for its id does (its lines), with the
         /// plain values the two share but its kind's number, code and state, and the next number of X's (ДД-0002 → ДД-0003); it is stored and answered.
+        /// An X a read took for the stored one (a seeded document) stays as it is beside the new one.
         /// </summary>
         private void Result(List<object> found, object response, string command)
         {
@@ -2393,7 +2404,7 @@ namespace enolasvc
                 }
                 // One per stored one: an X already made for it with its lines (by a read that named it) is that X, numbered now.
                 var fresh = Made(type, new List<KeyValuePair<string, object>> { pair }, command);
-                var before = store.Items(type).FirstOrDefault(i => i != fresh && madeFor.TryGetValue(i, out var k) && k.Equals(pair) && SameLines(i, fresh)
+                var before = store.Items(type).FirstOrDefault(i => i != fresh && !taken.Contains(i) && madeFor.TryGetValue(i, out var k) && k.Equals(pair) && SameLines(i, fresh)
                     && Store.Members(type).Where(m => (m.GetValue(fresh) as IList)?.Count > 0).All(m => (m.GetValue(i) as IList)?.Count > 0));
                 if (before != null)
                 {
@@ -2765,9 +2776,10 @@ namespace enolasvc
                     // one made for it gets (the order's articles and quantities), else one is made: of a type that holds the word the command
                     // names before By<X>, where it names one (…ControlByDeliveryOrder: the control block, no picking order).
                     var kind = Regex.Match(command, "([A-Z][a-z]+)By[A-Z]").Groups[1].Value.ToLowerInvariant();
-                    var candidate = mine.Count > 0 || !make || kind.Length > 0 && !Words(type.Name).Contains(kind) ? null : Made(type, filter, command);
+                    var ofKind = kind.Length == 0 || Words(type.Name).Contains(kind);
+                    var candidate = mine.Count > 0 || !make || !ofKind ? null : Made(type, filter, command);
                     var lined = candidate != null && madeFor.ContainsKey(candidate);
-                    var free = found.LastOrDefault(i => !madeFor.ContainsKey(i) && (!lined || SameLines(i, candidate)));
+                    var free = !ofKind ? null : found.LastOrDefault(i => !madeFor.ContainsKey(i) && (!lined || SameLines(i, candidate)));
                     var made = free != null ? null : candidate;
                     if (made == null && lined)
                     {
@@ -2776,6 +2788,7 @@ namespace enolasvc
                     if (mine.Count == 0 && make && free != null)
                     {
                         madeFor[free] = names.Where(n => store.FindByIdentity(new List<KeyValuePair<string, object>> { n }).Any(i => i.GetType() != type)).DefaultIfEmpty(names[0]).First();
+                        taken.Add(free);
                     }
                     // What neither the request nor that container gives comes from the latest stored one (a receiving block's procedure and schema).
                     var like = made == null ? null : store.Items(type).LastOrDefault();

@@ -7,7 +7,7 @@ namespace tests
 {
     /// <summary>
     /// What a write changes: a COD deposit protocol confirmed by the id its command abbreviates, and a new courier protocol's courier
-    /// and number (J34); a barcode archived twice is already archived the second time (J95); a cancelled picking order activated again is registered, and a receipt by order makes no picking order (J68).
+    /// and number (J34); a barcode archived twice is already archived the second time (J95); a cancelled picking order activated again is registered, and a receipt by order makes no picking order (J68); a closed receipt by order leaves the order received and makes a delivery document of its own (J66).
     /// </summary>
     public class EnolasvcState11Tests
     {
@@ -104,6 +104,44 @@ namespace tests
                 Assert.Empty(server.Errors);
                 Assert.Equal(new[] { "ПЕ-0001" }, server.Store.Items(typeof(PickingOrderContainer)).Cast<PickingOrderContainer>().Select(o => o.DocumentNumber));
                 Assert.Equal(new[] { 8m, 4m }, server.Store.Items(typeof(DeliveryControlBlockContainer)).Cast<DeliveryControlBlockContainer>().Select(b => b.Items.Single().QuantityDocument));
+            }
+        }
+
+        [Fact]
+        public void ClosedReceiptByOrderLeavesTheOrderReceivedBesideANewDocument()
+        {
+            using (var server = new StandInServer())
+            {
+                System.Func<int, string, DeliveryOrderHistoryStatusTypes, string, DeliveryOrderContainer> order = (id, number, status, name) => new DeliveryOrderContainer { DeliveryOrderId = id, WarehouseId = 1,
+                    DocumentTypeCode = "DO", DocumentNumber = number, Status = status, StatusName = name,
+                    Items = new System.Collections.Generic.List<DeliveryOrderItemContainer> { new DeliveryOrderItemContainer { LineNumber = 1, ArticleId = 1, ArticleCode = "A-100", QuantityDocument = 4 * id } } };
+                server.Store.Save(order(1, "ПД-0001", DeliveryOrderHistoryStatusTypes.New, "регистрирана"));
+                server.Store.Save(order(2, "ПД-0002", DeliveryOrderHistoryStatusTypes.New, "регистрирана"));
+                server.Store.Save(order(3, "ПД-0003", DeliveryOrderHistoryStatusTypes.Received, "приета"));
+                server.Store.Save(new DeliveryDocumentContainer { DeliveryDocumentId = 1, WarehouseId = 1, DocumentTypeCode = "DD", DocumentNumber = "ДД-0001",
+                    Items = new System.Collections.Generic.List<DeliveryDocumentItemContainer> { new DeliveryDocumentItemContainer { LineNumber = 1, ArticleId = 1, ArticleCode = "A-100", QuantityDocument = 4 } } });
+                server.Store.Save(new DeliveryControlBlockContainer { DeliveryControlBlockId = 1, WarehouseId = 1,
+                    Items = new System.Collections.Generic.List<DeliveryControlBlockItemContainer> { new DeliveryControlBlockItemContainer { ArticleId = 1, ArticleCode = "A-100", QuantityDocument = 12 } } });
+                // The active orders, as the warehouse window's "Активни" toggle lists them (DeliveryOrdersControl.Refill).
+                using (var client = new IenolasvcClient())
+                {
+                    client.WMS_DocumentControl(new WMS_DocumentControlRequest { SessionKey = server.MainForm.GetSessionKey(), RoleKey = server.Role.Key, Command = WmsDocumentControlCommandTypes.DoList, WarehouseId = 1,
+                        DeliveryOrdersStatusList = new System.Collections.Generic.List<DeliveryOrderHistoryStatusTypes> { DeliveryOrderHistoryStatusTypes.New, DeliveryOrderHistoryStatusTypes.Reservation, DeliveryOrderHistoryStatusTypes.Processed } });
+                    // The order's delivery, as the window reads it before the receipt starts.
+                    client.WMS_DocumentControl(new WMS_DocumentControlRequest { SessionKey = server.MainForm.GetSessionKey(), RoleKey = server.Role.Key, Command = WmsDocumentControlCommandTypes.DoDelivery, DeliveryOrderId = 1 });
+                }
+                using (var form = new dordania.Receiving.ReceivingByOrderSimpleForm(server.MainForm, server.Role, new WmsWarehouseConfig(), new WmsWarehouseRoleConfig(), order(1, "ПД-0001", DeliveryOrderHistoryStatusTypes.New, "")))
+                {
+                    foreach (var step in new[] { "LoadControlBlock", "SaveControlBlock", "CloseControlBlock" })
+                    {
+                        form.GetType().GetMethod(step, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, null);
+                    }
+                }
+
+                Assert.Empty(server.Errors);
+                Assert.Equal(new[] { "1 ДД-0001", "2 ДД-0002" }, server.Store.Items(typeof(DeliveryDocumentContainer)).Cast<DeliveryDocumentContainer>().Select(d => d.DeliveryDocumentId + " " + d.DocumentNumber));
+                Assert.Equal(new[] { "ПД-0001 Received приета", "ПД-0002 New регистрирана", "ПД-0003 Received приета" },
+                    server.Store.Items(typeof(DeliveryOrderContainer)).Cast<DeliveryOrderContainer>().Select(o => o.DocumentNumber + " " + (o.Status == DeliveryOrderHistoryStatusTypes.New ? "New" : o.Status.ToString()) + " " + o.StatusName));
             }
         }
     }
