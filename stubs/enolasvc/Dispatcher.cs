@@ -56,6 +56,9 @@ namespace enolasvc
         private readonly Dictionary<Type, List<object>> lastDay = new Dictionary<Type, List<object>>();
         private readonly Dictionary<object, KeyValuePair<string, object>> madeFor = new Dictionary<object, KeyValuePair<string, object>>();
         private readonly HashSet<Enum> listed = new HashSet<Enum>();
+        private readonly HashSet<Tuple<object, string>> marked = new HashSet<Tuple<object, string>>();
+        // Stored items made for none that a read took for the one it names (a seeded delivery document for its order).
+        private readonly HashSet<object> taken = new HashSet<object>();
         private readonly HashSet<string> listedCodes = new HashSet<string>();
         // The initials of a state in two words (RoadCourseFinancialClosingSet: "fc"), which a code of it begins with (fch).
         private string stateInitials = "";
@@ -525,6 +528,7 @@ namespace enolasvc
                     var last = filter.Where(f => f.Key.EndsWith("Id") && f.Key.Length > 4 && command.IndexOf(f.Key.Substring(0, f.Key.Length - 2), StringComparison.OrdinalIgnoreCase) >= 0)
                         .OrderByDescending(f => command.IndexOf(f.Key.Substring(0, f.Key.Length - 2), StringComparison.OrdinalIgnoreCase)).Take(1).ToList();
                     var found = carried.Count > 0 ? carried.Select(store.FindSame).Where(c => c != null).ToList() : store.FindByIdentity(named.Count > 0 ? named : last.Count > 0 ? last : filter);
+                    found = found.Count > 0 || carried.Count > 0 ? found : store.FindByIdentity(Abbreviated(filter, command));
                     // A removed container gives the stored one of its identity the plain values it set there and the stored one lacks (CommentOnRemoval).
                     foreach (var c in carried.Where(c => verb == Verb.Remove && store.Identity(c.GetType()) is PropertyInfo id && store.FindSame(c) is object same && same != c
                         && same.GetType() == c.GetType() && Equals(id.GetValue(same), id.GetValue(c))))
@@ -603,7 +607,13 @@ namespace enolasvc
                             store.Remove(c);
                             Attach(c, false);
                         }
-                        else if (stated && before == string.Join("|", Fields(store.FindSame(c) ?? c)))
+                        // An item with no member for the state keeps it beside it, so a second change finds it there (an archived barcode).
+                        var mark = Tuple.Create(store.FindSame(c) ?? c, word);
+                        if (!stated && verb == Verb.Mark && undo)
+                        {
+                            marked.Remove(mark);
+                        }
+                        else if (stated && before == string.Join("|", Fields(store.FindSame(c) ?? c)) || !stated && verb == Verb.Mark && !marked.Add(mark))
                         {
                             // Already in that state (AlreadyArchived).
                             var past = Regex.Replace(word, "e$", "") + "ed";
@@ -613,6 +623,14 @@ namespace enolasvc
                     foreach (var changed in found.Where(c => store.FindSame(c) != null).GroupBy(c => c.GetType()))
                     {
                         Answer(response, changed.ToList(), changed.Key);
+                    }
+                    // A state change of a container made for a stored one (a control block for DeliveryOrderId 1) reaches that one too (a
+                    // closed count: the order received).
+                    foreach (var c in carried.Count > 0 || named.Count > 0 ? new List<object>() : found.Where(c => madeFor.ContainsKey(store.FindSame(c) ?? c)).ToList())
+                    {
+                        var pair = madeFor[store.FindSame(c) ?? c];
+                        store.FindByIdentity(new List<KeyValuePair<string, object>> { pair }).Where(i => i.GetType() != c.GetType() && !found.Contains(i)).ToList()
+                            .ForEach(i => ChangeState(i, word, Regex.IsMatch(command, "(?i)" + Regex.Replace(word, "e$", "") + ".*(?-i)(Undo|Back)|Un(?i)" + word)));
                     }
                     Result(found, response, command);
                     // A member that can't hold the changed container gets one of its own type with its fields (NDocConnectorDTO from NDocDTO).
@@ -662,8 +680,22 @@ namespace enolasvc
                         // The lists of ids the request gives (ObligationsIds) name the stored items it is made from.
                         var fields = carried.SelectMany(Scalars).Select(f => new KeyValuePair<string, object>(rename(f.Key, thingType), f.Value)).Concat(filter.Where(f => f.Value is IList)).ToList();
                         var kept = command.EndsWith("Merge") ? store.Items(thingType).FirstOrDefault(i => fields.All(f => thingType.GetProperty(f.Key) == null || Store.Matches(i, new[] { f }))) : null;
-                        Answer(response, new List<object> { kept ?? store.Save(Made(thingType, fields, command)) }, thingType);
+                        var one = kept ?? store.Save(Made(thingType, fields, command));
+                        Answer(response, new List<object> { one }, thingType);
                         carried.ForEach(c => store.Save(c));
+                        // An item of a stored kind without identity that they hold (the wizard's chosen WarehoseConfigTemplate) is kept for the made one,
+                        // under its id: its members named as that id (Config.WarehouseId, its role templates' too) and <Stem>Name take the made one's values.
+                        var made = store.Identity(thingType);
+                        foreach (var chosen in made == null ? new List<object>() : carried.SelectMany(c => Store.Members(c.GetType()).Select(m => m.GetValue(c)))
+                            .Where(v => v != null && store.IsContainerType(v.GetType()) && store.Identity(v.GetType()) == null && store.Items(v.GetType()).Any()).ToList())
+                        {
+                            foreach (var part in Nested(chosen, 3).Where(o => o.GetType().GetProperty(made.Name)?.PropertyType == typeof(int)))
+                            {
+                                Set(part, made.Name, made.GetValue(one));
+                                Set(part, Stem(thingType) + "Name", Get(one, "Name"));
+                            }
+                            store.Keep(chosen, new KeyValuePair<string, object>(made.Name, made.GetValue(one)));
+                        }
                         break;
                     }
                     // An attach of a file part (AttachExternalDocumentToCourse with an AttachmentBinary) makes, as a create of the request's
@@ -847,9 +879,10 @@ namespace enolasvc
             foreach (var p in Store.Members(stored.GetType()).Where(p => p.PropertyType.IsEnum && Regex.IsMatch(p.Name, "(Status|State)$")))
             {
                 var key = Tuple.Create(stored, p.Name);
-                // An undo (CancelRequestUndo) gives back the status before that verb, else the open one (Open, Opened, Active); so does an
-                // activate of one that a cancel or delete ended (ActivateWmsPickingDocument after CancelPickingDocument).
-                var restore = undo || Regex.IsMatch(verb, "^(activate|enable|reopen|undelete)$") && previous.ContainsKey(key) && Regex.IsMatch(p.GetValue(stored).ToString(), "^(Closed|Cancell?ed|Deleted|Archived|Inactive|Disabled)$");
+                // An undo (CancelRequestUndo) gives back the status before that verb, else the open one (Open, Opened, Active, New: a new
+                // one's); so does an activate of one that a cancel or delete ended (ActivateWmsPickingDocument after CancelPickingDocument, a
+                // picking order seeded cancelled: New, as the client's Registered and PO_NEW read it).
+                var restore = undo || Regex.IsMatch(verb, "^(activate|enable|reopen|undelete)$") && Enum.GetNames(p.PropertyType).Any(n => Equals(Enum.Parse(p.PropertyType, n), p.GetValue(stored)) && Regex.IsMatch(n, "^(Closed|Cancell?ed|Deleted|Archived|Inactive|Disabled)$"));
                 // The state that the items a stored record of the request's kind names already hold (a request cancelled before: its stored
                 // ShipmentRequestCancelationContainer), where there are such; else the member that begins as the verb does.
                 var self = store.Identity(stored.GetType());
@@ -1170,10 +1203,34 @@ namespace enolasvc
                 }
                 break;
             }
+            // A text …Id the type doesn't hold (CodP1CreateOrUpdate's CourierId, a login name) gives the empty <X>Name the Name of the stored row that holds it
+            // as its …Name, …Id, …Key or …Code (the LoginContainer's LoginName).
+            foreach (var f in filter.Where(f => f.Value is string v && v.Length > 0 && Regex.IsMatch(f.Key, "^[A-Z][a-z]+Id$") && Store.Member(type, f.Key) == null))
+            {
+                var holder = store.Items(typeof(object)).FirstOrDefault(o => Get(o, "Name") is string n && n.Length > 0 && Store.Members(o.GetType())
+                    .Any(k => k.Name != "Name" && k.PropertyType == typeof(string) && Regex.IsMatch(k.Name, "(Name|Id|Key|Code)$") && string.Equals(k.GetValue(o) as string, (string)f.Value, StringComparison.OrdinalIgnoreCase)));
+                if (holder != null && string.IsNullOrEmpty(Get(created, Regex.Replace(f.Key, "Id$", "Name")) as string))
+                {
+                    Set(created, Regex.Replace(f.Key, "Id$", "Name"), Get(holder, "Name"));
+                }
+            }
             Registered(created);
             FromItems(created, filter);
+            Numbered(created);
             Fresh(created);
             return created;
+        }
+
+        /// <summary>
+        /// A made item's empty number (…Num, …Number) is the next after its stored ones' (П1-0002 → П1-0003), where they hold one.
+        /// </summary>
+        private void Numbered(object made)
+        {
+            foreach (var m in Store.Members(made.GetType()).Where(m => m.PropertyType == typeof(string) && m.CanWrite && Regex.IsMatch(m.Name, "(Num|Number)$") && string.IsNullOrEmpty(m.GetValue(made) as string)))
+            {
+                var last = store.Items(made.GetType()).Where(i => i != made).Select(i => Regex.Match(m.GetValue(i) as string ?? "", "^(.*?)([0-9]+)$")).Where(x => x.Success).OrderBy(x => long.Parse(x.Groups[2].Value)).LastOrDefault();
+                m.SetValue(made, last == null ? null : last.Groups[1].Value + (long.Parse(last.Groups[2].Value) + 1).ToString(new string('0', last.Groups[2].Value.Length)));
+            }
         }
 
         /// <summary>
@@ -1326,13 +1383,20 @@ namespace enolasvc
         private void Fresh(object created, object source = null)
         {
             // A part of plain values that the program left empty (a new DealContainer's DealProps) is made, as the lists read it, its texts
-            // empty (a new shipment's Ts: the program reads the length of its OpportunityName).
+            // empty (a new shipment's Ts: the program reads the length of its OpportunityName), each member as the stored ones of its template
+            // (TemplateId) all hold it there (AllowedFinanceCenters [1]).
             foreach (var m in Store.Members(created.GetType()).Where(m => m.CanWrite && m.GetValue(created) == null && m.PropertyType.Assembly == store.Contracts && m.PropertyType.IsClass
                 && !m.PropertyType.IsAbstract && m.PropertyType.GetConstructor(Type.EmptyTypes) != null && Store.Members(m.PropertyType).Any()
                 && Store.Members(m.PropertyType).All(x => Store.IsScalarType(x.PropertyType) || Store.ListElementType(x.PropertyType) is Type e && Store.IsScalarType(e))))
             {
                 var part = New(m.PropertyType, 0);
                 Store.Members(m.PropertyType).Where(x => x.PropertyType == typeof(string) && x.CanWrite).ToList().ForEach(x => x.SetValue(part, ""));
+                var template = Store.Members(created.GetType()).FirstOrDefault(t => t.PropertyType == typeof(int) && t.Name.EndsWith("TemplateId") && !Store.IsDefault(t.GetValue(created)));
+                var kin = template == null ? new List<object>() : store.Items(created.GetType()).Where(i => i != created && Equals(template.GetValue(i), template.GetValue(created)) && m.GetValue(i) != null).Select(m.GetValue).ToList();
+                foreach (var x in Store.Members(m.PropertyType).Where(x => x.CanWrite && kin.Count > 0 && kin.Select(k => x.GetValue(k) is IList l ? string.Join(",", l.Cast<object>()) : Store.Text(x.GetValue(k))).Distinct().Count() == 1))
+                {
+                    x.SetValue(part, x.GetValue(kin[0]) is IList l ? Activator.CreateInstance(x.PropertyType, l) : x.GetValue(kin[0]));
+                }
                 m.SetValue(created, part);
             }
             foreach (var m in Store.Members(created.GetType()).Where(m => m.PropertyType.IsEnum && m.CanWrite && Regex.IsMatch(m.Name, "(Status|State)$")))
@@ -2318,6 +2382,7 @@ namespace enolasvc
         /// A state change of a container made for a stored one (Close_ControlByDeliveryOrder: the control block made for DeliveryOrderId 1) whose answer
         /// has a plain &lt;X&gt;Id of a third stored kind of the stored one's family (DeliveryDocumentId for a DeliveryOrder) makes that X of the stored one, as a create for its id does (its lines), with the
         /// plain values the two share but its kind's number, code and state, and the next number of X's (ДД-0002 → ДД-0003); it is stored and answered.
+        /// An X a read took for the stored one (a seeded document) stays as it is beside the new one.
         /// </summary>
         private void Result(List<object> found, object response, string command)
         {
@@ -2339,7 +2404,7 @@ namespace enolasvc
                 }
                 // One per stored one: an X already made for it with its lines (by a read that named it) is that X, numbered now.
                 var fresh = Made(type, new List<KeyValuePair<string, object>> { pair }, command);
-                var before = store.Items(type).FirstOrDefault(i => i != fresh && madeFor.TryGetValue(i, out var k) && k.Equals(pair) && SameLines(i, fresh)
+                var before = store.Items(type).FirstOrDefault(i => i != fresh && !taken.Contains(i) && madeFor.TryGetValue(i, out var k) && k.Equals(pair) && SameLines(i, fresh)
                     && Store.Members(type).Where(m => (m.GetValue(fresh) as IList)?.Count > 0).All(m => (m.GetValue(i) as IList)?.Count > 0));
                 if (before != null)
                 {
@@ -2355,10 +2420,9 @@ namespace enolasvc
                 {
                     // The kind's code its stored ones hold (DD), its number the next after theirs.
                     var held = store.Items(type).Select(i => m.GetValue(i) as string).Where(v => !string.IsNullOrEmpty(v)).ToList();
-                    var last = held.Select(v => Regex.Match(v, "^(.*?)([0-9]+)$")).Where(x => x.Success).OrderBy(x => long.Parse(x.Groups[2].Value)).LastOrDefault();
-                    m.SetValue(made, m.Name.EndsWith("Code") ? held.GroupBy(v => v).OrderByDescending(g => g.Count()).Select(g => g.Key).FirstOrDefault()
-                        : last == null ? null : last.Groups[1].Value + (long.Parse(last.Groups[2].Value) + 1).ToString(new string('0', last.Groups[2].Value.Length)));
+                    m.SetValue(made, m.Name.EndsWith("Code") ? held.GroupBy(v => v).OrderByDescending(g => g.Count()).Select(g => g.Key).FirstOrDefault() : null);
                 }
+                Numbered(made);
                 if (before == null)
                 {
                     store.Identity(type).SetValue(made, store.Items(type).Select(i => (int)store.Identity(type).GetValue(i)).DefaultIfEmpty(0).Max() + 1);
@@ -2398,6 +2462,18 @@ namespace enolasvc
                         }
                     }
                 }
+                // An int …_id that the stored rows all hold and the row lacks (shipment_route_leg_id) is the item's one member its last words spell
+                // (ShipmentContainer.LegId), else the next number after the rows', and the row is then stored with it (a new shipment's route leg).
+                var numbered = false;
+                foreach (var x in Store.Members(type).Where(x => x.PropertyType == typeof(int) && x != rowId && x.Name.Contains("_") && Store.IsDefault(x.GetValue(row))
+                    && store.Items(type).Any() && store.Items(type).All(i => !Store.IsDefault(x.GetValue(i)))).ToList())
+                {
+                    var words = x.Name.ToLowerInvariant().Split('_');
+                    var holder = same.Select(v => Store.Members(v.GetType()).Where(m => m.PropertyType == typeof(int) && Store.Tokens(m.Name).Select(w => w.ToLowerInvariant()).ToList() is List<string> w
+                        && w.Count > 1 && w.Count < words.Length && w.SequenceEqual(words.Skip(words.Length - w.Count))).Select(m => m.GetValue(v)).ToList()).FirstOrDefault(h => h.Count == 1 && !Store.IsDefault(h[0]));
+                    numbered = numbered || holder == null;
+                    x.SetValue(row, holder?[0] ?? store.Items(type).Concat(rows).Select(i => (int)x.GetValue(i)).Max() + 1);
+                }
                 // Its text status (status_code) is the one the rows of the stored items in its state (…Status) all hold, else the one
                 // their rows hold that begins as a word that stores an item (new: a copied shipment is a new one), each item and row as
                 // it was before a state change of its own.
@@ -2412,6 +2488,10 @@ namespace enolasvc
                         .FirstOrDefault(v => v != null && storeWords.Any(w => v.StartsWith(w.Substring(0, 3), StringComparison.OrdinalIgnoreCase))));
                 }
                 rows.Add(row);
+                if (numbered)
+                {
+                    store.Save(row);
+                }
             }
             return rows;
         }
@@ -2693,10 +2773,13 @@ namespace enolasvc
                     var mine = store.Items(type).Where(i => madeFor.TryGetValue(i, out var k) && names.Contains(k)).ToList();
                     found = mine.Count > 0 ? mine : found.Where(i => !(madeFor.TryGetValue(i, out var k) && names.Any(n => n.Key == k.Key))).ToList();
                     // A stored one made for none (a seeded DeliveryControlBlock) is taken for the named one where its lines agree with those
-                    // one made for it gets (the order's articles and quantities), else one is made.
-                    var candidate = mine.Count > 0 || !make ? null : Made(type, filter, command);
+                    // one made for it gets (the order's articles and quantities), else one is made: of a type that holds the word the command
+                    // names before By<X>, where it names one (…ControlByDeliveryOrder: the control block, no picking order).
+                    var kind = Regex.Match(command, "([A-Z][a-z]+)By[A-Z]").Groups[1].Value.ToLowerInvariant();
+                    var ofKind = kind.Length == 0 || Words(type.Name).Contains(kind);
+                    var candidate = mine.Count > 0 || !make || !ofKind ? null : Made(type, filter, command);
                     var lined = candidate != null && madeFor.ContainsKey(candidate);
-                    var free = found.LastOrDefault(i => !madeFor.ContainsKey(i) && (!lined || SameLines(i, candidate)));
+                    var free = !ofKind ? null : found.LastOrDefault(i => !madeFor.ContainsKey(i) && (!lined || SameLines(i, candidate)));
                     var made = free != null ? null : candidate;
                     if (made == null && lined)
                     {
@@ -2705,6 +2788,7 @@ namespace enolasvc
                     if (mine.Count == 0 && make && free != null)
                     {
                         madeFor[free] = names.Where(n => store.FindByIdentity(new List<KeyValuePair<string, object>> { n }).Any(i => i.GetType() != type)).DefaultIfEmpty(names[0]).First();
+                        taken.Add(free);
                     }
                     // What neither the request nor that container gives comes from the latest stored one (a receiving block's procedure and schema).
                     var like = made == null ? null : store.Items(type).LastOrDefault();
@@ -2957,6 +3041,19 @@ namespace enolasvc
         private static bool Ids(PropertyInfo p)
         {
             return p.Name.EndsWith("Ids") && Store.ListElementType(p.PropertyType) == typeof(int);
+        }
+
+        /// <summary>
+        /// The request's ids given under a word of the identity of a stored type that the command's first words abbreviate, each letter run
+        /// a word's beginning (CodP2Confirm's ProtocolId: CodProtocol2DTO.CodProtocol2Id), under that identity's name.
+        /// </summary>
+        private List<KeyValuePair<string, object>> Abbreviated(List<KeyValuePair<string, object>> filter, string command)
+        {
+            var words = Regex.Matches(command, "[A-Z][a-z]*[0-9]*").Cast<Match>().Select(m => m.Value).ToList();
+            var shortened = Enumerable.Range(2, Math.Max(0, words.Count - 2)).Select(n => new Regex("^" + Regex.Replace(string.Concat(words.Take(n)), "(?<=[A-Za-z])(?=[A-Z0-9])", "[a-z]*") + "Id$")).ToList();
+            return store.Items(typeof(object)).Select(i => store.Identity(i.GetType())).Where(id => id != null && shortened.Any(r => r.IsMatch(id.Name))).Distinct()
+                .SelectMany(id => filter.Where(f => f.Value is int v && v != 0 && Regex.IsMatch(f.Key, "^[A-Z][a-z]+Id$") && Store.Tokens(id.Name).Contains(f.Key.Substring(0, f.Key.Length - 2)))
+                    .Select(f => new KeyValuePair<string, object>(id.Name, f.Value))).ToList();
         }
 
         private static IEnumerable<string> Words(string name)
