@@ -48,7 +48,7 @@ namespace zendelio.OperationalFinance
             PanelControl periodsPanel = new PanelControl() { Dock = DockStyle.Top, Height = 200 };
             PanelControl sectionsPanel = new PanelControl() { Dock = DockStyle.Fill };
             PlainForms.AddGrid(accountingsPanel, accountingsBindingSource, "CompanyName", "Счетоводство");
-            PlainForms.AddGrid(periodsPanel, periodsBindingSource, "BegDate", "От", "EndDate", "До");
+            PlainForms.AddGrid(periodsPanel, periodsBindingSource, "Name", "Период", "BegDate", "От", "EndDate", "До");
             PlainForms.AddGrid(sectionsPanel, sectionsBindingSource, "Value", "Раздел");
             left.Controls.Add(sectionsPanel);
             left.Controls.Add(periodsPanel);
