@@ -280,9 +280,12 @@ namespace DevExpress.XtraGrid
             base.OnCurrentCellChanged(e);
         }
 
+        /// <summary>Mono's Home, End and page keys move to the first or last row, which a grid without rows has not, and throw: there they do nothing.</summary>
         protected override bool ProcessDataGridViewKey(KeyEventArgs e)
         {
             var code = e.KeyCode;
+            if (RowCount == 0 && (code == Keys.Home || code == Keys.End || code == Keys.PageUp || code == Keys.PageDown))
+                return true;
             if (!e.Shift || (code != Keys.Up && code != Keys.Down && code != Keys.PageUp && code != Keys.PageDown && code != Keys.Home && code != Keys.End))
                 return base.ProcessDataGridViewKey(e);
             bool done = false;
