@@ -876,6 +876,7 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>Rows selected while the grid beneath has no rows yet (not yet shown).</summary>
         readonly SortedSet<int> selectedUnshown = new SortedSet<int>();
 
+        /// <summary>The selected rows; a view without multi-row selection answers its focused row, one with it only the rows the user left selected.</summary>
         public int[] GetSelectedRows()
         {
             var g = Grid;
@@ -883,7 +884,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var rows = g.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index)
                 .Concat(g.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex))
                 .Where(InGrid).Distinct().OrderBy(i => i).ToArray();
-            if (rows.Length == 0 && InGrid(FocusedRowHandle)) rows = new[] { FocusedRowHandle };
+            if (rows.Length == 0 && !g.MultiSelect && InGrid(FocusedRowHandle)) rows = new[] { FocusedRowHandle };
             return rows;
         }
 
