@@ -5320,9 +5320,11 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public bool AccountsPage_Enabled { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool ActionListsPage_Enabled { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool Authorized { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool CanSeeAll_Enabled { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ClientId1 { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool ComplainProcess_Enabled { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool DailyActivityPage_Enabled { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool EmailProcess_Enabled { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IncomingCallProcess_Enabled { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool MeetingProcess_Enabled { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ModuleId { get; set; }
