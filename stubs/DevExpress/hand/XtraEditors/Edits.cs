@@ -450,11 +450,26 @@ namespace DevExpress.XtraEditors
         protected override void OnPropertiesChanged()
         {
             base.OnPropertiesChanged();
-            if (inner is DateTimePicker picker && GetSetting(Properties, "Mask.EditMask") is string mask && mask.IndexOfAny(new[] { 'H', 'h', 'm' }) >= 0 && mask.IndexOf('d') >= 0)
-            {
-                picker.Format = DateTimePickerFormat.Custom;
-                picker.CustomFormat = mask;
-            }
+            ShowFormat();
+        }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            ShowFormat();
+        }
+
+        /// <summary>The date is shown and typed in the editor's mask, else its edit or display format (a standard one such as "g" in
+        /// the culture's pattern), with its time where the format has one; a format set after the editor was made counts once it is shown.</summary>
+        void ShowFormat()
+        {
+            var format = new[] { "Mask.EditMask", "EditFormat.FormatString", "DisplayFormat.FormatString" }
+                .Select(name => GetSetting(Properties, name) as string).FirstOrDefault(f => !string.IsNullOrWhiteSpace(f));
+            if (!(inner is DateTimePicker picker) || format == null) return;
+            try { if (format.Length == 1) format = CultureInfo.CurrentCulture.DateTimeFormat.GetAllDateTimePatterns(format[0])[0]; }
+            catch (ArgumentException) { return; }
+            picker.Format = DateTimePickerFormat.Custom;
+            picker.CustomFormat = format;
         }
 
         public override void ShowPopup() { }
@@ -472,8 +487,31 @@ namespace DevExpress.XtraEditors
             // Mono's picker raises no ValueChanged when its box is ticked or cleared: the click or key that does it hands the value on.
             picker.MouseUp += (s, e) => changed(s, e);
             picker.KeyUp += (s, e) => changed(s, e);
+            // The suite's date mask takes a date typed straight on: Mono's picker takes digits only into a selected part of a
+            // ticked picker and stays in a full part, and skips separators. A typed digit ticks the picker and selects its
+            // first part; a full part, or a separator after digits, moves on to the next part.
+            picker.KeyDown += (s, e) =>
+            {
+                if (!(e.KeyCode >= Keys.D0 && e.KeyCode <= Keys.D9 || e.KeyCode >= Keys.NumPad0 && e.KeyCode <= Keys.NumPad9) || e.Modifiers != Keys.None) return;
+                if (!picker.Checked) picker.Checked = true;
+                if ((int)(selectedPart?.Invoke(picker, null) ?? 0) < 0) nextPart?.Invoke(picker, null);
+            };
+            picker.KeyPress += (s, e) =>
+            {
+                bool typing = (int)(editingPart?.GetValue(picker) ?? -1) >= 0;
+                if (char.IsDigit(e.KeyChar) ? typing : char.IsLetterOrDigit(e.KeyChar) || char.IsControl(e.KeyChar) || !typing) return;
+                nextPart?.Invoke(picker, null);
+                if (true.Equals(checkBoxSelected?.GetValue(picker))) previousPart?.Invoke(picker, null);
+            };
             return picker;
         }
+
+        const System.Reflection.BindingFlags Inner = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+        static readonly System.Reflection.MethodInfo selectedPart = typeof(DateTimePicker).GetMethod("GetSelectedPartIndex", Inner);
+        static readonly System.Reflection.MethodInfo nextPart = typeof(DateTimePicker).GetMethod("SelectNextPart", Inner);
+        static readonly System.Reflection.MethodInfo previousPart = typeof(DateTimePicker).GetMethod("SelectPreviousPart", Inner);
+        static readonly System.Reflection.FieldInfo editingPart = typeof(DateTimePicker).GetField("editing_part_index", Inner);
+        static readonly System.Reflection.FieldInfo checkBoxSelected = typeof(DateTimePicker).GetField("is_checkbox_selected", Inner);
 
         internal static void Write(DateTimePicker picker, object value)
         {
