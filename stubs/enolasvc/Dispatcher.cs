@@ -633,6 +633,24 @@ namespace enolasvc
                             .ForEach(i => ChangeState(i, word, Regex.IsMatch(command, "(?i)" + Regex.Replace(word, "e$", "") + ".*(?-i)(Undo|Back)|Un(?i)" + word)));
                     }
                     Result(found, response, command);
+                    // A false …Document…Created flag of the answer beside a part holding a stored kind's identity, a kind with a list of links
+                    // (ShipmentConfirmRes: ConformationDocumentCreated, NDoc.NDocId), makes that document of the changed item: titled by the command
+                    // and the item's id, linked to it (ShipmentId → SHIPMENT); the flag is set and the part answers the document's id and title.
+                    var created = Store.Members(response.GetType()).FirstOrDefault(m => m.PropertyType == typeof(bool) && Regex.IsMatch(m.Name, "Document[A-Za-z]*Created$"));
+                    var docPart = Store.Members(response.GetType()).FirstOrDefault(m => m.PropertyType.Assembly == store.Contracts && m.PropertyType.IsClass && m.PropertyType.GetConstructor(Type.EmptyTypes) != null
+                        && Store.Members(m.PropertyType).Any(x => x.PropertyType == typeof(int) && store.FindType(Regex.Replace(x.Name, "Id$", "DTO")) is Type d && Store.Links(d) != null && store.Identity(d)?.Name == x.Name));
+                    if (created != null && docPart != null && found.Count > 0 && last.Count == 1 && !(bool)created.GetValue(response))
+                    {
+                        var kind = Store.Members(docPart.PropertyType).Select(x => store.FindType(Regex.Replace(x.Name, "Id$", "DTO"))).First(d => d != null && Store.Links(d) != null);
+                        var doc = Made(kind, new List<KeyValuePair<string, object>>(), command);
+                        Set(doc, "Title", Regex.Replace(command, "Req(uest)?$", "") + " " + Store.Text(last[0].Value));
+                        store.Save(doc);
+                        Link(new List<KeyValuePair<string, object>> { last[0], new KeyValuePair<string, object>(store.Identity(kind).Name, store.Identity(kind).GetValue(doc)) });
+                        var part = Activator.CreateInstance(docPart.PropertyType);
+                        Store.Members(docPart.PropertyType).Where(x => x.CanWrite).ToList().ForEach(x => x.SetValue(part, Get(doc, x.Name)));
+                        docPart.SetValue(response, part);
+                        created.SetValue(response, true);
+                    }
                     // A member that can't hold the changed container gets one of its own type with its fields (NDocConnectorDTO from NDocDTO).
                     foreach (var p in Store.Members(response.GetType()).Where(p => found.Count == 1 && p.GetValue(response) == null && store.IsContainerType(p.PropertyType) && p.PropertyType.GetConstructor(Type.EmptyTypes) != null))
                     {

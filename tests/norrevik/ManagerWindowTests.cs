@@ -108,7 +108,7 @@ namespace tests
                     server.WaitFor(() => Field<BindingSource>(form, "shipmentsManagerControl.shipmentsBS")?.Count > 0);
                     var shipments = Field<object>(form, "shipmentsManagerControl");
 
-                    Click(shipments, "btnMakeShipmentConformation_ItemClick");
+                    Dialogs.Answer(() => Click(shipments, "btnMakeShipmentConformation_ItemClick"));
                     Assert.Equal(ShipmentStatusTypes.Confirm, server.Store.Items(typeof(ShipmentContainer)).Cast<ShipmentContainer>().Single().Status);
                     Assert.DoesNotContain("ShipmentControl CANCEL", Commands(() => Dialogs.Answer(() => Click(shipments, "btnCancelShipment_ItemClick"), DialogResult.No)));
                     Assert.Contains("ShipmentControl CANCEL", Commands(() => Dialogs.Answer(() => Click(shipments, "btnCancelShipment_ItemClick"), DialogResult.Yes)));
@@ -185,7 +185,7 @@ namespace tests
                     // The window takes its line as the profile after the list has come.
                     server.WaitFor(() => Field<BindingSource>(form, "shipmentsBS")?.Count > 0 && Field<DevExpress.XtraBars.BarEditItem>(form, "beProfileEdit").EditValue != null);
 
-                    Click(form, "btnShipmentConfirm_ItemClick");
+                    Dialogs.Answer(() => Click(form, "btnShipmentConfirm_ItemClick"));
                     Assert.Equal(ShipmentStatusTypes.Confirm, server.Store.Items(typeof(ShipmentContainer)).Cast<ShipmentContainer>().Single().Status);
                     Assert.DoesNotContain("ShipmentControl CANCEL", Commands(() => Dialogs.Answer(() => Click(form, "btnShipmentCancel_ItemClick"), DialogResult.No)));
                     Assert.Contains("ShipmentControl CANCEL", Commands(() => Dialogs.Answer(() => Click(form, "btnShipmentCancel_ItemClick"), DialogResult.Yes)));
