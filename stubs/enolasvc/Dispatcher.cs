@@ -489,6 +489,14 @@ namespace enolasvc
                 Relate(Get(request, "Login") as string, carried.Select(c => Store.Text(Get(c, "Key"))), relation.Groups[1].Value == "Add");
                 return;
             }
+            // Set<X>Role with a Requested…RoleKey makes that role the carried login's X one (SetDefaultRole): its roles read Is<X> there only.
+            var choice = Regex.Match(command, "^Set([A-Z][a-z]+)Role$");
+            var requested = filter.FirstOrDefault(f => f.Key.StartsWith("Requested") && f.Key.EndsWith("RoleKey")).Value as string;
+            if (choice.Success && requested != null && store.Logins.FirstOrDefault(l => carried.Any(c => string.Equals(l.Name, Get(c, "Name") as string, StringComparison.OrdinalIgnoreCase))) is Login chooser)
+            {
+                chooser.ChosenRoles[choice.Groups[1].Value] = requested;
+                return;
+            }
 
             // An add or remove of the ids of two stored kinds (NE_CourseShipmentLegAdd {CourseId, ShipmentLegId}) links them on the rows that hold one.
             if (carried.Count == 0 && (word == "add" || word == "remove") && Join(filter, response, command, word == "add"))
@@ -2916,6 +2924,17 @@ namespace enolasvc
                     // The roles of a named login are the ones its login record lists; one without a record (made in the
                     // program) is in none, a record that lists none (a seeded login) in every role.
                     found = found.Where(i => login != null && login.Roles.Contains(Store.Text(Get(i, "Key")))).ToList();
+                }
+                if (login != null && type?.Name == "RoleContainer" && login.ChosenRoles.Count > 0)
+                {
+                    // Its roles answer, each in a copy, the Is<X> flags of the roles the login's record chose (its default role).
+                    found = found.Select(i =>
+                    {
+                        var copy = Activator.CreateInstance(i.GetType());
+                        Store.Members(i.GetType()).Where(m => m.CanWrite).ToList().ForEach(m => m.SetValue(copy, m.GetValue(i)));
+                        login.ChosenRoles.ToList().ForEach(c => Set(copy, "Is" + c.Key, c.Value == Store.Text(Get(i, "Key"))));
+                        return copy;
+                    }).ToList();
                 }
                 if (roleKey != null && type?.Name == "LoginContainer")
                 {

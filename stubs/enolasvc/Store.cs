@@ -23,6 +23,8 @@ namespace enolasvc
         public int EmployeeId { get; set; }
         public bool IsDisabled { get; set; }
         public List<string> Roles { get; set; } = new List<string>();
+        /// <summary>The role a Set<X>Role made its X one, by X (Default → the key of its default role).</summary>
+        public Dictionary<string, string> ChosenRoles { get; set; } = new Dictionary<string, string>();
     }
 
     public class Store

@@ -6,7 +6,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// What a write changes: a confirmed shipment answers its confirmation document (J15).
+    /// What a write changes: a confirmed shipment answers its confirmation document (J15); a login's default role is the one last set (J99).
     /// </summary>
     public class EnolasvcState12Tests
     {
@@ -27,6 +27,27 @@ namespace tests
                 var document = server.Store.Items(typeof(NDocDTO)).Cast<NDocDTO>().Single(d => d.NDocId == confirmed.NDoc.NDocId);
                 Assert.Equal(102, document.Connectors.Single().Id);
                 Assert.Contains("102", confirmed.NDoc.Title);
+            }
+        }
+        [Fact]
+        public void LoginsDefaultRoleIsTheOneLastSet()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Logins.Add(new enolasvc.Login { Name = "ivan", Roles = { "ADMIN", "OPER" } });
+                server.Store.Save(new RoleContainer { RoleId = 1, Key = "ADMIN", Name = "Администратор", IsDefault = true });
+                server.Store.Save(new RoleContainer { RoleId = 2, Key = "OPER", Name = "Оператор" });
+                using (var client = new IenolasvcClient())
+                {
+                    client.COM_LoginControl(new COM_LoginControlRequest { SessionKey = server.MainForm.GetSessionKey(), Command = LoginControlActions.SetDefaultRole,
+                        Container = new LoginContainer { Name = "ivan" }, RequestedRoleKey = "OPER" });
+                    var roles = client.COM_RoleControl(new COM_RoleControlRequest { SessionKey = server.MainForm.GetSessionKey(), RoleKey = server.Role.Key, Command = RoleControlActions.List,
+                        GetScope = GetRolesScopes.OnlyAssigned, Login = "ivan" }).Items;
+
+                    Assert.Equal(new[] { "OPER" }, roles.Where(r => r.IsDefault).Select(r => r.Key));
+                    Assert.Equal(2, roles.Count);
+                }
+                Assert.Empty(server.Errors);
             }
         }
     }
