@@ -1130,6 +1130,22 @@ namespace enolasvc
                     Record(response, same ?? created, filter);
                 }
             }
+            // A stored item another id of the request names (ShipmentRequestId) that holds the made one's id empty (ShipmentRequestContainer.ShipmentId)
+            // takes it, as do the copies of it that stored containers hold as a part (the CRM action's request), so their reads give it back.
+            foreach (var one in made.Values.Where(m => store.Identity(m.GetType()) != null).ToList())
+            {
+                var madeId = store.Identity(one.GetType());
+                foreach (var f in filter.Where(f => f.Key.EndsWith("Id") && f.Value is int && !Store.IsDefault(f.Value) && f.Key != madeId.Name).ToList())
+                {
+                    foreach (var holder in store.FindByIdentity(new List<KeyValuePair<string, object>> { f }).Where(i => i != one && store.Identity(i.GetType())?.Name == f.Key).ToList())
+                    {
+                        var copies = store.Items(typeof(object)).SelectMany(h => Store.Members(h.GetType()).Where(m => m.PropertyType == holder.GetType()).Select(m => m.GetValue(h)))
+                            .Where(c => c != null && Equals(Get(c, f.Key), f.Value));
+                        new[] { holder }.Concat(copies).Where(c => c.GetType().GetProperty(madeId.Name)?.PropertyType == typeof(int) && Store.IsDefault(Get(c, madeId.Name))).ToList()
+                            .ForEach(c => Set(c, madeId.Name, madeId.GetValue(one)));
+                    }
+                }
+            }
         }
 
         /// <summary>

@@ -6,7 +6,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// What a write changes: a confirmed shipment answers its confirmation document (J15); a login's default role is the one last set (J99).
+    /// What a write changes: a confirmed shipment answers its confirmation document (J15); a login's default role is the one last set (J99); a shipment made from a request is written into that request and its action's copy (J47).
     /// </summary>
     public class EnolasvcState12Tests
     {
@@ -46,6 +46,32 @@ namespace tests
 
                     Assert.Equal(new[] { "OPER" }, roles.Where(r => r.IsDefault).Select(r => r.Key));
                     Assert.Equal(2, roles.Count);
+                }
+                Assert.Empty(server.Errors);
+            }
+        }
+        [Fact]
+        public void ShipmentMadeFromARequestIsWrittenIntoItAndItsActionsCopy()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new ShipmentContainer { ShipmentId = 101, CustomerName = "Алфа ООД" });
+                server.Store.Save(new ShipmentRequestContainer { ShipmentRequestId = 1, CustomerName = "Енола ООД" });
+                server.Store.Save(new ShipmentRequestContainer { ShipmentRequestId = 2, CustomerName = "Марица Транс ЕООД" });
+                server.Store.Save(new CRMActionShipmentRequestContainer { CRMActionId = 2, CRMAccountId = 1, ShipmentRequestContainer = new ShipmentRequestContainer { ShipmentRequestId = 1, CustomerName = "Енола ООД" } });
+                server.Store.Save(new CRMActionShipmentRequestContainer { CRMActionId = 4, CRMAccountId = 3, ShipmentRequestContainer = new ShipmentRequestContainer { ShipmentRequestId = 2, CustomerName = "Марица Транс ЕООД" } });
+                using (var client = new IenolasvcClient())
+                {
+                    var made = client.BRIRENEX_ShipmentRequestControl(new BRIRENEX_ShipmentRequestControlRequest { SessionKey = server.MainForm.GetSessionKey(), RoleKey = server.Role.Key,
+                        Command = BRIRENEX_ShipmentRequestControlCommandTypes.CreateShipment, ShipmentRequestId = 2 }).ShipmentContainer.ShipmentId;
+
+                    Assert.NotEqual(0, made);
+                    var requests = server.Store.Items(typeof(ShipmentRequestContainer)).Cast<ShipmentRequestContainer>().ToList();
+                    Assert.Equal(made, requests.Single(r => r.ShipmentRequestId == 2).ShipmentId);
+                    Assert.Equal(0, requests.Single(r => r.ShipmentRequestId == 1).ShipmentId);
+                    var actions = server.Store.Items(typeof(CRMActionShipmentRequestContainer)).Cast<CRMActionShipmentRequestContainer>().ToList();
+                    Assert.Equal(made, actions.Single(a => a.CRMActionId == 4).ShipmentRequestContainer.ShipmentId);
+                    Assert.Equal(0, actions.Single(a => a.CRMActionId == 2).ShipmentRequestContainer.ShipmentId);
                 }
                 Assert.Empty(server.Errors);
             }
