@@ -489,6 +489,14 @@ namespace enolasvc
                 Relate(Get(request, "Login") as string, carried.Select(c => Store.Text(Get(c, "Key"))), relation.Groups[1].Value == "Add");
                 return;
             }
+            // Set<X>Role with a Requested…RoleKey makes that role the carried login's X one (SetDefaultRole): its roles read Is<X> there only.
+            var choice = Regex.Match(command, "^Set([A-Z][a-z]+)Role$");
+            var requested = filter.FirstOrDefault(f => f.Key.StartsWith("Requested") && f.Key.EndsWith("RoleKey")).Value as string;
+            if (choice.Success && requested != null && store.Logins.FirstOrDefault(l => carried.Any(c => string.Equals(l.Name, Get(c, "Name") as string, StringComparison.OrdinalIgnoreCase))) is Login chooser)
+            {
+                chooser.ChosenRoles[choice.Groups[1].Value] = requested;
+                return;
+            }
 
             // An add or remove of the ids of two stored kinds (NE_CourseShipmentLegAdd {CourseId, ShipmentLegId}) links them on the rows that hold one.
             if (carried.Count == 0 && (word == "add" || word == "remove") && Join(filter, response, command, word == "add"))
@@ -633,6 +641,24 @@ namespace enolasvc
                             .ForEach(i => ChangeState(i, word, Regex.IsMatch(command, "(?i)" + Regex.Replace(word, "e$", "") + ".*(?-i)(Undo|Back)|Un(?i)" + word)));
                     }
                     Result(found, response, command);
+                    // A false …Document…Created flag of the answer beside a part holding a stored kind's identity, a kind with a list of links
+                    // (ShipmentConfirmRes: ConformationDocumentCreated, NDoc.NDocId), makes that document of the changed item: titled by the command
+                    // and the item's id, linked to it (ShipmentId → SHIPMENT); the flag is set and the part answers the document's id and title.
+                    var created = Store.Members(response.GetType()).FirstOrDefault(m => m.PropertyType == typeof(bool) && Regex.IsMatch(m.Name, "Document[A-Za-z]*Created$"));
+                    var docPart = Store.Members(response.GetType()).FirstOrDefault(m => m.PropertyType.Assembly == store.Contracts && m.PropertyType.IsClass && m.PropertyType.GetConstructor(Type.EmptyTypes) != null
+                        && Store.Members(m.PropertyType).Any(x => x.PropertyType == typeof(int) && store.FindType(Regex.Replace(x.Name, "Id$", "DTO")) is Type d && Store.Links(d) != null && store.Identity(d)?.Name == x.Name));
+                    if (created != null && docPart != null && found.Count > 0 && last.Count == 1 && !(bool)created.GetValue(response))
+                    {
+                        var kind = Store.Members(docPart.PropertyType).Select(x => store.FindType(Regex.Replace(x.Name, "Id$", "DTO"))).First(d => d != null && Store.Links(d) != null);
+                        var doc = Made(kind, new List<KeyValuePair<string, object>>(), command);
+                        Set(doc, "Title", Regex.Replace(command, "Req(uest)?$", "") + " " + Store.Text(last[0].Value));
+                        store.Save(doc);
+                        Link(new List<KeyValuePair<string, object>> { last[0], new KeyValuePair<string, object>(store.Identity(kind).Name, store.Identity(kind).GetValue(doc)) });
+                        var part = Activator.CreateInstance(docPart.PropertyType);
+                        Store.Members(docPart.PropertyType).Where(x => x.CanWrite).ToList().ForEach(x => x.SetValue(part, Get(doc, x.Name)));
+                        docPart.SetValue(response, part);
+                        created.SetValue(response, true);
+                    }
                     // A member that can't hold the changed container gets one of its own type with its fields (NDocConnectorDTO from NDocDTO).
                     foreach (var p in Store.Members(response.GetType()).Where(p => found.Count == 1 && p.GetValue(response) == null && store.IsContainerType(p.PropertyType) && p.PropertyType.GetConstructor(Type.EmptyTypes) != null))
                     {
@@ -1102,6 +1128,22 @@ namespace enolasvc
                 if (type.Name == after)
                 {
                     Record(response, same ?? created, filter);
+                }
+            }
+            // A stored item another id of the request names (ShipmentRequestId) that holds the made one's id empty (ShipmentRequestContainer.ShipmentId)
+            // takes it, as do the copies of it that stored containers hold as a part (the CRM action's request), so their reads give it back.
+            foreach (var one in made.Values.Where(m => store.Identity(m.GetType()) != null).ToList())
+            {
+                var madeId = store.Identity(one.GetType());
+                foreach (var f in filter.Where(f => f.Key.EndsWith("Id") && f.Value is int && !Store.IsDefault(f.Value) && f.Key != madeId.Name).ToList())
+                {
+                    foreach (var holder in store.FindByIdentity(new List<KeyValuePair<string, object>> { f }).Where(i => i != one && store.Identity(i.GetType())?.Name == f.Key).ToList())
+                    {
+                        var copies = store.Items(typeof(object)).SelectMany(h => Store.Members(h.GetType()).Where(m => m.PropertyType == holder.GetType()).Select(m => m.GetValue(h)))
+                            .Where(c => c != null && Equals(Get(c, f.Key), f.Value));
+                        new[] { holder }.Concat(copies).Where(c => c.GetType().GetProperty(madeId.Name)?.PropertyType == typeof(int) && Store.IsDefault(Get(c, madeId.Name))).ToList()
+                            .ForEach(c => Set(c, madeId.Name, madeId.GetValue(one)));
+                    }
                 }
             }
         }
@@ -2898,6 +2940,17 @@ namespace enolasvc
                     // The roles of a named login are the ones its login record lists; one without a record (made in the
                     // program) is in none, a record that lists none (a seeded login) in every role.
                     found = found.Where(i => login != null && login.Roles.Contains(Store.Text(Get(i, "Key")))).ToList();
+                }
+                if (login != null && type?.Name == "RoleContainer" && login.ChosenRoles.Count > 0)
+                {
+                    // Its roles answer, each in a copy, the Is<X> flags of the roles the login's record chose (its default role).
+                    found = found.Select(i =>
+                    {
+                        var copy = Activator.CreateInstance(i.GetType());
+                        Store.Members(i.GetType()).Where(m => m.CanWrite).ToList().ForEach(m => m.SetValue(copy, m.GetValue(i)));
+                        login.ChosenRoles.ToList().ForEach(c => Set(copy, "Is" + c.Key, c.Value == Store.Text(Get(i, "Key"))));
+                        return copy;
+                    }).ToList();
                 }
                 if (roleKey != null && type?.Name == "LoginContainer")
                 {
