@@ -10,7 +10,7 @@ namespace tests
 {
     /// <summary>
     /// calverix's WMS document types (J104): a click in a row's edit or delete link cell, beside the link's text too, opens that
-    /// row's editor or asks to confirm its delete.
+    /// row's editor or asks to confirm its delete, and a confirmed delete of the last row ends well.
     /// </summary>
     public class WarehouseDocumentTypesLinksTests
     {
@@ -23,6 +23,7 @@ namespace tests
             var at = new MouseEventArgs(MouseButtons.Left, 1, cell.Right - 3, cell.Y + cell.Height / 2, 0);
             foreach (var name in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
                 typeof(Control).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { at });
+            Application.DoEvents();
         }
 
         [Fact]
@@ -52,6 +53,10 @@ namespace tests
 
                 var asked = Dialogs.Answer(() => ClickBesideTheText(grid, 0, "DeleteCommand"), DialogResult.No);
                 Assert.Equal(new[] { "Изтриване на тип на поръчка за доставка" }, asked);
+
+                // Deleting the last row reloads a shorter list: the click that started it ends without touching the row.
+                Dialogs.Answer(() => ClickBesideTheText(grid, 1, "DeleteCommand"), DialogResult.Yes);
+                Assert.Equal(new[] { "DOSTD" }, server.Store.Items(typeof(DeliveryOrderDocumentTypeContainer)).Cast<DeliveryOrderDocumentTypeContainer>().Select(t => t.Code));
                 Assert.Empty(server.Errors);
             }
         }

@@ -678,7 +678,9 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 if (!IsShown || e.RowIndex < 0 || e.ColumnIndex < 0 || e.Button != MouseButtons.Left || !(g.Columns[e.ColumnIndex] is DataGridViewLinkColumn)) return;
                 linkClicked = true;
-                CellContentClick(e.RowIndex, e.ColumnIndex);
+                // After the click Mono's grid reads the clicked cell again: the link's work (a delete, a reload) runs once that is over.
+                int row = e.RowIndex, column = e.ColumnIndex;
+                g.BeginInvoke((Action)(() => { if (IsShown && row < RowCount) CellContentClick(row, column); }));
             };
             g.CellContentClick += (s, e) =>
             {
