@@ -56,6 +56,8 @@ namespace enolasvc
         private readonly Dictionary<Type, List<object>> lastDay = new Dictionary<Type, List<object>>();
         private readonly Dictionary<object, KeyValuePair<string, object>> madeFor = new Dictionary<object, KeyValuePair<string, object>>();
         private readonly HashSet<Enum> listed = new HashSet<Enum>();
+        // The states a close moved an item to (a picking document's DispatchReady, a received delivery document's Received).
+        private readonly HashSet<Enum> closedTo = new HashSet<Enum>();
         private readonly HashSet<Tuple<object, string>> marked = new HashSet<Tuple<object, string>>();
         // Stored items made for none that a read took for the one it names (a seeded delivery document for its order).
         private readonly HashSet<object> taken = new HashSet<object>();
@@ -469,6 +471,21 @@ namespace enolasvc
                 // The states the program's lists ask for (DeliveryOrdersStatusList), which a state verb writes.
                 filter.Select(f => f.Value).OfType<IList>().SelectMany(l => l.Cast<object>()).OfType<Enum>().ToList().ForEach(e => listed.Add(e));
                 filter.Where(f => f.Key.Contains("Status") && f.Value is IList).SelectMany(f => ((IList)f.Value).OfType<string>()).ToList().ForEach(c => listedCodes.Add(c));
+                // A state a close moved an item to past every one the program's lists ask for (a picking document's DispatchReady, fullReserved,
+                // a received delivery document's Received) is kept by a list that asks for the last of them that is no end state (Returned, ReceiptComplete).
+                for (var i = 0; i < filter.Count; i++)
+                {
+                    var type = (filter[i].Value as IList)?.OfType<Enum>().FirstOrDefault()?.GetType();
+                    var asked = listed.Where(e => e.GetType() == type).Select(e => Convert.ToInt32(e)).ToList();
+                    Func<int, bool> ends = v => Enum.GetNames(type).Any(n => Convert.ToInt32(Enum.Parse(type, n)) == v && Regex.IsMatch(n, "^(Closed|Cancell?ed|Deleted|Archived|Terminated)$"));
+                    var open = type == null ? -1 : asked.Where(v => !ends(v)).DefaultIfEmpty(-1).Max();
+                    if (open >= 0 && ((IList)filter[i].Value).OfType<Enum>().Any(e => Convert.ToInt32(e) == open))
+                    {
+                        var wider = (IList)Activator.CreateInstance(filter[i].Value.GetType());
+                        ((IList)filter[i].Value).Cast<object>().Concat(closedTo.Where(v => v.GetType() == type && Convert.ToInt32(v) > asked.Max() && !ends(Convert.ToInt32(v)))).ToList().ForEach(v => wider.Add(v));
+                        filter[i] = new KeyValuePair<string, object>(filter[i].Key, wider);
+                    }
+                }
                 // A container that the response can't hold is the read's filter (ListRestriction, …Filter).
                 // Flat rows of a container it can hold (ExternalInventoryFlatContainer) are not.
                 var filters = carried.Where(c => !Store.Members(response.GetType()).Any(p => (Store.ListElementType(p.PropertyType) ?? p.PropertyType) is Type held && held != typeof(object)
@@ -638,7 +655,7 @@ namespace enolasvc
                     {
                         var pair = madeFor[store.FindSame(c) ?? c];
                         store.FindByIdentity(new List<KeyValuePair<string, object>> { pair }).Where(i => i.GetType() != c.GetType() && !found.Contains(i)).ToList()
-                            .ForEach(i => ChangeState(i, word, Regex.IsMatch(command, "(?i)" + Regex.Replace(word, "e$", "") + ".*(?-i)(Undo|Back)|Un(?i)" + word)));
+                            .ForEach(i => ChangeState(i, word, Regex.IsMatch(command, "(?i)" + Regex.Replace(word, "e$", "") + ".*(?-i)(Undo|Back)|Un(?i)" + word), step: true));
                     }
                     Result(found, response, command);
                     // A false …Document…Created flag of the answer beside a part holding a stored kind's identity, a kind with a list of links
@@ -851,7 +868,7 @@ namespace enolasvc
         /// by Close, Deactivate, Archive, Delete, Cancel, cleared by their opposites), and the member of a
         /// …Status enum named after it (Reserve → Reserved, Delete → Deleted). False when it has none of them.
         /// </summary>
-        private bool ChangeState(object container, string verb, bool undo = false, List<object> records = null, List<object> peers = null)
+        private bool ChangeState(object container, string verb, bool undo = false, List<object> records = null, List<object> peers = null, bool step = false)
         {
             // A copy that a stored container holds as a part is changed itself, among the copies in the same place (peers).
             var stored = peers != null ? container : store.FindSame(container) ?? container;
@@ -923,6 +940,18 @@ namespace enolasvc
                 // So does a complete where the enum has no member named so (CompleteAction → Conducted).
                 named = !restore && (stem == "close" && asked.Count > 0 && !asked.Contains(named) || stem == "complete" && named == null) ? Enum.GetNames(p.PropertyType).OrderBy(n => asked.Contains(n) ? 0 : 1)
                     .FirstOrDefault(n => Regex.IsMatch(n, "^(Received|Completed|Conducted|Executed|Realized|Finished|Done)$")) ?? named : named;
+                // A close of a block made for an item (step) whose close state is only another name of a state (a picking document's Closed =
+                // Shipped, reached by its own ship) moves it on, in the enum's order: to the first later state one of whose names begins with
+                // the first word of a name of its present one (Reserved = DispatchPresent → DispatchReady), else to the next (→ fullReserved).
+                var fields = p.PropertyType.GetFields(BindingFlags.Public | BindingFlags.Static).ToList();
+                Func<string, int> number = n => Convert.ToInt32(Enum.Parse(p.PropertyType, n));
+                if (step && !restore && named != null && fields.TakeWhile(f => f.Name != named).Any(f => number(f.Name) == number(named)))
+                {
+                    var now = Convert.ToInt32(p.GetValue(stored));
+                    var heads = fields.Where(f => number(f.Name) == now).Select(f => Store.Tokens(f.Name)[0].ToLowerInvariant()).ToList();
+                    var later = fields.Where(f => number(f.Name) > now).OrderBy(f => number(f.Name)).Select(f => f.Name).ToList();
+                    named = later.FirstOrDefault(n => heads.Contains(Store.Tokens(n)[0].ToLowerInvariant())) ?? later.FirstOrDefault() ?? named;
+                }
                 if (named != null)
                 {
                     var text = stored.GetType().GetProperty(p.Name + "Name");
@@ -940,6 +969,10 @@ namespace enolasvc
                         previous[textKey] = text?.GetValue(stored) as string;
                     }
                     p.SetValue(stored, Enum.Parse(p.PropertyType, named));
+                    if (stem == "close" && !restore)
+                    {
+                        closedTo.Add((Enum)p.GetValue(stored));
+                    }
                     // Its text beside it (StatusName) reads as it did before, where a restore gives its state back, else as the stored
                     // items in that state read it, else the state's name.
                     if (text?.PropertyType == typeof(string))
@@ -1222,17 +1255,26 @@ namespace enolasvc
                     var element = Store.ListElementType(m.PropertyType);
                     var own = store.Identity(element);
                     Func<object, int> shared = o => Store.Members(o.GetType()).Count(x => Store.IsScalarType(x.PropertyType) && x.Name != own?.Name && element.GetProperty(x.Name) != null);
-                    var lines = Store.Members(source.GetType()).Select(x => x.GetValue(source)).OfType<IList>().Where(l => store.IsContainerType(Store.ListElementType(l.GetType())))
+                    // Also the lines of the last container of another type made for that one (a picking document's closed count: its block's counted lines).
+                    var lines = new[] { source }.Concat(madeFor.Where(k => k.Value.Equals(f) && k.Key.GetType() != type).Select(k => k.Key).Reverse().Take(1))
+                        .SelectMany(o => Store.Members(o.GetType()).Select(x => x.GetValue(o))).OfType<IList>().Where(l => store.IsContainerType(Store.ListElementType(l.GetType())))
                         .Select(l => l.Cast<object>().Where(o => o != null).ToList()).Where(l => l.Count > 0 && shared(l[0]) > 0).OrderByDescending(l => shared(l[0])).FirstOrDefault();
                     var rows = (IList)m.GetValue(created) ?? (IList)Activator.CreateInstance(m.PropertyType);
                     foreach (var line in lines ?? new List<object>())
                     {
                         var row = New(element, 1);
-                        foreach (var x in Store.Members(line.GetType()).Where(x => Store.IsScalarType(x.PropertyType) && element.GetProperty(x.Name)?.CanWrite == true && x.Name != own?.Name))
+                        // A member the line holds by its name, else only with a past form after it (Quantity ← QuantityCounted).
+                        foreach (var y in Store.Members(element).Where(y => y.CanWrite && Store.IsScalarType(y.PropertyType) && y.Name != own?.Name))
                         {
-                            var to = Nullable.GetUnderlyingType(element.GetProperty(x.Name).PropertyType) ?? element.GetProperty(x.Name).PropertyType;
+                            var past = Store.Members(line.GetType()).Where(x => Regex.IsMatch(x.Name, "^" + y.Name + "[A-Z][a-z]+ed$")).ToList();
+                            var x = line.GetType().GetProperty(y.Name) ?? (past.Count == 1 ? past[0] : null);
+                            if (x == null || !Store.IsScalarType(x.PropertyType))
+                            {
+                                continue;
+                            }
+                            var to = Nullable.GetUnderlyingType(y.PropertyType) ?? y.PropertyType;
                             var value = x.GetValue(line);
-                            Set(row, x.Name, value != null && (value.GetType().IsPrimitive || value is decimal) && (to.IsPrimitive || to == typeof(decimal)) ? Convert.ChangeType(value, to) : value);
+                            Set(row, y.Name, value != null && (value.GetType().IsPrimitive || value is decimal) && (to.IsPrimitive || to == typeof(decimal)) ? Convert.ChangeType(value, to) : value);
                         }
                         own?.SetValue(row, rows.Count + 1);
                         rows.Add(row);

@@ -125,3 +125,71 @@ namespace tests
         }
     }
 }
+
+namespace tests
+{
+    /// <summary>
+    /// A picking document's steps after its reservation (J70–J72): a closed count moves it to the state whose row menu offers the
+    /// control, a closed control to the one whose menu offers shipping, each still listed under the list's usual states; a partial
+    /// shipment's lines carry the counted quantities.
+    /// </summary>
+    public class DordaniaPickingDocumentStepsTests
+    {
+        private static readonly List<PickingDocumentHistoryStatusTypes> usual = new List<PickingDocumentHistoryStatusTypes> { PickingDocumentHistoryStatusTypes.New,
+            PickingDocumentHistoryStatusTypes.Active, PickingDocumentHistoryStatusTypes.Started, PickingDocumentHistoryStatusTypes.Ready, PickingDocumentHistoryStatusTypes.Returned, PickingDocumentHistoryStatusTypes.Closed };
+
+        private static void Count(StandInServer server, decimal? second = null)
+        {
+            using (var form = new dordania.Picking.PickingByDocumentSimpleForm(server.MainForm, server.Role, new WmsWarehouseRoleConfig(),
+                new PickingDocumentContainer { PickingDocumentId = 7, DocumentNumber = "Е-7", DocumentDate = DateTime.Today }))
+            {
+                Private.Call(form, "LoadControlBlock");
+                Private.Call(form, "BtnFillAllCountedQuantities_ItemClick", null, null);
+                var block = Private.Get<PickingControlBlockContainer>(form, "controlBlock");
+                block.AnnouncedItems[1].QuantityCounted = (int)(second ?? block.AnnouncedItems[1].QuantityCounted);
+                Private.Call(form, "BtnProcessOrder_ItemClick", null, null);
+            }
+        }
+
+        private static PickingDocumentContainer Listed(StandInServer server, dordania.PickingDocumentsControl control, PickingDocumentHistoryStatusTypes state)
+        {
+            var documents = Private.Get<BindingSource>(control, "documentsBindingSource");
+            control.Refill(usual, 1, DateTime.Today.AddMonths(-1), DateTime.Today);
+            server.WaitFor(() => documents.Cast<PickingDocumentContainer>().Any(d => d.Status == state));
+            return documents.Cast<PickingDocumentContainer>().SingleOrDefault();
+        }
+
+        [Fact]
+        public void ClosedCountAndControlMoveTheDocumentOnAndItsPartialShipmentCarriesTheCounts()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new PickingDocumentContainer { PickingDocumentId = 7, WarehouseId = 2, DocumentNumber = "Е-7", DocumentDate = DateTime.Today, Status = PickingDocumentHistoryStatusTypes.New,
+                    Items = new List<PickingDocumentItemContainer>
+                    {
+                        new PickingDocumentItemContainer { LineNumber = 1, ArticleId = 1, ArticleCode = "A-100", QuantityDocument = 2 },
+                        new PickingDocumentItemContainer { LineNumber = 2, ArticleId = 2, ArticleCode = "B-200", QuantityDocument = 3 }
+                    } });
+                using (var control = new dordania.PickingDocumentsControl(server.MainForm, server.Role, new WmsWarehouseConfig { WarehouseId = 2 }, new WmsWarehouseRoleConfig { WarehouseId = 2 },
+                    null, dordania.PickingDocumentsControl.PickingDocumentsControlUsageTypes.InWarehouseManager))
+                {
+                    Listed(server, control, PickingDocumentHistoryStatusTypes.New);
+                    control.ReservePickingDocument(new PickingDocumentContainer { PickingDocumentId = 7 });
+                    Assert.Equal(PickingDocumentHistoryStatusTypes.DispatchPresent, Listed(server, control, PickingDocumentHistoryStatusTypes.Reserved).Status);
+
+                    Count(server);
+                    Assert.Equal(PickingDocumentHistoryStatusTypes.DispatchReady, Listed(server, control, PickingDocumentHistoryStatusTypes.DispatchReady)?.Status);
+                    Count(server, 1);
+                    Assert.Equal(PickingDocumentHistoryStatusTypes.fullReserved, Listed(server, control, PickingDocumentHistoryStatusTypes.fullReserved)?.Status);
+                }
+                using (var client = new IenolasvcClient())
+                {
+                    var protocol = client.WMS_PartialDispatchControl(new WMS_PartialDispatchControlRequest { SessionKey = server.MainForm.GetSessionKey(), RoleKey = server.Role.Key,
+                        Command = PartialDispatchControlCommandTypes.CreateProtocol, PickingDocumentId = 7 }).Protocol;
+                    Assert.Equal(new[] { "A-100:2", "B-200:1" }, protocol.Items.Select(i => i.ArticleCode + ":" + i.Quantity));
+                }
+                Assert.Empty(server.Errors);
+            }
+        }
+    }
+}

@@ -94,6 +94,41 @@ namespace tests
                 Assert.False(form.IsDisposed);
             }
         }
+
+        [Fact]
+        public void DocumentReceivedByItsCountIsListedUnderTheReceivedOnes()
+        {
+            using (var server = new StandInServer())
+            {
+                foreach (var id in new[] { 5, 6 })
+                {
+                    server.Store.Save(new DeliveryDocumentContainer { DeliveryDocumentId = id, WarehouseId = 2, DocumentNumber = "Д-" + id, DocumentDate = DateTime.Today, Status = DeliveryDocumentHistoryStatusTypes.Active,
+                        Items = new List<DeliveryDocumentItemContainer> { new DeliveryDocumentItemContainer { LineNumber = 1, ArticleId = id, QuantityDocument = id } } });
+                }
+                using (var control = new dordania.DeliveryDocumentsControl(server.MainForm, server.Role, new WmsWarehouseConfig { WarehouseId = 2 }, new WmsWarehouseRoleConfig { WarehouseId = 2 }, null))
+                {
+                    var documents = Private.Get<BindingSource>(control, "DocumentsBindingSource");
+                    Action<DeliveryDocumentHistoryStatusTypes, string[]> listed = (state, expected) =>
+                    {
+                        control.Refill(new List<DeliveryDocumentHistoryStatusTypes> { state }, 1, DateTime.Today.AddMonths(-1), DateTime.Today);
+                        server.WaitFor(() => documents.Cast<DeliveryDocumentContainer>().Select(d => d.DocumentNumber).SequenceEqual(expected));
+                        Assert.Equal(expected, documents.Cast<DeliveryDocumentContainer>().Select(d => d.DocumentNumber));
+                    };
+                    listed(DeliveryDocumentHistoryStatusTypes.Active, new[] { "Д-5", "Д-6" });
+                    listed(DeliveryDocumentHistoryStatusTypes.ReceiptComplete, new string[0]);
+
+                    var form = new dordania.Receiving.ReceivingByDocumentSimpleForm(server.MainForm, server.Role, new WmsWarehouseConfig(), new WmsWarehouseRoleConfig(),
+                        new DeliveryDocumentContainer { DeliveryDocumentId = 6, DocumentNumber = "Д-6", DocumentDate = DateTime.Today });
+                    Call(form, "StartupTimer_Tick");
+                    Call(form, "BtnFillAllCountedQuantities_ItemClick");
+                    Dialogs.Answer(() => Call(form, "BtnProcessOrder_ItemClick"), DialogResult.No);
+
+                    listed(DeliveryDocumentHistoryStatusTypes.Active, new[] { "Д-5" });
+                    listed(DeliveryDocumentHistoryStatusTypes.ReceiptComplete, new[] { "Д-6" });
+                    Assert.Empty(server.Errors);
+                }
+            }
+        }
     }
 }
 
