@@ -3322,8 +3322,9 @@ namespace enolasvc
                 var value = p.GetValue(response);
                 if (p.PropertyType == typeof(byte[]) && value == null)
                 {
-                    // An export (ExportDocumentForDeliveryDocument's DocumentContent) is a workbook unless it names a PDF.
-                    p.SetValue(response, Regex.IsMatch(p.Name, "Excel|Xlsx") || Regex.IsMatch(command, "Export") && !Regex.IsMatch(p.Name + command, "Pdf|PDF")
+                    // An export (ExportDocumentForDeliveryDocument's DocumentContent) is a workbook unless it names a PDF, so is a file the command
+                    // asks as one (CreatePickingListExcelDocument).
+                    p.SetValue(response, Regex.IsMatch(p.Name + command, "Excel|Xlsx") || Regex.IsMatch(command, "Export") && !Regex.IsMatch(p.Name + command, "Pdf|PDF")
                         || !Regex.IsMatch(p.Name + command, "Pdf|PDF|Print|Doc|Image|Copy|Chunk") ? Xlsx(rows, filter) : Pdf(rows, filter));
                     // Its text beside it (HardCopyText for HardCopyBytes) is the same lines.
                     if (Get(response, Regex.Replace(p.Name, "Bytes$", "Text")) == null)
@@ -3378,7 +3379,9 @@ namespace enolasvc
             using (var stream = new System.IO.MemoryStream())
             {
                 var sheet = book.Worksheets.Add("enolasvc");
-                // Rows of each type under a header of their own.
+                // Rows of each type under a header of their own, a row's lines (a document's Items) after them.
+                rows = rows.Concat(rows.SelectMany(r => Store.Members(r.GetType()).Select(m => m.GetValue(r)).OfType<IList>().SelectMany(l => l.Cast<object>())
+                    .Where(o => o != null && !Store.IsScalarType(o.GetType()) && !(o is IList)))).ToList();
                 var blocks = rows.Count > 0 ? rows.GroupBy(r => r.GetType()).Select(g => g.Select(r => Fields(r).ToList()).ToList()).ToList()
                     : new List<List<List<KeyValuePair<string, string>>>> { new List<List<KeyValuePair<string, string>>> { filter.Select(f => new KeyValuePair<string, string>(f.Key, Store.Text(f.Value))).ToList() } };
                 var top = 1;
