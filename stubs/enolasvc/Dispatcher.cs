@@ -845,6 +845,14 @@ namespace enolasvc
                                 Answer(response, new List<object> { store.Save(c) }, c.GetType());
                                 continue;
                             }
+                            // A new one (no ids) that a read or create (SearchOrCreate: a shipment from "Нова пратка") carries is stored as a save stores it.
+                            if (keys.Count == 0 && Regex.IsMatch(command, "Or(Create|Insert|Add|New)(?![a-z])"))
+                            {
+                                Fresh(c);
+                                Registered(c);
+                                Answer(response, new List<object> { store.Save(c) }, c.GetType());
+                                continue;
+                            }
                             Answer(response, store.Items(c.GetType()).Where(i => Store.Matches(i, keys)).ToList(), c.GetType());
                         }
                     }

@@ -79,6 +79,32 @@ namespace tests
                 }
             }
         }
+
+        [Fact]
+        public void ShipmentSavedFromNewShipmentIsListedOnRefresh()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new ShipmentContainer { ShipmentId = 5, CustomerName = "Бета АД", Description = "Палет вода" });
+                using (var component = new dordania.ShippingModule.ShippingModuleManagerComponent(server.MainForm, server.Role, new WmsWarehouseConfig { WarehouseId = 2 }, new WmsWarehouseRoleConfig { WarehouseId = 2 }))
+                {
+                    foreach (var description in new[] { "Мебели", "Плочки" })
+                    {
+                        using (Dialogs.OnShown<dordania.ShippingModule.SmShipmentEditor>(editor =>
+                        {
+                            Private.Get<ShipmentContainer>(editor, "shipment").Description = description;
+                            Private.Call(editor, "btnOk_Click", null, null);
+                        }))
+                        {
+                            component.NewShipment();
+                        }
+                    }
+
+                    Assert.Empty(server.Errors);
+                    Assert.Equal(new[] { "Палет вода", "Мебели", "Плочки" }, Private.Get<BindingSource>(component, "shipmentsBindingSource").Cast<ShipmentContainer>().Select(s => s.Description));
+                }
+            }
+        }
     }
 
     /// <summary>
