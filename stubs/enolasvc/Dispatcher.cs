@@ -1450,14 +1450,14 @@ namespace enolasvc
         /// A read named Un&lt;X&gt;ed (GetUninvoicedCustomerObligations, DEAL_UNINVOICED_INCOMES_GET) leaves out of its answer the rows that a create of X from them marked:
         /// those whose &lt;P&gt;Type names X and whose &lt;P&gt;Id is set (ObligationContainer.FdType Invoice, FdId), unless that stored X is cancelled (IsCanceled).
         /// </summary>
-        private void Unmarked(object response, string command)
+        private void Unmarked(object response, string command, IList rows = null)
         {
             var x = Regex.Match(Pascal(command), "Un([a-z]+?)e?d(?=[A-Z]|$)").Groups[1].Value;
             x = x.Length == 0 ? x : char.ToUpperInvariant(x[0]) + x.Substring(1);
             var made = x.Length == 0 ? null : store.FindType(x + "Container") ?? store.FindType(x + "eContainer");
             Func<int, bool> cancelled = id => made != null && store.Items(made).Any(i => Store.Text((made.GetProperty(Stem(made) + "Id") ?? store.Identity(made))?.GetValue(i)) == Store.Text(id)
                 && Store.Members(made).Any(m => m.PropertyType == typeof(bool) && Regex.IsMatch(m.Name, "^Is[A-Za-z]*Cancell?ed$") && (bool)m.GetValue(i)));
-            foreach (var list in x.Length == 0 ? new IList[0] : Store.Members(response.GetType()).Select(p => p.GetValue(response)).OfType<IList>())
+            foreach (var list in x.Length == 0 ? new IList[0] : rows != null ? new[] { rows } : Store.Members(response.GetType()).Select(p => p.GetValue(response)).OfType<IList>())
             {
                 foreach (var row in list.Cast<object>().Where(r => r != null && Store.Members(r.GetType()).Any(k => (Nullable.GetUnderlyingType(k.PropertyType) ?? k.PropertyType).IsEnum
                     && k.Name.EndsWith("Type") && (Store.Text(k.GetValue(r)) ?? "").StartsWith(x) && Get(r, k.Name.Substring(0, k.Name.Length - 4) + "Id") is int id && id != 0 && !cancelled(id))).ToList())
@@ -3316,7 +3316,17 @@ namespace enolasvc
         /// </summary>
         private void Documents(object response, List<KeyValuePair<string, object>> filter, string command, List<object> carried)
         {
-            var rows = carried.Count > 0 ? carried : store.FindByIdentity(filter);
+            // A report of a stored kind its command names (DeliveryDocumentsWith…Report: the DeliveryDocumentContainers; UNINVOICED_OBLIGATION_REPORT_CREATE:
+            // the ObligationContainers) lists the rows of that kind the request selects (its warehouse and period; Un<X>ed: none an X was made from).
+            var words = Words(Pascal(command)).ToList();
+            var kind = carried.Count > 0 || !words.Contains("report") ? null : store.Contracts.GetTypes().Where(t => store.IsContainerType(t) && store.Items(t).Any())
+                .Select(t => new { t, w = Words(Stem(t)).ToList() }).Where(k => k.w.Count > 0 && Enumerable.Range(0, Math.Max(0, words.Count - k.w.Count + 1)).Any(i => k.w.Select((x, j) => SameWord(x, words[i + j])).All(b => b)))
+                .OrderByDescending(k => k.w.Count).Select(k => k.t).FirstOrDefault();
+            var rows = carried.Count > 0 ? carried : kind != null ? store.Items(kind).Where(i => store.Fits(i, filter, command)).ToList() : store.FindByIdentity(filter);
+            if (kind != null)
+            {
+                Unmarked(response, command, rows);
+            }
             // Else the stored documents with a balance (rows with a …Num/…Number text and a Balance… amount) that hold the request's ids under
             // their names or another spelling (BullshitsSelect's CompanyId: the company's FdDwDTO by DimCompanyId), where a file is asked for.
             var ids = filter.Where(f => f.Key.EndsWith("Id") && f.Value is int).ToList();
