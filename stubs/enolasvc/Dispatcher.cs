@@ -2890,6 +2890,14 @@ namespace enolasvc
                     }
                     found = made != null && madeFor.ContainsKey(made) ? new List<object> { store.Save(made) } : found;
                 }
+                // A read of incoming or outgoing rows (ListIncomingTrips, ListOutgoingTrips) keeps those whose Receiver or Sender is the session's
+                // company: the name of the one company id (CompanyId) that the stored role configurations hold.
+                var side = type == null ? null : type.GetProperty(Regex.IsMatch(command, "Incoming") ? "Receiver" : Regex.IsMatch(command, "Outgoing") ? "Sender" : "-");
+                var companyIds = side?.PropertyType != typeof(string) ? new List<string>() : store.Items(typeof(object)).Where(o => o.GetType().Name.EndsWith("RoleConfig"))
+                    .SelectMany(o => Nested(o, 3)).Select(o => Get(o, "CompanyId")).Where(v => v is int n && n != 0).Select(Store.Text).Distinct().ToList();
+                var company = companyIds.Count != 1 ? null : store.FindByIdentity(new List<KeyValuePair<string, object>> { new KeyValuePair<string, object>("SubjectId", int.Parse(companyIds[0])) })
+                    .Select(o => Get(o, "Name") as string).FirstOrDefault(n => !string.IsNullOrEmpty(n));
+                found = company == null ? found : found.Where(i => string.Equals(side.GetValue(i) as string, company, StringComparison.OrdinalIgnoreCase)).ToList();
                 // A filter or show command that names a state (FilterActive, FilterDeleted, ShowUncompleted) keeps the items in it.
                 var kept = Regex.Match(command, "^(Filter|Show)([A-Z][a-z]+)$").Groups[2].Value;
                 found = kept.Length == 0 ? found : found.Where(i => Store.StateFits(i, kept)).ToList();

@@ -47,6 +47,24 @@ namespace tests
         }
 
         [Fact]
+        public void IncomingTripsAreThoseTheCompanyReceivesAndOutgoingThoseItSends()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new SubjectContainer { SubjectId = 1, Name = "Енола ООД" });
+                server.Store.Save(new BrirenexRoleConfig { ConfigManagers = new ConfigManagers { CompanyId = 1 } });
+                server.Store.Save(new EDITrip { TripId = 1, PeerId = "TP01", Sender = "Транс Партнер ГмбХ", Receiver = "Енола ООД", CreatedAt = DateTime.Today });
+                server.Store.Save(new EDITrip { TripId = 3, PeerId = "TP01", Sender = "Енола ООД", Receiver = "Транс Партнер ГмбХ", CreatedAt = DateTime.Today });
+                var service = new EDIService(server.MainForm, server.Role);
+                var restriction = new AldedorListRestriction { RestrictionType = AldedorEnumsAldedorListRestrictions.MonthsBack, MonthsBack = 1 };
+
+                Assert.Equal(new[] { 1 }, service.GetIncomingTrips(restriction).Select(t => t.TripId));
+                Assert.Equal(new[] { 3 }, service.GetOutgoingTrips(restriction).Select(t => t.TripId));
+                Assert.Empty(server.Errors);
+            }
+        }
+
+        [Fact]
         public void WarehouseGroupsSuppliersAndCustomersAreEachTheirGroupsMembers()
         {
             using (var server = new StandInServer())
