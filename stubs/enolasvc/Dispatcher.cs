@@ -2941,10 +2941,15 @@ namespace enolasvc
                                 .SelectMany(t => Store.Members(t).Where(m => m.PropertyType == typeof(bool) && Regex.IsMatch(m.Name, "^Show([A-Z][a-z]+)+$") && Store.Member(type, m.Name) == null).Select(m => m.Name)))
                                 .Where(s => s != f.Key).Select(s => Regex.Match(s, "^Show([A-Z][a-z]+)").Groups[1].Value)
                                 .Select(s => Store.Members(i.GetType()).Any(m => Regex.IsMatch(m.Name, "^" + s + "(At|Date|On)$")) ? s : "(?!Reg|Creat|Modif|Updat|Chang|Doc)[A-Z][a-z]+ed");
-                            return Regex.IsMatch(state, "^(Active|Open)$") ? Store.StateFits(i, state) && ends.All(s => stamp(i, s) == null) : true;
+                            // A Show<State>All flag for a state without a stamp (CodP2SelectReq.ShowClosedAll, "Непотвърдени") keeps the rows that have
+                            // no past-state stamp set yet (neither ConformedAt nor PayedAt).
+                            return Regex.IsMatch(state, "^(Active|Open)$") ? Store.StateFits(i, state) && ends.All(s => stamp(i, s) == null)
+                                : !f.Key.EndsWith("All") || stamp(i, "(?!Reg|Creat|Modif|Updat|Chang|Doc)[A-Z][a-z]+ed") == null;
                         }
                         var at = stamp(i, state);
-                        var when = at is DateTime t ? t : DateTime.TryParse(Store.Text(at), out var parsed) ? parsed : (DateTime?)null;
+                        // A text stamp is read as the stand-in writes one (dd.MM.yyyy HH:mm), not in the machine's culture (04.12 is 4 December).
+                        var when = at is DateTime t ? t : DateTime.TryParseExact(Store.Text(at), new[] { "dd.MM.yyyy HH:mm", "dd.MM.yyyy" }, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out var exact) ? exact
+                            : DateTime.TryParse(Store.Text(at), out var parsed) ? parsed : (DateTime?)null;
                         return at != null && (!f.Key.EndsWith("Filtered") || period == null || when == null || when >= period.beg && when < (period.end == period.end.Value.Date ? period.end.Value.AddDays(1) : period.end));
                     };
                     found = !shows.Any(f => (bool)f.Value) ? found : found.Where(i => shows.Any(f => (bool)f.Value && inState(i, f))).ToList();
@@ -3304,6 +3309,7 @@ namespace enolasvc
                 // value by<X>Id beside an id (SelectType byExtransId beside ObjectId).
                 var kindOf = Regex.Match(p.Name, "^([A-Z][A-Za-z]*)TypeId$");
                 if ((!Store.IsDefault(value) || value is Enum && Regex.IsMatch(p.Name, "(Status|State)$") && Regex.IsMatch(value.ToString(), "^(Active|Open)$")
+                    || value is Enum && Regex.IsMatch(value.ToString(), "^(Non|Un)[A-Z]")
                     || value is Enum && Regex.IsMatch(value.ToString(), "^by[A-Z][A-Za-z]*Id$") && Store.Members(request.GetType()).Any(i => i.PropertyType == typeof(int) && i.Name.EndsWith("Id") && !Store.IsDefault(i.GetValue(request)))
                     || value is int && kindOf.Success && request.GetType().GetProperty(kindOf.Groups[1].Value + "Id") is PropertyInfo of && of.PropertyType == typeof(int) && !Store.IsDefault(of.GetValue(request))) && (Store.IsScalarType(value.GetType()) || value is IList && !(value is Array) && Store.ListElementType(value.GetType()) is Type e && Store.IsScalarType(e)))
                 {

@@ -708,6 +708,27 @@ namespace enolasvc
                     }
                     if (inner == null)
                     {
+                        // A kind Non<X>[By<Y>Date] (GetFdDwReqTypes.NonPayed, NonPayedByVatDate) keeps the rows whose <X> amount is below their
+                        // Total one (PayedWithSign < TotalWithSign), and, with By…Date, whose own date (<first word of the type>Date: FdDwDTO.FdDate)
+                        // lies in the request's BegDate–EndDate; its sibling <X> (Payed: "Всички") selects none out.
+                        var non = f.Value is Enum ? Regex.Match(f.Value.ToString(), "^(Non|Un)([A-Z][a-z]+)(By[A-Z][A-Za-z]*Date)?$") : Match.Empty;
+                        if (non.Success)
+                        {
+                            var x = non.Groups[2].Value;
+                            if (Members(t).Where(m => m.PropertyType == typeof(decimal) && m.Name.StartsWith(x) && t.GetProperty("Total" + m.Name.Substring(x.Length))?.PropertyType == typeof(decimal))
+                                .Any(m => (decimal)t.GetProperty("Total" + m.Name.Substring(x.Length)).GetValue(item) is decimal total && total != 0 && Math.Abs((decimal)m.GetValue(item)) >= Math.Abs(total)))
+                            {
+                                return false;
+                            }
+                            var own = Members(t).FirstOrDefault(m => m.PropertyType == typeof(DateTime) && m.Name == Tokens(t.Name)[0] + "Date");
+                            var from = filter.FirstOrDefault(b => b.Key == "BegDate").Value as DateTime?;
+                            var to = filter.FirstOrDefault(b => b.Key == "EndDate").Value as DateTime?;
+                            if (non.Groups[3].Success && own != null && from != null && to != null && ((DateTime)own.GetValue(item) < from.Value.Date || (DateTime)own.GetValue(item) >= to.Value.Date.AddDays(1)))
+                            {
+                                return false;
+                            }
+                            continue;
+                        }
                         if (f.Value is Enum && !StateFits(item, f.Value.ToString()))
                         {
                             return false;

@@ -56,5 +56,25 @@ namespace tests
                 Assert.Empty(server.Errors);
             }
         }
+
+        [Fact]
+        public void UnpaidAllAndByDateDocumentsFollowTheKindAsked()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new FdDwDTO { DimCompanyId = 1, NativeId = 1, FdNum = "1", FdDate = new System.DateTime(2026, 10, 1), TotalWithSign = 3000, PayedWithSign = 1800 });
+                server.Store.Save(new FdDwDTO { DimCompanyId = 1, NativeId = 3, FdNum = "3", FdDate = new System.DateTime(2026, 12, 5), TotalWithSign = 700, PayedWithSign = 700 });
+                server.Store.Save(new FdDwDTO { DimCompanyId = 1, NativeId = 4, FdNum = "4", FdDate = new System.DateTime(2026, 11, 20), TotalWithSign = 500 });
+                var service = new welnerio.Services.DWService(server.MainForm, server.Role);
+                System.Func<GetFdDwReqTypes, System.DateTime, System.DateTime, string[]> documents = (kind, from, to) => service.GetFdDw(new GetFdDwReq
+                    { DimCompanyId = 1, GetFdDwReqType = kind, BegDate = from, EndDate = to }).Items.Select(d => d.FdNum).OrderBy(n => n).ToArray();
+                var today = System.DateTime.Today;
+
+                Assert.Equal(new[] { "1", "4" }, documents(GetFdDwReqTypes.NonPayed, today, today.AddMonths(3)));
+                Assert.Equal(new[] { "1", "3", "4" }, documents(GetFdDwReqTypes.Payed, today, today.AddMonths(3)));
+                Assert.Equal(new[] { "4" }, documents(GetFdDwReqTypes.NonPayedByVatDate, new System.DateTime(2026, 11, 15), new System.DateTime(2026, 11, 30)));
+                Assert.Empty(server.Errors);
+            }
+        }
     }
 }

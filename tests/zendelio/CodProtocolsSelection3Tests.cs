@@ -40,5 +40,29 @@ namespace tests
                 }
             }
         }
+
+        [Fact]
+        public void UnconfirmedAndArchiveListTheP2ProtocolsInThatState()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new CodRoleConfig { CdWarehouseId = 1 });
+                server.Store.Save(new CodProtocol2DTO { CodProtocol2Id = 1, DocNum = "P2-0001", DocDate = DateTime.Today, RegAt = DateTime.Today });
+                server.Store.Save(new CodProtocol2DTO { CodProtocol2Id = 2, DocNum = "P2-0002", DocDate = DateTime.Today, RegAt = DateTime.Today, ConformedAt = DateTime.Today,
+                    PayedAt = DateTime.Today.AddDays(-1).ToString("dd.MM.yyyy HH:mm") });
+                using (var form = new zendelio.COD.CodManager2Form(server.MainForm, server.Role))
+                {
+                    var protocols = (BindingSource)Field(form, "cod2ProtocolsBS");
+                    Func<string[]> shown = () => protocols.Cast<CodProtocol2DTO>().Select(p => p.DocNum).OrderBy(n => n).ToArray();
+                    form.GetType().GetMethod("LoadConfig", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+
+                    ((DevExpress.XtraBars.BarButtonItem)Field(form, "btnCod2ProtocolFilter1")).PerformClick();
+                    Assert.Equal(new[] { "P2-0001" }, shown());
+                    ((DevExpress.XtraBars.BarButtonItem)Field(form, "btnCod2ProtocolFilter2")).PerformClick();
+                    Assert.Equal(new[] { "P2-0002" }, shown());
+                    Assert.Empty(server.Errors);
+                }
+            }
+        }
     }
 }
