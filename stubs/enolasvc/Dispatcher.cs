@@ -2706,6 +2706,10 @@ namespace enolasvc
                         // The flags that the stored items in that state all hold set come with it (a written-off alert's InvoiceAbandoned), with the
                         // texts named after them (InvoiceCanceledAbandonedText) as those items read; a remove gives back the ones before.
                         var alike = store.Items(type).Where(o => o != i && (string)m.GetValue(o) == what).ToList();
+                        // A remove from the state (Активиране of a written-off alert) counts the item itself among those in it: the flags they all hold
+                        // go back to what was before, or, where nothing was recorded (a seeded one), to false and their texts to empty.
+                        var leaving = !set && (string)m.GetValue(i) == what;
+                        alike = leaving ? alike.Concat(new[] { i }).ToList() : alike;
                         foreach (var flag in Store.Members(type).Where(f => f.PropertyType == typeof(bool) && f.CanWrite && (alike.Count > 0 && alike.All(o => (bool)f.GetValue(o)) || !set && previous.ContainsKey(Tuple.Create(i, f.Name)))).ToList())
                         {
                             var last = Regex.Match(flag.Name, "[A-Z][a-z]+$").Value;
@@ -2716,7 +2720,7 @@ namespace enolasvc
                                 {
                                     previous[held] = Store.Text(x.GetValue(i));
                                 }
-                                var now = set ? (x == flag ? "True" : alike.Select(o => x.GetValue(o) as string).FirstOrDefault(n => !string.IsNullOrEmpty(n))) : previous.TryGetValue(held, out var was) ? was : Store.Text(x.GetValue(i));
+                                var now = set ? (x == flag ? "True" : alike.Select(o => x.GetValue(o) as string).FirstOrDefault(n => !string.IsNullOrEmpty(n))) : previous.TryGetValue(held, out var was) ? was : leaving ? (x == flag ? "False" : null) : Store.Text(x.GetValue(i));
                                 x.SetValue(i, x == flag ? (object)(now == "True") : now);
                                 if (!set)
                                 {

@@ -735,8 +735,10 @@ namespace enolasvc
                         }
                         // A scope named Active keeps the rows out of the end state that stored rows of their type hold in a text (an overdue
                         // alert's NextNotificationType InFinalState); a scope of the past (Closed, Passed, MonthsBack) keeps only those.
+                        // (A text that has held the end state stays the one that tells it when no row holds it any more: after the last alert is activated.)
                         var ending = f.Value is Enum && Regex.IsMatch(f.Key, "Scope$") ? Members(t).Where(m => m.PropertyType == typeof(string)
-                            && Items(t).Any(i => endText.IsMatch(m.GetValue(i) as string ?? ""))).ToList() : new List<PropertyInfo>();
+                            && (endMembers.Contains(m) || Items(t).Any(i => endText.IsMatch(m.GetValue(i) as string ?? "")))).ToList() : new List<PropertyInfo>();
+                        ending.ForEach(m => endMembers.Add(m));
                         if (ending.Count > 0 && Regex.IsMatch(f.Value.ToString(), "^(Active|Open|Closed|Passed|[A-Za-z]+Back)$")
                             && ending.Any(m => endText.IsMatch(m.GetValue(item) as string ?? "")) != !Regex.IsMatch(f.Value.ToString(), "^(Active|Open)$"))
                         {
@@ -890,6 +892,9 @@ namespace enolasvc
             }
             return true;
         }
+
+        // The text members that have held an end state (an overdue alert's NextNotificationType), which tell it also once no row holds it.
+        private readonly HashSet<PropertyInfo> endMembers = new HashSet<PropertyInfo>();
 
         /// <summary>
         /// A list type whose name begins with a state (Active…, Deleted…, Archiver…, Inactive…, Closed…, also after Only)

@@ -102,6 +102,43 @@ namespace tests
         }
 
         [Fact]
+        public void SeededWrittenOffAlertActivatedLeavesTheClosedOnesAndItsMark()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new InvoiceOverdueAlert { InvoiceOverdueAlertId = 1, InvoiceId = 1, InvoiceNumber = "0000000001", InvoiceCustomerId = 1, NextNotificationType = "" });
+                server.Store.Save(new InvoiceOverdueAlert { InvoiceOverdueAlertId = 3, InvoiceId = 3, InvoiceNumber = "0000000003", InvoiceCustomerId = 3, NextNotificationType = "InFinalState",
+                    InvoiceAbandoned = true, InvoiceCanceledAbandonedText = "О" });
+                using (var host = new Form())
+                using (var control = new InvoiceOverdueAlertsControl(server.MainForm, server.Role) { Parent = host, Dock = DockStyle.Fill })
+                {
+                    host.Show();
+                    var alerts = Field<BindingSource>(control, "invoiceOverdueAlertsBindingSource");
+                    Field<DevExpress.XtraBars.BarButtonItem>(control, "btnShowClosed").Down = true;
+                    Field<DevExpress.XtraBars.BarButtonItem>(control, "btnShowActive").Down = false;
+                    control.Refill();
+                    server.WaitFor(() => alerts.Count == 1);
+                    var dialog = Dialogs.OnShown<InvoiceOverdueAlertAbandonBackForm>(f =>
+                    {
+                        Field<DevExpress.XtraEditors.MemoEdit>(f, "activationCommentsEdit").Text = "Платена";
+                        Call(f, "btnMakeExceptionByInvoice_Click", null, EventArgs.Empty);
+                    });
+                    Call(control, "btnRestoreFromFinalStateManual_ItemClick", null, null);
+                    dialog.Stop();
+                    control.Refill();
+                    server.WaitFor(() => alerts.Count == 0);
+
+                    server.Errors.RemoveAll(e => e.Contains("ShipmentRequestBrowserForCustomerServiceForm.Try"));
+                    Assert.Empty(server.Errors);
+                    Assert.Equal(0, alerts.Count);
+                    var restored = server.Store.Items(typeof(InvoiceOverdueAlert)).Cast<InvoiceOverdueAlert>().Single(a => a.InvoiceId == 3);
+                    Assert.False(restored.InvoiceAbandoned);
+                    Assert.True(string.IsNullOrEmpty(restored.InvoiceCanceledAbandonedText));
+                }
+            }
+        }
+
+        [Fact]
         public void NewMeetingNamesItsResponsibleEmployee()
         {
             using (var server = new StandInServer())
