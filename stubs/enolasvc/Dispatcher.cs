@@ -700,6 +700,13 @@ namespace enolasvc
                         {
                             SetState(filter, response, command);
                         }
+                        // An attach of the items a list of ids names to a stored one (CRM_AttachEmailMessagesToThread: EmailMessageIds to CRMActionId)
+                        // links them, as a Process… does (the e-mails' CRMStatus → Connected).
+                        var attached = filter.Where(f => word == "attach" && f.Value is IList && f.Key.EndsWith("Ids")).ToList();
+                        if (attached.Count > 0 && store.FindByIdentity(filter.Where(f => f.Value is int && !Store.IsDefault(f.Value)).ToList()).Any())
+                        {
+                            Linked(store.Items(typeof(object)).Where(i => store.Fits(i, attached) && attached.All(l => Store.Singular(l.Key).Any(n => i.GetType().GetProperty(n) != null))).ToList());
+                        }
                         break;
                     }
                     // A create that carries only containers the response can't hold makes the one it can that what follows its verb names
@@ -778,6 +785,10 @@ namespace enolasvc
                     }
                     // A new one saved also takes the session's names where its Reg…UserId and Reg…ByName are empty (a new action's RegisteredByEmployeeName).
                     carried.Where(c => store.Identity(c.GetType()) is PropertyInfo own && (int)own.GetValue(c) == 0).ToList().ForEach(c => { Fresh(c); Registered(c, false); });
+                    // A detail row without an identity of its own (a chat message: ChatItemContainer under its parent's ChatId) is a new one each time it
+                    // is saved: where its Reg… date is empty it takes now, and the session's names (RegByName).
+                    carried.Where(c => store.Identity(c.GetType()) == null && Store.Members(c.GetType()).Any(m => Store.IsParent(c.GetType(), m))
+                        && Store.Members(c.GetType()).Where(m => Regex.IsMatch(m.Name, "^Reg[A-Za-z]*(Date|On|At)$")).All(m => Store.IsDefault(m.GetValue(c)))).ToList().ForEach(c => Registered(c));
                     // A new container nested in a saved one (a new action's ShipmentRequestContainer), once stored as itself, is made as a create makes one, by the holder's ids.
                     var nested = carried.SelectMany(c => Store.Members(c.GetType()).Where(p => store.IsContainerType(p.PropertyType)).Select(p => new { c, i = p.GetValue(c) }))
                         .Where(n => n.i != null && store.Identity(n.i.GetType()) is PropertyInfo own && (int)own.GetValue(n.i) == 0).ToList();
@@ -1805,9 +1816,16 @@ namespace enolasvc
             var to = Regex.Match(command, "To([A-Z][a-z]+)").Groups[1].Value;
             // Where an identity pins the container (PickingDocumentId), its enums are values (PriorityType).
             var pinned = fields.Where(f => !Store.IsDefault(f.Value)).Any(f => store.Items(typeof(object)).Any(i => store.Identity(i.GetType())?.Name == f.Key));
-            var isKey = fields.ToDictionary(f => f.Key, f => !Mentions(command, f.Key) && !(to.Length > 0 && f.Key.Contains(to)) && (f.Value is IList || Regex.IsMatch(f.Key, "(Id|ID|Key|Code)[0-9]*$") || f.Value is Enum && !pinned));
+            // Change<X> / Assign<X> (ChangeAccount {CRMActionId, CRMAccountId}) gives the new value in the id whose last word before Id is X.
+            var changed = Regex.Match(command, "^(Change|Assign)([A-Z][a-z]+)$").Groups[2].Value;
+            var isKey = fields.ToDictionary(f => f.Key, f => !Mentions(command, f.Key) && !(to.Length > 0 && f.Key.Contains(to)) && !(changed.Length > 0 && f.Key.EndsWith(changed + "Id"))
+                && (f.Value is IList || Regex.IsMatch(f.Key, "(Id|ID|Key|Code)[0-9]*$") || f.Value is Enum && !pinned));
             var keys = fields.Where(f => isKey[f.Key] && !Store.IsDefault(f.Value) && !(f.Value is IList l && l.Count == 0)).ToList();
             var values = fields.Where(f => !isKey[f.Key] && (Mentions(command, f.Key) || !Store.IsDefault(f.Value))).ToList();
+            // Its <X>Name beside it (the action's AccountName) takes the name of the stored item the new id names (CRMAccountBrowserContainer.SubjectName).
+            values.AddRange(values.Where(v => changed.Length > 0 && v.Key.EndsWith(changed + "Id")).SelectMany(v => store.FindByIdentity(new List<KeyValuePair<string, object>> { v }))
+                .Select(i => Store.Members(i.GetType()).Where(m => m.Name.EndsWith("Name") && m.PropertyType == typeof(string) && !Regex.IsMatch(m.Name, "(Status|Type|Kind)Name$")).OrderBy(m => m.Name == "Name" || m.Name.EndsWith("SubjectName") ? 0 : 1).Select(m => m.GetValue(i) as string).FirstOrDefault(n => !string.IsNullOrEmpty(n)))
+                .Where(n => n != null).Take(1).Select(n => new KeyValuePair<string, object>(changed + "Name", n)).ToList());
             // An <X>Id names a stored …<X>Container: its Name goes to the target its identity names where it holds <X>Name and not the id
             // (Destinatios2FinCenterSet: FinanceCenterId → FinanceCenterName).
             var names = keys.Where(k => k.Key.EndsWith("Id") && !(k.Value is IList)).Select(k => new KeyValuePair<string, object>(Regex.Replace(k.Key, "Id$", "Name"), store.Contracts.GetTypes()
