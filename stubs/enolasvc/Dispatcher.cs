@@ -748,9 +748,10 @@ namespace enolasvc
                         }
                         break;
                     }
-                    // An attach of a file part (AttachExternalDocumentToCourse with an AttachmentBinary) makes, as a create of the request's
+                    // An attach of a file part (AttachExternalDocumentToCourse with an AttachmentBinary), or a create that carries only one
+                    // (ShipmentDocumentCreate: a shipment's "Друго" file), makes, as a create of the request's
                     // fields, the container of the response that the command names (RoadCourseDocument for CourseId).
-                    if (word == "attach" && thingType == null && !carried.Any(c => held(c.GetType())) && carried.All(c => Store.Members(c.GetType()).Any(m => m.PropertyType == typeof(byte[]))))
+                    if ((word == "attach" || word == "create") && thingType == null && !carried.Any(c => held(c.GetType())) && carried.All(c => Store.Members(c.GetType()).Any(m => m.PropertyType == typeof(byte[]))))
                     {
                         Create(response, filter, command);
                         // The file is also kept as a document: the response's member with a list of links (NDoc), titled by the file's name where
@@ -2920,6 +2921,36 @@ namespace enolasvc
                 var company = companyIds.Count != 1 ? null : store.FindByIdentity(new List<KeyValuePair<string, object>> { new KeyValuePair<string, object>("SubjectId", int.Parse(companyIds[0])) })
                     .Select(o => Get(o, "Name") as string).FirstOrDefault(n => !string.IsNullOrEmpty(n));
                 found = company == null ? found : found.Where(i => string.Equals(side.GetValue(i) as string, company, StringComparison.OrdinalIgnoreCase)).ToList();
+                // A list whose rows show stored items by a plain <X>Id beside an <X>TypeId (CDItemDTO: ItemId, ItemTypeId) also lists the stored items
+                // of a kind its rows show (ItemTypeId 3: ExternalTransportDTO 501, 502) that no row shows yet and that holds and fits the request's plain fields (a saved vehicle 503 of CdWarehouseId 1): a row like the
+                // kind's first, its id put for that row's in its texts (Details "превозно средство 503"), its status the first code the request lists.
+                var shownId = type == null || Store.ListElementType(p.PropertyType) == null || store.Identity(type) != null ? null
+                    : Store.Members(type).FirstOrDefault(m => m.PropertyType == typeof(int) && m.Name.EndsWith("Id") && type.GetProperty(Regex.Replace(m.Name, "Id$", "TypeId"))?.PropertyType == typeof(int));
+                foreach (var kind in shownId == null ? new List<IGrouping<object, object>>() : store.Items(type).GroupBy(r => type.GetProperty(Regex.Replace(shownId.Name, "Id$", "TypeId")).GetValue(r)).ToList())
+                {
+                    var ids = kind.Select(r => Store.Text(shownId.GetValue(r))).Distinct().ToList();
+                    var of = store.Items(typeof(object)).Where(o => o.GetType() != type && store.Identity(o.GetType()) is PropertyInfo own && ids.Contains(Store.Text(own.GetValue(o))))
+                        .GroupBy(o => o.GetType()).Where(g => g.Count() == ids.Count).ToList();
+                    var like = kind.First();
+                    var code = filter.Where(f => f.Value is IList && Store.ListElementType(f.Value.GetType()) == typeof(string)).SelectMany(f => ((IList)f.Value).Cast<string>()).FirstOrDefault(c => !string.IsNullOrEmpty(c));
+                    foreach (var item in of.Count != 1 ? new List<object>() : store.Items(of[0].Key).Where(o => !ids.Contains(Store.Text(store.Identity(o.GetType()).GetValue(o)))
+                        && filter.Any(f => !(f.Value is IList) && Store.Member(o.GetType(), f.Key) != null) && store.Fits(o, filter.Where(f => !(f.Value is IList) && Store.Member(o.GetType(), f.Key) != null))).ToList())
+                    {
+                        var row = Activator.CreateInstance(type);
+                        var id = store.Identity(item.GetType()).GetValue(item);
+                        foreach (var m in Store.Members(type).Where(m => m.CanWrite))
+                        {
+                            var v = m.GetValue(like);
+                            v = m == shownId ? id : v is string text && text.Contains(Store.Text(shownId.GetValue(like))) ? text.Replace(Store.Text(shownId.GetValue(like)), Store.Text(id))
+                                : m.Name.EndsWith("Status") && code != null && m.PropertyType == typeof(string) ? code : v;
+                            m.SetValue(row, v);
+                        }
+                        if (store.Fits(row, filter, command))
+                        {
+                            found.Add(row);
+                        }
+                    }
+                }
                 // A filter or show command that names a state (FilterActive, FilterDeleted, ShowUncompleted) keeps the items in it.
                 var kept = Regex.Match(command, "^(Filter|Show)([A-Z][a-z]+)$").Groups[2].Value;
                 found = kept.Length == 0 ? found : found.Where(i => Store.StateFits(i, kept)).ToList();

@@ -63,5 +63,31 @@ namespace tests
                 }
             }
         }
+
+        [Fact]
+        public void VehicleSavedInTheTerminalIsListedOnItsPage()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new CdRoleConfig { Items = new List<CdRoleConfigItem> { new CdRoleConfigItem { CdWarehouseId = 1, CdWarehouseName = "Терминал София", CdBrirenexRoleProfile = new CdBrirenexRoleProfile() } } });
+                server.Store.Save(new BrirenexConfig { BrandedServices = new List<BrandedService>() });
+                server.Store.Save(new ExternalTransportDTO { ExternalTransportId = 501, CDWarehouseId = 1, TransportCdType = ExternalTransportCdTypes.Receiving });
+                server.Store.Save(new CDItemDTO { ItemId = 501, ItemTypeId = 3, Details = "превозно средство 501", Status = "exp" });
+                // A vehicle saved since (ExternalTransportSave), of this terminal and of another.
+                server.Store.Save(new ExternalTransportDTO { ExternalTransportId = 503, CDWarehouseId = 1, TransportCdType = ExternalTransportCdTypes.Receiving });
+                server.Store.Save(new ExternalTransportDTO { ExternalTransportId = 505, CDWarehouseId = 2, TransportCdType = ExternalTransportCdTypes.Receiving });
+                using (var form = new CdManagerForm(server.MainForm, server.Role))
+                {
+                    form.Show();
+                    Func<string[]> shown = () => (Field<BindingSource>(form, "cdRcvInsert.cDItemsBS")?.Cast<CDItemDTO>() ?? new CDItemDTO[0]).OrderBy(i => i.ItemId).Select(i => i.ItemId + " " + i.Details).ToArray();
+                    server.WaitFor(() => shown().Length > 1);
+                    server.Errors.RemoveAll(e => e.Contains("LoadSettingsPermission"));
+                    server.WaitFor(() => shown().Length > 1);
+
+                    Assert.Empty(server.Errors);
+                    Assert.Equal(new[] { "501 превозно средство 501", "503 превозно средство 503" }, shown());
+                }
+            }
+        }
     }
 }
