@@ -3043,6 +3043,36 @@ namespace enolasvc
                         found.Add(row);
                     }
                 }
+                // A list whose rows show items of a stored kind by its id and its members under the kind's name (InventoryItemContainer: ArticleId,
+                // ArticleCode for Code, ArticleName for Name) and hold no member for a request id (WarehouseId) also lists, as a row made of their
+                // members, the items of that kind no row shows that hold that id, also in a part or list (imported SKUs: WarehouseParameters[].WarehouseId).
+                var rowKind = type == null || Store.ListElementType(p.PropertyType) == null || store.Identity(type) == null ? null
+                    : Store.Members(type).Select(m => Regex.Match(m.Name, "^([A-Z][a-z]+)Id$")).Where(x => x.Success && store.FindType(x.Groups[1].Value + "Container") is Type k
+                        && store.Identity(k)?.Name == x.Value && store.Identity(type).Name != x.Value).Select(x => x.Groups[1].Value).FirstOrDefault();
+                var byIds = rowKind == null ? new List<KeyValuePair<string, object>>() : filter.Where(f => f.Value is int && !Store.IsDefault(f.Value) && f.Key.EndsWith("Id") && Store.Member(type, f.Key) == null).ToList();
+                if (byIds.Count > 0)
+                {
+                    var kindType = store.FindType(rowKind + "Container");
+                    var kindId = store.Identity(kindType);
+                    var shownIds = store.Items(type).Select(r => Store.Text(type.GetProperty(kindId.Name).GetValue(r))).ToList();
+                    foreach (var item in store.Items(kindType).Where(i => !shownIds.Contains(Store.Text(kindId.GetValue(i)))
+                        && byIds.All(f => Nested(i, 2).Any(o => o.GetType().GetProperty(f.Key) is PropertyInfo h && Store.Text(h.GetValue(o)) == Store.Text(f.Value)))).ToList())
+                    {
+                        var row = Activator.CreateInstance(type);
+                        foreach (var m in Store.Members(type).Where(m => m.CanWrite && m != store.Identity(type)))
+                        {
+                            var from = kindType.GetProperty(m.Name.StartsWith(rowKind) && kindType.GetProperty(m.Name) == null ? m.Name.Substring(rowKind.Length) : m.Name);
+                            if (from != null && from.PropertyType == m.PropertyType)
+                            {
+                                m.SetValue(row, from.GetValue(item));
+                            }
+                        }
+                        if (store.Fits(row, filter, command))
+                        {
+                            found.Add(row);
+                        }
+                    }
+                }
                 // A list type whose rows hold their id in another spelling also lists the stored containers it doesn't hold yet (Unlisted).
                 var rowId = type == null || Store.ListElementType(p.PropertyType) == null ? null : store.Identity(type);
                 found.AddRange(Unlisted(type, rowId).Where(row => store.Fits(row, filter)));

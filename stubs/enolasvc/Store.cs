@@ -763,6 +763,22 @@ namespace enolasvc
                 {
                     continue;
                 }
+                // A period whose bounds the row holds under their own names (LogL1.BegDate, EndDate: a run's start and end) keeps the rows whose
+                // span meets it, not those equal to it (GetL1Items {BegDate 08.12, EndDate 16.12}: the run of 14.12); an end at midnight takes in its day.
+                var bound = Regex.Match(f.Key, "^(Beg|Begin|Start|From|End|To|Till)([A-Za-z]*)$");
+                var partner = !(f.Value is DateTime) || !bound.Success ? default(KeyValuePair<string, object>) : filter.FirstOrDefault(o => o.Value is DateTime && o.Key != f.Key
+                    && Regex.IsMatch(o.Key, "^(Beg|Begin|Start|From|End|To|Till)" + bound.Groups[2].Value + "$"));
+                if (partner.Key != null && owner == item && p.GetValue(item) is DateTime held && held != default(DateTime))
+                {
+                    var begins = Regex.IsMatch(f.Key, "^(Beg|Begin|Start|From)");
+                    var end = (DateTime)(begins ? partner.Value : f.Value);
+                    end = end == end.Date ? end.AddDays(1) : end;
+                    if (begins ? held >= end : held < (DateTime)partner.Value)
+                    {
+                        return false;
+                    }
+                    continue;
+                }
                 if (f.Value is string && !keyLikeName.IsMatch(f.Key)
                     ? value == null || value.IndexOf(wanted, StringComparison.OrdinalIgnoreCase) < 0
                     : !string.Equals(value, wanted, StringComparison.OrdinalIgnoreCase))

@@ -33,5 +33,25 @@ namespace tests
                 Assert.Equal(new[] { "Принтерът не отговаря" }, records.Cast<WinClientLog>().Select(r => r.Message));
             }
         }
+
+        [Fact]
+        public void ExchangeRunsOfThePeriodAreListed()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new LogL1 { L1Id = 1, BegDate = new System.DateTime(2026, 12, 14, 6, 0, 0), EndDate = new System.DateTime(2026, 12, 14, 6, 1, 0) });
+                server.Store.Save(new LogL1 { L1Id = 2, BegDate = new System.DateTime(2026, 11, 20, 6, 0, 0), EndDate = new System.DateTime(2026, 11, 20, 6, 1, 0) });
+                using (var client = new IenolasvcClient())
+                {
+                    // As the exchange log's default period asks (RedLogBrowserControl.RefillL1).
+                    var runs = client.COM_RedControl(new COM_RedControlRequest { SessionKey = server.MainForm.GetSessionKey(), RoleKey = server.Role.Key, Command = RedControlActions.GetL1Items,
+                        ListRestriction = new AldedorListRestriction { RestrictionScope = AldedorEnumsAldedorListScope.Org, RestrictionType = AldedorEnumsAldedorListRestrictions.DatesBetweenInclusive,
+                            BegDate = new System.DateTime(2026, 12, 8), EndDate = new System.DateTime(2026, 12, 16) } }).LogL1Records;
+
+                    Assert.Empty(server.Errors);
+                    Assert.Equal(new[] { 1 }, runs.Select(r => r.L1Id));
+                }
+            }
+        }
     }
 }

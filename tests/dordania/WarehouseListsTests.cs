@@ -124,6 +124,27 @@ namespace tests
                 }
             }
         }
+
+        [Fact]
+        public void ArticlesOfTheWarehouseWithoutStockAreListedToo()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new InventoryItemContainer { InventoryItemId = 1, ArticleId = 9, ArticleCode = "X9", ArticleName = "Винт" });
+                // Imported by the SKU engine for warehouse 2, and an article of another warehouse.
+                server.Store.Save(new ArticleContainer { ArticleId = 15, Code = "SKU-100", Name = "Стек вода", WarehouseParameters = new List<ArticleWarehouseParameterContainer> { new ArticleWarehouseParameterContainer { WarehouseId = 2 } } });
+                server.Store.Save(new ArticleContainer { ArticleId = 16, Code = "SKU-200", Name = "Кашон бира", WarehouseParameters = new List<ArticleWarehouseParameterContainer> { new ArticleWarehouseParameterContainer { WarehouseId = 3 } } });
+                using (var control = new dordania.InventoryControl(server.MainForm, server.Role, new WmsWarehouseConfig { WarehouseId = 2 }, new WmsWarehouseRoleConfig { WarehouseId = 2 }, null))
+                {
+                    control.Refill(InventoryListTypes.Total);
+                    var items = Private.Get<BindingSource>(control, "inventoryBindingSource");
+                    server.WaitFor(() => items.Count > 1);
+
+                    Assert.Empty(server.Errors);
+                    Assert.Equal(new[] { "X9", "SKU-100 Стек вода" }, items.Cast<InventoryItemContainer>().Select(i => (i.ArticleCode + " " + (i.ArticleId == 9 ? "" : i.ArticleName)).Trim()));
+                }
+            }
+        }
     }
 
     /// <summary>
