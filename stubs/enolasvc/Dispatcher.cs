@@ -826,6 +826,33 @@ namespace enolasvc
                     carried.ForEach(c => Attach(c, true));
                     carried.ForEach(c => Mirror(c));
                     Declare(carried, filter);
+                    // A create that carries back a container made for a stored item (a credit note's prepared lines, made for InvoiceId 1 by the
+                    // prepare before it) also makes that item's kind when the command begins with its name (InvoiceCreditNoteCreate: InvoiceContainer):
+                    // a copy of it with the flag the next words name set (IsCreditNote), a new identity, number and dates, its amounts the sum of the
+                    // lines' Desired… ones (Net/TotalAmount); it is listed where the item is (INVOICES_GET).
+                    foreach (var c in createWords.Contains(word) ? carried.Where(c => madeFor.ContainsKey(c)).ToList() : new List<object>())
+                    {
+                        var source = store.FindByIdentity(new List<KeyValuePair<string, object>> { madeFor[c] }).FirstOrDefault(i => i.GetType() != c.GetType());
+                        var said = Store.Tokens(Regex.Replace(command, "Req(uest)?$", ""));
+                        var flag = source == null || Store.Tokens(source.GetType().Name)[0] != said[0] ? null
+                            : source.GetType().GetProperty("Is" + string.Concat(said.Skip(1).TakeWhile(w => !createWords.Contains(w.ToLowerInvariant()) && !Regex.IsMatch(w, "^[0-9]+$"))));
+                        if (flag?.PropertyType != typeof(bool))
+                        {
+                            continue;
+                        }
+                        var copy = Activator.CreateInstance(source.GetType());
+                        Store.Members(source.GetType()).Where(m => m.CanWrite && Store.IsScalarType(m.PropertyType)).ToList().ForEach(m => m.SetValue(copy, m.GetValue(source)));
+                        store.Identity(copy.GetType()).SetValue(copy, 0);
+                        // (Its other flags and counts start empty: not overdue, 0 days.)
+                        Store.Members(copy.GetType()).Where(m => m.CanWrite && (m.PropertyType == typeof(bool) || m.PropertyType == typeof(int) && !m.Name.EndsWith("Id"))).ToList().ForEach(m => m.SetValue(copy, Activator.CreateInstance(m.PropertyType)));
+                        flag.SetValue(copy, true);
+                        Store.Members(copy.GetType()).Where(m => m.PropertyType == typeof(string) && Regex.IsMatch(m.Name, "(Num|Number)$")).ToList().ForEach(m => m.SetValue(copy, null));
+                        var desired = Nested(c, 2).SelectMany(o => Store.Members(o.GetType()).Where(m => m.PropertyType == typeof(decimal) && m.Name.StartsWith("Desired")).Select(m => (decimal)m.GetValue(o))).Sum();
+                        Store.Members(copy.GetType()).Where(m => m.PropertyType == typeof(decimal)).ToList().ForEach(m => m.SetValue(copy, Regex.IsMatch(m.Name, "^(Net|Total)Amount$") ? desired : 0m));
+                        Numbered(copy);
+                        Registered(copy);
+                        store.Save(copy);
+                    }
                     // A part named after its own stored type (a saved action's ShipmentRequestContainer) gives the stored one of its key its set fields.
                     foreach (var inner in carried.SelectMany(c => Store.Members(c.GetType()).Where(p => store.IsContainerType(p.PropertyType)).Select(p => p.GetValue(c))).Where(i => i != null))
                     {
