@@ -786,6 +786,13 @@ namespace enolasvc
                     }
                     // A new one saved also takes the session's names where its Reg…UserId and Reg…ByName are empty (a new action's RegisteredByEmployeeName).
                     carried.Where(c => store.Identity(c.GetType()) is PropertyInfo own && (int)own.GetValue(c) == 0).ToList().ForEach(c => { Fresh(c); Registered(c, false); });
+                    // An empty …Command text of a saved row (a new document type's EditCommand, DeleteCommand: the links its grid shows) takes the one
+                    // all stored rows that hold such a member hold alike.
+                    foreach (var m in carried.SelectMany(c => Store.Members(c.GetType()).Where(m => m.PropertyType == typeof(string) && m.Name.EndsWith("Command") && string.IsNullOrEmpty(m.GetValue(c) as string)).Select(m => new { c, m })).ToList())
+                    {
+                        var texts = store.Items(typeof(object)).Where(o => o != m.c && o.GetType().GetProperty(m.m.Name)?.PropertyType == typeof(string)).Select(o => Get(o, m.m.Name) as string).Where(v => !string.IsNullOrEmpty(v)).Distinct().ToList();
+                        m.m.SetValue(m.c, texts.Count == 1 ? texts[0] : null);
+                    }
                     // A detail row without an identity of its own (a chat message: ChatItemContainer under its parent's ChatId) is a new one each time it
                     // is saved: where its Reg… date is empty it takes now, and the session's names (RegByName).
                     carried.Where(c => store.Identity(c.GetType()) == null && Store.Members(c.GetType()).Any(m => Store.IsParent(c.GetType(), m))

@@ -36,5 +36,29 @@ namespace tests
                 Assert.Contains("DOIMP", listed.Cast<DeliveryOrderDocumentTypeContainer>().Select(t => t.Code));
             }
         }
+
+        [Fact]
+        public void NewTypeCarriesTheLinkTextsTheStoredTypesHold()
+        {
+            using (var server = new StandInServer())
+            using (var host = new Form())
+            using (var panel = new WarehouseDocumentTypesControl())
+            {
+                server.Store.Save(new DeliveryDocumentDocumentTypeByWarehouseContainer { WarehouseId = 1, DocumentTypeCode = "DD", EditCommand = "редактиране", DeleteCommand = "изтриване" });
+                panel.Exec(host, server.MainForm, server.Role);
+                Dialogs.OnShown<WmsDoTypeEditorForm>(form =>
+                {
+                    var type = (DeliveryOrderDocumentTypeContainer)typeof(WmsDoTypeEditorForm).GetField("item", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                    type.Code = "DOIMP";
+                    form.DialogResult = DialogResult.OK;
+                });
+
+                ((DevExpress.XtraBars.BarItem)typeof(WarehouseDocumentTypesControl).GetField("btnAddDo", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(panel)).PerformClick();
+
+                Assert.Empty(server.Errors);
+                var listed = (BindingSource)typeof(WarehouseDocumentTypesControl).GetField("doTypesBindingSource", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(panel);
+                Assert.Equal(new[] { "DOIMP редактиране изтриване" }, listed.Cast<DeliveryOrderDocumentTypeContainer>().Select(t => t.Code + " " + t.EditCommand + " " + t.DeleteCommand));
+            }
+        }
     }
 }
