@@ -56,6 +56,8 @@ namespace enolasvc
         private readonly Dictionary<Type, List<object>> lastDay = new Dictionary<Type, List<object>>();
         private readonly Dictionary<object, KeyValuePair<string, object>> madeFor = new Dictionary<object, KeyValuePair<string, object>>();
         private readonly HashSet<Enum> listed = new HashSet<Enum>();
+        // The states a close moved an item to (a picking document's DispatchReady, a received delivery document's Received).
+        private readonly HashSet<Enum> closedTo = new HashSet<Enum>();
         private readonly HashSet<Tuple<object, string>> marked = new HashSet<Tuple<object, string>>();
         // Stored items made for none that a read took for the one it names (a seeded delivery document for its order).
         private readonly HashSet<object> taken = new HashSet<object>();
@@ -469,6 +471,21 @@ namespace enolasvc
                 // The states the program's lists ask for (DeliveryOrdersStatusList), which a state verb writes.
                 filter.Select(f => f.Value).OfType<IList>().SelectMany(l => l.Cast<object>()).OfType<Enum>().ToList().ForEach(e => listed.Add(e));
                 filter.Where(f => f.Key.Contains("Status") && f.Value is IList).SelectMany(f => ((IList)f.Value).OfType<string>()).ToList().ForEach(c => listedCodes.Add(c));
+                // A state a close moved an item to past every one the program's lists ask for (a picking document's DispatchReady, fullReserved,
+                // a received delivery document's Received) is kept by a list that asks for the last of them that is no end state (Returned, ReceiptComplete).
+                for (var i = 0; i < filter.Count; i++)
+                {
+                    var type = (filter[i].Value as IList)?.OfType<Enum>().FirstOrDefault()?.GetType();
+                    var asked = listed.Where(e => e.GetType() == type).Select(e => Convert.ToInt32(e)).ToList();
+                    Func<int, bool> ends = v => Enum.GetNames(type).Any(n => Convert.ToInt32(Enum.Parse(type, n)) == v && Regex.IsMatch(n, "^(Closed|Cancell?ed|Deleted|Archived|Terminated)$"));
+                    var open = type == null ? -1 : asked.Where(v => !ends(v)).DefaultIfEmpty(-1).Max();
+                    if (open >= 0 && ((IList)filter[i].Value).OfType<Enum>().Any(e => Convert.ToInt32(e) == open))
+                    {
+                        var wider = (IList)Activator.CreateInstance(filter[i].Value.GetType());
+                        ((IList)filter[i].Value).Cast<object>().Concat(closedTo.Where(v => v.GetType() == type && Convert.ToInt32(v) > asked.Max() && !ends(Convert.ToInt32(v)))).ToList().ForEach(v => wider.Add(v));
+                        filter[i] = new KeyValuePair<string, object>(filter[i].Key, wider);
+                    }
+                }
                 // A container that the response can't hold is the read's filter (ListRestriction, …Filter).
                 // Flat rows of a container it can hold (ExternalInventoryFlatContainer) are not.
                 var filters = carried.Where(c => !Store.Members(response.GetType()).Any(p => (Store.ListElementType(p.PropertyType) ?? p.PropertyType) is Type held && held != typeof(object)
@@ -638,7 +655,7 @@ namespace enolasvc
                     {
                         var pair = madeFor[store.FindSame(c) ?? c];
                         store.FindByIdentity(new List<KeyValuePair<string, object>> { pair }).Where(i => i.GetType() != c.GetType() && !found.Contains(i)).ToList()
-                            .ForEach(i => ChangeState(i, word, Regex.IsMatch(command, "(?i)" + Regex.Replace(word, "e$", "") + ".*(?-i)(Undo|Back)|Un(?i)" + word)));
+                            .ForEach(i => ChangeState(i, word, Regex.IsMatch(command, "(?i)" + Regex.Replace(word, "e$", "") + ".*(?-i)(Undo|Back)|Un(?i)" + word), step: true));
                     }
                     Result(found, response, command);
                     // A false …Document…Created flag of the answer beside a part holding a stored kind's identity, a kind with a list of links
@@ -683,6 +700,13 @@ namespace enolasvc
                         {
                             SetState(filter, response, command);
                         }
+                        // An attach of the items a list of ids names to a stored one (CRM_AttachEmailMessagesToThread: EmailMessageIds to CRMActionId)
+                        // links them, as a Process… does (the e-mails' CRMStatus → Connected).
+                        var attached = filter.Where(f => word == "attach" && f.Value is IList && f.Key.EndsWith("Ids")).ToList();
+                        if (attached.Count > 0 && store.FindByIdentity(filter.Where(f => f.Value is int && !Store.IsDefault(f.Value)).ToList()).Any())
+                        {
+                            Linked(store.Items(typeof(object)).Where(i => store.Fits(i, attached) && attached.All(l => Store.Singular(l.Key).Any(n => i.GetType().GetProperty(n) != null))).ToList());
+                        }
                         break;
                     }
                     // A create that carries only containers the response can't hold makes the one it can that what follows its verb names
@@ -724,9 +748,10 @@ namespace enolasvc
                         }
                         break;
                     }
-                    // An attach of a file part (AttachExternalDocumentToCourse with an AttachmentBinary) makes, as a create of the request's
+                    // An attach of a file part (AttachExternalDocumentToCourse with an AttachmentBinary), or a create that carries only one
+                    // (ShipmentDocumentCreate: a shipment's "Друго" file), makes, as a create of the request's
                     // fields, the container of the response that the command names (RoadCourseDocument for CourseId).
-                    if (word == "attach" && thingType == null && !carried.Any(c => held(c.GetType())) && carried.All(c => Store.Members(c.GetType()).Any(m => m.PropertyType == typeof(byte[]))))
+                    if ((word == "attach" || word == "create") && thingType == null && !carried.Any(c => held(c.GetType())) && carried.All(c => Store.Members(c.GetType()).Any(m => m.PropertyType == typeof(byte[]))))
                     {
                         Create(response, filter, command);
                         // The file is also kept as a document: the response's member with a list of links (NDoc), titled by the file's name where
@@ -761,6 +786,17 @@ namespace enolasvc
                     }
                     // A new one saved also takes the session's names where its Reg…UserId and Reg…ByName are empty (a new action's RegisteredByEmployeeName).
                     carried.Where(c => store.Identity(c.GetType()) is PropertyInfo own && (int)own.GetValue(c) == 0).ToList().ForEach(c => { Fresh(c); Registered(c, false); });
+                    // An empty …Command text of a saved row (a new document type's EditCommand, DeleteCommand: the links its grid shows) takes the one
+                    // all stored rows that hold such a member hold alike.
+                    foreach (var m in carried.SelectMany(c => Store.Members(c.GetType()).Where(m => m.PropertyType == typeof(string) && m.Name.EndsWith("Command") && string.IsNullOrEmpty(m.GetValue(c) as string)).Select(m => new { c, m })).ToList())
+                    {
+                        var texts = store.Items(typeof(object)).Where(o => o != m.c && o.GetType().GetProperty(m.m.Name)?.PropertyType == typeof(string)).Select(o => Get(o, m.m.Name) as string).Where(v => !string.IsNullOrEmpty(v)).Distinct().ToList();
+                        m.m.SetValue(m.c, texts.Count == 1 ? texts[0] : null);
+                    }
+                    // A detail row without an identity of its own (a chat message: ChatItemContainer under its parent's ChatId) is a new one each time it
+                    // is saved: where its Reg… date is empty it takes now, and the session's names (RegByName).
+                    carried.Where(c => store.Identity(c.GetType()) == null && Store.Members(c.GetType()).Any(m => Store.IsParent(c.GetType(), m))
+                        && Store.Members(c.GetType()).Where(m => Regex.IsMatch(m.Name, "^Reg[A-Za-z]*(Date|On|At)$")).All(m => Store.IsDefault(m.GetValue(c)))).ToList().ForEach(c => Registered(c));
                     // A new container nested in a saved one (a new action's ShipmentRequestContainer), once stored as itself, is made as a create makes one, by the holder's ids.
                     var nested = carried.SelectMany(c => Store.Members(c.GetType()).Where(p => store.IsContainerType(p.PropertyType)).Select(p => new { c, i = p.GetValue(c) }))
                         .Where(n => n.i != null && store.Identity(n.i.GetType()) is PropertyInfo own && (int)own.GetValue(n.i) == 0).ToList();
@@ -797,6 +833,33 @@ namespace enolasvc
                     carried.ForEach(c => Attach(c, true));
                     carried.ForEach(c => Mirror(c));
                     Declare(carried, filter);
+                    // A create that carries back a container made for a stored item (a credit note's prepared lines, made for InvoiceId 1 by the
+                    // prepare before it) also makes that item's kind when the command begins with its name (InvoiceCreditNoteCreate: InvoiceContainer):
+                    // a copy of it with the flag the next words name set (IsCreditNote), a new identity, number and dates, its amounts the sum of the
+                    // lines' Desired… ones (Net/TotalAmount); it is listed where the item is (INVOICES_GET).
+                    foreach (var c in createWords.Contains(word) ? carried.Where(c => madeFor.ContainsKey(c)).ToList() : new List<object>())
+                    {
+                        var source = store.FindByIdentity(new List<KeyValuePair<string, object>> { madeFor[c] }).FirstOrDefault(i => i.GetType() != c.GetType());
+                        var said = Store.Tokens(Regex.Replace(command, "Req(uest)?$", ""));
+                        var flag = source == null || Store.Tokens(source.GetType().Name)[0] != said[0] ? null
+                            : source.GetType().GetProperty("Is" + string.Concat(said.Skip(1).TakeWhile(w => !createWords.Contains(w.ToLowerInvariant()) && !Regex.IsMatch(w, "^[0-9]+$"))));
+                        if (flag?.PropertyType != typeof(bool))
+                        {
+                            continue;
+                        }
+                        var copy = Activator.CreateInstance(source.GetType());
+                        Store.Members(source.GetType()).Where(m => m.CanWrite && Store.IsScalarType(m.PropertyType)).ToList().ForEach(m => m.SetValue(copy, m.GetValue(source)));
+                        store.Identity(copy.GetType()).SetValue(copy, 0);
+                        // (Its other flags and counts start empty: not overdue, 0 days.)
+                        Store.Members(copy.GetType()).Where(m => m.CanWrite && (m.PropertyType == typeof(bool) || m.PropertyType == typeof(int) && !m.Name.EndsWith("Id"))).ToList().ForEach(m => m.SetValue(copy, Activator.CreateInstance(m.PropertyType)));
+                        flag.SetValue(copy, true);
+                        Store.Members(copy.GetType()).Where(m => m.PropertyType == typeof(string) && Regex.IsMatch(m.Name, "(Num|Number)$")).ToList().ForEach(m => m.SetValue(copy, null));
+                        var desired = Nested(c, 2).SelectMany(o => Store.Members(o.GetType()).Where(m => m.PropertyType == typeof(decimal) && m.Name.StartsWith("Desired")).Select(m => (decimal)m.GetValue(o))).Sum();
+                        Store.Members(copy.GetType()).Where(m => m.PropertyType == typeof(decimal)).ToList().ForEach(m => m.SetValue(copy, Regex.IsMatch(m.Name, "^(Net|Total)Amount$") ? desired : 0m));
+                        Numbered(copy);
+                        Registered(copy);
+                        store.Save(copy);
+                    }
                     // A part named after its own stored type (a saved action's ShipmentRequestContainer) gives the stored one of its key its set fields.
                     foreach (var inner in carried.SelectMany(c => Store.Members(c.GetType()).Where(p => store.IsContainerType(p.PropertyType)).Select(p => p.GetValue(c))).Where(i => i != null))
                     {
@@ -828,6 +891,14 @@ namespace enolasvc
                                 Answer(response, new List<object> { store.Save(c) }, c.GetType());
                                 continue;
                             }
+                            // A new one (no ids) that a read or create (SearchOrCreate: a shipment from "Нова пратка") carries is stored as a save stores it.
+                            if (keys.Count == 0 && Regex.IsMatch(command, "Or(Create|Insert|Add|New)(?![a-z])"))
+                            {
+                                Fresh(c);
+                                Registered(c);
+                                Answer(response, new List<object> { store.Save(c) }, c.GetType());
+                                continue;
+                            }
                             Answer(response, store.Items(c.GetType()).Where(i => Store.Matches(i, keys)).ToList(), c.GetType());
                         }
                     }
@@ -851,7 +922,7 @@ namespace enolasvc
         /// by Close, Deactivate, Archive, Delete, Cancel, cleared by their opposites), and the member of a
         /// …Status enum named after it (Reserve → Reserved, Delete → Deleted). False when it has none of them.
         /// </summary>
-        private bool ChangeState(object container, string verb, bool undo = false, List<object> records = null, List<object> peers = null)
+        private bool ChangeState(object container, string verb, bool undo = false, List<object> records = null, List<object> peers = null, bool step = false)
         {
             // A copy that a stored container holds as a part is changed itself, among the copies in the same place (peers).
             var stored = peers != null ? container : store.FindSame(container) ?? container;
@@ -923,6 +994,18 @@ namespace enolasvc
                 // So does a complete where the enum has no member named so (CompleteAction → Conducted).
                 named = !restore && (stem == "close" && asked.Count > 0 && !asked.Contains(named) || stem == "complete" && named == null) ? Enum.GetNames(p.PropertyType).OrderBy(n => asked.Contains(n) ? 0 : 1)
                     .FirstOrDefault(n => Regex.IsMatch(n, "^(Received|Completed|Conducted|Executed|Realized|Finished|Done)$")) ?? named : named;
+                // A close of a block made for an item (step) whose close state is only another name of a state (a picking document's Closed =
+                // Shipped, reached by its own ship) moves it on, in the enum's order: to the first later state one of whose names begins with
+                // the first word of a name of its present one (Reserved = DispatchPresent → DispatchReady), else to the next (→ fullReserved).
+                var fields = p.PropertyType.GetFields(BindingFlags.Public | BindingFlags.Static).ToList();
+                Func<string, int> number = n => Convert.ToInt32(Enum.Parse(p.PropertyType, n));
+                if (step && !restore && named != null && fields.TakeWhile(f => f.Name != named).Any(f => number(f.Name) == number(named)))
+                {
+                    var now = Convert.ToInt32(p.GetValue(stored));
+                    var heads = fields.Where(f => number(f.Name) == now).Select(f => Store.Tokens(f.Name)[0].ToLowerInvariant()).ToList();
+                    var later = fields.Where(f => number(f.Name) > now).OrderBy(f => number(f.Name)).Select(f => f.Name).ToList();
+                    named = later.FirstOrDefault(n => heads.Contains(Store.Tokens(n)[0].ToLowerInvariant())) ?? later.FirstOrDefault() ?? named;
+                }
                 if (named != null)
                 {
                     var text = stored.GetType().GetProperty(p.Name + "Name");
@@ -940,6 +1023,10 @@ namespace enolasvc
                         previous[textKey] = text?.GetValue(stored) as string;
                     }
                     p.SetValue(stored, Enum.Parse(p.PropertyType, named));
+                    if (stem == "close" && !restore)
+                    {
+                        closedTo.Add((Enum)p.GetValue(stored));
+                    }
                     // Its text beside it (StatusName) reads as it did before, where a restore gives its state back, else as the stored
                     // items in that state read it, else the state's name.
                     if (text?.PropertyType == typeof(string))
@@ -1222,17 +1309,26 @@ namespace enolasvc
                     var element = Store.ListElementType(m.PropertyType);
                     var own = store.Identity(element);
                     Func<object, int> shared = o => Store.Members(o.GetType()).Count(x => Store.IsScalarType(x.PropertyType) && x.Name != own?.Name && element.GetProperty(x.Name) != null);
-                    var lines = Store.Members(source.GetType()).Select(x => x.GetValue(source)).OfType<IList>().Where(l => store.IsContainerType(Store.ListElementType(l.GetType())))
+                    // Also the lines of the last container of another type made for that one (a picking document's closed count: its block's counted lines).
+                    var lines = new[] { source }.Concat(madeFor.Where(k => k.Value.Equals(f) && k.Key.GetType() != type).Select(k => k.Key).Reverse().Take(1))
+                        .SelectMany(o => Store.Members(o.GetType()).Select(x => x.GetValue(o))).OfType<IList>().Where(l => store.IsContainerType(Store.ListElementType(l.GetType())))
                         .Select(l => l.Cast<object>().Where(o => o != null).ToList()).Where(l => l.Count > 0 && shared(l[0]) > 0).OrderByDescending(l => shared(l[0])).FirstOrDefault();
                     var rows = (IList)m.GetValue(created) ?? (IList)Activator.CreateInstance(m.PropertyType);
                     foreach (var line in lines ?? new List<object>())
                     {
                         var row = New(element, 1);
-                        foreach (var x in Store.Members(line.GetType()).Where(x => Store.IsScalarType(x.PropertyType) && element.GetProperty(x.Name)?.CanWrite == true && x.Name != own?.Name))
+                        // A member the line holds by its name, else only with a past form after it (Quantity ← QuantityCounted).
+                        foreach (var y in Store.Members(element).Where(y => y.CanWrite && Store.IsScalarType(y.PropertyType) && y.Name != own?.Name))
                         {
-                            var to = Nullable.GetUnderlyingType(element.GetProperty(x.Name).PropertyType) ?? element.GetProperty(x.Name).PropertyType;
+                            var past = Store.Members(line.GetType()).Where(x => Regex.IsMatch(x.Name, "^" + y.Name + "[A-Z][a-z]+ed$")).ToList();
+                            var x = line.GetType().GetProperty(y.Name) ?? (past.Count == 1 ? past[0] : null);
+                            if (x == null || !Store.IsScalarType(x.PropertyType))
+                            {
+                                continue;
+                            }
+                            var to = Nullable.GetUnderlyingType(y.PropertyType) ?? y.PropertyType;
                             var value = x.GetValue(line);
-                            Set(row, x.Name, value != null && (value.GetType().IsPrimitive || value is decimal) && (to.IsPrimitive || to == typeof(decimal)) ? Convert.ChangeType(value, to) : value);
+                            Set(row, y.Name, value != null && (value.GetType().IsPrimitive || value is decimal) && (to.IsPrimitive || to == typeof(decimal)) ? Convert.ChangeType(value, to) : value);
                         }
                         own?.SetValue(row, rows.Count + 1);
                         rows.Add(row);
@@ -1400,14 +1496,14 @@ namespace enolasvc
         /// A read named Un&lt;X&gt;ed (GetUninvoicedCustomerObligations, DEAL_UNINVOICED_INCOMES_GET) leaves out of its answer the rows that a create of X from them marked:
         /// those whose &lt;P&gt;Type names X and whose &lt;P&gt;Id is set (ObligationContainer.FdType Invoice, FdId), unless that stored X is cancelled (IsCanceled).
         /// </summary>
-        private void Unmarked(object response, string command)
+        private void Unmarked(object response, string command, IList rows = null)
         {
             var x = Regex.Match(Pascal(command), "Un([a-z]+?)e?d(?=[A-Z]|$)").Groups[1].Value;
             x = x.Length == 0 ? x : char.ToUpperInvariant(x[0]) + x.Substring(1);
             var made = x.Length == 0 ? null : store.FindType(x + "Container") ?? store.FindType(x + "eContainer");
             Func<int, bool> cancelled = id => made != null && store.Items(made).Any(i => Store.Text((made.GetProperty(Stem(made) + "Id") ?? store.Identity(made))?.GetValue(i)) == Store.Text(id)
                 && Store.Members(made).Any(m => m.PropertyType == typeof(bool) && Regex.IsMatch(m.Name, "^Is[A-Za-z]*Cancell?ed$") && (bool)m.GetValue(i)));
-            foreach (var list in x.Length == 0 ? new IList[0] : Store.Members(response.GetType()).Select(p => p.GetValue(response)).OfType<IList>())
+            foreach (var list in x.Length == 0 ? new IList[0] : rows != null ? new[] { rows } : Store.Members(response.GetType()).Select(p => p.GetValue(response)).OfType<IList>())
             {
                 foreach (var row in list.Cast<object>().Where(r => r != null && Store.Members(r.GetType()).Any(k => (Nullable.GetUnderlyingType(k.PropertyType) ?? k.PropertyType).IsEnum
                     && k.Name.EndsWith("Type") && (Store.Text(k.GetValue(r)) ?? "").StartsWith(x) && Get(r, k.Name.Substring(0, k.Name.Length - 4) + "Id") is int id && id != 0 && !cancelled(id))).ToList())
@@ -1755,9 +1851,16 @@ namespace enolasvc
             var to = Regex.Match(command, "To([A-Z][a-z]+)").Groups[1].Value;
             // Where an identity pins the container (PickingDocumentId), its enums are values (PriorityType).
             var pinned = fields.Where(f => !Store.IsDefault(f.Value)).Any(f => store.Items(typeof(object)).Any(i => store.Identity(i.GetType())?.Name == f.Key));
-            var isKey = fields.ToDictionary(f => f.Key, f => !Mentions(command, f.Key) && !(to.Length > 0 && f.Key.Contains(to)) && (f.Value is IList || Regex.IsMatch(f.Key, "(Id|ID|Key|Code)[0-9]*$") || f.Value is Enum && !pinned));
+            // Change<X> / Assign<X> (ChangeAccount {CRMActionId, CRMAccountId}) gives the new value in the id whose last word before Id is X.
+            var changed = Regex.Match(command, "^(Change|Assign)([A-Z][a-z]+)$").Groups[2].Value;
+            var isKey = fields.ToDictionary(f => f.Key, f => !Mentions(command, f.Key) && !(to.Length > 0 && f.Key.Contains(to)) && !(changed.Length > 0 && f.Key.EndsWith(changed + "Id"))
+                && (f.Value is IList || Regex.IsMatch(f.Key, "(Id|ID|Key|Code)[0-9]*$") || f.Value is Enum && !pinned));
             var keys = fields.Where(f => isKey[f.Key] && !Store.IsDefault(f.Value) && !(f.Value is IList l && l.Count == 0)).ToList();
             var values = fields.Where(f => !isKey[f.Key] && (Mentions(command, f.Key) || !Store.IsDefault(f.Value))).ToList();
+            // Its <X>Name beside it (the action's AccountName) takes the name of the stored item the new id names (CRMAccountBrowserContainer.SubjectName).
+            values.AddRange(values.Where(v => changed.Length > 0 && v.Key.EndsWith(changed + "Id")).SelectMany(v => store.FindByIdentity(new List<KeyValuePair<string, object>> { v }))
+                .Select(i => Store.Members(i.GetType()).Where(m => m.Name.EndsWith("Name") && m.PropertyType == typeof(string) && !Regex.IsMatch(m.Name, "(Status|Type|Kind)Name$")).OrderBy(m => m.Name == "Name" || m.Name.EndsWith("SubjectName") ? 0 : 1).Select(m => m.GetValue(i) as string).FirstOrDefault(n => !string.IsNullOrEmpty(n)))
+                .Where(n => n != null).Take(1).Select(n => new KeyValuePair<string, object>(changed + "Name", n)).ToList());
             // An <X>Id names a stored …<X>Container: its Name goes to the target its identity names where it holds <X>Name and not the id
             // (Destinatios2FinCenterSet: FinanceCenterId → FinanceCenterName).
             var names = keys.Where(k => k.Key.EndsWith("Id") && !(k.Value is IList)).Select(k => new KeyValuePair<string, object>(Regex.Replace(k.Key, "Id$", "Name"), store.Contracts.GetTypes()
@@ -2656,6 +2759,10 @@ namespace enolasvc
                         // The flags that the stored items in that state all hold set come with it (a written-off alert's InvoiceAbandoned), with the
                         // texts named after them (InvoiceCanceledAbandonedText) as those items read; a remove gives back the ones before.
                         var alike = store.Items(type).Where(o => o != i && (string)m.GetValue(o) == what).ToList();
+                        // A remove from the state (Активиране of a written-off alert) counts the item itself among those in it: the flags they all hold
+                        // go back to what was before, or, where nothing was recorded (a seeded one), to false and their texts to empty.
+                        var leaving = !set && (string)m.GetValue(i) == what;
+                        alike = leaving ? alike.Concat(new[] { i }).ToList() : alike;
                         foreach (var flag in Store.Members(type).Where(f => f.PropertyType == typeof(bool) && f.CanWrite && (alike.Count > 0 && alike.All(o => (bool)f.GetValue(o)) || !set && previous.ContainsKey(Tuple.Create(i, f.Name)))).ToList())
                         {
                             var last = Regex.Match(flag.Name, "[A-Z][a-z]+$").Value;
@@ -2666,7 +2773,7 @@ namespace enolasvc
                                 {
                                     previous[held] = Store.Text(x.GetValue(i));
                                 }
-                                var now = set ? (x == flag ? "True" : alike.Select(o => x.GetValue(o) as string).FirstOrDefault(n => !string.IsNullOrEmpty(n))) : previous.TryGetValue(held, out var was) ? was : Store.Text(x.GetValue(i));
+                                var now = set ? (x == flag ? "True" : alike.Select(o => x.GetValue(o) as string).FirstOrDefault(n => !string.IsNullOrEmpty(n))) : previous.TryGetValue(held, out var was) ? was : leaving ? (x == flag ? "False" : null) : Store.Text(x.GetValue(i));
                                 x.SetValue(i, x == flag ? (object)(now == "True") : now);
                                 if (!set)
                                 {
@@ -2840,6 +2947,44 @@ namespace enolasvc
                     }
                     found = made != null && madeFor.ContainsKey(made) ? new List<object> { store.Save(made) } : found;
                 }
+                // A read of incoming or outgoing rows (ListIncomingTrips, ListOutgoingTrips) keeps those whose Receiver or Sender is the session's
+                // company: the name of the one company id (CompanyId) that the stored role configurations hold.
+                var side = type == null ? null : type.GetProperty(Regex.IsMatch(command, "Incoming") ? "Receiver" : Regex.IsMatch(command, "Outgoing") ? "Sender" : "-");
+                var companyIds = side?.PropertyType != typeof(string) ? new List<string>() : store.Items(typeof(object)).Where(o => o.GetType().Name.EndsWith("RoleConfig"))
+                    .SelectMany(o => Nested(o, 3)).Select(o => Get(o, "CompanyId")).Where(v => v is int n && n != 0).Select(Store.Text).Distinct().ToList();
+                var company = companyIds.Count != 1 ? null : store.FindByIdentity(new List<KeyValuePair<string, object>> { new KeyValuePair<string, object>("SubjectId", int.Parse(companyIds[0])) })
+                    .Select(o => Get(o, "Name") as string).FirstOrDefault(n => !string.IsNullOrEmpty(n));
+                found = company == null ? found : found.Where(i => string.Equals(side.GetValue(i) as string, company, StringComparison.OrdinalIgnoreCase)).ToList();
+                // A list whose rows show stored items by a plain <X>Id beside an <X>TypeId (CDItemDTO: ItemId, ItemTypeId) also lists the stored items
+                // of a kind its rows show (ItemTypeId 3: ExternalTransportDTO 501, 502) that no row shows yet and that holds and fits the request's plain fields (a saved vehicle 503 of CdWarehouseId 1): a row like the
+                // kind's first, its id put for that row's in its texts (Details "превозно средство 503"), its status the first code the request lists.
+                var shownId = type == null || Store.ListElementType(p.PropertyType) == null || store.Identity(type) != null ? null
+                    : Store.Members(type).FirstOrDefault(m => m.PropertyType == typeof(int) && m.Name.EndsWith("Id") && type.GetProperty(Regex.Replace(m.Name, "Id$", "TypeId"))?.PropertyType == typeof(int));
+                foreach (var kind in shownId == null ? new List<IGrouping<object, object>>() : store.Items(type).GroupBy(r => type.GetProperty(Regex.Replace(shownId.Name, "Id$", "TypeId")).GetValue(r)).ToList())
+                {
+                    var ids = kind.Select(r => Store.Text(shownId.GetValue(r))).Distinct().ToList();
+                    var of = store.Items(typeof(object)).Where(o => o.GetType() != type && store.Identity(o.GetType()) is PropertyInfo own && ids.Contains(Store.Text(own.GetValue(o))))
+                        .GroupBy(o => o.GetType()).Where(g => g.Count() == ids.Count).ToList();
+                    var like = kind.First();
+                    var code = filter.Where(f => f.Value is IList && Store.ListElementType(f.Value.GetType()) == typeof(string)).SelectMany(f => ((IList)f.Value).Cast<string>()).FirstOrDefault(c => !string.IsNullOrEmpty(c));
+                    foreach (var item in of.Count != 1 ? new List<object>() : store.Items(of[0].Key).Where(o => !ids.Contains(Store.Text(store.Identity(o.GetType()).GetValue(o)))
+                        && filter.Any(f => !(f.Value is IList) && Store.Member(o.GetType(), f.Key) != null) && store.Fits(o, filter.Where(f => !(f.Value is IList) && Store.Member(o.GetType(), f.Key) != null))).ToList())
+                    {
+                        var row = Activator.CreateInstance(type);
+                        var id = store.Identity(item.GetType()).GetValue(item);
+                        foreach (var m in Store.Members(type).Where(m => m.CanWrite))
+                        {
+                            var v = m.GetValue(like);
+                            v = m == shownId ? id : v is string text && text.Contains(Store.Text(shownId.GetValue(like))) ? text.Replace(Store.Text(shownId.GetValue(like)), Store.Text(id))
+                                : m.Name.EndsWith("Status") && code != null && m.PropertyType == typeof(string) ? code : v;
+                            m.SetValue(row, v);
+                        }
+                        if (store.Fits(row, filter, command))
+                        {
+                            found.Add(row);
+                        }
+                    }
+                }
                 // A filter or show command that names a state (FilterActive, FilterDeleted, ShowUncompleted) keeps the items in it.
                 var kept = Regex.Match(command, "^(Filter|Show)([A-Z][a-z]+)$").Groups[2].Value;
                 found = kept.Length == 0 ? found : found.Where(i => Store.StateFits(i, kept)).ToList();
@@ -2883,10 +3028,15 @@ namespace enolasvc
                                 .SelectMany(t => Store.Members(t).Where(m => m.PropertyType == typeof(bool) && Regex.IsMatch(m.Name, "^Show([A-Z][a-z]+)+$") && Store.Member(type, m.Name) == null).Select(m => m.Name)))
                                 .Where(s => s != f.Key).Select(s => Regex.Match(s, "^Show([A-Z][a-z]+)").Groups[1].Value)
                                 .Select(s => Store.Members(i.GetType()).Any(m => Regex.IsMatch(m.Name, "^" + s + "(At|Date|On)$")) ? s : "(?!Reg|Creat|Modif|Updat|Chang|Doc)[A-Z][a-z]+ed");
-                            return Regex.IsMatch(state, "^(Active|Open)$") ? Store.StateFits(i, state) && ends.All(s => stamp(i, s) == null) : true;
+                            // A Show<State>All flag for a state without a stamp (CodP2SelectReq.ShowClosedAll, "Непотвърдени") keeps the rows that have
+                            // no past-state stamp set yet (neither ConformedAt nor PayedAt).
+                            return Regex.IsMatch(state, "^(Active|Open)$") ? Store.StateFits(i, state) && ends.All(s => stamp(i, s) == null)
+                                : !f.Key.EndsWith("All") || stamp(i, "(?!Reg|Creat|Modif|Updat|Chang|Doc)[A-Z][a-z]+ed") == null;
                         }
                         var at = stamp(i, state);
-                        var when = at is DateTime t ? t : DateTime.TryParse(Store.Text(at), out var parsed) ? parsed : (DateTime?)null;
+                        // A text stamp is read as the stand-in writes one (dd.MM.yyyy HH:mm), not in the machine's culture (04.12 is 4 December).
+                        var when = at is DateTime t ? t : DateTime.TryParseExact(Store.Text(at), new[] { "dd.MM.yyyy HH:mm", "dd.MM.yyyy" }, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out var exact) ? exact
+                            : DateTime.TryParse(Store.Text(at), out var parsed) ? parsed : (DateTime?)null;
                         return at != null && (!f.Key.EndsWith("Filtered") || period == null || when == null || when >= period.beg && when < (period.end == period.end.Value.Date ? period.end.Value.AddDays(1) : period.end));
                     };
                     found = !shows.Any(f => (bool)f.Value) ? found : found.Where(i => shows.Any(f => (bool)f.Value && inState(i, f))).ToList();
@@ -2925,6 +3075,36 @@ namespace enolasvc
                     if (!found.Any(f => Equals(own.GetValue(f), own.GetValue(row))))
                     {
                         found.Add(row);
+                    }
+                }
+                // A list whose rows show items of a stored kind by its id and its members under the kind's name (InventoryItemContainer: ArticleId,
+                // ArticleCode for Code, ArticleName for Name) and hold no member for a request id (WarehouseId) also lists, as a row made of their
+                // members, the items of that kind no row shows that hold that id, also in a part or list (imported SKUs: WarehouseParameters[].WarehouseId).
+                var rowKind = type == null || Store.ListElementType(p.PropertyType) == null || store.Identity(type) == null ? null
+                    : Store.Members(type).Select(m => Regex.Match(m.Name, "^([A-Z][a-z]+)Id$")).Where(x => x.Success && store.FindType(x.Groups[1].Value + "Container") is Type k
+                        && store.Identity(k)?.Name == x.Value && store.Identity(type).Name != x.Value).Select(x => x.Groups[1].Value).FirstOrDefault();
+                var byIds = rowKind == null ? new List<KeyValuePair<string, object>>() : filter.Where(f => f.Value is int && !Store.IsDefault(f.Value) && f.Key.EndsWith("Id") && Store.Member(type, f.Key) == null).ToList();
+                if (byIds.Count > 0)
+                {
+                    var kindType = store.FindType(rowKind + "Container");
+                    var kindId = store.Identity(kindType);
+                    var shownIds = store.Items(type).Select(r => Store.Text(type.GetProperty(kindId.Name).GetValue(r))).ToList();
+                    foreach (var item in store.Items(kindType).Where(i => !shownIds.Contains(Store.Text(kindId.GetValue(i)))
+                        && byIds.All(f => Nested(i, 2).Any(o => o.GetType().GetProperty(f.Key) is PropertyInfo h && Store.Text(h.GetValue(o)) == Store.Text(f.Value)))).ToList())
+                    {
+                        var row = Activator.CreateInstance(type);
+                        foreach (var m in Store.Members(type).Where(m => m.CanWrite && m != store.Identity(type)))
+                        {
+                            var from = kindType.GetProperty(m.Name.StartsWith(rowKind) && kindType.GetProperty(m.Name) == null ? m.Name.Substring(rowKind.Length) : m.Name);
+                            if (from != null && from.PropertyType == m.PropertyType)
+                            {
+                                m.SetValue(row, from.GetValue(item));
+                            }
+                        }
+                        if (store.Fits(row, filter, command))
+                        {
+                            found.Add(row);
+                        }
                     }
                 }
                 // A list type whose rows hold their id in another spelling also lists the stored containers it doesn't hold yet (Unlisted).
@@ -3246,6 +3426,7 @@ namespace enolasvc
                 // value by<X>Id beside an id (SelectType byExtransId beside ObjectId).
                 var kindOf = Regex.Match(p.Name, "^([A-Z][A-Za-z]*)TypeId$");
                 if ((!Store.IsDefault(value) || value is Enum && Regex.IsMatch(p.Name, "(Status|State)$") && Regex.IsMatch(value.ToString(), "^(Active|Open)$")
+                    || value is Enum && Regex.IsMatch(value.ToString(), "^(Non|Un)[A-Z]")
                     || value is Enum && Regex.IsMatch(value.ToString(), "^by[A-Z][A-Za-z]*Id$") && Store.Members(request.GetType()).Any(i => i.PropertyType == typeof(int) && i.Name.EndsWith("Id") && !Store.IsDefault(i.GetValue(request)))
                     || value is int && kindOf.Success && request.GetType().GetProperty(kindOf.Groups[1].Value + "Id") is PropertyInfo of && of.PropertyType == typeof(int) && !Store.IsDefault(of.GetValue(request))) && (Store.IsScalarType(value.GetType()) || value is IList && !(value is Array) && Store.ListElementType(value.GetType()) is Type e && Store.IsScalarType(e)))
                 {
@@ -3266,7 +3447,17 @@ namespace enolasvc
         /// </summary>
         private void Documents(object response, List<KeyValuePair<string, object>> filter, string command, List<object> carried)
         {
-            var rows = carried.Count > 0 ? carried : store.FindByIdentity(filter);
+            // A report of a stored kind its command names (DeliveryDocumentsWith…Report: the DeliveryDocumentContainers; UNINVOICED_OBLIGATION_REPORT_CREATE:
+            // the ObligationContainers) lists the rows of that kind the request selects (its warehouse and period; Un<X>ed: none an X was made from).
+            var words = Words(Pascal(command)).ToList();
+            var kind = carried.Count > 0 || !words.Contains("report") ? null : store.Contracts.GetTypes().Where(t => store.IsContainerType(t) && store.Items(t).Any())
+                .Select(t => new { t, w = Words(Stem(t)).ToList() }).Where(k => k.w.Count > 0 && Enumerable.Range(0, Math.Max(0, words.Count - k.w.Count + 1)).Any(i => k.w.Select((x, j) => SameWord(x, words[i + j])).All(b => b)))
+                .OrderByDescending(k => k.w.Count).Select(k => k.t).FirstOrDefault();
+            var rows = carried.Count > 0 ? carried : kind != null ? store.Items(kind).Where(i => store.Fits(i, filter, command)).ToList() : store.FindByIdentity(filter);
+            if (kind != null)
+            {
+                Unmarked(response, command, rows);
+            }
             // Else the stored documents with a balance (rows with a …Num/…Number text and a Balance… amount) that hold the request's ids under
             // their names or another spelling (BullshitsSelect's CompanyId: the company's FdDwDTO by DimCompanyId), where a file is asked for.
             var ids = filter.Where(f => f.Key.EndsWith("Id") && f.Value is int).ToList();
@@ -3280,8 +3471,9 @@ namespace enolasvc
                 var value = p.GetValue(response);
                 if (p.PropertyType == typeof(byte[]) && value == null)
                 {
-                    // An export (ExportDocumentForDeliveryDocument's DocumentContent) is a workbook unless it names a PDF.
-                    p.SetValue(response, Regex.IsMatch(p.Name, "Excel|Xlsx") || Regex.IsMatch(command, "Export") && !Regex.IsMatch(p.Name + command, "Pdf|PDF")
+                    // An export (ExportDocumentForDeliveryDocument's DocumentContent) is a workbook unless it names a PDF, so is a file the command
+                    // asks as one (CreatePickingListExcelDocument).
+                    p.SetValue(response, Regex.IsMatch(p.Name + command, "Excel|Xlsx") || Regex.IsMatch(command, "Export") && !Regex.IsMatch(p.Name + command, "Pdf|PDF")
                         || !Regex.IsMatch(p.Name + command, "Pdf|PDF|Print|Doc|Image|Copy|Chunk") ? Xlsx(rows, filter) : Pdf(rows, filter));
                     // Its text beside it (HardCopyText for HardCopyBytes) is the same lines.
                     if (Get(response, Regex.Replace(p.Name, "Bytes$", "Text")) == null)
@@ -3336,7 +3528,9 @@ namespace enolasvc
             using (var stream = new System.IO.MemoryStream())
             {
                 var sheet = book.Worksheets.Add("enolasvc");
-                // Rows of each type under a header of their own.
+                // Rows of each type under a header of their own, a row's lines (a document's Items) after them.
+                rows = rows.Concat(rows.SelectMany(r => Store.Members(r.GetType()).Select(m => m.GetValue(r)).OfType<IList>().SelectMany(l => l.Cast<object>())
+                    .Where(o => o != null && !Store.IsScalarType(o.GetType()) && !(o is IList)))).ToList();
                 var blocks = rows.Count > 0 ? rows.GroupBy(r => r.GetType()).Select(g => g.Select(r => Fields(r).ToList()).ToList()).ToList()
                     : new List<List<List<KeyValuePair<string, string>>>> { new List<List<KeyValuePair<string, string>>> { filter.Select(f => new KeyValuePair<string, string>(f.Key, Store.Text(f.Value))).ToList() } };
                 var top = 1;

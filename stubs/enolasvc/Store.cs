@@ -708,14 +708,37 @@ namespace enolasvc
                     }
                     if (inner == null)
                     {
+                        // A kind Non<X>[By<Y>Date] (GetFdDwReqTypes.NonPayed, NonPayedByVatDate) keeps the rows whose <X> amount is below their
+                        // Total one (PayedWithSign < TotalWithSign), and, with By…Date, whose own date (<first word of the type>Date: FdDwDTO.FdDate)
+                        // lies in the request's BegDate–EndDate; its sibling <X> (Payed: "Всички") selects none out.
+                        var non = f.Value is Enum ? Regex.Match(f.Value.ToString(), "^(Non|Un)([A-Z][a-z]+)(By[A-Z][A-Za-z]*Date)?$") : Match.Empty;
+                        if (non.Success)
+                        {
+                            var x = non.Groups[2].Value;
+                            if (Members(t).Where(m => m.PropertyType == typeof(decimal) && m.Name.StartsWith(x) && t.GetProperty("Total" + m.Name.Substring(x.Length))?.PropertyType == typeof(decimal))
+                                .Any(m => (decimal)t.GetProperty("Total" + m.Name.Substring(x.Length)).GetValue(item) is decimal total && total != 0 && Math.Abs((decimal)m.GetValue(item)) >= Math.Abs(total)))
+                            {
+                                return false;
+                            }
+                            var own = Members(t).FirstOrDefault(m => m.PropertyType == typeof(DateTime) && m.Name == Tokens(t.Name)[0] + "Date");
+                            var from = filter.FirstOrDefault(b => b.Key == "BegDate").Value as DateTime?;
+                            var to = filter.FirstOrDefault(b => b.Key == "EndDate").Value as DateTime?;
+                            if (non.Groups[3].Success && own != null && from != null && to != null && ((DateTime)own.GetValue(item) < from.Value.Date || (DateTime)own.GetValue(item) >= to.Value.Date.AddDays(1)))
+                            {
+                                return false;
+                            }
+                            continue;
+                        }
                         if (f.Value is Enum && !StateFits(item, f.Value.ToString()))
                         {
                             return false;
                         }
                         // A scope named Active keeps the rows out of the end state that stored rows of their type hold in a text (an overdue
                         // alert's NextNotificationType InFinalState); a scope of the past (Closed, Passed, MonthsBack) keeps only those.
+                        // (A text that has held the end state stays the one that tells it when no row holds it any more: after the last alert is activated.)
                         var ending = f.Value is Enum && Regex.IsMatch(f.Key, "Scope$") ? Members(t).Where(m => m.PropertyType == typeof(string)
-                            && Items(t).Any(i => endText.IsMatch(m.GetValue(i) as string ?? ""))).ToList() : new List<PropertyInfo>();
+                            && (endMembers.Contains(m) || Items(t).Any(i => endText.IsMatch(m.GetValue(i) as string ?? "")))).ToList() : new List<PropertyInfo>();
+                        ending.ForEach(m => endMembers.Add(m));
                         if (ending.Count > 0 && Regex.IsMatch(f.Value.ToString(), "^(Active|Open|Closed|Passed|[A-Za-z]+Back)$")
                             && ending.Any(m => endText.IsMatch(m.GetValue(item) as string ?? "")) != !Regex.IsMatch(f.Value.ToString(), "^(Active|Open)$"))
                         {
@@ -738,6 +761,22 @@ namespace enolasvc
                     && m.Name.EndsWith("Id") && m != p && m != Identity(t) && !IsDefault(m.GetValue(item))).SelectMany(m => FindByIdentity(new[] { new KeyValuePair<string, object>(m.Name, m.GetValue(item)) }))
                     .Any(o => o.GetType() != t && Member(o.GetType(), f.Key) is PropertyInfo held && held != Identity(o.GetType()) && Text(held.GetValue(o)) == wanted))
                 {
+                    continue;
+                }
+                // A period whose bounds the row holds under their own names (LogL1.BegDate, EndDate: a run's start and end) keeps the rows whose
+                // span meets it, not those equal to it (GetL1Items {BegDate 08.12, EndDate 16.12}: the run of 14.12); an end at midnight takes in its day.
+                var bound = Regex.Match(f.Key, "^(Beg|Begin|Start|From|End|To|Till)([A-Za-z]*)$");
+                var partner = !(f.Value is DateTime) || !bound.Success ? default(KeyValuePair<string, object>) : filter.FirstOrDefault(o => o.Value is DateTime && o.Key != f.Key
+                    && Regex.IsMatch(o.Key, "^(Beg|Begin|Start|From|End|To|Till)" + bound.Groups[2].Value + "$"));
+                if (partner.Key != null && owner == item && p.GetValue(item) is DateTime held && held != default(DateTime))
+                {
+                    var begins = Regex.IsMatch(f.Key, "^(Beg|Begin|Start|From)");
+                    var end = (DateTime)(begins ? partner.Value : f.Value);
+                    end = end == end.Date ? end.AddDays(1) : end;
+                    if (begins ? held >= end : held < (DateTime)partner.Value)
+                    {
+                        return false;
+                    }
                     continue;
                 }
                 if (f.Value is string && !keyLikeName.IsMatch(f.Key)
@@ -869,6 +908,9 @@ namespace enolasvc
             }
             return true;
         }
+
+        // The text members that have held an end state (an overdue alert's NextNotificationType), which tell it also once no row holds it.
+        private readonly HashSet<PropertyInfo> endMembers = new HashSet<PropertyInfo>();
 
         /// <summary>
         /// A list type whose name begins with a state (Active…, Deleted…, Archiver…, Inactive…, Closed…, also after Only)
