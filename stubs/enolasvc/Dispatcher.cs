@@ -1342,11 +1342,12 @@ namespace enolasvc
                 break;
             }
             // A text …Id the type doesn't hold (CodP1CreateOrUpdate's CourierId, a login name) gives the empty <X>Name the Name of the stored row that holds it
-            // as its …Name, …Id, …Key or …Code (the LoginContainer's LoginName).
+            // as its …Name, …Id, …Key or …Code (the LoginContainer's LoginName), one that holds it as written before one in other case (a role's Key ADMIN).
             foreach (var f in filter.Where(f => f.Value is string v && v.Length > 0 && Regex.IsMatch(f.Key, "^[A-Z][a-z]+Id$") && Store.Member(type, f.Key) == null))
             {
-                var holder = store.Items(typeof(object)).FirstOrDefault(o => Get(o, "Name") is string n && n.Length > 0 && Store.Members(o.GetType())
-                    .Any(k => k.Name != "Name" && k.PropertyType == typeof(string) && Regex.IsMatch(k.Name, "(Name|Id|Key|Code)$") && string.Equals(k.GetValue(o) as string, (string)f.Value, StringComparison.OrdinalIgnoreCase)));
+                Func<object, StringComparison, bool> holds = (o, c) => Get(o, "Name") is string n && n.Length > 0 && Store.Members(o.GetType())
+                    .Any(k => k.Name != "Name" && k.PropertyType == typeof(string) && Regex.IsMatch(k.Name, "(Name|Id|Key|Code)$") && string.Equals(k.GetValue(o) as string, (string)f.Value, c));
+                var holder = store.Items(typeof(object)).FirstOrDefault(o => holds(o, StringComparison.Ordinal)) ?? store.Items(typeof(object)).FirstOrDefault(o => holds(o, StringComparison.OrdinalIgnoreCase));
                 if (holder != null && string.IsNullOrEmpty(Get(created, Regex.Replace(f.Key, "Id$", "Name")) as string))
                 {
                     Set(created, Regex.Replace(f.Key, "Id$", "Name"), Get(holder, "Name"));
@@ -3107,6 +3108,11 @@ namespace enolasvc
                         }
                     }
                 }
+                // A view's list that the command names (GetAllPersons: Persons) leaves out the rows stored as the kind of another list of the
+                // response whose words the command doesn't hold (Companies: a CompanyContainer of that SubjectId): a company is no person.
+                var kinds = own == null || !Mentions(command, p.Name) ? new List<Type>() : Store.Members(response.GetType()).Select(q => Store.ListElementType(q.PropertyType))
+                    .Where(t => t != null && t != type && t.GetProperty(own.Name)?.PropertyType == own.PropertyType && !Words(Stem(t)).All(w => Words(command).Any(c => SameWord(w, c)))).ToList();
+                found = found.Where(i => !kinds.Any(t => store.Items(t).Any(o => Store.Text(Get(o, own.Name)) == Store.Text(own.GetValue(i))))).ToList();
                 // A list type whose rows hold their id in another spelling also lists the stored containers it doesn't hold yet (Unlisted).
                 var rowId = type == null || Store.ListElementType(p.PropertyType) == null ? null : store.Identity(type);
                 found.AddRange(Unlisted(type, rowId).Where(row => store.Fits(row, filter)));

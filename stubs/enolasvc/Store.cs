@@ -866,7 +866,10 @@ namespace enolasvc
             var months = Members(t).Where(p => p.PropertyType == typeof(int) && p.Name.EndsWith("Month") && t.GetProperty(p.Name.Substring(0, p.Name.Length - 5) + "Year")?.PropertyType == typeof(int)).ToList();
             if (months.Count != 1)
             {
-                return null;
+                // Else its one text …Year that holds a month and its year ("11.2026": FactDealObligation.PeriodMontYear).
+                var texts = Members(t).Where(p => p.PropertyType == typeof(string) && p.Name.EndsWith("Year")).Select(p => Regex.Match(p.GetValue(item) as string ?? "", @"^(\d{1,2})\.(\d{4})$")).Where(x => x.Success).ToList();
+                var n = texts.Count == 1 ? int.Parse(texts[0].Groups[1].Value) : 0;
+                return n >= 1 && n <= 12 ? new DateTime(int.Parse(texts[0].Groups[2].Value), n, 1) : (DateTime?)null;
             }
             var m = (int)months[0].GetValue(item);
             var y = (int)t.GetProperty(months[0].Name.Substring(0, months[0].Name.Length - 5) + "Year").GetValue(item);

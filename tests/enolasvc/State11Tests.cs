@@ -7,7 +7,7 @@ namespace tests
 {
     /// <summary>
     /// What a write changes: a COD deposit protocol confirmed by the id its command abbreviates, and a new courier protocol's courier
-    /// and number (J34); a barcode archived twice is already archived the second time (J95); a cancelled picking order activated again is registered, and a receipt by order makes no picking order (J68); a closed receipt by order leaves the order received and makes a delivery document of its own (J66).
+    /// (the login that holds its id as written, not a role of that key in capitals) and number (J34); a barcode archived twice is already archived the second time (J95); a cancelled picking order activated again is registered, and a receipt by order makes no picking order (J68); a closed receipt by order leaves the order received and makes a delivery document of its own (J66).
     /// </summary>
     public class EnolasvcState11Tests
     {
@@ -35,6 +35,7 @@ namespace tests
             {
                 server.Store.Save(new CodProtocol1DTO { CodProtocol1Id = 1, DocNum = "П1-0001", CourierName = "Иван Петров", ProtocolType = CodProtocol1Types.Courier });
                 server.Store.Save(new CodProtocol1DTO { CodProtocol1Id = 2, DocNum = "П1-0002", ProtocolType = CodProtocol1Types.Office });
+                server.Store.Save(new RoleContainer { Key = "GSTOEV", Name = "Склад" });
                 server.Store.Save(new LoginContainer { LoginName = "ipetrov", Name = "Иван Петров" });
                 server.Store.Save(new LoginContainer { LoginName = "gstoev", Name = "Георги Стоев" });
 
