@@ -38,8 +38,9 @@ namespace tests
                 var column = grid.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == "IsDefault");
                 var cell = grid.GetCellDisplayRectangle(column.Index, 1, false);
                 var at = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
-                typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { at });
-                typeof(Control).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { at });
+                // A click on the box: the button goes down, the click is raised as the button comes up (on the box: its content), then the button is up.
+                foreach (var step in new[] { "OnMouseDown", "OnClick", "OnMouseClick", "OnMouseUp" })
+                    typeof(Control).GetMethod(step, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { at });
                 for (int i = 0; i < 100 && asked < 2; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
 
                 Assert.Equal(1, asked);

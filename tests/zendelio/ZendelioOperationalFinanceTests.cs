@@ -89,6 +89,8 @@ namespace tests
         {
             using (var server = new StandInServer())
             {
+                server.Store.Save(new InvoiceContainer { InvoiceId = 1, DocNum = "0000000001", CustomerId = 1, CustomerName = "Алфа ООД", TotalAmount = 1000m });
+                server.Store.Save(new InvoiceContainer { InvoiceId = 2, DocNum = "0000000002", CustomerId = 2, CustomerName = "Бета АД", TotalAmount = 800m });
                 server.Store.Save(new InvoiceCreditNotePrepareResDTO { Obligations = new List<InvoiceCreditNoteObligationDTO> { new InvoiceCreditNoteObligationDTO { ArticleName = "Транспорт", AmountDc = 1000m } } });
 
                 using (var form = new PrepareInvoiceCreditNote02Form(server.MainForm, server.Role, 1))
@@ -105,31 +107,11 @@ namespace tests
                     var sent = server.Store.Items(typeof(InvoiceCreditNotePrepareResDTO)).Cast<InvoiceCreditNotePrepareResDTO>().SelectMany(d => d.Obligations);
                     Assert.Contains(sent, o => o.DesiredAmountDc == 200m && o.ArticleName == "Транспорт");
                 }
-            }
-        }
-
-        [Fact]
-        public void SavedCreditNoteIsAnInvoiceOfTheCreditedCustomer()
-        {
-            using (var server = new StandInServer())
-            {
-                server.Store.Save(new InvoiceContainer { InvoiceId = 1, DocNum = "0000000001", CustomerId = 1, CustomerName = "Алфа ООД", TotalAmount = 1000m });
-                server.Store.Save(new InvoiceContainer { InvoiceId = 2, DocNum = "0000000002", CustomerId = 2, CustomerName = "Бета АД", TotalAmount = 800m });
-                server.Store.Save(new InvoiceCreditNotePrepareResDTO { Obligations = new List<InvoiceCreditNoteObligationDTO> { new InvoiceCreditNoteObligationDTO { ArticleName = "Транспорт", AmountDc = 1000m } } });
-
-                using (var form = new PrepareInvoiceCreditNote02Form(server.MainForm, server.Role, 1))
-                {
-                    form.Show();
-                    var positions = Field<BindingSource>(form, "obligationsBindingSource");
-                    server.WaitFor(() => positions.Count == 1);
-                    ((InvoiceCreditNoteObligationDTO)positions[0]).DesiredAmountDc = 200m;
-                    form.GetType().GetMethod("Create", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
-                }
-
-                Assert.Empty(server.Errors);
+                // The saved credit note is listed as an invoice of the credited one's customer (J87).
                 var note = server.Store.Items(typeof(InvoiceContainer)).Cast<InvoiceContainer>().Single(i => i.IsCreditNote);
                 Assert.Equal("0000000003 Алфа ООД 200", note.DocNum + " " + note.CustomerName + " " + note.TotalAmount.ToString("0"));
             }
         }
+
     }
 }

@@ -678,17 +678,21 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 if (!IsShown || e.RowIndex < 0 || e.ColumnIndex < 0 || e.Button != MouseButtons.Left || !(g.Columns[e.ColumnIndex] is DataGridViewLinkColumn)) return;
                 linkClicked = true;
-                // After the click Mono's grid reads the clicked cell again: the link's work (a delete, a reload) runs once that is over.
-                int row = e.RowIndex, column = e.ColumnIndex;
-                g.BeginInvoke((Action)(() => { if (IsShown && row < RowCount) CellContentClick(row, column); }));
+                LaterCellContentClick(g, e.RowIndex, e.ColumnIndex);
             };
             g.CellContentClick += (s, e) =>
             {
                 bool clicked = linkClicked;
                 linkClicked = false;
-                if (IsShown && e.RowIndex >= 0 && !(clicked && g.Columns[e.ColumnIndex] is DataGridViewLinkColumn)) CellContentClick(e.RowIndex, e.ColumnIndex);
+                if (IsShown && e.RowIndex >= 0 && !(clicked && g.Columns[e.ColumnIndex] is DataGridViewLinkColumn)) LaterCellContentClick(g, e.RowIndex, e.ColumnIndex);
             };
             g.SelectionChanged += (s, e) => { if (IsShown) SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle)); };
+        }
+
+        /// <summary>After a click Mono's grid goes on with the clicked cell: the content's work (a delete, a reload of the rows) runs once that is over.</summary>
+        void LaterCellContentClick(DataGridView g, int row, int column)
+        {
+            g.BeginInvoke((Action)(() => { if (IsShown && row < RowCount) CellContentClick(row, column); }));
         }
 
         void RaiseTyped(DataGridView g, Control editing, object value)
