@@ -515,6 +515,11 @@ namespace enolasvc
                 return;
             }
 
+            // Move<Y>Up/Dn (MoveShipmentLinkUp {ShipmentLinkId}) swaps the link's order with its neighbour's in the same course.
+            if (carried.Count == 0 && Move(filter, command))
+            {
+                return;
+            }
             // An add or remove of the ids of two stored kinds (NE_CourseShipmentLegAdd {CourseId, ShipmentLegId}) links them on the rows that hold one.
             if (carried.Count == 0 && (word == "add" || word == "remove") && Join(filter, response, command, word == "add"))
             {
@@ -2477,18 +2482,61 @@ namespace enolasvc
                     }
                     return true;
                 }
-                foreach (var i in store.Items(typeof(object)).Where(i => Spelled(i.GetType(), one.Key) is PropertyInfo m && Equals(m.GetValue(i), one.Value)))
+                // A link member (CourseLinkId) takes a link id of its own, the other id and the next two digits of its links (20101, Store.Linked),
+                // and the row the next order among that other's rows (OrderInCourse).
+                var own = (int)other.Value * 100 + 1 + store.Items(typeof(object)).SelectMany(i => Store.Members(i.GetType()).Where(m => m.Name.EndsWith("LinkId") && m.PropertyType == typeof(int))
+                    .Select(m => (int)m.GetValue(i))).Where(v => v > 9999 && v / 100 == (int)other.Value).Select(v => v % 100).DefaultIfEmpty(0).Max();
+                foreach (var i in store.Items(typeof(object)).Where(i => Spelled(i.GetType(), one.Key) is PropertyInfo m && Equals(m.GetValue(i), one.Value)).ToList())
                 {
                     var to = Spelled(i.GetType(), other.Key);
-                    if (to != null && to.PropertyType == typeof(int) && to != store.Identity(i.GetType()) && (add || Equals(to.GetValue(i), other.Value)))
+                    if (to != null && to.PropertyType == typeof(int) && to != store.Identity(i.GetType()) && (add || Equals(Store.Linked(to, to.GetValue(i)), other.Value)))
                     {
-                        to.SetValue(i, add ? other.Value : 0);
+                        var linked = add && to.Name != other.Key && to.Name.EndsWith("LinkId");
+                        var order = linked ? Store.Members(i.GetType()).FirstOrDefault(m => m.PropertyType == typeof(int) && m.Name.StartsWith("Order") && m.Name.EndsWith(Regex.Replace(to.Name, "LinkId$", ""))) : null;
+                        order?.SetValue(i, store.Items(i.GetType()).Where(o => o != i && Equals(Store.Linked(to, to.GetValue(o)), other.Value)).Select(o => (int)order.GetValue(o)).DefaultIfEmpty(0).Max() + 1);
+                        to.SetValue(i, linked ? own : add ? other.Value : 0);
                         joined.Add(i);
                     }
                 }
             }
             joined.GroupBy(i => i.GetType()).ToList().ForEach(g => Answer(response, g.ToList(), g.Key));
             return joined.Count > 0;
+        }
+
+        /// <summary>
+        /// Move&lt;Y&gt;Up/Dn {&lt;Y&gt;Id} (MoveShipmentLinkUp {ShipmentLinkId 20102}): the stored rows whose link (CourseLinkId) has that id swap their order
+        /// in what the link names (OrderInCourse) with the previous (Up) or next (Dn) row of the same one; rows that share an order are numbered first.
+        /// False when no row holds the link.
+        /// </summary>
+        private bool Move(List<KeyValuePair<string, object>> filter, string command)
+        {
+            var move = Regex.Match(command, "^Move([A-Z][A-Za-z]*)(Up|Dn|Down)$");
+            var id = filter.FirstOrDefault(f => move.Success && f.Key == move.Groups[1].Value + "Id" && f.Value is int);
+            var moved = false;
+            foreach (var t in id.Key == null ? new List<Type>() : store.Items(typeof(object)).Select(i => i.GetType()).Distinct().ToList())
+            {
+                var link = Store.Members(t).FirstOrDefault(m => m.PropertyType == typeof(int) && m.Name.EndsWith("LinkId"));
+                var order = link == null ? null : Store.Members(t).FirstOrDefault(m => m.PropertyType == typeof(int) && m.Name.StartsWith("Order") && m.Name.EndsWith(Regex.Replace(link.Name, "LinkId$", "")));
+                var row = order == null ? null : store.Items(t).FirstOrDefault(i => i.GetType() == t && Equals(link.GetValue(i), id.Value));
+                if (row == null)
+                {
+                    continue;
+                }
+                var rows = store.Items(t).Where(i => i.GetType() == t && Equals(Store.Linked(link, link.GetValue(i)), Store.Linked(link, link.GetValue(row)))).OrderBy(i => (int)order.GetValue(i)).ToList();
+                if (rows.Select(i => order.GetValue(i)).Distinct().Count() < rows.Count)
+                {
+                    rows.ForEach(i => order.SetValue(i, rows.IndexOf(i) + 1));
+                }
+                var next = rows.IndexOf(row) + (move.Groups[2].Value == "Up" ? -1 : 1);
+                if (next >= 0 && next < rows.Count)
+                {
+                    var was = order.GetValue(row);
+                    order.SetValue(row, order.GetValue(rows[next]));
+                    order.SetValue(rows[next], was);
+                }
+                moved = true;
+            }
+            return moved;
         }
 
         /// <summary>

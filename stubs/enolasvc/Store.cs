@@ -542,6 +542,15 @@ namespace enolasvc
                     ? members.FirstOrDefault(m => m.Name == words[words.Count - 2] + "LinkId") : null);
         }
 
+        /// <summary>
+        /// What a link member's value names (CourseLinkId: the course): a link of its own is its X id followed by two digits of its own
+        /// (20101, the first Dispatcher.Join gives course 201); a smaller one is the X id itself (a seeded 201). Another member's value is itself.
+        /// </summary>
+        public static object Linked(PropertyInfo m, object value)
+        {
+            return m.Name.EndsWith("LinkId") && value is int v && v > 9999 ? v / 100 : value;
+        }
+
         private static readonly Regex offFlag = new Regex("^Is(Deleted|InArchive|Archived|Disabled|Inactive|Closed|Cancell?ed)$");
 
         /// <summary>
@@ -677,7 +686,7 @@ namespace enolasvc
                     var byKind = inner == null && f.Value is int && keyLikeName.IsMatch(f.Key) && command != null && ownId != null
                         ? filter.Select(k => k.Value is Enum ? Regex.Match(k.Value.ToString(), "^by([A-Z][A-Za-z]*Id)$").Groups[1].Value : "").FirstOrDefault(k => k.Length > 0) : null;
                     // Also a link row kept under an id whose words that kind spells (ExtransId: ExternalTransportShipmentDTO under ExternalTransportId 501).
-                    Func<object, object> ofKind = o => Member(o.GetType(), byKind) is PropertyInfo k ? k.GetValue(o)
+                    Func<object, object> ofKind = o => Member(o.GetType(), byKind) is PropertyInfo k ? Linked(k, k.GetValue(o))
                         : KeptUnder(o) is KeyValuePair<string, object> u && u.Key != null && Dispatcher.Spells(byKind, Tokens(u.Key)) ? u.Value : null;
                     var holding = byKind == null ? new List<object>() : Items(typeof(object)).Where(o => o.GetType() != t && ofKind(o) != null
                         && Member(o.GetType(), ownId.Name) is PropertyInfo own && Text(own.GetValue(o)) == Text(ownId.GetValue(item))).ToList();
@@ -753,13 +762,13 @@ namespace enolasvc
                 {
                     continue;
                 }
-                var value = Text(p.GetValue(owner));
+                var value = Text(p.Name == f.Key ? p.GetValue(owner) : Linked(p, p.GetValue(owner)));
                 var wanted = Text(f.Value);
                 // On a read, an id the row leaves empty is the one the stored item of its other ids holds (an income on shipment 102, CourseId 0:
                 // the course 201 of the ShipmentContainer's CourseLinkId).
                 if (command != null && f.Value is int && value == "0" && p.PropertyType == typeof(int) && owner == item && p != Identity(t) && Members(t).Where(m => m.PropertyType == typeof(int)
                     && m.Name.EndsWith("Id") && m != p && m != Identity(t) && !IsDefault(m.GetValue(item))).SelectMany(m => FindByIdentity(new[] { new KeyValuePair<string, object>(m.Name, m.GetValue(item)) }))
-                    .Any(o => o.GetType() != t && Member(o.GetType(), f.Key) is PropertyInfo held && held != Identity(o.GetType()) && Text(held.GetValue(o)) == wanted))
+                    .Any(o => o.GetType() != t && Member(o.GetType(), f.Key) is PropertyInfo held && held != Identity(o.GetType()) && Text(Linked(held, held.GetValue(o))) == wanted))
                 {
                     continue;
                 }
