@@ -135,7 +135,7 @@ namespace tests
 
                 Assert.Empty(server.Errors);
                 Assert.Equal(1003, leg);
-                Assert.Equal(new[] { "101 0", "102 201", id + " 201" }, listed().OrderBy(r => r.shipment_id).Select(r => r.shipment_id + " " + r.CourseLinkId));
+                Assert.Equal(new[] { "101 0", "102 201", id + " 20101" }, listed().OrderBy(r => r.shipment_id).Select(r => r.shipment_id + " " + r.CourseLinkId));
             }
         }
 
