@@ -450,6 +450,11 @@ namespace enolasvc
             var ing = Regex.Match(command, "([A-Z][a-z]+?)e?ingSet(Back)?$").Groups[1].Value.ToLowerInvariant();
             stateInitials = string.Concat(Regex.Match(command, "([A-Z])[a-z]+([A-Z])[a-z]+?e?ingSet(Back)?$").Groups.Cast<Group>().Skip(1).Take(2).Select(g => g.Value)).ToLowerInvariant();
             (verb, word) = ing.Length > 0 && stateWords.FirstOrDefault(v => v == ing || v == ing + "e") is string state ? (Verb.Mark, state) : (verb, word);
+            // An import of carried items (RedShipmentImport) or an export of a stored one to a peer (ExportCourseReq) makes what it brings (Exchange).
+            if (verb == null && (carried.Count > 0 && Regex.IsMatch(command, "[a-z]Import(Req)?$") || carried.Count == 0 && Regex.IsMatch(command, "^Export[A-Z]")) && Exchange(filter, carried, command))
+            {
+                return;
+            }
             if (verb == null && carried.Count == 0 && Regex.IsMatch(command, "(?i)as+o[cs]iate") && Link(filter))
             {
                 return;
@@ -918,6 +923,79 @@ namespace enolasvc
             {
                 Documents(response, filter, command, carried);
             }
+        }
+
+        /// <summary>
+        /// An import of carried items (RedShipmentImport: an EDI shipment) makes, of each, the stored kind the word before Import names
+        /// (ShipmentContainer) from its same-named values, own ids aside; an export of the stored item its id names to a peer (ExportCourseReq
+        /// {PeerId, CourseId}) makes a row of the kind that holds PeerId and a Sender (an outgoing EDI trip) from the item's same-named values,
+        /// sent by the session's company to the peer's name. Both are processed, and so is the stored item an imported one names by another
+        /// id (TripId: its trip) once all its items are.
+        /// </summary>
+        private bool Exchange(List<KeyValuePair<string, object>> filter, List<object> carried, string command)
+        {
+            var import = Regex.Match(command, "([A-Z][a-z]+)Import(Req)?$");
+            var kind = import.Success ? store.FindType(import.Groups[1].Value + "Container") : store.Contracts.GetTypes().FirstOrDefault(t => store.IsContainerType(t) && store.Identity(t) != null
+                && t.GetProperty("Sender")?.PropertyType == typeof(string) && filter.Any(f => f.Value is string && f.Key.EndsWith("Id") && t.GetProperty(f.Key)?.PropertyType == typeof(string)));
+            var source = import.Success ? null : store.FindByIdentity(filter.Where(f => f.Key == Regex.Match(command, "^Export([A-Z][a-z]+)").Groups[1].Value + "Id").ToList()).FirstOrDefault();
+            if (!store.IsContainerType(kind) || store.Identity(kind) == null || !import.Success && source == null)
+            {
+                return false;
+            }
+            foreach (var item in import.Success ? carried.Select(c => store.FindSame(c) ?? store.Save(c)).ToList() : new List<object> { source })
+            {
+                var values = Scalars(item).Where(f => f.Key != store.Identity(item.GetType())?.Name && f.Key != store.Identity(kind).Name && kind.GetProperty(f.Key) != null);
+                var made = Made(kind, values.Concat(import.Success ? new KeyValuePair<string, object>[0] : filter.Where(f => !(f.Value is IList) && kind.GetProperty(f.Key) != null)).ToList(), command);
+                if (!import.Success)
+                {
+                    var peer = filter.First(f => f.Value is string && kind.GetProperty(f.Key) != null);
+                    Set(made, "Sender", Company());
+                    Set(made, "Receiver", store.Items(typeof(object)).SelectMany(o => Nested(o, 3)).Where(o => Equals(Get(o, peer.Key), peer.Value)).Select(o => Get(o, "Name") as string).FirstOrDefault(n => !string.IsNullOrEmpty(n)));
+                    Processed(made);
+                }
+                store.Save(made);
+                Mirror(made, true);
+                if (!import.Success)
+                {
+                    continue;
+                }
+                Processed(item);
+                foreach (var of in Scalars(item).Where(f => f.Value is int && f.Key.EndsWith("Id") && f.Key != store.Identity(item.GetType())?.Name).SelectMany(f => store.FindByIdentity(new List<KeyValuePair<string, object>> { f })
+                    .Where(o => o.GetType() != item.GetType() && o.GetType() != kind && store.Items(item.GetType()).Where(i => Equals(Get(i, f.Key), f.Value)).All(i => Get(i, "ProcessedAt") != null))).ToList())
+                {
+                    Processed(of);
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// An item processed now (an imported EDI shipment, its trip, an exported trip): its ProcessedAt and …ByLoginId, and its text named after
+        /// the stamp (Process), written as a value of an enum of small-letter values (the list scope's new_, exp, done, cancel), the next of them
+        /// (new → exp; an empty one moves on from the value its type's stored rows hold).
+        /// </summary>
+        private void Processed(object item)
+        {
+            Set(item, "ProcessedAt", DateTime.Now);
+            Set(item, "ProcessedByLoginId", user);
+            var state = item.GetType().GetProperty("Process");
+            var now = state?.PropertyType != typeof(string) ? null : new[] { state.GetValue(item) as string }.Concat(store.Items(item.GetType()).Select(i => state.GetValue(i) as string)).FirstOrDefault(v => !string.IsNullOrEmpty(v));
+            var codes = now == null ? null : store.Contracts.GetTypes().Where(t => t.IsEnum).OrderBy(t => t.Name.EndsWith("Scope") ? 0 : 1)
+                .Select(t => Enum.GetNames(t).Where(n => Regex.IsMatch(n, "^[a-z]+_?$")).Select(n => n.TrimEnd('_')).ToList()).FirstOrDefault(n => n.Contains(now));
+            if (codes != null && codes.IndexOf(now) + 1 < codes.Count)
+            {
+                state.SetValue(item, codes[codes.IndexOf(now) + 1]);
+            }
+        }
+
+        /// <summary>
+        /// The session's company: the name of the one company id (CompanyId) that the stored role configurations hold.
+        /// </summary>
+        private string Company()
+        {
+            var companyIds = store.Items(typeof(object)).Where(o => o.GetType().Name.EndsWith("RoleConfig")).SelectMany(o => Nested(o, 3)).Select(o => Get(o, "CompanyId")).Where(v => v is int n && n != 0).Select(Store.Text).Distinct().ToList();
+            return companyIds.Count != 1 ? null : store.FindByIdentity(new List<KeyValuePair<string, object>> { new KeyValuePair<string, object>("SubjectId", int.Parse(companyIds[0])) })
+                .Select(o => Get(o, "Name") as string).FirstOrDefault(n => !string.IsNullOrEmpty(n));
         }
 
         /// <summary>
@@ -2999,10 +3077,7 @@ namespace enolasvc
                 // A read of incoming or outgoing rows (ListIncomingTrips, ListOutgoingTrips) keeps those whose Receiver or Sender is the session's
                 // company: the name of the one company id (CompanyId) that the stored role configurations hold.
                 var side = type == null ? null : type.GetProperty(Regex.IsMatch(command, "Incoming") ? "Receiver" : Regex.IsMatch(command, "Outgoing") ? "Sender" : "-");
-                var companyIds = side?.PropertyType != typeof(string) ? new List<string>() : store.Items(typeof(object)).Where(o => o.GetType().Name.EndsWith("RoleConfig"))
-                    .SelectMany(o => Nested(o, 3)).Select(o => Get(o, "CompanyId")).Where(v => v is int n && n != 0).Select(Store.Text).Distinct().ToList();
-                var company = companyIds.Count != 1 ? null : store.FindByIdentity(new List<KeyValuePair<string, object>> { new KeyValuePair<string, object>("SubjectId", int.Parse(companyIds[0])) })
-                    .Select(o => Get(o, "Name") as string).FirstOrDefault(n => !string.IsNullOrEmpty(n));
+                var company = side?.PropertyType != typeof(string) ? null : Company();
                 found = company == null ? found : found.Where(i => string.Equals(side.GetValue(i) as string, company, StringComparison.OrdinalIgnoreCase)).ToList();
                 // A list whose rows show stored items by a plain <X>Id beside an <X>TypeId (CDItemDTO: ItemId, ItemTypeId) also lists the stored items
                 // of a kind its rows show (ItemTypeId 3: ExternalTransportDTO 501, 502) that no row shows yet and that holds and fits the request's plain fields (a saved vehicle 503 of CdWarehouseId 1): a row like the
