@@ -738,6 +738,15 @@ namespace enolasvc
                             }
                             continue;
                         }
+                        // A …Scope written as a code (new_, exp, done, cancel: the EDI trips' toggles) selects by the row's one text in which stored rows
+                        // of its type hold a small-letter value of the scope's enum (EDITrip.Process); a row whose text is empty is kept.
+                        var scoped = f.Value is Enum && Regex.IsMatch(f.Key, "Scope$") && Regex.IsMatch(f.Value.ToString(), "^[a-z]+_?$")
+                            ? Enum.GetNames(f.Value.GetType()).Where(n => Regex.IsMatch(n, "^[a-z]+_?$")).Select(n => n.TrimEnd('_')).ToList() : new List<string>();
+                        var coded = scoped.Count == 0 ? new List<PropertyInfo>() : Members(t).Where(m => m.PropertyType == typeof(string) && Items(t).Any(i => scoped.Contains(m.GetValue(i) as string))).ToList();
+                        if (coded.Count == 1 && !string.IsNullOrEmpty(coded[0].GetValue(item) as string) && coded[0].GetValue(item) as string != f.Value.ToString().TrimEnd('_'))
+                        {
+                            return false;
+                        }
                         if (f.Value is Enum && !StateFits(item, f.Value.ToString()))
                         {
                             return false;
