@@ -1225,10 +1225,12 @@ namespace enolasvc
             var named = Regex.Match(Pascal(command), "^([A-Z][A-Za-z]*?)(Create|Insert|Register|Add)").Groups[1].Value;
             var type = named.Length == 0 ? null : store.FindType(named + "Container") ?? store.FindType(named);
             var ids = Store.Members(response.GetType()).Where(m => m.PropertyType == typeof(int) && m.Name.EndsWith("Id")).ToList();
+            object first = null;
             if (store.IsContainerType(type) && store.Identity(type) != null && ids.Count == 1
                 && !Store.Members(response.GetType()).Any(m => (Store.ListElementType(m.PropertyType) ?? m.PropertyType).IsAssignableFrom(type)))
             {
-                ids[0].SetValue(response, store.Identity(type).GetValue(store.Save(Made(type, filter, command))));
+                first = store.Save(Made(type, filter, command));
+                ids[0].SetValue(response, store.Identity(type).GetValue(first));
             }
             // What is made is named after the create verb, where anything follows it (…Create_RequestControlBlock…).
             var after = Regex.Match(command, "(?i)(create|insert|register|new|add)(?-i)_?([A-Z].*)$").Groups[2].Value;
@@ -1270,6 +1272,16 @@ namespace enolasvc
                 if (made.TryGetValue(type, out var again))
                 {
                     SetFound(response, p, new List<object> { again });
+                    continue;
+                }
+                // A kind with links (InvoiceCreateRes.NDoc) answers the print that the item made so got (the invoice's, titled with its number).
+                var firstId = first == null ? null : store.Identity(first.GetType());
+                var print = firstId == null || Store.Links(type) == null ? null : store.Items(type).LastOrDefault(d => (Store.Links(type).GetValue(d) as IList)?.Cast<object>()
+                    .Any(l => l != null && Store.Text(Get(l, "ConnectorType")) == firstId.Name && Store.Text(Get(l, "Id")) == Store.Text(firstId.GetValue(first))) == true);
+                if (print != null)
+                {
+                    made[type] = print;
+                    SetFound(response, p, new List<object> { print });
                     continue;
                 }
                 var created = Made(type, filter, command);
