@@ -1,0 +1,110 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using enolasoapclient.AldedorSvc;
+using welnerio.Services;
+using Xunit;
+
+namespace tests
+{
+    /// <summary>
+    /// Answers that follow what the request carries (issue 52): an imported EDI shipment and its trip (J35), the EDI toggles and an
+    /// exported course (J23).
+    /// </summary>
+    public class EnolasvcIssue52bTests
+    {
+        private static void Company(StandInServer server)
+        {
+            server.Store.Save(new SubjectContainer { SubjectId = 1, Name = "Енола ООД" });
+            server.Store.Save(new BrirenexRoleConfig { ConfigManagers = new ConfigManagers { CompanyId = 1 } });
+        }
+
+        [Fact]
+        public void ImportedEdiShipmentMakesItsShipmentAndItsTripIsProcessedOnceAllItsShipmentsAre()
+        {
+            using (var server = new StandInServer())
+            {
+                Company(server);
+                server.Store.Save(new EDITrip { TripId = 1, PeerId = "TP01", Receiver = "Енола ООД", Process = "new", CreatedAt = DateTime.Today });
+                server.Store.Save(new EDIShipment { ShipmentId = 11, TripId = 1, CustomerName = "Алфа ООД", ConsigneeName = "Делта ГмбХ", Weight = 1200 });
+                server.Store.Save(new EDIShipment { ShipmentId = 12, TripId = 1, CustomerName = "Бета АД", ConsigneeName = "Гама ГмбХ", Weight = 800 });
+                var service = new EDIService(server.MainForm, server.Role);
+                var trip = service.GetIncomingTrips(new AldedorListRestriction()).Single();
+                var shipments = service.GetIncomingTripShipments(trip);
+                Func<EDITrip> again = () => service.GetIncomingTrips(new AldedorListRestriction()).Single();
+
+                service.RedShipmentImport(new RedShipmentImportReq { Shipment = shipments[0], CompanyId = 1 });
+                var half = again();
+                service.RedShipmentImport(new RedShipmentImportReq { Shipment = shipments[1], CompanyId = 1 });
+
+                Assert.Empty(server.Errors);
+                Assert.Null(half.ProcessedAt);
+                Assert.Equal("new", half.Process);
+                Assert.NotNull(again().ProcessedAt);
+                Assert.Equal("exp", again().Process);
+                Assert.All(service.GetIncomingTripShipments(trip), s => Assert.NotNull(s.ProcessedAt));
+                var made = server.Store.Items(typeof(ShipmentContainer)).Cast<ShipmentContainer>().ToList();
+                Assert.Equal(new[] { "Алфа ООД", "Бета АД" }, made.Select(s => s.CustomerName));
+                Assert.Equal(new[] { 1200m, 800m }, made.Select(s => s.Weight));
+                Assert.Equal(2, made.Select(s => s.ShipmentId).Distinct().Count());
+            }
+        }
+
+        [Fact]
+        public void EdiTogglesSelectTripsByTheirProcessAndAnExportedCourseIsAnOutgoingTripOfItsPeer()
+        {
+            using (var server = new StandInServer())
+            {
+                Company(server);
+                server.Store.Save(new BrirenexRoleConfig { Profiles = new List<BrirenexRoleProfile> { new BrirenexRoleProfile { CompanyId = 1, EDIProfile = new EDIProfile { EDIPeer = new EDIPeer { CompanyId = 1, Name = "Транс Партнер ГмбХ", PeerId = "TP01" } } } } });
+                server.Store.Save(new RoadCourseContainer { CourseId = 201, CarrierName = "Карго Транс ЕООД", RegPlate1 = "CA1234AB" });
+                server.Store.Save(new EDITrip { TripId = 1, PeerId = "TP01", Receiver = "Енола ООД", Process = "new", CreatedAt = DateTime.Today });
+                server.Store.Save(new EDITrip { TripId = 2, PeerId = "TP01", Receiver = "Енола ООД", Process = "done", CreatedAt = DateTime.Today });
+                server.Store.Save(new EDITrip { TripId = 3, PeerId = "TP01", Receiver = "Енола ООД", Process = "cancel", CreatedAt = DateTime.Today });
+                var service = new EDIService(server.MainForm, server.Role);
+                Func<AldedorEnumsAldedorListScope, Func<AldedorListRestriction, List<EDITrip>>, List<EDITrip>> trips = (scope, read) => read(new AldedorListRestriction
+                {
+                    RestrictionScope = scope, FilterConditions = new List<AldedorListRestrictionFilterCondition> { new AldedorListRestrictionFilterCondition { FieldName = "PeerId", FieldValue = "TP01" } }
+                });
+
+                Assert.Equal(new[] { 1 }, trips(AldedorEnumsAldedorListScope.new_, service.GetIncomingTrips).Select(t => t.TripId));
+                Assert.Equal(new[] { 2 }, trips(AldedorEnumsAldedorListScope.done, service.GetIncomingTrips).Select(t => t.TripId));
+                Assert.Equal(new[] { 3 }, trips(AldedorEnumsAldedorListScope.cancel, service.GetIncomingTrips).Select(t => t.TripId));
+                Assert.Empty(trips(AldedorEnumsAldedorListScope.exp, service.GetOutgoingTrips));
+
+                service.EDIExportCourse(new ExportCourseReq { PeerId = "TP01", AldedorPeerId = 1, CourseId = 201, ShipmentsIds = new List<int> { 101 } });
+
+                Assert.Empty(server.Errors);
+                var exported = trips(AldedorEnumsAldedorListScope.exp, service.GetOutgoingTrips).Single();
+                Assert.Equal(new[] { "Енола ООД", "Транс Партнер ГмбХ", "Карго Транс ЕООД", "CA1234AB" }, new[] { exported.Sender, exported.Receiver, exported.CarrierName, exported.RegPlate1 });
+                Assert.NotNull(exported.ProcessedAt);
+                Assert.Empty(trips(AldedorEnumsAldedorListScope.new_, service.GetOutgoingTrips));
+                Assert.Equal(new[] { 1 }, trips(AldedorEnumsAldedorListScope.new_, service.GetIncomingTrips).Select(t => t.TripId));
+            }
+        }
+    
+
+        [Fact]
+        public void InvoiceCreatedFromADealsPositionsAnswersItsPrintAsAnInvoiceDocument()
+        {
+            using (var server = new StandInServer())
+            {
+                foreach (var id in new[] { 1, 2 })
+                    server.Store.Save(new ObligationContainer { ObligationId = id, CustomerId = 2, CustomerName = "Бета АД", SupplierId = 1, CurrencyCode = "BGN", Amount = 100 * id });
+                server.Store.Save(new InvoiceContainer { InvoiceId = 1, DocNum = "0000000001" });
+                server.Store.Save(new NDocDTO { NDocId = 3, NDocType = NDocTypes.ACC_INVOICE, Barcode = "ND0000003", Title = "Фактура 0000000001",
+                    Connectors = new List<Connector> { new Connector { ConnectorType = NDocConnectorTypes.InvoiceId, Id = 1 } } });
+                var service = new AccountingService(server.MainForm, server.Role);
+
+                var res = service.InvoiceCreate(new InvoiceCreateReq { CustomerId = 2, SupplierId = 1, DocCurrency = "BGN", DocType = 2, ObligationsIds = new List<int> { 1, 2 },
+                    HardCopyTypeReq = new InvoiceCreateHardCopyTypeReq { HardCopyType = InvoiceHardCopyTypes.R_INVOICE_ORIGINAL }, UseHardCopyTypeReq = true });
+
+                Assert.Empty(server.Errors);
+                Assert.Equal(NDocTypes.ACC_INVOICE, res.NDoc.NDocType);
+                Assert.Equal("Фактура 0000000002", res.NDoc.Title);
+                Assert.NotEqual(3, res.NDoc.NDocId);
+                Assert.Equal(res.DocId, res.NDoc.Connectors.Single().Id);
+            }
+        }
+    }
+}
