@@ -467,6 +467,10 @@ namespace enolasvc
             {
                 return;
             }
+            if (verb == null && carried.Count > 0 && Regex.IsMatch(command, "Generate[A-Z]") && Scheduled(filter, carried, command))
+            {
+                return;
+            }
             if (verb == null && carried.Count == 0 && Regex.IsMatch(command, "^Process[A-Z]") && Process(filter, response, command))
             {
                 return;
@@ -986,6 +990,78 @@ namespace enolasvc
             {
                 state.SetValue(item, codes[codes.IndexOf(now) + 1]);
             }
+        }
+
+        /// <summary>
+        /// A Generate… command carrying a chosen item for a request id (tsGenerateShipmentSchedule's SelectedOpportunity, ShipmentId) makes
+        /// the rows of the lists of its member that the command names after Generate (Schedule.Items) the stored rows of the kind that holds
+        /// that id and most of their members (ShipmentRouteLegDTO: LegType, IsUp): the id's rows, in order, take a carried row's values, more
+        /// are added, the rest removed (the chosen option's legs become the shipment's route).
+        /// </summary>
+        private bool Scheduled(List<KeyValuePair<string, object>> filter, List<object> carried, string command)
+        {
+            var words = Store.Tokens(Regex.Replace(command, "Req(uest)?$", "")).SkipWhile(w => w != "Generate").Skip(1).ToList();
+            var id = filter.FirstOrDefault(f => f.Key.EndsWith("Id") && f.Value is int n && n != 0);
+            var rows = carried.SelectMany(c => Store.Members(c.GetType()).Where(m => words.Contains(m.Name)).Select(m => m.GetValue(c))).Where(v => v != null)
+                .SelectMany(v => Store.Members(v.GetType()).Select(m => m.GetValue(v)).OfType<IList>()).SelectMany(l => l.Cast<object>()).Where(r => r != null).ToList();
+            Func<Type, int> shared = t => rows.Count == 0 ? 0 : Store.Members(rows[0].GetType()).Count(m => Store.IsScalarType(m.PropertyType) && t.GetProperty(m.Name)?.PropertyType == m.PropertyType);
+            var kind = id.Key == null ? null : store.Contracts.GetTypes().Where(t => store.IsContainerType(t) && store.Identity(t) != null && store.Identity(t).Name != id.Key
+                && t.GetProperty(id.Key)?.PropertyType == typeof(int) && store.Items(t).Any() && shared(t) > 0).OrderByDescending(shared).FirstOrDefault();
+            if (kind == null)
+            {
+                return false;
+            }
+            var before = store.Items(kind).Where(i => Equals(Get(i, id.Key), id.Value)).ToList();
+            for (var i = 0; i < Math.Max(rows.Count, before.Count); i++)
+            {
+                if (i >= rows.Count)
+                {
+                    store.Remove(before[i]);
+                    continue;
+                }
+                var leg = i < before.Count ? before[i] : New(kind, 0);
+                Store.Members(rows[i].GetType()).Where(m => Store.IsScalarType(m.PropertyType) && kind.GetProperty(m.Name)?.PropertyType == m.PropertyType).ToList().ForEach(m => Set(leg, m.Name, m.GetValue(rows[i])));
+                Set(leg, id.Key, id.Value);
+                store.Save(leg);
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// A row holding a placeholder id (-1: a free tariff's income line's CustomerId) answers, in a copy, that id and its …Summary/…Name from
+        /// the stored item the request's id names (ShipmentId: the shipment's CustomerId and CustomerName).
+        /// </summary>
+        private object Placed(object row, List<KeyValuePair<string, object>> filter)
+        {
+            Func<object, IEnumerable<PropertyInfo>> placeholders = o => Store.Members(o.GetType()).Where(m => m.PropertyType == typeof(int) && m.Name.EndsWith("Id") && (int)m.GetValue(o) == -1);
+            if (!Nested(row, 3).Any(o => placeholders(o).Any()))
+            {
+                return row;
+            }
+            var named = store.FindByIdentity(filter.Where(f => f.Key.EndsWith("Id") && f.Value is int n && n > 0).ToList()).Where(i => i.GetType() != row.GetType()).ToList();
+            var serializer = new System.Runtime.Serialization.DataContractSerializer(row.GetType());
+            object copy;
+            using (var stream = new System.IO.MemoryStream())
+            {
+                serializer.WriteObject(stream, row);
+                stream.Position = 0;
+                copy = serializer.ReadObject(stream);
+            }
+            foreach (var o in Nested(copy, 3).ToList())
+            {
+                foreach (var m in placeholders(o).ToList())
+                {
+                    var source = named.FirstOrDefault(i => i.GetType().GetProperty(m.Name)?.PropertyType == typeof(int));
+                    if (source == null)
+                    {
+                        continue;
+                    }
+                    m.SetValue(o, Get(source, m.Name));
+                    var stem = m.Name.Substring(0, m.Name.Length - 2);
+                    Store.Members(o.GetType()).Where(t => t.PropertyType == typeof(string) && Regex.IsMatch(t.Name, "^" + stem + "(Summary|Name)$")).ToList().ForEach(t => t.SetValue(o, Get(source, stem + "Name")));
+                }
+            }
+            return copy;
         }
 
         /// <summary>
@@ -3293,6 +3369,7 @@ namespace enolasvc
                     // Its rows (a report's Items) are selected by the request's period as stored rows are: answered in a copy.
                     found = found.Select(i => InPeriod(i, filter)).ToList();
                 }
+                found = found.Select(i => Placed(i, filter)).ToList();
                 SetFound(response, p, found);
             }
             // A plain member named after a container and one of its members (EmailMessageBody) answers that
