@@ -106,5 +106,35 @@ namespace tests
                 Assert.Equal(res.DocId, res.NDoc.Connectors.Single().Id);
             }
         }
+    
+
+        [Fact]
+        public void FreeTariffIncomeLinesAreForTheShipmentsCustomerAndAChosenScheduleIsItsRoute()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new ShipmentContainer { ShipmentId = 101, CustomerId = 2, CustomerName = "Алфа ООД" });
+                server.Store.Save(new ShipmentContainer { ShipmentId = 102, CustomerId = 3, CustomerName = "Бета АД" });
+                server.Store.Save(new ShipmentRouteLegDTO { ShipmentRouteLegId = 1001, ShipmentId = 101, LegType = ShipmentRouteLegTypes.Loading });
+                server.Store.Save(new ShipmentRouteLegDTO { ShipmentRouteLegId = 1002, ShipmentId = 102, LegType = ShipmentRouteLegTypes.Loading });
+                server.Store.Save(new TSPriceAndOpportunity { OpportunityId = "RD-BGDE", OpportunityName = "Сборен камион", Obligations = new Obligations { Items = new List<TsResObligation> {
+                    new TsResObligation { RowIndex = "0020-TsIncome-1", Amount = 1200, CustomerId = -1, SupplierId = 1 },
+                    new TsResObligation { RowIndex = "0021-TsCost-1", Amount = 900, CustomerId = 1, CustomerSummary = "Енола ООД", SupplierId = 6 } } },
+                    Schedule = new Schedule { Items = new List<TSResScheduleItem> { new TSResScheduleItem { LegType = ShipmentRouteLegTypes.OwnCarrier }, new TSResScheduleItem { LegType = ShipmentRouteLegTypes.EXTERNAL, IsUp = true } } } });
+                var service = new BrirenexService(server.MainForm, server.Role);
+                System.Func<int, List<TsResObligation>> lines = id => service.TsFreeTarifByShipmentCalculator(new TsFreeTarifByShipmentCalculatorReq { ShipmentId = id }).Res.PriceAndOpportunityList[0].Obligations.Items;
+                System.Func<int, List<ShipmentRouteLegDTO>> route = id => service.NE_ShipmentRouteLoad(new NE_ShipmentRouteLoadReq { ShipmentId = id }).Res;
+
+                Assert.Equal(new[] { "2 Алфа ООД", "1 Енола ООД" }, lines(101).Select(l => l.CustomerId + " " + l.CustomerSummary));
+                Assert.Equal(new[] { "3 Бета АД", "1 Енола ООД" }, lines(102).Select(l => l.CustomerId + " " + l.CustomerSummary));
+
+                var chosen = service.TsEvaluateByShipment(new TsEvaluateByShipmentReq { ShipmentId = 102 }).Res.PriceAndOpportunityList[0];
+                service.TsGenerateShipmentSchedule(new TsGenerateShipmentScheduleReq { ShipmentId = 102, SelectedOpportunity = chosen });
+
+                Assert.Empty(server.Errors);
+                Assert.Equal(new[] { "1002 OwnCarrier False", "0 EXTERNAL True" }, route(102).Select(l => (l.ShipmentRouteLegId == 1002 ? 1002 : 0) + " " + l.LegType + " " + l.IsUp));
+                Assert.Equal(new[] { "Loading" }, route(101).Select(l => l.LegType.ToString()));
+            }
+        }
     }
 }
