@@ -57,7 +57,9 @@ namespace DevExpress.XtraTab
             set { if (value >= 0 && value < TabPages.Count) SelectedTabPage = TabPages[value]; }
         }
 
-        /// <summary>Shows the visible pages, in their order.</summary>
+        /// <summary>Shows the visible pages, in their order. Only the pages that come or go are added or removed: Mono looks up its
+        /// selected page by a stale index when the page that holds the focus is taken out, so that page stays while another is
+        /// shown or hidden, and a page hidden with the focus in it first hands the focus to the tab control.</summary>
         internal void SyncPages()
         {
             var visible = TabPages.Cast<XtraTabPage>().Where(p => p.PageVisible).ToArray();
@@ -66,8 +68,17 @@ namespace DevExpress.XtraTab
             syncing = true;
             try
             {
-                base.TabPages.Clear();
-                base.TabPages.AddRange(visible);
+                foreach (var page in base.TabPages.Cast<TabPage>().Where(p => !visible.Contains(p)).ToArray())
+                {
+                    if (page.ContainsFocus) Focus();
+                    base.TabPages.Remove(page);
+                }
+                for (int i = 0; i < visible.Length; i++)
+                    if (i >= base.TabPages.Count || base.TabPages[i] != visible[i])
+                    {
+                        if (base.TabPages.Contains(visible[i])) base.TabPages.Remove(visible[i]);
+                        base.TabPages.Insert(i, visible[i]);
+                    }
                 if (selected != null && visible.Contains(selected)) SelectedTab = selected;
             }
             finally { syncing = false; }
