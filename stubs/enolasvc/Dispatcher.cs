@@ -2182,7 +2182,8 @@ namespace enolasvc
                 var made = New(type, 0);
                 foreach (var m in Store.Members(row.GetType()).Where(m => Store.IsScalarType(m.PropertyType) && !Store.IsDefault(m.GetValue(row))))
                 {
-                    var to = type.GetProperty(m.Name);
+                    // A row's <X>Summary text stands for an <X>Name (a tariff line's CustomerSummary: the obligation's CustomerName).
+                    var to = type.GetProperty(m.Name) ?? type.GetProperty(Regex.Replace(m.Name, "Summary$", "Name"));
                     if (to != null && to.CanWrite && to != store.Identity(type) && (to.PropertyType == m.PropertyType || number(to.PropertyType) && number(m.PropertyType)))
                     {
                         to.SetValue(made, Convert.ChangeType(m.GetValue(row), to.PropertyType));
