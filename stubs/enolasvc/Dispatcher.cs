@@ -1350,6 +1350,12 @@ namespace enolasvc
                     SetFound(response, p, new List<object> { again });
                     continue;
                 }
+                // A list of rows of no stored kind that name one by its id (AmetaShipment.ShipmentId) answers the items the request selects (Listed).
+                if (Store.ListElementType(p.PropertyType) != null && Listed(type, filter) is List<object> listed)
+                {
+                    SetFound(response, p, listed);
+                    continue;
+                }
                 // A kind with links (InvoiceCreateRes.NDoc) answers the print that the item made so got (the invoice's, titled with its number).
                 var firstId = first == null ? null : store.Identity(first.GetType());
                 var print = firstId == null || Store.Links(type) == null ? null : store.Items(type).LastOrDefault(d => (Store.Links(type).GetValue(d) as IList)?.Cast<object>()
@@ -1404,6 +1410,44 @@ namespace enolasvc
                     }
                 }
             }
+        }
+
+        /// <summary>
+        /// Rows of a type no stored item is and that names a stored kind by its own id (AmetaShipment.ShipmentId): one for each stored item
+        /// of that kind that the request's ids select (AmetaCourseCreate's CourseId: the course's shipments by their CourseLinkId), each
+        /// member from the first value set of that item or of the rows that show it by its id (NE_Shipment02DTO), by name, case and '_'
+        /// aside, or by its initials (Lm: LoadingMeters). Null where the type or the request names none.
+        /// </summary>
+        private List<object> Listed(Type type, List<KeyValuePair<string, object>> filter)
+        {
+            var kind = store.Items(type).Any() || store.Identity(type) != null ? null : Store.Members(type).Select(m => Regex.Match(m.Name, "^([A-Z][a-z]+)Id$")).Where(x => x.Success)
+                .Select(x => store.FindType(x.Groups[1].Value + "Container")).FirstOrDefault(t => store.IsContainerType(t) && store.Identity(t) != null && type.GetProperty(store.Identity(t).Name) != null);
+            var by = kind == null ? new List<KeyValuePair<string, object>>() : filter.Where(f => f.Value is int n && n != 0 && f.Key.EndsWith("Id") && Store.Member(kind, f.Key) != null).ToList();
+            if (by.Count == 0)
+            {
+                return null;
+            }
+            var own = store.Identity(kind);
+            var rows = new List<object>();
+            foreach (var item in store.Items(kind).Where(i => i.GetType() == kind && store.Fits(i, by)).ToList())
+            {
+                var sources = new[] { item }.Concat(store.Items(typeof(object)).Where(o => o.GetType() != kind && store.Identity(o.GetType()) is PropertyInfo id
+                    && Store.Member(o.GetType(), own.Name) == id && Store.Text(id.GetValue(o)) == Store.Text(own.GetValue(item)))).ToList();
+                var row = New(type, 0);
+                foreach (var m in Store.Members(type).Where(m => m.CanWrite && Store.IsScalarType(m.PropertyType)))
+                {
+                    var value = sources.Select(o => (Store.Member(o.GetType(), m.Name) ?? Store.Members(o.GetType()).FirstOrDefault(x => Store.Tokens(x.Name).Count > 1
+                        && string.Concat(Store.Tokens(x.Name).Select(w => w.Substring(0, 1))).Equals(m.Name, StringComparison.OrdinalIgnoreCase)))?.GetValue(o))
+                        .FirstOrDefault(v => v != null && !Store.IsDefault(v) && Store.IsScalarType(v.GetType()));
+                    var to = Nullable.GetUnderlyingType(m.PropertyType) ?? m.PropertyType;
+                    if (value != null)
+                    {
+                        Set(row, m.Name, to == typeof(string) ? Store.Text(value) : value is IConvertible && (to.IsPrimitive || to == typeof(decimal)) ? Convert.ChangeType(value, to) : value);
+                    }
+                }
+                rows.Add(row);
+            }
+            return rows;
         }
 
         /// <summary>
