@@ -136,5 +136,26 @@ namespace tests
                 Assert.Equal(new[] { "Loading" }, route(101).Select(l => l.LegType.ToString()));
             }
         }
+    
+
+        [Fact]
+        public void AmetaSheetListsTheCoursesShipmentsWithTheirWeightVolumeAndLoadingMetres()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new RoadCourseContainer { CourseId = 201 });
+                server.Store.Save(new ShipmentContainer { ShipmentId = 101, ConsignorName = "Алфа ООД", LoadingMeters = 2.4m });
+                server.Store.Save(new ShipmentContainer { ShipmentId = 102, ConsignorName = "Бета АД", CourseLinkId = 201, Incoterms = "DAP" });
+                server.Store.Save(new ShipmentContainer { ShipmentId = 103, ConsignorName = "Гама ЕООД", CourseLinkId = 201, LoadingMeters = 0.8m });
+                server.Store.Save(new NE_Shipment02DTO { shipment_id = 102, weight = 800, volume = 3.0m, lm = 1.6m, CourseLinkId = 201 });
+                var service = new AccountingService(server.MainForm, server.Role);
+
+                var sheet = service.AmetaCourseCreate(new AmetaCourseCreateReq { CourseId = 201, CompanyId = 1 });
+
+                Assert.Empty(server.Errors);
+                Assert.Equal(new[] { "102 Бета АД DAP 800 3.0 1.6", "103 Гама ЕООД  0 0 0.8" }, sheet.ShipmentList.Shipments.OrderBy(s => s.ShipmentId)
+                    .Select(s => string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0} {1} {2} {3} {4} {5}", s.ShipmentId, s.ConsignorName, s.Incoterms, s.Weight, s.Volume, s.Lm)));
+            }
+        }
     }
 }
