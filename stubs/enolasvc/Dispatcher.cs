@@ -3183,9 +3183,11 @@ namespace enolasvc
                     found = mine.Count > 0 ? mine : found.Where(i => !(madeFor.TryGetValue(i, out var k) && names.Any(n => n.Key == k.Key))).ToList();
                     // A stored one made for none (a seeded DeliveryControlBlock) is taken for the named one where its lines agree with those
                     // one made for it gets (the order's articles and quantities), else one is made: of a type that holds the word the command
-                    // names before By<X>, where it names one (…ControlByDeliveryOrder: the control block, no picking order).
+                    // names before By<X>, where it names one (…ControlByDeliveryOrder: the control block, no picking order); else of a type the command
+                    // names by a word that the kind of the named item lacks (StartProcedureControlDelivery {DeliveryDocumentId}: a block, no delivery order).
                     var kind = Regex.Match(command, "([A-Z][a-z]+)By[A-Z]").Groups[1].Value.ToLowerInvariant();
-                    var ofKind = kind.Length == 0 || Words(type.Name).Contains(kind);
+                    var held = names.SelectMany(n => store.FindByIdentity(new List<KeyValuePair<string, object>> { n })).Where(i => i.GetType() != type).SelectMany(i => Words(i.GetType().Name)).ToList();
+                    var ofKind = kind.Length > 0 ? Words(type.Name).Contains(kind) : Words(type.Name).Any(w => !held.Contains(w) && Words(command).Any(c => SameWord(w, c)));
                     var candidate = mine.Count > 0 || !make || !ofKind ? null : Made(type, filter, command);
                     var lined = candidate != null && madeFor.ContainsKey(candidate);
                     var free = !ofKind ? null : found.LastOrDefault(i => !madeFor.ContainsKey(i) && (!lined || SameLines(i, candidate)));
