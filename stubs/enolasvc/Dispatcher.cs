@@ -56,7 +56,7 @@ namespace enolasvc
         private readonly Dictionary<Type, List<object>> lastDay = new Dictionary<Type, List<object>>();
         private readonly Dictionary<object, KeyValuePair<string, object>> madeFor = new Dictionary<object, KeyValuePair<string, object>>();
         private readonly HashSet<Enum> listed = new HashSet<Enum>();
-        // The states a close moved an item to (a picking document's DispatchReady, a received delivery document's Received).
+        // The states a close or a process moved an item to (a picking document's DispatchReady, a received delivery document's Received, a processed order's Reserving).
         private readonly HashSet<Enum> closedTo = new HashSet<Enum>();
         private readonly HashSet<Tuple<object, string>> marked = new HashSet<Tuple<object, string>>();
         // Stored items made for none that a read took for the one it names (a seeded delivery document for its order).
@@ -546,6 +546,18 @@ namespace enolasvc
             if (carried.Count == 0 && word == "set" && TakenOn(filter, response, command))
             {
                 return;
+            }
+            // A command that ends in Process and holds no verb (WMS_DC_PICKING_ORDER_PROCESS {PickingOrderId}) sets to work the stored item its id
+            // names: an enum …Status in its first state (New) takes the enum's first state in the -ing form (Reserving, the client's "резервиране"), as a
+            // state verb of it writes one, and the lists keep it as one a close moved on.
+            foreach (var item in word == null && carried.Count == 0 && Regex.IsMatch(Pascal(command), "[a-z]Process$") ? store.FindByIdentity(filter.Where(f => f.Key.EndsWith("Id") && f.Value is int && !Store.IsDefault(f.Value)).ToList()) : new List<object>())
+            {
+                var status = Store.Members(item.GetType()).FirstOrDefault(p => p.PropertyType.IsEnum && p.Name.EndsWith("Status") && Convert.ToInt32(p.GetValue(item)) == 0);
+                var working = status == null ? null : Enum.GetNames(status.PropertyType).FirstOrDefault(n => Regex.IsMatch(n, "^[A-Z][a-z]+ing$"));
+                if (working != null && ChangeState(item, working.Substring(0, working.Length - 3).ToLowerInvariant()))
+                {
+                    closedTo.Add((Enum)status.GetValue(item));
+                }
             }
 
             switch (verb)
