@@ -683,6 +683,29 @@ namespace enolasvc
                         store.FindByIdentity(new List<KeyValuePair<string, object>> { pair }).Where(i => i.GetType() != c.GetType() && !found.Contains(i)).ToList()
                             .ForEach(i => ChangeState(i, word, Regex.IsMatch(command, "(?i)" + Regex.Replace(word, "e$", "") + ".*(?-i)(Undo|Back)|Un(?i)" + word), step: true));
                     }
+                    // One carried back (ConfirmProtocol's Protocol, made for PickingDocumentId) keeps its lines as sent and marks that one: its flags whose
+                    // words begin as the carried type's (PartiallyDispatched), its lines' <Q><Word>ed (QuantityDispatched) add the sent lines' <Q> of their …Code.
+                    foreach (var c in carried.Where(c => store.FindSame(c) is object same && same != c && madeFor.ContainsKey(same)).ToList())
+                    {
+                        var same = store.FindSame(c);
+                        var words = Store.Tokens(c.GetType().Name);
+                        Store.Members(c.GetType()).Where(m => m.CanWrite && m.GetValue(c) is IList).ToList().ForEach(m => m.SetValue(same, m.GetValue(c)));
+                        foreach (var item in store.FindByIdentity(new List<KeyValuePair<string, object>> { madeFor[same] }).Where(i => i.GetType() != c.GetType()))
+                        {
+                            Store.Members(item.GetType()).Where(m => m.PropertyType == typeof(bool) && Store.Tokens(m.Name).All(t => words.Any(w => t.StartsWith(w)))).ToList().ForEach(m => m.SetValue(item, true));
+                            foreach (var line in Nested(item, 2).Where(o => o != item))
+                            {
+                                var sent = Nested(c, 2).Where(o => o != c && Store.Members(o.GetType()).Any(m => m.Name.EndsWith("Code") && m.PropertyType == typeof(string) && Get(o, m.Name) is string code && code == Get(line, m.Name) as string)).ToList();
+                                foreach (var q in sent.Count == 0 ? new List<PropertyInfo>() : Store.Members(sent[0].GetType()).Where(q => q.PropertyType == typeof(decimal)).ToList())
+                                {
+                                    var to = Store.Members(line.GetType()).FirstOrDefault(m => Regex.IsMatch(m.Name, "^" + q.Name + "(" + string.Join("|", words) + ")e?d$") && (m.PropertyType == typeof(string) || m.PropertyType == typeof(decimal)));
+                                    decimal.TryParse(Store.Text(to?.GetValue(line)), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out var before);
+                                    var total = before + sent.Sum(o => (decimal)q.GetValue(o));
+                                    to?.SetValue(line, to.PropertyType == typeof(string) ? total.ToString(System.Globalization.CultureInfo.InvariantCulture) : (object)total);
+                                }
+                            }
+                        }
+                    }
                     Result(found, response, command);
                     // A false …Document…Created flag of the answer beside a part holding a stored kind's identity, a kind with a list of links
                     // (ShipmentConfirmRes: ConformationDocumentCreated, NDoc.NDocId), makes that document of the changed item: titled by the command
@@ -3221,6 +3244,10 @@ namespace enolasvc
                     }
                     found = made != null && madeFor.ContainsKey(made) ? new List<object> { store.Save(made) } : found;
                 }
+                // A list answers the stored ones made for the item the request's id names (ItemsForDocument {PickingDocumentId}: its shipment protocols).
+                var ours = type == null || Store.ListElementType(p.PropertyType) == null ? new List<object>() : store.Items(type).Where(i => madeFor.TryGetValue(i, out var k)
+                    && filter.Any(f => f.Key == k.Key && Store.Text(f.Value) == Store.Text(k.Value))).ToList();
+                found = ours.Count > 0 ? ours : found;
                 // A read of incoming or outgoing rows (ListIncomingTrips, ListOutgoingTrips) keeps those whose Receiver or Sender is the session's
                 // company: the name of the one company id (CompanyId) that the stored role configurations hold.
                 var side = type == null ? null : type.GetProperty(Regex.IsMatch(command, "Incoming") ? "Receiver" : Regex.IsMatch(command, "Outgoing") ? "Sender" : "-");
