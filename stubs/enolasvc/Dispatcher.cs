@@ -2117,6 +2117,11 @@ namespace enolasvc
             var names = keys.Where(k => k.Key.EndsWith("Id") && !(k.Value is IList)).Select(k => new KeyValuePair<string, object>(Regex.Replace(k.Key, "Id$", "Name"), store.Contracts.GetTypes()
                 .Where(t => store.IsContainerType(t) && t.Name.EndsWith(Regex.Replace(k.Key, "Id$", "Container"))).SelectMany(store.Items)
                 .Where(i => Store.Text(OwnId(i.GetType())?.GetValue(i)) == Store.Text(k.Value)).Select(i => Get(i, "Name")).FirstOrDefault())).Where(n => n.Value is string).ToList();
+            // A value id (AddPickingDocumentsToQueue's WmsTaskQueueId) also writes, into a target's …Name of its last words (TaskQueueName), the name of the
+            // stored item it names: its Name, else its …Name that begins with a word of its type (QueueTypeName).
+            var valueNames = values.Where(v => v.Key.EndsWith("Id") && v.Value is int && !Store.IsDefault(v.Value)).SelectMany(v => store.FindByIdentity(new List<KeyValuePair<string, object>> { v }).Take(1)
+                .Select(i => new KeyValuePair<string, object>(v.Key, Get(i, "Name") ?? Store.Members(i.GetType()).Where(m => m.PropertyType == typeof(string) && m.Name.EndsWith("Name")
+                    && Words(i.GetType().Name).Contains(Words(m.Name).FirstOrDefault())).Select(m => m.GetValue(i)).FirstOrDefault()))).Where(n => n.Value is string).ToList();
             var count = 0;
             foreach (var o in store.Items(typeof(object)).SelectMany(i => Nested(i, 3)).ToList())
             {
@@ -2131,6 +2136,8 @@ namespace enolasvc
                 held = held.Where(k => t.GetProperty(k.Key) != null || store.IsIdentityField(t, k.Key) || k.Value is IList && Store.Singular(k.Key).Any(n => t.GetProperty(n) != null || t.GetProperty(n + "Id") != null)).ToList();
                 var set = values.Where(v => t.GetProperty(v.Key) != null).Concat(names.Where(n => t.GetProperty(n.Key)?.PropertyType == typeof(string) && t.GetProperty(Regex.Replace(n.Key, "Name$", "Id")) == null
                     && held.Any(h => store.Identity(t)?.Name == h.Key))).ToList();
+                set.AddRange(valueNames.Where(n => t.GetProperty(n.Key) != null).SelectMany(n => Store.Members(t).Where(m => m.PropertyType == typeof(string) && Regex.IsMatch(m.Name, "^[A-Z][A-Za-z]+Name$")
+                    && Regex.Replace(n.Key, "Id$", "").EndsWith(Regex.Replace(m.Name, "Name$", ""))).Take(1).Select(m => new KeyValuePair<string, object>(m.Name, n.Value))).Where(k => set.All(v => v.Key != k.Key)).ToList());
                 if (held.Count > 0 && set.Count > 0 && store.Fits(o, held))
                 {
                     set.ForEach(v => Set(o, v.Key, v.Value));
