@@ -3764,6 +3764,8 @@ namespace enolasvc
             var kind = carried.Count > 0 || !words.Contains("report") ? null : store.Contracts.GetTypes().Where(t => store.IsContainerType(t) && store.Items(t).Any())
                 .Select(t => new { t, w = Words(Stem(t)).ToList() }).Where(k => k.w.Count > 0 && Enumerable.Range(0, Math.Max(0, words.Count - k.w.Count + 1)).Any(i => k.w.Select((x, j) => SameWord(x, words[i + j])).All(b => b)))
                 .OrderByDescending(k => k.w.Count).Select(k => k.t).FirstOrDefault();
+            // A report the request carries to be made (GetInventoryReportExcel's InventoryReport) is made as the on-screen one is: the file lists its rows.
+            carried.ForEach(Report);
             var rows = carried.Count > 0 ? carried : kind != null ? store.Items(kind).Where(i => store.Fits(i, filter, command)).ToList() : store.FindByIdentity(filter);
             if (kind != null)
             {
