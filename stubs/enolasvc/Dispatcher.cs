@@ -1603,6 +1603,18 @@ namespace enolasvc
                     Set(created, Regex.Replace(f.Key, "Id$", "Name"), Get(holder, "Name"));
                 }
             }
+            // A request id the made one holds that is a stored item's own id (CreateShipment's ShipmentRequestId: the request) gives it the
+            // plain values that item holds under the same names and it lacks (CustomerId, CustomerName), its state and registration aside.
+            foreach (var f in filter.Where(f => f.Value is int v && v != 0 && type.GetProperty(f.Key)?.PropertyType == typeof(int) && store.Identity(type)?.Name != f.Key).ToList())
+            {
+                var named = store.Items(typeof(object)).FirstOrDefault(o => o.GetType() != type && store.Identity(o.GetType())?.Name == f.Key && Equals(store.Identity(o.GetType()).GetValue(o), f.Value));
+                foreach (var m in named == null ? new List<PropertyInfo>() : Store.Members(type).Where(m => m.CanWrite && Store.IsScalarType(m.PropertyType) && Store.IsDefault(m.GetValue(created))
+                    && m != store.Identity(type) && !Regex.IsMatch(m.Name, "^Reg|Status(Name)?$") && named.GetType().GetProperty(m.Name) is PropertyInfo held && held.PropertyType == m.PropertyType
+                    && held != store.Identity(named.GetType()) && !Store.IsDefault(held.GetValue(named))).ToList())
+                {
+                    m.SetValue(created, named.GetType().GetProperty(m.Name).GetValue(named));
+                }
+            }
             Registered(created);
             FromItems(created, filter);
             Numbered(created);

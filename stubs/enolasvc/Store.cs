@@ -840,8 +840,11 @@ namespace enolasvc
                 var from = (DateTime)beg.Value;
                 var to = (DateTime)end.Value;
                 // An end at midnight on the first of a later month than a begin on the first of a month (1 Nov to 1 Dec: the program's
-                // month presets) is where the period stops; another end takes in its whole day.
-                to = to == to.Date && !(from.Day == 1 && from == from.Date && to.Day == 1 && to > from) ? to.AddDays(1) : to;
+                // month presets) is where the period stops; another end takes in its whole day. Ends that hold a time of day (dates typed
+                // in boxes that showed one) name their days: from the start's day to the end of the end's.
+                var timed = from.TimeOfDay != TimeSpan.Zero || to.TimeOfDay != TimeSpan.Zero;
+                from = timed ? from.Date : from;
+                to = timed ? to.Date.AddDays(1) : to == to.Date && !(from.Day == 1 && from == from.Date && to.Day == 1 && to > from) ? to.AddDays(1) : to;
                 var dates = Dated(t, item, x);
                 // A row without a date is in the period where the month of its …Year and …Month numbers meets it (PeriodYear, PeriodMonth).
                 var month = dates.Count == 0 ? Month(t, item) : null;
