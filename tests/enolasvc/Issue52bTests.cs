@@ -157,5 +157,35 @@ namespace tests
                     .Select(s => string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0} {1} {2} {3} {4} {5}", s.ShipmentId, s.ConsignorName, s.Incoterms, s.Weight, s.Volume, s.Lm)));
             }
         }
+    
+
+        [Fact]
+        public void ShipmentMadeFromARequestIsFoundByItsCustomerAndTypedDaysSelectByDay()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new ShipmentContainer { ShipmentId = 101, CustomerName = "Алфа ООД", RegDate = new DateTime(2026, 12, 10, 9, 0, 0) });
+                server.Store.Save(new ShipmentContainer { ShipmentId = 102, CustomerName = "Бета АД", RegDate = new DateTime(2026, 12, 11, 15, 0, 0) });
+                server.Store.Save(new ShipmentRequestContainer { ShipmentRequestId = 5, CustomerName = "Гама Трейд ООД" });
+                var service = new BrirenexService(server.MainForm, server.Role);
+                Func<DateTime, DateTime, IEnumerable<int>> byDate = (beg, end) => service.SearchShipments(new SearchShipmentsReq { SearchMethodType = ShipmentSearchMethodTypes.SearchByDate, BegDate = beg, EndDate = end })
+                    .Shipments.Select(s => s.ShipmentId).OrderBy(i => i);
+                // As "Създаване на пратка" of the request editor sends it.
+                using (var client = new IenolasvcClient())
+                {
+                    client.BRIRENEX_ShipmentRequestControl(new BRIRENEX_ShipmentRequestControlRequest { SessionKey = server.MainForm.GetSessionKey(), RoleKey = server.Role.Key,
+                        Command = BRIRENEX_ShipmentRequestControlCommandTypes.CreateShipment, ShipmentRequestId = 5 });
+                }
+                var made = service.SearchShipments(new SearchShipmentsReq { SearchMethodType = ShipmentSearchMethodTypes.FindByCustomer, CustomerName = "Гама" }).Shipments;
+
+                Assert.Empty(server.Errors);
+                Assert.Equal("Гама Трейд ООД", Assert.Single(made).CustomerName);
+                Assert.True(made[0].ShipmentId > 102);
+                // Dates typed in the boxes keep the time of day they showed.
+                Assert.Equal(new[] { 101 }, byDate(new DateTime(2026, 12, 10, 21, 25, 3), new DateTime(2026, 12, 10, 21, 25, 1)));
+                Assert.Equal(new[] { 101, 102 }, byDate(new DateTime(2026, 12, 10, 21, 25, 0), new DateTime(2026, 12, 11, 21, 25, 0)));
+                Assert.Equal(new[] { 102 }, byDate(new DateTime(2026, 12, 11), new DateTime(2026, 12, 11)));
+            }
+        }
     }
 }
