@@ -28,7 +28,7 @@ namespace norrevik.Red.Import
             {
                 try
                 {
-                    Pick(eDIService.GetIncomingTripShipments(trip), "ShipmentReference", "Внос на EDI курс");
+                    Pick(eDIService.GetIncomingTripShipments(trip), "CustomerShipmentRef", "Внос на EDI курс");
                 }
                 catch (ServiceException) { }
                 catch (Exception ex)
