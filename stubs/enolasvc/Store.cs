@@ -388,10 +388,18 @@ namespace enolasvc
         }
 
         /// <summary>
-        /// Stores the container as the one kept under the key (Under), where one is given.
+        /// Stores the container as the one kept under the key (Under), where one is given; else under the &lt;X&gt;Id that stored rows of its
+        /// type are kept under, where it holds that id, also in a part (a saved template's Config.WarehouseId 2: that warehouse's own, not the
+        /// seeded one of warehouse 1).
         /// </summary>
         public object Keep(object container, KeyValuePair<string, object> under)
         {
+            foreach (var key in under.Key != null ? new List<string>() : kept.Where(k => k.Key.GetType() == container.GetType() && k.Value.Key.EndsWith("Id")).Select(k => k.Value.Key).Distinct().ToList())
+            {
+                var held = new[] { container }.Concat(Members(container.GetType()).Where(m => IsContainerType(m.PropertyType)).Select(m => m.GetValue(container)))
+                    .Where(o => o != null).Select(o => o.GetType().GetProperty(key)?.GetValue(o)).FirstOrDefault(v => v is int n && n != 0);
+                under = held != null ? new KeyValuePair<string, object>(key, held) : under;
+            }
             if (under.Key != null)
             {
                 kept[container] = under;
