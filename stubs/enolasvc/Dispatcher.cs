@@ -287,7 +287,9 @@ namespace enolasvc
         {
             var words = Store.Tokens(command);
             string before = null;
-            foreach (var w in words.Select(w => w.ToLowerInvariant()))
+            // A list made by a create (RoadCourseLoadingListCreate: a course's loading list) is its name, not a read.
+            var made = words.Count > 1 && createWords.Contains(words.Last(x => x != "Req").ToLowerInvariant());
+            foreach (var w in words.Select(w => w.ToLowerInvariant()).Where(w => !(made && w == "list")))
             {
                 verb = w;
                 // A verb after "For" tells what the item is read for (DoForEdit loads an order to edit it).
@@ -1406,11 +1408,15 @@ namespace enolasvc
                 var same = store.FindSame(created);
                 made[type] = same ?? store.Save(created);
                 // A new one with a list of links (NDocDTO.Connectors) is linked to the stored item a request's …Id names that it doesn't
-                // hold (a cession's ShipmentId), as an associate command links them.
+                // hold (a cession's ShipmentId), as an associate command links them; an id of a part of an item (ShipmentCMRCreate's ShipmentRouteLegId:
+                // a stored leg) also to the item of the kind the command begins with that the part holds (the leg's ShipmentId).
                 if (same == null && Store.Links(type) != null && store.Identity(type) is PropertyInfo own)
                 {
-                    Link(filter.Where(f => f.Key.EndsWith("Id") && f.Value is int && type.GetProperty(f.Key) == null && store.FindByIdentity(new List<KeyValuePair<string, object>> { f }).Any())
-                        .Concat(new[] { new KeyValuePair<string, object>(own.Name, own.GetValue(created)) }).ToList());
+                    var linkIds = filter.Where(f => f.Key.EndsWith("Id") && f.Value is int && type.GetProperty(f.Key) == null && store.FindByIdentity(new List<KeyValuePair<string, object>> { f }).Any()).ToList();
+                    var holderId = Store.Tokens(command)[0] + "Id";
+                    linkIds.AddRange(linkIds.SelectMany(f => store.FindByIdentity(new List<KeyValuePair<string, object>> { f })).Select(o => o.GetType().GetProperty(holderId)?.GetValue(o))
+                        .Where(v => v is int n && n != 0 && !linkIds.Any(f => f.Key == holderId)).Distinct().Select(v => new KeyValuePair<string, object>(holderId, v)).Take(1).ToList());
+                    Link(linkIds.Concat(new[] { new KeyValuePair<string, object>(own.Name, own.GetValue(created)) }).ToList());
                 }
                 if (of.Key != null && same == null && type.GetProperty(of.Key) == null)
                 {

@@ -710,14 +710,15 @@ namespace enolasvc
                     if (inner == null && f.Value is int id && Regex.IsMatch(f.Key, "^([A-Z][A-Za-z]*)?Id$") && Links(t) is PropertyInfo links)
                     {
                         var kinds = filter.Where(k => k.Value is Enum).SelectMany(k => Tokens(k.Value.ToString())).Select(w => w.ToLowerInvariant()).Where(w => w.Length >= 4).ToList();
-                        // One without links (a document not yet linked) is not excluded, unless the request names the linked one's kind.
+                        // One without links (a document not yet linked) is not excluded, unless the request names the linked one's kind, or a kind
+                        // the links name (a shipment's, a course's documents: not a scanned CMR linked to nothing).
                         var all = ((links.GetValue(item) as IList)?.Cast<object>() ?? new object[0]).Where(l => l != null).ToList();
                         var linked = all.Where(l => Text(l.GetType().GetProperty("Id").GetValue(l)) == Text(id)).ToList();
                         // Of the kind the request names, where the links' kinds name it (COURSE for RoadCourse).
                         var linkKind = Members(ListElementType(links.PropertyType)).FirstOrDefault(m => m.PropertyType.IsEnum && m.Name.EndsWith("Type"));
                         Func<object, bool> named = v => Tokens(v.ToString()).Any(w => kinds.Contains(w.ToLowerInvariant()));
                         var typed = linkKind != null && Enum.GetValues(linkKind.PropertyType).Cast<object>().Any(named);
-                        if ((all.Count > 0 || filter.Any(k => KindOfLinked(t, k, filter))) && !linked.Any(l => !typed || named(linkKind.GetValue(l))))
+                        if ((all.Count > 0 || typed || filter.Any(k => KindOfLinked(t, k, filter))) && !linked.Any(l => !typed || named(linkKind.GetValue(l))))
                         {
                             return false;
                         }

@@ -326,7 +326,7 @@ namespace tests
             using (var server = new StandInServer())
             using (var form = CoursesPage(server))
             {
-                server.Store.Save(new NDocDTO { NDocId = 1, Title = "Сканиран CMR 0001", Version = 1 });
+                server.Store.Save(new NDocDTO { NDocId = 1, Title = "Сканиран CMR 0001", Version = 1, Connectors = new List<Connector> { new Connector { ConnectorType = NDocConnectorTypes.COURSE, Id = 201 } } });
                 Field<TabControl>(form, "courseManagerControl.courseDetailBundleControl.tabs").SelectedIndex = 3;
                 var documents = Field<TabControl>(form, "courseManagerControl.courseDetailBundleControl.tabs").TabPages[3].Controls[0];
                 server.WaitFor(() => Field<BindingSource>(documents, "ndocsBindingSource").Count > 0);
