@@ -62,6 +62,8 @@ namespace enolasvc
         // Stored items made for none that a read took for the one it names (a seeded delivery document for its order).
         private readonly HashSet<object> taken = new HashSet<object>();
         private readonly HashSet<string> listedCodes = new HashSet<string>();
+        // The codes the program's lists asked for by a text of their rows (IndexFilters: exp, prc, arc), in the order first asked.
+        private readonly List<string> askedCodes = new List<string>();
         // The initials of a state in two words (RoadCourseFinancialClosingSet: "fc"), which a code of it begins with (fch).
         private string stateInitials = "";
         private int procedures;
@@ -2690,6 +2692,15 @@ namespace enolasvc
                 var row = New(t, 0);
                 ids[0].SetValue(row, key);
                 kind[0].SetValue(row, kinds[0]);
+                // Its texts are the kind's: those its rows all hold alike (ItemType), those that hold each row's id with its own (Details "пратка 104");
+                // its …Status the first code the program's lists asked that rows hold (exp), so it is listed under that one only.
+                foreach (var m in Store.Members(t).Where(m => m.CanWrite && m.PropertyType == typeof(string)))
+                {
+                    var texts = listed.Select(i => m.GetValue(i) as string ?? "").ToList();
+                    var code = m.Name.EndsWith("Status") ? askedCodes.FirstOrDefault(c => store.Items(t).Any(i => m.GetValue(i) as string == c)) : null;
+                    m.SetValue(row, code ?? (texts.Distinct().Count() == 1 ? texts[0] : listed.All(i => (m.GetValue(i) as string ?? "").Contains(Store.Text(ids[0].GetValue(i))))
+                        ? texts[0].Replace(Store.Text(ids[0].GetValue(listed[0])), Store.Text(key)) : m.GetValue(row)));
+                }
                 store.Save(row);
             }
         }
@@ -3283,6 +3294,8 @@ namespace enolasvc
                 // kind's first, its id put for that row's in its texts (Details "превозно средство 503"), its status the first code the request lists.
                 var shownId = type == null || Store.ListElementType(p.PropertyType) == null || store.Identity(type) != null ? null
                     : Store.Members(type).FirstOrDefault(m => m.PropertyType == typeof(int) && m.Name.EndsWith("Id") && type.GetProperty(Regex.Replace(m.Name, "Id$", "TypeId"))?.PropertyType == typeof(int));
+                askedCodes.AddRange(shownId == null ? new List<string>() : filter.Where(f => f.Value is IList && Store.ListElementType(f.Value.GetType()) == typeof(string))
+                    .SelectMany(f => ((IList)f.Value).Cast<string>()).Where(c => !string.IsNullOrEmpty(c) && !askedCodes.Contains(c)).Distinct().ToList());
                 foreach (var kind in shownId == null ? new List<IGrouping<object, object>>() : store.Items(type).GroupBy(r => type.GetProperty(Regex.Replace(shownId.Name, "Id$", "TypeId")).GetValue(r)).ToList())
                 {
                     var ids = kind.Select(r => Store.Text(shownId.GetValue(r))).Distinct().ToList();
@@ -3307,6 +3320,21 @@ namespace enolasvc
                             found.Add(row);
                         }
                     }
+                }
+                // An inventory of such a list (NE_CdwInventorySelect) is what the place holds now: the rows of a kind that another listed kind carries
+                // (shipments: ShipmentContainer.CourseLinkId names a listed course), in a state after the first code the lists asked (exp) and not archived (arc).
+                if (shownId != null && Regex.IsMatch(command, "Inventory"))
+                {
+                    var kindOf = type.GetProperty(Regex.Replace(shownId.Name, "Id$", "TypeId"));
+                    var kindTypes = store.Items(type).GroupBy(r => Store.Text(kindOf.GetValue(r))).ToDictionary(g => g.Key, g => store.Items(typeof(object)).Where(o => o.GetType() != type
+                        && store.Identity(o.GetType()) is PropertyInfo own && g.Any(r => Store.Text(shownId.GetValue(r)) == Store.Text(own.GetValue(o)))).GroupBy(o => o.GetType())
+                        .OrderByDescending(x => x.Count()).Select(x => x.Key).FirstOrDefault());
+                    var carriers = kindTypes.Values.Where(k => k != null).Select(k => store.Identity(k).Name).ToList();
+                    var goods = kindTypes.Where(k => k.Value != null && Store.Members(k.Value).Any(m => m.Name.EndsWith("LinkId") && Regex.Replace(m.Name, "LinkId$", "Id") is string other
+                        && other != store.Identity(k.Value).Name && carriers.Contains(other))).Select(k => k.Key).ToList();
+                    var status = Store.Members(type).FirstOrDefault(m => m.PropertyType == typeof(string) && m.Name.EndsWith("Status"));
+                    var expected = askedCodes.FirstOrDefault(c => store.Items(type).Any(r => status?.GetValue(r) as string == c));
+                    found = found.Where(r => goods.Contains(Store.Text(kindOf.GetValue(r))) && status?.GetValue(r) is string v && v != expected && !v.StartsWith("arc", StringComparison.OrdinalIgnoreCase)).ToList();
                 }
                 // A filter or show command that names a state (FilterActive, FilterDeleted, ShowUncompleted) keeps the items in it.
                 var kept = Regex.Match(command, "^(Filter|Show)([A-Z][a-z]+)$").Groups[2].Value;
