@@ -3523,6 +3523,32 @@ namespace enolasvc
                     p.SetValue(response, type.GetProperty(p.Name.Substring(Stem(type).Length)).GetValue(item));
                 }
             }
+            // Plain members that a stored type holds all of (ShipmentSadInfoSelectRes.CmNumber, CmCaCode, CmDate: ShipmentCustomsDTO), its rows selected by
+            // the request's ids they hold (CmId), answer the first one's values; a list beside them of rows holding one other id of that type
+            // (SadShipmentDTO.ShipmentId) keeps those whose id the selected rows hold (a SAD's manifest data and its shipments).
+            var plain = Store.Members(response.GetType()).Where(p => Store.IsScalarType(p.PropertyType)).ToList();
+            var byId = filter.Where(f => f.Value is int && f.Key.EndsWith("Id")).ToList();
+            var header = plain.Count < 2 || byId.Count == 0 || !plain.All(p => Store.IsDefault(p.GetValue(response))) ? null : store.Contracts.GetTypes().FirstOrDefault(t => store.IsContainerType(t) && store.Items(t).Any()
+                && byId.All(f => t.GetProperty(f.Key) != null) && plain.All(p => t.GetProperty(p.Name) != null));
+            var heads = header == null ? new List<object>() : store.Items(header).Where(i => store.Fits(i, byId)).ToList();
+            foreach (var p in heads.Count == 0 ? new List<PropertyInfo>() : plain.Where(p => header.GetProperty(p.Name).GetValue(heads[0]) != null))
+            {
+                p.SetValue(response, header.GetProperty(p.Name).GetValue(heads[0]));
+            }
+            foreach (var rows in heads.Count == 0 ? new List<IList>() : Store.Members(response.GetType()).Select(p => p.GetValue(response) as IList).Where(l => l != null && Store.ListElementType(l.GetType()) != null))
+            {
+                var shared = Store.Members(Store.ListElementType(rows.GetType())).Where(m => m.PropertyType == typeof(int) && m.Name.EndsWith("Id") && header.GetProperty(m.Name)?.PropertyType == typeof(int) && !byId.Any(f => f.Key == m.Name)).ToList();
+                var held = shared.Count != 1 ? null : heads.Select(h => Store.Text(header.GetProperty(shared[0].Name).GetValue(h))).ToList();
+                rows.Cast<object>().Where(r => held != null && !held.Contains(Store.Text(shared[0].GetValue(r)))).ToList().ForEach(rows.Remove);
+                // They are answered, in copies, as selected (IsSelected): the SAD's own, which its save writes back.
+                for (var i = 0; i < rows.Count && held != null && rows[i].GetType().GetProperty("IsSelected")?.PropertyType == typeof(bool); i++)
+                {
+                    var copy = Activator.CreateInstance(rows[i].GetType());
+                    Store.Members(copy.GetType()).ToList().ForEach(m => m.SetValue(copy, m.GetValue(rows[i])));
+                    Set(copy, "IsSelected", true);
+                    rows[i] = copy;
+                }
+            }
         }
 
         /// <summary>
