@@ -3370,7 +3370,10 @@ namespace enolasvc
                             var kind = kindOf(f.Key);
                             return ofKinds.Count == 0 || ofKinds.Contains(kind) || !identities.Contains(kind);
                         }
-                        if (Store.Members(i.GetType()).All(m => !Regex.IsMatch(m.Name, "^" + state + "(At|Date|On)$")))
+                        // A state without a stamp of its own (ShowClosed, ShowClosedFiltered) is told by any past-state stamp the row holds (ConformedAt).
+                        var past = "(?!Reg|Creat|Modif|Updat|Chang|Doc)[A-Z][a-z]+ed";
+                        var stamped = Store.Members(i.GetType()).Any(m => Regex.IsMatch(m.Name, "^" + state + "(At|Date|On)$"));
+                        if (!stamped && (Regex.IsMatch(state, "^(Active|Open)$") || f.Key.EndsWith("All") || !Store.Members(i.GetType()).Any(m => Regex.IsMatch(m.Name, "^" + past + "(At|Date|On)$"))))
                         {
                             // Active/Open ends with an end state (StateFits) or a stamp of a state another flag of the request part names, also a false
                             // one (CodP3SelectReq.ShowPayedFiltered: PayedAt, not a confirm's ConformedAt); where that state has no stamp of its own
@@ -3384,7 +3387,7 @@ namespace enolasvc
                             return Regex.IsMatch(state, "^(Active|Open)$") ? Store.StateFits(i, state) && ends.All(s => stamp(i, s) == null)
                                 : !f.Key.EndsWith("All") || stamp(i, "(?!Reg|Creat|Modif|Updat|Chang|Doc)[A-Z][a-z]+ed") == null;
                         }
-                        var at = stamp(i, state);
+                        var at = stamp(i, stamped ? state : past);
                         // A text stamp is read as the stand-in writes one (dd.MM.yyyy HH:mm), not in the machine's culture (04.12 is 4 December).
                         var when = at is DateTime t ? t : DateTime.TryParseExact(Store.Text(at), new[] { "dd.MM.yyyy HH:mm", "dd.MM.yyyy" }, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out var exact) ? exact
                             : DateTime.TryParse(Store.Text(at), out var parsed) ? parsed : (DateTime?)null;
