@@ -55,6 +55,7 @@ namespace enolasvc
         private readonly Dictionary<Tuple<Type, DateTime>, List<object>> generated = new Dictionary<Tuple<Type, DateTime>, List<object>>();
         private readonly Dictionary<Type, List<object>> lastDay = new Dictionary<Type, List<object>>();
         private readonly Dictionary<object, KeyValuePair<string, object>> madeFor = new Dictionary<object, KeyValuePair<string, object>>();
+        private readonly HashSet<object> carried = new HashSet<object>();
         private readonly HashSet<Enum> listed = new HashSet<Enum>();
         // The states a close or a process moved an item to (a picking document's DispatchReady, a received delivery document's Received, a processed order's Reserving).
         private readonly HashSet<Enum> closedTo = new HashSet<Enum>();
@@ -3510,6 +3511,7 @@ namespace enolasvc
                     found = found.OrderBy(i => filter.Count(f => i.GetType().GetProperty(f.Key) != null || Store.Members(i.GetType()).Any(m => m.PropertyType.GetProperty(f.Key) != null))).ToList();
                     // Its rows (a report's Items) are selected by the request's period as stored rows are: answered in a copy.
                     found = found.Select(i => InPeriod(i, filter)).ToList();
+                    found.ForEach(Carry);
                 }
                 found = found.Select(i => Placed(i, filter)).ToList();
                 SetFound(response, p, found);
@@ -3593,6 +3595,29 @@ namespace enolasvc
                 }
             }
             return rows;
+        }
+
+        /// <summary>
+        /// The rows of an answered container (a report's Items) whose enum is at its first value carry the same-named one of the stored items
+        /// of another type that an &lt;X&gt;Id of theirs names (CodShipmentsReport01Item.Status: its ShipmentContainer's), as those hold it now.
+        /// </summary>
+        private void Carry(object container)
+        {
+            foreach (var row in Store.Members(container.GetType()).Select(m => m.GetValue(container)).OfType<IList>().SelectMany(l => l.Cast<object>()).Where(r => r?.GetType().Assembly == store.Contracts))
+            {
+                var ids = Store.Members(row.GetType()).Where(i => i.PropertyType == typeof(int) && i.Name.EndsWith("Id") && (int)i.GetValue(row) != 0 && i != store.Identity(row.GetType()))
+                    .Select(i => new KeyValuePair<string, object>(i.Name, i.GetValue(row))).ToList();
+                foreach (var m in Store.Members(row.GetType()).Where(m => m.PropertyType.IsEnum && m.CanWrite && (carried.Contains(row) || Convert.ToInt32(m.GetValue(row)) == 0)))
+                {
+                    var values = store.FindByIdentity(ids).Where(o => o.GetType() != row.GetType() && o.GetType().GetProperty(m.Name)?.PropertyType == m.PropertyType)
+                        .Select(o => o.GetType().GetProperty(m.Name).GetValue(o)).Distinct().ToList();
+                    if (values.Count == 1)
+                    {
+                        m.SetValue(row, values[0]);
+                        carried.Add(row);
+                    }
+                }
+            }
         }
 
         /// <summary>
