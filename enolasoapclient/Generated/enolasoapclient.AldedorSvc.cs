@@ -3364,7 +3364,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime RegAt { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string RegBy { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.CRMAccountStatusTypes Status { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentStatusTypes Status { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Volume { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal Weight { get; set; }
     }
