@@ -1068,8 +1068,8 @@ namespace enolasvc
         }
 
         /// <summary>
-        /// A row holding a placeholder id (-1: a free tariff's income line's CustomerId) answers, in a copy, that id and its …Summary/…Name from
-        /// the stored item the request's id names (ShipmentId: the shipment's CustomerId and CustomerName).
+        /// A row holding a placeholder id (-1: a free tariff's income line's CustomerId, the customer of what it is for) gives, in a copy, that id
+        /// and its …Summary/…Name of the stored item the request's id names (ShipmentId: the shipment's CustomerId and CustomerName).
         /// </summary>
         private object Placed(object row, List<KeyValuePair<string, object>> filter)
         {
@@ -2284,7 +2284,7 @@ namespace enolasvc
                 return false;
             }
             Func<Type, bool> number = t => t.IsPrimitive && t != typeof(bool) || t == typeof(decimal);
-            foreach (var row in rows)
+            foreach (var row in rows.Select(r => Placed(r, filter)))
             {
                 var made = New(type, 0);
                 foreach (var m in Store.Members(row.GetType()).Where(m => Store.IsScalarType(m.PropertyType) && !Store.IsDefault(m.GetValue(row))))
@@ -3513,7 +3513,6 @@ namespace enolasvc
                     found = found.Select(i => InPeriod(i, filter)).ToList();
                     found.ForEach(Carry);
                 }
-                found = found.Select(i => Placed(i, filter)).ToList();
                 SetFound(response, p, found);
             }
             // A plain member named after a container and one of its members (EmailMessageBody) answers that
