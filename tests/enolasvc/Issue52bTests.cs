@@ -122,11 +122,18 @@ namespace tests
                     new TsResObligation { RowIndex = "0021-TsCost-1", Amount = 900, CustomerId = 1, CustomerSummary = "Енола ООД", SupplierId = 6 } } },
                     Schedule = new Schedule { Items = new List<TSResScheduleItem> { new TSResScheduleItem { LegType = ShipmentRouteLegTypes.OwnCarrier }, new TSResScheduleItem { LegType = ShipmentRouteLegTypes.EXTERNAL, IsUp = true } } } });
                 var service = new BrirenexService(server.MainForm, server.Role);
-                System.Func<int, List<TsResObligation>> lines = id => service.TsFreeTarifByShipmentCalculator(new TsFreeTarifByShipmentCalculatorReq { ShipmentId = id }).Res.PriceAndOpportunityList[0].Obligations.Items;
+                // As the shipments list's "Изчисляване на цена" hands the offer's lines on.
+                System.Func<int, IEnumerable<string>> priced = id =>
+                {
+                    var lines = service.TsFreeTarifByShipmentCalculator(new TsFreeTarifByShipmentCalculatorReq { ShipmentId = id }).Res.PriceAndOpportunityList[0].Obligations;
+                    service.TsFreeTarifGenerateShipmentObligations(new TsFreeTarifGenerateShipmentObligationsReq { ShipmentId = id, Obligations = lines });
+                    return new ObligationService(server.MainForm, server.Role).GetShipmentObligations(id).Select(o => o.CustomerId + " " + o.CustomerName);
+                };
                 System.Func<int, List<ShipmentRouteLegDTO>> route = id => service.NE_ShipmentRouteLoad(new NE_ShipmentRouteLoadReq { ShipmentId = id }).Res;
 
-                Assert.Equal(new[] { "2 Алфа ООД", "1 Енола ООД" }, lines(101).Select(l => l.CustomerId + " " + l.CustomerSummary));
-                Assert.Equal(new[] { "3 Бета АД", "1 Енола ООД" }, lines(102).Select(l => l.CustomerId + " " + l.CustomerSummary));
+                Assert.Equal(new[] { "2 Алфа ООД", "1 Енола ООД" }, priced(101));
+                Assert.Equal(new[] { "3 Бета АД", "1 Енола ООД" }, priced(102));
+                Assert.Equal(-1, service.TsFreeTarifByShipmentCalculator(new TsFreeTarifByShipmentCalculatorReq { ShipmentId = 101 }).Res.PriceAndOpportunityList[0].Obligations.Items[0].CustomerId);
 
                 var chosen = service.TsEvaluateByShipment(new TsEvaluateByShipmentReq { ShipmentId = 102 }).Res.PriceAndOpportunityList[0];
                 service.TsGenerateShipmentSchedule(new TsGenerateShipmentScheduleReq { ShipmentId = 102, SelectedOpportunity = chosen });
