@@ -398,6 +398,19 @@ namespace enolasvc
             }
 
             var filter = sources.SelectMany(Scalars).ToList();
+            // A text that is a small-letter value of an enum whose values are as many capitalized ones and then small-letter ones (GetFdDwReqTypes:
+            // NonPayed, Payed, NonPayedByVatDate, dwfs, dw, fc; FcManager2's ReqType "dwfs") stands for the capitalized one in its place (NonPayed).
+            for (var i = 0; i < filter.Count; i++)
+            {
+                var code = filter[i].Value as string ?? "";
+                var names = !Regex.IsMatch(code, "^[a-z]+$") ? null : store.Contracts.GetTypes().Where(t => t.IsEnum).Select(t => Enum.GetNames(t)).FirstOrDefault(n => n.Length % 2 == 0
+                    && n.Skip(n.Length / 2).Contains(code) && n.Skip(n.Length / 2).All(x => Regex.IsMatch(x, "^[a-z]+$")) && n.Take(n.Length / 2).All(x => Regex.IsMatch(x, "^[A-Z]")));
+                if (names != null)
+                {
+                    var e = store.Contracts.GetTypes().First(t => t.IsEnum && Enum.GetNames(t).SequenceEqual(names));
+                    filter[i] = new KeyValuePair<string, object>(filter[i].Key, Enum.Parse(e, names[Array.IndexOf(names, code) - names.Length / 2]));
+                }
+            }
             // As…/For… fields stand for the field they name (AsRoleKey → RoleKey, in place of the session's role).
             foreach (var f in filter.Where(f => Regex.IsMatch(f.Key, "^(As|For)[A-Z]")).ToList())
             {

@@ -729,6 +729,16 @@ namespace enolasvc
                         // A kind Non<X>[By<Y>Date] (GetFdDwReqTypes.NonPayed, NonPayedByVatDate) keeps the rows whose <X> amount is below their
                         // Total one (PayedWithSign < TotalWithSign), and, with By…Date, whose own date (<first word of the type>Date: FdDwDTO.FdDate)
                         // lies in the request's BegDate–EndDate; its sibling <X> (Payed: "Всички") selects none out.
+                        // A kind NonZero… (NonZeroCompaniesWithMailIds) keeps the rows whose balances (Balance… amounts) are not all 0.
+                        var balances = f.Value is Enum && f.Value.ToString().StartsWith("NonZero") ? Members(t).Where(m => m.PropertyType == typeof(decimal) && m.Name.StartsWith("Balance")).ToList() : new List<PropertyInfo>();
+                        if (balances.Count > 0)
+                        {
+                            if (balances.All(m => (decimal)m.GetValue(item) == 0))
+                            {
+                                return false;
+                            }
+                            continue;
+                        }
                         var non = f.Value is Enum ? Regex.Match(f.Value.ToString(), "^(Non|Un)([A-Z][a-z]+)(By[A-Z][A-Za-z]*Date)?$") : Match.Empty;
                         if (non.Success)
                         {
