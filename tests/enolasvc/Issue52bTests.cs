@@ -194,5 +194,33 @@ namespace tests
                 Assert.Equal(new[] { 102 }, byDate(new DateTime(2026, 12, 11), new DateTime(2026, 12, 11)));
             }
         }
+    
+
+        [Fact]
+        public void FinancialControlSelectsCompaniesWithABalanceAndDocumentsUnpaidAllOrOfThePeriod()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new StatCompanyAmount { Id = 1, CompanyNativeId = 1, CompanyName = "Алфа ООД", Balance = 1200 });
+                server.Store.Save(new StatCompanyAmount { Id = 2, CompanyNativeId = 2, CompanyName = "Бета АД" });
+                Action<int, int, decimal, decimal> document = (id, month, total, payed) => server.Store.Save(new FdDwDTO { NativeId = id, DimCompanyId = 1, FdNum = "000000000" + id,
+                    FdDate = new DateTime(2026, month, 1), TotalWithSign = total, PayedWithSign = payed, BalanceWithSign = total - payed });
+                document(1, 10, 3000, 1800);
+                document(2, 11, 500, 500);
+                document(3, 12, 700, 0);
+                var service = new DWService(server.MainForm, server.Role);
+                Func<StatCompanyAmountGetterRequestTypes, IEnumerable<string>> companies = type => service.GetStatCompanyAmounts(new StatCompanyAmountGetterReq { RequestType = type }).CompanyAmounts.Select(c => c.CompanyName);
+                // As FcManager2's "Баланс по документи" sends them: the filter's code and, always, the dates.
+                Func<GetFdDwReqTypes, IEnumerable<int>> documents = type => service.FcFcSelect(new FcFcSelectReq { CompanyId = 1, ReqType = type.ToString(), BegDate = new DateTime(2026, 11, 1), EndDate = new DateTime(2026, 12, 31) })
+                    .Items.Select(d => d.NativeId).OrderBy(i => i);
+
+                Assert.Equal(new[] { "Алфа ООД", "Бета АД" }, companies(StatCompanyAmountGetterRequestTypes.AllCompanies));
+                Assert.Equal(new[] { "Алфа ООД" }, companies(StatCompanyAmountGetterRequestTypes.NonZeroCompaniesWithMailIds));
+                Assert.Equal(new[] { 1, 3 }, documents(GetFdDwReqTypes.dwfs));
+                Assert.Equal(new[] { 1, 2, 3 }, documents(GetFdDwReqTypes.dw));
+                Assert.Equal(new[] { 3 }, documents(GetFdDwReqTypes.fc));
+                Assert.Empty(server.Errors);
+            }
+        }
     }
 }
