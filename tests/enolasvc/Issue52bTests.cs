@@ -9,7 +9,8 @@ namespace tests
 {
     /// <summary>
     /// Answers that follow what the request carries (issue 52): an imported EDI shipment and its trip (J35), the EDI toggles and an
-    /// exported course (J23).
+    /// exported course (J23), a deal invoice's print (J36), free tariff lines and a chosen schedule (J16, J22), an AMETA sheet (J22),
+    /// a shipment made from a request and typed days in the search (J47, J53), the financial-control filters (J80).
     /// </summary>
     public class EnolasvcIssue52bTests
     {
