@@ -55,6 +55,7 @@ namespace enolasvc
         private readonly Dictionary<Tuple<Type, DateTime>, List<object>> generated = new Dictionary<Tuple<Type, DateTime>, List<object>>();
         private readonly Dictionary<Type, List<object>> lastDay = new Dictionary<Type, List<object>>();
         private readonly Dictionary<object, KeyValuePair<string, object>> madeFor = new Dictionary<object, KeyValuePair<string, object>>();
+        private readonly HashSet<object> carried = new HashSet<object>();
         private readonly HashSet<Enum> listed = new HashSet<Enum>();
         // The states a close or a process moved an item to (a picking document's DispatchReady, a received delivery document's Received, a processed order's Reserving).
         private readonly HashSet<Enum> closedTo = new HashSet<Enum>();
@@ -62,6 +63,8 @@ namespace enolasvc
         // Stored items made for none that a read took for the one it names (a seeded delivery document for its order).
         private readonly HashSet<object> taken = new HashSet<object>();
         private readonly HashSet<string> listedCodes = new HashSet<string>();
+        // The codes the program's lists asked for by a text of their rows (IndexFilters: exp, prc, arc), in the order first asked.
+        private readonly List<string> askedCodes = new List<string>();
         // The initials of a state in two words (RoadCourseFinancialClosingSet: "fc"), which a code of it begins with (fch).
         private string stateInitials = "";
         private int procedures;
@@ -287,7 +290,9 @@ namespace enolasvc
         {
             var words = Store.Tokens(command);
             string before = null;
-            foreach (var w in words.Select(w => w.ToLowerInvariant()))
+            // A list made by a create (RoadCourseLoadingListCreate: a course's loading list) is its name, not a read.
+            var made = words.Count > 1 && createWords.Contains(words.Last(x => x != "Req").ToLowerInvariant());
+            foreach (var w in words.Select(w => w.ToLowerInvariant()).Where(w => !(made && w == "list")))
             {
                 verb = w;
                 // A verb after "For" tells what the item is read for (DoForEdit loads an order to edit it).
@@ -1406,11 +1411,15 @@ namespace enolasvc
                 var same = store.FindSame(created);
                 made[type] = same ?? store.Save(created);
                 // A new one with a list of links (NDocDTO.Connectors) is linked to the stored item a request's …Id names that it doesn't
-                // hold (a cession's ShipmentId), as an associate command links them.
+                // hold (a cession's ShipmentId), as an associate command links them; an id of a part of an item (ShipmentCMRCreate's ShipmentRouteLegId:
+                // a stored leg) also to the item of the kind the command begins with that the part holds (the leg's ShipmentId).
                 if (same == null && Store.Links(type) != null && store.Identity(type) is PropertyInfo own)
                 {
-                    Link(filter.Where(f => f.Key.EndsWith("Id") && f.Value is int && type.GetProperty(f.Key) == null && store.FindByIdentity(new List<KeyValuePair<string, object>> { f }).Any())
-                        .Concat(new[] { new KeyValuePair<string, object>(own.Name, own.GetValue(created)) }).ToList());
+                    var linkIds = filter.Where(f => f.Key.EndsWith("Id") && f.Value is int && type.GetProperty(f.Key) == null && store.FindByIdentity(new List<KeyValuePair<string, object>> { f }).Any()).ToList();
+                    var holderId = Store.Tokens(command)[0] + "Id";
+                    linkIds.AddRange(linkIds.SelectMany(f => store.FindByIdentity(new List<KeyValuePair<string, object>> { f })).Select(o => o.GetType().GetProperty(holderId)?.GetValue(o))
+                        .Where(v => v is int n && n != 0 && !linkIds.Any(f => f.Key == holderId)).Distinct().Select(v => new KeyValuePair<string, object>(holderId, v)).Take(1).ToList());
+                    Link(linkIds.Concat(new[] { new KeyValuePair<string, object>(own.Name, own.GetValue(created)) }).ToList());
                 }
                 if (of.Key != null && same == null && type.GetProperty(of.Key) == null)
                 {
@@ -1601,6 +1610,18 @@ namespace enolasvc
                 if (holder != null && string.IsNullOrEmpty(Get(created, Regex.Replace(f.Key, "Id$", "Name")) as string))
                 {
                     Set(created, Regex.Replace(f.Key, "Id$", "Name"), Get(holder, "Name"));
+                }
+            }
+            // A request id the made one holds that is a stored item's own id (CreateShipment's ShipmentRequestId: the request) gives it the
+            // plain values that item holds under the same names and it lacks (CustomerId, CustomerName), its state and registration aside.
+            foreach (var f in filter.Where(f => f.Value is int v && v != 0 && type.GetProperty(f.Key)?.PropertyType == typeof(int) && store.Identity(type)?.Name != f.Key).ToList())
+            {
+                var named = store.Items(typeof(object)).FirstOrDefault(o => o.GetType() != type && store.Identity(o.GetType())?.Name == f.Key && Equals(store.Identity(o.GetType()).GetValue(o), f.Value));
+                foreach (var m in named == null ? new List<PropertyInfo>() : Store.Members(type).Where(m => m.CanWrite && Store.IsScalarType(m.PropertyType) && Store.IsDefault(m.GetValue(created))
+                    && m != store.Identity(type) && !Regex.IsMatch(m.Name, "^Reg|Status(Name)?$") && named.GetType().GetProperty(m.Name) is PropertyInfo held && held.PropertyType == m.PropertyType
+                    && held != store.Identity(named.GetType()) && !Store.IsDefault(held.GetValue(named))).ToList())
+                {
+                    m.SetValue(created, named.GetType().GetProperty(m.Name).GetValue(named));
                 }
             }
             Registered(created);
@@ -2672,6 +2693,15 @@ namespace enolasvc
                 var row = New(t, 0);
                 ids[0].SetValue(row, key);
                 kind[0].SetValue(row, kinds[0]);
+                // Its texts are the kind's: those its rows all hold alike (ItemType), those that hold each row's id with its own (Details "пратка 104");
+                // its …Status the first code the program's lists asked that rows hold (exp), so it is listed under that one only.
+                foreach (var m in Store.Members(t).Where(m => m.CanWrite && m.PropertyType == typeof(string)))
+                {
+                    var texts = listed.Select(i => m.GetValue(i) as string ?? "").ToList();
+                    var code = m.Name.EndsWith("Status") ? askedCodes.FirstOrDefault(c => store.Items(t).Any(i => m.GetValue(i) as string == c)) : null;
+                    m.SetValue(row, code ?? (texts.Distinct().Count() == 1 ? texts[0] : listed.All(i => (m.GetValue(i) as string ?? "").Contains(Store.Text(ids[0].GetValue(i))))
+                        ? texts[0].Replace(Store.Text(ids[0].GetValue(listed[0])), Store.Text(key)) : m.GetValue(row)));
+                }
                 store.Save(row);
             }
         }
@@ -3265,6 +3295,8 @@ namespace enolasvc
                 // kind's first, its id put for that row's in its texts (Details "превозно средство 503"), its status the first code the request lists.
                 var shownId = type == null || Store.ListElementType(p.PropertyType) == null || store.Identity(type) != null ? null
                     : Store.Members(type).FirstOrDefault(m => m.PropertyType == typeof(int) && m.Name.EndsWith("Id") && type.GetProperty(Regex.Replace(m.Name, "Id$", "TypeId"))?.PropertyType == typeof(int));
+                askedCodes.AddRange(shownId == null ? new List<string>() : filter.Where(f => f.Value is IList && Store.ListElementType(f.Value.GetType()) == typeof(string))
+                    .SelectMany(f => ((IList)f.Value).Cast<string>()).Where(c => !string.IsNullOrEmpty(c) && !askedCodes.Contains(c)).Distinct().ToList());
                 foreach (var kind in shownId == null ? new List<IGrouping<object, object>>() : store.Items(type).GroupBy(r => type.GetProperty(Regex.Replace(shownId.Name, "Id$", "TypeId")).GetValue(r)).ToList())
                 {
                     var ids = kind.Select(r => Store.Text(shownId.GetValue(r))).Distinct().ToList();
@@ -3289,6 +3321,21 @@ namespace enolasvc
                             found.Add(row);
                         }
                     }
+                }
+                // An inventory of such a list (NE_CdwInventorySelect) is what the place holds now: the rows of a kind that another listed kind carries
+                // (shipments: ShipmentContainer.CourseLinkId names a listed course), in a state after the first code the lists asked (exp) and not archived (arc).
+                if (shownId != null && Regex.IsMatch(command, "Inventory"))
+                {
+                    var kindOf = type.GetProperty(Regex.Replace(shownId.Name, "Id$", "TypeId"));
+                    var kindTypes = store.Items(type).GroupBy(r => Store.Text(kindOf.GetValue(r))).ToDictionary(g => g.Key, g => store.Items(typeof(object)).Where(o => o.GetType() != type
+                        && store.Identity(o.GetType()) is PropertyInfo own && g.Any(r => Store.Text(shownId.GetValue(r)) == Store.Text(own.GetValue(o)))).GroupBy(o => o.GetType())
+                        .OrderByDescending(x => x.Count()).Select(x => x.Key).FirstOrDefault());
+                    var carriers = kindTypes.Values.Where(k => k != null).Select(k => store.Identity(k).Name).ToList();
+                    var goods = kindTypes.Where(k => k.Value != null && Store.Members(k.Value).Any(m => m.Name.EndsWith("LinkId") && Regex.Replace(m.Name, "LinkId$", "Id") is string other
+                        && other != store.Identity(k.Value).Name && carriers.Contains(other))).Select(k => k.Key).ToList();
+                    var status = Store.Members(type).FirstOrDefault(m => m.PropertyType == typeof(string) && m.Name.EndsWith("Status"));
+                    var expected = askedCodes.FirstOrDefault(c => store.Items(type).Any(r => status?.GetValue(r) as string == c));
+                    found = found.Where(r => goods.Contains(Store.Text(kindOf.GetValue(r))) && status?.GetValue(r) is string v && v != expected && !v.StartsWith("arc", StringComparison.OrdinalIgnoreCase)).ToList();
                 }
                 // A filter or show command that names a state (FilterActive, FilterDeleted, ShowUncompleted) keeps the items in it.
                 var kept = Regex.Match(command, "^(Filter|Show)([A-Z][a-z]+)$").Groups[2].Value;
@@ -3324,7 +3371,10 @@ namespace enolasvc
                             var kind = kindOf(f.Key);
                             return ofKinds.Count == 0 || ofKinds.Contains(kind) || !identities.Contains(kind);
                         }
-                        if (Store.Members(i.GetType()).All(m => !Regex.IsMatch(m.Name, "^" + state + "(At|Date|On)$")))
+                        // A state without a stamp of its own (ShowClosed, ShowClosedFiltered) is told by any past-state stamp the row holds (ConformedAt).
+                        var past = "(?!Reg|Creat|Modif|Updat|Chang|Doc)[A-Z][a-z]+ed";
+                        var stamped = Store.Members(i.GetType()).Any(m => Regex.IsMatch(m.Name, "^" + state + "(At|Date|On)$"));
+                        if (!stamped && (Regex.IsMatch(state, "^(Active|Open)$") || f.Key.EndsWith("All") || !Store.Members(i.GetType()).Any(m => Regex.IsMatch(m.Name, "^" + past + "(At|Date|On)$"))))
                         {
                             // Active/Open ends with an end state (StateFits) or a stamp of a state another flag of the request part names, also a false
                             // one (CodP3SelectReq.ShowPayedFiltered: PayedAt, not a confirm's ConformedAt); where that state has no stamp of its own
@@ -3338,7 +3388,7 @@ namespace enolasvc
                             return Regex.IsMatch(state, "^(Active|Open)$") ? Store.StateFits(i, state) && ends.All(s => stamp(i, s) == null)
                                 : !f.Key.EndsWith("All") || stamp(i, "(?!Reg|Creat|Modif|Updat|Chang|Doc)[A-Z][a-z]+ed") == null;
                         }
-                        var at = stamp(i, state);
+                        var at = stamp(i, stamped ? state : past);
                         // A text stamp is read as the stand-in writes one (dd.MM.yyyy HH:mm), not in the machine's culture (04.12 is 4 December).
                         var when = at is DateTime t ? t : DateTime.TryParseExact(Store.Text(at), new[] { "dd.MM.yyyy HH:mm", "dd.MM.yyyy" }, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out var exact) ? exact
                             : DateTime.TryParse(Store.Text(at), out var parsed) ? parsed : (DateTime?)null;
@@ -3461,6 +3511,7 @@ namespace enolasvc
                     found = found.OrderBy(i => filter.Count(f => i.GetType().GetProperty(f.Key) != null || Store.Members(i.GetType()).Any(m => m.PropertyType.GetProperty(f.Key) != null))).ToList();
                     // Its rows (a report's Items) are selected by the request's period as stored rows are: answered in a copy.
                     found = found.Select(i => InPeriod(i, filter)).ToList();
+                    found.ForEach(Carry);
                 }
                 found = found.Select(i => Placed(i, filter)).ToList();
                 SetFound(response, p, found);
@@ -3475,6 +3526,32 @@ namespace enolasvc
                 if (item != null)
                 {
                     p.SetValue(response, type.GetProperty(p.Name.Substring(Stem(type).Length)).GetValue(item));
+                }
+            }
+            // Plain members that a stored type holds all of (ShipmentSadInfoSelectRes.CmNumber, CmCaCode, CmDate: ShipmentCustomsDTO), its rows selected by
+            // the request's ids they hold (CmId), answer the first one's values; a list beside them of rows holding one other id of that type
+            // (SadShipmentDTO.ShipmentId) keeps those whose id the selected rows hold (a SAD's manifest data and its shipments).
+            var plain = Store.Members(response.GetType()).Where(p => Store.IsScalarType(p.PropertyType)).ToList();
+            var byId = filter.Where(f => f.Value is int && f.Key.EndsWith("Id")).ToList();
+            var header = plain.Count < 2 || byId.Count == 0 || !plain.All(p => Store.IsDefault(p.GetValue(response))) ? null : store.Contracts.GetTypes().FirstOrDefault(t => store.IsContainerType(t) && store.Items(t).Any()
+                && byId.All(f => t.GetProperty(f.Key) != null) && plain.All(p => t.GetProperty(p.Name) != null));
+            var heads = header == null ? new List<object>() : store.Items(header).Where(i => store.Fits(i, byId)).ToList();
+            foreach (var p in heads.Count == 0 ? new List<PropertyInfo>() : plain.Where(p => header.GetProperty(p.Name).GetValue(heads[0]) != null))
+            {
+                p.SetValue(response, header.GetProperty(p.Name).GetValue(heads[0]));
+            }
+            foreach (var rows in heads.Count == 0 ? new List<IList>() : Store.Members(response.GetType()).Select(p => p.GetValue(response) as IList).Where(l => l != null && Store.ListElementType(l.GetType()) != null))
+            {
+                var shared = Store.Members(Store.ListElementType(rows.GetType())).Where(m => m.PropertyType == typeof(int) && m.Name.EndsWith("Id") && header.GetProperty(m.Name)?.PropertyType == typeof(int) && !byId.Any(f => f.Key == m.Name)).ToList();
+                var held = shared.Count != 1 ? null : heads.Select(h => Store.Text(header.GetProperty(shared[0].Name).GetValue(h))).ToList();
+                rows.Cast<object>().Where(r => held != null && !held.Contains(Store.Text(shared[0].GetValue(r)))).ToList().ForEach(rows.Remove);
+                // They are answered, in copies, as selected (IsSelected): the SAD's own, which its save writes back.
+                for (var i = 0; i < rows.Count && held != null && rows[i].GetType().GetProperty("IsSelected")?.PropertyType == typeof(bool); i++)
+                {
+                    var copy = Activator.CreateInstance(rows[i].GetType());
+                    Store.Members(copy.GetType()).ToList().ForEach(m => m.SetValue(copy, m.GetValue(rows[i])));
+                    Set(copy, "IsSelected", true);
+                    rows[i] = copy;
                 }
             }
         }
@@ -3518,6 +3595,29 @@ namespace enolasvc
                 }
             }
             return rows;
+        }
+
+        /// <summary>
+        /// The rows of an answered container (a report's Items) whose enum is at its first value carry the same-named one of the stored items
+        /// of another type that an &lt;X&gt;Id of theirs names (CodShipmentsReport01Item.Status: its ShipmentContainer's), as those hold it now.
+        /// </summary>
+        private void Carry(object container)
+        {
+            foreach (var row in Store.Members(container.GetType()).Select(m => m.GetValue(container)).OfType<IList>().SelectMany(l => l.Cast<object>()).Where(r => r?.GetType().Assembly == store.Contracts))
+            {
+                var ids = Store.Members(row.GetType()).Where(i => i.PropertyType == typeof(int) && i.Name.EndsWith("Id") && (int)i.GetValue(row) != 0 && i != store.Identity(row.GetType()))
+                    .Select(i => new KeyValuePair<string, object>(i.Name, i.GetValue(row))).ToList();
+                foreach (var m in Store.Members(row.GetType()).Where(m => m.PropertyType.IsEnum && m.CanWrite && (carried.Contains(row) || Convert.ToInt32(m.GetValue(row)) == 0)))
+                {
+                    var values = store.FindByIdentity(ids).Where(o => o.GetType() != row.GetType() && o.GetType().GetProperty(m.Name)?.PropertyType == m.PropertyType)
+                        .Select(o => o.GetType().GetProperty(m.Name).GetValue(o)).Distinct().ToList();
+                    if (values.Count == 1)
+                    {
+                        m.SetValue(row, values[0]);
+                        carried.Add(row);
+                    }
+                }
+            }
         }
 
         /// <summary>
