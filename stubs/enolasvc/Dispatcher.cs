@@ -55,13 +55,16 @@ namespace enolasvc
         private readonly Dictionary<Tuple<Type, DateTime>, List<object>> generated = new Dictionary<Tuple<Type, DateTime>, List<object>>();
         private readonly Dictionary<Type, List<object>> lastDay = new Dictionary<Type, List<object>>();
         private readonly Dictionary<object, KeyValuePair<string, object>> madeFor = new Dictionary<object, KeyValuePair<string, object>>();
+        private readonly HashSet<object> carried = new HashSet<object>();
         private readonly HashSet<Enum> listed = new HashSet<Enum>();
-        // The states a close moved an item to (a picking document's DispatchReady, a received delivery document's Received).
+        // The states a close or a process moved an item to (a picking document's DispatchReady, a received delivery document's Received, a processed order's Reserving).
         private readonly HashSet<Enum> closedTo = new HashSet<Enum>();
         private readonly HashSet<Tuple<object, string>> marked = new HashSet<Tuple<object, string>>();
         // Stored items made for none that a read took for the one it names (a seeded delivery document for its order).
         private readonly HashSet<object> taken = new HashSet<object>();
         private readonly HashSet<string> listedCodes = new HashSet<string>();
+        // The codes the program's lists asked for by a text of their rows (IndexFilters: exp, prc, arc), in the order first asked.
+        private readonly List<string> askedCodes = new List<string>();
         // The initials of a state in two words (RoadCourseFinancialClosingSet: "fc"), which a code of it begins with (fch).
         private string stateInitials = "";
         private int procedures;
@@ -287,7 +290,9 @@ namespace enolasvc
         {
             var words = Store.Tokens(command);
             string before = null;
-            foreach (var w in words.Select(w => w.ToLowerInvariant()))
+            // A list made by a create (RoadCourseLoadingListCreate: a course's loading list) is its name, not a read.
+            var made = words.Count > 1 && createWords.Contains(words.Last(x => x != "Req").ToLowerInvariant());
+            foreach (var w in words.Select(w => w.ToLowerInvariant()).Where(w => !(made && w == "list")))
             {
                 verb = w;
                 // A verb after "For" tells what the item is read for (DoForEdit loads an order to edit it).
@@ -450,6 +455,11 @@ namespace enolasvc
             var ing = Regex.Match(command, "([A-Z][a-z]+?)e?ingSet(Back)?$").Groups[1].Value.ToLowerInvariant();
             stateInitials = string.Concat(Regex.Match(command, "([A-Z])[a-z]+([A-Z])[a-z]+?e?ingSet(Back)?$").Groups.Cast<Group>().Skip(1).Take(2).Select(g => g.Value)).ToLowerInvariant();
             (verb, word) = ing.Length > 0 && stateWords.FirstOrDefault(v => v == ing || v == ing + "e") is string state ? (Verb.Mark, state) : (verb, word);
+            // An import of carried items (RedShipmentImport) or an export of a stored one to a peer (ExportCourseReq) makes what it brings (Exchange).
+            if (verb == null && (carried.Count > 0 && Regex.IsMatch(command, "[a-z]Import(Req)?$") || carried.Count == 0 && Regex.IsMatch(command, "^Export[A-Z]")) && Exchange(filter, carried, command))
+            {
+                return;
+            }
             if (verb == null && carried.Count == 0 && Regex.IsMatch(command, "(?i)as+o[cs]iate") && Link(filter))
             {
                 return;
@@ -459,6 +469,10 @@ namespace enolasvc
                 return;
             }
             if (verb == null && Regex.IsMatch(command, "Generate[A-Z][a-z]+[A-Z][a-z]+s(Req)?$") && GenerateFor(filter, sources, command))
+            {
+                return;
+            }
+            if (verb == null && carried.Count > 0 && Regex.IsMatch(command, "Generate[A-Z]") && Scheduled(filter, carried, command))
             {
                 return;
             }
@@ -537,6 +551,18 @@ namespace enolasvc
             if (carried.Count == 0 && word == "set" && TakenOn(filter, response, command))
             {
                 return;
+            }
+            // A command that ends in Process and holds no verb (WMS_DC_PICKING_ORDER_PROCESS {PickingOrderId}) sets to work the stored item its id
+            // names: an enum …Status in its first state (New) takes the enum's first state in the -ing form (Reserving, the client's "резервиране"), as a
+            // state verb of it writes one, and the lists keep it as one a close moved on.
+            foreach (var item in word == null && carried.Count == 0 && Regex.IsMatch(Pascal(command), "[a-z]Process$") ? store.FindByIdentity(filter.Where(f => f.Key.EndsWith("Id") && f.Value is int && !Store.IsDefault(f.Value)).ToList()) : new List<object>())
+            {
+                var status = Store.Members(item.GetType()).FirstOrDefault(p => p.PropertyType.IsEnum && p.Name.EndsWith("Status") && Convert.ToInt32(p.GetValue(item)) == 0);
+                var working = status == null ? null : Enum.GetNames(status.PropertyType).FirstOrDefault(n => Regex.IsMatch(n, "^[A-Z][a-z]+ing$"));
+                if (working != null && ChangeState(item, working.Substring(0, working.Length - 3).ToLowerInvariant()))
+                {
+                    closedTo.Add((Enum)status.GetValue(item));
+                }
             }
 
             switch (verb)
@@ -661,6 +687,29 @@ namespace enolasvc
                         var pair = madeFor[store.FindSame(c) ?? c];
                         store.FindByIdentity(new List<KeyValuePair<string, object>> { pair }).Where(i => i.GetType() != c.GetType() && !found.Contains(i)).ToList()
                             .ForEach(i => ChangeState(i, word, Regex.IsMatch(command, "(?i)" + Regex.Replace(word, "e$", "") + ".*(?-i)(Undo|Back)|Un(?i)" + word), step: true));
+                    }
+                    // One carried back (ConfirmProtocol's Protocol, made for PickingDocumentId) keeps its lines as sent and marks that one: its flags whose
+                    // words begin as the carried type's (PartiallyDispatched), its lines' <Q><Word>ed (QuantityDispatched) add the sent lines' <Q> of their …Code.
+                    foreach (var c in carried.Where(c => store.FindSame(c) is object same && same != c && madeFor.ContainsKey(same)).ToList())
+                    {
+                        var same = store.FindSame(c);
+                        var words = Store.Tokens(c.GetType().Name);
+                        Store.Members(c.GetType()).Where(m => m.CanWrite && m.GetValue(c) is IList).ToList().ForEach(m => m.SetValue(same, m.GetValue(c)));
+                        foreach (var item in store.FindByIdentity(new List<KeyValuePair<string, object>> { madeFor[same] }).Where(i => i.GetType() != c.GetType()))
+                        {
+                            Store.Members(item.GetType()).Where(m => m.PropertyType == typeof(bool) && Store.Tokens(m.Name).All(t => words.Any(w => t.StartsWith(w)))).ToList().ForEach(m => m.SetValue(item, true));
+                            foreach (var line in Nested(item, 2).Where(o => o != item))
+                            {
+                                var sent = Nested(c, 2).Where(o => o != c && Store.Members(o.GetType()).Any(m => m.Name.EndsWith("Code") && m.PropertyType == typeof(string) && Get(o, m.Name) is string code && code == Get(line, m.Name) as string)).ToList();
+                                foreach (var q in sent.Count == 0 ? new List<PropertyInfo>() : Store.Members(sent[0].GetType()).Where(q => q.PropertyType == typeof(decimal)).ToList())
+                                {
+                                    var to = Store.Members(line.GetType()).FirstOrDefault(m => Regex.IsMatch(m.Name, "^" + q.Name + "(" + string.Join("|", words) + ")e?d$") && (m.PropertyType == typeof(string) || m.PropertyType == typeof(decimal)));
+                                    decimal.TryParse(Store.Text(to?.GetValue(line)), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out var before);
+                                    var total = before + sent.Sum(o => (decimal)q.GetValue(o));
+                                    to?.SetValue(line, to.PropertyType == typeof(string) ? total.ToString(System.Globalization.CultureInfo.InvariantCulture) : (object)total);
+                                }
+                            }
+                        }
                     }
                     Result(found, response, command);
                     // A false …Document…Created flag of the answer beside a part holding a stored kind's identity, a kind with a list of links
@@ -921,6 +970,151 @@ namespace enolasvc
         }
 
         /// <summary>
+        /// An import of carried items (RedShipmentImport: an EDI shipment) makes, of each, the stored kind the word before Import names
+        /// (ShipmentContainer) from its same-named values, own ids aside; an export of the stored item its id names to a peer (ExportCourseReq
+        /// {PeerId, CourseId}) makes a row of the kind that holds PeerId and a Sender (an outgoing EDI trip) from the item's same-named values,
+        /// sent by the session's company to the peer's name. Both are processed, and so is the stored item an imported one names by another
+        /// id (TripId: its trip) once all its items are.
+        /// </summary>
+        private bool Exchange(List<KeyValuePair<string, object>> filter, List<object> carried, string command)
+        {
+            var import = Regex.Match(command, "([A-Z][a-z]+)Import(Req)?$");
+            var kind = import.Success ? store.FindType(import.Groups[1].Value + "Container") : store.Contracts.GetTypes().FirstOrDefault(t => store.IsContainerType(t) && store.Identity(t) != null
+                && t.GetProperty("Sender")?.PropertyType == typeof(string) && filter.Any(f => f.Value is string && f.Key.EndsWith("Id") && t.GetProperty(f.Key)?.PropertyType == typeof(string)));
+            var source = import.Success ? null : store.FindByIdentity(filter.Where(f => f.Key == Regex.Match(command, "^Export([A-Z][a-z]+)").Groups[1].Value + "Id").ToList()).FirstOrDefault();
+            if (!store.IsContainerType(kind) || store.Identity(kind) == null || !import.Success && source == null)
+            {
+                return false;
+            }
+            foreach (var item in import.Success ? carried.Select(c => store.FindSame(c) ?? store.Save(c)).ToList() : new List<object> { source })
+            {
+                var values = Scalars(item).Where(f => f.Key != store.Identity(item.GetType())?.Name && f.Key != store.Identity(kind).Name && kind.GetProperty(f.Key) != null);
+                var made = Made(kind, values.Concat(import.Success ? new KeyValuePair<string, object>[0] : filter.Where(f => !(f.Value is IList) && kind.GetProperty(f.Key) != null)).ToList(), command);
+                if (!import.Success)
+                {
+                    var peer = filter.First(f => f.Value is string && kind.GetProperty(f.Key) != null);
+                    Set(made, "Sender", Company());
+                    Set(made, "Receiver", store.Items(typeof(object)).SelectMany(o => Nested(o, 3)).Where(o => Equals(Get(o, peer.Key), peer.Value)).Select(o => Get(o, "Name") as string).FirstOrDefault(n => !string.IsNullOrEmpty(n)));
+                    Processed(made);
+                }
+                store.Save(made);
+                Mirror(made, true);
+                if (!import.Success)
+                {
+                    continue;
+                }
+                Processed(item);
+                foreach (var of in Scalars(item).Where(f => f.Value is int && f.Key.EndsWith("Id") && f.Key != store.Identity(item.GetType())?.Name).SelectMany(f => store.FindByIdentity(new List<KeyValuePair<string, object>> { f })
+                    .Where(o => o.GetType() != item.GetType() && o.GetType() != kind && store.Items(item.GetType()).Where(i => Equals(Get(i, f.Key), f.Value)).All(i => Get(i, "ProcessedAt") != null))).ToList())
+                {
+                    Processed(of);
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// An item processed now (an imported EDI shipment, its trip, an exported trip): its ProcessedAt and …ByLoginId, and its text named after
+        /// the stamp (Process), written as a value of an enum of small-letter values (the list scope's new_, exp, done, cancel), the next of them
+        /// (new → exp; an empty one moves on from the value its type's stored rows hold).
+        /// </summary>
+        private void Processed(object item)
+        {
+            Set(item, "ProcessedAt", DateTime.Now);
+            Set(item, "ProcessedByLoginId", user);
+            var state = item.GetType().GetProperty("Process");
+            var now = state?.PropertyType != typeof(string) ? null : new[] { state.GetValue(item) as string }.Concat(store.Items(item.GetType()).Select(i => state.GetValue(i) as string)).FirstOrDefault(v => !string.IsNullOrEmpty(v));
+            var codes = now == null ? null : store.Contracts.GetTypes().Where(t => t.IsEnum).OrderBy(t => t.Name.EndsWith("Scope") ? 0 : 1)
+                .Select(t => Enum.GetNames(t).Where(n => Regex.IsMatch(n, "^[a-z]+_?$")).Select(n => n.TrimEnd('_')).ToList()).FirstOrDefault(n => n.Contains(now));
+            if (codes != null && codes.IndexOf(now) + 1 < codes.Count)
+            {
+                state.SetValue(item, codes[codes.IndexOf(now) + 1]);
+            }
+        }
+
+        /// <summary>
+        /// A Generate… command carrying a chosen item for a request id (tsGenerateShipmentSchedule's SelectedOpportunity, ShipmentId) makes
+        /// the rows of the lists of its member that the command names after Generate (Schedule.Items) the stored rows of the kind that holds
+        /// that id and most of their members (ShipmentRouteLegDTO: LegType, IsUp): the id's rows, in order, take a carried row's values, more
+        /// are added, the rest removed (the chosen option's legs become the shipment's route).
+        /// </summary>
+        private bool Scheduled(List<KeyValuePair<string, object>> filter, List<object> carried, string command)
+        {
+            var words = Store.Tokens(Regex.Replace(command, "Req(uest)?$", "")).SkipWhile(w => w != "Generate").Skip(1).ToList();
+            var id = filter.FirstOrDefault(f => f.Key.EndsWith("Id") && f.Value is int n && n != 0);
+            var rows = carried.SelectMany(c => Store.Members(c.GetType()).Where(m => words.Contains(m.Name)).Select(m => m.GetValue(c))).Where(v => v != null)
+                .SelectMany(v => Store.Members(v.GetType()).Select(m => m.GetValue(v)).OfType<IList>()).SelectMany(l => l.Cast<object>()).Where(r => r != null).ToList();
+            Func<Type, int> shared = t => rows.Count == 0 ? 0 : Store.Members(rows[0].GetType()).Count(m => Store.IsScalarType(m.PropertyType) && t.GetProperty(m.Name)?.PropertyType == m.PropertyType);
+            var kind = id.Key == null ? null : store.Contracts.GetTypes().Where(t => store.IsContainerType(t) && store.Identity(t) != null && store.Identity(t).Name != id.Key
+                && t.GetProperty(id.Key)?.PropertyType == typeof(int) && store.Items(t).Any() && shared(t) > 0).OrderByDescending(shared).FirstOrDefault();
+            if (kind == null)
+            {
+                return false;
+            }
+            var before = store.Items(kind).Where(i => Equals(Get(i, id.Key), id.Value)).ToList();
+            for (var i = 0; i < Math.Max(rows.Count, before.Count); i++)
+            {
+                if (i >= rows.Count)
+                {
+                    store.Remove(before[i]);
+                    continue;
+                }
+                var leg = i < before.Count ? before[i] : New(kind, 0);
+                Store.Members(rows[i].GetType()).Where(m => Store.IsScalarType(m.PropertyType) && kind.GetProperty(m.Name)?.PropertyType == m.PropertyType).ToList().ForEach(m => Set(leg, m.Name, m.GetValue(rows[i])));
+                Set(leg, id.Key, id.Value);
+                store.Save(leg);
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// A row holding a placeholder id (-1: a free tariff's income line's CustomerId) answers, in a copy, that id and its …Summary/…Name from
+        /// the stored item the request's id names (ShipmentId: the shipment's CustomerId and CustomerName).
+        /// </summary>
+        private object Placed(object row, List<KeyValuePair<string, object>> filter)
+        {
+            Func<object, IEnumerable<PropertyInfo>> placeholders = o => Store.Members(o.GetType()).Where(m => m.PropertyType == typeof(int) && m.Name.EndsWith("Id") && (int)m.GetValue(o) == -1);
+            if (!Nested(row, 3).Any(o => placeholders(o).Any()))
+            {
+                return row;
+            }
+            var named = store.FindByIdentity(filter.Where(f => f.Key.EndsWith("Id") && f.Value is int n && n > 0).ToList()).Where(i => i.GetType() != row.GetType()).ToList();
+            var serializer = new System.Runtime.Serialization.DataContractSerializer(row.GetType());
+            object copy;
+            using (var stream = new System.IO.MemoryStream())
+            {
+                serializer.WriteObject(stream, row);
+                stream.Position = 0;
+                copy = serializer.ReadObject(stream);
+            }
+            foreach (var o in Nested(copy, 3).ToList())
+            {
+                foreach (var m in placeholders(o).ToList())
+                {
+                    var source = named.FirstOrDefault(i => i.GetType().GetProperty(m.Name)?.PropertyType == typeof(int));
+                    if (source == null)
+                    {
+                        continue;
+                    }
+                    m.SetValue(o, Get(source, m.Name));
+                    var stem = m.Name.Substring(0, m.Name.Length - 2);
+                    Store.Members(o.GetType()).Where(t => t.PropertyType == typeof(string) && Regex.IsMatch(t.Name, "^" + stem + "(Summary|Name)$")).ToList().ForEach(t => t.SetValue(o, Get(source, stem + "Name")));
+                }
+            }
+            return copy;
+        }
+
+        /// <summary>
+        /// The session's company: the name of the one company id (CompanyId) that the stored role configurations hold.
+        /// </summary>
+        private string Company()
+        {
+            var companyIds = store.Items(typeof(object)).Where(o => o.GetType().Name.EndsWith("RoleConfig")).SelectMany(o => Nested(o, 3)).Select(o => Get(o, "CompanyId")).Where(v => v is int n && n != 0).Select(Store.Text).Distinct().ToList();
+            return companyIds.Count != 1 ? null : store.FindByIdentity(new List<KeyValuePair<string, object>> { new KeyValuePair<string, object>("SubjectId", int.Parse(companyIds[0])) })
+                .Select(o => Get(o, "Name") as string).FirstOrDefault(n => !string.IsNullOrEmpty(n));
+        }
+
+        /// <summary>
         /// Applies a state verb to the stored container, each way its type tells it: the bool flag it names
         /// (Close → IsClosed, Confirm → ConformationDocumentCreated, Delete → IsDeleted or IsInArchive,
         /// Deactivate → IsDisabled, else IsDeleted; a de-/un- verb clears it), a stamp (ClosingDate, DeletedOn, CanceledAt: set
@@ -1147,10 +1341,12 @@ namespace enolasvc
             var named = Regex.Match(Pascal(command), "^([A-Z][A-Za-z]*?)(Create|Insert|Register|Add)").Groups[1].Value;
             var type = named.Length == 0 ? null : store.FindType(named + "Container") ?? store.FindType(named);
             var ids = Store.Members(response.GetType()).Where(m => m.PropertyType == typeof(int) && m.Name.EndsWith("Id")).ToList();
+            object first = null;
             if (store.IsContainerType(type) && store.Identity(type) != null && ids.Count == 1
                 && !Store.Members(response.GetType()).Any(m => (Store.ListElementType(m.PropertyType) ?? m.PropertyType).IsAssignableFrom(type)))
             {
-                ids[0].SetValue(response, store.Identity(type).GetValue(store.Save(Made(type, filter, command))));
+                first = store.Save(Made(type, filter, command));
+                ids[0].SetValue(response, store.Identity(type).GetValue(first));
             }
             // What is made is named after the create verb, where anything follows it (…Create_RequestControlBlock…).
             var after = Regex.Match(command, "(?i)(create|insert|register|new|add)(?-i)_?([A-Z].*)$").Groups[2].Value;
@@ -1194,16 +1390,36 @@ namespace enolasvc
                     SetFound(response, p, new List<object> { again });
                     continue;
                 }
+                // A list of rows of no stored kind that name one by its id (AmetaShipment.ShipmentId) answers the items the request selects (Listed).
+                if (Store.ListElementType(p.PropertyType) != null && Listed(type, filter) is List<object> listed)
+                {
+                    SetFound(response, p, listed);
+                    continue;
+                }
+                // A kind with links (InvoiceCreateRes.NDoc) answers the print that the item made so got (the invoice's, titled with its number).
+                var firstId = first == null ? null : store.Identity(first.GetType());
+                var print = firstId == null || Store.Links(type) == null ? null : store.Items(type).LastOrDefault(d => (Store.Links(type).GetValue(d) as IList)?.Cast<object>()
+                    .Any(l => l != null && Store.Text(Get(l, "ConnectorType")) == firstId.Name && Store.Text(Get(l, "Id")) == Store.Text(firstId.GetValue(first))) == true);
+                if (print != null)
+                {
+                    made[type] = print;
+                    SetFound(response, p, new List<object> { print });
+                    continue;
+                }
                 var created = Made(type, filter, command);
                 // A create of a container that is stored already (the request names its identity) answers that one.
                 var same = store.FindSame(created);
                 made[type] = same ?? store.Save(created);
                 // A new one with a list of links (NDocDTO.Connectors) is linked to the stored item a request's …Id names that it doesn't
-                // hold (a cession's ShipmentId), as an associate command links them.
+                // hold (a cession's ShipmentId), as an associate command links them; an id of a part of an item (ShipmentCMRCreate's ShipmentRouteLegId:
+                // a stored leg) also to the item of the kind the command begins with that the part holds (the leg's ShipmentId).
                 if (same == null && Store.Links(type) != null && store.Identity(type) is PropertyInfo own)
                 {
-                    Link(filter.Where(f => f.Key.EndsWith("Id") && f.Value is int && type.GetProperty(f.Key) == null && store.FindByIdentity(new List<KeyValuePair<string, object>> { f }).Any())
-                        .Concat(new[] { new KeyValuePair<string, object>(own.Name, own.GetValue(created)) }).ToList());
+                    var linkIds = filter.Where(f => f.Key.EndsWith("Id") && f.Value is int && type.GetProperty(f.Key) == null && store.FindByIdentity(new List<KeyValuePair<string, object>> { f }).Any()).ToList();
+                    var holderId = Store.Tokens(command)[0] + "Id";
+                    linkIds.AddRange(linkIds.SelectMany(f => store.FindByIdentity(new List<KeyValuePair<string, object>> { f })).Select(o => o.GetType().GetProperty(holderId)?.GetValue(o))
+                        .Where(v => v is int n && n != 0 && !linkIds.Any(f => f.Key == holderId)).Distinct().Select(v => new KeyValuePair<string, object>(holderId, v)).Take(1).ToList());
+                    Link(linkIds.Concat(new[] { new KeyValuePair<string, object>(own.Name, own.GetValue(created)) }).ToList());
                 }
                 if (of.Key != null && same == null && type.GetProperty(of.Key) == null)
                 {
@@ -1238,6 +1454,44 @@ namespace enolasvc
                     }
                 }
             }
+        }
+
+        /// <summary>
+        /// Rows of a type no stored item is and that names a stored kind by its own id (AmetaShipment.ShipmentId): one for each stored item
+        /// of that kind that the request's ids select (AmetaCourseCreate's CourseId: the course's shipments by their CourseLinkId), each
+        /// member from the first value set of that item or of the rows that show it by its id (NE_Shipment02DTO), by name, case and '_'
+        /// aside, or by its initials (Lm: LoadingMeters). Null where the type or the request names none.
+        /// </summary>
+        private List<object> Listed(Type type, List<KeyValuePair<string, object>> filter)
+        {
+            var kind = store.Items(type).Any() || store.Identity(type) != null ? null : Store.Members(type).Select(m => Regex.Match(m.Name, "^([A-Z][a-z]+)Id$")).Where(x => x.Success)
+                .Select(x => store.FindType(x.Groups[1].Value + "Container")).FirstOrDefault(t => store.IsContainerType(t) && store.Identity(t) != null && type.GetProperty(store.Identity(t).Name) != null);
+            var by = kind == null ? new List<KeyValuePair<string, object>>() : filter.Where(f => f.Value is int n && n != 0 && f.Key.EndsWith("Id") && Store.Member(kind, f.Key) != null).ToList();
+            if (by.Count == 0)
+            {
+                return null;
+            }
+            var own = store.Identity(kind);
+            var rows = new List<object>();
+            foreach (var item in store.Items(kind).Where(i => i.GetType() == kind && store.Fits(i, by)).ToList())
+            {
+                var sources = new[] { item }.Concat(store.Items(typeof(object)).Where(o => o.GetType() != kind && store.Identity(o.GetType()) is PropertyInfo id
+                    && Store.Member(o.GetType(), own.Name) == id && Store.Text(id.GetValue(o)) == Store.Text(own.GetValue(item)))).ToList();
+                var row = New(type, 0);
+                foreach (var m in Store.Members(type).Where(m => m.CanWrite && Store.IsScalarType(m.PropertyType)))
+                {
+                    var value = sources.Select(o => (Store.Member(o.GetType(), m.Name) ?? Store.Members(o.GetType()).FirstOrDefault(x => Store.Tokens(x.Name).Count > 1
+                        && string.Concat(Store.Tokens(x.Name).Select(w => w.Substring(0, 1))).Equals(m.Name, StringComparison.OrdinalIgnoreCase)))?.GetValue(o))
+                        .FirstOrDefault(v => v != null && !Store.IsDefault(v) && Store.IsScalarType(v.GetType()));
+                    var to = Nullable.GetUnderlyingType(m.PropertyType) ?? m.PropertyType;
+                    if (value != null)
+                    {
+                        Set(row, m.Name, to == typeof(string) ? Store.Text(value) : value is IConvertible && (to.IsPrimitive || to == typeof(decimal)) ? Convert.ChangeType(value, to) : value);
+                    }
+                }
+                rows.Add(row);
+            }
+            return rows;
         }
 
         /// <summary>
@@ -1356,6 +1610,18 @@ namespace enolasvc
                 if (holder != null && string.IsNullOrEmpty(Get(created, Regex.Replace(f.Key, "Id$", "Name")) as string))
                 {
                     Set(created, Regex.Replace(f.Key, "Id$", "Name"), Get(holder, "Name"));
+                }
+            }
+            // A request id the made one holds that is a stored item's own id (CreateShipment's ShipmentRequestId: the request) gives it the
+            // plain values that item holds under the same names and it lacks (CustomerId, CustomerName), its state and registration aside.
+            foreach (var f in filter.Where(f => f.Value is int v && v != 0 && type.GetProperty(f.Key)?.PropertyType == typeof(int) && store.Identity(type)?.Name != f.Key).ToList())
+            {
+                var named = store.Items(typeof(object)).FirstOrDefault(o => o.GetType() != type && store.Identity(o.GetType())?.Name == f.Key && Equals(store.Identity(o.GetType()).GetValue(o), f.Value));
+                foreach (var m in named == null ? new List<PropertyInfo>() : Store.Members(type).Where(m => m.CanWrite && Store.IsScalarType(m.PropertyType) && Store.IsDefault(m.GetValue(created))
+                    && m != store.Identity(type) && !Regex.IsMatch(m.Name, "^Reg|Status(Name)?$") && named.GetType().GetProperty(m.Name) is PropertyInfo held && held.PropertyType == m.PropertyType
+                    && held != store.Identity(named.GetType()) && !Store.IsDefault(held.GetValue(named))).ToList())
+                {
+                    m.SetValue(created, named.GetType().GetProperty(m.Name).GetValue(named));
                 }
             }
             Registered(created);
@@ -1872,6 +2138,11 @@ namespace enolasvc
             var names = keys.Where(k => k.Key.EndsWith("Id") && !(k.Value is IList)).Select(k => new KeyValuePair<string, object>(Regex.Replace(k.Key, "Id$", "Name"), store.Contracts.GetTypes()
                 .Where(t => store.IsContainerType(t) && t.Name.EndsWith(Regex.Replace(k.Key, "Id$", "Container"))).SelectMany(store.Items)
                 .Where(i => Store.Text(OwnId(i.GetType())?.GetValue(i)) == Store.Text(k.Value)).Select(i => Get(i, "Name")).FirstOrDefault())).Where(n => n.Value is string).ToList();
+            // A value id (AddPickingDocumentsToQueue's WmsTaskQueueId) also writes, into a target's …Name of its last words (TaskQueueName), the name of the
+            // stored item it names: its Name, else its …Name that begins with a word of its type (QueueTypeName).
+            var valueNames = values.Where(v => v.Key.EndsWith("Id") && v.Value is int && !Store.IsDefault(v.Value)).SelectMany(v => store.FindByIdentity(new List<KeyValuePair<string, object>> { v }).Take(1)
+                .Select(i => new KeyValuePair<string, object>(v.Key, Get(i, "Name") ?? Store.Members(i.GetType()).Where(m => m.PropertyType == typeof(string) && m.Name.EndsWith("Name")
+                    && Words(i.GetType().Name).Contains(Words(m.Name).FirstOrDefault())).Select(m => m.GetValue(i)).FirstOrDefault()))).Where(n => n.Value is string).ToList();
             var count = 0;
             foreach (var o in store.Items(typeof(object)).SelectMany(i => Nested(i, 3)).ToList())
             {
@@ -1886,6 +2157,8 @@ namespace enolasvc
                 held = held.Where(k => t.GetProperty(k.Key) != null || store.IsIdentityField(t, k.Key) || k.Value is IList && Store.Singular(k.Key).Any(n => t.GetProperty(n) != null || t.GetProperty(n + "Id") != null)).ToList();
                 var set = values.Where(v => t.GetProperty(v.Key) != null).Concat(names.Where(n => t.GetProperty(n.Key)?.PropertyType == typeof(string) && t.GetProperty(Regex.Replace(n.Key, "Name$", "Id")) == null
                     && held.Any(h => store.Identity(t)?.Name == h.Key))).ToList();
+                set.AddRange(valueNames.Where(n => t.GetProperty(n.Key) != null).SelectMany(n => Store.Members(t).Where(m => m.PropertyType == typeof(string) && Regex.IsMatch(m.Name, "^[A-Z][A-Za-z]+Name$")
+                    && Regex.Replace(n.Key, "Id$", "").EndsWith(Regex.Replace(m.Name, "Name$", ""))).Take(1).Select(m => new KeyValuePair<string, object>(m.Name, n.Value))).Where(k => set.All(v => v.Key != k.Key)).ToList());
                 if (held.Count > 0 && set.Count > 0 && store.Fits(o, held))
                 {
                     set.ForEach(v => Set(o, v.Key, v.Value));
@@ -2016,7 +2289,8 @@ namespace enolasvc
                 var made = New(type, 0);
                 foreach (var m in Store.Members(row.GetType()).Where(m => Store.IsScalarType(m.PropertyType) && !Store.IsDefault(m.GetValue(row))))
                 {
-                    var to = type.GetProperty(m.Name);
+                    // A row's <X>Summary text stands for an <X>Name (a tariff line's CustomerSummary: the obligation's CustomerName).
+                    var to = type.GetProperty(m.Name) ?? type.GetProperty(Regex.Replace(m.Name, "Summary$", "Name"));
                     if (to != null && to.CanWrite && to != store.Identity(type) && (to.PropertyType == m.PropertyType || number(to.PropertyType) && number(m.PropertyType)))
                     {
                         to.SetValue(made, Convert.ChangeType(m.GetValue(row), to.PropertyType));
@@ -2419,6 +2693,15 @@ namespace enolasvc
                 var row = New(t, 0);
                 ids[0].SetValue(row, key);
                 kind[0].SetValue(row, kinds[0]);
+                // Its texts are the kind's: those its rows all hold alike (ItemType), those that hold each row's id with its own (Details "пратка 104");
+                // its …Status the first code the program's lists asked that rows hold (exp), so it is listed under that one only.
+                foreach (var m in Store.Members(t).Where(m => m.CanWrite && m.PropertyType == typeof(string)))
+                {
+                    var texts = listed.Select(i => m.GetValue(i) as string ?? "").ToList();
+                    var code = m.Name.EndsWith("Status") ? askedCodes.FirstOrDefault(c => store.Items(t).Any(i => m.GetValue(i) as string == c)) : null;
+                    m.SetValue(row, code ?? (texts.Distinct().Count() == 1 ? texts[0] : listed.All(i => (m.GetValue(i) as string ?? "").Contains(Store.Text(ids[0].GetValue(i))))
+                        ? texts[0].Replace(Store.Text(ids[0].GetValue(listed[0])), Store.Text(key)) : m.GetValue(row)));
+                }
                 store.Save(row);
             }
         }
@@ -2972,9 +3255,11 @@ namespace enolasvc
                     found = mine.Count > 0 ? mine : found.Where(i => !(madeFor.TryGetValue(i, out var k) && names.Any(n => n.Key == k.Key))).ToList();
                     // A stored one made for none (a seeded DeliveryControlBlock) is taken for the named one where its lines agree with those
                     // one made for it gets (the order's articles and quantities), else one is made: of a type that holds the word the command
-                    // names before By<X>, where it names one (…ControlByDeliveryOrder: the control block, no picking order).
+                    // names before By<X>, where it names one (…ControlByDeliveryOrder: the control block, no picking order); else of a type the command
+                    // names by a word that the kind of the named item lacks (StartProcedureControlDelivery {DeliveryDocumentId}: a block, no delivery order).
                     var kind = Regex.Match(command, "([A-Z][a-z]+)By[A-Z]").Groups[1].Value.ToLowerInvariant();
-                    var ofKind = kind.Length == 0 || Words(type.Name).Contains(kind);
+                    var held = names.SelectMany(n => store.FindByIdentity(new List<KeyValuePair<string, object>> { n })).Where(i => i.GetType() != type).SelectMany(i => Words(i.GetType().Name)).ToList();
+                    var ofKind = kind.Length > 0 ? Words(type.Name).Contains(kind) : Words(type.Name).Any(w => !held.Contains(w) && Words(command).Any(c => SameWord(w, c)));
                     var candidate = mine.Count > 0 || !make || !ofKind ? null : Made(type, filter, command);
                     var lined = candidate != null && madeFor.ContainsKey(candidate);
                     var free = !ofKind ? null : found.LastOrDefault(i => !madeFor.ContainsKey(i) && (!lined || SameLines(i, candidate)));
@@ -2996,19 +3281,22 @@ namespace enolasvc
                     }
                     found = made != null && madeFor.ContainsKey(made) ? new List<object> { store.Save(made) } : found;
                 }
+                // A list answers the stored ones made for the item the request's id names (ItemsForDocument {PickingDocumentId}: its shipment protocols).
+                var ours = type == null || Store.ListElementType(p.PropertyType) == null ? new List<object>() : store.Items(type).Where(i => madeFor.TryGetValue(i, out var k)
+                    && filter.Any(f => f.Key == k.Key && Store.Text(f.Value) == Store.Text(k.Value))).ToList();
+                found = ours.Count > 0 ? ours : found;
                 // A read of incoming or outgoing rows (ListIncomingTrips, ListOutgoingTrips) keeps those whose Receiver or Sender is the session's
                 // company: the name of the one company id (CompanyId) that the stored role configurations hold.
                 var side = type == null ? null : type.GetProperty(Regex.IsMatch(command, "Incoming") ? "Receiver" : Regex.IsMatch(command, "Outgoing") ? "Sender" : "-");
-                var companyIds = side?.PropertyType != typeof(string) ? new List<string>() : store.Items(typeof(object)).Where(o => o.GetType().Name.EndsWith("RoleConfig"))
-                    .SelectMany(o => Nested(o, 3)).Select(o => Get(o, "CompanyId")).Where(v => v is int n && n != 0).Select(Store.Text).Distinct().ToList();
-                var company = companyIds.Count != 1 ? null : store.FindByIdentity(new List<KeyValuePair<string, object>> { new KeyValuePair<string, object>("SubjectId", int.Parse(companyIds[0])) })
-                    .Select(o => Get(o, "Name") as string).FirstOrDefault(n => !string.IsNullOrEmpty(n));
+                var company = side?.PropertyType != typeof(string) ? null : Company();
                 found = company == null ? found : found.Where(i => string.Equals(side.GetValue(i) as string, company, StringComparison.OrdinalIgnoreCase)).ToList();
                 // A list whose rows show stored items by a plain <X>Id beside an <X>TypeId (CDItemDTO: ItemId, ItemTypeId) also lists the stored items
                 // of a kind its rows show (ItemTypeId 3: ExternalTransportDTO 501, 502) that no row shows yet and that holds and fits the request's plain fields (a saved vehicle 503 of CdWarehouseId 1): a row like the
                 // kind's first, its id put for that row's in its texts (Details "превозно средство 503"), its status the first code the request lists.
                 var shownId = type == null || Store.ListElementType(p.PropertyType) == null || store.Identity(type) != null ? null
                     : Store.Members(type).FirstOrDefault(m => m.PropertyType == typeof(int) && m.Name.EndsWith("Id") && type.GetProperty(Regex.Replace(m.Name, "Id$", "TypeId"))?.PropertyType == typeof(int));
+                askedCodes.AddRange(shownId == null ? new List<string>() : filter.Where(f => f.Value is IList && Store.ListElementType(f.Value.GetType()) == typeof(string))
+                    .SelectMany(f => ((IList)f.Value).Cast<string>()).Where(c => !string.IsNullOrEmpty(c) && !askedCodes.Contains(c)).Distinct().ToList());
                 foreach (var kind in shownId == null ? new List<IGrouping<object, object>>() : store.Items(type).GroupBy(r => type.GetProperty(Regex.Replace(shownId.Name, "Id$", "TypeId")).GetValue(r)).ToList())
                 {
                     var ids = kind.Select(r => Store.Text(shownId.GetValue(r))).Distinct().ToList();
@@ -3033,6 +3321,21 @@ namespace enolasvc
                             found.Add(row);
                         }
                     }
+                }
+                // An inventory of such a list (NE_CdwInventorySelect) is what the place holds now: the rows of a kind that another listed kind carries
+                // (shipments: ShipmentContainer.CourseLinkId names a listed course), in a state after the first code the lists asked (exp) and not archived (arc).
+                if (shownId != null && Regex.IsMatch(command, "Inventory"))
+                {
+                    var kindOf = type.GetProperty(Regex.Replace(shownId.Name, "Id$", "TypeId"));
+                    var kindTypes = store.Items(type).GroupBy(r => Store.Text(kindOf.GetValue(r))).ToDictionary(g => g.Key, g => store.Items(typeof(object)).Where(o => o.GetType() != type
+                        && store.Identity(o.GetType()) is PropertyInfo own && g.Any(r => Store.Text(shownId.GetValue(r)) == Store.Text(own.GetValue(o)))).GroupBy(o => o.GetType())
+                        .OrderByDescending(x => x.Count()).Select(x => x.Key).FirstOrDefault());
+                    var carriers = kindTypes.Values.Where(k => k != null).Select(k => store.Identity(k).Name).ToList();
+                    var goods = kindTypes.Where(k => k.Value != null && Store.Members(k.Value).Any(m => m.Name.EndsWith("LinkId") && Regex.Replace(m.Name, "LinkId$", "Id") is string other
+                        && other != store.Identity(k.Value).Name && carriers.Contains(other))).Select(k => k.Key).ToList();
+                    var status = Store.Members(type).FirstOrDefault(m => m.PropertyType == typeof(string) && m.Name.EndsWith("Status"));
+                    var expected = askedCodes.FirstOrDefault(c => store.Items(type).Any(r => status?.GetValue(r) as string == c));
+                    found = found.Where(r => goods.Contains(Store.Text(kindOf.GetValue(r))) && status?.GetValue(r) is string v && v != expected && !v.StartsWith("arc", StringComparison.OrdinalIgnoreCase)).ToList();
                 }
                 // A filter or show command that names a state (FilterActive, FilterDeleted, ShowUncompleted) keeps the items in it.
                 var kept = Regex.Match(command, "^(Filter|Show)([A-Z][a-z]+)$").Groups[2].Value;
@@ -3068,7 +3371,10 @@ namespace enolasvc
                             var kind = kindOf(f.Key);
                             return ofKinds.Count == 0 || ofKinds.Contains(kind) || !identities.Contains(kind);
                         }
-                        if (Store.Members(i.GetType()).All(m => !Regex.IsMatch(m.Name, "^" + state + "(At|Date|On)$")))
+                        // A state without a stamp of its own (ShowClosed, ShowClosedFiltered) is told by any past-state stamp the row holds (ConformedAt).
+                        var past = "(?!Reg|Creat|Modif|Updat|Chang|Doc)[A-Z][a-z]+ed";
+                        var stamped = Store.Members(i.GetType()).Any(m => Regex.IsMatch(m.Name, "^" + state + "(At|Date|On)$"));
+                        if (!stamped && (Regex.IsMatch(state, "^(Active|Open)$") || f.Key.EndsWith("All") || !Store.Members(i.GetType()).Any(m => Regex.IsMatch(m.Name, "^" + past + "(At|Date|On)$"))))
                         {
                             // Active/Open ends with an end state (StateFits) or a stamp of a state another flag of the request part names, also a false
                             // one (CodP3SelectReq.ShowPayedFiltered: PayedAt, not a confirm's ConformedAt); where that state has no stamp of its own
@@ -3082,7 +3388,7 @@ namespace enolasvc
                             return Regex.IsMatch(state, "^(Active|Open)$") ? Store.StateFits(i, state) && ends.All(s => stamp(i, s) == null)
                                 : !f.Key.EndsWith("All") || stamp(i, "(?!Reg|Creat|Modif|Updat|Chang|Doc)[A-Z][a-z]+ed") == null;
                         }
-                        var at = stamp(i, state);
+                        var at = stamp(i, stamped ? state : past);
                         // A text stamp is read as the stand-in writes one (dd.MM.yyyy HH:mm), not in the machine's culture (04.12 is 4 December).
                         var when = at is DateTime t ? t : DateTime.TryParseExact(Store.Text(at), new[] { "dd.MM.yyyy HH:mm", "dd.MM.yyyy" }, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out var exact) ? exact
                             : DateTime.TryParse(Store.Text(at), out var parsed) ? parsed : (DateTime?)null;
@@ -3205,7 +3511,9 @@ namespace enolasvc
                     found = found.OrderBy(i => filter.Count(f => i.GetType().GetProperty(f.Key) != null || Store.Members(i.GetType()).Any(m => m.PropertyType.GetProperty(f.Key) != null))).ToList();
                     // Its rows (a report's Items) are selected by the request's period as stored rows are: answered in a copy.
                     found = found.Select(i => InPeriod(i, filter)).ToList();
+                    found.ForEach(Carry);
                 }
+                found = found.Select(i => Placed(i, filter)).ToList();
                 SetFound(response, p, found);
             }
             // A plain member named after a container and one of its members (EmailMessageBody) answers that
@@ -3218,6 +3526,32 @@ namespace enolasvc
                 if (item != null)
                 {
                     p.SetValue(response, type.GetProperty(p.Name.Substring(Stem(type).Length)).GetValue(item));
+                }
+            }
+            // Plain members that a stored type holds all of (ShipmentSadInfoSelectRes.CmNumber, CmCaCode, CmDate: ShipmentCustomsDTO), its rows selected by
+            // the request's ids they hold (CmId), answer the first one's values; a list beside them of rows holding one other id of that type
+            // (SadShipmentDTO.ShipmentId) keeps those whose id the selected rows hold (a SAD's manifest data and its shipments).
+            var plain = Store.Members(response.GetType()).Where(p => Store.IsScalarType(p.PropertyType)).ToList();
+            var byId = filter.Where(f => f.Value is int && f.Key.EndsWith("Id")).ToList();
+            var header = plain.Count < 2 || byId.Count == 0 || !plain.All(p => Store.IsDefault(p.GetValue(response))) ? null : store.Contracts.GetTypes().FirstOrDefault(t => store.IsContainerType(t) && store.Items(t).Any()
+                && byId.All(f => t.GetProperty(f.Key) != null) && plain.All(p => t.GetProperty(p.Name) != null));
+            var heads = header == null ? new List<object>() : store.Items(header).Where(i => store.Fits(i, byId)).ToList();
+            foreach (var p in heads.Count == 0 ? new List<PropertyInfo>() : plain.Where(p => header.GetProperty(p.Name).GetValue(heads[0]) != null))
+            {
+                p.SetValue(response, header.GetProperty(p.Name).GetValue(heads[0]));
+            }
+            foreach (var rows in heads.Count == 0 ? new List<IList>() : Store.Members(response.GetType()).Select(p => p.GetValue(response) as IList).Where(l => l != null && Store.ListElementType(l.GetType()) != null))
+            {
+                var shared = Store.Members(Store.ListElementType(rows.GetType())).Where(m => m.PropertyType == typeof(int) && m.Name.EndsWith("Id") && header.GetProperty(m.Name)?.PropertyType == typeof(int) && !byId.Any(f => f.Key == m.Name)).ToList();
+                var held = shared.Count != 1 ? null : heads.Select(h => Store.Text(header.GetProperty(shared[0].Name).GetValue(h))).ToList();
+                rows.Cast<object>().Where(r => held != null && !held.Contains(Store.Text(shared[0].GetValue(r)))).ToList().ForEach(rows.Remove);
+                // They are answered, in copies, as selected (IsSelected): the SAD's own, which its save writes back.
+                for (var i = 0; i < rows.Count && held != null && rows[i].GetType().GetProperty("IsSelected")?.PropertyType == typeof(bool); i++)
+                {
+                    var copy = Activator.CreateInstance(rows[i].GetType());
+                    Store.Members(copy.GetType()).ToList().ForEach(m => m.SetValue(copy, m.GetValue(rows[i])));
+                    Set(copy, "IsSelected", true);
+                    rows[i] = copy;
                 }
             }
         }
@@ -3261,6 +3595,29 @@ namespace enolasvc
                 }
             }
             return rows;
+        }
+
+        /// <summary>
+        /// The rows of an answered container (a report's Items) whose enum is at its first value carry the same-named one of the stored items
+        /// of another type that an &lt;X&gt;Id of theirs names (CodShipmentsReport01Item.Status: its ShipmentContainer's), as those hold it now.
+        /// </summary>
+        private void Carry(object container)
+        {
+            foreach (var row in Store.Members(container.GetType()).Select(m => m.GetValue(container)).OfType<IList>().SelectMany(l => l.Cast<object>()).Where(r => r?.GetType().Assembly == store.Contracts))
+            {
+                var ids = Store.Members(row.GetType()).Where(i => i.PropertyType == typeof(int) && i.Name.EndsWith("Id") && (int)i.GetValue(row) != 0 && i != store.Identity(row.GetType()))
+                    .Select(i => new KeyValuePair<string, object>(i.Name, i.GetValue(row))).ToList();
+                foreach (var m in Store.Members(row.GetType()).Where(m => m.PropertyType.IsEnum && m.CanWrite && (carried.Contains(row) || Convert.ToInt32(m.GetValue(row)) == 0)))
+                {
+                    var values = store.FindByIdentity(ids).Where(o => o.GetType() != row.GetType() && o.GetType().GetProperty(m.Name)?.PropertyType == m.PropertyType)
+                        .Select(o => o.GetType().GetProperty(m.Name).GetValue(o)).Distinct().ToList();
+                    if (values.Count == 1)
+                    {
+                        m.SetValue(row, values[0]);
+                        carried.Add(row);
+                    }
+                }
+            }
         }
 
         /// <summary>
@@ -3507,6 +3864,8 @@ namespace enolasvc
             var kind = carried.Count > 0 || !words.Contains("report") ? null : store.Contracts.GetTypes().Where(t => store.IsContainerType(t) && store.Items(t).Any())
                 .Select(t => new { t, w = Words(Stem(t)).ToList() }).Where(k => k.w.Count > 0 && Enumerable.Range(0, Math.Max(0, words.Count - k.w.Count + 1)).Any(i => k.w.Select((x, j) => SameWord(x, words[i + j])).All(b => b)))
                 .OrderByDescending(k => k.w.Count).Select(k => k.t).FirstOrDefault();
+            // A report the request carries to be made (GetInventoryReportExcel's InventoryReport) is made as the on-screen one is: the file lists its rows.
+            carried.ForEach(Report);
             var rows = carried.Count > 0 ? carried : kind != null ? store.Items(kind).Where(i => store.Fits(i, filter, command)).ToList() : store.FindByIdentity(filter);
             if (kind != null)
             {

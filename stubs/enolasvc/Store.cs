@@ -388,10 +388,18 @@ namespace enolasvc
         }
 
         /// <summary>
-        /// Stores the container as the one kept under the key (Under), where one is given.
+        /// Stores the container as the one kept under the key (Under), where one is given; else under the &lt;X&gt;Id that stored rows of its
+        /// type are kept under, where it holds that id, also in a part (a saved template's Config.WarehouseId 2: that warehouse's own, not the
+        /// seeded one of warehouse 1).
         /// </summary>
         public object Keep(object container, KeyValuePair<string, object> under)
         {
+            foreach (var key in under.Key != null ? new List<string>() : kept.Where(k => k.Key.GetType() == container.GetType() && k.Value.Key.EndsWith("Id")).Select(k => k.Value.Key).Distinct().ToList())
+            {
+                var held = new[] { container }.Concat(Members(container.GetType()).Where(m => IsContainerType(m.PropertyType)).Select(m => m.GetValue(container)))
+                    .Where(o => o != null).Select(o => o.GetType().GetProperty(key)?.GetValue(o)).FirstOrDefault(v => v is int n && n != 0);
+                under = held != null ? new KeyValuePair<string, object>(key, held) : under;
+            }
             if (under.Key != null)
             {
                 kept[container] = under;
@@ -702,14 +710,15 @@ namespace enolasvc
                     if (inner == null && f.Value is int id && Regex.IsMatch(f.Key, "^([A-Z][A-Za-z]*)?Id$") && Links(t) is PropertyInfo links)
                     {
                         var kinds = filter.Where(k => k.Value is Enum).SelectMany(k => Tokens(k.Value.ToString())).Select(w => w.ToLowerInvariant()).Where(w => w.Length >= 4).ToList();
-                        // One without links (a document not yet linked) is not excluded, unless the request names the linked one's kind.
+                        // One without links (a document not yet linked) is not excluded, unless the request names the linked one's kind, or a kind
+                        // the links name (a shipment's, a course's documents: not a scanned CMR linked to nothing).
                         var all = ((links.GetValue(item) as IList)?.Cast<object>() ?? new object[0]).Where(l => l != null).ToList();
                         var linked = all.Where(l => Text(l.GetType().GetProperty("Id").GetValue(l)) == Text(id)).ToList();
                         // Of the kind the request names, where the links' kinds name it (COURSE for RoadCourse).
                         var linkKind = Members(ListElementType(links.PropertyType)).FirstOrDefault(m => m.PropertyType.IsEnum && m.Name.EndsWith("Type"));
                         Func<object, bool> named = v => Tokens(v.ToString()).Any(w => kinds.Contains(w.ToLowerInvariant()));
                         var typed = linkKind != null && Enum.GetValues(linkKind.PropertyType).Cast<object>().Any(named);
-                        if ((all.Count > 0 || filter.Any(k => KindOfLinked(t, k, filter))) && !linked.Any(l => !typed || named(linkKind.GetValue(l))))
+                        if ((all.Count > 0 || typed || filter.Any(k => KindOfLinked(t, k, filter))) && !linked.Any(l => !typed || named(linkKind.GetValue(l))))
                         {
                             return false;
                         }
@@ -737,6 +746,15 @@ namespace enolasvc
                                 return false;
                             }
                             continue;
+                        }
+                        // A …Scope written as a code (new_, exp, done, cancel: the EDI trips' toggles) selects by the row's one text in which stored rows
+                        // of its type hold a small-letter value of the scope's enum (EDITrip.Process); a row whose text is empty is kept.
+                        var scoped = f.Value is Enum && Regex.IsMatch(f.Key, "Scope$") && Regex.IsMatch(f.Value.ToString(), "^[a-z]+_?$")
+                            ? Enum.GetNames(f.Value.GetType()).Where(n => Regex.IsMatch(n, "^[a-z]+_?$")).Select(n => n.TrimEnd('_')).ToList() : new List<string>();
+                        var coded = scoped.Count == 0 ? new List<PropertyInfo>() : Members(t).Where(m => m.PropertyType == typeof(string) && Items(t).Any(i => scoped.Contains(m.GetValue(i) as string))).ToList();
+                        if (coded.Count == 1 && !string.IsNullOrEmpty(coded[0].GetValue(item) as string) && coded[0].GetValue(item) as string != f.Value.ToString().TrimEnd('_'))
+                        {
+                            return false;
                         }
                         if (f.Value is Enum && !StateFits(item, f.Value.ToString()))
                         {
@@ -831,8 +849,11 @@ namespace enolasvc
                 var from = (DateTime)beg.Value;
                 var to = (DateTime)end.Value;
                 // An end at midnight on the first of a later month than a begin on the first of a month (1 Nov to 1 Dec: the program's
-                // month presets) is where the period stops; another end takes in its whole day.
-                to = to == to.Date && !(from.Day == 1 && from == from.Date && to.Day == 1 && to > from) ? to.AddDays(1) : to;
+                // month presets) is where the period stops; another end takes in its whole day. Ends that hold a time of day (dates typed
+                // in boxes that showed one) name their days: from the start's day to the end of the end's.
+                var timed = from.TimeOfDay != TimeSpan.Zero || to.TimeOfDay != TimeSpan.Zero;
+                from = timed ? from.Date : from;
+                to = timed ? to.Date.AddDays(1) : to == to.Date && !(from.Day == 1 && from == from.Date && to.Day == 1 && to > from) ? to.AddDays(1) : to;
                 var dates = Dated(t, item, x);
                 // A row without a date is in the period where the month of its …Year and …Month numbers meets it (PeriodYear, PeriodMonth).
                 var month = dates.Count == 0 ? Month(t, item) : null;
