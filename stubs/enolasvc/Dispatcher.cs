@@ -398,6 +398,19 @@ namespace enolasvc
             }
 
             var filter = sources.SelectMany(Scalars).ToList();
+            // A text that is a small-letter value of an enum whose values are as many capitalized ones and then small-letter ones (GetFdDwReqTypes:
+            // NonPayed, Payed, NonPayedByVatDate, dwfs, dw, fc; FcManager2's ReqType "dwfs") stands for the capitalized one in its place (NonPayed).
+            for (var i = 0; i < filter.Count; i++)
+            {
+                var code = filter[i].Value as string ?? "";
+                var names = !Regex.IsMatch(code, "^[a-z]+$") ? null : store.Contracts.GetTypes().Where(t => t.IsEnum).Select(t => Enum.GetNames(t)).FirstOrDefault(n => n.Length % 2 == 0
+                    && n.Skip(n.Length / 2).Contains(code) && n.Skip(n.Length / 2).All(x => Regex.IsMatch(x, "^[a-z]+$")) && n.Take(n.Length / 2).All(x => Regex.IsMatch(x, "^[A-Z]")));
+                if (names != null)
+                {
+                    var e = store.Contracts.GetTypes().First(t => t.IsEnum && Enum.GetNames(t).SequenceEqual(names));
+                    filter[i] = new KeyValuePair<string, object>(filter[i].Key, Enum.Parse(e, names[Array.IndexOf(names, code) - names.Length / 2]));
+                }
+            }
             // As…/For… fields stand for the field they name (AsRoleKey → RoleKey, in place of the session's role).
             foreach (var f in filter.Where(f => Regex.IsMatch(f.Key, "^(As|For)[A-Z]")).ToList())
             {
@@ -1068,8 +1081,8 @@ namespace enolasvc
         }
 
         /// <summary>
-        /// A row holding a placeholder id (-1: a free tariff's income line's CustomerId) answers, in a copy, that id and its …Summary/…Name from
-        /// the stored item the request's id names (ShipmentId: the shipment's CustomerId and CustomerName).
+        /// A row holding a placeholder id (-1: a free tariff's income line's CustomerId, the customer of what it is for) gives, in a copy, that id
+        /// and its …Summary/…Name of the stored item the request's id names (ShipmentId: the shipment's CustomerId and CustomerName).
         /// </summary>
         private object Placed(object row, List<KeyValuePair<string, object>> filter)
         {
@@ -2284,7 +2297,7 @@ namespace enolasvc
                 return false;
             }
             Func<Type, bool> number = t => t.IsPrimitive && t != typeof(bool) || t == typeof(decimal);
-            foreach (var row in rows)
+            foreach (var row in rows.Select(r => Placed(r, filter)))
             {
                 var made = New(type, 0);
                 foreach (var m in Store.Members(row.GetType()).Where(m => Store.IsScalarType(m.PropertyType) && !Store.IsDefault(m.GetValue(row))))
@@ -3513,7 +3526,6 @@ namespace enolasvc
                     found = found.Select(i => InPeriod(i, filter)).ToList();
                     found.ForEach(Carry);
                 }
-                found = found.Select(i => Placed(i, filter)).ToList();
                 SetFound(response, p, found);
             }
             // A plain member named after a container and one of its members (EmailMessageBody) answers that
