@@ -3846,9 +3846,9 @@ namespace enolasvc
                 }
                 // A …Status enum whose first value names a state (GetShipmentRequestStatus.Active) selects by it all the same, and so do the
                 // kind 0 of a thing whose id the request gives (FilterTypeId 0 beside FilterId 3: a DeliveryOrderType filter) and a first
-                // value by<X>Id beside an id (SelectType byExtransId beside ObjectId).
+                // value by<X>Id beside an id (SelectType byExtransId beside ObjectId); an empty codes text (FilterCodes: no status chosen) selects none.
                 var kindOf = Regex.Match(p.Name, "^([A-Z][A-Za-z]*)TypeId$");
-                if ((!Store.IsDefault(value) || value is Enum && Regex.IsMatch(p.Name, "(Status|State)$") && Regex.IsMatch(value.ToString(), "^(Active|Open)$")
+                if ((!Store.IsDefault(value) || value is string && p.Name.EndsWith("Codes") || value is Enum && Regex.IsMatch(p.Name, "(Status|State)$") && Regex.IsMatch(value.ToString(), "^(Active|Open)$")
                     || value is Enum && Regex.IsMatch(value.ToString(), "^(Non|Un)[A-Z]")
                     || value is Enum && Regex.IsMatch(value.ToString(), "^by[A-Z][A-Za-z]*Id$") && Store.Members(request.GetType()).Any(i => i.PropertyType == typeof(int) && i.Name.EndsWith("Id") && !Store.IsDefault(i.GetValue(request)))
                     || value is int && kindOf.Success && request.GetType().GetProperty(kindOf.Groups[1].Value + "Id") is PropertyInfo of && of.PropertyType == typeof(int) && !Store.IsDefault(of.GetValue(request))) && (Store.IsScalarType(value.GetType()) || value is IList && !(value is Array) && Store.ListElementType(value.GetType()) is Type e && Store.IsScalarType(e)))

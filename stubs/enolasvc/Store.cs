@@ -581,8 +581,11 @@ namespace enolasvc
             {
                 return false;
             }
-            foreach (var f in filter)
+            foreach (var given in filter)
             {
+                // On a read, a comma-joined codes text (FilterCodes "NEW,DEP") is the list of its codes.
+                var joined = command != null && given.Key.EndsWith("Codes") ? given.Value as string : null;
+                var f = joined == null ? given : new KeyValuePair<string, object>(given.Key, joined.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(c => c.Trim()).ToList());
                 if (f.Value is IList list)
                 {
                     var member = Singular(f.Key).Select(n => Member(t, n) ?? Member(t, n + "Id")).FirstOrDefault(m => m != null)
@@ -615,6 +618,16 @@ namespace enolasvc
                     var alike = codes.Count == 0 || holding.Count > 0 ? new List<PropertyInfo>() : Members(t).Where(m => m.PropertyType == typeof(string)
                         && Items(t).Select(i => m.GetValue(i) as string).Where(v => !string.IsNullOrEmpty(v)).ToList() is List<string> held && held.Count > 0 && held.All(v => codes.Any(c => shape(c) == shape(v)))).ToList();
                     member = holding.Count == 1 ? holding[0] : alike.Count == 1 ? alike[0] : member;
+                    // Such a text the row holds no member for keeps the rows whose own id (else its one int …Id) the stored rows of other types
+                    // hold with one of the codes, case aside, in a text …Status… (RoadCourseManagerDTO by NE_CourseDTO.CourseStatusName new,
+                    // dep); an empty text keeps none of them, and a row whose others hold no status is kept.
+                    var own = joined == null || member != null ? null : Identity(t) ?? (Members(t).Where(m => m.PropertyType == typeof(int) && m.Name.EndsWith("Id")).ToList() is List<PropertyInfo> ints && ints.Count == 1 ? ints[0] : null);
+                    var statuses = own == null ? new List<string>() : Items(typeof(object)).Where(o => o.GetType() != t && o.GetType().GetProperty(own.Name)?.PropertyType == own.PropertyType && Text(o.GetType().GetProperty(own.Name).GetValue(o)) == Text(own.GetValue(item)))
+                        .SelectMany(o => Members(o.GetType()).Where(m => m.PropertyType == typeof(string) && m.Name.Contains("Status")).Select(m => m.GetValue(o) as string)).Where(v => !string.IsNullOrEmpty(v)).ToList();
+                    if (statuses.Count > 0 && !statuses.Any(v => codes.Contains(v, StringComparer.OrdinalIgnoreCase)))
+                    {
+                        return false;
+                    }
                     // An item whose text there is empty (a row that no stored row gives a code) is not excluded.
                     if (list.Count > 0 && member != null && !(member.PropertyType == typeof(string) && IsDefault(member.GetValue(item))) && !list.Cast<object>().Any(v => Text(v) == Text(member.GetValue(item))))
                     {
