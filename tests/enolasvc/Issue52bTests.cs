@@ -122,11 +122,18 @@ namespace tests
                     new TsResObligation { RowIndex = "0021-TsCost-1", Amount = 900, CustomerId = 1, CustomerSummary = "Енола ООД", SupplierId = 6 } } },
                     Schedule = new Schedule { Items = new List<TSResScheduleItem> { new TSResScheduleItem { LegType = ShipmentRouteLegTypes.OwnCarrier }, new TSResScheduleItem { LegType = ShipmentRouteLegTypes.EXTERNAL, IsUp = true } } } });
                 var service = new BrirenexService(server.MainForm, server.Role);
-                System.Func<int, List<TsResObligation>> lines = id => service.TsFreeTarifByShipmentCalculator(new TsFreeTarifByShipmentCalculatorReq { ShipmentId = id }).Res.PriceAndOpportunityList[0].Obligations.Items;
+                // As the shipments list's "Изчисляване на цена" hands the offer's lines on.
+                System.Func<int, IEnumerable<string>> priced = id =>
+                {
+                    var lines = service.TsFreeTarifByShipmentCalculator(new TsFreeTarifByShipmentCalculatorReq { ShipmentId = id }).Res.PriceAndOpportunityList[0].Obligations;
+                    service.TsFreeTarifGenerateShipmentObligations(new TsFreeTarifGenerateShipmentObligationsReq { ShipmentId = id, Obligations = lines });
+                    return new ObligationService(server.MainForm, server.Role).GetShipmentObligations(id).Select(o => o.CustomerId + " " + o.CustomerName);
+                };
                 System.Func<int, List<ShipmentRouteLegDTO>> route = id => service.NE_ShipmentRouteLoad(new NE_ShipmentRouteLoadReq { ShipmentId = id }).Res;
 
-                Assert.Equal(new[] { "2 Алфа ООД", "1 Енола ООД" }, lines(101).Select(l => l.CustomerId + " " + l.CustomerSummary));
-                Assert.Equal(new[] { "3 Бета АД", "1 Енола ООД" }, lines(102).Select(l => l.CustomerId + " " + l.CustomerSummary));
+                Assert.Equal(new[] { "2 Алфа ООД", "1 Енола ООД" }, priced(101));
+                Assert.Equal(new[] { "3 Бета АД", "1 Енола ООД" }, priced(102));
+                Assert.Equal(-1, service.TsFreeTarifByShipmentCalculator(new TsFreeTarifByShipmentCalculatorReq { ShipmentId = 101 }).Res.PriceAndOpportunityList[0].Obligations.Items[0].CustomerId);
 
                 var chosen = service.TsEvaluateByShipment(new TsEvaluateByShipmentReq { ShipmentId = 102 }).Res.PriceAndOpportunityList[0];
                 service.TsGenerateShipmentSchedule(new TsGenerateShipmentScheduleReq { ShipmentId = 102, SelectedOpportunity = chosen });
@@ -185,6 +192,34 @@ namespace tests
                 Assert.Equal(new[] { 101 }, byDate(new DateTime(2026, 12, 10, 21, 25, 3), new DateTime(2026, 12, 10, 21, 25, 1)));
                 Assert.Equal(new[] { 101, 102 }, byDate(new DateTime(2026, 12, 10, 21, 25, 0), new DateTime(2026, 12, 11, 21, 25, 0)));
                 Assert.Equal(new[] { 102 }, byDate(new DateTime(2026, 12, 11), new DateTime(2026, 12, 11)));
+            }
+        }
+    
+
+        [Fact]
+        public void FinancialControlSelectsCompaniesWithABalanceAndDocumentsUnpaidAllOrOfThePeriod()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new StatCompanyAmount { Id = 1, CompanyNativeId = 1, CompanyName = "Алфа ООД", Balance = 1200 });
+                server.Store.Save(new StatCompanyAmount { Id = 2, CompanyNativeId = 2, CompanyName = "Бета АД" });
+                Action<int, int, decimal, decimal> document = (id, month, total, payed) => server.Store.Save(new FdDwDTO { NativeId = id, DimCompanyId = 1, FdNum = "000000000" + id,
+                    FdDate = new DateTime(2026, month, 1), TotalWithSign = total, PayedWithSign = payed, BalanceWithSign = total - payed });
+                document(1, 10, 3000, 1800);
+                document(2, 11, 500, 500);
+                document(3, 12, 700, 0);
+                var service = new DWService(server.MainForm, server.Role);
+                Func<StatCompanyAmountGetterRequestTypes, IEnumerable<string>> companies = type => service.GetStatCompanyAmounts(new StatCompanyAmountGetterReq { RequestType = type }).CompanyAmounts.Select(c => c.CompanyName);
+                // As FcManager2's "Баланс по документи" sends them: the filter's code and, always, the dates.
+                Func<GetFdDwReqTypes, IEnumerable<int>> documents = type => service.FcFcSelect(new FcFcSelectReq { CompanyId = 1, ReqType = type.ToString(), BegDate = new DateTime(2026, 11, 1), EndDate = new DateTime(2026, 12, 31) })
+                    .Items.Select(d => d.NativeId).OrderBy(i => i);
+
+                Assert.Equal(new[] { "Алфа ООД", "Бета АД" }, companies(StatCompanyAmountGetterRequestTypes.AllCompanies));
+                Assert.Equal(new[] { "Алфа ООД" }, companies(StatCompanyAmountGetterRequestTypes.NonZeroCompaniesWithMailIds));
+                Assert.Equal(new[] { 1, 3 }, documents(GetFdDwReqTypes.dwfs));
+                Assert.Equal(new[] { 1, 2, 3 }, documents(GetFdDwReqTypes.dw));
+                Assert.Equal(new[] { 3 }, documents(GetFdDwReqTypes.fc));
+                Assert.Empty(server.Errors);
             }
         }
     }
