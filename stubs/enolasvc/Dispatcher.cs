@@ -3341,11 +3341,9 @@ namespace enolasvc
                 {
                     var kindOf = type.GetProperty(Regex.Replace(shownId.Name, "Id$", "TypeId"));
                     var kindTypes = store.Items(type).GroupBy(r => Store.Text(kindOf.GetValue(r))).ToDictionary(g => g.Key, g => store.Items(typeof(object)).Where(o => o.GetType() != type
-                        && store.Identity(o.GetType()) is PropertyInfo own && g.Any(r => Store.Text(shownId.GetValue(r)) == Store.Text(own.GetValue(o)))).GroupBy(o => o.GetType())
-                        .OrderByDescending(x => x.Count()).Select(x => x.Key).FirstOrDefault());
-                    var carriers = kindTypes.Values.Where(k => k != null).Select(k => store.Identity(k).Name).ToList();
-                    var goods = kindTypes.Where(k => k.Value != null && Store.Members(k.Value).Any(m => m.Name.EndsWith("LinkId") && Regex.Replace(m.Name, "LinkId$", "Id") is string other
-                        && other != store.Identity(k.Value).Name && carriers.Contains(other))).Select(k => k.Key).ToList();
+                        && store.Identity(o.GetType()) is PropertyInfo own && g.Any(r => Store.Text(shownId.GetValue(r)) == Store.Text(own.GetValue(o)))).Select(o => o.GetType()).Distinct().ToList());
+                    var goods = kindTypes.Where(k => k.Value.Any(t => Store.Members(t).Any(m => m.Name.EndsWith("LinkId") && Regex.Replace(m.Name, "LinkId$", "Id") is string other
+                        && other != store.Identity(t).Name && kindTypes.Any(c => c.Key != k.Key && c.Value.Any(o => store.Identity(o).Name == other))))).Select(k => k.Key).ToList();
                     var status = Store.Members(type).FirstOrDefault(m => m.PropertyType == typeof(string) && m.Name.EndsWith("Status"));
                     var expected = askedCodes.FirstOrDefault(c => store.Items(type).Any(r => status?.GetValue(r) as string == c));
                     found = found.Where(r => goods.Contains(Store.Text(kindOf.GetValue(r))) && status?.GetValue(r) is string v && v != expected && !v.StartsWith("arc", StringComparison.OrdinalIgnoreCase)).ToList();
