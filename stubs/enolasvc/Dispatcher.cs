@@ -3543,8 +3543,8 @@ namespace enolasvc
             // (SadShipmentDTO.ShipmentId) keeps those whose id the selected rows hold (a SAD's manifest data and its shipments).
             var plain = Store.Members(response.GetType()).Where(p => Store.IsScalarType(p.PropertyType)).ToList();
             var byId = filter.Where(f => f.Value is int && f.Key.EndsWith("Id")).ToList();
-            var header = plain.Count < 2 || byId.Count == 0 || !plain.All(p => Store.IsDefault(p.GetValue(response))) ? null : store.Contracts.GetTypes().FirstOrDefault(t => store.IsContainerType(t) && store.Items(t).Any()
-                && byId.All(f => t.GetProperty(f.Key) != null) && plain.All(p => t.GetProperty(p.Name) != null));
+            var header = plain.Count < 2 || byId.Count == 0 || !plain.All(p => Store.IsDefault(p.GetValue(response))) ? null : store.Contracts.GetTypes().FirstOrDefault(t => store.IsContainerType(t)
+                && byId.All(f => t.GetProperty(f.Key) != null) && plain.All(p => t.GetProperty(p.Name) != null) && store.Items(t).Any(i => store.Fits(i, byId)));
             var heads = header == null ? new List<object>() : store.Items(header).Where(i => store.Fits(i, byId)).ToList();
             foreach (var p in heads.Count == 0 ? new List<PropertyInfo>() : plain.Where(p => header.GetProperty(p.Name).GetValue(heads[0]) != null))
             {
