@@ -55,7 +55,8 @@ namespace enolasvc
         private readonly Dictionary<Tuple<Type, DateTime>, List<object>> generated = new Dictionary<Tuple<Type, DateTime>, List<object>>();
         private readonly Dictionary<Type, List<object>> lastDay = new Dictionary<Type, List<object>>();
         private readonly Dictionary<object, KeyValuePair<string, object>> madeFor = new Dictionary<object, KeyValuePair<string, object>>();
-        private readonly HashSet<object> carried = new HashSet<object>();
+        // The answered rows whose enum Carry took from their item, which take it again on every answer.
+        private readonly HashSet<object> rowsCarried = new HashSet<object>();
         private readonly HashSet<Enum> listed = new HashSet<Enum>();
         // The states a close or a process moved an item to (a picking document's DispatchReady, a received delivery document's Received, a processed order's Reserving).
         private readonly HashSet<Enum> closedTo = new HashSet<Enum>();
@@ -3308,15 +3309,16 @@ namespace enolasvc
                 // kind's first, its id put for that row's in its texts (Details "превозно средство 503"), its status the first code the request lists.
                 var shownId = type == null || Store.ListElementType(p.PropertyType) == null || store.Identity(type) != null ? null
                     : Store.Members(type).FirstOrDefault(m => m.PropertyType == typeof(int) && m.Name.EndsWith("Id") && type.GetProperty(Regex.Replace(m.Name, "Id$", "TypeId"))?.PropertyType == typeof(int));
-                askedCodes.AddRange(shownId == null ? new List<string>() : filter.Where(f => f.Value is IList && Store.ListElementType(f.Value.GetType()) == typeof(string))
-                    .SelectMany(f => ((IList)f.Value).Cast<string>()).Where(c => !string.IsNullOrEmpty(c) && !askedCodes.Contains(c)).Distinct().ToList());
-                foreach (var kind in shownId == null ? new List<IGrouping<object, object>>() : store.Items(type).GroupBy(r => type.GetProperty(Regex.Replace(shownId.Name, "Id$", "TypeId")).GetValue(r)).ToList())
+                var itemKind = shownId == null ? null : type.GetProperty(Regex.Replace(shownId.Name, "Id$", "TypeId"));
+                var requestCodes = filter.Where(f => f.Value is IList && Store.ListElementType(f.Value.GetType()) == typeof(string)).SelectMany(f => ((IList)f.Value).Cast<string>()).Where(c => !string.IsNullOrEmpty(c)).ToList();
+                askedCodes.AddRange(shownId == null ? new List<string>() : requestCodes.Where(c => !askedCodes.Contains(c)).Distinct().ToList());
+                foreach (var kind in shownId == null ? new List<IGrouping<object, object>>() : store.Items(type).GroupBy(r => itemKind.GetValue(r)).ToList())
                 {
                     var ids = kind.Select(r => Store.Text(shownId.GetValue(r))).Distinct().ToList();
                     var of = store.Items(typeof(object)).Where(o => o.GetType() != type && store.Identity(o.GetType()) is PropertyInfo own && ids.Contains(Store.Text(own.GetValue(o))))
                         .GroupBy(o => o.GetType()).Where(g => g.Count() == ids.Count).ToList();
                     var like = kind.First();
-                    var code = filter.Where(f => f.Value is IList && Store.ListElementType(f.Value.GetType()) == typeof(string)).SelectMany(f => ((IList)f.Value).Cast<string>()).FirstOrDefault(c => !string.IsNullOrEmpty(c));
+                    var code = requestCodes.FirstOrDefault();
                     foreach (var item in of.Count != 1 ? new List<object>() : store.Items(of[0].Key).Where(o => !ids.Contains(Store.Text(store.Identity(o.GetType()).GetValue(o)))
                         && filter.Any(f => !(f.Value is IList) && Store.Member(o.GetType(), f.Key) != null) && store.Fits(o, filter.Where(f => !(f.Value is IList) && Store.Member(o.GetType(), f.Key) != null))).ToList())
                     {
@@ -3339,14 +3341,13 @@ namespace enolasvc
                 // (shipments: ShipmentContainer.CourseLinkId names a listed course), in a state after the first code the lists asked (exp) and not archived (arc).
                 if (shownId != null && Regex.IsMatch(command, "Inventory"))
                 {
-                    var kindOf = type.GetProperty(Regex.Replace(shownId.Name, "Id$", "TypeId"));
-                    var kindTypes = store.Items(type).GroupBy(r => Store.Text(kindOf.GetValue(r))).ToDictionary(g => g.Key, g => store.Items(typeof(object)).Where(o => o.GetType() != type
+                    var kindTypes = store.Items(type).GroupBy(r => Store.Text(itemKind.GetValue(r))).ToDictionary(g => g.Key, g => store.Items(typeof(object)).Where(o => o.GetType() != type
                         && store.Identity(o.GetType()) is PropertyInfo own && g.Any(r => Store.Text(shownId.GetValue(r)) == Store.Text(own.GetValue(o)))).Select(o => o.GetType()).Distinct().ToList());
                     var goods = kindTypes.Where(k => k.Value.Any(t => Store.Members(t).Any(m => m.Name.EndsWith("LinkId") && Regex.Replace(m.Name, "LinkId$", "Id") is string other
                         && other != store.Identity(t).Name && kindTypes.Any(c => c.Key != k.Key && c.Value.Any(o => store.Identity(o).Name == other))))).Select(k => k.Key).ToList();
                     var status = Store.Members(type).FirstOrDefault(m => m.PropertyType == typeof(string) && m.Name.EndsWith("Status"));
                     var expected = askedCodes.FirstOrDefault(c => store.Items(type).Any(r => status?.GetValue(r) as string == c));
-                    found = found.Where(r => goods.Contains(Store.Text(kindOf.GetValue(r))) && status?.GetValue(r) is string v && v != expected && !v.StartsWith("arc", StringComparison.OrdinalIgnoreCase)).ToList();
+                    found = found.Where(r => goods.Contains(Store.Text(itemKind.GetValue(r))) && status?.GetValue(r) is string v && v != expected && !v.StartsWith("arc", StringComparison.OrdinalIgnoreCase)).ToList();
                 }
                 // A filter or show command that names a state (FilterActive, FilterDeleted, ShowUncompleted) keeps the items in it.
                 var kept = Regex.Match(command, "^(Filter|Show)([A-Z][a-z]+)$").Groups[2].Value;
@@ -3393,11 +3394,11 @@ namespace enolasvc
                             var ends = shows.Select(s => s.Key).Union(command.Length == 0 ? new List<string>() : store.Contracts.GetTypes().Where(t => t.Name.StartsWith(command) && t.GetProperty(f.Key)?.PropertyType == typeof(bool))
                                 .SelectMany(t => Store.Members(t).Where(m => m.PropertyType == typeof(bool) && Regex.IsMatch(m.Name, "^Show([A-Z][a-z]+)+$") && Store.Member(type, m.Name) == null).Select(m => m.Name)))
                                 .Where(s => s != f.Key).Select(s => Regex.Match(s, "^Show([A-Z][a-z]+)").Groups[1].Value)
-                                .Select(s => Store.Members(i.GetType()).Any(m => Regex.IsMatch(m.Name, "^" + s + "(At|Date|On)$")) ? s : "(?!Reg|Creat|Modif|Updat|Chang|Doc)[A-Z][a-z]+ed");
+                                .Select(s => Store.Members(i.GetType()).Any(m => Regex.IsMatch(m.Name, "^" + s + "(At|Date|On)$")) ? s : past);
                             // A Show<State>All flag for a state without a stamp (CodP2SelectReq.ShowClosedAll, "Непотвърдени") keeps the rows that have
                             // no past-state stamp set yet (neither ConformedAt nor PayedAt).
                             return Regex.IsMatch(state, "^(Active|Open)$") ? Store.StateFits(i, state) && ends.All(s => stamp(i, s) == null)
-                                : !f.Key.EndsWith("All") || stamp(i, "(?!Reg|Creat|Modif|Updat|Chang|Doc)[A-Z][a-z]+ed") == null;
+                                : !f.Key.EndsWith("All") || stamp(i, past) == null;
                         }
                         var at = stamp(i, stamped ? state : past);
                         // A text stamp is read as the stand-in writes one (dd.MM.yyyy HH:mm), not in the machine's culture (04.12 is 4 December).
@@ -3617,14 +3618,14 @@ namespace enolasvc
             {
                 var ids = Store.Members(row.GetType()).Where(i => i.PropertyType == typeof(int) && i.Name.EndsWith("Id") && (int)i.GetValue(row) != 0 && i != store.Identity(row.GetType()))
                     .Select(i => new KeyValuePair<string, object>(i.Name, i.GetValue(row))).ToList();
-                foreach (var m in Store.Members(row.GetType()).Where(m => m.PropertyType.IsEnum && m.CanWrite && (carried.Contains(row) || Convert.ToInt32(m.GetValue(row)) == 0)))
+                foreach (var m in Store.Members(row.GetType()).Where(m => m.PropertyType.IsEnum && m.CanWrite && (rowsCarried.Contains(row) || Convert.ToInt32(m.GetValue(row)) == 0)))
                 {
                     var values = store.FindByIdentity(ids).Where(o => o.GetType() != row.GetType() && o.GetType().GetProperty(m.Name)?.PropertyType == m.PropertyType)
                         .Select(o => o.GetType().GetProperty(m.Name).GetValue(o)).Distinct().ToList();
                     if (values.Count == 1)
                     {
                         m.SetValue(row, values[0]);
-                        carried.Add(row);
+                        rowsCarried.Add(row);
                     }
                 }
             }
