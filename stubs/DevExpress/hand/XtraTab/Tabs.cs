@@ -40,13 +40,18 @@ namespace DevExpress.XtraTab
             set
             {
                 if (value == null || !value.PageVisible || !TabPages.Contains(value)) return;
-                // Mono's TabControl takes the focus when its page changes; a page chosen by code leaves the focus where it was (e.g. on a
-                // navigator or a search box), without a Leave and Enter there: the tab control's Focus() is skipped while it switches.
-                bool keep = !ContainsFocus && focusing != null;
-                if (keep) focusing.SetValue(this, true);
-                try { SelectedTab = value; }
-                finally { if (keep) focusing.SetValue(this, false); }
+                ShowPage(value);
             }
+        }
+
+        /// <summary>Mono's TabControl takes the focus when its page changes; a page chosen by code leaves the focus where it was (e.g. on a
+        /// navigator or a search box), without a Leave and Enter there: the tab control's Focus() is skipped while it switches.</summary>
+        void ShowPage(TabPage page)
+        {
+            bool keep = !ContainsFocus && focusing != null;
+            if (keep) focusing.SetValue(this, true);
+            try { SelectedTab = page; }
+            finally { if (keep) focusing.SetValue(this, false); }
         }
 
         static readonly System.Reflection.FieldInfo focusing = typeof(Control).GetField("is_focusing", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
@@ -59,7 +64,9 @@ namespace DevExpress.XtraTab
 
         /// <summary>Shows the visible pages, in their order. Only the pages that come or go are added or removed: Mono looks up its
         /// selected page by a stale index when the page that holds the focus is taken out, so that page stays while another is
-        /// shown or hidden, and a page hidden with the focus in it first hands the focus to the tab control.</summary>
+        /// shown or hidden, and a page hidden with the focus in it first hands the focus to the tab control. The selected page, when
+        /// hidden, first hands the selection to the next shown page (the one before it when it is the last): Mono keeps the removed
+        /// page's index as selected and never shows the page that comes to stand there.</summary>
         internal void SyncPages()
         {
             var visible = TabPages.Cast<XtraTabPage>().Where(p => p.PageVisible).ToArray();
@@ -68,6 +75,13 @@ namespace DevExpress.XtraTab
             syncing = true;
             try
             {
+                if (selected != null && !visible.Contains(selected))
+                {
+                    var shown = base.TabPages.Cast<TabPage>().Where(p => p == selected || visible.Contains(p)).ToList();
+                    int at = shown.IndexOf(selected);
+                    var next = at + 1 < shown.Count ? shown[at + 1] : at > 0 ? shown[at - 1] : null;
+                    if (next != null) ShowPage(next);
+                }
                 foreach (var page in base.TabPages.Cast<TabPage>().Where(p => !visible.Contains(p)).ToArray())
                 {
                     if (page.ContainsFocus) Focus();

@@ -1,0 +1,47 @@
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using calverix.Editors;
+using DevExpress.XtraTab;
+using enolasoapclient.AldedorSvc;
+using Xunit;
+
+namespace tests
+{
+    /// <summary>
+    /// The new 3PL customer wizard (J103): with one company accounting it picks the operator, chooses the client page and hides the
+    /// operator page; the client page is the one shown, with the companies to choose from.
+    /// </summary>
+    public class Issue57CustomerWizardTests
+    {
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        [Fact]
+        public void HiddenOperatorPageLeavesTheClientPageShownWithItsCompanies()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new CompanyAccountingContainer { CompanyAccountingId = 1, CompanyId = 1, CompanyName = "Енола ООД" });
+                server.Store.Save(new CompanyContainer { SubjectId = 3, Name = "Бета Логистик АД" });
+                server.Store.Save(new CompanyContainer { SubjectId = 4, Name = "Гама Трейд ООД" });
+                using (var wizard = new AddNew3PLCustomerWizardForm(server.MainForm, server.Role))
+                {
+                    var companies = Field<BindingSource>(wizard, "companiesBindingSource");
+                    wizard.Show();
+                    server.WaitFor(() => companies.Count > 0);
+                    wizard.Refresh();
+
+                    Assert.Empty(server.Errors);
+                    var page = Field<XtraTabPage>(wizard, "wizStep2Page");
+                    Assert.Same(page, Field<XtraTabControl>(wizard, "wizTabControl").SelectedTabPage);
+                    Assert.True(page.Visible);
+                    Assert.True(Field<Control>(wizard, "companiesGrid").Visible);
+                    Assert.Equal(new[] { "Бета Логистик АД", "Гама Трейд ООД" }, companies.Cast<CompanyContainer>().Select(c => c.Name));
+                }
+            }
+        }
+    }
+}
