@@ -34,7 +34,7 @@ namespace enolasvc
         private readonly Dictionary<string, List<object>> items = new Dictionary<string, List<object>>();
         private readonly Dictionary<Type, PropertyInfo> identities = new Dictionary<Type, PropertyInfo>();
         private readonly Dictionary<Type, HashSet<string>> listedBy = new Dictionary<Type, HashSet<string>>();
-        private readonly Dictionary<object, KeyValuePair<string, object>> kept = new Dictionary<object, KeyValuePair<string, object>>();
+        private readonly Dictionary<object, List<KeyValuePair<string, object>>> kept = new Dictionary<object, List<KeyValuePair<string, object>>>();
 
         public Assembly Contracts { get; }
         public List<Login> Logins { get; } = new List<Login>();
@@ -98,7 +98,7 @@ namespace enolasvc
                     {
                         Scrub(container, entry.Name);
                         Keep(container, Under(type, row.Properties().Where(p => p.Value.Type == JTokenType.String || p.Value.Type == JTokenType.Integer)
-                            .Select(p => new KeyValuePair<string, object>(p.Name, p.Value.Type == JTokenType.String ? (object)(string)p.Value : (int)p.Value))));
+                            .Select(p => new KeyValuePair<string, object>(p.Name, p.Value.Type == JTokenType.String ? (object)(string)p.Value : (int)p.Value)), true));
                     }
                 }
             }
@@ -338,12 +338,22 @@ namespace enolasvc
         {
             var t = container.GetType();
             // Rows kept under another key (another role's startup configuration) are others.
-            var list = ListOf(t).Where(i => i == container || KeptUnder(i).Equals(KeptUnder(container))).ToList();
+            var list = ListOf(t).Where(i => i == container || KeptText(i) == KeptText(container)).ToList();
             var identity = Identity(t);
             if (identity != null)
             {
                 var key = (int)identity.GetValue(container);
                 return key == 0 ? null : list.FirstOrDefault(i => (int)identity.GetValue(i) == key);
+            }
+            // Where its Id/Key/Code fields only name stored items of other kinds (a login's EmployeeId), its own name (<Stem>Name, else Name)
+            // tells it, where the stored ones' are all different: one with a new name is new (a new login for an employee who has one).
+            var own = new[] { Regex.Replace(t.Name, "(Container|DTO)$", "") + "Name", "Name" }.Select(n => t.GetProperty(n)).FirstOrDefault(p => p?.PropertyType == typeof(string) && !IsDefault(p.GetValue(container)));
+            var links = KeyLike(t).Where(p => !IsDefault(p.GetValue(container))).ToList();
+            var owns = own == null || links.Count == 0 || !links.All(p => FindByIdentity(new[] { new KeyValuePair<string, object>(p.Name, p.GetValue(container)) }).Any(o => o.GetType() != t))
+                ? null : list.Where(i => i != container).Select(i => Text(own.GetValue(i))).ToList();
+            if (owns != null && owns.Distinct(StringComparer.OrdinalIgnoreCase).Count() == owns.Count)
+            {
+                return list.FirstOrDefault(i => i == container) ?? list.FirstOrDefault(i => string.Equals(Text(own.GetValue(i)), Text(own.GetValue(container)), StringComparison.OrdinalIgnoreCase));
             }
             // Its Id/Key/Code fields and the …Type enums that tell its kind (ImportExportFilter: ClientId1, FilterType);
             // without any, or where they are all empty (two new logins), name only its parent (two details of one
@@ -375,16 +385,43 @@ namespace enolasvc
         /// The key a container of the type is kept under: a text &lt;X&gt;Key of the given fields, X a word of the type's name, that the
         /// type doesn't hold (a StartupRoleConfiguration saved or seeded with a RoleKey: that role's), where the type has no identity
         /// and no Id/Key/Code field of its own to tell its rows apart; for a link row of two kinds without identity (ExternalTransportShipmentDTO), the
-        /// &lt;X&gt;Id of the first that it doesn't hold beside the second's (ExternalTransportId 501 beside ShipmentId). Default where none.
+        /// &lt;X&gt;Id of the first that it doesn't hold beside the second's (ExternalTransportId 501 beside ShipmentId). Else, for such a type, the
+        /// fields a read of it carries (SelectedBy) that it doesn't hold: its …Id ones given (a history row kept under its InvoiceOverdueAlertId),
+        /// and where it is seeded each (ObligarionsSelectV2DTO under CompanyId and Mode). None where none fits.
         /// </summary>
-        public KeyValuePair<string, object> Under(Type t, IEnumerable<KeyValuePair<string, object>> fields)
+        public List<KeyValuePair<string, object>> Under(Type t, IEnumerable<KeyValuePair<string, object>> fields, bool seeded = false)
         {
             var stem = Regex.Replace(t.Name, "(Container|DTO)$", "");
             var link = Identity(t) != null ? default(KeyValuePair<string, object>) : fields.FirstOrDefault(f => f.Value is int v && v != 0 && Regex.IsMatch(f.Key, "^[A-Z][A-Za-z]+Id$")
                 && stem.StartsWith(f.Key.Substring(0, f.Key.Length - 2)) && Member(t, f.Key) == null && Member(t, stem.Substring(f.Key.Length - 2) + "Id") != null);
-            return link.Key != null ? link : Identity(t) != null || KeyLike(t).Any() ? default(KeyValuePair<string, object>)
+            var key = link.Key != null ? link : Identity(t) != null || KeyLike(t).Any() ? default(KeyValuePair<string, object>)
                 : fields.FirstOrDefault(f => f.Value is string v && v.Length > 0 && Regex.IsMatch(f.Key, "^[A-Z][a-z]+Key$") && t.GetProperty(f.Key) == null
                     && Tokens(t.Name).Contains(f.Key.Substring(0, f.Key.Length - 3)));
+            if (key.Key != null || Identity(t) != null || KeyLike(t).Any())
+            {
+                return key.Key == null ? new List<KeyValuePair<string, object>>() : new List<KeyValuePair<string, object>> { key };
+            }
+            var read = SelectedBy(t);
+            return fields.Where(f => read.Contains(f.Key) && !IsDefault(f.Value) && (seeded || f.Value is int && f.Key.EndsWith("Id"))).ToList();
+        }
+
+        private readonly Dictionary<Type, HashSet<string>> selectedBy = new Dictionary<Type, HashSet<string>>();
+
+        /// <summary>
+        /// The plain fields of the requests (…Req, …Request) whose response part holds the type or a list of it, that the type doesn't
+        /// hold, other than keys (SessionKey, RoleKey) and the command.
+        /// </summary>
+        public HashSet<string> SelectedBy(Type t)
+        {
+            if (!selectedBy.TryGetValue(t, out var names))
+            {
+                names = new HashSet<string>(Contracts.GetTypes().Where(r => Regex.IsMatch(r.Name, "(Req|Request)$")
+                        && Contracts.GetType(Regex.Replace(r.FullName, "(Req|Request)$", m => m.Value == "Req" ? "Res" : "Response"), false) is Type res
+                        && Members(res).Any(m => m.PropertyType == t || ListElementType(m.PropertyType) == t))
+                    .SelectMany(r => Members(r).Where(m => IsScalarType(m.PropertyType)).Select(m => m.Name)).Where(n => t.GetProperty(n) == null && !n.EndsWith("Key") && n != "Command"));
+                selectedBy[t] = names;
+            }
+            return names;
         }
 
         /// <summary>
@@ -394,13 +431,18 @@ namespace enolasvc
         /// </summary>
         public object Keep(object container, KeyValuePair<string, object> under)
         {
-            foreach (var key in under.Key != null ? new List<string>() : kept.Where(k => k.Key.GetType() == container.GetType() && k.Value.Key.EndsWith("Id")).Select(k => k.Value.Key).Distinct().ToList())
+            return Keep(container, under.Key == null ? new List<KeyValuePair<string, object>>() : new List<KeyValuePair<string, object>> { under });
+        }
+
+        public object Keep(object container, List<KeyValuePair<string, object>> under)
+        {
+            foreach (var key in under.Count > 0 ? new List<string>() : kept.Where(k => k.Key.GetType() == container.GetType() && k.Value.Count == 1 && k.Value[0].Key.EndsWith("Id")).Select(k => k.Value[0].Key).Distinct().ToList())
             {
                 var held = new[] { container }.Concat(Members(container.GetType()).Where(m => IsContainerType(m.PropertyType)).Select(m => m.GetValue(container)))
                     .Where(o => o != null).Select(o => o.GetType().GetProperty(key)?.GetValue(o)).FirstOrDefault(v => v is int n && n != 0);
-                under = held != null ? new KeyValuePair<string, object>(key, held) : under;
+                under = held != null ? new List<KeyValuePair<string, object>> { new KeyValuePair<string, object>(key, held) } : under;
             }
-            if (under.Key != null)
+            if (under.Count > 0)
             {
                 kept[container] = under;
             }
@@ -408,11 +450,19 @@ namespace enolasvc
         }
 
         /// <summary>
-        /// The key the stored item is kept under (Under), default where none.
+        /// The key the stored item is kept under (Under), its first where it is kept under several, default where none.
         /// </summary>
         public KeyValuePair<string, object> KeptUnder(object item)
         {
-            return kept.TryGetValue(item, out var under) ? under : default(KeyValuePair<string, object>);
+            return kept.TryGetValue(item, out var under) ? under[0] : default(KeyValuePair<string, object>);
+        }
+
+        /// <summary>
+        /// All the fields the stored item is kept under, "" where none: rows kept under other fields are others.
+        /// </summary>
+        private string KeptText(object item)
+        {
+            return kept.TryGetValue(item, out var under) ? string.Join("|", under.Select(u => u.Key + "=" + Text(u.Value))) : "";
         }
 
         /// <summary>
@@ -576,8 +626,11 @@ namespace enolasvc
                 return false;
             }
             // A row kept under a key (Under) answers only the reads of that key.
-            var under = KeptUnder(item);
-            if (under.Key != null && !filter.Any(f => f.Key == under.Key && string.Equals(Text(f.Value), Text(under.Value), StringComparison.OrdinalIgnoreCase)))
+            if (kept.TryGetValue(item, out var under) && !under.All(u => filter.Any(f => f.Key == u.Key && string.Equals(Text(f.Value), Text(u.Value), StringComparison.OrdinalIgnoreCase))))
+            {
+                return false;
+            }
+            if (!StateFlagsFit(item, filter, command))
             {
                 return false;
             }
@@ -680,6 +733,19 @@ namespace enolasvc
                         var own = Identity(t);
                         if (!related.Any(o => Text(o.GetType().GetProperty(own.Name).GetValue(o)) == Text(own.GetValue(item))
                             && (Text(Member(o.GetType(), f.Key).GetValue(o)) ?? "").IndexOf((string)f.Value, StringComparison.OrdinalIgnoreCase) >= 0))
+                        {
+                            return false;
+                        }
+                        continue;
+                    }
+                    // An <X>Id the row doesn't hold beside its text <X>Name (InventoryItemContainer.WarehouseName for WarehouseId) selects by the
+                    // name of the stored item that id names (WarehouseContainer 2: its Name); a row whose name is empty is kept.
+                    var namedBy = inner == null && f.Value is int && Regex.IsMatch(f.Key, "^[A-Z][A-Za-z]*Id$") ? t.GetProperty(f.Key.Substring(0, f.Key.Length - 2) + "Name") : null;
+                    var names = namedBy?.PropertyType != typeof(string) ? new List<string>() : FindByIdentity(new[] { f }).Select(o => (o.GetType().GetProperty("Name") ?? o.GetType().GetProperty(namedBy.Name))?.GetValue(o) as string)
+                        .Where(n => !string.IsNullOrEmpty(n)).ToList();
+                    if (names.Count > 0)
+                    {
+                        if (!string.IsNullOrEmpty(namedBy.GetValue(item) as string) && !names.Contains(namedBy.GetValue(item) as string, StringComparer.OrdinalIgnoreCase))
                         {
                             return false;
                         }
@@ -839,6 +905,46 @@ namespace enolasvc
             return true;
         }
 
+        private static readonly Regex stateFlag = new Regex("^(Is)?(Archived|Closed|Deleted|Cancell?ed|Completed)$");
+
+        /// <summary>
+        /// A state flag of a read that the row doesn't hold (CDCustomsInventoryGetReq.Archived; false where the request part that the
+        /// command names has it and the filter doesn't carry it) keeps the rows in that state, or those out of it: by their own flags, stamps or
+        /// status, else by the status texts and enums of the stored rows of other types that hold the row's own id (a SAD's ShipmentId:
+        /// NE_Shipment02DTO.status_code arc, a code that begins the state's word). A row that nothing tells the state of is kept.
+        /// </summary>
+        private bool StateFlagsFit(object item, IEnumerable<KeyValuePair<string, object>> filter, string command)
+        {
+            var t = item.GetType();
+            var part = command == null ? null : FindType(Regex.Replace(command, "Req$", "") + "Req");
+            var flags = filter.Where(f => f.Value is bool && stateFlag.IsMatch(f.Key)).Select(f => new KeyValuePair<string, bool>(f.Key, (bool)f.Value))
+                .Concat(part == null ? new KeyValuePair<string, bool>[0] : Members(part).Where(m => m.PropertyType == typeof(bool) && stateFlag.IsMatch(m.Name) && !filter.Any(f => f.Key == m.Name))
+                    .Select(m => new KeyValuePair<string, bool>(m.Name, false))).Where(f => t.GetProperty(f.Key) == null).ToList();
+            foreach (var flag in flags)
+            {
+                var word = Regex.Replace(flag.Key, "^Is", "");
+                var stem = word.Substring(0, 4);
+                // Its own flag or stamp of that state (IsArchived, ArchivedAt), or a status enum one of whose values begins as the state does.
+                var marks = Members(t).Where(m => (m.PropertyType == typeof(bool) && offFlag.IsMatch(m.Name) || StateStamp.IsMatch(m.Name)) && m.Name.IndexOf(stem, StringComparison.OrdinalIgnoreCase) >= 0
+                    || m.PropertyType.IsEnum && Regex.IsMatch(m.Name, "(Status|State)$") && Enum.GetNames(m.PropertyType).Any(n => n.StartsWith(stem, StringComparison.OrdinalIgnoreCase))).ToList();
+                var own = marks.Count > 0;
+                var id = own ? null : Identity(t) ?? (Members(t).Where(m => m.PropertyType == typeof(int) && m.Name.EndsWith("Id")).ToList() is List<PropertyInfo> ints && ints.Count == 1 ? ints[0] : null);
+                var codes = id == null ? new List<string>() : Items(typeof(object)).Where(o => o.GetType() != t && Member(o.GetType(), id.Name) is PropertyInfo m && m.PropertyType == id.PropertyType && Text(m.GetValue(o)) == Text(id.GetValue(item)))
+                    .SelectMany(o => Members(o.GetType()).Where(m => Regex.IsMatch(m.Name, "[Ss]tatus") && (m.PropertyType == typeof(string) || m.PropertyType.IsEnum)).Select(m => Text(m.GetValue(o))))
+                    .Where(c => c != null && c.Length >= 3).ToList();
+                if (!own && codes.Count == 0)
+                {
+                    continue;
+                }
+                if ((own ? marks.Any(m => m.PropertyType.IsEnum ? m.GetValue(item).ToString().StartsWith(stem, StringComparison.OrdinalIgnoreCase) : m.GetValue(item) is bool b ? b : m.GetValue(item) != null)
+                    : codes.Any(c => word.StartsWith(c, StringComparison.OrdinalIgnoreCase))) != flag.Value)
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
         /// <summary>
         /// A request's kind that no stored row of the type holds (GetNdocs NDocType fd: a finance document), where the request
         /// selects the rows by an id in their links: the kind of what that id names, so the rows are those linked to it, whatever
@@ -859,6 +965,11 @@ namespace enolasvc
         public static bool InPeriod(object item, IEnumerable<KeyValuePair<string, object>> filter)
         {
             var t = item.GetType();
+            // A …Scope written as a code (the EDI trips' toggles) of a state not yet ended (new_, exp; not done, cancel) is not limited by a period.
+            if (filter.Any(f => f.Value is Enum && f.Key.EndsWith("Scope") && Regex.IsMatch(f.Value.ToString(), "^[a-z]+_?$") && !Regex.IsMatch(f.Value.ToString(), "^(done|canc|clos|arc|compl|fin|pass)")))
+            {
+                return true;
+            }
             foreach (var beg in filter.Where(f => f.Value is DateTime && Member(t, f.Key) == null))
             {
                 var m = Regex.Match(beg.Key, "^(Beg|Begin|Start|From)([A-Za-z]*)$|^([A-Za-z]*?)(From|Beg)$");
