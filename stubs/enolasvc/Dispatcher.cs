@@ -1627,15 +1627,16 @@ namespace enolasvc
                 }
             }
             // A request id the made one holds that is a stored item's own id (CreateShipment's ShipmentRequestId: the request) gives it the
-            // plain values that item holds under the same names and it lacks (CustomerId, CustomerName), its state and registration aside.
+            // plain values that item holds and it lacks, by name (CustomerId, CustomerName) or by group (LpCountryCode ← FromCountryCode:
+            // Counterpart), its state and registration aside.
             foreach (var f in filter.Where(f => f.Value is int v && v != 0 && type.GetProperty(f.Key)?.PropertyType == typeof(int) && store.Identity(type)?.Name != f.Key).ToList())
             {
                 var named = store.Items(typeof(object)).FirstOrDefault(o => o.GetType() != type && store.Identity(o.GetType())?.Name == f.Key && Equals(store.Identity(o.GetType()).GetValue(o), f.Value));
-                foreach (var m in named == null ? new List<PropertyInfo>() : Store.Members(type).Where(m => m.CanWrite && Store.IsScalarType(m.PropertyType) && Store.IsDefault(m.GetValue(created))
-                    && m != store.Identity(type) && !Regex.IsMatch(m.Name, "^Reg|Status(Name)?$") && named.GetType().GetProperty(m.Name) is PropertyInfo held && held.PropertyType == m.PropertyType
+                foreach (var m in named == null ? new List<PropertyInfo>() : Store.Members(type).Where(m => m.CanWrite && Store.IsScalarType(m.PropertyType) && (Store.IsDefault(m.GetValue(created)) || "".Equals(m.GetValue(created)))
+                    && m != store.Identity(type) && !Regex.IsMatch(m.Name, "^Reg|Status(Name)?$") && Counterpart(type, m.Name, named)?.Item1 is PropertyInfo held && held.PropertyType == m.PropertyType
                     && held != store.Identity(named.GetType()) && !Store.IsDefault(held.GetValue(named))).ToList())
                 {
-                    m.SetValue(created, named.GetType().GetProperty(m.Name).GetValue(named));
+                    m.SetValue(created, Counterpart(type, m.Name, named).Item1.GetValue(named));
                 }
             }
             Registered(created);
@@ -3519,6 +3520,7 @@ namespace enolasvc
                 }
                 if (Store.ListElementType(p.PropertyType) == null)
                 {
+                    found = found.Count == 0 && type != null ? MadeForItem(type, filter) : found;
                     // One container: of those that fit, one that holds the request's fields (a subclass's part).
                     found = found.OrderBy(i => filter.Count(f => i.GetType().GetProperty(f.Key) != null || Store.Members(i.GetType()).Any(m => m.PropertyType.GetProperty(f.Key) != null))).ToList();
                     // Its rows (a report's Items) are selected by the request's period as stored rows are: answered in a copy.
@@ -3565,6 +3567,67 @@ namespace enolasvc
                     rows[i] = copy;
                 }
             }
+        }
+
+        /// <summary>
+        /// A read of one container by an id (SgLoadReq.ShipmentId) that each stored one of its kind holds once and none holds with this
+        /// value, where a stored item of another type has it as its own id (a shipment made from a request since), answers one made for
+        /// that item and stored: its parts and texts as all stored ones of its kind hold them (Sg.Lp, Main.Incoterms ""), its plain values
+        /// from the item and from the stored items its ids name (ShipmentRequestId: the request), by <see cref="Counterpart"/>.
+        /// </summary>
+        private List<object> MadeForItem(Type type, List<KeyValuePair<string, object>> filter)
+        {
+            var stored = store.Items(type).Where(i => i.GetType() == type).ToList();
+            var by = filter.FirstOrDefault(f => f.Value is int v && v != 0 && type.GetProperty(f.Key)?.PropertyType == typeof(int) && stored.Count > 1
+                && stored.Select(i => type.GetProperty(f.Key).GetValue(i)).Distinct().Count() == stored.Count && !stored.Any(i => Equals(type.GetProperty(f.Key).GetValue(i), f.Value)));
+            var item = by.Key == null ? null : store.Items(typeof(object)).FirstOrDefault(o => o.GetType() != type && store.Identity(o.GetType())?.Name == by.Key && Equals(store.Identity(o.GetType()).GetValue(o), by.Value));
+            if (item == null)
+            {
+                return new List<object>();
+            }
+            var sources = new[] { item }.Concat(Store.Members(item.GetType()).Where(m => m.PropertyType == typeof(int) && !Store.IsDefault(m.GetValue(item)) && m != store.Identity(item.GetType()))
+                .SelectMany(m => store.Items(typeof(object)).Where(o => store.Identity(o.GetType())?.Name == m.Name && Equals(store.Identity(o.GetType()).GetValue(o), m.GetValue(item))))).ToList();
+            var made = New(type, 1);
+            type.GetProperty(by.Key).SetValue(made, by.Value);
+            var parts = Store.Members(type).Where(m => m.PropertyType.Assembly == store.Contracts && m.PropertyType.IsClass).ToList();
+            foreach (var part in new PropertyInfo[] { null }.Concat(parts))
+            {
+                var target = part == null ? made : part.GetValue(made);
+                var theirs = part == null ? stored : stored.Select(part.GetValue).ToList();
+                if (target == null || theirs.Any(t => t == null))
+                {
+                    part?.SetValue(made, null);
+                    continue;
+                }
+                foreach (var m in Store.Members(target.GetType()).Where(m => Store.IsScalarType(m.PropertyType) && Store.IsDefault(m.GetValue(target)) && m.Name != by.Key))
+                {
+                    var name = (part == null ? "" : part.Name) + m.Name;
+                    var value = sources.Select(o => Counterpart(type, name, o, part == null ? null : m.Name)).Where(x => x != null && x.Item1.PropertyType == m.PropertyType)
+                        .Select(x => x.Item1.GetValue(x.Item2)).FirstOrDefault(v => !Store.IsDefault(v) && !(v is string t && t.Length == 0));
+                    m.SetValue(target, value ?? (m.PropertyType == typeof(string) && theirs.All(t => m.GetValue(t) != null) ? "" : m.GetValue(target)));
+                }
+            }
+            return new List<object> { store.Save(made) };
+        }
+
+        /// <summary>
+        /// The member of a source (a shipment, its request) that fills a made one's member: the same name, one of a part under the part's name in
+        /// front (Lp.CountryCode ← LpCountryCode) or without it (Main.CustomerName ← CustomerName); else, of a group of members that differ only in
+        /// one first word (LpCountryCode, UpCountryCode), the source's group that differs so (FromCountryCode, ToCountryCode), first with first.
+        /// </summary>
+        private Tuple<PropertyInfo, object> Counterpart(Type type, string name, object source, string bare = null)
+        {
+            var same = source.GetType().GetProperty(name) ?? (bare == null ? null : source.GetType().GetProperty(bare));
+            if (same != null && Store.IsScalarType(same.PropertyType))
+            {
+                return Tuple.Create(same, source);
+            }
+            var rest = Regex.Match(name, "^[A-Z][a-z]+([A-Z][A-Za-z]+)$").Groups[1].Value;
+            Func<IEnumerable<string>, List<string>> group = names => names.Where(n => rest.Length > 0 && Regex.IsMatch(n, "^[A-Z][a-z]+" + rest + "$")).ToList();
+            var ours = group(Store.Members(type).SelectMany(m => Store.IsScalarType(m.PropertyType) ? new[] { m.Name }
+                : m.PropertyType.Assembly == store.Contracts && m.PropertyType.IsClass ? Store.Members(m.PropertyType).Select(x => m.Name + x.Name) : new string[0]));
+            var theirs = group(Store.Members(source.GetType()).Where(m => Store.IsScalarType(m.PropertyType)).Select(m => m.Name));
+            return ours.Count < 2 || ours.Count != theirs.Count || theirs.Any(ours.Contains) ? null : Tuple.Create(source.GetType().GetProperty(theirs[ours.IndexOf(name)]), source);
         }
 
         /// <summary>
