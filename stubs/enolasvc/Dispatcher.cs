@@ -60,6 +60,8 @@ namespace enolasvc
         private readonly HashSet<Enum> listed = new HashSet<Enum>();
         // The states a close or a process moved an item to (a picking document's DispatchReady, a received delivery document's Received, a processed order's Reserving).
         private readonly HashSet<Enum> closedTo = new HashSet<Enum>();
+        // The states the items a close ended in a done state were in before it (a received delivery document's Active).
+        private readonly Dictionary<Enum, HashSet<int>> closedFrom = new Dictionary<Enum, HashSet<int>>();
         private readonly HashSet<Tuple<object, string>> marked = new HashSet<Tuple<object, string>>();
         // Stored items made for none that a read took for the one it names (a seeded delivery document for its order).
         private readonly HashSet<object> taken = new HashSet<object>();
@@ -500,7 +502,9 @@ namespace enolasvc
                 filter.Select(f => f.Value).OfType<IList>().SelectMany(l => l.Cast<object>()).OfType<Enum>().ToList().ForEach(e => listed.Add(e));
                 filter.Where(f => f.Key.Contains("Status") && f.Value is IList).SelectMany(f => ((IList)f.Value).OfType<string>()).ToList().ForEach(c => listedCodes.Add(c));
                 // A state a close moved an item to past every one the program's lists ask for (a picking document's DispatchReady, fullReserved,
-                // a received delivery document's Received) is kept by a list that asks for the last of them that is no end state (Returned, ReceiptComplete).
+                // a received delivery document's Received) is kept by a list that asks for the last of them that is no end state (Returned, ReceiptComplete),
+                // unless it asks for a state that a close ending in a done state moved items from (the default list's New, Active: a received
+                // document has left it; a counted picking document moved on stays).
                 for (var i = 0; i < filter.Count; i++)
                 {
                     var type = (filter[i].Value as IList)?.OfType<Enum>().FirstOrDefault()?.GetType();
@@ -510,7 +514,8 @@ namespace enolasvc
                     if (open >= 0 && ((IList)filter[i].Value).OfType<Enum>().Any(e => Convert.ToInt32(e) == open))
                     {
                         var wider = (IList)Activator.CreateInstance(filter[i].Value.GetType());
-                        ((IList)filter[i].Value).Cast<object>().Concat(closedTo.Where(v => v.GetType() == type && Convert.ToInt32(v) > asked.Max() && !ends(Convert.ToInt32(v)))).ToList().ForEach(v => wider.Add(v));
+                        ((IList)filter[i].Value).Cast<object>().Concat(closedTo.Where(v => v.GetType() == type && Convert.ToInt32(v) > asked.Max() && !ends(Convert.ToInt32(v))
+                            && !(closedFrom.TryGetValue(v, out var from) && ((IList)filter[i].Value).OfType<Enum>().Any(e => from.Contains(Convert.ToInt32(e)))))).ToList().ForEach(v => wider.Add(v));
                         filter[i] = new KeyValuePair<string, object>(filter[i].Key, wider);
                     }
                 }
@@ -1235,10 +1240,15 @@ namespace enolasvc
                         previous[key] = p.GetValue(stored).ToString();
                         previous[textKey] = text?.GetValue(stored) as string;
                     }
+                    var from = Convert.ToInt32(p.GetValue(stored));
                     p.SetValue(stored, Enum.Parse(p.PropertyType, named));
                     if (stem == "close" && !restore)
                     {
                         closedTo.Add((Enum)p.GetValue(stored));
+                        if (Regex.IsMatch(named, "^(Received|Completed|Conducted|Executed|Realized|Finished|Done)$"))
+                        {
+                            (closedFrom.TryGetValue((Enum)p.GetValue(stored), out var left) ? left : closedFrom[(Enum)p.GetValue(stored)] = new HashSet<int>()).Add(from);
+                        }
                     }
                     // Its text beside it (StatusName) reads as it did before, where a restore gives its state back, else as the stored
                     // items in that state read it, else the state's name.
@@ -1420,7 +1430,18 @@ namespace enolasvc
                     SetFound(response, p, new List<object> { print });
                     continue;
                 }
+                // A part of no stored kind that holds the identity of a kind with links (ShipmentConformationDocumentEnCreateRes.NDoc.NDocId: an
+                // NDocDTO) is made as that kind, titled by the command and the id of what it names first (ShipmentId), linked as a made one
+                // of it is (the shipment's documents list it) and answered in the part's members.
+                var shape = type;
+                type = Store.ListElementType(p.PropertyType) != null || store.Items(type).Any() || Store.Links(type) != null ? type : Store.Members(type)
+                    .Select(x => store.FindType(Regex.Replace(x.Name, "Id$", "DTO"))).FirstOrDefault(d => d != null && Store.Links(d) != null && store.Identity(d) is PropertyInfo i && type.GetProperty(i.Name) != null) ?? type;
                 var created = Made(type, filter, command);
+                if (type != shape && string.IsNullOrEmpty(Get(created, "Title") as string))
+                {
+                    var titled = filter.Where(f => f.Key.EndsWith("Id") && f.Value is int && !Store.IsDefault(f.Value)).OrderBy(f => f.Key == Store.Tokens(command)[0] + "Id" ? 0 : 1).FirstOrDefault();
+                    Set(created, "Title", Regex.Replace(command, "Req(uest)?$", "") + " " + Store.Text(titled.Value));
+                }
                 // A create of a container that is stored already (the request names its identity) answers that one.
                 var same = store.FindSame(created);
                 made[type] = same ?? store.Save(created);
@@ -1442,7 +1463,13 @@ namespace enolasvc
                     var lines = string.Join("\n", Lines(store.FindByIdentity(new List<KeyValuePair<string, object>> { of }).Where(i => store.Identity(i.GetType())?.Name == of.Key && i.GetType().Name.Contains(madeBy.Groups[2].Value)).ToList(), filter));
                     Store.Members(type).Where(m => m.PropertyType == typeof(string) && m.CanWrite && m.Name.EndsWith("Text") && string.IsNullOrEmpty(m.GetValue(created) as string)).ToList().ForEach(m => m.SetValue(created, lines));
                 }
-                SetFound(response, p, new List<object> { made[type] });
+                var answer = made[type];
+                if (type != shape)
+                {
+                    answer = Activator.CreateInstance(shape);
+                    Store.Members(shape).Where(x => Store.IsScalarType(x.PropertyType) && Get(made[type], x.Name)?.GetType() == x.PropertyType).ToList().ForEach(x => x.SetValue(answer, Get(made[type], x.Name)));
+                }
+                SetFound(response, p, new List<object> { answer });
                 if (same == null)
                 {
                     Mirror(created, true);
@@ -1467,6 +1494,20 @@ namespace enolasvc
                             .ForEach(c => Set(c, madeId.Name, madeId.GetValue(one)));
                     }
                 }
+            }
+            // Its empty texts named as a request's id (AmetaCourseCreateRes.CourseId) answer that id; an <X>Name the item that id names lacks
+            // (PartnerName: the course holds none) the item's one …Name whose …Id beside it names a stored item of that Name (the course's
+            // CarrierName, CarrierId 9: SubjectContainer 9 "Карго Транс ЕООД").
+            var owner = filter.Where(f => f.Key.EndsWith("Id") && f.Value is int && !Store.IsDefault(f.Value)).SelectMany(f => store.FindByIdentity(new List<KeyValuePair<string, object>> { f })
+                .Where(i => store.Identity(i.GetType())?.Name == f.Key)).FirstOrDefault();
+            foreach (var m in Store.Members(response.GetType()).Where(m => m.PropertyType == typeof(string) && string.IsNullOrEmpty(m.GetValue(response) as string)))
+            {
+                var id = filter.FirstOrDefault(f => f.Key == m.Name && f.Value is int && !Store.IsDefault(f.Value));
+                var names = owner == null || !m.Name.EndsWith("Name") ? new List<object>() : owner.GetType().GetProperty(m.Name)?.PropertyType == typeof(string) ? new List<object> { Get(owner, m.Name) }
+                    : Store.Members(owner.GetType()).Where(n => n.PropertyType == typeof(string) && Regex.IsMatch(n.Name, "^[A-Z][a-z]+Name$") && owner.GetType().GetProperty(Regex.Replace(n.Name, "Name$", "Id")) is PropertyInfo i
+                        && store.Items(typeof(object)).Any(o => store.Identity(o.GetType()) is PropertyInfo own && Store.Text(own.GetValue(o)) == Store.Text(i.GetValue(owner)) && Equals(Get(o, "Name"), n.GetValue(owner)) && o != owner))
+                        .Select(n => n.GetValue(owner)).ToList();
+                m.SetValue(response, id.Key != null ? Store.Text(id.Value) : names.Count == 1 ? names[0] : m.GetValue(response));
             }
         }
 
@@ -3261,13 +3302,13 @@ namespace enolasvc
                     }
                 }
                 // One made for a stored container (a control block for PickingDocumentId's document) answers the reads that name that one,
-                // and not those that name another by the same field; a command without a verb (DummyControlFull) takes a stored one made
-                // for none, or makes it where none is.
+                // and not those that name another, by any field (a delivery document's block is no order's); a command without a verb
+                // (DummyControlFull) takes a stored one made for none, or makes it where none is.
                 var names = filter.Where(f => type != null && Store.ListElementType(p.PropertyType) == null && f.Key.EndsWith("Id") && f.Value is int && type.GetProperty(f.Key) == null).ToList();
                 if (names.Count > 0)
                 {
                     var mine = store.Items(type).Where(i => madeFor.TryGetValue(i, out var k) && names.Contains(k)).ToList();
-                    found = mine.Count > 0 ? mine : found.Where(i => !(madeFor.TryGetValue(i, out var k) && names.Any(n => n.Key == k.Key))).ToList();
+                    found = mine.Count > 0 ? mine : found.Where(i => !madeFor.ContainsKey(i)).ToList();
                     // A stored one made for none (a seeded DeliveryControlBlock) is taken for the named one where its lines agree with those
                     // one made for it gets (the order's articles and quantities), else one is made: of a type that holds the word the command
                     // names before By<X>, where it names one (…ControlByDeliveryOrder: the control block, no picking order); else of a type the command
@@ -3294,7 +3335,7 @@ namespace enolasvc
                     {
                         m.SetValue(made, m.GetValue(like));
                     }
-                    found = made != null && madeFor.ContainsKey(made) ? new List<object> { store.Save(made) } : found;
+                    found = made != null && madeFor.ContainsKey(made) ? new List<object> { store.Save(made) } : mine.Count == 0 && make && free != null ? new List<object> { free } : found;
                 }
                 // A list answers the stored ones made for the item the request's id names (ItemsForDocument {PickingDocumentId}: its shipment protocols).
                 var ours = type == null || Store.ListElementType(p.PropertyType) == null ? new List<object>() : store.Items(type).Where(i => madeFor.TryGetValue(i, out var k)
