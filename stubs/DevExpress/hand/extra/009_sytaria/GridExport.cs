@@ -25,26 +25,8 @@ namespace DevExpress.XtraGrid
         internal static void ExportToXlsx(ColumnView view, Stream stream)
         {
             var columns = view?.Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList() ?? new List<GridColumn>();
-            using (var book = new ClosedXML.Excel.XLWorkbook())
-            {
-                var sheet = book.Worksheets.Add("Sheet1");
-                for (int c = 0; c < columns.Count; c++)
-                {
-                    sheet.Cell(1, c + 1).Value = columns[c].GetCaption();
-                    sheet.Cell(1, c + 1).Style.Font.Bold = true;
-                }
-                for (int r = 0; view != null && r < view.RowCount; r++)
-                    for (int c = 0; c < columns.Count; c++)
-                    {
-                        var value = view.GetRowCellValue(r, columns[c]);
-                        var cell = sheet.Cell(r + 2, c + 1);
-                        if (value == null) continue;
-                        if (value is DateTime || value is bool || value is string) cell.Value = value;
-                        else if (value is IConvertible && !(value is Enum)) cell.Value = Convert.ToDouble(value, CultureInfo.InvariantCulture);
-                        else cell.Value = Convert.ToString(value, CultureInfo.CurrentCulture);
-                    }
-                book.SaveAs(stream);
-            }
+            DevExpress.XtraPrinting.XlsxTable.Write(stream, columns.Select(c => c.GetCaption()).ToList(), view?.RowCount ?? 0,
+                (r, c) => view.GetRowCellValue(r, columns[c]));
         }
 
         public void ExportToPdf(string filePath)

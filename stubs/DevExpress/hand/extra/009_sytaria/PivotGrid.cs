@@ -112,26 +112,8 @@ namespace DevExpress.XtraPivotGrid
         {
             var fields = ShownFields;
             var rows = Rows;
-            using (var book = new ClosedXML.Excel.XLWorkbook())
-            {
-                var sheet = book.Worksheets.Add("Sheet1");
-                for (int c = 0; c < fields.Count; c++)
-                {
-                    sheet.Cell(1, c + 1).Value = string.IsNullOrEmpty(fields[c].Caption) ? fields[c].FieldName : fields[c].Caption;
-                    sheet.Cell(1, c + 1).Style.Font.Bold = true;
-                }
-                for (int r = 0; r < rows.Count; r++)
-                    for (int c = 0; c < fields.Count; c++)
-                    {
-                        var value = GetValue(rows[r], fields[c].FieldName);
-                        var cell = sheet.Cell(r + 2, c + 1);
-                        if (value == null) continue;
-                        if (value is DateTime || value is bool || value is string) cell.Value = value;
-                        else if (value is IConvertible && !(value is Enum)) cell.Value = Convert.ToDouble(value, CultureInfo.InvariantCulture);
-                        else cell.Value = Convert.ToString(value, CultureInfo.CurrentCulture);
-                    }
-                book.SaveAs(stream);
-            }
+            DevExpress.XtraPrinting.XlsxTable.Write(stream, fields.Select(f => string.IsNullOrEmpty(f.Caption) ? f.FieldName : f.Caption).ToList(),
+                rows.Count, (r, c) => GetValue(rows[r], fields[c].FieldName));
         }
 
         public void ExportToPdf(string filePath)
