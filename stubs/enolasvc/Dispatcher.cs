@@ -2393,7 +2393,8 @@ namespace enolasvc
         /// Flat rows (ExternalInventoryFlatContainer) make the container their name tells (ExternalInventoryContainer) with the fields they share with it,
         /// the request's (WarehouseId: the stored warehouse's name in WarehouseName) and a line a row in its list of lines, by same-named fields. A line's
         /// Internal&lt;Q&gt; beside the row's External&lt;Q&gt; is what the store holds of the row's codes (the &lt;Q&gt;…InStock of the stored items with its
-        /// ArticleCode), and its Difference the one less the other. It is stored and its identity answered (InventoryComparisonId). False when the name tells no such container.
+        /// ArticleCode, of those the request's ids select: WarehouseId, its stock rows by their WarehouseName), and its Difference the one less the other.
+        /// It is stored and its identity answered (InventoryComparisonId). False when the name tells no such container.
         /// </summary>
         private bool Unflatten(List<object> rows, List<KeyValuePair<string, object>> filter, object response, string command)
         {
@@ -2416,6 +2417,7 @@ namespace enolasvc
             }
             var element = Store.ListElementType(lines.PropertyType);
             var list = (IList)Activator.CreateInstance(lines.PropertyType);
+            var ids = filter.Where(f => f.Value is int && f.Key.EndsWith("Id")).ToList();
             foreach (var row in rows)
             {
                 var line = New(element, 0);
@@ -2437,7 +2439,7 @@ namespace enolasvc
                     {
                         continue;
                     }
-                    var held = store.Items(typeof(object)).Where(i => i.GetType() != flat && codes.All(k => i.GetType().GetProperty(k.Key) != null) && store.Fits(i, codes))
+                    var held = store.Items(typeof(object)).Where(i => i.GetType() != flat && codes.All(k => i.GetType().GetProperty(k.Key) != null) && store.Fits(i, codes.Concat(ids).ToList()))
                         .Select(i => Store.Members(i.GetType()).FirstOrDefault(m => m.Name.StartsWith(q) && m.Name.EndsWith("InStock"))?.GetValue(i))
                         .Sum(v => decimal.TryParse(Store.Text(v), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out var d) ? d : 0m);
                     own.SetValue(line, Convert.ChangeType(held, own.PropertyType));
