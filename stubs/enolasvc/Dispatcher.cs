@@ -812,6 +812,7 @@ namespace enolasvc
                         foreach (var chosen in made == null ? new List<object>() : carried.SelectMany(c => Store.Members(c.GetType()).Select(m => m.GetValue(c)))
                             .Where(v => v != null && store.IsContainerType(v.GetType()) && store.Identity(v.GetType()) == null && store.Items(v.GetType()).Any()).ToList())
                         {
+                            Given(chosen, carried);
                             foreach (var part in Nested(chosen, 3).Where(o => o.GetType().GetProperty(made.Name)?.PropertyType == typeof(int)))
                             {
                                 Set(part, made.Name, made.GetValue(one));
@@ -2387,6 +2388,65 @@ namespace enolasvc
             member.SetValue(response, store.Save(made));
             Linked(store.Items(typeof(object)).Where(i => store.Fits(i, lists) && lists.All(l => Store.Singular(l.Key).Any(n => i.GetType().GetProperty(n) != null))).ToList());
             return true;
+        }
+
+        /// <summary>
+        /// A list of containers that the create carries (the wizard's Roles) takes the place of the chosen item's list whose elements share
+        /// most of their members (RoleTemplates: RoleTitle): one element for each, a copy of that list's first, with their same-named fields
+        /// in it and its parts (Config.RoleId, RoleName), and, of the stored &lt;X&gt; their &lt;X&gt;Id names (RoleId: a RoleContainer), its members
+        /// as &lt;X&gt;&lt;Member&gt; (RoleKey ← Key) and its Name as &lt;X&gt;Text (RoleText: the role shown).
+        /// </summary>
+        private void Given(object chosen, List<object> carried)
+        {
+            foreach (var given in carried.Where(c => c != chosen).SelectMany(c => Store.Members(c.GetType()).Select(m => m.GetValue(c))).OfType<IList>().Where(l => l.Count > 0 && store.IsContainerType(Store.ListElementType(l.GetType()))).ToList())
+            {
+                var from = Store.ListElementType(given.GetType());
+                Func<PropertyInfo, int> shared = m => Store.Members(from).Count(f => Store.IsScalarType(f.PropertyType) && Store.ListElementType(m.PropertyType).GetProperty(f.Name)?.PropertyType == f.PropertyType);
+                var into = Store.Members(chosen.GetType()).Where(m => store.IsContainerType(Store.ListElementType(m.PropertyType)) && m.GetValue(chosen) is IList && shared(m) > 0).OrderByDescending(shared).FirstOrDefault();
+                if (into == null)
+                {
+                    continue;
+                }
+                var first = ((IList)into.GetValue(chosen)).Cast<object>().FirstOrDefault();
+                var list = (IList)Activator.CreateInstance(into.PropertyType);
+                foreach (var e in given.Cast<object>())
+                {
+                    var copy = first == null ? New(Store.ListElementType(into.PropertyType), 1) : null;
+                    if (copy == null)
+                    {
+                        var serializer = new System.Runtime.Serialization.DataContractSerializer(first.GetType());
+                        using (var stream = new System.IO.MemoryStream())
+                        {
+                            serializer.WriteObject(stream, first);
+                            stream.Position = 0;
+                            copy = serializer.ReadObject(stream);
+                        }
+                    }
+                    var named = Store.Members(from).Where(m => m.PropertyType == typeof(int) && m.Name.EndsWith("Id") && m.Name.Length > 2)
+                        .SelectMany(m => store.FindByIdentity(new[] { new KeyValuePair<string, object>(m.Name, m.GetValue(e)) }).Where(i => Stem(i.GetType()) == m.Name.Substring(0, m.Name.Length - 2)).Take(1)
+                        .Select(i => new { Stem = m.Name.Substring(0, m.Name.Length - 2), Item = i })).ToList();
+                    foreach (var part in Nested(copy, 2))
+                    {
+                        foreach (var m in Store.Members(from).Where(m => Store.IsScalarType(m.PropertyType) && part.GetType().GetProperty(m.Name)?.PropertyType == m.PropertyType))
+                        {
+                            Set(part, m.Name, m.GetValue(e));
+                        }
+                        foreach (var n in named)
+                        {
+                            foreach (var m in Store.Members(n.Item.GetType()).Where(m => Store.IsScalarType(m.PropertyType) && part.GetType().GetProperty(n.Stem + m.Name)?.PropertyType == m.PropertyType))
+                            {
+                                Set(part, n.Stem + m.Name, m.GetValue(n.Item));
+                            }
+                            if (part.GetType().GetProperty(n.Stem + "Text")?.PropertyType == typeof(string))
+                            {
+                                Set(part, n.Stem + "Text", Get(n.Item, "Name"));
+                            }
+                        }
+                    }
+                    list.Add(copy);
+                }
+                into.SetValue(chosen, list);
+            }
         }
 
         /// <summary>
