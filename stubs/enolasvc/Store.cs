@@ -1023,15 +1023,17 @@ namespace enolasvc
         }
 
         /// <summary>
-        /// The first day of the month that the item's numbers &lt;X&gt;Year and &lt;X&gt;Month name (PeriodYear 2026, PeriodMonth 11), if set.
+        /// The first day of the month that the item's numbers &lt;X&gt;Year and &lt;X&gt;Month name (PeriodYear 2026, PeriodMonth 11), else its
+        /// one "MM.yyyy" text …Year or Month…, if set.
         /// </summary>
         private static DateTime? Month(Type t, object item)
         {
             var months = Members(t).Where(p => p.PropertyType == typeof(int) && p.Name.EndsWith("Month") && t.GetProperty(p.Name.Substring(0, p.Name.Length - 5) + "Year")?.PropertyType == typeof(int)).ToList();
             if (months.Count != 1)
             {
-                // Else its one text …Year that holds a month and its year ("11.2026": FactDealObligation.PeriodMontYear).
-                var texts = Members(t).Where(p => p.PropertyType == typeof(string) && p.Name.EndsWith("Year")).Select(p => Regex.Match(p.GetValue(item) as string ?? "", @"^(\d{1,2})\.(\d{4})$")).Where(x => x.Success).ToList();
+                // Else its one text …Year or Month… that holds a month and its year ("11.2026": FactDealObligation.PeriodMontYear,
+                // ShipmentZeroObligationItem.MonthOfRegistration).
+                var texts = Members(t).Where(p => p.PropertyType == typeof(string) && (p.Name.EndsWith("Year") || p.Name.StartsWith("Month"))).Select(p => Regex.Match(p.GetValue(item) as string ?? "", @"^(\d{1,2})\.(\d{4})$")).Where(x => x.Success).ToList();
                 var n = texts.Count == 1 ? int.Parse(texts[0].Groups[1].Value) : 0;
                 return n >= 1 && n <= 12 ? new DateTime(int.Parse(texts[0].Groups[2].Value), n, 1) : (DateTime?)null;
             }

@@ -1,0 +1,50 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using enolasoapclient.AldedorSvc;
+using Xunit;
+
+namespace tests
+{
+    /// <summary>
+    /// Findings of the jobs run again from the program's start: the shipments without obligations of the month asked (J117).
+    /// </summary>
+    public class EnolasvcRerunFindingsTests
+    {
+        private static object Field(object owner, string name)
+        {
+            return owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        [Fact]
+        public void ShipmentsWithoutObligationsAreThoseRegisteredInTheMonthAsked()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new ShipmentZeroObligations { Items = new List<ShipmentZeroObligationItem>
+                {
+                    new ShipmentZeroObligationItem { ShipmentId = 1, CustomerName = "Алфа ООД", MonthOfRegistration = "12.2026" },
+                    new ShipmentZeroObligationItem { ShipmentId = 103, CustomerName = "Гама ЕООД", MonthOfRegistration = "11.2026" },
+                } });
+                using (var report = new sytaria.BRIRENEX.BrirenexShipmentsWithoutObligations(server.MainForm, server.Role, new DwReportDescription()))
+                {
+                    Func<int, IEnumerable<string>> month = m =>
+                    {
+                        ((DevExpress.XtraBars.BarEditItem)Field(report, "begDateEdit")).EditValue = new DateTime(2026, m, 1);
+                        ((DevExpress.XtraBars.BarEditItem)Field(report, "endDateEdit")).EditValue = new DateTime(2026, m, 1).AddMonths(1);
+                        report.Rfl();
+                        server.WaitFor(() => !(bool)Field(report, "inRflState"));
+                        return ((BindingSource)Field(report, "dataBS")).Cast<ShipmentZeroObligationItem>().Select(i => i.CustomerName).ToList();
+                    };
+
+                    Assert.Equal(new[] { "Гама ЕООД" }, month(11));
+                    Assert.Equal(new[] { "Алфа ООД" }, month(12));
+                    Assert.Empty(server.Errors);
+                }
+            }
+        }
+
+    }
+}
