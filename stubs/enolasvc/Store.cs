@@ -710,6 +710,19 @@ namespace enolasvc
                     // A detail row answers an Id its parent holds (StatCompanyAmountDetail: the CompanyId of its StatCompanyAmount's CompanyNativeId).
                     inner = inner ?? (keyLikeName.IsMatch(f.Key) ? Members(t).Where(m => IsParent(t, m) && !IsDefault(m.GetValue(item)))
                         .SelectMany(m => FindByIdentity(new[] { new KeyValuePair<string, object>(m.Name, m.GetValue(item)) })).FirstOrDefault(o => o.GetType() != t && Member(o.GetType(), f.Key) != null) : null);
+                    // On a read, an <X>Id it doesn't hold beside a <P>Type enum one of whose values is X and an int <P>Id (GetCostdocObligations'
+                    // CostdocId: ObligationContainer.FdType Costdoc, FdId) keeps the rows of that item: of that kind with that id, as its create marks them.
+                    var of = inner != null || command == null || !(f.Value is int) || !Regex.IsMatch(f.Key, "^[A-Z][A-Za-z]*Id$") ? null
+                        : Members(t).FirstOrDefault(m => m.PropertyType.IsEnum && m.Name.EndsWith("Type") && Enum.GetNames(m.PropertyType).Contains(f.Key.Substring(0, f.Key.Length - 2))
+                            && t.GetProperty(m.Name.Substring(0, m.Name.Length - 4) + "Id")?.PropertyType == typeof(int));
+                    if (of != null)
+                    {
+                        if (of.GetValue(item).ToString() != f.Key.Substring(0, f.Key.Length - 2) || Text(t.GetProperty(of.Name.Substring(0, of.Name.Length - 4) + "Id").GetValue(item)) != Text(f.Value))
+                        {
+                            return false;
+                        }
+                        continue;
+                    }
                     // A text it holds under a shortened name (Reference: RefCustomer, RefPartner), or a number its own id, is searched there.
                     var shortened = inner != null || !(f.Value is string text) || keyLikeName.IsMatch(f.Key) || f.Key.Length < 4 ? new List<PropertyInfo>()
                         : Members(t).Where(m => m.PropertyType == typeof(string) && m.Name.StartsWith(f.Key.Substring(0, 3)) && !m.Name.StartsWith(Tokens(f.Key)[0]) && Tokens(m.Name).Count == 2)

@@ -4,12 +4,14 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using enolasoapclient.AldedorSvc;
+using welnerio.Services;
 using Xunit;
 
 namespace tests
 {
     /// <summary>
-    /// Findings of the jobs run again from the program's start: the shipments without obligations of the month asked (J117).
+    /// Findings of the jobs run again from the program's start: the shipments without obligations of the month asked (J117),
+    /// a cost document's positions (J87).
     /// </summary>
     public class EnolasvcRerunFindingsTests
     {
@@ -46,5 +48,19 @@ namespace tests
             }
         }
 
+        [Fact]
+        public void CostDocumentListsOnlyItsOwnPositions()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new ObligationContainer { ObligationId = 1, DealId = 1, ArticleName = "Транспортна услуга" });
+                server.Store.Save(new ObligationContainer { ObligationId = 2, DealId = 1, ArticleName = "Горива", FdType = ObligationFdTypes.Costdoc, FdId = 1 });
+                var service = new AccountingService(server.MainForm, server.Role);
+
+                Assert.Equal(new[] { "Горива" }, service.GetCostdocObligations(1).Select(o => o.ArticleName));
+                Assert.Empty(service.GetCostdocObligations(2));
+                Assert.Empty(server.Errors);
+            }
+        }
     }
 }
