@@ -2046,7 +2046,8 @@ namespace enolasvc
         /// A saved container stands as a row of the stored list type that its Main part's type names (Mivatix.Main, an
         /// SbpCompanyMain → CompanyContainer), by its identity: that row takes the part's same-named fields, or is made.
         /// A newly made one without a Main stands so as the stored type its identity names (a new Srg's
-        /// ShipmentRequestId → ShipmentRequestContainer), with its own same-named fields.
+        /// ShipmentRequestId → ShipmentRequestContainer), with its own same-named fields. A made one whose Main has no Name yet stands so
+        /// only once saved, its row then made as a new one.
         /// </summary>
         private void Mirror(object saved, bool made = false)
         {
@@ -2066,7 +2067,8 @@ namespace enolasvc
             Rows(saved, made);
             Report(saved);
             Priced(saved);
-            if (type == null)
+            // One made whose Main holds an empty Name (a company made for its editor) stands in no list until the program saves it.
+            if (type == null || made && main != saved && main.GetType().GetProperty("Name")?.PropertyType == typeof(string) && string.IsNullOrEmpty(Get(main, "Name") as string))
             {
                 return;
             }
@@ -2075,7 +2077,7 @@ namespace enolasvc
             var row = stored ?? New(type, 0);
             Set(row, identity.Name, key);
             Store.Members(main.GetType()).Where(m => Store.IsScalarType(m.PropertyType)).ToList().ForEach(m => Set(row, m.Name, m.GetValue(main)));
-            if (stored == null && made)
+            if (stored == null && (made || main != saved))
             {
                 Standing(row, saved);
             }

@@ -11,7 +11,8 @@ namespace tests
 {
     /// <summary>
     /// Findings of the jobs run again from the program's start: the shipments without obligations of the month asked (J117),
-    /// a cost document's positions (J87).
+    /// a cost document's positions (J87),
+    /// a new company cancelled in its editor (J90).
     /// </summary>
     public class EnolasvcRerunFindingsTests
     {
@@ -59,6 +60,24 @@ namespace tests
 
                 Assert.Equal(new[] { "Горива" }, service.GetCostdocObligations(1).Select(o => o.ArticleName));
                 Assert.Empty(service.GetCostdocObligations(2));
+                Assert.Empty(server.Errors);
+            }
+        }
+
+        [Fact]
+        public void NewCompanyCancelledInItsEditorIsNotListed()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new CompanyContainer { SubjectId = 1, Name = "Енола ООД" });
+                var service = new CommonService(server.MainForm, server.Role);
+                var saved = service.MivatixCreateCompany();
+                service.MivatixCreateCompany();
+                saved.Main.Name = "Зета ООД";
+                service.MivatixSaveCompany(new MivatixSaveReq { Governor = saved, SaveAll = true });
+
+                var listed = new SubjectService(server.MainForm, server.Role).GetAllCompanies(new AldedorListRestriction());
+                Assert.Equal(new[] { "Енола ООД", "Зета ООД" }, listed.Select(c => c.Name));
                 Assert.Empty(server.Errors);
             }
         }
