@@ -689,7 +689,8 @@ namespace enolasvc
                     continue;
                 }
                 object owner = item;
-                var p = Member(t, f.Key);
+                // A …GroupCode the row doesn't hold selects by its one member ending in GroupCode (ArticleGroupCode: ArticleContainer.ServiceGroupCode).
+                var p = Member(t, f.Key) ?? (Regex.IsMatch(f.Key, "^[A-Z][A-Za-z]*GroupCode$") && Members(t).Where(m => m.Name.EndsWith("GroupCode")).ToList() is List<PropertyInfo> groups && groups.Count == 1 ? groups[0] : null);
                 if (p == null && IsIdentityField(t, f.Key, true))
                 {
                     p = Identity(t);

@@ -11,7 +11,7 @@ namespace tests
 {
     /// <summary>
     /// Findings of the jobs run again from the program's start: the shipments without obligations of the month asked (J117),
-    /// a cost document's positions (J87),
+    /// a cost document's positions (J87), the services of a finance position (J86),
     /// a new company cancelled in its editor (J90).
     /// </summary>
     public class EnolasvcRerunFindingsTests
@@ -60,6 +60,21 @@ namespace tests
 
                 Assert.Equal(new[] { "Горива" }, service.GetCostdocObligations(1).Select(o => o.ArticleName));
                 Assert.Empty(service.GetCostdocObligations(2));
+                Assert.Empty(server.Errors);
+            }
+        }
+
+        [Fact]
+        public void ServicesOfAFinancePositionAreThoseOfTheDealsGroup()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new ArticleContainer { ArticleId = 1, Code = "TR", Name = "Транспортна услуга", CompanyAccountingId = 1, ServiceGroupCode = "1" });
+                server.Store.Save(new ArticleContainer { ArticleId = 2, Code = "SK", Name = "Складиране", CompanyAccountingId = 1, ServiceGroupCode = "2" });
+                var service = new AccountingService(server.MainForm, server.Role);
+
+                Assert.Equal(new[] { "TR" }, service.GetArticlesInGroupByGroupCode(1, "1").Select(a => a.Code));
+                Assert.Equal(new[] { "SK" }, service.GetArticlesInGroupByGroupCode(1, "2").Select(a => a.Code));
                 Assert.Empty(server.Errors);
             }
         }
