@@ -1088,6 +1088,20 @@ namespace enolasvc
         }
 
         /// <summary>
+        /// A copy of the container and all its parts, through its data contract.
+        /// </summary>
+        private static object DeepCopy(object container)
+        {
+            var serializer = new System.Runtime.Serialization.DataContractSerializer(container.GetType());
+            using (var stream = new System.IO.MemoryStream())
+            {
+                serializer.WriteObject(stream, container);
+                stream.Position = 0;
+                return serializer.ReadObject(stream);
+            }
+        }
+
+        /// <summary>
         /// A row holding a placeholder id (-1: a free tariff's income line's CustomerId, the customer of what it is for) gives, in a copy, that id
         /// and its …Summary/…Name of the stored item the request's id names (ShipmentId: the shipment's CustomerId and CustomerName).
         /// </summary>
@@ -1099,14 +1113,7 @@ namespace enolasvc
                 return row;
             }
             var named = store.FindByIdentity(filter.Where(f => f.Key.EndsWith("Id") && f.Value is int n && n > 0).ToList()).Where(i => i.GetType() != row.GetType()).ToList();
-            var serializer = new System.Runtime.Serialization.DataContractSerializer(row.GetType());
-            object copy;
-            using (var stream = new System.IO.MemoryStream())
-            {
-                serializer.WriteObject(stream, row);
-                stream.Position = 0;
-                copy = serializer.ReadObject(stream);
-            }
+            var copy = DeepCopy(row);
             foreach (var o in Nested(copy, 3).ToList())
             {
                 foreach (var m in placeholders(o).ToList())
@@ -2413,17 +2420,7 @@ namespace enolasvc
                 var list = (IList)Activator.CreateInstance(into.PropertyType);
                 foreach (var e in given.Cast<object>())
                 {
-                    var copy = first == null ? New(Store.ListElementType(into.PropertyType), 1) : null;
-                    if (copy == null)
-                    {
-                        var serializer = new System.Runtime.Serialization.DataContractSerializer(first.GetType());
-                        using (var stream = new System.IO.MemoryStream())
-                        {
-                            serializer.WriteObject(stream, first);
-                            stream.Position = 0;
-                            copy = serializer.ReadObject(stream);
-                        }
-                    }
+                    var copy = first == null ? New(Store.ListElementType(into.PropertyType), 1) : DeepCopy(first);
                     var named = Store.Members(from).Where(m => m.PropertyType == typeof(int) && m.Name.EndsWith("Id") && m.Name.Length > 2)
                         .SelectMany(m => store.FindByIdentity(new[] { new KeyValuePair<string, object>(m.Name, m.GetValue(e)) }).Where(i => Stem(i.GetType()) == m.Name.Substring(0, m.Name.Length - 2)).Take(1)
                         .Select(i => new { Stem = m.Name.Substring(0, m.Name.Length - 2), Item = i })).ToList();
