@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -8,7 +9,8 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// zendelio's customer balance screens: FcManager and FcManager2 narrow the companies read from
+    /// zendelio's customer balance screens: FcManager reads all companies or those with a balance as its
+    /// scope buttons say; FcManager and FcManager2 narrow the companies read from
     /// the server by the overdue-days bucket that is pressed; the credit-limit screen shows the
     /// credit limits that the server holds.
     /// </summary>
@@ -34,7 +36,7 @@ namespace tests
             {
                 foreach (var days in new[] { 0, 15, 16, 30, 31, 60, 61 })
                 {
-                    server.Store.Save(new StatCompanyAmount { CompanyName = "Фирма " + days, OverdueInDaysAsCustomer = days });
+                    server.Store.Save(new StatCompanyAmount { CompanyName = "Фирма " + days, Balance = 100, OverdueInDaysAsCustomer = days });
                 }
 
                 using (var form = new zendelio.FinancialControlling.FcManager(server.MainForm, server.Role))
@@ -44,6 +46,31 @@ namespace tests
                     Assert.Equal(new[] { 31, 60 }, Shown(form, "btnOverdueFilter60"));
                     Assert.Equal(new[] { 61 }, Shown(form, "btnOverdueFilterOver60"));
                     Assert.Equal(7, Shown(form, "btnOverdueFilterAll").Length);
+                }
+                Assert.Empty(server.Errors);
+            }
+        }
+
+        [Fact]
+        public void FcManagerCompanyScopeButtonsAskWhatTheirCaptionsSay()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new StatCompanyAmount { CompanyName = "Алфа ООД", Balance = 1200 });
+                server.Store.Save(new StatCompanyAmount { CompanyName = "Бета АД", BalanceByDocuments = 800 });
+                server.Store.Save(new StatCompanyAmount { CompanyName = "Марица Транс ЕООД" });
+
+                using (var form = new zendelio.FinancialControlling.FcManager(server.MainForm, server.Role))
+                {
+                    Func<string, string[]> shown = button =>
+                    {
+                        ((BarButtonItem)Field(form, button)).Down = true;
+                        return ((BindingSource)Field(form, "statCompanyAmountsBS")).Cast<StatCompanyAmount>().Select(c => c.CompanyName).OrderBy(n => n).ToArray();
+                    };
+
+                    // "Всички фирми", then "Фирми с ненулев баланс".
+                    Assert.Equal(new[] { "Алфа ООД", "Бета АД", "Марица Транс ЕООД" }, shown("btnMainFilter2"));
+                    Assert.Equal(new[] { "Алфа ООД", "Бета АД" }, shown("btnMainFilter1"));
                 }
                 Assert.Empty(server.Errors);
             }

@@ -92,9 +92,9 @@ namespace zendelio.FinancialControlling
             {
                 StatCompanyAmountGetterRequestTypes t = StatCompanyAmountGetterRequestTypes.AllCompanies;
 
-                // Only btnMainFilter2 is checked here. btnMainFilter1 shares group 4 with it, so
-                // whenever btnMainFilter2 is not down, the request falls back to AllCompanies.
-                if (btnMainFilter2.Down)
+                // Only btnMainFilter1 ("Фирми с ненулев баланс") is checked here. btnMainFilter2 shares
+                // group 4 with it, so whenever btnMainFilter1 is not down, the request falls back to AllCompanies.
+                if (btnMainFilter1.Down)
                 {
                     t = StatCompanyAmountGetterRequestTypes.NonZeroCompaniesWithMailIds;
                 }
