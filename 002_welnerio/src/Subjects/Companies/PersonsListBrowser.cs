@@ -25,8 +25,12 @@ namespace welnerio.Subjects.Companies
             try
             {
                 wait.ShowPP(this, "Опресняване", "Извличане на списъка с лица...");
-                // Conditions are not sent: the persons list goes with the restriction's default scope.
-                service.GetAllPersonsAsync(new AldedorListRestriction(), this);
+                // The filter buttons' conditions go as the restriction's scope: active, removed or all persons.
+                AldedorListRestriction restriction = new AldedorListRestriction();
+                if (Conditions?.FilterType == SubjectListFiltersTypes.OnlyPersons_Active) { restriction.RestrictionScope = AldedorEnumsAldedorListScope.Active; }
+                if (Conditions?.FilterType == SubjectListFiltersTypes.OnlyPersons_Deleted) { restriction.RestrictionScope = AldedorEnumsAldedorListScope.Removed; }
+                if (Conditions?.FilterType == SubjectListFiltersTypes.All) { restriction.RestrictionScope = AldedorEnumsAldedorListScope.All; }
+                service.GetAllPersonsAsync(restriction, this);
             }
             catch
             {
