@@ -15843,6 +15843,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class SubjectBrowserContainer
     {
+        [global::System.Runtime.Serialization.DataMember] public bool IsDeleted { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Name { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string NormalizedName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int SubjectId { get; set; }
