@@ -12948,7 +12948,7 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class RoadCourseCMRShipmentsSelectRes
     {
-        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ShipmentsDOWItem> ShipmentsDOW { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ShipmentContainer> ShipmentsDOW { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.Collections.Generic.List<global::enolasoapclient.AldedorSvc.ShipmentsForTerminal> ShipmentsForTerminals { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
@@ -15068,17 +15068,6 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentScheduleUiRestrictions
     {
-    }
-    [global::System.Runtime.Serialization.DataContract]
-    public partial class ShipmentsDOWItem
-    {
-        [global::System.Runtime.Serialization.DataMember] public string CustomerName { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public bool IsSelected { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public decimal RealLoadingMeters { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public decimal RealVolume { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public decimal RealWeight { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string UpResume { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentSearchMethod
