@@ -15035,8 +15035,14 @@ namespace enolasoapclient.AldedorSvc
     [global::System.Runtime.Serialization.DataContract]
     public partial class ShipmentRouteLegDTO
     {
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ATA { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ATD { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string ArvCDWarehouseCode { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CourseId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string DepCDWarehouseCode { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ETA1 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? ETD1 { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public bool IsLp { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsUp { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.ShipmentRouteLegTypes LegType { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int ShipmentId { get; set; }
