@@ -4400,6 +4400,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class CostdocTypeContainer
     {
         [global::System.Runtime.Serialization.DataMember] public int CostdocTypeId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Description { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CostdocWriteOffReq
