@@ -503,8 +503,9 @@ namespace enolasvc
                 filter.Where(f => f.Key.Contains("Status") && f.Value is IList).SelectMany(f => ((IList)f.Value).OfType<string>()).ToList().ForEach(c => listedCodes.Add(c));
                 // A state a close moved an item to past every one the program's lists ask for (a picking document's DispatchReady, fullReserved,
                 // a received delivery document's Received) is kept by a list that asks for the last of them that is no end state (Returned, ReceiptComplete),
-                // unless it asks for a state that a close ending in a done state moved items from (the default list's New, Active: a received
-                // document has left it; a counted picking document moved on stays).
+                // unless the state it is widened for is one that a close ending in a done state moved items from (the default list's New, Active
+                // before "Приети" was asked for: a received document has left it; with ReceiptComplete asked beside them it is listed; a counted
+                // picking document moved on stays).
                 for (var i = 0; i < filter.Count; i++)
                 {
                     var type = (filter[i].Value as IList)?.OfType<Enum>().FirstOrDefault()?.GetType();
@@ -515,7 +516,7 @@ namespace enolasvc
                     {
                         var wider = (IList)Activator.CreateInstance(filter[i].Value.GetType());
                         ((IList)filter[i].Value).Cast<object>().Concat(closedTo.Where(v => v.GetType() == type && Convert.ToInt32(v) > asked.Max() && !ends(Convert.ToInt32(v))
-                            && !(closedFrom.TryGetValue(v, out var from) && ((IList)filter[i].Value).OfType<Enum>().Any(e => from.Contains(Convert.ToInt32(e)))))).ToList().ForEach(v => wider.Add(v));
+                            && !(closedFrom.TryGetValue(v, out var from) && from.Contains(open)))).ToList().ForEach(v => wider.Add(v));
                         filter[i] = new KeyValuePair<string, object>(filter[i].Key, wider);
                     }
                 }
@@ -537,6 +538,12 @@ namespace enolasvc
             {
                 // The login's membership in a role: the sign-in's roles and the reads by role key follow it.
                 Relate(Get(request, "Login") as string, carried.Select(c => Store.Text(Get(c, "Key"))), relation.Groups[1].Value == "Add");
+                return;
+            }
+            // An add (delete, remove) of an <X> to (from) a <Y> with a …<X>Key and the <Y>Id (CommandType_addRoleToWarehouse {AdditionalRoleKey, WarehouseId})
+            // puts it into (takes it out of) the list of <X>Key rows of what is kept for that Y (the warehouse's template's RoleTemplates).
+            if (carried.Count == 0 && Allotted(filter, command))
+            {
                 return;
             }
             // Set<X>Role with a Requested…RoleKey makes that role the carried login's X one (SetDefaultRole): its roles read Is<X> there only.
@@ -681,6 +688,11 @@ namespace enolasvc
                         {
                             store.Remove(c);
                             Attach(c, false);
+                        }
+                        // A cancelled document's positions are free again (InvoiceCancel: the obligations whose FdType Invoice and FdId name it lose their Fd… values).
+                        if (verb == Verb.Mark && !undo && Regex.IsMatch(word, "^(cancel|cancellation|storno)$") && store.Identity(c.GetType()) is PropertyInfo docId)
+                        {
+                            Free(c.GetType(), docId.GetValue(c));
                         }
                         // An item with no member for the state keeps it beside it, so a second change finds it there (an archived barcode).
                         var mark = Tuple.Create(store.FindSame(c) ?? c, word);
@@ -858,6 +870,14 @@ namespace enolasvc
                         carried.Remove(c);
                         Answer(response, new List<object> { c }, c.GetType());
                     }
+                    // A create-or-update or an import of an item whose Code (else Barcode) a stored one of its kind holds (a locations or SKU file imported
+                    // again: WMS_LocationCreateUpdate, ImportSkus) updates that one: its identity, and its values where the file leaves them empty.
+                    foreach (var c in Regex.IsMatch(Pascal(command), "Import|CreateUpdate|OrUpdate") ? carried.Where(c => store.Identity(c.GetType()) is PropertyInfo own && (int)own.GetValue(c) == 0).ToList() : new List<object>())
+                    {
+                        var code = new[] { "Code", "Barcode" }.Select(n => c.GetType().GetProperty(n)).FirstOrDefault(m => m?.PropertyType == typeof(string) && !string.IsNullOrEmpty(m.GetValue(c) as string));
+                        var same = code == null ? null : store.Items(c.GetType()).FirstOrDefault(i => i.GetType() == c.GetType() && string.Equals(code.GetValue(i) as string, code.GetValue(c) as string, StringComparison.OrdinalIgnoreCase));
+                        Store.Members(c.GetType()).Where(m => same != null && m.CanWrite && Store.IsScalarType(m.PropertyType) && Store.IsDefault(m.GetValue(c))).ToList().ForEach(m => m.SetValue(c, m.GetValue(same)));
+                    }
                     // A new one saved also takes the session's names where its Reg…UserId and Reg…ByName are empty (a new action's RegisteredByEmployeeName).
                     carried.Where(c => store.Identity(c.GetType()) is PropertyInfo own && (int)own.GetValue(c) == 0).ToList().ForEach(c => { Fresh(c); Registered(c, false); });
                     // An empty …Command text of a saved row (a new document type's EditCommand, DeleteCommand: the links its grid shows) takes the one
@@ -892,6 +912,7 @@ namespace enolasvc
                             Store.Members(c.GetType()).Where(m => m.PropertyType.IsEnum && m.Name.EndsWith("Status") && Enum.IsDefined(m.PropertyType, past) && Equals(m.GetValue(c), m.GetValue(stored))).ToList().ForEach(m => m.SetValue(c, Enum.Parse(m.PropertyType, past)));
                         }
                     }
+                    carried.ForEach(Booked);
                     // A saved one that takes the place of a stored one made for another (a control block for its document) is made for it in its place.
                     var were = carried.Distinct().ToDictionary(c => c, c => store.FindSame(c));
                     foreach (var saved in carried.Select(c => store.Keep(c, store.Under(c.GetType(), filter))).GroupBy(c => c.GetType()))
@@ -1831,20 +1852,46 @@ namespace enolasvc
         /// <summary>
         /// A read named Un&lt;X&gt;ed (GetUninvoicedCustomerObligations, DEAL_UNINVOICED_INCOMES_GET) leaves out of its answer the rows that a create of X from them marked:
         /// those whose &lt;P&gt;Type names X and whose &lt;P&gt;Id is set (ObligationContainer.FdType Invoice, FdId), unless that stored X is cancelled (IsCanceled).
+        /// A read of the rows For&lt;X&gt; (FinancePositionsForInvoice02Select), X a value of their &lt;P&gt;Type, leaves out those on any document (&lt;P&gt;Id set:
+        /// a cost position on its cost document), also in a response part (…Res).
         /// </summary>
         private void Unmarked(object response, string command, IList rows = null)
         {
             var x = Regex.Match(Pascal(command), "Un([a-z]+?)e?d(?=[A-Z]|$)").Groups[1].Value;
-            x = x.Length == 0 ? x : char.ToUpperInvariant(x[0]) + x.Substring(1);
+            var any = x.Length == 0 ? Regex.Match(Pascal(command), "For([A-Z][a-z]+)").Groups[1].Value : "";
+            x = any.Length > 0 ? any : x.Length == 0 ? x : char.ToUpperInvariant(x[0]) + x.Substring(1);
             var made = x.Length == 0 ? null : store.FindType(x + "Container") ?? store.FindType(x + "eContainer");
             Func<int, bool> cancelled = id => made != null && store.Items(made).Any(i => Store.Text((made.GetProperty(Stem(made) + "Id") ?? store.Identity(made))?.GetValue(i)) == Store.Text(id)
                 && Store.Members(made).Any(m => m.PropertyType == typeof(bool) && Regex.IsMatch(m.Name, "^Is[A-Za-z]*Cancell?ed$") && (bool)m.GetValue(i)));
             foreach (var list in x.Length == 0 ? new IList[0] : rows != null ? new[] { rows } : Store.Members(response.GetType()).Select(p => p.GetValue(response)).OfType<IList>())
             {
                 foreach (var row in list.Cast<object>().Where(r => r != null && Store.Members(r.GetType()).Any(k => (Nullable.GetUnderlyingType(k.PropertyType) ?? k.PropertyType).IsEnum
-                    && k.Name.EndsWith("Type") && (Store.Text(k.GetValue(r)) ?? "").StartsWith(x) && Get(r, k.Name.Substring(0, k.Name.Length - 4) + "Id") is int id && id != 0 && !cancelled(id))).ToList())
+                    && k.Name.EndsWith("Type") && store.Identity(r.GetType())?.Name != k.Name.Substring(0, k.Name.Length - 4) + "Id" && (any.Length > 0 ? Enum.GetNames(Nullable.GetUnderlyingType(k.PropertyType) ?? k.PropertyType).Contains(x) : (Store.Text(k.GetValue(r)) ?? "").StartsWith(x))
+                    && Get(r, k.Name.Substring(0, k.Name.Length - 4) + "Id") is int id && id != 0 && !((Store.Text(k.GetValue(r)) ?? "").StartsWith(x) && cancelled(id)))).ToList())
                 {
                     list.Remove(row);
+                }
+            }
+            foreach (var part in rows != null || x.Length == 0 ? new object[0] : Store.Members(response.GetType()).Where(p => p.PropertyType.Name.EndsWith("Res")).Select(p => p.GetValue(response)).Where(v => v != null))
+            {
+                Unmarked(part, command);
+            }
+        }
+
+        /// <summary>
+        /// The stored rows that a create of the kind marked with the id (a &lt;P&gt;Type naming the kind, a &lt;P&gt;Id of that value: ObligationContainer.FdType
+        /// Invoice, FdId) lose every &lt;P&gt;… value (FdId, FdSn, FdDt, FdSummary, FdType), so they are on no document any more.
+        /// </summary>
+        private void Free(Type kind, object id)
+        {
+            foreach (var row in store.Items(typeof(object)).ToList())
+            {
+                foreach (var k in Store.Members(row.GetType()).Where(k => k.PropertyType.IsEnum && k.Name.EndsWith("Type") && k.Name.Length > 4 && (Store.Text(k.GetValue(row)) ?? "").Length > 0
+                    && Stem(kind).StartsWith(Store.Text(k.GetValue(row))) && Get(row, k.Name.Substring(0, k.Name.Length - 4) + "Id") is int marked && marked != 0 && Store.Text(marked) == Store.Text(id)).ToList())
+                {
+                    var p = k.Name.Substring(0, k.Name.Length - 4);
+                    Store.Members(row.GetType()).Where(m => m.CanWrite && m.Name.StartsWith(p) && Store.IsScalarType(m.PropertyType)).ToList()
+                        .ForEach(m => m.SetValue(row, m.PropertyType.IsValueType ? Activator.CreateInstance(m.PropertyType) : null));
                 }
             }
         }
@@ -2396,6 +2443,56 @@ namespace enolasvc
             }
             member.SetValue(response, store.Save(made));
             Linked(store.Items(typeof(object)).Where(i => store.Fits(i, lists) && lists.All(l => Store.Singular(l.Key).Any(n => i.GetType().GetProperty(n) != null))).ToList());
+            return true;
+        }
+
+        /// <summary>
+        /// An add (delete, remove) of an &lt;X&gt; to (from) a &lt;Y&gt; that carries a text &lt;W&gt;&lt;X&gt;Key and the &lt;Y&gt;Id (CommandType_addRoleToWarehouse
+        /// {AdditionalRoleKey OPER, WarehouseId 2}): in each stored container that holds that id, itself or in a part (WarehoseConfigTemplate.Config.WarehouseId),
+        /// and a list of rows with an &lt;X&gt;Key (RoleTemplates), an add puts a copy of the list's first row for the stored &lt;X&gt; of that Key, its values
+        /// that were the first row's &lt;X&gt;'s (RoleText, Config.RoleName) and its &lt;X&gt;&lt;Member&gt; (RoleKey, RoleId) that &lt;X&gt;'s; a remove takes out the
+        /// rows of that key. The Y itself stays. False when the command and request name no such pair.
+        /// </summary>
+        private bool Allotted(List<KeyValuePair<string, object>> filter, string command)
+        {
+            var named = Regex.Match(Pascal(command), "(?i:(add|delete|remove))_?([A-Z][a-z]+)_?(?i:(to|from))_?([A-Z][a-z]+)$");
+            var x = named.Groups[2].Value;
+            var key = filter.FirstOrDefault(f => named.Success && f.Value is string v && v.Length > 0 && Regex.IsMatch(f.Key, "^[A-Z][A-Za-z]+" + x + "Key$"));
+            var y = filter.FirstOrDefault(f => named.Success && f.Key == named.Groups[4].Value + "Id" && f.Value is int v && v != 0);
+            if (key.Key == null || y.Key == null)
+            {
+                return false;
+            }
+            var kind = store.FindType(x + "Container") ?? store.FindType(x);
+            Func<object, object> item = k => kind == null ? null : store.Items(kind).FirstOrDefault(i => string.Equals(Store.Text(Get(i, "Key") ?? Get(i, x + "Key")), Store.Text(k), StringComparison.OrdinalIgnoreCase));
+            var add = named.Groups[1].Value.ToLowerInvariant() == "add";
+            foreach (var holder in store.Items(typeof(object)).Where(i => Nested(i, 1).Any(n => Store.Text(Get(n, y.Key)) == Store.Text(y.Value))).ToList())
+            {
+                foreach (var list in Store.Members(holder.GetType()).Where(m => Store.ListElementType(m.PropertyType)?.GetProperty(x + "Key")?.PropertyType == typeof(string)).Select(m => m.GetValue(holder)).OfType<IList>())
+                {
+                    var mine = list.Cast<object>().Where(r => string.Equals(Get(r, x + "Key") as string, key.Value as string, StringComparison.OrdinalIgnoreCase)).ToList();
+                    mine.ForEach(r => list.Remove(r));
+                    var first = list.Cast<object>().FirstOrDefault();
+                    var chosen = item(key.Value);
+                    if (!add || chosen == null)
+                    {
+                        continue;
+                    }
+                    var copy = first == null ? New(Store.ListElementType(list.GetType()), 1) : DeepCopy(first);
+                    var before = first == null ? null : item(Get(first, x + "Key"));
+                    foreach (var part in Nested(copy, 1))
+                    {
+                        foreach (var m in Store.Members(part.GetType()).Where(m => m.CanWrite && Store.IsScalarType(m.PropertyType)))
+                        {
+                            var was = before == null ? null : Store.Members(kind).FirstOrDefault(k => Store.IsScalarType(k.PropertyType) && !Store.IsDefault(k.GetValue(before)) && Store.Text(k.GetValue(before)) == Store.Text(m.GetValue(part)));
+                            var own = Store.Members(kind).FirstOrDefault(k => Store.IsScalarType(k.PropertyType) && (m.Name == x + k.Name || m.Name == k.Name && m.Name.StartsWith(x)));
+                            Set(part, m.Name, (own ?? was)?.GetValue(chosen) ?? m.GetValue(part));
+                        }
+                        Set(part, y.Key, y.Value);
+                    }
+                    list.Add(copy);
+                }
+            }
             return true;
         }
 
@@ -3369,6 +3466,8 @@ namespace enolasvc
                 if (names.Count > 0)
                 {
                     var mine = store.Items(type).Where(i => madeFor.TryGetValue(i, out var k) && names.Contains(k)).ToList();
+                    // Where every one it would answer was made for another item (the seeded block taken by the order received first), one is made for this one.
+                    var forOthers = mine.Count == 0 && found.Count > 0 && found.All(i => madeFor.ContainsKey(i));
                     found = mine.Count > 0 ? mine : found.Where(i => !madeFor.ContainsKey(i)).ToList();
                     // A stored one made for none (a seeded DeliveryControlBlock) is taken for the named one where its lines agree with those
                     // one made for it gets (the order's articles and quantities), else one is made: of a type that holds the word the command
@@ -3376,7 +3475,7 @@ namespace enolasvc
                     // names by a word that the kind of the named item lacks (StartProcedureControlDelivery {DeliveryDocumentId}: a block, no delivery order).
                     var kind = Regex.Match(command, "([A-Z][a-z]+)By[A-Z]").Groups[1].Value.ToLowerInvariant();
                     var held = names.SelectMany(n => store.FindByIdentity(new List<KeyValuePair<string, object>> { n })).Where(i => i.GetType() != type).SelectMany(i => Words(i.GetType().Name)).ToList();
-                    var ofKind = kind.Length > 0 ? Words(type.Name).Contains(kind) : Words(type.Name).Any(w => !held.Contains(w) && Words(command).Any(c => SameWord(w, c)));
+                    var ofKind = forOthers || (kind.Length > 0 ? Words(type.Name).Contains(kind) : Words(type.Name).Any(w => !held.Contains(w) && Words(command).Any(c => SameWord(w, c))));
                     var candidate = mine.Count > 0 || !make || !ofKind ? null : Made(type, filter, command);
                     var lined = candidate != null && madeFor.ContainsKey(candidate);
                     var free = !ofKind ? null : found.LastOrDefault(i => !madeFor.ContainsKey(i) && (!lined || SameLines(i, candidate)));
@@ -4188,11 +4287,48 @@ namespace enolasvc
         {
             lock (sync)
             {
-                var rows = store.Items(typeof(object)).SelectMany(i => Nested(i, 2)).OfType<enolasoapclient.AldedorSvc.CurrencyLogContainer>()
-                    .Where(c => c.A3Code != null && c.Ratio > 0).GroupBy(c => c.A3Code).Select(g => g.Last());
+                var rows = Rates();
                 return new System.Xml.Linq.XElement("ROWS", rows.Select(c => new System.Xml.Linq.XElement("ROW",
                     new System.Xml.Linq.XElement("CODE", c.A3Code), new System.Xml.Linq.XElement("RATIO", c.Ratio),
                     new System.Xml.Linq.XElement("RATE", Store.Text(c.Fixing)), new System.Xml.Linq.XElement("REVERSERATE", Store.Text(c.ReverseFixing))))).ToString();
+            }
+        }
+
+        private List<enolasoapclient.AldedorSvc.CurrencyLogContainer> Rates()
+        {
+            return store.Items(typeof(object)).SelectMany(i => Nested(i, 2)).OfType<enolasoapclient.AldedorSvc.CurrencyLogContainer>()
+                .Where(c => c.A3Code != null && c.Ratio > 0).GroupBy(c => c.A3Code).Select(g => g.Last()).ToList();
+        }
+
+        /// <summary>
+        /// A saved position's &lt;X&gt;Amount beside its &lt;X&gt;CurrencyCode and &lt;X&gt;Fixing (BookingAmount, StatisticalAmount) follows its Amount and
+        /// CurrencyCode at the day's rates (the currency log's Fixing per Ratio; 1 for the currency the log is kept in), in the currency it holds there,
+        /// else the one all stored rows of its type hold (BGN, EUR), as the seeded positions hold them: &lt;X&gt;Amount = Amount / &lt;X&gt;Fixing.
+        /// </summary>
+        private void Booked(object saved)
+        {
+            var t = saved.GetType();
+            var code = Get(saved, "CurrencyCode") as string;
+            if (string.IsNullOrEmpty(code) || !(t.GetProperty("Amount")?.GetValue(saved) is decimal amount))
+            {
+                return;
+            }
+            var rates = Rates();
+            Func<string, decimal> rate = c => rates.Where(r => r.A3Code == c).Select(r => r.Fixing / r.Ratio).DefaultIfEmpty(1m).First();
+            foreach (var x in Store.Members(t).Where(m => m.PropertyType == typeof(decimal) && Regex.IsMatch(m.Name, "^[A-Z][a-z]+Amount$")).Select(m => m.Name.Substring(0, m.Name.Length - 6))
+                .Where(x => t.GetProperty(x + "CurrencyCode")?.PropertyType == typeof(string) && t.GetProperty(x + "Fixing")?.PropertyType == typeof(decimal)).ToList())
+            {
+                var held = store.Items(t).Where(i => i != saved).Select(i => Get(i, x + "CurrencyCode") as string).Where(c => !string.IsNullOrEmpty(c)).Distinct().ToList();
+                var into = Get(saved, x + "CurrencyCode") as string;
+                into = !string.IsNullOrEmpty(into) ? into : held.Count == 1 ? held[0] : null;
+                if (into == null)
+                {
+                    continue;
+                }
+                var fixing = Math.Round(rate(into) / rate(code), 6);
+                Set(saved, x + "CurrencyCode", into);
+                Set(saved, x + "Fixing", fixing);
+                Set(saved, x + "Amount", Math.Round(amount * rate(code) / rate(into), 2));
             }
         }
 

@@ -645,6 +645,18 @@ namespace enolasvc
                         ?? (IsIdentityField(t, Singular(f.Key).First()) ? Identity(t) : null)
                         // Ids given as texts (CreatorIds: login names) name the row's one text …Id (RegUserId).
                         ?? (f.Key.EndsWith("Ids") && ListElementType(f.Value.GetType()) == typeof(string) && Members(t).Where(m => m.PropertyType == typeof(string) && m.Name.EndsWith("Id")).ToList() is List<PropertyInfo> texts && texts.Count == 1 ? texts[0] : null);
+                    // On a read, ids of three or more words the row doesn't hold (FinanceCentersIds) select by its int members that end in their last two
+                    // (CustomerProfitCenterId, SupplierProfitCenterId): a row none of which holds one of them is left out.
+                    var kin = member != null || list.Count == 0 || command == null || !f.Key.EndsWith("Ids") || Tokens(Singular(f.Key).First()) is List<string> ws && ws.Count < 3 ? new List<PropertyInfo>()
+                        : Members(t).Where(m => m.PropertyType == typeof(int) && m.Name.EndsWith(string.Concat(Tokens(Singular(f.Key).First()).Skip(Tokens(Singular(f.Key).First()).Count - 2)))).ToList();
+                    if (kin.Count > 0)
+                    {
+                        if (!kin.Any(m => list.Cast<object>().Any(v => Text(v) == Text(m.GetValue(item)))))
+                        {
+                            return false;
+                        }
+                        continue;
+                    }
                     // On a read, ids the row doesn't hold select by the stored containers that hold it as a part and one of those ids in a member
                     // named so, case aside, or with one more word, not their own id (CrmIds: the CRMActionShipmentRequestContainer holding a
                     // request, by its CRMAccountId); a row that none holds is not excluded.
