@@ -1709,7 +1709,7 @@ namespace enolasvc
                     m.SetValue(created, Counterpart(type, m.Name, named).Item1.GetValue(named));
                 }
             }
-            Registered(created);
+            Registered(created, true, filter);
             FromItems(created, filter);
             Numbered(created);
             Fresh(created);
@@ -2150,11 +2150,12 @@ namespace enolasvc
 
         /// <summary>
         /// A new container's registration, creation and document dates (Reg…, Created…, Creation…, Doc… Date/On/At) are now, where dates are
-        /// asked for; an empty Reg…UserId and Reg…ByName are the session's login and employee.
+        /// asked for, except one the request gives (CreateCostdocOptions.DocDate); an empty Reg…UserId and Reg…ByName are the session's login and employee.
         /// </summary>
-        private void Registered(object created, bool dates = true)
+        private void Registered(object created, bool dates = true, List<KeyValuePair<string, object>> given = null)
         {
-            Store.Members(created.GetType()).Where(m => dates && Regex.IsMatch(m.Name, "^(Reg|Created|Creation|Doc)[A-Za-z]*(Date|On|At)$") && (m.PropertyType == typeof(DateTime) || m.PropertyType == typeof(DateTime?)))
+            Store.Members(created.GetType()).Where(m => dates && Regex.IsMatch(m.Name, "^(Reg|Created|Creation|Doc)[A-Za-z]*(Date|On|At)$") && (m.PropertyType == typeof(DateTime) || m.PropertyType == typeof(DateTime?))
+                && !(given ?? new List<KeyValuePair<string, object>>()).Any(f => string.Equals(f.Key, m.Name, StringComparison.OrdinalIgnoreCase) && f.Value is DateTime && !Store.IsDefault(f.Value)))
                 .ToList().ForEach(m => m.SetValue(created, DateTime.Now));
             Store.Members(created.GetType()).Where(m => m.PropertyType == typeof(string) && Regex.IsMatch(m.Name, "^Reg[A-Za-z]*(UserId|By[A-Za-z]*Name)$") && string.IsNullOrEmpty(m.GetValue(created) as string))
                 .ToList().ForEach(m => m.SetValue(created, m.Name.EndsWith("UserId") ? user : by));
@@ -2242,6 +2243,9 @@ namespace enolasvc
                 && (f.Value is IList || Regex.IsMatch(f.Key, "(Id|ID|Key|Code)[0-9]*$") || f.Value is Enum && !pinned));
             var keys = fields.Where(f => isKey[f.Key] && !Store.IsDefault(f.Value) && !(f.Value is IList l && l.Count == 0)).ToList();
             var values = fields.Where(f => !isKey[f.Key] && (Mentions(command, f.Key) || !Store.IsDefault(f.Value))).ToList();
+            // An <X>ManipulationType that resets (RESET) clears <X> (AtdManipulationType: the leg's ATD).
+            values.AddRange(fields.Where(f => f.Value is Enum && Regex.IsMatch(f.Key, "^[A-Z][A-Za-z]*ManipulationType$") && Regex.IsMatch(f.Value.ToString(), "^(Reset|Clear)$", RegexOptions.IgnoreCase))
+                .Select(f => new KeyValuePair<string, object>(Regex.Replace(f.Key, "ManipulationType$", ""), null)).ToList());
             // Its <X>Name beside it (the action's AccountName) takes the name of the stored item the new id names (CRMAccountBrowserContainer.SubjectName).
             values.AddRange(values.Where(v => changed.Length > 0 && v.Key.EndsWith(changed + "Id")).SelectMany(v => store.FindByIdentity(new List<KeyValuePair<string, object>> { v }))
                 .Select(i => Store.Members(i.GetType()).Where(m => m.Name.EndsWith("Name") && m.PropertyType == typeof(string) && !Regex.IsMatch(m.Name, "(Status|Type|Kind)Name$")).OrderBy(m => m.Name == "Name" || m.Name.EndsWith("SubjectName") ? 0 : 1).Select(m => m.GetValue(i) as string).FirstOrDefault(n => !string.IsNullOrEmpty(n)))
@@ -2268,7 +2272,9 @@ namespace enolasvc
                     && t.GetProperty(Regex.Replace(m.Name, "Id$", "Number")) != null && t.GetProperty(Regex.Replace(m.Name, "Id$", "Date")) != null).ToList() is List<PropertyInfo> documents && documents.Count == 1
                     ? new KeyValuePair<string, object>(documents[0].Name, k.Value) : k).ToList();
                 held = held.Where(k => t.GetProperty(k.Key) != null || store.IsIdentityField(t, k.Key) || k.Value is IList && Store.Singular(k.Key).Any(n => t.GetProperty(n) != null || t.GetProperty(n + "Id") != null)).ToList();
-                var set = values.Where(v => t.GetProperty(v.Key) != null).Concat(names.Where(n => t.GetProperty(n.Key)?.PropertyType == typeof(string) && t.GetProperty(Regex.Replace(n.Key, "Name$", "Id")) == null
+                // A value goes to the member of its name, case aside (SetShipmentEventAtadReq's Atd: ShipmentRouteLegDTO.ATD).
+                var set = values.Select(v => t.GetProperty(v.Key) != null ? v : Store.Members(t).Where(m => string.Equals(m.Name, v.Key, StringComparison.OrdinalIgnoreCase))
+                    .Select(m => new KeyValuePair<string, object>(m.Name, v.Value)).FirstOrDefault()).Where(v => v.Key != null && t.GetProperty(v.Key) != null).Concat(names.Where(n => t.GetProperty(n.Key)?.PropertyType == typeof(string) && t.GetProperty(Regex.Replace(n.Key, "Name$", "Id")) == null
                     && held.Any(h => store.Identity(t)?.Name == h.Key))).ToList();
                 set.AddRange(valueNames.Where(n => t.GetProperty(n.Key) != null).SelectMany(n => Store.Members(t).Where(m => m.PropertyType == typeof(string) && Regex.IsMatch(m.Name, "^[A-Z][A-Za-z]+Name$")
                     && Regex.Replace(n.Key, "Id$", "").EndsWith(Regex.Replace(m.Name, "Name$", ""))).Take(1).Select(m => new KeyValuePair<string, object>(m.Name, n.Value))).Where(k => set.All(v => v.Key != k.Key)).ToList());

@@ -829,6 +829,23 @@ namespace enolasvc
                         }
                         continue;
                     }
+                    // On a read, an id it doesn't hold that names a stored item with a list of parts naming items by <X>Id and <X>Name (CourseId: the
+                    // course's route points, RoadCourseLupContainer.CDWarehouseId) keeps the rows whose <X>Id is one the parts name (the terminals on
+                    // the course's route, and ShipmentsForTerminal rows of those); a course without route points keeps none.
+                    var parts = inner == null && command != null && f.Value is int && keyLikeName.IsMatch(f.Key) ? FindByIdentity(new[] { f })
+                        .SelectMany(o => Members(o.GetType()).Where(m => ListElementType(m.PropertyType) is Type e && e.Assembly == t.Assembly && e != t)
+                            .SelectMany(m => Members(t).Where(r => (Nullable.GetUnderlyingType(r.PropertyType) ?? r.PropertyType) == typeof(int) && Regex.IsMatch(r.Name, "^[A-Z][A-Za-z]*Id$")
+                                && ListElementType(m.PropertyType).GetProperty(r.Name) is PropertyInfo id && (Nullable.GetUnderlyingType(id.PropertyType) ?? id.PropertyType) == typeof(int)
+                                && ListElementType(m.PropertyType).GetProperty(Regex.Replace(r.Name, "Id$", "Name"))?.PropertyType == typeof(string))
+                                .Select(r => new { r, values = ((m.GetValue(o) as IList)?.Cast<object>() ?? new object[0]).Select(v => Text(v.GetType().GetProperty(r.Name).GetValue(v))).ToList() }))).ToList() : null;
+                    if (parts != null && parts.Count > 0)
+                    {
+                        if (parts.Any(x => !x.values.Contains(Text(x.r.GetValue(item)))))
+                        {
+                            return false;
+                        }
+                        continue;
+                    }
                     if (inner == null)
                     {
                         // A kind Non<X>[By<Y>Date] (GetFdDwReqTypes.NonPayed, NonPayedByVatDate) keeps the rows whose <X> amount is below their

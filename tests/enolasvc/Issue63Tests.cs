@@ -12,7 +12,9 @@ namespace tests
     /// The server stand-in's answers of #63: a second order opens with its own lines after the first was received, and "Приети" beside
     /// the default lists the received documents (J66); a deal's invoice wizard offers only the positions on no document (J36); a role
     /// added to and removed from a warehouse (J103); a file imported twice updates its items (J105/J115); a cancelled invoice's positions
-    /// are free again, and a saved position's booking amounts follow its amount and currency (J24).
+    /// are free again, and a saved position's booking amounts follow its amount and currency (J24); a leg's ATD/ATA set and reset from the
+    /// route grid's menu (J16/J33); a course's cargo manifest and CMR offer the terminals on its route (J21); a cost document keeps the
+    /// date it was registered with (J24).
     /// </summary>
     public class EnolasvcIssue63Tests
     {
@@ -212,6 +214,75 @@ namespace tests
                 Assert.Equal(new[] { "BGN 488.96 0.511292 EUR 250.00 1", "BGN 167.45 0.597193 EUR 85.62 1.168008" }, server.Store.Items(typeof(ObligationContainer)).Cast<ObligationContainer>().Skip(1)
                     .Select(o => o.BookingCurrencyCode + " " + o.BookingAmount.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + " " + o.BookingFixing.ToString(System.Globalization.CultureInfo.InvariantCulture)
                         + " " + o.StatisticalCurrencyCode + " " + o.StatisticalAmount.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + " " + o.StatisticalFixing.ToString(System.Globalization.CultureInfo.InvariantCulture)));
+            }
+        }
+
+        [Fact]
+        public void LegsAtdAndAtaSetFromTheRouteMenuAreShownUntilReset()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new ShipmentRouteLegDTO { ShipmentRouteLegId = 1001, ShipmentId = 101, LegType = ShipmentRouteLegTypes.EXTERNAL });
+                server.Store.Save(new ShipmentRouteLegDTO { ShipmentRouteLegId = 1002, ShipmentId = 101, LegType = ShipmentRouteLegTypes.EXTERNAL });
+                var service = new BrirenexService(server.MainForm, server.Role);
+                Func<string> route = () => string.Join(", ", service.NE_ShipmentRouteLoad(new NE_ShipmentRouteLoadReq { ShipmentId = 101 }).Res
+                    .Select(l => l.ShipmentRouteLegId + " " + l.ATD?.ToString("dd.MM HH:mm") + " " + l.ATA?.ToString("dd.MM HH:mm")));
+
+                // As NE_ShipmentRouteComponent01's btnATDChange, btnATAChange and btnATDReset send them.
+                service.ShipmentAtadSaveManual(new SetShipmentEventAtadReq { AtaManipulationType = AtadManipulationTypes.NONE, AtdManipulationType = AtadManipulationTypes.SET, LegId = 1002, Atd = new DateTime(2026, 12, 21, 9, 30, 0) });
+                service.ShipmentAtadSaveManual(new SetShipmentEventAtadReq { AtaManipulationType = AtadManipulationTypes.SET, AtdManipulationType = AtadManipulationTypes.NONE, LegId = 1002, Ata = new DateTime(2026, 12, 22, 12, 0, 0) });
+                var set = route();
+                service.ShipmentAtadSaveManual(new SetShipmentEventAtadReq { AtaManipulationType = AtadManipulationTypes.NONE, AtdManipulationType = AtadManipulationTypes.RESET, LegId = 1002 });
+
+                Assert.Empty(server.Errors);
+                Assert.Equal("1001  , 1002 21.12 09:30 22.12 12:00", set);
+                Assert.Equal("1001  , 1002  22.12 12:00", route());
+            }
+        }
+
+        [Fact]
+        public void CourseIsOfferedTheTerminalsOnItsRoute()
+        {
+            using (var server = new StandInServer())
+            {
+                Func<int, string, RoadCourseLupContainer> point = (id, name) => new RoadCourseLupContainer { RoadCourseLupId = id * 10, CDWarehouseId = id, CDWarehouseName = name, ShipmentLinks = new List<RoadCourseLupShipmentLinkContainer>() };
+                server.Store.Save(new RoadCourseContainer { CourseId = 201, Lups = new List<RoadCourseLupContainer> { point(1, "Терминал София"), point(2, "Терминал Мюнхен") } });
+                server.Store.Save(new RoadCourseContainer { CourseId = 202, Lups = new List<RoadCourseLupContainer> { point(1, "Терминал София"), point(3, "Терминал Виена") } });
+                server.Store.Save(new RoadCourseContainer { CourseId = 203, Lups = new List<RoadCourseLupContainer>() });
+                server.Store.Save(new CDWarehouseContainer { CDWarehouseId = 2, Code = "MUC", Name = "Терминал Мюнхен" });
+                server.Store.Save(new CDWarehouseContainer { CDWarehouseId = 3, Code = "VIE", Name = "Терминал Виена" });
+                server.Store.Save(new ShipmentsForTerminal { ShipmentId = 9001, CDWarehouseId = 2, Shipments = new List<ShipmentContainer> { new ShipmentContainer { ShipmentId = 102 } } });
+                server.Store.Save(new ShipmentsForTerminal { ShipmentId = 9002, CDWarehouseId = 3, Shipments = new List<ShipmentContainer> { new ShipmentContainer { ShipmentId = 103 } } });
+                var service = new BrirenexService(server.MainForm, server.Role);
+
+                // As "Карго манифест" / "Свободен карго манифест" (CreateCargoManifestForm01/02) and the groupage "CMR" (CreateCMRForm) ask for a course.
+                Func<int, string> offered = id => string.Join(", ", service.RoadCourseCargoManifestPartnersSelect(new RoadCourseCargoManifestPartnersSelectReq { CourseId = id }).CDWarehouses.Select(w => w.Name))
+                    + " / " + string.Join(", ", service.RoadCourseCMRShipmentsSelect(new RoadCourseCMRShipmentsSelectReq { CourseId = id }).ShipmentsForTerminals.Select(r => r.CDWarehouseId + ":" + string.Join(" ", r.Shipments.Select(x => x.ShipmentId))));
+
+                Assert.Equal("Терминал Мюнхен / 2:102", offered(201));
+                Assert.Equal("Терминал Виена / 3:103", offered(202));
+                Assert.Equal(" / ", offered(203));
+                Assert.Empty(server.Errors);
+            }
+        }
+
+        [Fact]
+        public void CostDocumentKeepsTheDateItWasRegisteredWith()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new CostdocTypeContainer { CostdocTypeId = 1, Description = "Фактура" });
+                server.Store.Save(new ObligationContainer { ObligationId = 5, ShipmentId = 102, SupplierId = 9, SupplierName = "Карго Транс ЕООД", CurrencyCode = "EUR", Amount = 900 });
+                server.Store.Save(new ObligationContainer { ObligationId = 6, ShipmentId = 101, SupplierId = 6, SupplierName = "Марица Транс ЕООД", CurrencyCode = "EUR", Amount = 300 });
+                var service = new AccountingService(server.MainForm, server.Role);
+
+                // As PrepareCostdoc01Form's "Запис" registers the supplier's document.
+                service.CreateCostdoc(new List<int> { 5 }, new CreateCostdocOptions { TypeId = 1, DocNum = "F-1001", DocDate = new DateTime(2026, 12, 14), CurrencyCode = "EUR", ApId = 1 });
+                service.CreateCostdoc(new List<int> { 6 }, new CreateCostdocOptions { TypeId = 1, DocNum = "F-1002", DocDate = new DateTime(2026, 12, 10), CurrencyCode = "EUR", ApId = 1 });
+
+                Assert.Empty(server.Errors);
+                Assert.Equal(new[] { "F-1001 14.12.2026 True", "F-1002 10.12.2026 True" }, server.Store.Items(typeof(CostdocContainer)).Cast<CostdocContainer>()
+                    .Select(c => c.DocNum + " " + c.DocDate.ToString("dd.MM.yyyy") + " " + (c.CreationDate.Date == DateTime.Today)));
             }
         }
     }
