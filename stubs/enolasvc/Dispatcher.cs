@@ -1809,7 +1809,9 @@ namespace enolasvc
                     kind.SetValue(i, Enum.Parse(Nullable.GetUnderlyingType(kind.PropertyType) ?? kind.PropertyType, stem));
                     Set(i, prefix + "Id", own.GetValue(created));
                     Set(i, prefix + "Sn", Store.Members(type).Where(m => m.PropertyType == typeof(string) && Regex.IsMatch(m.Name, "(Num|Number)$")).Select(m => m.GetValue(created)).FirstOrDefault());
-                    Set(i, prefix + "Dt", DateTime.Now.ToString("dd.MM.yyyy"));
+                    // Its date is the made one's document date (the cost document's DocDate as entered), else now.
+                    var dated = Store.Members(type).Where(m => m.PropertyType == typeof(DateTime) && Regex.IsMatch(m.Name, "^Doc[A-Za-z]*Date$")).Select(m => (DateTime)m.GetValue(created)).FirstOrDefault(d => d != default(DateTime));
+                    Set(i, prefix + "Dt", (dated != default(DateTime) ? dated : DateTime.Now).ToString("dd.MM.yyyy"));
                 }
             }
             Linked(items);

@@ -283,6 +283,7 @@ namespace tests
                 Assert.Empty(server.Errors);
                 Assert.Equal(new[] { "F-1001 14.12.2026 True", "F-1002 10.12.2026 True" }, server.Store.Items(typeof(CostdocContainer)).Cast<CostdocContainer>()
                     .Select(c => c.DocNum + " " + c.DocDate.ToString("dd.MM.yyyy") + " " + (c.CreationDate.Date == DateTime.Today)));
+                Assert.Equal(new[] { "F-1001 14.12.2026", "F-1002 10.12.2026" }, server.Store.Items(typeof(ObligationContainer)).Cast<ObligationContainer>().Select(o => o.FdSn + " " + o.FdDt));
             }
         }
     }
