@@ -1709,6 +1709,14 @@ namespace enolasvc
                     m.SetValue(created, Counterpart(type, m.Name, named).Item1.GetValue(named));
                 }
             }
+            // A request's TypeId beside the made one's TypeCode/TypeName names the stored …TypeContainer of that id (CreateCostdocOptions.TypeId:
+            // the CostdocTypeContainer's CostdocTypeId): its Code, and its Name, else Description.
+            foreach (var kind in filter.Where(f => f.Key == "TypeId" && f.Value is int && type.GetProperty("TypeId") == null).SelectMany(f => store.Items(typeof(object))
+                .Where(o => store.Identity(o.GetType())?.Name == Stem(type) + "TypeId" && Equals(store.Identity(o.GetType()).GetValue(o), f.Value))).Take(1).ToList())
+            {
+                Set(created, "TypeCode", Get(kind, "Code"));
+                Set(created, "TypeName", Get(kind, "Name") ?? Get(kind, "Description"));
+            }
             Registered(created, true, filter);
             FromItems(created, filter);
             Numbered(created);

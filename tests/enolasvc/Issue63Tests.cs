@@ -14,7 +14,7 @@ namespace tests
     /// added to and removed from a warehouse (J103); a file imported twice updates its items (J105/J115); a cancelled invoice's positions
     /// are free again, and a saved position's booking amounts follow its amount and currency (J24); a leg's ATD/ATA set and reset from the
     /// route grid's menu (J16/J33); a course's cargo manifest and CMR offer the terminals on its route (J21); a cost document keeps the
-    /// date it was registered with (J24).
+    /// date it was registered with and takes its type's code and name (J24).
     /// </summary>
     public class EnolasvcIssue63Tests
     {
@@ -284,6 +284,26 @@ namespace tests
                 Assert.Equal(new[] { "F-1001 14.12.2026 True", "F-1002 10.12.2026 True" }, server.Store.Items(typeof(CostdocContainer)).Cast<CostdocContainer>()
                     .Select(c => c.DocNum + " " + c.DocDate.ToString("dd.MM.yyyy") + " " + (c.CreationDate.Date == DateTime.Today)));
                 Assert.Equal(new[] { "F-1001 14.12.2026", "F-1002 10.12.2026" }, server.Store.Items(typeof(ObligationContainer)).Cast<ObligationContainer>().Select(o => o.FdSn + " " + o.FdDt));
+            }
+        }
+
+        [Fact]
+        public void CostDocumentTakesTheCodeAndNameOfItsType()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new CostdocTypeContainer { CostdocTypeId = 1, Code = "01", Description = "Фактура" });
+                server.Store.Save(new CostdocTypeContainer { CostdocTypeId = 2, Code = "03", Description = "Протокол" });
+                server.Store.Save(new ObligationContainer { ObligationId = 5, ShipmentId = 102, SupplierId = 9, SupplierName = "Карго Транс ЕООД", CurrencyCode = "EUR", Amount = 900 });
+                server.Store.Save(new ObligationContainer { ObligationId = 6, ShipmentId = 101, SupplierId = 6, SupplierName = "Марица Транс ЕООД", CurrencyCode = "EUR", Amount = 300 });
+                var service = new AccountingService(server.MainForm, server.Role);
+
+                // As PrepareCostdoc01Form's "Запис" registers the document with the type chosen in "Вид документ".
+                service.CreateCostdoc(new List<int> { 5 }, new CreateCostdocOptions { TypeId = 1, DocNum = "F-1001", DocDate = new DateTime(2026, 12, 14), CurrencyCode = "EUR", ApId = 1 });
+                service.CreateCostdoc(new List<int> { 6 }, new CreateCostdocOptions { TypeId = 2, DocNum = "P-2002", DocDate = new DateTime(2026, 12, 10), CurrencyCode = "EUR", ApId = 1 });
+
+                Assert.Empty(server.Errors);
+                Assert.Equal(new[] { "F-1001 01 Фактура", "P-2002 03 Протокол" }, server.Store.Items(typeof(CostdocContainer)).Cast<CostdocContainer>().Select(c => c.DocNum + " " + c.TypeCode + " " + c.TypeName));
             }
         }
     }
