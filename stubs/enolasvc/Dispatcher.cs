@@ -1863,21 +1863,26 @@ namespace enolasvc
         /// A read named Un&lt;X&gt;ed (GetUninvoicedCustomerObligations, DEAL_UNINVOICED_INCOMES_GET) leaves out of its answer the rows that a create of X from them marked:
         /// those whose &lt;P&gt;Type names X and whose &lt;P&gt;Id is set (ObligationContainer.FdType Invoice, FdId), unless that stored X is cancelled (IsCanceled).
         /// A read of the rows For&lt;X&gt; (FinancePositionsForInvoice02Select), X a value of their &lt;P&gt;Type, leaves out those on any document (&lt;P&gt;Id set:
-        /// a cost position on its cost document), also in a response part (…Res).
+        /// a cost position on its cost document), also in a response part (…Res). An Un&lt;X&gt;ed read of the kind its next word names (DEAL_UNINVOICED_COSTS_GET:
+        /// Costs) leaves out the rows of another kind (Odt IncomeService; one at its first value tells none) and those on a document of that kind (FdType Costdoc).
         /// </summary>
         private void Unmarked(object response, string command, IList rows = null)
         {
             var x = Regex.Match(Pascal(command), "Un([a-z]+?)e?d(?=[A-Z]|$)").Groups[1].Value;
             var any = x.Length == 0 ? Regex.Match(Pascal(command), "For([A-Z][a-z]+)").Groups[1].Value : "";
             x = any.Length > 0 ? any : x.Length == 0 ? x : char.ToUpperInvariant(x[0]) + x.Substring(1);
+            var kind = x.Length == 0 || any.Length > 0 ? "" : Regex.Match(Pascal(command), "Un[a-z]+?e?d([A-Z][a-z]+?)s(?=[A-Z]|$)").Groups[1].Value;
+            Func<object, bool> otherKind = r => kind.Length > 0 && Store.Members(r.GetType()).Where(k => k.PropertyType.IsEnum && !k.Name.EndsWith("Type") && Enum.GetNames(k.PropertyType).Any(n => n.StartsWith(kind)))
+                .ToList() is List<PropertyInfo> kinds && kinds.Count > 0 && kinds.All(k => !Store.IsDefault(k.GetValue(r)) && !k.GetValue(r).ToString().StartsWith(kind));
             var made = x.Length == 0 ? null : store.FindType(x + "Container") ?? store.FindType(x + "eContainer");
             Func<int, bool> cancelled = id => made != null && store.Items(made).Any(i => Store.Text((made.GetProperty(Stem(made) + "Id") ?? store.Identity(made))?.GetValue(i)) == Store.Text(id)
                 && Store.Members(made).Any(m => m.PropertyType == typeof(bool) && Regex.IsMatch(m.Name, "^Is[A-Za-z]*Cancell?ed$") && (bool)m.GetValue(i)));
             foreach (var list in x.Length == 0 ? new IList[0] : rows != null ? new[] { rows } : Store.Members(response.GetType()).Select(p => p.GetValue(response)).OfType<IList>())
             {
-                foreach (var row in list.Cast<object>().Where(r => r != null && Store.Members(r.GetType()).Any(k => (Nullable.GetUnderlyingType(k.PropertyType) ?? k.PropertyType).IsEnum
-                    && k.Name.EndsWith("Type") && store.Identity(r.GetType())?.Name != k.Name.Substring(0, k.Name.Length - 4) + "Id" && (any.Length > 0 ? Enum.GetNames(Nullable.GetUnderlyingType(k.PropertyType) ?? k.PropertyType).Contains(x) : (Store.Text(k.GetValue(r)) ?? "").StartsWith(x))
-                    && Get(r, k.Name.Substring(0, k.Name.Length - 4) + "Id") is int id && id != 0 && !((Store.Text(k.GetValue(r)) ?? "").StartsWith(x) && cancelled(id)))).ToList())
+                foreach (var row in list.Cast<object>().Where(r => r != null && (otherKind(r) || Store.Members(r.GetType()).Any(k => (Nullable.GetUnderlyingType(k.PropertyType) ?? k.PropertyType).IsEnum
+                    && k.Name.EndsWith("Type") && store.Identity(r.GetType())?.Name != k.Name.Substring(0, k.Name.Length - 4) + "Id"
+                    && (any.Length > 0 ? Enum.GetNames(Nullable.GetUnderlyingType(k.PropertyType) ?? k.PropertyType).Contains(x) : (Store.Text(k.GetValue(r)) ?? "").StartsWith(x) || kind.Length > 0 && (Store.Text(k.GetValue(r)) ?? "").StartsWith(kind))
+                    && Get(r, k.Name.Substring(0, k.Name.Length - 4) + "Id") is int id && id != 0 && !((Store.Text(k.GetValue(r)) ?? "").StartsWith(x) && cancelled(id))))).ToList())
                 {
                     list.Remove(row);
                 }

@@ -10,8 +10,8 @@ namespace tests
 {
     /// <summary>
     /// The server stand-in's answers of #63: a second order opens with its own lines after the first was received, and "Приети" beside
-    /// the default lists the received documents (J66); a deal's invoice wizard offers only the positions on no document (J36); a role
-    /// added to and removed from a warehouse (J103); a file imported twice updates its items (J105/J115); a cancelled invoice's positions
+    /// the default lists the received documents (J66); a deal's invoice wizard offers only the positions on no document (J36), its cost
+    /// wizard only its costs on no cost document; a role added to and removed from a warehouse (J103); a file imported twice updates its items (J105/J115); a cancelled invoice's positions
     /// are free again, and a saved position's booking amounts follow its amount and currency (J24); a leg's ATD/ATA set and reset from the
     /// route grid's menu (J16/J33); a course's cargo manifest and CMR offer the terminals on its route (J21); a cost document keeps the
     /// date it was registered with and takes its type's code and name (J24).
@@ -123,6 +123,23 @@ namespace tests
 
                 Assert.Empty(server.Errors);
                 Assert.Equal(new[] { "Транспортна услуга", "Митническо обслужване" }, offered.Obligations.Select(o => o.ArticleName));
+            }
+        }
+
+        [Fact]
+        public void DealCostWizardOffersOnlyTheCostsOnNoCostDocument()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new ObligationContainer { ObligationId = 1, DealId = 1, ArticleName = "Транспортна услуга", Odt = ObligationDestinationTypes.IncomeService });
+                server.Store.Save(new ObligationContainer { ObligationId = 4, DealId = 1, ArticleName = "Складиране", Odt = ObligationDestinationTypes.CostService, FdType = ObligationFdTypes.Costdoc, FdId = 1, FdSn = "2000000001" });
+                server.Store.Save(new ObligationContainer { ObligationId = 7, DealId = 1, ArticleName = "Горива", Odt = ObligationDestinationTypes.CostService });
+                var service = new AccountingService(server.MainForm, server.Role);
+
+                // As ObligationsWizardForm.RflDealObligations reads them for a deal's cost document and for its invoice.
+                Assert.Equal(new[] { "Горива" }, service.GetUninvoicedDealCosts(1).Select(o => o.ArticleName));
+                Assert.Equal(new[] { "Транспортна услуга" }, service.GetUninvoicedDealIncomes(1).Select(o => o.ArticleName));
+                Assert.Empty(server.Errors);
             }
         }
 
