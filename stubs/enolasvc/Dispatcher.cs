@@ -1711,8 +1711,8 @@ namespace enolasvc
             }
             // A request's TypeId beside the made one's TypeCode/TypeName names the stored …TypeContainer of that id (CreateCostdocOptions.TypeId:
             // the CostdocTypeContainer's CostdocTypeId): its Code, and its Name, else Description.
-            foreach (var kind in filter.Where(f => f.Key == "TypeId" && f.Value is int && type.GetProperty("TypeId") == null).SelectMany(f => store.Items(typeof(object))
-                .Where(o => store.Identity(o.GetType())?.Name == Stem(type) + "TypeId" && Equals(store.Identity(o.GetType()).GetValue(o), f.Value))).Take(1).ToList())
+            foreach (var kind in filter.Where(f => f.Key == "TypeId" && f.Value is int && type.GetProperty("TypeId") == null).SelectMany(f => store.FindByIdentity(new[] { new KeyValuePair<string, object>(Stem(type) + "TypeId", f.Value) })
+                .Where(o => store.Identity(o.GetType()).Name == Stem(type) + "TypeId")).Take(1).ToList())
             {
                 Set(created, "TypeCode", Get(kind, "Code"));
                 Set(created, "TypeName", Get(kind, "Name") ?? Get(kind, "Description"));
@@ -2487,6 +2487,7 @@ namespace enolasvc
             var kind = store.FindType(x + "Container") ?? store.FindType(x);
             Func<object, object> item = k => kind == null ? null : store.Items(kind).FirstOrDefault(i => string.Equals(Store.Text(Get(i, "Key") ?? Get(i, x + "Key")), Store.Text(k), StringComparison.OrdinalIgnoreCase));
             var add = named.Groups[1].Value.ToLowerInvariant() == "add";
+            var chosen = item(key.Value);
             foreach (var holder in store.Items(typeof(object)).Where(i => Nested(i, 1).Any(n => Store.Text(Get(n, y.Key)) == Store.Text(y.Value))).ToList())
             {
                 foreach (var list in Store.Members(holder.GetType()).Where(m => Store.ListElementType(m.PropertyType)?.GetProperty(x + "Key")?.PropertyType == typeof(string)).Select(m => m.GetValue(holder)).OfType<IList>())
@@ -2494,7 +2495,6 @@ namespace enolasvc
                     var mine = list.Cast<object>().Where(r => string.Equals(Get(r, x + "Key") as string, key.Value as string, StringComparison.OrdinalIgnoreCase)).ToList();
                     mine.ForEach(r => list.Remove(r));
                     var first = list.Cast<object>().FirstOrDefault();
-                    var chosen = item(key.Value);
                     if (!add || chosen == null)
                     {
                         continue;
