@@ -1,5 +1,5 @@
 // Stand-in for the DevExpress WinForms suite (commercial, not served): the spreadsheet control shows its active
-// worksheet (the first) as a read-only grid of the cells' shown text, bold where the cell is, columns A, B, …
+// worksheet (the first) as a read-only grid of the cells' shown text (a date cell its date), bold where the cell is, columns A, B, …
 // as wide as in the sheet; it is redrawn when a document is loaded and at EndUpdate.
 using System;
 using System.Drawing;
@@ -50,7 +50,8 @@ namespace DevExpress.XtraSpreadsheet
                 for (int c = 1; c <= columns; c++)
                 {
                     var cell = sheet.Cell(r, c);
-                    row.Cells[c - 1].Value = cell.GetFormattedString();
+                    // A date cell shows its date (its time too when it has one); ClosedXML formats a built-in date format as the serial.
+                    row.Cells[c - 1].Value = cell.DataType == ClosedXML.Excel.XLDataType.DateTime ? cell.GetDateTime().ToString(cell.GetDateTime().TimeOfDay == TimeSpan.Zero ? "d" : "g") : cell.GetFormattedString();
                     if (cell.Style.Font.Bold) row.Cells[c - 1].Style.Font = boldFont;
                 }
             }
