@@ -78,6 +78,7 @@ namespace zendelio.AccountingDocuments.Wizards
 
         public int RflDealObligations(int DealId, bool SelectAll = false)
         {
+            if (RowMarker == "0021-TsCost") return RflDealObligations(DealId, 0, SelectAll);
             return Fill(() => service.GetUninvoicedDealIncomes(DealId), SelectAll);
         }
 
@@ -91,17 +92,17 @@ namespace zendelio.AccountingDocuments.Wizards
 
         public int RflShipmentObligations(int ShipmentId, bool SelectAll = false)
         {
-            return Fill(() => obligationService.GetShipmentObligations(ShipmentId).Where(w => w.FdId == 0), SelectAll);
+            return Fill(() => obligationService.GetShipmentObligations(ShipmentId).Where(w => w.RowIndex != null && w.RowIndex.Contains(RowMarker) && w.FdId == 0), SelectAll);
         }
 
         public int RflCourseObligations(int CourseId, bool SelectAll = false)
         {
-            return Fill(() => obligationService.GetCourseObligations(CourseId).Where(w => w.FdId == 0), SelectAll);
+            return Fill(() => obligationService.GetCourseObligations(CourseId).Where(w => w.RowIndex != null && w.RowIndex.Contains(RowMarker) && w.FdId == 0), SelectAll);
         }
 
         public int RflShipmentsInCourseObligations(int CourseId, bool SelectAll = false)
         {
-            return Fill(() => obligationService.GetShipmentsInCourseObligations(CourseId).Where(w => w.FdId == 0), SelectAll);
+            return Fill(() => obligationService.GetShipmentsInCourseObligations(CourseId).Where(w => w.RowIndex != null && w.RowIndex.Contains(RowMarker) && w.FdId == 0), SelectAll);
         }
 
         /// <summary>

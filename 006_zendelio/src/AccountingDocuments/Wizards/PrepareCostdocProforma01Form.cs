@@ -29,6 +29,11 @@ namespace zendelio.AccountingDocuments.Wizards
             typeEdit = AddTypeEdit("Вид документ", service.GetCostdocProformaTypes());
         }
 
+        protected override string RowMarker
+        {
+            get { return "0021-TsCost"; }
+        }
+
         protected override bool Create(List<ObligationContainer> Selected)
         {
             CostdocProformaTypeContainer type = typeEdit.EditValue as CostdocProformaTypeContainer;
