@@ -60,8 +60,8 @@ namespace enolasvc
         private readonly HashSet<Enum> listed = new HashSet<Enum>();
         // The states a close or a process moved an item to (a picking document's DispatchReady, a received delivery document's Received, a processed order's Reserving).
         private readonly HashSet<Enum> closedTo = new HashSet<Enum>();
-        // The states the items a close ended in a done state were in before it (a received delivery document's Active).
-        private readonly Dictionary<Enum, HashSet<int>> closedFrom = new Dictionary<Enum, HashSet<int>>();
+        // The done states a close ended items in (a received delivery document's or order's Received).
+        private readonly HashSet<Enum> closedDone = new HashSet<Enum>();
         private readonly HashSet<Tuple<object, string>> marked = new HashSet<Tuple<object, string>>();
         // Stored items made for none that a read took for the one it names (a seeded delivery document for its order).
         private readonly HashSet<object> taken = new HashSet<object>();
@@ -503,9 +503,8 @@ namespace enolasvc
                 filter.Where(f => f.Key.Contains("Status") && f.Value is IList).SelectMany(f => ((IList)f.Value).OfType<string>()).ToList().ForEach(c => listedCodes.Add(c));
                 // A state a close moved an item to past every one the program's lists ask for (a picking document's DispatchReady, fullReserved,
                 // a received delivery document's Received) is kept by a list that asks for the last of them that is no end state (Returned, ReceiptComplete),
-                // unless the state it is widened for is one that a close ending in a done state moved items from (the default list's New, Active
-                // before "Приети" was asked for: a received document has left it; with ReceiptComplete asked beside them it is listed; a counted
-                // picking document moved on stays).
+                // a done state only where that last one begins as it does (Received under ReceiptComplete, "Приети"; not under the default list's
+                // Active, nor a received order under Processed, "Активни"; a counted picking document moved on stays).
                 for (var i = 0; i < filter.Count; i++)
                 {
                     var type = (filter[i].Value as IList)?.OfType<Enum>().FirstOrDefault()?.GetType();
@@ -516,7 +515,7 @@ namespace enolasvc
                     {
                         var wider = (IList)Activator.CreateInstance(filter[i].Value.GetType());
                         ((IList)filter[i].Value).Cast<object>().Concat(closedTo.Where(v => v.GetType() == type && Convert.ToInt32(v) > asked.Max() && !ends(Convert.ToInt32(v))
-                            && !(closedFrom.TryGetValue(v, out var from) && from.Contains(open)))).ToList().ForEach(v => wider.Add(v));
+                            && !(closedDone.Contains(v) && !Regex.IsMatch(Store.Tokens(v.ToString())[0], "^(?i)" + Regex.Escape(new string(Store.Tokens(Enum.GetName(type, open))[0].Take(4).ToArray())))))).ToList().ForEach(v => wider.Add(v));
                         filter[i] = new KeyValuePair<string, object>(filter[i].Key, wider);
                     }
                 }
@@ -1269,14 +1268,13 @@ namespace enolasvc
                         previous[key] = p.GetValue(stored).ToString();
                         previous[textKey] = text?.GetValue(stored) as string;
                     }
-                    var from = Convert.ToInt32(p.GetValue(stored));
                     p.SetValue(stored, Enum.Parse(p.PropertyType, named));
                     if (stem == "close" && !restore)
                     {
                         closedTo.Add((Enum)p.GetValue(stored));
                         if (Regex.IsMatch(named, "^(Received|Completed|Conducted|Executed|Realized|Finished|Done)$"))
                         {
-                            (closedFrom.TryGetValue((Enum)p.GetValue(stored), out var left) ? left : closedFrom[(Enum)p.GetValue(stored)] = new HashSet<int>()).Add(from);
+                            closedDone.Add((Enum)p.GetValue(stored));
                         }
                     }
                     // Its text beside it (StatusName) reads as it did before, where a restore gives its state back, else as the stored

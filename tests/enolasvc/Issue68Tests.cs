@@ -1,0 +1,59 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using enolasoapclient.AldedorSvc;
+using welnerio.Services;
+using Xunit;
+
+namespace tests
+{
+    /// <summary>
+    /// The server stand-in's answers of #68: a received delivery order leaves the active orders whatever lists were asked before (J66).
+    /// </summary>
+    public class EnolasvcIssue68Tests
+    {
+        [Fact]
+        public void ReceivedOrderLeavesTheActiveOrdersAndIsListedAmongTheClosed()
+        {
+            using (var server = new StandInServer())
+            {
+                Func<int, decimal[], DeliveryOrderContainer> order = (id, quantities) => new DeliveryOrderContainer { DeliveryOrderId = id, WarehouseId = 1, DocumentTypeCode = "DO", DocumentNumber = "ПД-000" + id, DocumentDate = DateTime.Today,
+                    Status = DeliveryOrderHistoryStatusTypes.New, Items = quantities.Select((q, i) => new DeliveryOrderItemContainer { LineNumber = i + 1, ArticleId = i + 1, ArticleCode = "A-10" + i, QuantityDocument = q }).ToList() };
+                server.Store.Save(order(1, new decimal[] { 10 }));
+                server.Store.Save(order(2, new decimal[] { 4, 6 }));
+                server.Store.Save(new DeliveryControlBlockContainer { DeliveryControlBlockId = 1, WarehouseId = 1, ReceivingProcedureId = "Uni",
+                    Items = new List<DeliveryControlBlockItemContainer> { new DeliveryControlBlockItemContainer { ArticleId = 1, ArticleCode = "A-100", QuantityDocument = 10 } } });
+                using (var control = new dordania.DeliveryOrdersControl(server.MainForm, server.Role, new WmsWarehouseConfig { WarehouseId = 1 }, new WmsWarehouseRoleConfig { WarehouseId = 1 }, null))
+                {
+                    var orders = Private.Get<BindingSource>(control, "ordersBindingSource");
+                    Func<DeliveryOrderHistoryStatusTypes[], string[], IEnumerable<string>> listed = (states, expected) =>
+                    {
+                        control.Refill(states.ToList(), 1, DateTime.Today.AddMonths(-1), DateTime.Today);
+                        server.WaitFor(() => Private.Get<IenolasvcClient>(control, "RefillClient") == null && orders.Cast<DeliveryOrderContainer>().Select(d => d.DocumentNumber).SequenceEqual(expected));
+                        return orders.Cast<DeliveryOrderContainer>().Select(d => d.DocumentNumber + " " + d.StatusName).ToList();
+                    };
+                    // "Активни" as the orders' page opens; then ПД-0001 is received by its order ("Изпълнение", counted, closed).
+                    var active = new[] { DeliveryOrderHistoryStatusTypes.New, DeliveryOrderHistoryStatusTypes.Reservation, DeliveryOrderHistoryStatusTypes.Processed };
+                    Assert.Equal(new[] { "ПД-0001 регистрирана", "ПД-0002 регистрирана" }, listed(active, new[] { "ПД-0001", "ПД-0002" }));
+                    using (var client = new IenolasvcClient())
+                    {
+                        client.WMS_DocumentControl(new WMS_DocumentControlRequest { SessionKey = server.MainForm.GetSessionKey(), RoleKey = server.Role.Key, Command = WmsDocumentControlCommandTypes.DoDelivery, DeliveryOrderId = 1 });
+                    }
+                    using (var form = new dordania.Receiving.ReceivingByOrderSimpleForm(server.MainForm, server.Role, new WmsWarehouseConfig(), new WmsWarehouseRoleConfig(), order(1, new decimal[0])))
+                    {
+                        Private.Call(form, "LoadControlBlock");
+                        Private.Call(form, "SaveControlBlock");
+                        Private.Call(form, "CloseControlBlock");
+                    }
+
+                    Assert.Equal(new[] { "ПД-0002 регистрирана" }, listed(active, new[] { "ПД-0002" }));
+                    Assert.Equal(new[] { "ПД-0001 приемане" }, listed(new[] { DeliveryOrderHistoryStatusTypes.Received, DeliveryOrderHistoryStatusTypes.Undelivered }, new[] { "ПД-0001" }));
+                    Assert.Equal(new[] { "ПД-0002 регистрирана" }, listed(active, new[] { "ПД-0002" }));
+                    Assert.Empty(server.Errors);
+                }
+            }
+        }
+    }
+}
