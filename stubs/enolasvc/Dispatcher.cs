@@ -663,6 +663,7 @@ namespace enolasvc
                         Create(response, filter, command);
                         break;
                     }
+                    var unstated = new List<object>();
                     foreach (var c in found)
                     {
                         var before = string.Join("|", Fields(store.FindSame(c) ?? c));
@@ -685,8 +686,7 @@ namespace enolasvc
                         }
                         if (!stated && verb == Verb.Remove)
                         {
-                            store.Remove(c);
-                            Attach(c, false);
+                            unstated.Add(c);
                         }
                         // A cancelled document's positions are free again (InvoiceCancel: the obligations whose FdType Invoice and FdId name it lose their Fd… values).
                         if (verb == Verb.Mark && !undo && Regex.IsMatch(word, "^(cancel|cancellation|storno)$") && store.Identity(c.GetType()) is PropertyInfo docId)
@@ -705,6 +705,13 @@ namespace enolasvc
                             var past = Regex.Replace(word, "e$", "") + "ed";
                             Set(response, "Already" + char.ToUpperInvariant(past[0]) + past.Substring(1), true);
                         }
+                    }
+                    // A delete removes what it finds without a state for it, unless it marks one of them removed (DeleteSubject: the company's
+                    // IsDeleted): then what else is stored under its id stays (the company's Mivatix).
+                    foreach (var c in unstated.Count < found.Count ? new List<object>() : unstated)
+                    {
+                        store.Remove(c);
+                        Attach(c, false);
                     }
                     foreach (var changed in found.Where(c => store.FindSame(c) != null).GroupBy(c => c.GetType()))
                     {

@@ -10,7 +10,8 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The server stand-in's answers of #68: a received delivery order leaves the active orders whatever lists were asked before (J66).
+    /// The server stand-in's answers of #68: a received delivery order leaves the active orders whatever lists were asked before (J66); a deleted company keeps its
+    /// details (Mivatix).
     /// </summary>
     public class EnolasvcIssue68Tests
     {
@@ -53,6 +54,42 @@ namespace tests
                     Assert.Equal(new[] { "ПД-0002 регистрирана" }, listed(active, new[] { "ПД-0002" }));
                     Assert.Empty(server.Errors);
                 }
+            }
+        }
+
+        [Fact]
+        public void DeletedCompanyKeepsItsDetails()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new UacContainer { UacId = "1234" });
+                foreach (var id in new[] { 11, 12 })
+                {
+                    server.Store.Save(new CompanyContainer { SubjectId = id, Name = "Фирма " + id });
+                    server.Store.Save(new Mivatix { SubjectId = id, Main = new SbpCompanyMain() });
+                }
+                var subjects = new SubjectService(server.MainForm, server.Role);
+                Func<string, Action> code = text => () =>
+                {
+                    using (Dialogs.OnShown<welnerio.UacForm>(f =>
+                    {
+                        ((DevExpress.XtraEditors.TextEdit)typeof(welnerio.UacForm).GetField("uacEdit", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).Text = text;
+                        f.DialogResult = DialogResult.OK;
+                    }))
+                    {
+                        subjects.UsapiDeleteSubject(11);
+                    }
+                };
+
+                // The row menu's "Изтриване" (CompanyListBrowser.DeleteCurrentRecord), then the details shown for the row (refillDetails_Tick).
+                Assert.ThrowsAny<Exception>(code("9999"));
+                server.Errors.Clear();
+                code("1234")();
+
+                Assert.Empty(server.Errors);
+                Assert.Equal(new[] { "11 True", "12 False" }, server.Store.Items(typeof(CompanyContainer)).Cast<CompanyContainer>().Select(c => c.SubjectId + " " + c.IsDeleted));
+                var common = new CommonService(server.MainForm, server.Role);
+                Assert.Equal(new[] { 11, 12 }, new[] { 11, 12 }.Select(id => common.MivatixLoadCompany(new MivatixLoadReq { SubjectId = id }).Mivatix.SubjectId));
             }
         }
     }
