@@ -1083,7 +1083,7 @@ namespace enolasvc
         /// A Generate… command carrying a chosen item for a request id (tsGenerateShipmentSchedule's SelectedOpportunity, ShipmentId) makes
         /// the rows of the lists of its member that the command names after Generate (Schedule.Items) the stored rows of the kind that holds
         /// that id and most of their members (ShipmentRouteLegDTO: LegType, IsUp): the id's rows, in order, take a carried row's values, more
-        /// are added, the rest removed (the chosen option's legs become the shipment's route).
+        /// are added, the rest removed (the chosen option's legs become the shipment's route, with no ATD/ATA of the old ones).
         /// </summary>
         private bool Scheduled(List<KeyValuePair<string, object>> filter, List<object> carried, string command)
         {
@@ -1107,7 +1107,11 @@ namespace enolasvc
                     continue;
                 }
                 var leg = i < before.Count ? before[i] : New(kind, 0);
-                Store.Members(rows[i].GetType()).Where(m => Store.IsScalarType(m.PropertyType) && kind.GetProperty(m.Name)?.PropertyType == m.PropertyType).ToList().ForEach(m => Set(leg, m.Name, m.GetValue(rows[i])));
+                var given = Store.Members(rows[i].GetType()).Where(m => Store.IsScalarType(m.PropertyType) && kind.GetProperty(m.Name)?.PropertyType == m.PropertyType).ToList();
+                given.ForEach(m => Set(leg, m.Name, m.GetValue(rows[i])));
+                // A reused row keeps no plain value of the old schedule that the new one doesn't give (a leg's ATD/ATA); its ids stay.
+                Store.Members(kind).Where(m => m.CanWrite && Store.IsScalarType(m.PropertyType) && !m.Name.EndsWith("Id") && given.All(g => g.Name != m.Name)).ToList()
+                    .ForEach(m => m.SetValue(leg, m.PropertyType.IsValueType ? Activator.CreateInstance(m.PropertyType) : null));
                 Set(leg, id.Key, id.Value);
                 store.Save(leg);
             }

@@ -11,7 +11,7 @@ namespace tests
 {
     /// <summary>
     /// The server stand-in's answers of #68: a received delivery order leaves the active orders whatever lists were asked before (J66); a deleted company keeps its
-    /// details (Mivatix).
+    /// details (Mivatix); a new schedule's legs carry no actual times of the old ones (J33).
     /// </summary>
     public class EnolasvcIssue68Tests
     {
@@ -90,6 +90,33 @@ namespace tests
                 Assert.Equal(new[] { "11 True", "12 False" }, server.Store.Items(typeof(CompanyContainer)).Cast<CompanyContainer>().Select(c => c.SubjectId + " " + c.IsDeleted));
                 var common = new CommonService(server.MainForm, server.Role);
                 Assert.Equal(new[] { 11, 12 }, new[] { 11, 12 }.Select(id => common.MivatixLoadCompany(new MivatixLoadReq { SubjectId = id }).Mivatix.SubjectId));
+            }
+        }
+
+        [Fact]
+        public void NewSchedulesLegsCarryNoActualTimesOfTheOldOnes()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new ShipmentContainer { ShipmentId = 401 });
+                server.Store.Save(new ShipmentRouteLegDTO { ShipmentRouteLegId = 1001, ShipmentId = 401, LegType = ShipmentRouteLegTypes.Loading });
+                var service = new BrirenexService(server.MainForm, server.Role);
+                Func<string> route = () => string.Join(", ", service.NE_ShipmentRouteLoad(new NE_ShipmentRouteLoadReq { ShipmentId = 401 }).Res
+                    .Select(l => l.LegType + " " + l.DepCDWarehouseCode + " " + l.ATD?.ToString("dd.MM HH:mm") + " " + l.ATA?.ToString("dd.MM HH:mm")));
+                Func<string, TSResScheduleItem[], TSPriceAndOpportunity> option = (name, legs) => new TSPriceAndOpportunity { OpportunityId = name, OpportunityName = name, Schedule = new Schedule { Items = legs.ToList() } };
+
+                // "График": option 1 chosen, its leg's ATD/ATA entered from the route grid's menu, then option 2 chosen.
+                service.TsGenerateShipmentSchedule(new TsGenerateShipmentScheduleReq { ShipmentId = 401, SelectedOpportunity = option("1", new[] { new TSResScheduleItem { LegType = ShipmentRouteLegTypes.EXTERNAL, DepCDWarehouseCode = "MUC" } }) });
+                var leg = service.NE_ShipmentRouteLoad(new NE_ShipmentRouteLoadReq { ShipmentId = 401 }).Res[0].ShipmentRouteLegId;
+                service.ShipmentAtadSaveManual(new SetShipmentEventAtadReq { AtaManipulationType = AtadManipulationTypes.NONE, AtdManipulationType = AtadManipulationTypes.SET, LegId = leg, Atd = new DateTime(2026, 12, 21, 9, 30, 0) });
+                service.ShipmentAtadSaveManual(new SetShipmentEventAtadReq { AtaManipulationType = AtadManipulationTypes.SET, AtdManipulationType = AtadManipulationTypes.NONE, LegId = leg, Ata = new DateTime(2026, 12, 22, 11, 15, 0) });
+                var first = route();
+                service.TsGenerateShipmentSchedule(new TsGenerateShipmentScheduleReq { ShipmentId = 401, SelectedOpportunity = option("2", new[] {
+                    new TSResScheduleItem { LegType = ShipmentRouteLegTypes.OwnCarrier, DepCDWarehouseCode = "PDV" }, new TSResScheduleItem { LegType = ShipmentRouteLegTypes.EXTERNAL, DepCDWarehouseCode = "SOF" } }) });
+
+                Assert.Empty(server.Errors);
+                Assert.Equal("EXTERNAL MUC 21.12 09:30 22.12 11:15", first);
+                Assert.Equal("OwnCarrier PDV  , EXTERNAL SOF  ", route());
             }
         }
     }
