@@ -1873,7 +1873,8 @@ namespace enolasvc
         /// those whose &lt;P&gt;Type names X and whose &lt;P&gt;Id is set (ObligationContainer.FdType Invoice, FdId), unless that stored X is cancelled (IsCanceled).
         /// A read of the rows For&lt;X&gt; (FinancePositionsForInvoice02Select), X a value of their &lt;P&gt;Type, leaves out those on any document (&lt;P&gt;Id set:
         /// a cost position on its cost document), also in a response part (…Res). An Un&lt;X&gt;ed read of the kind its next word names (DEAL_UNINVOICED_COSTS_GET:
-        /// Costs) leaves out the rows of another kind (Odt IncomeService; one at its first value tells none) and those on a document of that kind (FdType Costdoc).
+        /// Costs) leaves out the rows of another kind (Odt IncomeService; one at its first value tells none, but a text holding another kind's word does: RowIndex
+        /// "0021-TsCost|^" for DEAL_UNINVOICED_INCOMES_GET) and those on a document of that kind (FdType Costdoc).
         /// </summary>
         private void Unmarked(object response, string command, IList rows = null)
         {
@@ -1881,8 +1882,12 @@ namespace enolasvc
             var any = x.Length == 0 ? Regex.Match(Pascal(command), "For([A-Z][a-z]+)").Groups[1].Value : "";
             x = any.Length > 0 ? any : x.Length == 0 ? x : char.ToUpperInvariant(x[0]) + x.Substring(1);
             var kind = x.Length == 0 || any.Length > 0 ? "" : Regex.Match(Pascal(command), "Un[a-z]+?e?d([A-Z][a-z]+?)s(?=[A-Z]|$)").Groups[1].Value;
+            // Where that kind is at its first value, a text of the row holding as a word another kind of the same form tells it (RowIndex "0021-TsCost|^": CostService beside IncomeService).
+            Func<Type, IEnumerable<string>> others = e => Enum.GetNames(e).Where(n => n.StartsWith(kind) && Store.Tokens(n).Count > 1)
+                .SelectMany(n => Enum.GetNames(e).Where(o => !o.StartsWith(kind) && Store.Tokens(o).Skip(1).SequenceEqual(Store.Tokens(n).Skip(1)))).Select(o => Store.Tokens(o)[0]);
             Func<object, bool> otherKind = r => kind.Length > 0 && Store.Members(r.GetType()).Where(k => k.PropertyType.IsEnum && !k.Name.EndsWith("Type") && Enum.GetNames(k.PropertyType).Any(n => n.StartsWith(kind)))
-                .ToList() is List<PropertyInfo> kinds && kinds.Count > 0 && kinds.All(k => !Store.IsDefault(k.GetValue(r)) && !k.GetValue(r).ToString().StartsWith(kind));
+                .ToList() is List<PropertyInfo> kinds && kinds.Count > 0 && (kinds.All(k => !Store.IsDefault(k.GetValue(r)) && !k.GetValue(r).ToString().StartsWith(kind))
+                || kinds.All(k => Store.IsDefault(k.GetValue(r))) && Store.Members(r.GetType()).Where(m => m.PropertyType == typeof(string)).SelectMany(m => Store.Tokens(m.GetValue(r) as string ?? "")).Intersect(others(kinds[0].PropertyType)).Any());
             var made = x.Length == 0 ? null : store.FindType(x + "Container") ?? store.FindType(x + "eContainer");
             Func<int, bool> cancelled = id => made != null && store.Items(made).Any(i => Store.Text((made.GetProperty(Stem(made) + "Id") ?? store.Identity(made))?.GetValue(i)) == Store.Text(id)
                 && Store.Members(made).Any(m => m.PropertyType == typeof(bool) && Regex.IsMatch(m.Name, "^Is[A-Za-z]*Cancell?ed$") && (bool)m.GetValue(i)));

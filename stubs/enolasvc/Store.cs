@@ -649,6 +649,9 @@ namespace enolasvc
                     // (CustomerProfitCenterId, SupplierProfitCenterId): a row none of which holds one of them is left out.
                     var kin = member != null || list.Count == 0 || command == null || !f.Key.EndsWith("Ids") || Tokens(Singular(f.Key).First()) is List<string> ws && ws.Count < 3 ? new List<PropertyInfo>()
                         : Members(t).Where(m => m.PropertyType == typeof(int) && m.Name.EndsWith(string.Concat(Tokens(Singular(f.Key).First()).Skip(Tokens(Singular(f.Key).First()).Count - 2)))).ToList();
+                    // Not those of a party the request names by its own id (CustomerId: the centres are the supplier's, SupplierProfitCenterId; a cost's own
+                    // CustomerProfitCenterId is not one).
+                    kin = kin.Where(m => !filter.Any(g => g.Key != f.Key && g.Value is int && !IsDefault(g.Value) && g.Key.EndsWith("Id") && Tokens(g.Key).Count == 2 && Tokens(m.Name)[0] == Tokens(g.Key)[0])).ToList() is List<PropertyInfo> others && others.Count > 0 ? others : kin;
                     if (kin.Count > 0)
                     {
                         if (!kin.Any(m => list.Cast<object>().Any(v => Text(v) == Text(m.GetValue(item)))))

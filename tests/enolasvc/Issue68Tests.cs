@@ -11,7 +11,7 @@ namespace tests
 {
     /// <summary>
     /// The server stand-in's answers of #68: a received delivery order leaves the active orders whatever lists were asked before (J66); a deleted company keeps its
-    /// details (Mivatix); a new schedule's legs carry no actual times of the old ones (J33).
+    /// details (Mivatix); a new schedule's legs carry no actual times of the old ones (J33); a deal's sales invoicing reads its incomes only (J36/J87).
     /// </summary>
     public class EnolasvcIssue68Tests
     {
@@ -117,6 +117,28 @@ namespace tests
                 Assert.Empty(server.Errors);
                 Assert.Equal("EXTERNAL MUC 21.12 09:30 22.12 11:15", first);
                 Assert.Equal("OwnCarrier PDV  , EXTERNAL SOF  ", route());
+            }
+        }
+
+        [Fact]
+        public void DealsSalesInvoicingReadsOnlyItsIncomes()
+        {
+            using (var server = new StandInServer())
+            {
+                // As the deal finance manager's income and cost editors and Of_Manager's "Нов приход" / "Нов разход" save them.
+                server.Store.Save(new ObligationContainer { ObligationId = 1, DealId = 1, ArticleName = "Транспортна услуга", Odt = ObligationDestinationTypes.IncomeService, CustomerId = 3, SupplierId = 1, SupplierProfitCenterId = 1 });
+                server.Store.Save(new ObligationContainer { ObligationId = 2, DealId = 1, ArticleName = "Горива", Odt = ObligationDestinationTypes.CostService, CustomerId = 3, CustomerProfitCenterId = 1, SupplierId = 14 });
+                server.Store.Save(new ObligationContainer { ObligationId = 3, DealId = 4, ArticleName = "SK", RowIndex = "0020-TsIncome|^", CustomerId = 14, SupplierId = 1 });
+                server.Store.Save(new ObligationContainer { ObligationId = 4, DealId = 4, ArticleName = "TRU", RowIndex = "0021-TsCost|^", CustomerId = 1, SupplierId = 14 });
+                var service = new AccountingService(server.MainForm, server.Role);
+
+                // DealFinancePrepareInvoice01Form.RflObligations for the deal's customer; ObligationsWizardForm.RflDealObligations for Of_Manager's "Фактуриране".
+                var offered = service.FinancePositionsForInvoice02Select(new FinancePositionsForInvoice02SelectReq { FinanceCentersIds = new List<int> { 1 }, CustomerId = 3 });
+
+                Assert.Empty(server.Errors);
+                Assert.Equal(new[] { "Транспортна услуга" }, offered.Obligations.Select(o => o.ArticleName));
+                Assert.Equal(new[] { "SK" }, service.GetUninvoicedDealIncomes(4).Select(o => o.ArticleName));
+                Assert.Equal(new[] { "TRU" }, service.GetUninvoicedDealCosts(4).Select(o => o.ArticleName));
             }
         }
     }
