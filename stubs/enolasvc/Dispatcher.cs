@@ -3763,6 +3763,7 @@ namespace enolasvc
                     found = found.Select(i => InPeriod(i, filter)).ToList();
                     found.ForEach(Carry);
                 }
+                found.ForEach(Totalled);
                 SetFound(response, p, found);
             }
             // A plain member named after a container and one of its members (EmailMessageBody) answers that
@@ -3926,6 +3927,49 @@ namespace enolasvc
                         m.SetValue(row, values[0]);
                         rowsCarried.Add(row);
                     }
+                }
+            }
+        }
+
+        /// <summary>
+        /// An answered item's decimal &lt;Kind&gt;&lt;C&gt; members (DealContainer.IncomeBC, CostBC), where a kind enum of the rows stored under its id has values
+        /// that begin with &lt;Kind&gt; (ObligationContainer.Odt IncomeService, CostService; at its first value a text of the row holding the word: RowIndex
+        /// "0021-TsCost|^"), take the sum of those rows' &lt;C…&gt;Amount beside a &lt;C…&gt;Currency… (BookingAmount; SC: StatisticalAmount); one of no kind (ProfitBC) the first kind's less the others'.
+        /// </summary>
+        private void Totalled(object item)
+        {
+            var id = store.Identity(item.GetType());
+            var sums = id == null ? new List<PropertyInfo>() : Store.Members(item.GetType()).Where(m => m.PropertyType == typeof(decimal) && m.CanWrite && Regex.IsMatch(m.Name, "^[A-Z][a-z]+[A-Z]{2}$")).ToList();
+            var rows = sums.Count < 2 ? new List<object>() : store.Items(typeof(object)).Where(r => r.GetType() != item.GetType() && r.GetType().GetProperty(id.Name) is PropertyInfo key
+                && key.PropertyType == id.PropertyType && key != store.Identity(r.GetType()) && Equals(key.GetValue(r), id.GetValue(item))).ToList();
+            foreach (var code in sums.Select(m => Store.Tokens(m.Name)[1]).Distinct())
+            {
+                var members = sums.Where(m => Store.Tokens(m.Name)[1] == code).ToList();
+                var kinds = new List<string>();
+                var totals = new Dictionary<string, decimal>();
+                foreach (var r in rows)
+                {
+                    var amount = Store.Members(r.GetType()).FirstOrDefault(m => m.PropertyType == typeof(decimal) && Regex.IsMatch(m.Name, "^" + code[0] + "[a-z]+Amount$")
+                        && Store.Members(r.GetType()).Any(c => c.Name.StartsWith(m.Name.Substring(0, m.Name.Length - 6) + code.Substring(1))));
+                    var kind = Store.Members(r.GetType()).FirstOrDefault(k => k.PropertyType.IsEnum && !k.Name.EndsWith("Type") && members.Any(m => Enum.GetNames(k.PropertyType).Any(n => n.StartsWith(Store.Tokens(m.Name)[0]))));
+                    if (amount == null || kind == null)
+                    {
+                        continue;
+                    }
+                    var words = members.Select(m => Store.Tokens(m.Name)[0]).Where(w => Enum.GetNames(kind.PropertyType).Any(n => n.StartsWith(w))).OrderBy(w => Enum.GetNames(kind.PropertyType).ToList().FindIndex(n => n.StartsWith(w))).ToList();
+                    kinds = words.Count > kinds.Count ? words : kinds;
+                    var word = !Store.IsDefault(kind.GetValue(r)) ? words.FirstOrDefault(w => kind.GetValue(r).ToString().StartsWith(w))
+                        : Store.Members(r.GetType()).Where(m => m.PropertyType == typeof(string)).SelectMany(m => Store.Tokens(m.GetValue(r) as string ?? "")).FirstOrDefault(words.Contains);
+                    if (word != null)
+                    {
+                        totals[word] = (totals.TryGetValue(word, out var sum) ? sum : 0) + (decimal)amount.GetValue(r);
+                    }
+                }
+                Func<string, decimal> total = w => totals.TryGetValue(w, out var t) ? t : 0;
+                foreach (var m in kinds.Count == 0 ? new List<PropertyInfo>() : members)
+                {
+                    var word = Store.Tokens(m.Name)[0];
+                    m.SetValue(item, kinds.Contains(word) ? total(word) : total(kinds[0]) - kinds.Skip(1).Sum(total));
                 }
             }
         }

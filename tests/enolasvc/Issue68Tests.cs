@@ -11,7 +11,8 @@ namespace tests
 {
     /// <summary>
     /// The server stand-in's answers of #68: a received delivery order leaves the active orders whatever lists were asked before (J66); a deleted company keeps its
-    /// details (Mivatix); a new schedule's legs carry no actual times of the old ones (J33); a deal's sales invoicing reads its incomes only (J36/J87).
+    /// details (Mivatix); a new schedule's legs carry no actual times of the old ones (J33); a deal's sales invoicing reads its incomes only (J36/J87);
+    /// a deal's totals follow its positions (J86).
     /// </summary>
     public class EnolasvcIssue68Tests
     {
@@ -139,6 +140,28 @@ namespace tests
                 Assert.Equal(new[] { "Транспортна услуга" }, offered.Obligations.Select(o => o.ArticleName));
                 Assert.Equal(new[] { "SK" }, service.GetUninvoicedDealIncomes(4).Select(o => o.ArticleName));
                 Assert.Equal(new[] { "TRU" }, service.GetUninvoicedDealCosts(4).Select(o => o.ArticleName));
+            }
+        }
+
+        [Fact]
+        public void DealsTotalsFollowItsPositions()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new DealContainer { DealId = 1, AccountingPeriodId = 1, CompanyAccountingId = 1 });
+                server.Store.Save(new DealContainer { DealId = 4, AccountingPeriodId = 1, CompanyAccountingId = 1, IncomeBC = 500, ProfitBC = 500 });
+                server.Store.Save(new ObligationContainer { ObligationId = 1, DealId = 1, Odt = ObligationDestinationTypes.IncomeService, Amount = 1000, CurrencyCode = "BGN", BookingAmount = 1000, BookingCurrencyCode = "BGN" });
+                server.Store.Save(new ObligationContainer { ObligationId = 2, DealId = 4, RowIndex = "0020-TsIncome|^", Amount = 500, CurrencyCode = "BGN", BookingAmount = 500, BookingCurrencyCode = "BGN" });
+                var service = new AccountingService(server.MainForm, server.Role);
+
+                // As the deal finance manager's cost editor and Of_Manager's "Нов разход" save a cost, then reload the deal.
+                service.SaveObligation(new ObligationContainer { DealId = 1, Odt = ObligationDestinationTypes.CostService, Amount = 300, CurrencyCode = "BGN", BookingAmount = 300, BookingCurrencyCode = "BGN" });
+                service.SaveObligation(new ObligationContainer { DealId = 4, RowIndex = "0021-TsCost|^", Amount = 120, CurrencyCode = "BGN", BookingAmount = 120, BookingCurrencyCode = "BGN" });
+                var deal = service.LoadDeal(4);
+
+                Assert.Empty(server.Errors);
+                Assert.Equal("500 120 380", deal.IncomeBC.ToString("0") + " " + deal.CostBC.ToString("0") + " " + deal.ProfitBC.ToString("0"));
+                Assert.Equal(new[] { "1 1000 300 700", "4 500 120 380" }, service.GetDealsByPeriod(1, 1).Select(d => d.DealId + " " + d.IncomeBC.ToString("0") + " " + d.CostBC.ToString("0") + " " + d.ProfitBC.ToString("0")));
             }
         }
     }
