@@ -1109,9 +1109,9 @@ namespace enolasvc
                 var leg = i < before.Count ? before[i] : New(kind, 0);
                 var given = Store.Members(rows[i].GetType()).Where(m => Store.IsScalarType(m.PropertyType) && kind.GetProperty(m.Name)?.PropertyType == m.PropertyType).ToList();
                 given.ForEach(m => Set(leg, m.Name, m.GetValue(rows[i])));
-                // A reused row keeps no plain value of the old schedule that the new one doesn't give (a leg's ATD/ATA); its ids stay.
-                Store.Members(kind).Where(m => m.CanWrite && Store.IsScalarType(m.PropertyType) && !m.Name.EndsWith("Id") && given.All(g => g.Name != m.Name)).ToList()
-                    .ForEach(m => m.SetValue(leg, m.PropertyType.IsValueType ? Activator.CreateInstance(m.PropertyType) : null));
+                // A reused row keeps no time of the old schedule that the new one doesn't give (a leg's ATD/ATA).
+                Store.Members(kind).Where(m => m.CanWrite && (Nullable.GetUnderlyingType(m.PropertyType) ?? m.PropertyType) == typeof(DateTime) && given.All(g => g.Name != m.Name)).ToList()
+                    .ForEach(m => m.SetValue(leg, Activator.CreateInstance(m.PropertyType)));
                 Set(leg, id.Key, id.Value);
                 store.Save(leg);
             }
