@@ -4300,15 +4300,24 @@ namespace enolasvc
                     .Where(o => o != null && !Store.IsScalarType(o.GetType()) && !(o is IList)))).ToList();
                 var blocks = rows.Count > 0 ? rows.GroupBy(r => r.GetType()).Select(g => g.Select(r => Fields(r).ToList()).ToList()).ToList()
                     : new List<List<List<KeyValuePair<string, string>>>> { new List<List<KeyValuePair<string, string>>> { filter.Select(f => new KeyValuePair<string, string>(f.Key, Store.Text(f.Value))).ToList() } };
+                // A text member stays a text (a document number 0000000001), not the number it reads as.
+                var texts = rows.GroupBy(r => r.GetType()).Select(g => new HashSet<string>(Store.Members(g.Key).Where(p => p.PropertyType == typeof(string)).Select(p => p.Name))).ToList();
                 var top = 1;
                 foreach (var lines in blocks)
                 {
+                    var text = texts.Count > 0 ? texts[blocks.IndexOf(lines)] : new HashSet<string>();
                     for (int c = 0; c < lines[0].Count; c++)
                     {
                         sheet.Cell(top, c + 1).Value = lines[0][c].Key;
                         for (int r = 0; r < lines.Count; r++)
                         {
-                            sheet.Cell(top + r + 1, c + 1).Value = c < lines[r].Count ? lines[r][c].Value : null;
+                            var value = c < lines[r].Count ? lines[r][c].Value : null;
+                            if (value != null && text.Contains(lines[0][c].Key))
+                            {
+                                sheet.Cell(top + r + 1, c + 1).SetValue(value);
+                                continue;
+                            }
+                            sheet.Cell(top + r + 1, c + 1).Value = value;
                         }
                     }
                     top += lines.Count + 2;

@@ -12,7 +12,7 @@ namespace tests
     /// <summary>
     /// The server stand-in's answers of #68: a received delivery order leaves the active orders whatever lists were asked before (J66); a deleted company keeps its
     /// details (Mivatix); a new schedule's legs carry no actual times of the old ones (J33); a deal's sales invoicing reads its incomes only (J36/J87);
-    /// a deal's totals follow its positions (J86).
+    /// a deal's totals follow its positions (J86); the balance sheets keep a text a text (J82).
     /// </summary>
     public class EnolasvcIssue68Tests
     {
@@ -162,6 +162,28 @@ namespace tests
                 Assert.Empty(server.Errors);
                 Assert.Equal("500 120 380", deal.IncomeBC.ToString("0") + " " + deal.CostBC.ToString("0") + " " + deal.ProfitBC.ToString("0"));
                 Assert.Equal(new[] { "1 1000 300 700", "4 500 120 380" }, service.GetDealsByPeriod(1, 1).Select(d => d.DealId + " " + d.IncomeBC.ToString("0") + " " + d.CostBC.ToString("0") + " " + d.ProfitBC.ToString("0")));
+            }
+        }
+
+        [Fact]
+        public void BalanceSheetKeepsDocumentNumbersAsTexts()
+        {
+            using (var server = new StandInServer())
+            {
+                // As FcManager2's "Баланс по документи" sends the listed documents and shows the answered sheet.
+                var sheet = new AccountingService(server.MainForm, server.Role).GlBalanceReportCreate(new GlBalanceCreateReq { Documents = new List<FdDwDTO> {
+                    new FdDwDTO { FdNum = "0000000001", FdType = "Invoice", DimCustomerName = "Бета Логистик АД", TotalDc = 620, FdDate = new DateTime(2026, 12, 14) },
+                    new FdDwDTO { FdNum = "0000000006", FdType = "Invoice", DimCustomerName = "Алфа Транс ЕООД", TotalDc = 150.5m, FdDate = new DateTime(2026, 12, 15) } } });
+                using (var form = new welnerio.Excel.InternalExcel(new welnerio.WaitComponent(), welnerio.Excel.InternalExcel.FormModeTypes.Show, new welnerio.Excel.InternalExcelParameters { MainForm = server.MainForm, Role = server.Role }))
+                {
+                    form.SetXlsContent(sheet.Bytes);
+                    var cells = Private.Get<DevExpress.XtraSpreadsheet.SpreadsheetControl>(form, "ssC").ActiveWorksheet.Cells;
+                    Func<string, IEnumerable<string>> column = name => Enumerable.Range(0, 40).Where(c => cells[0, c].DisplayText == name).Take(1).SelectMany(c => new[] { cells[1, c].DisplayText, cells[2, c].DisplayText });
+
+                    Assert.Empty(server.Errors);
+                    Assert.Equal(new[] { "0000000001", "0000000006" }, column("FdNum"));
+                    Assert.Equal(new[] { "620", "150.5" }, column("TotalDc"));
+                }
             }
         }
     }
