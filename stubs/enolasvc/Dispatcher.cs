@@ -60,8 +60,8 @@ namespace enolasvc
         private readonly HashSet<Enum> listed = new HashSet<Enum>();
         // The states a close or a process moved an item to (a picking document's DispatchReady, a received delivery document's Received, a processed order's Reserving).
         private readonly HashSet<Enum> closedTo = new HashSet<Enum>();
-        // The states the items a close ended in a done state were in before it (a received delivery document's Active).
-        private readonly Dictionary<Enum, HashSet<int>> closedFrom = new Dictionary<Enum, HashSet<int>>();
+        // The done states a close ended items in (a received delivery document's or order's Received).
+        private readonly HashSet<Enum> closedDone = new HashSet<Enum>();
         private readonly HashSet<Tuple<object, string>> marked = new HashSet<Tuple<object, string>>();
         // Stored items made for none that a read took for the one it names (a seeded delivery document for its order).
         private readonly HashSet<object> taken = new HashSet<object>();
@@ -503,9 +503,8 @@ namespace enolasvc
                 filter.Where(f => f.Key.Contains("Status") && f.Value is IList).SelectMany(f => ((IList)f.Value).OfType<string>()).ToList().ForEach(c => listedCodes.Add(c));
                 // A state a close moved an item to past every one the program's lists ask for (a picking document's DispatchReady, fullReserved,
                 // a received delivery document's Received) is kept by a list that asks for the last of them that is no end state (Returned, ReceiptComplete),
-                // unless the state it is widened for is one that a close ending in a done state moved items from (the default list's New, Active
-                // before "Приети" was asked for: a received document has left it; with ReceiptComplete asked beside them it is listed; a counted
-                // picking document moved on stays).
+                // a done state only where that last one begins as it does (Received under ReceiptComplete, "Приети"; not under the default list's
+                // Active, nor a received order under Processed, "Активни"; a counted picking document moved on stays).
                 for (var i = 0; i < filter.Count; i++)
                 {
                     var type = (filter[i].Value as IList)?.OfType<Enum>().FirstOrDefault()?.GetType();
@@ -516,7 +515,7 @@ namespace enolasvc
                     {
                         var wider = (IList)Activator.CreateInstance(filter[i].Value.GetType());
                         ((IList)filter[i].Value).Cast<object>().Concat(closedTo.Where(v => v.GetType() == type && Convert.ToInt32(v) > asked.Max() && !ends(Convert.ToInt32(v))
-                            && !(closedFrom.TryGetValue(v, out var from) && from.Contains(open)))).ToList().ForEach(v => wider.Add(v));
+                            && !(closedDone.Contains(v) && !Regex.IsMatch(Store.Tokens(v.ToString())[0], "^(?i)" + Regex.Escape(new string(Store.Tokens(Enum.GetName(type, open))[0].Take(4).ToArray())))))).ToList().ForEach(v => wider.Add(v));
                         filter[i] = new KeyValuePair<string, object>(filter[i].Key, wider);
                     }
                 }
@@ -664,6 +663,7 @@ namespace enolasvc
                         Create(response, filter, command);
                         break;
                     }
+                    var unstated = new List<object>();
                     foreach (var c in found)
                     {
                         var before = string.Join("|", Fields(store.FindSame(c) ?? c));
@@ -686,8 +686,7 @@ namespace enolasvc
                         }
                         if (!stated && verb == Verb.Remove)
                         {
-                            store.Remove(c);
-                            Attach(c, false);
+                            unstated.Add(c);
                         }
                         // A cancelled document's positions are free again (InvoiceCancel: the obligations whose FdType Invoice and FdId name it lose their Fd… values).
                         if (verb == Verb.Mark && !undo && Regex.IsMatch(word, "^(cancel|cancellation|storno)$") && store.Identity(c.GetType()) is PropertyInfo docId)
@@ -706,6 +705,13 @@ namespace enolasvc
                             var past = Regex.Replace(word, "e$", "") + "ed";
                             Set(response, "Already" + char.ToUpperInvariant(past[0]) + past.Substring(1), true);
                         }
+                    }
+                    // A delete removes what it finds without a state for it, unless it marks one of them removed (DeleteSubject: the company's
+                    // IsDeleted): then what else is stored under its id stays (the company's Mivatix).
+                    foreach (var c in unstated.Count < found.Count ? new List<object>() : unstated)
+                    {
+                        store.Remove(c);
+                        Attach(c, false);
                     }
                     foreach (var changed in found.Where(c => store.FindSame(c) != null).GroupBy(c => c.GetType()))
                     {
@@ -1077,7 +1083,7 @@ namespace enolasvc
         /// A Generate… command carrying a chosen item for a request id (tsGenerateShipmentSchedule's SelectedOpportunity, ShipmentId) makes
         /// the rows of the lists of its member that the command names after Generate (Schedule.Items) the stored rows of the kind that holds
         /// that id and most of their members (ShipmentRouteLegDTO: LegType, IsUp): the id's rows, in order, take a carried row's values, more
-        /// are added, the rest removed (the chosen option's legs become the shipment's route).
+        /// are added, the rest removed (the chosen option's legs become the shipment's route, with no ATD/ATA of the old ones).
         /// </summary>
         private bool Scheduled(List<KeyValuePair<string, object>> filter, List<object> carried, string command)
         {
@@ -1101,7 +1107,11 @@ namespace enolasvc
                     continue;
                 }
                 var leg = i < before.Count ? before[i] : New(kind, 0);
-                Store.Members(rows[i].GetType()).Where(m => Store.IsScalarType(m.PropertyType) && kind.GetProperty(m.Name)?.PropertyType == m.PropertyType).ToList().ForEach(m => Set(leg, m.Name, m.GetValue(rows[i])));
+                var given = Store.Members(rows[i].GetType()).Where(m => Store.IsScalarType(m.PropertyType) && kind.GetProperty(m.Name)?.PropertyType == m.PropertyType).ToList();
+                given.ForEach(m => Set(leg, m.Name, m.GetValue(rows[i])));
+                // A reused row keeps no time of the old schedule that the new one doesn't give (a leg's ATD/ATA).
+                Store.Members(kind).Where(m => m.CanWrite && (Nullable.GetUnderlyingType(m.PropertyType) ?? m.PropertyType) == typeof(DateTime) && given.All(g => g.Name != m.Name)).ToList()
+                    .ForEach(m => m.SetValue(leg, Activator.CreateInstance(m.PropertyType)));
                 Set(leg, id.Key, id.Value);
                 store.Save(leg);
             }
@@ -1269,14 +1279,13 @@ namespace enolasvc
                         previous[key] = p.GetValue(stored).ToString();
                         previous[textKey] = text?.GetValue(stored) as string;
                     }
-                    var from = Convert.ToInt32(p.GetValue(stored));
                     p.SetValue(stored, Enum.Parse(p.PropertyType, named));
                     if (stem == "close" && !restore)
                     {
                         closedTo.Add((Enum)p.GetValue(stored));
                         if (Regex.IsMatch(named, "^(Received|Completed|Conducted|Executed|Realized|Finished|Done)$"))
                         {
-                            (closedFrom.TryGetValue((Enum)p.GetValue(stored), out var left) ? left : closedFrom[(Enum)p.GetValue(stored)] = new HashSet<int>()).Add(from);
+                            closedDone.Add((Enum)p.GetValue(stored));
                         }
                     }
                     // Its text beside it (StatusName) reads as it did before, where a restore gives its state back, else as the stored
@@ -1864,7 +1873,8 @@ namespace enolasvc
         /// those whose &lt;P&gt;Type names X and whose &lt;P&gt;Id is set (ObligationContainer.FdType Invoice, FdId), unless that stored X is cancelled (IsCanceled).
         /// A read of the rows For&lt;X&gt; (FinancePositionsForInvoice02Select), X a value of their &lt;P&gt;Type, leaves out those on any document (&lt;P&gt;Id set:
         /// a cost position on its cost document), also in a response part (…Res). An Un&lt;X&gt;ed read of the kind its next word names (DEAL_UNINVOICED_COSTS_GET:
-        /// Costs) leaves out the rows of another kind (Odt IncomeService; one at its first value tells none) and those on a document of that kind (FdType Costdoc).
+        /// Costs) leaves out the rows of another kind (Odt IncomeService; one at its first value tells none, but a text holding another kind's word does: RowIndex
+        /// "0021-TsCost|^" for DEAL_UNINVOICED_INCOMES_GET) and those on a document of that kind (FdType Costdoc).
         /// </summary>
         private void Unmarked(object response, string command, IList rows = null)
         {
@@ -1872,8 +1882,12 @@ namespace enolasvc
             var any = x.Length == 0 ? Regex.Match(Pascal(command), "For([A-Z][a-z]+)").Groups[1].Value : "";
             x = any.Length > 0 ? any : x.Length == 0 ? x : char.ToUpperInvariant(x[0]) + x.Substring(1);
             var kind = x.Length == 0 || any.Length > 0 ? "" : Regex.Match(Pascal(command), "Un[a-z]+?e?d([A-Z][a-z]+?)s(?=[A-Z]|$)").Groups[1].Value;
+            // Where that kind is at its first value, a text of the row holding as a word another kind of the same form tells it (RowIndex "0021-TsCost|^": CostService beside IncomeService).
+            Func<Type, IEnumerable<string>> others = e => Enum.GetNames(e).Where(n => n.StartsWith(kind) && Store.Tokens(n).Count > 1)
+                .SelectMany(n => Enum.GetNames(e).Where(o => !o.StartsWith(kind) && Store.Tokens(o).Skip(1).SequenceEqual(Store.Tokens(n).Skip(1)))).Select(o => Store.Tokens(o)[0]);
             Func<object, bool> otherKind = r => kind.Length > 0 && Store.Members(r.GetType()).Where(k => k.PropertyType.IsEnum && !k.Name.EndsWith("Type") && Enum.GetNames(k.PropertyType).Any(n => n.StartsWith(kind)))
-                .ToList() is List<PropertyInfo> kinds && kinds.Count > 0 && kinds.All(k => !Store.IsDefault(k.GetValue(r)) && !k.GetValue(r).ToString().StartsWith(kind));
+                .ToList() is List<PropertyInfo> kinds && kinds.Count > 0 && (kinds.All(k => !Store.IsDefault(k.GetValue(r)) && !k.GetValue(r).ToString().StartsWith(kind))
+                || kinds.All(k => Store.IsDefault(k.GetValue(r))) && Store.Members(r.GetType()).Where(m => m.PropertyType == typeof(string)).SelectMany(m => Store.Tokens(m.GetValue(r) as string ?? "")).Intersect(others(kinds[0].PropertyType)).Any());
             var made = x.Length == 0 ? null : store.FindType(x + "Container") ?? store.FindType(x + "eContainer");
             Func<int, bool> cancelled = id => made != null && store.Items(made).Any(i => Store.Text((made.GetProperty(Stem(made) + "Id") ?? store.Identity(made))?.GetValue(i)) == Store.Text(id)
                 && Store.Members(made).Any(m => m.PropertyType == typeof(bool) && Regex.IsMatch(m.Name, "^Is[A-Za-z]*Cancell?ed$") && (bool)m.GetValue(i)));
@@ -3749,6 +3763,7 @@ namespace enolasvc
                     found = found.Select(i => InPeriod(i, filter)).ToList();
                     found.ForEach(Carry);
                 }
+                found.ForEach(Totalled);
                 SetFound(response, p, found);
             }
             // A plain member named after a container and one of its members (EmailMessageBody) answers that
@@ -3912,6 +3927,49 @@ namespace enolasvc
                         m.SetValue(row, values[0]);
                         rowsCarried.Add(row);
                     }
+                }
+            }
+        }
+
+        /// <summary>
+        /// An answered item's decimal &lt;Kind&gt;&lt;C&gt; members (DealContainer.IncomeBC, CostBC), where a kind enum of the rows stored under its id has values
+        /// that begin with &lt;Kind&gt; (ObligationContainer.Odt IncomeService, CostService; at its first value a text of the row holding the word: RowIndex
+        /// "0021-TsCost|^"), take the sum of those rows' &lt;C…&gt;Amount beside a &lt;C…&gt;Currency… (BookingAmount; SC: StatisticalAmount); one of no kind (ProfitBC) the first kind's less the others'.
+        /// </summary>
+        private void Totalled(object item)
+        {
+            var id = store.Identity(item.GetType());
+            var sums = id == null ? new List<PropertyInfo>() : Store.Members(item.GetType()).Where(m => m.PropertyType == typeof(decimal) && m.CanWrite && Regex.IsMatch(m.Name, "^[A-Z][a-z]+[A-Z]{2}$")).ToList();
+            var rows = sums.Count < 2 ? new List<object>() : store.Items(typeof(object)).Where(r => r.GetType() != item.GetType() && r.GetType().GetProperty(id.Name) is PropertyInfo key
+                && key.PropertyType == id.PropertyType && key != store.Identity(r.GetType()) && Equals(key.GetValue(r), id.GetValue(item))).ToList();
+            foreach (var code in sums.Select(m => Store.Tokens(m.Name)[1]).Distinct())
+            {
+                var members = sums.Where(m => Store.Tokens(m.Name)[1] == code).ToList();
+                var kinds = new List<string>();
+                var totals = new Dictionary<string, decimal>();
+                foreach (var r in rows)
+                {
+                    var amount = Store.Members(r.GetType()).FirstOrDefault(m => m.PropertyType == typeof(decimal) && Regex.IsMatch(m.Name, "^" + code[0] + "[a-z]+Amount$")
+                        && Store.Members(r.GetType()).Any(c => c.Name.StartsWith(m.Name.Substring(0, m.Name.Length - 6) + code.Substring(1))));
+                    var kind = Store.Members(r.GetType()).FirstOrDefault(k => k.PropertyType.IsEnum && !k.Name.EndsWith("Type") && members.Any(m => Enum.GetNames(k.PropertyType).Any(n => n.StartsWith(Store.Tokens(m.Name)[0]))));
+                    if (amount == null || kind == null)
+                    {
+                        continue;
+                    }
+                    var words = members.Select(m => Store.Tokens(m.Name)[0]).Where(w => Enum.GetNames(kind.PropertyType).Any(n => n.StartsWith(w))).OrderBy(w => Enum.GetNames(kind.PropertyType).ToList().FindIndex(n => n.StartsWith(w))).ToList();
+                    kinds = words.Count > kinds.Count ? words : kinds;
+                    var word = !Store.IsDefault(kind.GetValue(r)) ? words.FirstOrDefault(w => kind.GetValue(r).ToString().StartsWith(w))
+                        : Store.Members(r.GetType()).Where(m => m.PropertyType == typeof(string)).SelectMany(m => Store.Tokens(m.GetValue(r) as string ?? "")).FirstOrDefault(words.Contains);
+                    if (word != null)
+                    {
+                        totals[word] = (totals.TryGetValue(word, out var sum) ? sum : 0) + (decimal)amount.GetValue(r);
+                    }
+                }
+                Func<string, decimal> total = w => totals.TryGetValue(w, out var t) ? t : 0;
+                foreach (var m in kinds.Count == 0 ? new List<PropertyInfo>() : members)
+                {
+                    var word = Store.Tokens(m.Name)[0];
+                    m.SetValue(item, kinds.Contains(word) ? total(word) : total(kinds[0]) - kinds.Skip(1).Sum(total));
                 }
             }
         }
@@ -4242,15 +4300,24 @@ namespace enolasvc
                     .Where(o => o != null && !Store.IsScalarType(o.GetType()) && !(o is IList)))).ToList();
                 var blocks = rows.Count > 0 ? rows.GroupBy(r => r.GetType()).Select(g => g.Select(r => Fields(r).ToList()).ToList()).ToList()
                     : new List<List<List<KeyValuePair<string, string>>>> { new List<List<KeyValuePair<string, string>>> { filter.Select(f => new KeyValuePair<string, string>(f.Key, Store.Text(f.Value))).ToList() } };
+                // A text member stays a text (a document number 0000000001), not the number it reads as.
+                var texts = rows.GroupBy(r => r.GetType()).Select(g => new HashSet<string>(Store.Members(g.Key).Where(p => p.PropertyType == typeof(string)).Select(p => p.Name))).ToList();
                 var top = 1;
                 foreach (var lines in blocks)
                 {
+                    var text = texts.Count > 0 ? texts[blocks.IndexOf(lines)] : new HashSet<string>();
                     for (int c = 0; c < lines[0].Count; c++)
                     {
                         sheet.Cell(top, c + 1).Value = lines[0][c].Key;
                         for (int r = 0; r < lines.Count; r++)
                         {
-                            sheet.Cell(top + r + 1, c + 1).Value = c < lines[r].Count ? lines[r][c].Value : null;
+                            var value = c < lines[r].Count ? lines[r][c].Value : null;
+                            if (value != null && text.Contains(lines[0][c].Key))
+                            {
+                                sheet.Cell(top + r + 1, c + 1).SetValue(value);
+                                continue;
+                            }
+                            sheet.Cell(top + r + 1, c + 1).Value = value;
                         }
                     }
                     top += lines.Count + 2;
