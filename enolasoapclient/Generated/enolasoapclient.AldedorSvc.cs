@@ -4395,6 +4395,7 @@ namespace enolasoapclient.AldedorSvc
     public partial class CostdocProformaTypeContainer
     {
         [global::System.Runtime.Serialization.DataMember] public int CostdocProformaTypeId { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public string Description { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CostdocTypeContainer
