@@ -92,17 +92,17 @@ namespace zendelio.AccountingDocuments.Wizards
 
         public int RflShipmentObligations(int ShipmentId, bool SelectAll = false)
         {
-            return Fill(() => obligationService.GetShipmentObligations(ShipmentId).Where(w => w.RowIndex != null && w.RowIndex.Contains(RowMarker) && w.FdId == 0), SelectAll);
+            return Fill(() => obligationService.GetShipmentObligations(ShipmentId).Where(OnNoDocumentOfSide), SelectAll);
         }
 
         public int RflCourseObligations(int CourseId, bool SelectAll = false)
         {
-            return Fill(() => obligationService.GetCourseObligations(CourseId).Where(w => w.RowIndex != null && w.RowIndex.Contains(RowMarker) && w.FdId == 0), SelectAll);
+            return Fill(() => obligationService.GetCourseObligations(CourseId).Where(OnNoDocumentOfSide), SelectAll);
         }
 
         public int RflShipmentsInCourseObligations(int CourseId, bool SelectAll = false)
         {
-            return Fill(() => obligationService.GetShipmentsInCourseObligations(CourseId).Where(w => w.RowIndex != null && w.RowIndex.Contains(RowMarker) && w.FdId == 0), SelectAll);
+            return Fill(() => obligationService.GetShipmentsInCourseObligations(CourseId).Where(OnNoDocumentOfSide), SelectAll);
         }
 
         /// <summary>
@@ -119,7 +119,15 @@ namespace zendelio.AccountingDocuments.Wizards
         public int RflExBrirovioObligations(int ExBrirovioId, bool SelectAll = false)
         {
             return Fill(() => new BrirenexService(mainForm, role, null).ExternalTransportObligationsLoad(new ExternalTransportObligationsLoadReq() { ExternalTransportId = ExBrirovioId }).Obligations
-                .Where(w => w.RowIndex != null && w.RowIndex.Contains(RowMarker) && w.FdId == 0), SelectAll);
+                .Where(OnNoDocumentOfSide), SelectAll);
+        }
+
+        /// <summary>
+        /// A position on no document, of the side RowMarker names.
+        /// </summary>
+        private bool OnNoDocumentOfSide(ObligationContainer Obligation)
+        {
+            return Obligation.RowIndex != null && Obligation.RowIndex.Contains(RowMarker) && Obligation.FdId == 0;
         }
 
         /// <summary>
