@@ -515,7 +515,7 @@ namespace enolasvc
                     {
                         var wider = (IList)Activator.CreateInstance(filter[i].Value.GetType());
                         ((IList)filter[i].Value).Cast<object>().Concat(closedTo.Where(v => v.GetType() == type && Convert.ToInt32(v) > asked.Max() && !ends(Convert.ToInt32(v))
-                            && !(closedDone.Contains(v) && !Regex.IsMatch(Store.Tokens(v.ToString())[0], "^(?i)" + Regex.Escape(new string(Store.Tokens(Enum.GetName(type, open))[0].Take(4).ToArray())))))).ToList().ForEach(v => wider.Add(v));
+                            && !(closedDone.Contains(v) && !Store.Tokens(v.ToString())[0].StartsWith(new string(Store.Tokens(Enum.GetName(type, open))[0].Take(4).ToArray()), StringComparison.OrdinalIgnoreCase)))).ToList().ForEach(v => wider.Add(v));
                         filter[i] = new KeyValuePair<string, object>(filter[i].Key, wider);
                     }
                 }
@@ -1887,7 +1887,7 @@ namespace enolasvc
                 .SelectMany(n => Enum.GetNames(e).Where(o => !o.StartsWith(kind) && Store.Tokens(o).Skip(1).SequenceEqual(Store.Tokens(n).Skip(1)))).Select(o => Store.Tokens(o)[0]);
             Func<object, bool> otherKind = r => kind.Length > 0 && Store.Members(r.GetType()).Where(k => k.PropertyType.IsEnum && !k.Name.EndsWith("Type") && Enum.GetNames(k.PropertyType).Any(n => n.StartsWith(kind)))
                 .ToList() is List<PropertyInfo> kinds && kinds.Count > 0 && (kinds.All(k => !Store.IsDefault(k.GetValue(r)) && !k.GetValue(r).ToString().StartsWith(kind))
-                || kinds.All(k => Store.IsDefault(k.GetValue(r))) && Store.Members(r.GetType()).Where(m => m.PropertyType == typeof(string)).SelectMany(m => Store.Tokens(m.GetValue(r) as string ?? "")).Intersect(others(kinds[0].PropertyType)).Any());
+                || kinds.All(k => Store.IsDefault(k.GetValue(r))) && TextWords(r).Intersect(others(kinds[0].PropertyType)).Any());
             var made = x.Length == 0 ? null : store.FindType(x + "Container") ?? store.FindType(x + "eContainer");
             Func<int, bool> cancelled = id => made != null && store.Items(made).Any(i => Store.Text((made.GetProperty(Stem(made) + "Id") ?? store.Identity(made))?.GetValue(i)) == Store.Text(id)
                 && Store.Members(made).Any(m => m.PropertyType == typeof(bool) && Regex.IsMatch(m.Name, "^Is[A-Za-z]*Cancell?ed$") && (bool)m.GetValue(i)));
@@ -3932,6 +3932,14 @@ namespace enolasvc
         }
 
         /// <summary>
+        /// The words of a row's texts (RowIndex "0021-TsCost|^": Ts, Cost), where a row at its kind enum's first value tells its kind.
+        /// </summary>
+        private static IEnumerable<string> TextWords(object row)
+        {
+            return Store.Members(row.GetType()).Where(m => m.PropertyType == typeof(string)).SelectMany(m => Store.Tokens(m.GetValue(row) as string ?? ""));
+        }
+
+        /// <summary>
         /// An answered item's decimal &lt;Kind&gt;&lt;C&gt; members (DealContainer.IncomeBC, CostBC), where a kind enum of the rows stored under its id has values
         /// that begin with &lt;Kind&gt; (ObligationContainer.Odt IncomeService, CostService; at its first value a text of the row holding the word: RowIndex
         /// "0021-TsCost|^"), take the sum of those rows' &lt;C…&gt;Amount beside a &lt;C…&gt;Currency… (BookingAmount; SC: StatisticalAmount); one of no kind (ProfitBC) the first kind's less the others'.
@@ -3959,7 +3967,7 @@ namespace enolasvc
                     var words = members.Select(m => Store.Tokens(m.Name)[0]).Where(w => Enum.GetNames(kind.PropertyType).Any(n => n.StartsWith(w))).OrderBy(w => Enum.GetNames(kind.PropertyType).ToList().FindIndex(n => n.StartsWith(w))).ToList();
                     kinds = words.Count > kinds.Count ? words : kinds;
                     var word = !Store.IsDefault(kind.GetValue(r)) ? words.FirstOrDefault(w => kind.GetValue(r).ToString().StartsWith(w))
-                        : Store.Members(r.GetType()).Where(m => m.PropertyType == typeof(string)).SelectMany(m => Store.Tokens(m.GetValue(r) as string ?? "")).FirstOrDefault(words.Contains);
+                        : TextWords(r).FirstOrDefault(words.Contains);
                     if (word != null)
                     {
                         totals[word] = (totals.TryGetValue(word, out var sum) ? sum : 0) + (decimal)amount.GetValue(r);
