@@ -602,6 +602,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (hooked) return;
             hooked = true;
             g.CellFormatting += (s, e) => { if (IsShown) FormatCell(e); };
+            g.CellPainting += (s, e) => { if (IsShown) PaintStruck(e); };
             g.DataBindingComplete += (s, e) => { if (IsShown) ShowNewItemRow(); };
             g.Enter += (s, e) => { if (IsShown) ShowNewItemRow(); };
             g.CellBeginEdit += (s, e) => { if (IsShown && !IsEditable(ColumnAt(e.ColumnIndex))) e.Cancel = true; };
@@ -751,6 +752,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             var col = ColumnAt(e.ColumnIndex);
             if (col == null || e.RowIndex < 0) return;
+            ApplyFormatRules(e.RowIndex, col, e.CellStyle);
             var value = e.Value;
             if (Grid.Columns[e.ColumnIndex].DataPropertyName.Length == 0 && !string.IsNullOrEmpty(col.FieldName))
                 value = GetRowCellValue(e.RowIndex, col);
@@ -774,6 +776,38 @@ namespace DevExpress.XtraGrid.Views.Base
                 e.FormattingApplied = true;
             }
         }
+
+        /// <summary>Mono's text drawing (libgdiplus) draws a strikeout font's line at some sizes only, and off the text at others
+        /// (none at 8.25 pt, the rules' size): a cell whose font is struck out is painted with it unstruck and the line drawn through
+        /// its text.</summary>
+        static void PaintStruck(DataGridViewCellPaintingEventArgs e)
+        {
+            var font = e.CellStyle?.Font;
+            var text = e.FormattedValue as string;
+            if (e.RowIndex < 0 || font == null || !font.Strikeout || string.IsNullOrEmpty(text)) return;
+            using (var plain = new Font(font, font.Style & ~FontStyle.Strikeout))
+            {
+                e.CellStyle.Font = plain;
+                e.Paint(e.ClipBounds, DataGridViewPaintParts.All);
+                e.Handled = true;
+                // Where Mono's text cell draws its text: the cell inside its right and bottom border, one pixel down, two narrower.
+                var b = e.CellBounds;
+                var box = new Rectangle(b.Left, b.Top + 1, b.Width - 3, b.Height - 4);
+                var size = TextRenderer.MeasureText(e.Graphics, text, plain, box.Size, TextFormatFlags.NoPadding);
+                int pad = (TextRenderer.MeasureText(e.Graphics, text, plain).Width - size.Width) / 2;
+                int width = Math.Min(size.Width, box.Width - 2 * pad);
+                var align = e.CellStyle.Alignment.ToString();
+                int x = align.EndsWith("Right") ? box.Right - pad - width : align.EndsWith("Center") ? box.Left + (box.Width - width) / 2 : box.Left + pad;
+                int y = align.StartsWith("Top") ? box.Top + size.Height / 2 : align.StartsWith("Bottom") ? box.Bottom - size.Height / 2 : box.Top + box.Height / 2;
+                var color = (e.State & DataGridViewElementStates.Selected) != 0 ? e.CellStyle.SelectionForeColor : e.CellStyle.ForeColor;
+                using (var pen = new Pen(color))
+                    e.Graphics.DrawLine(pen, x, y, x + width, y);
+                e.CellStyle.Font = font;
+            }
+        }
+
+        /// <summary>Gives a cell the appearance of the view's format rules that its row meets (a GridView's).</summary>
+        internal virtual void ApplyFormatRules(int row, GridColumn column, DataGridViewCellStyle style) { }
 
         /// <summary>The grid's rows but its new row.</summary>
         int ShownRows => Grid == null ? 0 : Grid.Rows.Count - (Grid.NewRowIndex >= 0 ? 1 : 0);

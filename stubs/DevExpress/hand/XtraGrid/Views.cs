@@ -4,6 +4,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -138,6 +139,49 @@ namespace DevExpress.XtraGrid.Views.Grid
             var info = CalcGridHitInfo(e.Location);
             var type = info.HitTest == GridHitTest.Column ? GridMenuType.Column : info.InRow ? GridMenuType.Row : GridMenuType.User;
             PopupMenuShowing(this, new PopupMenuShowingEventArgs(type, info, e.Location));
+        }
+
+        /// <summary>The view's value rules (not its icon set and data bar rules): a row whose value in the rule's Column meets its
+        /// Condition with Value1 gives the rule's Appearance (font, colours) to the cell of ColumnApplyTo (else of Column), or with
+        /// ApplyToRow to each of its cells. The rules are met in their order, the first of them wins where two set the same, and
+        /// one met with StopIfTrue ends them.</summary>
+        internal override void ApplyFormatRules(int row, Columns.GridColumn column, DataGridViewCellStyle style)
+        {
+            var met = new List<FormatConditionRuleValue>();
+            foreach (var rule in FormatRules.OfType<GridFormatRule>())
+            {
+                if (!rule.Enabled || rule.Rule.GetType() != typeof(FormatConditionRuleValue)) continue;
+                var target = rule.ColumnApplyTo.View == this ? rule.ColumnApplyTo : rule.Column;
+                if ((rule.ApplyToRow || target == column) && Meets(GetRowCellValue(row, rule.Column), rule.Rule))
+                {
+                    met.Add(rule.Rule);
+                    if (rule.StopIfTrue) break;
+                }
+            }
+            for (int i = met.Count - 1; i >= 0; i--)
+            {
+                var look = met[i].Appearance;
+                if (look.Options.UseFont && look.Font != null) style.Font = look.Font;
+                if (look.Options.UseForeColor) style.ForeColor = look.ForeColor;
+                if (look.Options.UseBackColor) style.BackColor = look.BackColor;
+            }
+        }
+
+        /// <summary>The cell's value, taken to the type of the rule's Value1, against Value1; a value that can't be is unequal.</summary>
+        static bool Meets(object value, FormatConditionRuleValue rule)
+        {
+            int? order = null;
+            if (value != null && !(value is DBNull) && rule.Value1 != null)
+                try { order = Comparer.Default.Compare(Convert.ChangeType(value, rule.Value1.GetType(), CultureInfo.CurrentCulture), rule.Value1); }
+                catch (Exception ex) when (ex is InvalidCastException || ex is FormatException || ex is OverflowException) { }
+            switch (rule.Condition)
+            {
+                case FormatCondition.Equal: return order == 0;
+                case FormatCondition.NotEqual: return order != 0;
+                case FormatCondition.Greater: return order > 0;
+                case FormatCondition.Less: return order < 0;
+            }
+            return false;
         }
     }
 
