@@ -4,16 +4,14 @@ using welnerio;
 namespace zendelio.AccountingDocuments.Editors
 {
     /// <summary>
-    /// Shows an invoice and its rows; the settings say whether unit prices are shown.
+    /// Shows an invoice and its rows, each with its service text and amount.
     /// </summary>
     public class InvoiceEditor01Form : FdDocumentViewForm
     {
         private int invoiceId;
 
         public InvoiceEditor01Form(IMainForm MainForm, RoleContainer Role, int InvoiceId, FdDocumentEditorFormSettings Settings)
-            : base(MainForm, Role, "Фактура", Settings.ShowUnitPrice
-                ? new[] { "Name", "Услуга", "Quantity", "Количество", "UnitPrice", "Ед. цена", "Amount", "Сума" }
-                : new[] { "Name", "Услуга", "Quantity", "Количество", "Amount", "Сума" })
+            : base(MainForm, Role, "Фактура", "Text", "Услуга", "NetAmount", "Сума")
         {
             invoiceId = InvoiceId;
         }

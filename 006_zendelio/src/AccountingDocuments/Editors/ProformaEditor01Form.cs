@@ -4,16 +4,14 @@ using welnerio;
 namespace zendelio.AccountingDocuments.Editors
 {
     /// <summary>
-    /// Shows a proforma invoice and its rows; the settings say whether unit prices are shown.
+    /// Shows a proforma invoice and its rows, each with its service text and amount.
     /// </summary>
     public class ProformaEditor01Form : FdDocumentViewForm
     {
         private int proformaId;
 
         public ProformaEditor01Form(IMainForm MainForm, RoleContainer Role, int ProformaId, FdDocumentEditorFormSettings Settings)
-            : base(MainForm, Role, "Проформа фактура", Settings.ShowUnitPrice
-                ? new[] { "Name", "Услуга", "Quantity", "Количество", "UnitPrice", "Ед. цена", "Amount", "Сума" }
-                : new[] { "Name", "Услуга", "Quantity", "Количество", "Amount", "Сума" })
+            : base(MainForm, Role, "Проформа фактура", "Text", "Услуга", "NetAmount", "Сума")
         {
             proformaId = ProformaId;
         }
