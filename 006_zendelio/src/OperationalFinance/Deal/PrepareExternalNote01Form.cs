@@ -18,7 +18,7 @@ namespace zendelio.OperationalFinance.Deal
             : base(MainForm, Role, "Издаване на платежна бележка")
         {
             options = Options;
-            Fill(() => Obligations, true);
+            Fill(() => Obligations.Where(w => w.IsSelected), true);
         }
 
         protected override bool Create(List<ObligationContainer> Selected)
