@@ -62,6 +62,8 @@ namespace enolasvc
         private readonly HashSet<Enum> closedTo = new HashSet<Enum>();
         // The done states a close ended items in (a received delivery document's or order's Received).
         private readonly HashSet<Enum> closedDone = new HashSet<Enum>();
+        // The states a process set items to work in, with the states they were in (a processed picking order's Reserving: New).
+        private readonly Dictionary<Enum, HashSet<Enum>> worked = new Dictionary<Enum, HashSet<Enum>>();
         private readonly HashSet<Tuple<object, string>> marked = new HashSet<Tuple<object, string>>();
         // Stored items made for none that a read took for the one it names (a seeded delivery document for its order).
         private readonly HashSet<object> taken = new HashSet<object>();
@@ -501,21 +503,26 @@ namespace enolasvc
                 // The states the program's lists ask for (DeliveryOrdersStatusList), which a state verb writes.
                 filter.Select(f => f.Value).OfType<IList>().SelectMany(l => l.Cast<object>()).OfType<Enum>().ToList().ForEach(e => listed.Add(e));
                 filter.Where(f => f.Key.Contains("Status") && f.Value is IList).SelectMany(f => ((IList)f.Value).OfType<string>()).ToList().ForEach(c => listedCodes.Add(c));
-                // A state a close moved an item to past every one the program's lists ask for (a picking document's DispatchReady, fullReserved,
-                // a received delivery document's Received) is kept by a list that asks for the last of them that is no end state (Returned, ReceiptComplete),
-                // a done state only where that last one begins as it does (Received under ReceiptComplete, "Приети"; not under the default list's
-                // Active, nor a received order under Processed, "Активни"; a counted picking document moved on stays).
+                // A state a close moved an item to past the enum's end states (Closed, Cancelled…), which no list names (a picking document's
+                // DispatchReady, fullReserved, a received delivery document's Received), is kept by a list that holds the enum's last open state
+                // before them (Returned; ReceiptComplete), a done state only where that one begins as it does (Received under ReceiptComplete,
+                // "Приети"; not under the default list's New, Active); one a process set an item to work in (a processed picking order's
+                // Reserving) by the lists that hold the state it was in (New: "Активни", not "Приключени"), whichever lists were asked before.
                 for (var i = 0; i < filter.Count; i++)
                 {
-                    var type = (filter[i].Value as IList)?.OfType<Enum>().FirstOrDefault()?.GetType();
-                    var asked = listed.Where(e => e.GetType() == type).Select(e => Convert.ToInt32(e)).ToList();
-                    Func<int, bool> ends = v => Enum.GetNames(type).Any(n => Convert.ToInt32(Enum.Parse(type, n)) == v && Regex.IsMatch(n, "^(Closed|Cancell?ed|Deleted|Archived|Terminated)$"));
-                    var open = type == null ? -1 : asked.Where(v => !ends(v)).DefaultIfEmpty(-1).Max();
-                    if (open >= 0 && ((IList)filter[i].Value).OfType<Enum>().Any(e => Convert.ToInt32(e) == open))
+                    var states = (filter[i].Value as IList)?.OfType<Enum>().ToList() ?? new List<Enum>();
+                    var type = states.FirstOrDefault()?.GetType();
+                    Func<string, int> number = n => Convert.ToInt32(Enum.Parse(type, n));
+                    var ends = type == null ? new List<int>() : Enum.GetNames(type).Where(n => Regex.IsMatch(n, "^(Closed|Cancell?ed|Deleted|Archived|Terminated)$")).Select(number).ToList();
+                    var past = ends.DefaultIfEmpty(-1).Max();
+                    var last = type == null ? null : Enum.GetNames(type).Where(n => number(n) < past && !ends.Contains(number(n))).OrderBy(number).LastOrDefault();
+                    var kept = closedTo.Where(v => v.GetType() == type && Convert.ToInt32(v) > past && !states.Contains(v) && (worked.TryGetValue(v, out var were) ? were.Intersect(states).Any()
+                        : last != null && states.Any(s => Convert.ToInt32(s) == number(last)) && (!closedDone.Contains(v) || Enum.GetNames(type).Any(n => number(n) == number(last)
+                        && n.StartsWith(new string(Store.Tokens(v.ToString())[0].Take(4).ToArray()), StringComparison.OrdinalIgnoreCase))))).ToList();
+                    if (kept.Count > 0)
                     {
                         var wider = (IList)Activator.CreateInstance(filter[i].Value.GetType());
-                        ((IList)filter[i].Value).Cast<object>().Concat(closedTo.Where(v => v.GetType() == type && Convert.ToInt32(v) > asked.Max() && !ends(Convert.ToInt32(v))
-                            && !(closedDone.Contains(v) && !Store.Tokens(v.ToString())[0].StartsWith(new string(Store.Tokens(Enum.GetName(type, open))[0].Take(4).ToArray()), StringComparison.OrdinalIgnoreCase)))).ToList().ForEach(v => wider.Add(v));
+                        ((IList)filter[i].Value).Cast<object>().Concat(kept).ToList().ForEach(v => wider.Add(v));
                         filter[i] = new KeyValuePair<string, object>(filter[i].Key, wider);
                     }
                 }
@@ -579,7 +586,7 @@ namespace enolasvc
             }
             // A command that ends in Process and holds no verb (WMS_DC_PICKING_ORDER_PROCESS {PickingOrderId}) sets to work the stored item its id
             // names: an enum …Status in its first state (New) takes the enum's first state in the -ing form (Reserving, the client's "резервиране"), as a
-            // state verb of it writes one, and the lists keep it as one a close moved on.
+            // state verb of it writes one, and the lists that hold the state it was in keep it (New: "Активни").
             foreach (var item in word == null && carried.Count == 0 && Regex.IsMatch(Pascal(command), "[a-z]Process$") ? store.FindByIdentity(filter.Where(f => f.Key.EndsWith("Id") && f.Value is int && !Store.IsDefault(f.Value)).ToList()) : new List<object>())
             {
                 var status = Store.Members(item.GetType()).FirstOrDefault(p => p.PropertyType.IsEnum && p.Name.EndsWith("Status") && Convert.ToInt32(p.GetValue(item)) == 0);
@@ -587,6 +594,7 @@ namespace enolasvc
                 if (working != null && ChangeState(item, working.Substring(0, working.Length - 3).ToLowerInvariant()))
                 {
                     closedTo.Add((Enum)status.GetValue(item));
+                    (worked.TryGetValue((Enum)status.GetValue(item), out var were) ? were : worked[(Enum)status.GetValue(item)] = new HashSet<Enum>()).Add((Enum)Enum.ToObject(status.PropertyType, 0));
                 }
             }
 
@@ -919,6 +927,7 @@ namespace enolasvc
                         }
                     }
                     carried.ForEach(Booked);
+                    carried.ForEach(Held);
                     // A saved one that takes the place of a stored one made for another (a control block for its document) is made for it in its place.
                     var were = carried.Distinct().ToDictionary(c => c, c => store.FindSame(c));
                     foreach (var saved in carried.Select(c => store.Keep(c, store.Under(c.GetType(), filter))).GroupBy(c => c.GetType()))
@@ -1246,10 +1255,11 @@ namespace enolasvc
                 var named = restore ? (previous.TryGetValue(key, out var before) ? before : Enum.GetNames(p.PropertyType).FirstOrDefault(n => Regex.IsMatch(n, "^(Open|Active|New)")))
                     : recorded.GroupBy(n => n).OrderByDescending(g => g.Count()).Select(g => g.Key).FirstOrDefault()
                     ?? Enum.GetNames(p.PropertyType).Where(n => n.ToLowerInvariant().StartsWith(verb.Substring(0, Math.Min(4, verb.Length)))).OrderBy(n => n.EndsWith("ed") ? 0 : 1).FirstOrDefault();
-                // A close whose state no list of the program asks for, where they ask for states of the type, ends in the done state (DoClose → Received).
-                var asked = listed.Where(e => e.GetType() == p.PropertyType).Select(e => e.ToString()).ToList();
+                // A close whose state no list of the program asks for, where they ask for states of the type, ends in the done state (DoClose → Received),
+                // and so does the close of a block made for the item (step: a delivery document's control closed is received, whatever lists were asked).
+                var asked = step ? new List<string>() : listed.Where(e => e.GetType() == p.PropertyType).Select(e => e.ToString()).ToList();
                 // So does a complete where the enum has no member named so (CompleteAction → Conducted).
-                named = !restore && (stem == "close" && asked.Count > 0 && !asked.Contains(named) || stem == "complete" && named == null) ? Enum.GetNames(p.PropertyType).OrderBy(n => asked.Contains(n) ? 0 : 1)
+                named = !restore && (stem == "close" && (step || asked.Count > 0 && !asked.Contains(named)) || stem == "complete" && named == null) ? Enum.GetNames(p.PropertyType).OrderBy(n => asked.Contains(n) ? 0 : 1)
                     .FirstOrDefault(n => Regex.IsMatch(n, "^(Received|Completed|Conducted|Executed|Realized|Finished|Done)$")) ?? named : named;
                 // A close of a block made for an item (step) whose close state is only another name of a state (a picking document's Closed =
                 // Shipped, reached by its own ship) moves it on, in the enum's order: to the first later state one of whose names begins with
@@ -3589,6 +3599,9 @@ namespace enolasvc
                 // A filter or show command that names a state (FilterActive, FilterDeleted, ShowUncompleted) keeps the items in it.
                 var kept = Regex.Match(command, "^(Filter|Show)([A-Z][a-z]+)$").Groups[2].Value;
                 found = kept.Length == 0 ? found : found.Where(i => Store.StateFits(i, kept)).ToList();
+                // A search for a choice (SearchCompanyA: "Регистриране на доставчик", a search by text) leaves out the items marked removed (IsDeleted);
+                // the lists that get them all (GetAllCompanies) keep them, for their own filters.
+                found = !command.StartsWith("Search") ? found : found.Where(i => !Store.Members(i.GetType()).Any(m => m.Name == "IsDeleted" && true.Equals(m.GetValue(i)))).ToList();
                 // Show<State>[Filtered] flags of the request that the rows don't hold by name (CodP3Select ShowActive, ShowPayedFiltered)
                 // keep the rows in one of the states set true: a state the row holds as a stamp (PayedAt) where it is set, and a filtered
                 // one within the request's other period (ClosedBegDate, ClosedEndDate); active where no stamp of a state another flag names (PayedAt) is set; another state (ShowDeleted: also the deleted ones) selects none out.
@@ -4425,6 +4438,41 @@ namespace enolasvc
                 Set(saved, x + "CurrencyCode", into);
                 Set(saved, x + "Fixing", fixing);
                 Set(saved, x + "Amount", Math.Round(amount * rate(code) / rate(into), 2));
+            }
+        }
+
+        /// <summary>
+        /// A saved position holds what the stored ones of its type hold from its own values (the seeded positions): a &lt;P&gt;FullName its &lt;P&gt;Name
+        /// (SupplierFullName, CustomerFullName, which the finance grids show), where every stored row holding both holds them alike; and, on no
+        /// document (no &lt;D&gt;Id beside a &lt;D&gt;Type: FdType, FdId), an &lt;X&gt;Amount without a currency of its own (DocumentAmount, BalanceAmount)
+        /// its Amount, where every stored row on no document holding one holds it so: a new position's "Сума Ф.Д." and the balance an invoice sums.
+        /// </summary>
+        private void Held(object saved)
+        {
+            var t = saved.GetType();
+            var same = store.FindSame(saved);
+            var others = store.Items(t).Where(i => i != saved && i != same && i.GetType() == t).ToList();
+            foreach (var full in Store.Members(t).Where(m => m.CanWrite && m.PropertyType == typeof(string) && Regex.IsMatch(m.Name, "^[A-Z][A-Za-z]*FullName$")))
+            {
+                var name = t.GetProperty(full.Name.Substring(0, full.Name.Length - 8) + "Name");
+                var both = name?.PropertyType != typeof(string) ? new List<object>() : others.Where(i => !string.IsNullOrEmpty(full.GetValue(i) as string) && !string.IsNullOrEmpty(name.GetValue(i) as string)).ToList();
+                if (both.Count > 0 && both.All(i => (string)full.GetValue(i) == (string)name.GetValue(i)))
+                {
+                    full.SetValue(saved, name.GetValue(saved));
+                }
+            }
+            Func<object, bool> onDocument = r => Store.Members(t).Any(k => (Nullable.GetUnderlyingType(k.PropertyType) ?? k.PropertyType).IsEnum && Regex.IsMatch(k.Name, "^[A-Z][A-Za-z]*Type$")
+                && store.Identity(t)?.Name != k.Name.Substring(0, k.Name.Length - 4) + "Id" && Get(r, k.Name.Substring(0, k.Name.Length - 4) + "Id") is int id && id != 0);
+            var loose = others.Where(i => !onDocument(i) && Get(i, "Amount") is decimal a && a != 0).ToList();
+            if (!(t.GetProperty("Amount")?.GetValue(saved) is decimal amount) || onDocument(saved) || loose.Count == 0)
+            {
+                return;
+            }
+            foreach (var x in Store.Members(t).Where(m => m.CanWrite && m.PropertyType == typeof(decimal) && Regex.IsMatch(m.Name, "^[A-Z][a-z]+Amount$") && m.Name != "Amount"
+                && t.GetProperty(m.Name.Substring(0, m.Name.Length - 6) + "CurrencyCode") == null && loose.Where(i => (decimal)m.GetValue(i) != 0).ToList() is List<object> holding
+                && holding.Count > 0 && holding.All(i => (decimal)m.GetValue(i) == (decimal)Get(i, "Amount"))))
+            {
+                x.SetValue(saved, amount);
             }
         }
 
