@@ -1758,7 +1758,8 @@ namespace enolasvc
         /// <summary>
         /// A container made from stored items that the request lists by id (InvoiceCreate's ObligationsIds): it takes their shared fields
         /// it lacks (CustomerName, CurrencyCode), the sum of their amounts under the same name (BalanceAmount) or last word (Amount → NetAmount, TotalAmount),
-        /// a line a item in its list of lines (DocumentBody.ServicesBG: NetAmount, Text from the item's own …Name), the next number
+        /// a line a item in its list of lines (DocumentBody.ServicesBG: NetAmount, Text from the item's own …Name), else a stored &lt;X&gt;ItemContainer
+        /// row a item kept under its &lt;X&gt;Id (ProformaItemContainer under ProformaId), the next number
         /// (DocNum) and a print; the items are then its: the members named by the prefix of their …Type enum that names it (FdType Invoice: FdId, FdSn, FdDt).
         /// </summary>
         private void FromItems(object created, List<KeyValuePair<string, object>> filter)
@@ -1798,33 +1799,42 @@ namespace enolasvc
                     m.SetValue(created, (store.Items(type).Count() + 1).ToString("D10"));
                 }
             }
+            Func<Type, object, object> lineOf = (element, i) =>
+            {
+                var line = New(element, 0);
+                foreach (var x in Store.Members(element).Where(x => x.CanWrite))
+                {
+                    var from = Store.Members(i.GetType()).FirstOrDefault(y => y.Name == x.Name && y.PropertyType == x.PropertyType)
+                        ?? (x.PropertyType == typeof(decimal) ? Store.Members(i.GetType()).FirstOrDefault(y => y.PropertyType == typeof(decimal) && y.Name == lastWord(x.Name)) : null)
+                        ?? (x.PropertyType == typeof(string) ? Store.Members(i.GetType()).FirstOrDefault(y => y.PropertyType == typeof(string) && y.Name.EndsWith("Name") && type.GetProperty(y.Name) == null && !Store.IsDefault(y.GetValue(i))) : null);
+                    if (from != null)
+                    {
+                        x.SetValue(line, from.GetValue(i));
+                    }
+                }
+                return line;
+            };
+            var lined = false;
             foreach (var part in Nested(created, 1).Skip(1).Concat(new[] { created }))
             {
                 foreach (var m in Store.Members(part.GetType()).Where(m => store.IsContainerType(Store.ListElementType(m.PropertyType))))
                 {
-                    var element = Store.ListElementType(m.PropertyType);
                     var lines = (IList)m.GetValue(part) ?? (IList)Activator.CreateInstance(m.PropertyType);
-                    foreach (var i in items)
-                    {
-                        var line = New(element, 0);
-                        foreach (var x in Store.Members(element).Where(x => x.CanWrite))
-                        {
-                            var from = Store.Members(i.GetType()).FirstOrDefault(y => y.Name == x.Name && y.PropertyType == x.PropertyType)
-                                ?? (x.PropertyType == typeof(decimal) ? Store.Members(i.GetType()).FirstOrDefault(y => y.PropertyType == typeof(decimal) && y.Name == lastWord(x.Name)) : null)
-                                ?? (x.PropertyType == typeof(string) ? Store.Members(i.GetType()).FirstOrDefault(y => y.PropertyType == typeof(string) && y.Name.EndsWith("Name") && type.GetProperty(y.Name) == null && !Store.IsDefault(y.GetValue(i))) : null);
-                            if (from != null)
-                            {
-                                x.SetValue(line, from.GetValue(i));
-                            }
-                        }
-                        lines.Add(line);
-                    }
+                    items.ForEach(i => lines.Add(lineOf(Store.ListElementType(m.PropertyType), i)));
                     m.SetValue(part, lines);
+                    lined = true;
                 }
                 if (part == created)
                 {
                     break;
                 }
+            }
+            // Where it holds no list of lines, its lines are the stored rows of <X>ItemContainer that carry its <X>Id (ProformaItemContainer
+            // under ProformaId, as GetProformaContent reads them): a row a item, filled as the nested lines are, kept under its id.
+            var rowType = store.FindType(Regex.Replace(type.Name, "Container$", "ItemContainer"));
+            if (!lined && store.IsContainerType(rowType) && store.Items(rowType).Any(r => store.KeptUnder(r).Key == own.Name))
+            {
+                items.ForEach(i => store.Keep(lineOf(rowType, i), new KeyValuePair<string, object>(own.Name, own.GetValue(created))));
             }
             var stem = Stem(type);
             foreach (var i in items)
