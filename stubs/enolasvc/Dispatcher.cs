@@ -62,8 +62,8 @@ namespace enolasvc
         private readonly HashSet<Enum> closedTo = new HashSet<Enum>();
         // The done states a close ended items in (a received delivery document's or order's Received).
         private readonly HashSet<Enum> closedDone = new HashSet<Enum>();
-        // The states a process set items to work in, with the states they were in (a processed picking order's Reserving: New).
-        private readonly Dictionary<Enum, HashSet<Enum>> worked = new Dictionary<Enum, HashSet<Enum>>();
+        // The states a process set items to work in, from their enum's first state (a processed picking order's Reserving, from New).
+        private readonly HashSet<Enum> worked = new HashSet<Enum>();
         private readonly HashSet<Tuple<object, string>> marked = new HashSet<Tuple<object, string>>();
         // Stored items made for none that a read took for the one it names (a seeded delivery document for its order).
         private readonly HashSet<object> taken = new HashSet<object>();
@@ -516,7 +516,7 @@ namespace enolasvc
                     var ends = type == null ? new List<int>() : Enum.GetNames(type).Where(n => Regex.IsMatch(n, "^(Closed|Cancell?ed|Deleted|Archived|Terminated)$")).Select(number).ToList();
                     var past = ends.DefaultIfEmpty(-1).Max();
                     var last = type == null ? null : Enum.GetNames(type).Where(n => number(n) < past && !ends.Contains(number(n))).OrderBy(number).LastOrDefault();
-                    var kept = closedTo.Where(v => v.GetType() == type && Convert.ToInt32(v) > past && !states.Contains(v) && (worked.TryGetValue(v, out var were) ? were.Intersect(states).Any()
+                    var kept = closedTo.Where(v => v.GetType() == type && Convert.ToInt32(v) > past && !states.Contains(v) && (worked.Contains(v) ? states.Any(s => Convert.ToInt32(s) == 0)
                         : last != null && states.Any(s => Convert.ToInt32(s) == number(last)) && (!closedDone.Contains(v) || Enum.GetNames(type).Any(n => number(n) == number(last)
                         && n.StartsWith(new string(Store.Tokens(v.ToString())[0].Take(4).ToArray()), StringComparison.OrdinalIgnoreCase))))).ToList();
                     if (kept.Count > 0)
@@ -594,7 +594,7 @@ namespace enolasvc
                 if (working != null && ChangeState(item, working.Substring(0, working.Length - 3).ToLowerInvariant()))
                 {
                     closedTo.Add((Enum)status.GetValue(item));
-                    (worked.TryGetValue((Enum)status.GetValue(item), out var were) ? were : worked[(Enum)status.GetValue(item)] = new HashSet<Enum>()).Add((Enum)Enum.ToObject(status.PropertyType, 0));
+                    worked.Add((Enum)status.GetValue(item));
                 }
             }
 
