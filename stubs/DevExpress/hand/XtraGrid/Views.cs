@@ -6,6 +6,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
@@ -59,6 +60,26 @@ namespace DevExpress.XtraGrid.Columns
 
         void EditChanged(object sender, EventArgs e) => Changed();
         void Changed() => Collection?.View?.OnColumnsChanged();
+
+        /// <summary>An unbound column's UnboundExpression on a row, as a DataColumn expression (with == and != as = and &lt;&gt;) over the
+        /// row's fields that it names in brackets; null where it can't be evaluated so.</summary>
+        internal object UnboundValue(object row)
+        {
+            var table = new System.Data.DataTable();
+            var values = new List<object>();
+            foreach (var name in Regex.Matches(UnboundExpression, @"\[([^\]]+)\]").Cast<Match>().Select(m => m.Groups[1].Value).Distinct())
+            {
+                var value = ColumnView.GetValue(row, name);
+                table.Columns.Add(name, value?.GetType() ?? typeof(object));
+                values.Add(value ?? DBNull.Value);
+            }
+            try
+            {
+                table.Columns.Add("", typeof(object), UnboundExpression.Replace("==", "=").Replace("!=", "<>"));
+                return table.Rows.Add(values.ToArray())[table.Columns.Count - 1];
+            }
+            catch (Exception ex) when (ex is System.Data.DataException || ex is ArgumentException || ex is InvalidCastException || ex is FormatException) { return null; }
+        }
 
         /// <summary>OptionsColumn.AllowEdit false or ReadOnly true.</summary>
         internal bool ReadOnlyForBuild => !(BaseEdit.GetSetting(this, "OptionsColumn.AllowEdit") as bool? ?? true) || (BaseEdit.GetSetting(this, "OptionsColumn.ReadOnly") as bool? ?? false);
@@ -141,47 +162,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             PopupMenuShowing(this, new PopupMenuShowingEventArgs(type, info, e.Location));
         }
 
-        /// <summary>The view's value rules (not its icon set and data bar rules): a row whose value in the rule's Column meets its
-        /// Condition with Value1 gives the rule's Appearance (font, colours) to the cell of ColumnApplyTo (else of Column), or with
-        /// ApplyToRow to each of its cells. The rules are met in their order, the first of them wins where two set the same, and
-        /// one met with StopIfTrue ends them.</summary>
+        /// <summary>The view's value rules (FormatConditionRuleValue.ApplyMet): a rule's column is ColumnApplyTo (else Column), with
+        /// ApplyToRow each of the row's; the value it checks is its Column's (an unbound one's UnboundValue).</summary>
         internal override void ApplyFormatRules(int row, Columns.GridColumn column, DataGridViewCellStyle style)
         {
-            var met = new List<FormatConditionRuleValue>();
-            foreach (var rule in FormatRules.OfType<GridFormatRule>())
-            {
-                if (!rule.Enabled || rule.Rule.GetType() != typeof(FormatConditionRuleValue)) continue;
-                var target = rule.ColumnApplyTo.View == this ? rule.ColumnApplyTo : rule.Column;
-                if ((rule.ApplyToRow || target == column) && Meets(GetRowCellValue(row, rule.Column), rule.Rule))
-                {
-                    met.Add(rule.Rule);
-                    if (rule.StopIfTrue) break;
-                }
-            }
-            for (int i = met.Count - 1; i >= 0; i--)
-            {
-                var look = met[i].Appearance;
-                if (look.Options.UseFont && look.Font != null) style.Font = look.Font;
-                if (look.Options.UseForeColor) style.ForeColor = look.ForeColor;
-                if (look.Options.UseBackColor) style.BackColor = look.BackColor;
-            }
-        }
-
-        /// <summary>The cell's value, taken to the type of the rule's Value1, against Value1; a value that can't be is unequal.</summary>
-        static bool Meets(object value, FormatConditionRuleValue rule)
-        {
-            int? order = null;
-            if (value != null && !(value is DBNull) && rule.Value1 != null)
-                try { order = Comparer.Default.Compare(Convert.ChangeType(value, rule.Value1.GetType(), CultureInfo.CurrentCulture), rule.Value1); }
-                catch (Exception ex) when (ex is InvalidCastException || ex is FormatException || ex is OverflowException) { }
-            switch (rule.Condition)
-            {
-                case FormatCondition.Equal: return order == 0;
-                case FormatCondition.NotEqual: return order != 0;
-                case FormatCondition.Greater: return order > 0;
-                case FormatCondition.Less: return order < 0;
-            }
-            return false;
+            FormatConditionRuleValue.ApplyMet(FormatRules.OfType<GridFormatRule>()
+                .Where(r => r.Enabled && (r.ApplyToRow || (r.ColumnApplyTo.View == this ? r.ColumnApplyTo : r.Column) == column))
+                .Select(r => (r.Rule, string.IsNullOrEmpty(r.Column.UnboundExpression) ? GetRowCellValue(row, r.Column) : r.Column.UnboundValue(GetRow(row)), r.StopIfTrue)), style);
         }
     }
 
@@ -404,5 +391,65 @@ namespace DevExpress.XtraEditors.CustomEditor
     public partial interface IAnyControlEdit
     {
         object EditValue { get; set; }
+    }
+}
+
+namespace DevExpress.XtraEditors
+{
+    /// <summary>A value rule (not an icon set or data bar rule) of a grid view or tree list, as they draw it.</summary>
+    public partial class FormatConditionRuleValue
+    {
+        /// <summary>The preset looks a rule's PredefinedName names ("Red Fill, Red Text"): each colour's fill and text.</summary>
+        static readonly Dictionary<string, Color[]> Presets = new Dictionary<string, Color[]>
+        {
+            ["Red"] = new[] { Color.FromArgb(255, 199, 206), Color.FromArgb(156, 0, 6) },
+            ["Yellow"] = new[] { Color.FromArgb(255, 235, 156), Color.FromArgb(156, 101, 0) },
+            ["Green"] = new[] { Color.FromArgb(198, 239, 206), Color.FromArgb(0, 97, 0) },
+        };
+
+        /// <summary>Gives a cell the look of the rules its row meets (each with the value in the rule's column): a rule met gives its
+        /// PredefinedName's preset fill and text colours, then its Appearance's font and colours. The rules are met in their order,
+        /// the first of them wins where two set the same, and one met with StopIfTrue ends them.</summary>
+        internal static void ApplyMet(IEnumerable<(FormatConditionRuleValue Rule, object Value, bool StopIfTrue)> rules, DataGridViewCellStyle style)
+        {
+            var met = new List<FormatConditionRuleValue>();
+            foreach (var r in rules)
+            {
+                if (r.Rule.GetType() != typeof(FormatConditionRuleValue) || !r.Rule.Meets(r.Value)) continue;
+                met.Add(r.Rule);
+                if (r.StopIfTrue) break;
+            }
+            for (int i = met.Count - 1; i >= 0; i--)
+            {
+                foreach (var part in (met[i].PredefinedName ?? "").Split(','))
+                {
+                    var words = part.Trim().Split(' ');
+                    if (words.Length != 2 || !Presets.TryGetValue(words[0], out var preset)) continue;
+                    if (words[1] == "Fill") style.BackColor = preset[0];
+                    else if (words[1] == "Text") style.ForeColor = preset[1];
+                }
+                var look = met[i].Appearance;
+                if (look.Options.UseFont && look.Font != null) style.Font = look.Font;
+                if (look.Options.UseForeColor) style.ForeColor = look.ForeColor;
+                if (look.Options.UseBackColor) style.BackColor = look.BackColor;
+            }
+        }
+
+        /// <summary>The cell's value, taken to the type of Value1, against Value1; a value that can't be is unequal.</summary>
+        bool Meets(object value)
+        {
+            int? order = null;
+            if (value != null && !(value is DBNull) && Value1 != null)
+                try { order = Comparer.Default.Compare(Convert.ChangeType(value, Value1.GetType(), CultureInfo.CurrentCulture), Value1); }
+                catch (Exception ex) when (ex is InvalidCastException || ex is FormatException || ex is OverflowException) { }
+            switch (Condition)
+            {
+                case FormatCondition.Equal: return order == 0;
+                case FormatCondition.NotEqual: return order != 0;
+                case FormatCondition.Greater: return order > 0;
+                case FormatCondition.Less: return order < 0;
+            }
+            return false;
+        }
     }
 }
