@@ -780,7 +780,7 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>Mono's text drawing (libgdiplus) draws a strikeout font's line at some sizes only, and off the text at others
         /// (none at 8.25 pt, the rules' size): a cell whose font is struck out is painted with it unstruck and the line drawn through
         /// its text.</summary>
-        static void PaintStruck(DataGridViewCellPaintingEventArgs e)
+        internal static void PaintStruck(DataGridViewCellPaintingEventArgs e)
         {
             var font = e.CellStyle?.Font;
             var text = e.FormattedValue as string;
@@ -790,10 +790,12 @@ namespace DevExpress.XtraGrid.Views.Base
                 e.CellStyle.Font = plain;
                 e.Paint(e.ClipBounds, DataGridViewPaintParts.All);
                 e.Handled = true;
-                // Where Mono's text cell draws its text: the cell inside its right and bottom border, one pixel down, two narrower.
+                // Where Mono's text cell draws its text: the cell inside its right and bottom border and its padding, one pixel down, two
+                // narrower; a text wider than that is cut at its end.
                 var b = e.CellBounds;
-                var box = new Rectangle(b.Left, b.Top + 1, b.Width - 3, b.Height - 4);
-                var size = TextRenderer.MeasureText(e.Graphics, text, plain, box.Size, TextFormatFlags.NoPadding);
+                var p = e.CellStyle.Padding;
+                var box = new Rectangle(b.Left + p.Left, b.Top + 1 + p.Top, b.Width - 3 - p.Horizontal, b.Height - 4 - p.Vertical);
+                var size = TextRenderer.MeasureText(e.Graphics, text, plain, new Size(int.MaxValue, int.MaxValue), TextFormatFlags.NoPadding);
                 int pad = (TextRenderer.MeasureText(e.Graphics, text, plain).Width - size.Width) / 2;
                 int width = Math.Min(size.Width, box.Width - 2 * pad);
                 var align = e.CellStyle.Alignment.ToString();

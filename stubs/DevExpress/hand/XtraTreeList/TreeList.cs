@@ -33,6 +33,8 @@ namespace DevExpress.XtraTreeList
             Grid.MouseDown += (s, e) => OnMouseDown(e);
             Grid.MouseUp += (s, e) => { OnMouseUp(e); if (e.Button == MouseButtons.Right) ShowMenu(e.Location); };
             Grid.MouseClick += (s, e) => OnMouseClick(e);
+            Grid.CellFormatting += (s, e) => { if (e.RowIndex >= 0 && e.RowIndex < nodes.Count) ApplyFormatRules(nodes[e.RowIndex].Record, (TreeListColumn)Grid.Columns[e.ColumnIndex].Tag, e.CellStyle); };
+            Grid.CellPainting += (s, e) => DevExpress.XtraGrid.Views.Base.ColumnView.PaintStruck(e);
         }
 
         public TreeListColumns Columns { get; }
@@ -186,6 +188,14 @@ namespace DevExpress.XtraTreeList
             var cm = Manager;
             DevExpress.XtraGrid.BoundGrid.Clamp(cm);
             if (node != null && cm != null && node.ListIndex < cm.Count && cm.Position != node.ListIndex) cm.Position = node.ListIndex;
+        }
+
+        /// <summary>The tree's value rules (FormatConditionRuleValue.ApplyMet) on a row: a rule on one of the tree's columns gives its
+        /// look to that column's cells, with ApplyToRow to each of the row's.</summary>
+        void ApplyFormatRules(object record, TreeListColumn column, DataGridViewCellStyle style)
+        {
+            XtraEditors.FormatConditionRuleValue.ApplyMet(FormatRules.Where(r => Columns.Contains(r.Column) && (r.ApplyToRow || r.Column == column))
+                .Select(r => (r.Rule, Value(record, r.Column.FieldName), false)), style);
         }
 
         static object Value(object row, string field) => DevExpress.XtraGrid.Views.Base.ColumnView.GetValue(row, field);
