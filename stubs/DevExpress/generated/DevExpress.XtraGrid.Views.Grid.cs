@@ -103,7 +103,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public virtual global::DevExpress.Utils.ImageCollection HtmlImages { get => _htmlImages ??= new global::DevExpress.Utils.ImageCollection(); set => _htmlImages = value; }
         private global::DevExpress.Utils.ImageCollection _images;
         public virtual global::DevExpress.Utils.ImageCollection Images { get => _images ??= new global::DevExpress.Utils.ImageCollection(); set => _images = value; }
-        public event global::System.EventHandler Layout;
         private global::DevExpress.XtraGrid.Views.Base.ColumnViewOptionsBehavior _optionsBehavior;
         public virtual global::DevExpress.XtraGrid.Views.Base.ColumnViewOptionsBehavior OptionsBehavior { get => _optionsBehavior ??= new global::DevExpress.XtraGrid.Views.Base.ColumnViewOptionsBehavior(); set => _optionsBehavior = value; }
         private global::DevExpress.XtraGrid.Views.Grid.OptionsCustomization _optionsCustomization;

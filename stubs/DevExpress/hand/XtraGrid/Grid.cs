@@ -603,6 +603,7 @@ namespace DevExpress.XtraGrid.Views.Base
             hooked = true;
             g.CellFormatting += (s, e) => { if (IsShown) FormatCell(e); };
             g.CellPainting += (s, e) => { if (IsShown) PaintStruck(e); };
+            WatchUserLayout(g);
             g.DataBindingComplete += (s, e) => { if (IsShown) ShowNewItemRow(); };
             g.Enter += (s, e) => { if (IsShown) ShowNewItemRow(); };
             g.CellBeginEdit += (s, e) => { if (IsShown && !IsEditable(ColumnAt(e.ColumnIndex))) e.Cancel = true; };

@@ -1,4 +1,5 @@
-// Stand-in for the DevExpress WinForms suite (commercial, not served): a view's layout (its columns' order, visibility and width) saved to and restored from XML (a file or a stream).
+// Stand-in for the DevExpress WinForms suite (commercial, not served): a view's layout (its columns' order, visibility and width) saved to and restored from XML (a file or a stream), and its Layout event.
+using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -9,6 +10,15 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     public partial class BaseView
     {
+        /// <summary>Raised when the view's layout changes: a column shown, hidden, moved or sized (in code, or by the user in the
+        /// grid beneath or its column menu), a layout restored; not while the view or its grid is initialized or updated.</summary>
+        public event EventHandler Layout;
+
+        internal void OnLayoutChanged()
+        {
+            if (!IsLoading && GridControl != null && !GridControl.IsLoading) Layout?.Invoke(this, EventArgs.Empty);
+        }
+
         public void SaveLayoutToXml(string xmlFile) => LayoutDocument().Save(xmlFile);
         public void SaveLayoutToStream(Stream stream) => LayoutDocument().Save(stream);
         public void RestoreLayoutFromXml(string xmlFile) => RestoreLayout(XDocument.Load(xmlFile));
@@ -43,11 +53,30 @@ namespace DevExpress.XtraGrid.Views.Base
                 }
             }
             finally { EndInit(); }
+            OnLayoutChanged();
         }
     }
 
     public partial class ColumnView
     {
+        /// <summary>The grid's column order and widths when a mouse button went down on it (null: none is down).</summary>
+        string pressedLayout;
+
+        /// <summary>The order and widths of the columns the grid beneath shows, which the user changes by dragging a header or its border:
+        /// a change between a mouse button's press and release changes the view's layout.</summary>
+        string ShownLayout() => string.Join(",", Grid.Columns.Cast<DataGridViewColumn>().Select(c => c.DisplayIndex + ":" + c.Width));
+
+        void WatchUserLayout(DataGridView g)
+        {
+            g.MouseDown += (s, e) => { if (IsShown) pressedLayout = ShownLayout(); };
+            g.MouseUp += (s, e) =>
+            {
+                var pressed = pressedLayout;
+                pressedLayout = null;
+                if (IsShown && pressed != null) g.BeginInvoke((Action)(() => { if (IsShown && ShownLayout() != pressed) OnLayoutChanged(); }));
+            };
+        }
+
         /// <summary>Takes the order and widths the user gave the shown columns into the view's columns.</summary>
         internal void TakeUserLayout()
         {

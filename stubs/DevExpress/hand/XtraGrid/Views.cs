@@ -30,18 +30,18 @@ namespace DevExpress.XtraGrid.Columns
         public string FieldName { get => fieldName; set { fieldName = value ?? ""; Changed(); } }
         public string Caption { get => caption; set { caption = value ?? ""; Changed(); } }
         public string GetCaption() => caption.Length > 0 ? caption : fieldName;
-        public int Width { get => width; set { width = value; Changed(); } }
+        public int Width { get => width; set { bool sized = width != value; width = value; Changed(sized); } }
 
         public bool Visible
         {
             get => visible;
-            set { if (visible == value) return; visible = value; if (!value) visibleIndex = -1; Changed(); }
+            set { if (visible == value) return; visible = value; if (!value) visibleIndex = -1; Changed(true); }
         }
 
         public int VisibleIndex
         {
             get => visibleIndex;
-            set { visibleIndex = value; visible = value >= 0; Changed(); }
+            set { bool moved = visibleIndex != value; visibleIndex = value; visible = value >= 0; Changed(moved); }
         }
 
         public RepositoryItem ColumnEdit
@@ -60,6 +60,13 @@ namespace DevExpress.XtraGrid.Columns
 
         void EditChanged(object sender, EventArgs e) => Changed();
         void Changed() => Collection?.View?.OnColumnsChanged();
+
+        /// <summary>A change of the column; one of its place, width or visibility is one of the view's layout too.</summary>
+        void Changed(bool layout)
+        {
+            Changed();
+            if (layout) Collection?.View?.OnLayoutChanged();
+        }
 
         /// <summary>An unbound column's UnboundExpression on a row, as a DataColumn expression (with == and != as = and &lt;&gt;) over the
         /// row's fields that it names in brackets; null where it can't be evaluated so.</summary>
@@ -156,10 +163,26 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal override void OnGridMouseUp(MouseEventArgs e)
         {
             base.OnGridMouseUp(e);
-            if (e.Button != MouseButtons.Right || PopupMenuShowing == null) return;
+            if (e.Button != MouseButtons.Right) return;
             var info = CalcGridHitInfo(e.Location);
             var type = info.HitTest == GridHitTest.Column ? GridMenuType.Column : info.InRow ? GridMenuType.Row : GridMenuType.User;
-            PopupMenuShowing(this, new PopupMenuShowingEventArgs(type, info, e.Location));
+            if (PopupMenuShowing != null) PopupMenuShowing(this, new PopupMenuShowingEventArgs(type, info, e.Location));
+            else if (type == GridMenuType.Column && info.Column != null) ShowColumnMenu(info.Column, e.Location);
+        }
+
+        /// <summary>The column menu of a view that shows no menu of its own: hides the column under the mouse, or shows a hidden one.</summary>
+        void ShowColumnMenu(Columns.GridColumn column, Point point)
+        {
+            var menu = new ContextMenuStrip();
+            menu.Items.Add("Скрий колоната", null, (s, e) => column.Visible = false);
+            var hidden = Columns.Cast<Columns.GridColumn>().Where(c => !c.Visible).ToList();
+            if (hidden.Count > 0)
+            {
+                var show = new ToolStripMenuItem("Покажи колона");
+                foreach (var c in hidden) show.DropDownItems.Add(c.GetCaption(), null, (s, e) => c.Visible = true);
+                menu.Items.Add(show);
+            }
+            menu.Show(Grid, point);
         }
 
         /// <summary>The view's value rules (FormatConditionRuleValue.ApplyMet): a rule's column is ColumnApplyTo (else Column), with
