@@ -191,7 +191,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             FormatConditionRuleValue.ApplyMet(FormatRules.OfType<GridFormatRule>()
                 .Where(r => r.Enabled && (r.ApplyToRow || (r.ColumnApplyTo.View == this ? r.ColumnApplyTo : r.Column) == column))
-                .Select(r => (r.Rule, string.IsNullOrEmpty(r.Column.UnboundExpression) ? GetRowCellValue(row, r.Column) : r.Column.UnboundValue(GetRow(row)), r.StopIfTrue)), style);
+                .Select(r => (r.Rule, (Func<object>)(() => string.IsNullOrEmpty(r.Column.UnboundExpression) ? GetRowCellValue(row, r.Column) : r.Column.UnboundValue(GetRow(row))), r.StopIfTrue)), style);
         }
     }
 
@@ -430,15 +430,15 @@ namespace DevExpress.XtraEditors
             ["Green"] = new[] { Color.FromArgb(198, 239, 206), Color.FromArgb(0, 97, 0) },
         };
 
-        /// <summary>Gives a cell the look of the rules its row meets (each with the value in the rule's column): a rule met gives its
-        /// PredefinedName's preset fill and text colours, then its Appearance's font and colours. The rules are met in their order,
-        /// the first of them wins where two set the same, and one met with StopIfTrue ends them.</summary>
-        internal static void ApplyMet(IEnumerable<(FormatConditionRuleValue Rule, object Value, bool StopIfTrue)> rules, DataGridViewCellStyle style)
+        /// <summary>Gives a cell the look of the value rules its row meets (each with the value in the rule's column, read for those
+        /// only): a rule met gives its PredefinedName's preset fill and text colours, then its Appearance's font and colours. The rules
+        /// are met in their order, the first of them wins where two set the same, and one met with StopIfTrue ends them.</summary>
+        internal static void ApplyMet(IEnumerable<(FormatConditionRuleValue Rule, Func<object> Value, bool StopIfTrue)> rules, DataGridViewCellStyle style)
         {
             var met = new List<FormatConditionRuleValue>();
             foreach (var r in rules)
             {
-                if (r.Rule.GetType() != typeof(FormatConditionRuleValue) || !r.Rule.Meets(r.Value)) continue;
+                if (r.Rule.GetType() != typeof(FormatConditionRuleValue) || !r.Rule.Meets(r.Value())) continue;
                 met.Add(r.Rule);
                 if (r.StopIfTrue) break;
             }

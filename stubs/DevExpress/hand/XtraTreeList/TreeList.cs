@@ -195,7 +195,7 @@ namespace DevExpress.XtraTreeList
         void ApplyFormatRules(object record, TreeListColumn column, DataGridViewCellStyle style)
         {
             XtraEditors.FormatConditionRuleValue.ApplyMet(FormatRules.Where(r => Columns.Contains(r.Column) && (r.ApplyToRow || r.Column == column))
-                .Select(r => (r.Rule, Value(record, r.Column.FieldName), false)), style);
+                .Select(r => (r.Rule, (Func<object>)(() => Value(record, r.Column.FieldName)), false)), style);
         }
 
         static object Value(object row, string field) => DevExpress.XtraGrid.Views.Base.ColumnView.GetValue(row, field);
