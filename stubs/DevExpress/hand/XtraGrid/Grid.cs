@@ -175,7 +175,8 @@ namespace DevExpress.XtraGrid
         /// <summary>The bound list (before the DataGridView has rows, e.g. while not yet on a form).</summary>
         internal IList List => dataSource == null ? null : DevExpress.Data.ListHelper.GetList(dataSource, dataMember);
 
-        /// <summary>Hides the rows that contain the text in none of the shown cells.</summary>
+        /// <summary>Hides the rows that contain the text in none of the shown cells. Mono hides no row at the list's position: the
+        /// focus (and the position) passes from a row that gets hidden, or from none, to the first shown row (none if no row is shown).</summary>
         public void ApplyFindFilter(string text)
         {
             findText = text ?? "";
@@ -183,14 +184,18 @@ namespace DevExpress.XtraGrid
             cm?.SuspendBinding();
             try
             {
-                foreach (DataGridViewRow row in Grid.Rows)
+                var rows = Grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).ToList();
+                var shown = rows.Select(row => findText.Length == 0 || row.Cells.Cast<DataGridViewCell>().Any(c =>
+                    System.Convert.ToString(c.FormattedValue, CultureInfo.CurrentCulture).IndexOf(findText, StringComparison.CurrentCultureIgnoreCase) >= 0)).ToList();
+                int at = cm?.Position ?? 0, first = shown.IndexOf(true);
+                if (cm != null && at < rows.Count && (at < 0 ? first >= 0 : !shown[at]))
                 {
-                    if (row.IsNewRow) continue;
-                    bool show = findText.Length == 0;
-                    for (int i = 0; !show && i < row.Cells.Count; i++)
-                        show = System.Convert.ToString(row.Cells[i].FormattedValue, CultureInfo.CurrentCulture).IndexOf(findText, StringComparison.CurrentCultureIgnoreCase) >= 0;
-                    if (row.Visible != show) row.Visible = show;
+                    if (first >= 0) rows[first].Visible = true;
+                    Grid.CurrentCell = first < 0 ? null : rows[first].Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
+                    if (first < 0) BoundGrid.position.SetValue(cm, -1);
                 }
+                for (int i = 0; i < rows.Count; i++)
+                    if (rows[i].Visible != shown[i]) rows[i].Visible = shown[i];
             }
             catch (InvalidOperationException) { }
             finally { cm?.ResumeBinding(); }
@@ -203,7 +208,7 @@ namespace DevExpress.XtraGrid
     /// </summary>
     internal class BoundGrid : DataGridView
     {
-        static readonly System.Reflection.FieldInfo position = typeof(CurrencyManager).GetField("listposition", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+        internal static readonly System.Reflection.FieldInfo position = typeof(CurrencyManager).GetField("listposition", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
 
         protected override void OnRowsRemoved(DataGridViewRowsRemovedEventArgs e) { ClampPosition(); base.OnRowsRemoved(e); }
         protected override void OnRowsAdded(DataGridViewRowsAddedEventArgs e) { ClampPosition(); base.OnRowsAdded(e); }
