@@ -176,7 +176,8 @@ namespace DevExpress.XtraGrid
         internal IList List => dataSource == null ? null : DevExpress.Data.ListHelper.GetList(dataSource, dataMember);
 
         /// <summary>Hides the rows that contain the text in none of the shown cells. Mono hides no row at the list's position: the
-        /// focus (and the position) passes from a row that gets hidden, or from none, to the first shown row (none if no row is shown).</summary>
+        /// focus (and the position) passes from a row that gets hidden to the first shown row; with none shown no row is focused and
+        /// the position stays, and the row at it gets the focus again when it is shown again.</summary>
         public void ApplyFindFilter(string text)
         {
             findText = text ?? "";
@@ -187,15 +188,18 @@ namespace DevExpress.XtraGrid
                 var rows = Grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).ToList();
                 var shown = rows.Select(row => findText.Length == 0 || row.Cells.Cast<DataGridViewCell>().Any(c =>
                     System.Convert.ToString(c.FormattedValue, CultureInfo.CurrentCulture).IndexOf(findText, StringComparison.CurrentCultureIgnoreCase) >= 0)).ToList();
-                int at = cm?.Position ?? 0, first = shown.IndexOf(true);
-                if (cm != null && at < rows.Count && (at < 0 ? first >= 0 : !shown[at]))
+                int at = cm?.Position ?? -1, to = -1;
+                bool move = at >= 0 && at < rows.Count && !(shown[at] && rows[at].Visible);
+                if (move)
                 {
-                    if (first >= 0) rows[first].Visible = true;
-                    Grid.CurrentCell = first < 0 ? null : rows[first].Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
-                    if (first < 0) BoundGrid.position.SetValue(cm, -1);
+                    to = shown[at] ? at : shown.IndexOf(true);
+                    if (to >= 0) rows[to].Visible = true;
+                    Grid.CurrentCell = to < 0 ? null : rows[to].Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
+                    if (to < 0) BoundGrid.position.SetValue(cm, -1);
                 }
                 for (int i = 0; i < rows.Count; i++)
                     if (rows[i].Visible != shown[i]) rows[i].Visible = shown[i];
+                if (move && to < 0) BoundGrid.position.SetValue(cm, at);
             }
             catch (InvalidOperationException) { }
             finally { cm?.ResumeBinding(); }
