@@ -64,6 +64,15 @@ namespace tests
                 server.Store.Save(new NE_Shipment02DTO { shipment_id = 102, shipment_route_leg_id = 1002, status_code = "new", CourseLinkId = 201, customer_name = "Бета АД" });
                 server.Store.Save(new NE_Shipment02DTO { shipment_id = 103, shipment_route_leg_id = 1003, status_code = "arv", CourseLinkId = 201, customer_name = "Гама ЕООД" });
                 server.Store.Save(new NE_Shipment02DTO { shipment_id = 104, shipment_route_leg_id = 1004, status_code = "dep", customer_name = "Делта ГмбХ" });
+                // Each has its details, as the seed's shipments have: the detail panel loads the focused one's once its timer ticks.
+                var seeded = new enolasvc.Store(typeof(Ienolasvc).Assembly);
+                seeded.LoadSeed(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "enolasvc.seed.json"));
+                int id = 101;
+                foreach (Sg details in seeded.Items(typeof(Sg)).Take(4).ToList())
+                {
+                    details.ShipmentId = id++;
+                    server.Store.Save(details);
+                }
                 using (var form = new NE_BrirenexManagerForm(new StartupContext { MainForm = server.MainForm, Role = server.Role }))
                 {
                     form.Show();
