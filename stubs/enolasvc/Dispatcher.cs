@@ -1232,11 +1232,13 @@ namespace enolasvc
                 who?.SetValue(stored, stamp.GetValue(stored) == null ? null : by);
                 changed = true;
             }
-            // Without either, a delete closes it where it has a close date (WarehouseContainer.CloseDate): the lists leave out the closed ones.
+            // Without either, a delete closes it where it has a close date (WarehouseContainer.CloseDate): the lists leave out the closed ones,
+            // and its closed flag is set with it (IsClosed: the row struck out under "Покажи изтритите", its buttons off).
             var closing = changed || stem != "delete" ? null : Store.Members(stored.GetType()).FirstOrDefault(p => Regex.IsMatch(p.Name, "^Close[a-z]*(Date|On|At)$") && (p.PropertyType == typeof(object) || Nullable.GetUnderlyingType(p.PropertyType) == typeof(DateTime)));
             if (closing != null)
             {
                 closing.SetValue(stored, negated ? null : (object)DateTime.Now);
+                Store.Members(stored.GetType()).FirstOrDefault(p => p.PropertyType == typeof(bool) && Regex.IsMatch(p.Name, "^IsClosed?$"))?.SetValue(stored, !negated);
                 changed = true;
             }
             foreach (var p in Store.Members(stored.GetType()).Where(p => p.PropertyType.IsEnum && Regex.IsMatch(p.Name, "(Status|State)$")))
