@@ -1730,16 +1730,27 @@ namespace enolasvc
                     m.SetValue(created, Counterpart(type, m.Name, named).Item1.GetValue(named));
                 }
             }
-            // A request's TypeId beside the made one's TypeCode/TypeName names the stored …TypeContainer of that id (CreateCostdocOptions.TypeId:
-            // the CostdocTypeContainer's CostdocTypeId): its Code, and its Name, else Description.
-            foreach (var kind in filter.Where(f => f.Key == "TypeId" && f.Value is int && type.GetProperty("TypeId") == null).SelectMany(f => store.FindByIdentity(new[] { new KeyValuePair<string, object>(Stem(type) + "TypeId", f.Value) })
-                .Where(o => store.Identity(o.GetType()).Name == Stem(type) + "TypeId")).Take(1).ToList())
+            // A request's TypeId, or int <Word>Type (InvoiceCreateReq.DocType), beside the made one's TypeCode/TypeName names the stored …TypeContainer
+            // of that id (CreateCostdocOptions.TypeId: the CostdocTypeContainer's CostdocTypeId): its Code, and its Name, else Description.
+            var ofType = filter.Where(f => Regex.IsMatch(f.Key, "^([A-Z][a-z]+)?Type(Id)?$") && f.Value is int && type.GetProperty(f.Key) == null).SelectMany(f => store.FindByIdentity(new[] { new KeyValuePair<string, object>(Stem(type) + "TypeId", f.Value) })
+                .Where(o => store.Identity(o.GetType()).Name == Stem(type) + "TypeId")).FirstOrDefault();
+            if (ofType != null)
             {
-                Set(created, "TypeCode", Get(kind, "Code"));
-                Set(created, "TypeName", Get(kind, "Name") ?? Get(kind, "Description"));
+                Set(created, "TypeCode", Get(ofType, "Code"));
+                Set(created, "TypeName", Get(ofType, "Name") ?? Get(ofType, "Description"));
             }
             Registered(created, true, filter);
             FromItems(created, filter);
+            // Where that type holds a VatPercent (InvoiceTypeContainer 20), the made one's empty Vat is its NetAmount at that percent, its TotalAmount
+            // both, and its BalanceAmount the total less its PayedAmount, as the seeded invoices hold them.
+            if (Get(ofType ?? new object(), "VatPercent") is decimal percent && percent != 0 && Get(created, "NetAmount") is decimal net && Store.IsDefault(Get(created, "Vat") ?? 0m))
+            {
+                var vat = Math.Round(net * percent / 100, 2);
+                Set(created, "Vat", type.GetProperty("Vat")?.PropertyType == typeof(string) ? (object)vat.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture) : vat);
+                Set(created, "VatPercent", percent);
+                Set(created, "TotalAmount", net + vat);
+                Set(created, "BalanceAmount", net + vat - (Get(created, "PayedAmount") as decimal? ?? 0));
+            }
             Numbered(created);
             Fresh(created);
             return created;

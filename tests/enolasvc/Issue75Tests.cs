@@ -4,12 +4,13 @@ using System.Linq;
 using System.Windows.Forms;
 using calverix.QuataZa.Inserts.WMS;
 using enolasoapclient.AldedorSvc;
+using welnerio.Services;
 using Xunit;
 
 namespace tests
 {
     /// <summary>
-    /// The server stand-in's answers of #75: a deleted warehouse is closed (J103).
+    /// The server stand-in's answers of #75: a deleted warehouse is closed (J103); an invoice made of positions holds the VAT of its type.
     /// </summary>
     public class EnolasvcIssue75Tests
     {
@@ -37,6 +38,28 @@ namespace tests
                 Assert.Empty(server.Errors);
                 Assert.Equal(new[] { "Склад 1 False", "Склад 2 True" }, warehouses.Cast<WarehouseContainer>().Select(w => w.Name + " " + w.IsClosed));
                 Assert.False(Private.Get<DevExpress.XtraBars.BarItem>(panel, "btnDeleteWarehouse").Enabled);
+            }
+        }
+
+        [Fact]
+        public void InvoiceMadeOfPositionsHoldsTheVatOfItsType()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new InvoiceTypeContainer { InvoiceTypeId = 1, Code = "01", Name = "Фактура", VatPercent = 20 });
+                foreach (var position in new[] { "2 1000", "3 250" })
+                {
+                    var amount = decimal.Parse(position.Substring(2));
+                    server.Store.Save(new ObligationContainer { ObligationId = int.Parse(position.Substring(0, 1)), DealId = 2, Odt = ObligationDestinationTypes.IncomeService, ArticleCode = "TR",
+                        CustomerId = 2, CustomerName = "Алфа Транс ЕООД", SupplierId = 1, SupplierName = "Енола ООД", CurrencyCode = "BGN", Amount = amount, DocumentAmount = amount, BalanceAmount = amount });
+                }
+
+                // As the deal's invoice wizard (DealFinancePrepareInvoice01Form) makes it, of type 01 "Фактура".
+                var made = new AccountingService(server.MainForm, server.Role).InvoiceCreate(new InvoiceCreateReq { CustomerId = 2, SupplierId = 1, DocType = 1, DocCurrency = "BGN", ObligationsIds = new List<int> { 2, 3 } });
+
+                Assert.Empty(server.Errors);
+                var invoice = server.Store.Items(typeof(InvoiceContainer)).Cast<InvoiceContainer>().Single(i => i.InvoiceId == made.DocId);
+                Assert.Equal("01 1250 250 1500 1500", string.Join(" ", invoice.TypeCode, invoice.NetAmount.ToString("0"), invoice.Vat, invoice.TotalAmount.ToString("0"), invoice.BalanceAmount.ToString("0")));
             }
         }
     }
