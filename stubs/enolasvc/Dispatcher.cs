@@ -2477,8 +2477,24 @@ namespace enolasvc
                         to.SetValue(made, Convert.ChangeType(m.GetValue(row), to.PropertyType));
                     }
                 }
+                // A row's <W>Code that the container doesn't hold, naming a stored item of a kind the container holds as <Kind>Code (ServiceCode TR:
+                // the ArticleContainer TR), gives it that kind's members from the row's <W>… (ArticleCode, ArticleName ← ServiceName) and the item's id.
+                foreach (var code in Store.Members(row.GetType()).Where(m => m.PropertyType == typeof(string) && Regex.IsMatch(m.Name, "^[A-Z][a-z]+Code$") && type.GetProperty(m.Name) == null && !Store.IsDefault(m.GetValue(row))).ToList())
+                {
+                    var word = code.Name.Substring(0, code.Name.Length - 4);
+                    var item = store.Items(typeof(object)).FirstOrDefault(o => Get(o, "Code") as string == (string)code.GetValue(row) && type.GetProperty(Stem(o.GetType()) + "Code") != null && store.Identity(o.GetType()) != null);
+                    if (item == null)
+                    {
+                        continue;
+                    }
+                    Store.Members(row.GetType()).Where(m => m.Name.StartsWith(word) && m.PropertyType == typeof(string)).ToList().ForEach(m => Set(made, Stem(item.GetType()) + m.Name.Substring(word.Length), m.GetValue(row)));
+                    Set(made, store.Identity(item.GetType()).Name, store.Identity(item.GetType()).GetValue(item));
+                }
                 type.GetProperty(owner.Key).SetValue(made, owner.Value);
                 Fresh(made);
+                // It then holds what a saved position holds from its own values: its booked amounts, its parties' full names, its document and balance amounts.
+                Booked(made);
+                Held(made);
                 store.Save(made);
             }
             return true;

@@ -10,7 +10,8 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The server stand-in's answers of #75: a deleted warehouse is closed (J103); an invoice made of positions holds the VAT of its type.
+    /// The server stand-in's answers of #75: a deleted warehouse is closed (J103); an invoice made of positions holds the VAT of its type;
+    /// positions booked by "Изчисляване на цена" hold their service, their parties' names and their amounts (J16, J24).
     /// </summary>
     public class EnolasvcIssue75Tests
     {
@@ -60,6 +61,30 @@ namespace tests
                 Assert.Empty(server.Errors);
                 var invoice = server.Store.Items(typeof(InvoiceContainer)).Cast<InvoiceContainer>().Single(i => i.InvoiceId == made.DocId);
                 Assert.Equal("01 1250 250 1500 1500", string.Join(" ", invoice.TypeCode, invoice.NetAmount.ToString("0"), invoice.Vat, invoice.TotalAmount.ToString("0"), invoice.BalanceAmount.ToString("0")));
+            }
+        }
+
+        [Fact]
+        public void PositionsBookedByPricingHoldTheirServiceNamesAndAmounts()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new ArticleContainer { ArticleId = 11, Code = "TR", Name = "Транспортна услуга", IsService = true });
+                server.Store.Save(new ShipmentContainer { ShipmentId = 101, CustomerId = 2, CustomerName = "Алфа ООД" });
+                server.Store.Save(new ObligationContainer { ObligationId = 1, ShipmentId = 102, Odt = ObligationDestinationTypes.IncomeService, ArticleCode = "TR", ArticleName = "Транспортна услуга", CustomerId = 3,
+                    CustomerName = "Бета АД", CustomerFullName = "Бета АД", SupplierId = 1, SupplierName = "Енола ООД", SupplierFullName = "Енола ООД", CurrencyCode = "EUR", Amount = 300, DocumentAmount = 300, BalanceAmount = 300 });
+                server.Store.Save(new TSPriceAndOpportunity { OpportunityId = "RD-BGDE", OpportunityName = "Сборен камион", Obligations = new Obligations { Items = new List<TsResObligation> {
+                    new TsResObligation { RowIndex = "0020-TsIncome-1", ServiceCode = "TR", ServiceName = "Превоз", Amount = 1200, CurrencyCode = "EUR", CustomerId = -1, SupplierId = 1, SupplierSummary = "Енола ООД" },
+                    new TsResObligation { RowIndex = "0021-TsCost-1", ServiceCode = "TR", ServiceName = "Превоз", Amount = 900, CurrencyCode = "EUR", CustomerId = 1, CustomerSummary = "Енола ООД", SupplierId = 6, SupplierSummary = "Марица Транс ЕООД" } } } });
+                var service = new BrirenexService(server.MainForm, server.Role);
+
+                // As the shipment's "Финанси" → "Изчисляване на цена" (NE_ShipmentFinancesControl) books the offer's lines.
+                var lines = service.TsFreeTarifByShipmentCalculator(new TsFreeTarifByShipmentCalculatorReq { ShipmentId = 101 }).Res.PriceAndOpportunityList[0].Obligations;
+                service.TsFreeTarifGenerateShipmentObligations(new TsFreeTarifGenerateShipmentObligationsReq { ShipmentId = 101, Obligations = lines });
+
+                Assert.Empty(server.Errors);
+                Assert.Equal(new[] { "11 TR Превоз Енола ООД Алфа ООД 1200 1200", "11 TR Превоз Марица Транс ЕООД Енола ООД 900 900" }, new ObligationService(server.MainForm, server.Role).GetShipmentObligations(101)
+                    .Select(o => string.Join(" ", o.ArticleId, o.ArticleCode, o.ArticleName, o.SupplierFullName, o.CustomerFullName, o.DocumentAmount.ToString("0"), o.BalanceAmount.ToString("0"))));
             }
         }
     }
