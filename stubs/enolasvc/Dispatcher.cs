@@ -3638,9 +3638,18 @@ namespace enolasvc
                 // A filter or show command that names a state (FilterActive, FilterDeleted, ShowUncompleted) keeps the items in it.
                 var kept = Regex.Match(command, "^(Filter|Show)([A-Z][a-z]+)$").Groups[2].Value;
                 found = kept.Length == 0 ? found : found.Where(i => Store.StateFits(i, kept)).ToList();
-                // A search for a choice (SearchCompanyA: "Регистриране на доставчик", a search by text) leaves out the items marked removed (IsDeleted);
-                // the lists that get them all (GetAllCompanies) keep them, for their own filters.
-                found = !command.StartsWith("Search") ? found : found.Where(i => !Store.Members(i.GetType()).Any(m => m.Name == "IsDeleted" && true.Equals(m.GetValue(i)))).ToList();
+                // A read for a choice (SearchCompanyA: "Регистриране на доставчик"; BrowseList: the customer wizard; one with a search text: the CRM
+                // account search "Търсене на клиент", CompaniesForInvoice02Select) leaves out the items marked removed (IsDeleted: a deleted company)
+                // and the rows that name one by its id (CRMAccountBrowserContainer.SubjectId); the lists that get them all (GetAllCompanies) keep them.
+                if (Regex.IsMatch(command, "^(Search|Browse)") || filter.Any(f => f.Key == "SearchString" && f.Value is string text && text.Length > 0))
+                {
+                    // The ids a removed item holds under a name that is a stored kind's identity (CompanyContainer.SubjectId).
+                    var idNames = new HashSet<string>(store.Items(typeof(object)).Select(i => store.Identity(i.GetType())?.Name).Where(n => n != null));
+                    var removed = new HashSet<string>(store.Items(typeof(object)).Where(i => true.Equals(Get(i, "IsDeleted"))).SelectMany(i => Store.Members(i.GetType())
+                        .Where(m => m.PropertyType == typeof(int) && idNames.Contains(m.Name) && (int)m.GetValue(i) != 0).Select(m => m.Name + "=" + Store.Text(m.GetValue(i)))));
+                    found = found.Where(i => !true.Equals(Get(i, "IsDeleted")) && !Store.Members(i.GetType()).Any(m => m.PropertyType == typeof(int) && m.Name.EndsWith("Id")
+                        && removed.Contains(m.Name + "=" + Store.Text(m.GetValue(i))))).ToList();
+                }
                 // Show<State>[Filtered] flags of the request that the rows don't hold by name (CodP3Select ShowActive, ShowPayedFiltered)
                 // keep the rows in one of the states set true: a state the row holds as a stamp (PayedAt) where it is set, and a filtered
                 // one within the request's other period (ClosedBegDate, ClosedEndDate); active where no stamp of a state another flag names (PayedAt) is set; another state (ShowDeleted: also the deleted ones) selects none out.

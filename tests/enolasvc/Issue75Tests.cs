@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using calverix.QuataZa.Inserts.WMS;
 using enolasoapclient.AldedorSvc;
@@ -10,7 +11,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The server stand-in's answers of #75: a deleted warehouse is closed (J103); an invoice made of positions holds the VAT of its type;
+    /// The server stand-in's answers of #75: deleted companies are offered by no search for a choice (J36, J40-J43, J52, J54, J103); a deleted warehouse is closed (J103); an invoice made of positions holds the VAT of its type;
     /// positions booked by "Изчисляване на цена" hold their service, their parties' names and their amounts (J16, J24).
     /// </summary>
     public class EnolasvcIssue75Tests
@@ -85,6 +86,52 @@ namespace tests
                 Assert.Empty(server.Errors);
                 Assert.Equal(new[] { "11 TR Превоз Енола ООД Алфа ООД 1200 1200", "11 TR Превоз Марица Транс ЕООД Енола ООД 900 900" }, new ObligationService(server.MainForm, server.Role).GetShipmentObligations(101)
                     .Select(o => string.Join(" ", o.ArticleId, o.ArticleCode, o.ArticleName, o.SupplierFullName, o.CustomerFullName, o.DocumentAmount.ToString("0"), o.BalanceAmount.ToString("0"))));
+            }
+        }
+
+        [Fact]
+        public void DeletedCompaniesAreOfferedByNoSearchForAChoice()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new UacContainer { UacId = "1234" });
+                foreach (var company in new[] { "11 Марица Транс ЕООД", "12 Марица Транс (стар)", "13 Алфа Транс ЕООД", "14 Алфа ООД" })
+                {
+                    var id = int.Parse(company.Substring(0, 2));
+                    server.Store.Save(new CompanyContainer { SubjectId = id, Name = company.Substring(3) });
+                    server.Store.Save(new CRMAccountBrowserContainer { CRMAccountId = id - 10, SubjectId = id, SubjectName = company.Substring(3) });
+                    server.Store.Save(new SubjectObligationsSummaryContainer { SubjectId = id, SubjectName = company.Substring(3).ToUpperInvariant(), AmountBc = "100.00" });
+                }
+                var subjects = new welnerio.Services.SubjectService(server.MainForm, server.Role);
+                // The companies list's row menu "Допълнителни действия" → "Изтриване", code 1234, for Марица Транс (стар) and Алфа Транс ЕООД.
+                foreach (var id in new[] { 12, 13 })
+                {
+                    using (Dialogs.OnShown<welnerio.UacForm>(f =>
+                    {
+                        ((DevExpress.XtraEditors.TextEdit)typeof(welnerio.UacForm).GetField("uacEdit", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).Text = "1234";
+                        f.DialogResult = DialogResult.OK;
+                    }))
+                    {
+                        subjects.UsapiDeleteSubject(id);
+                    }
+                }
+                var crm = new CRMService(server.MainForm, server.Role);
+                var invoicing = new AccountingService(server.MainForm, server.Role);
+                List<string> offered = null;
+                // The customer wizard of the warehouses page ("Нов клиент") lists the companies it may take.
+                using (var wizard = new calverix.Editors.AddNew3PLCustomerWizardForm(server.MainForm, server.Role))
+                {
+                    Private.Call(wizard, "RefillCompaniesList");
+                    server.WaitFor(() => (offered = Private.Get<BindingSource>(wizard, "companiesBindingSource").Cast<CompanyContainer>().Select(c => c.Name).ToList()).Count > 0);
+                }
+
+                Assert.Empty(server.Errors);
+                // "Търсене на клиент" (J40-J43, J52, J54) of "Марица" and "Алфа"; the deal's invoicing customers (J36) of "АЛФА".
+                Assert.Equal(new[] { "Марица Транс ЕООД" }, crm.SearchCrmAccount("Марица").Select(a => a.SubjectName));
+                Assert.Equal(new[] { "Алфа ООД" }, crm.SearchCrmAccount("Алфа").Select(a => a.SubjectName));
+                Assert.Equal(new[] { "АЛФА ООД" }, invoicing.CompaniesForInvoice02Select(new CompaniesForInvoice02SelectReq { DoSearch = true, SearchString = "АЛФА" }).Items.Select(c => c.SubjectName));
+                Assert.Equal(new[] { "Марица Транс ЕООД", "Алфа ООД" }, offered);
+                Assert.Equal(4, subjects.GetAllCompanies(new AldedorListRestriction()).Count);
             }
         }
     }
