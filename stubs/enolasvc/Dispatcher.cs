@@ -3643,10 +3643,11 @@ namespace enolasvc
                 // and the rows that name one by its id (CRMAccountBrowserContainer.SubjectId); the lists that get them all (GetAllCompanies) keep them.
                 if (Regex.IsMatch(command, "^(Search|Browse)") || filter.Any(f => f.Key == "SearchString" && f.Value is string text && text.Length > 0))
                 {
-                    // The ids a removed item holds under a name that is a stored kind's identity (CompanyContainer.SubjectId).
+                    // A removed item's own id, else (one without an identity) the ids it holds under a stored kind's identity name (CompanyContainer.SubjectId).
                     var idNames = new HashSet<string>(store.Items(typeof(object)).Select(i => store.Identity(i.GetType())?.Name).Where(n => n != null));
                     var removed = new HashSet<string>(store.Items(typeof(object)).Where(i => true.Equals(Get(i, "IsDeleted"))).SelectMany(i => Store.Members(i.GetType())
-                        .Where(m => m.PropertyType == typeof(int) && idNames.Contains(m.Name) && (int)m.GetValue(i) != 0).Select(m => m.Name + "=" + Store.Text(m.GetValue(i)))));
+                        .Where(m => store.Identity(i.GetType()) is PropertyInfo own ? m == own : m.PropertyType == typeof(int) && idNames.Contains(m.Name) && (int)m.GetValue(i) != 0)
+                        .Select(m => m.Name + "=" + Store.Text(m.GetValue(i)))));
                     found = found.Where(i => !true.Equals(Get(i, "IsDeleted")) && !Store.Members(i.GetType()).Any(m => m.PropertyType == typeof(int) && m.Name.EndsWith("Id")
                         && removed.Contains(m.Name + "=" + Store.Text(m.GetValue(i))))).ToList();
                 }
