@@ -1232,11 +1232,13 @@ namespace enolasvc
                 who?.SetValue(stored, stamp.GetValue(stored) == null ? null : by);
                 changed = true;
             }
-            // Without either, a delete closes it where it has a close date (WarehouseContainer.CloseDate): the lists leave out the closed ones.
+            // Without either, a delete closes it where it has a close date (WarehouseContainer.CloseDate): the lists leave out the closed ones,
+            // and its closed flag is set with it (IsClosed: the row struck out under "Покажи изтритите", its buttons off).
             var closing = changed || stem != "delete" ? null : Store.Members(stored.GetType()).FirstOrDefault(p => Regex.IsMatch(p.Name, "^Close[a-z]*(Date|On|At)$") && (p.PropertyType == typeof(object) || Nullable.GetUnderlyingType(p.PropertyType) == typeof(DateTime)));
             if (closing != null)
             {
                 closing.SetValue(stored, negated ? null : (object)DateTime.Now);
+                Store.Members(stored.GetType()).FirstOrDefault(p => p.PropertyType == typeof(bool) && Regex.IsMatch(p.Name, "^IsClosed?$"))?.SetValue(stored, !negated);
                 changed = true;
             }
             foreach (var p in Store.Members(stored.GetType()).Where(p => p.PropertyType.IsEnum && Regex.IsMatch(p.Name, "(Status|State)$")))
@@ -1728,16 +1730,27 @@ namespace enolasvc
                     m.SetValue(created, Counterpart(type, m.Name, named).Item1.GetValue(named));
                 }
             }
-            // A request's TypeId beside the made one's TypeCode/TypeName names the stored …TypeContainer of that id (CreateCostdocOptions.TypeId:
-            // the CostdocTypeContainer's CostdocTypeId): its Code, and its Name, else Description.
-            foreach (var kind in filter.Where(f => f.Key == "TypeId" && f.Value is int && type.GetProperty("TypeId") == null).SelectMany(f => store.FindByIdentity(new[] { new KeyValuePair<string, object>(Stem(type) + "TypeId", f.Value) })
-                .Where(o => store.Identity(o.GetType()).Name == Stem(type) + "TypeId")).Take(1).ToList())
+            // A request's TypeId, or int <Word>Type (InvoiceCreateReq.DocType), beside the made one's TypeCode/TypeName names the stored …TypeContainer
+            // of that id (CreateCostdocOptions.TypeId: the CostdocTypeContainer's CostdocTypeId): its Code, and its Name, else Description.
+            var ofType = filter.Where(f => Regex.IsMatch(f.Key, "^([A-Z][a-z]+)?Type(Id)?$") && f.Value is int && type.GetProperty(f.Key) == null).SelectMany(f => store.FindByIdentity(new[] { new KeyValuePair<string, object>(Stem(type) + "TypeId", f.Value) })
+                .Where(o => store.Identity(o.GetType()).Name == Stem(type) + "TypeId")).FirstOrDefault();
+            if (ofType != null)
             {
-                Set(created, "TypeCode", Get(kind, "Code"));
-                Set(created, "TypeName", Get(kind, "Name") ?? Get(kind, "Description"));
+                Set(created, "TypeCode", Get(ofType, "Code"));
+                Set(created, "TypeName", Get(ofType, "Name") ?? Get(ofType, "Description"));
             }
             Registered(created, true, filter);
             FromItems(created, filter);
+            // Where that type holds a VatPercent (InvoiceTypeContainer 20), the made one's empty Vat is its NetAmount at that percent, its TotalAmount
+            // both, and its BalanceAmount the total less its PayedAmount, as the seeded invoices hold them.
+            if (Get(ofType ?? new object(), "VatPercent") is decimal percent && percent != 0 && Get(created, "NetAmount") is decimal net && Store.IsDefault(Get(created, "Vat") ?? 0m))
+            {
+                var vat = Math.Round(net * percent / 100, 2);
+                Set(created, "Vat", type.GetProperty("Vat")?.PropertyType == typeof(string) ? (object)vat.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture) : vat);
+                Set(created, "VatPercent", percent);
+                Set(created, "TotalAmount", net + vat);
+                Set(created, "BalanceAmount", net + vat - (Get(created, "PayedAmount") as decimal? ?? 0));
+            }
             Numbered(created);
             Fresh(created);
             return created;
@@ -2464,8 +2477,24 @@ namespace enolasvc
                         to.SetValue(made, Convert.ChangeType(m.GetValue(row), to.PropertyType));
                     }
                 }
+                // A row's <W>Code that the container doesn't hold, naming a stored item of a kind the container holds as <Kind>Code (ServiceCode TR:
+                // the ArticleContainer TR), gives it that kind's members from the row's <W>… (ArticleCode, ArticleName ← ServiceName) and the item's id.
+                foreach (var code in Store.Members(row.GetType()).Where(m => m.PropertyType == typeof(string) && Regex.IsMatch(m.Name, "^[A-Z][a-z]+Code$") && type.GetProperty(m.Name) == null && !Store.IsDefault(m.GetValue(row))).ToList())
+                {
+                    var word = code.Name.Substring(0, code.Name.Length - 4);
+                    var item = store.Items(typeof(object)).FirstOrDefault(o => Get(o, "Code") as string == (string)code.GetValue(row) && type.GetProperty(Stem(o.GetType()) + "Code") != null && store.Identity(o.GetType()) != null);
+                    if (item == null)
+                    {
+                        continue;
+                    }
+                    Store.Members(row.GetType()).Where(m => m.Name.StartsWith(word) && m.PropertyType == typeof(string)).ToList().ForEach(m => Set(made, Stem(item.GetType()) + m.Name.Substring(word.Length), m.GetValue(row)));
+                    Set(made, store.Identity(item.GetType()).Name, store.Identity(item.GetType()).GetValue(item));
+                }
                 type.GetProperty(owner.Key).SetValue(made, owner.Value);
                 Fresh(made);
+                // It then holds what a saved position holds from its own values: its booked amounts, its parties' full names, its document and balance amounts.
+                Booked(made);
+                Held(made);
                 store.Save(made);
             }
             return true;
@@ -3609,9 +3638,19 @@ namespace enolasvc
                 // A filter or show command that names a state (FilterActive, FilterDeleted, ShowUncompleted) keeps the items in it.
                 var kept = Regex.Match(command, "^(Filter|Show)([A-Z][a-z]+)$").Groups[2].Value;
                 found = kept.Length == 0 ? found : found.Where(i => Store.StateFits(i, kept)).ToList();
-                // A search for a choice (SearchCompanyA: "Регистриране на доставчик", a search by text) leaves out the items marked removed (IsDeleted);
-                // the lists that get them all (GetAllCompanies) keep them, for their own filters.
-                found = !command.StartsWith("Search") ? found : found.Where(i => !Store.Members(i.GetType()).Any(m => m.Name == "IsDeleted" && true.Equals(m.GetValue(i)))).ToList();
+                // A read for a choice (SearchCompanyA: "Регистриране на доставчик"; BrowseList: the customer wizard; one with a search text: the CRM
+                // account search "Търсене на клиент", CompaniesForInvoice02Select) leaves out the items marked removed (IsDeleted: a deleted company)
+                // and the rows that name one by its id (CRMAccountBrowserContainer.SubjectId); the lists that get them all (GetAllCompanies) keep them.
+                if (Regex.IsMatch(command, "^(Search|Browse)") || filter.Any(f => f.Key == "SearchString" && f.Value is string text && text.Length > 0))
+                {
+                    // A removed item's own id, else (one without an identity) the ids it holds under a stored kind's identity name (CompanyContainer.SubjectId).
+                    var idNames = new HashSet<string>(store.Items(typeof(object)).Select(i => store.Identity(i.GetType())?.Name).Where(n => n != null));
+                    var removed = new HashSet<string>(store.Items(typeof(object)).Where(i => true.Equals(Get(i, "IsDeleted"))).SelectMany(i => Store.Members(i.GetType())
+                        .Where(m => store.Identity(i.GetType()) is PropertyInfo own ? m == own : m.PropertyType == typeof(int) && idNames.Contains(m.Name) && (int)m.GetValue(i) != 0)
+                        .Select(m => m.Name + "=" + Store.Text(m.GetValue(i)))));
+                    found = found.Where(i => !true.Equals(Get(i, "IsDeleted")) && !Store.Members(i.GetType()).Any(m => m.PropertyType == typeof(int) && m.Name.EndsWith("Id")
+                        && removed.Contains(m.Name + "=" + Store.Text(m.GetValue(i))))).ToList();
+                }
                 // Show<State>[Filtered] flags of the request that the rows don't hold by name (CodP3Select ShowActive, ShowPayedFiltered)
                 // keep the rows in one of the states set true: a state the row holds as a stamp (PayedAt) where it is set, and a filtered
                 // one within the request's other period (ClosedBegDate, ClosedEndDate); active where no stamp of a state another flag names (PayedAt) is set; another state (ShowDeleted: also the deleted ones) selects none out.
