@@ -875,6 +875,7 @@ namespace DevExpress.XtraEditors
         {
             box = new CheckBox { Dock = DockStyle.Fill, AutoSize = false };
             box.CheckStateChanged += (s, e) => InnerChangedByUser(ValueOf(box.CheckState));
+            box.Click += (s, e) => { if (Properties.RadioGroupIndex >= 0 && !Properties.ReadOnly) box.CheckState = CheckState.Checked; };
             Controls.Add(box);
             ForwardEvents(box);
             base.EditValue = false;
@@ -903,7 +904,7 @@ namespace DevExpress.XtraEditors
         {
             if (box == null) return;
             box.Text = Properties.Caption;
-            box.AutoCheck = !Properties.ReadOnly;
+            box.AutoCheck = !Properties.ReadOnly && Properties.RadioGroupIndex < 0;
             box.ThreeState = Properties.AllowGrayed;
         }
 

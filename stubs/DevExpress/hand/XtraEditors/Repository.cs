@@ -232,8 +232,9 @@ namespace DevExpress.XtraEditors.Repository
     public partial class RepositoryItemCheckEdit : RepositoryItem
     {
         string caption = "";
+        int radioGroupIndex = -1;
         public string Caption { get => caption; set { caption = value ?? ""; OnPropertiesChanged(); } }
-        public int RadioGroupIndex { get; set; } = -1;
+        public int RadioGroupIndex { get => radioGroupIndex; set { radioGroupIndex = value; OnPropertiesChanged(); } }
         public bool AllowGrayed { get; set; }
         public object ValueChecked { get; set; } = true;
         public object ValueUnchecked { get; set; } = false;
