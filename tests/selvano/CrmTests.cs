@@ -637,6 +637,8 @@ namespace tests
                 server.Store.Save(new CrmRoleConfig());
                 server.Store.Save(new BrirenexConfig { CustomerPaymentConditions = new System.Collections.Generic.List<CustomerPaymentCondition>() });
                 server.Store.Save(new ShipmentRequestRoleConfig { RoleKey = "test" });
+                // The editor's start timer reads the languages where it ticks before the editor is cancelled, as the seed holds them.
+                server.Store.Save(new LanguageItem { LanguageCode = "bg-BG", Language = "Български" });
                 server.Store.Save(new CRMAccountBrowserContainer { CRMAccountId = 1, SubjectId = 1, SubjectName = "Енола ООД" });
                 server.Store.Save(new CRMAccountBrowserContainer { CRMAccountId = 3, SubjectId = 3, SubjectName = "Марица Транс ЕООД" });
 
