@@ -1743,7 +1743,7 @@ namespace enolasvc
             FromItems(created, filter);
             // Where that type holds a VatPercent (InvoiceTypeContainer 20), the made one's empty Vat is its NetAmount at that percent, its TotalAmount
             // both, and its BalanceAmount the total less its PayedAmount, as the seeded invoices hold them.
-            if (Get(ofType ?? new object(), "VatPercent") is decimal percent && percent != 0 && Get(created, "NetAmount") is decimal net && Store.IsDefault(Get(created, "Vat") ?? 0m))
+            if (ofType != null && Get(ofType, "VatPercent") is decimal percent && percent != 0 && Get(created, "NetAmount") is decimal net && Store.IsDefault(Get(created, "Vat") ?? 0m))
             {
                 var vat = Math.Round(net * percent / 100, 2);
                 Set(created, "Vat", type.GetProperty("Vat")?.PropertyType == typeof(string) ? (object)vat.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture) : vat);
