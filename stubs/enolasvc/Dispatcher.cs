@@ -2802,21 +2802,12 @@ namespace enolasvc
         }
 
         /// <summary>
-        /// A movement report's row (BegDate, EndDate; Debit, Credit) from the lines of the stored documents of the report's warehouse
-        /// that hold the row's article (the ids the line shares with the stock item, ArticleId) under their first Quantity… amount
-        /// (QuantityDocument): goods received (Delivery…DocumentContainer) are Debit, goods issued (Picking…DocumentContainer) Credit, a
-        /// cancelled document neither, each by its DocumentDate in the period. What moved after the period is taken off ClosingBalance,
-        /// and the period's Debit less Credit off OpeningBalance.
+        /// The lines of the stored documents of the report's warehouse that hold an article (the ids the line shares with the holder, the stock item or
+        /// the report: ArticleId) under their first Quantity… amount (QuantityDocument): goods received (Delivery…DocumentContainer) come in (+1), goods
+        /// issued (Picking…DocumentContainer) go out (-1), each on its DocumentDate; a cancelled document moves nothing.
         /// </summary>
-        private void Movement(object report, object row, object stocked, List<KeyValuePair<string, object>> fields)
+        private IEnumerable<(object Document, object Line, int Sign, DateTime Date, decimal Quantity)> Moves(object holder, List<KeyValuePair<string, object>> fields)
         {
-            var begin = report.GetType().GetProperty("BegDate")?.GetValue(report) as DateTime?;
-            var end = report.GetType().GetProperty("EndDate")?.GetValue(report) as DateTime?;
-            if (begin == null || end == null || row.GetType().GetProperty("Debit") == null || row.GetType().GetProperty("Credit") == null)
-            {
-                return;
-            }
-            decimal debit = 0, credit = 0, after = 0;
             foreach (var document in store.Items(typeof(object)).Where(d => Regex.IsMatch(d.GetType().Name, "^(Delivery|Picking)[A-Za-z]*DocumentContainer$") && store.Fits(d, fields)))
             {
                 var type = document.GetType();
@@ -2831,22 +2822,40 @@ namespace enolasvc
                     foreach (var line in lines.Cast<object>().Where(l => l != null))
                     {
                         var quantity = Store.Members(line.GetType()).FirstOrDefault(q => q.Name.StartsWith("Quantity") && q.PropertyType == typeof(decimal));
-                        var shared = Store.Members(line.GetType()).Where(k => k.Name.EndsWith("Id") && k.Name != "WarehouseId" && stocked.GetType().GetProperty(k.Name) != null).ToList();
-                        if (quantity == null || shared.Count == 0 || shared.Any(k => Store.Text(k.GetValue(line)) != Store.Text(stocked.GetType().GetProperty(k.Name).GetValue(stocked))))
+                        var shared = Store.Members(line.GetType()).Where(k => k.Name.EndsWith("Id") && k.Name != "WarehouseId" && holder.GetType().GetProperty(k.Name) != null).ToList();
+                        if (quantity == null || shared.Count == 0 || shared.Any(k => Store.Text(k.GetValue(line)) != Store.Text(holder.GetType().GetProperty(k.Name).GetValue(holder))))
                         {
                             continue;
                         }
-                        var moved = (decimal)quantity.GetValue(line);
-                        if (date.Value.Date > end.Value.Date)
-                        {
-                            after += sign * moved;
-                        }
-                        else if (date.Value.Date >= begin.Value.Date)
-                        {
-                            debit += sign > 0 ? moved : 0;
-                            credit += sign < 0 ? moved : 0;
-                        }
+                        yield return (document, line, sign, date.Value.Date, (decimal)quantity.GetValue(line));
                     }
+                }
+            }
+        }
+
+        /// <summary>
+        /// A movement report's row (BegDate, EndDate; Debit, Credit) from the lines that move the row's article (Moves), each by its date in the
+        /// period: in are Debit, out Credit. What moved after the period is taken off ClosingBalance, and the period's Debit less Credit off OpeningBalance.
+        /// </summary>
+        private void Movement(object report, object row, object stocked, List<KeyValuePair<string, object>> fields)
+        {
+            var begin = report.GetType().GetProperty("BegDate")?.GetValue(report) as DateTime?;
+            var end = report.GetType().GetProperty("EndDate")?.GetValue(report) as DateTime?;
+            if (begin == null || end == null || row.GetType().GetProperty("Debit") == null || row.GetType().GetProperty("Credit") == null)
+            {
+                return;
+            }
+            decimal debit = 0, credit = 0, after = 0;
+            foreach (var move in Moves(stocked, fields))
+            {
+                if (move.Date > end.Value.Date)
+                {
+                    after += move.Sign * move.Quantity;
+                }
+                else if (move.Date >= begin.Value.Date)
+                {
+                    debit += move.Sign > 0 ? move.Quantity : 0;
+                    credit += move.Sign < 0 ? move.Quantity : 0;
                 }
             }
             Set(row, "Debit", debit);
@@ -2856,15 +2865,92 @@ namespace enolasvc
         }
 
         /// <summary>
+        /// The rows of a movement report of one item (an &lt;X&gt;MovementReport holding an &lt;X&gt;Id: ArticleMovementReport's ArticleId), by date: one a line
+        /// that moves it (Moves) of a document done, a received delivery document (Received) or a shipped picking document (Shipped), in the period
+        /// (BegDate–EndDate, or all with an Is…All… flag set): the document's and the line's same-named fields (DocumentNumber, DocumentDate, Lot),
+        /// its date as Transaction…Date, the line's amount as Quantity and QuantityWithSign (less than 0 out), the row enum's Inbound…/Outbound… value
+        /// (TransactionTypeCode), an &lt;A&gt;Or&lt;B&gt;Name the document's &lt;A&gt;Name in, its &lt;B&gt;Name out (SupplierOrCustomerName). The report's
+        /// OpeningBalance is what they moved before the period, its ClosingBalance that and the period's, its Total… texts the period's in and out
+        /// (TotalDelivered, TotalShipped); its empty &lt;X&gt;&lt;Y&gt; texts beside an &lt;X&gt;Id take the &lt;Y&gt; of the stored &lt;X&gt;Container of that id, or
+        /// its member of those words' initials (ArticleCode: Code, ArticleMuName: MeasurementUnitName, WarehouseName: Name).
+        /// </summary>
+        private void Moved(object report, PropertyInfo list, List<KeyValuePair<string, object>> fields)
+        {
+            var type = report.GetType();
+            var element = Store.ListElementType(list.PropertyType);
+            var all = Store.Members(type).Any(f => Regex.IsMatch(f.Name, "^Is[A-Za-z]*All") && true.Equals(f.GetValue(report)));
+            var begin = all ? DateTime.MinValue : ((DateTime)type.GetProperty("BegDate").GetValue(report)).Date;
+            var end = all ? DateTime.MaxValue : ((DateTime)type.GetProperty("EndDate").GetValue(report)).Date;
+            var rows = (IList)Activator.CreateInstance(list.PropertyType);
+            decimal before = 0, input = 0, output = 0;
+            foreach (var move in Moves(report, fields).OrderBy(m => m.Date).ThenBy(m => Store.Text(Get(m.Document, "DocumentNumber"))))
+            {
+                var status = Get(move.Document, "Status") as Enum;
+                if (status == null || !Enum.GetNames(status.GetType()).Any(n => n == (move.Sign > 0 ? "Received" : "Shipped") && Equals(Enum.Parse(status.GetType(), n), status)) || move.Date > end)
+                {
+                    continue;
+                }
+                if (move.Date < begin)
+                {
+                    before += move.Sign * move.Quantity;
+                    continue;
+                }
+                var row = New(element, 0);
+                foreach (var from in new[] { move.Document, move.Line })
+                {
+                    Store.Members(from.GetType()).Where(f => Store.IsScalarType(f.PropertyType)).ToList().ForEach(f => Set(row, f.Name, f.GetValue(from)));
+                }
+                Store.Members(element).Where(f => Regex.IsMatch(f.Name, "^Transaction[A-Za-z]*Date$")).ToList().ForEach(f => Set(row, f.Name, move.Date));
+                Set(row, "Quantity", move.Quantity);
+                Set(row, "QuantityWithSign", move.Sign * move.Quantity);
+                foreach (var code in Store.Members(element).Where(f => f.PropertyType.IsEnum))
+                {
+                    var name = Enum.GetNames(code.PropertyType).FirstOrDefault(n => n.StartsWith(move.Sign > 0 ? "Inbound" : "Outbound"));
+                    if (name != null)
+                    {
+                        code.SetValue(row, Enum.Parse(code.PropertyType, name));
+                    }
+                }
+                foreach (var party in Store.Members(element).Select(f => Regex.Match(f.Name, "^([A-Z][a-z]+)Or([A-Z][a-z]+)Name$")).Where(p => p.Success))
+                {
+                    Set(row, party.Value, Get(move.Document, party.Groups[move.Sign > 0 ? 1 : 2].Value + "Name"));
+                }
+                input += move.Sign > 0 ? move.Quantity : 0;
+                output += move.Sign < 0 ? move.Quantity : 0;
+                rows.Add(row);
+            }
+            list.SetValue(report, rows);
+            Set(report, "OpeningBalance", before);
+            Set(report, "ClosingBalance", before + input - output);
+            Set(report, "TotalDelivered", Store.Text(input));
+            Set(report, "TotalShipped", Store.Text(output));
+            foreach (var id in fields)
+            {
+                var x = id.Key.Substring(0, id.Key.Length - 2);
+                var item = store.FindByIdentity(new[] { id }).FirstOrDefault(i => i.GetType().Name == x + "Container");
+                foreach (var text in Store.Members(type).Where(f => item != null && f.PropertyType == typeof(string) && f.Name.StartsWith(x) && f.Name.Length > x.Length && string.IsNullOrEmpty(f.GetValue(report) as string)))
+                {
+                    var y = text.Name.Substring(x.Length);
+                    var from = Store.Members(item.GetType()).FirstOrDefault(f => f.Name == y) ?? Store.Members(item.GetType()).FirstOrDefault(f => Store.Tokens(f.Name).Count > 1
+                        && string.Equals(string.Concat(Store.Tokens(f.Name).Take(Store.Tokens(f.Name).Count - 1).Select(w => w[0])) + Store.Tokens(f.Name).Last(), y, StringComparison.OrdinalIgnoreCase));
+                    Set(report, text.Name, from?.GetValue(item) as string);
+                }
+            }
+        }
+
+        /// <summary>
         /// A report sent to be made (an &lt;X&gt;Report without an identity, InventoryReport) gets in its empty list of &lt;R&gt; rows a row per stored
         /// &lt;X&gt;&lt;R&gt;Container (InventoryItemContainer for its Items) that holds what the report names (WarehouseId where they hold it), with its
-        /// same-named fields, a number kept as text read as the number (QuantityInStock "10" → 10).
+        /// same-named fields, a number kept as text read as the number (QuantityInStock "10" → 10); one of a movement report of one item
+        /// (ArticleMovementReport) the lines that moved it (Moved).
         /// </summary>
         private void Report(object report)
         {
             var type = report.GetType();
             var x = Regex.Match(type.Name, "^([A-Z][A-Za-z]*)Report$").Groups[1].Value;
-            if (x.Length == 0 || store.Identity(type) != null)
+            // One of a movement report of one item (ArticleMovementReport) is that item's id (ArticleId).
+            var one = Regex.Match(x, "^([A-Z][A-Za-z]*)Movement$").Groups[1].Value;
+            if (x.Length == 0 || store.Identity(type) != null && store.Identity(type).Name != one + "Id")
             {
                 return;
             }
@@ -2877,6 +2963,12 @@ namespace enolasvc
                 for (var w = Store.Tokens(x).ToList(); source == null && w.Count > 1; w.RemoveAt(w.Count - 1))
                 {
                     source = store.FindType(string.Join("", w.Take(w.Count - 1)) + element.Name + "Container");
+                }
+                // Else, of a movement report of one item (ArticleMovementReport's ArticleId), the lines that moved it.
+                if (source == null && one.Length > 0 && fields.Any(f => f.Key == one + "Id"))
+                {
+                    Moved(report, m, fields);
+                    continue;
                 }
                 if (source == null || source == element)
                 {
