@@ -4403,6 +4403,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string Code { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int CostdocTypeId { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string Description { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal VatPercent { get; set; }
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class CostdocWriteOffReq
