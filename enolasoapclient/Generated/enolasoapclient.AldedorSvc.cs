@@ -9388,7 +9388,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public global::System.DateTime DocDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string DocNum { get; set; }
         [global::System.Runtime.Serialization.DataMember] public global::enolasoapclient.AldedorSvc.DocumentBody DocumentBody { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int? DueDate { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? DueDate { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string FinalPayedBy { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string FinalPayedByName { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int? FinalPaymentDate { get; set; }
@@ -9397,7 +9397,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public bool IsCreditNote { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsOverdue { get; set; }
         [global::System.Runtime.Serialization.DataMember] public bool IsPayed { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public int? LastPaymentAt { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public global::System.DateTime? LastPaymentAt { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal NetAmount { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int OverdueInDays { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal PayedAmount { get; set; }
