@@ -72,6 +72,8 @@ namespace enolasvc
         private readonly List<string> askedCodes = new List<string>();
         // The initials of a state in two words (RoadCourseFinancialClosingSet: "fc"), which a code of it begins with (fch).
         private string stateInitials = "";
+        // Whether the request carries a search text, empty or not (the CRM "Търсене на клиент" with an empty box: SearchString "").
+        private bool searched;
         private int procedures;
         private string by;
         // The session's login name, for a new container's Reg…UserId.
@@ -403,6 +405,7 @@ namespace enolasvc
             }
 
             var filter = sources.SelectMany(Scalars).ToList();
+            searched = sources.Any(s => Get(s, "SearchString") is string);
             // A text that is a small-letter value of an enum whose values are as many capitalized ones and then small-letter ones (GetFdDwReqTypes:
             // NonPayed, Payed, NonPayedByVatDate, dwfs, dw, fc; FcManager2's ReqType "dwfs") stands for the capitalized one in its place (NonPayed).
             for (var i = 0; i < filter.Count; i++)
@@ -3638,10 +3641,10 @@ namespace enolasvc
                 // A filter or show command that names a state (FilterActive, FilterDeleted, ShowUncompleted) keeps the items in it.
                 var kept = Regex.Match(command, "^(Filter|Show)([A-Z][a-z]+)$").Groups[2].Value;
                 found = kept.Length == 0 ? found : found.Where(i => Store.StateFits(i, kept)).ToList();
-                // A read for a choice (SearchCompanyA: "Регистриране на доставчик"; BrowseList: the customer wizard; one with a search text: the CRM
+                // A read for a choice (SearchCompanyA: "Регистриране на доставчик"; BrowseList: the customer wizard; one with a search text, empty or not: the CRM
                 // account search "Търсене на клиент", CompaniesForInvoice02Select) leaves out the items marked removed (IsDeleted: a deleted company)
-                // and the rows that name one by its id (CRMAccountBrowserContainer.SubjectId); the lists that get them all (GetAllCompanies) keep them.
-                if (Regex.IsMatch(command, "^(Search|Browse)") || filter.Any(f => f.Key == "SearchString" && f.Value is string text && text.Length > 0))
+                // and the rows that name one by its id (CRMAccountBrowserContainer.SubjectId); the lists that get them all (GetAllCompanies: no search text) keep them.
+                if (Regex.IsMatch(command, "^(Search|Browse)") || searched)
                 {
                     // A removed item's own id, else (one without an identity) the ids it holds under a stored kind's identity name (CompanyContainer.SubjectId).
                     var idNames = new HashSet<string>(store.Items(typeof(object)).Select(i => store.Identity(i.GetType())?.Name).Where(n => n != null));
