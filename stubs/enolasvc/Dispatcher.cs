@@ -74,6 +74,10 @@ namespace enolasvc
         private string stateInitials = "";
         // Whether the request carries a search text, empty or not (the CRM "Търсене на клиент" with an empty box: SearchString "").
         private bool searched;
+        // The stored document the last prepare of a note's lines named, per type of what it answered (InvoiceCreditNotePrepareResDTO: InvoiceId 2).
+        private readonly Dictionary<Type, KeyValuePair<string, object>> prepared = new Dictionary<Type, KeyValuePair<string, object>>();
+        // The notes made of a stored document: the lines a create carried back and the note made of them, each with the document's id.
+        private readonly Dictionary<object, KeyValuePair<string, object>> notes = new Dictionary<object, KeyValuePair<string, object>>();
         private int procedures;
         private string by;
         // The session's login name, for a new container's Reg…UserId.
@@ -947,16 +951,19 @@ namespace enolasvc
                     carried.ForEach(c => Mirror(c));
                     Declare(carried, filter);
                     // A create that carries back a container made for a stored item (a credit note's prepared lines, made for InvoiceId 1 by the
-                    // prepare before it) also makes that item's kind when the command begins with its name (InvoiceCreditNoteCreate: InvoiceContainer):
-                    // a copy of it with the flag the next words name set (IsCreditNote), a new identity, number and dates, its amounts the sum of the
-                    // lines' Desired… ones (Net/TotalAmount); it is listed where the item is (INVOICES_GET).
-                    foreach (var c in createWords.Contains(word) ? carried.Where(c => madeFor.ContainsKey(c)).ToList() : new List<object>())
+                    // prepare before it: the last prepare of its type) also makes that item's kind when the command begins with its name (InvoiceCreditNoteCreate:
+                    // InvoiceContainer; CostdocCreditNoteCreate; InvoiceDebitNoteCreate): a copy of it with the flag the next words name set where it has one
+                    // (IsCreditNote), a new identity, the number and date the lines give under those words (CreditNoteDocNum, CreditNoteDate), else the next and now, its NetAmount
+                    // the sum of the lines' Desired… ones, its Vat that at the item's percent (its VatPercent, else its Vat of its NetAmount), its TotalAmount both;
+                    // it is listed where the item is (INVOICES_GET).
+                    foreach (var c in createWords.Contains(word) ? carried.Where(c => madeFor.ContainsKey(c) || prepared.ContainsKey(c.GetType())).ToList() : new List<object>())
                     {
-                        var source = store.FindByIdentity(new List<KeyValuePair<string, object>> { madeFor[c] }).FirstOrDefault(i => i.GetType() != c.GetType());
+                        var of = prepared.TryGetValue(c.GetType(), out var noted) ? noted : madeFor[c];
+                        var source = store.FindByIdentity(new List<KeyValuePair<string, object>> { of }).FirstOrDefault(i => i.GetType() != c.GetType());
                         var said = Store.Tokens(Regex.Replace(command, "Req(uest)?$", ""));
-                        var flag = source == null || Store.Tokens(source.GetType().Name)[0] != said[0] ? null
-                            : source.GetType().GetProperty("Is" + string.Concat(said.Skip(1).TakeWhile(w => !createWords.Contains(w.ToLowerInvariant()) && !Regex.IsMatch(w, "^[0-9]+$"))));
-                        if (flag?.PropertyType != typeof(bool))
+                        var kind = string.Concat(said.Skip(1).TakeWhile(w => !createWords.Contains(w.ToLowerInvariant()) && !Regex.IsMatch(w, "^[0-9]+$")));
+                        var flag = source == null || Store.Tokens(source.GetType().Name)[0] != said[0] ? null : source.GetType().GetProperty("Is" + kind);
+                        if (source == null || Store.Tokens(source.GetType().Name)[0] != said[0] || flag != null && flag.PropertyType != typeof(bool))
                         {
                             continue;
                         }
@@ -965,13 +972,20 @@ namespace enolasvc
                         store.Identity(copy.GetType()).SetValue(copy, 0);
                         // (Its other flags and counts start empty: not overdue, 0 days.)
                         Store.Members(copy.GetType()).Where(m => m.CanWrite && (m.PropertyType == typeof(bool) || m.PropertyType == typeof(int) && !m.Name.EndsWith("Id"))).ToList().ForEach(m => m.SetValue(copy, Activator.CreateInstance(m.PropertyType)));
-                        flag.SetValue(copy, true);
-                        Store.Members(copy.GetType()).Where(m => m.PropertyType == typeof(string) && Regex.IsMatch(m.Name, "(Num|Number)$")).ToList().ForEach(m => m.SetValue(copy, null));
+                        flag?.SetValue(copy, true);
+                        Store.Members(copy.GetType()).Where(m => m.PropertyType == typeof(string) && Regex.IsMatch(m.Name, "(Num|Number)$")).ToList().ForEach(m => m.SetValue(copy, Get(c, kind + m.Name)));
                         var desired = Nested(c, 2).SelectMany(o => Store.Members(o.GetType()).Where(m => m.PropertyType == typeof(decimal) && m.Name.StartsWith("Desired")).Select(m => (decimal)m.GetValue(o))).Sum();
-                        Store.Members(copy.GetType()).Where(m => m.PropertyType == typeof(decimal)).ToList().ForEach(m => m.SetValue(copy, Regex.IsMatch(m.Name, "^(Net|Total)Amount$") ? desired : 0m));
+                        var percent = Get(source, "VatPercent") is decimal own && own != 0 ? own : Get(source, "NetAmount") is decimal net && net != 0
+                            && decimal.TryParse(Store.Text(Get(source, "Vat")), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var vatOf) ? Math.Round(vatOf * 100 / net, 2) : 0m;
+                        var vat = Math.Round(desired * percent / 100, 2);
+                        Store.Members(copy.GetType()).Where(m => m.PropertyType == typeof(decimal)).ToList().ForEach(m => m.SetValue(copy, m.Name == "NetAmount" ? desired : m.Name == "TotalAmount" ? desired + vat : m.Name == "VatPercent" ? percent : 0m));
+                        Set(copy, "Vat", copy.GetType().GetProperty("Vat")?.PropertyType == typeof(string) ? (object)vat.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture) : vat);
+                        Set(copy, "DocDate", Get(c, kind + "Date"));
                         Numbered(copy);
-                        Registered(copy);
+                        Registered(copy, true, new List<KeyValuePair<string, object>> { new KeyValuePair<string, object>("DocDate", Get(c, kind + "Date")) });
                         store.Save(copy);
+                        notes[c] = of;
+                        notes[copy] = of;
                     }
                     // A part named after its own stored type (a saved action's ShipmentRequestContainer) gives the stored one of its key its set fields.
                     foreach (var inner in carried.SelectMany(c => Store.Members(c.GetType()).Where(p => store.IsContainerType(p.PropertyType)).Select(p => p.GetValue(c))).Where(i => i != null))
@@ -1015,7 +1029,7 @@ namespace enolasvc
                             Answer(response, store.Items(c.GetType()).Where(i => Store.Matches(i, keys)).ToList(), c.GetType());
                         }
                     }
-                    else
+                    else if (!Regex.IsMatch(command, "[a-z]Prepare(Req)?$") || !Prepared(filter, response))
                     {
                         Read(filter, response, command, VerbOf(command, out _) == null);
                         Unmarked(response, command);
@@ -3869,6 +3883,64 @@ namespace enolasvc
                     rows[i] = copy;
                 }
             }
+        }
+
+        /// <summary>
+        /// A prepare for the stored document its request's one id names (InvoiceCreditNotePrepareReq, InvoiceDebitNotePrepareReq {InvoiceId},
+        /// CostdocCreditNotePrepareReq {CostdocId}) answers, each time, one made of that document: its plain members the document's (DocNum,
+        /// SupplierName; Amount its NetAmount, Total its TotalAmount, DocTypeCode its TypeCode), a row a line of it (the positions on it: FdType
+        /// Costdoc, FdId 1; else its DocumentBody lines), each from the line (Amount its own, AmountDc in the document's currency: DocumentAmount,
+        /// a body line's NetAmount; ServiceName its ArticleName, a body line's Text), else from the document (CurrencyCode), its Credited…Dc what
+        /// the notes made of the document before took on that line (their Desired…Dc: a credit note's less, a debit note's more); those notes
+        /// are its Prev… rows. The create after it makes the note of that document.
+        /// </summary>
+        private bool Prepared(List<KeyValuePair<string, object>> filter, object response)
+        {
+            var ids = filter.Where(f => f.Key.EndsWith("Id") && f.Value is int n && n != 0).ToList();
+            var document = ids.Count != 1 ? null : store.FindByIdentity(ids).FirstOrDefault(i => store.Identity(i.GetType()).Name == ids[0].Key);
+            var part = Store.Members(response.GetType()).FirstOrDefault(m => store.IsContainerType(m.PropertyType) && Store.Members(m.PropertyType).Any(x => Store.ListElementType(x.PropertyType) != null));
+            if (document == null || part == null)
+            {
+                return false;
+            }
+            var made = New(part.PropertyType, 0);
+            var positions = store.Items(typeof(object)).Where(i => Store.Members(i.GetType()).Any(k => (Nullable.GetUnderlyingType(k.PropertyType) ?? k.PropertyType).IsEnum && k.Name.EndsWith("Type")
+                && Store.Text(k.GetValue(i)) == Stem(document.GetType()) && Store.Text(Get(i, k.Name.Substring(0, k.Name.Length - 4) + "Id")) == Store.Text(ids[0].Value))).ToList();
+            var lines = positions.Count > 0 ? positions : Nested(document, 1).SelectMany(o => Store.Members(o.GetType()).Select(m => m.GetValue(o)).OfType<IList>().SelectMany(l => l.Cast<object>())).ToList();
+            var earlier = notes.Where(n => n.Value.Equals(ids[0])).Select(n => n.Key).ToList();
+            // A member's value: the source's of its name, else of Document<X> or <X> for <X>Dc, Net<X>, <X>Amount, or the one whose name ends
+            // its own where the made one holds none of that name (DocTypeCode ← TypeCode); a …Name text also the line's …Name the document lacks, else its Text.
+            Func<object, PropertyInfo, object> valueOf = (source, x) =>
+            {
+                var bare = Regex.Replace(x.Name, "Dc$", "");
+                var names = new[] { x.Name, "Document" + bare, "Net" + bare, bare, x.Name + "Amount" }.Concat(Store.Members(source.GetType())
+                    .Where(m => x.Name.EndsWith(m.Name) && Store.Tokens(m.Name).Count > 1 && x.DeclaringType.GetProperty(m.Name) == null).Select(m => m.Name)).ToList();
+                names.AddRange(!x.Name.EndsWith("Name") ? new string[0] : Store.Members(source.GetType()).Where(m => m.Name.EndsWith("Name") && document.GetType().GetProperty(m.Name) == null).Select(m => m.Name).Concat(new[] { "Text" }));
+                var to = Nullable.GetUnderlyingType(x.PropertyType) ?? x.PropertyType;
+                return names.Select(n => Get(source, n)).Where(v => v != null && !Store.IsDefault(v)).Select(v => to.IsInstanceOfType(v) ? v
+                    : to == typeof(decimal) && decimal.TryParse(Store.Text(v), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var d) ? d : null).FirstOrDefault(v => v != null);
+            };
+            Action<object, object, object> fill = (row, source, also) => Store.Members(row.GetType()).Where(x => x.CanWrite && Store.IsScalarType(x.PropertyType)).ToList()
+                .ForEach(x => x.SetValue(row, valueOf(source, x) ?? (also != null && x.PropertyType == typeof(string) ? valueOf(also, x) : null) ?? x.GetValue(row)));
+            fill(made, document, null);
+            foreach (var list in Store.Members(made.GetType()).Where(m => Store.ListElementType(m.PropertyType) != null))
+            {
+                var rows = (IList)list.GetValue(made);
+                foreach (var source in list.Name.StartsWith("Prev") ? earlier.Where(n => n.GetType() == document.GetType()).ToList() : lines)
+                {
+                    var row = Activator.CreateInstance(Store.ListElementType(list.PropertyType));
+                    fill(row, source, list.Name.StartsWith("Prev") ? null : document);
+                    foreach (var credited in Store.Members(row.GetType()).Where(x => x.PropertyType == typeof(decimal) && x.Name.StartsWith("Credited")))
+                    {
+                        credited.SetValue(row, earlier.Where(n => n.GetType() != document.GetType()).Sum(n => (Get(n, list.Name) as IList)?.Cast<object>().Skip(rows.Count).Select(r => Get(r, "Desired" + credited.Name.Substring(8)))
+                            .OfType<decimal>().FirstOrDefault() * (Words(n.GetType().Name).Contains("debit") ? 1 : -1) ?? 0m));
+                    }
+                    rows.Add(row);
+                }
+            }
+            prepared[made.GetType()] = ids[0];
+            part.SetValue(response, made);
+            return true;
         }
 
         /// <summary>

@@ -55,5 +55,69 @@ namespace tests
                 Assert.Equal(4, subjects.GetAllCompanies(new AldedorListRestriction()).Count);
             }
         }
+
+        [Fact]
+        public void InvoiceNotesOfferTheInvoicesOwnLinesAndHoldTheirVat()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new InvoiceContainer { InvoiceId = 1, DocNum = "0000000001", TypeCode = "01", CurrencyCode = "BGN", NetAmount = 666.67m, Vat = "133.33", TotalAmount = 800,
+                    DocumentBody = new DocumentBody { ServicesBG = new List<InvoiceItemContainer> { new InvoiceItemContainer { Text = "Транспортна услуга", NetAmount = 516.67m },
+                        new InvoiceItemContainer { Text = "Товаро-разтоварни услуги", NetAmount = 150 } } } });
+                server.Store.Save(new InvoiceContainer { InvoiceId = 2, DocNum = "0000000002", TypeCode = "01", CurrencyCode = "BGN", NetAmount = 300, Vat = "60", TotalAmount = 360 });
+                server.Store.Save(new ObligationContainer { ObligationId = 7, DealId = 1, ArticleName = "Складиране", CurrencyCode = "EUR", Amount = 153.39m, DocumentAmount = 300,
+                    FdType = ObligationFdTypes.Invoice, FdId = 2, FdSn = "0000000002" });
+                var service = new AccountingService(server.MainForm, server.Role);
+                System.Func<List<InvoiceCreditNoteObligationDTO>, IEnumerable<string>> shown = lines => lines.Select(l => string.Join(" ", l.ArticleName, l.CurrencyCode, D(l.Amount), D(l.AmountDc), D(l.CreditedAmountDc)));
+                System.Func<string> made = () => string.Join(", ", server.Store.Items(typeof(InvoiceContainer)).Cast<InvoiceContainer>().Where(i => i.InvoiceId > 2)
+                    .Select(i => string.Join(" ", i.DocNum, i.IsCreditNote, D(i.NetAmount), i.Vat, D(i.TotalAmount))));
+
+                // "Кредитно известие" on 0000000001 (its body lines), 100 of the first; then on 0000000002 (the position on it), 50.
+                var first = service.InvoiceCreditNote02Prepare(new InvoiceCreditNotePrepareReq { InvoiceId = 1 }).DTO;
+                first.Obligations[0].DesiredAmountDc = 100;
+                service.InvoiceCreditNote02Create(new InvoiceCreditNoteCreateReq { DTO = first });
+                var second = service.InvoiceCreditNote02Prepare(new InvoiceCreditNotePrepareReq { InvoiceId = 2 }).DTO;
+                second.Obligations[0].DesiredAmountDc = 50;
+                service.InvoiceCreditNote02Create(new InvoiceCreditNoteCreateReq { DTO = second });
+                // Again on 0000000001, and "Дебитно известие" on 0000000002, 30.
+                var again = service.InvoiceCreditNote02Prepare(new InvoiceCreditNotePrepareReq { InvoiceId = 1 }).DTO;
+                var debit = service.InvoiceDebitNote02Prepare(new InvoiceDebitNotePrepareReq { InvoiceId = 2 }).DTO;
+                debit.Obligations[0].DesiredAmountDc = 30;
+                service.InvoiceDebitNote02Create(new InvoiceDebitNoteCreateReq { DTO = debit });
+
+                Assert.Empty(server.Errors);
+                Assert.Equal(new[] { "Транспортна услуга BGN 516.67 516.67 0", "Товаро-разтоварни услуги BGN 150 150 0" }, shown(first.Obligations));
+                Assert.Equal(new[] { "Складиране EUR 153.39 300 0" }, shown(second.Obligations));
+                Assert.Equal(new[] { "Транспортна услуга BGN 516.67 516.67 -100", "Товаро-разтоварни услуги BGN 150 150 0" }, shown(again.Obligations));
+                Assert.Equal(new[] { "Складиране EUR 153.39 300 -50" }, shown(debit.Obligations));
+                Assert.Equal("0000000003 True 100 20 120, 0000000004 True 50 10 60, 0000000005 False 30 6 36", made());
+            }
+        }
+
+        [Fact]
+        public void CostDocumentsCreditNoteOffersItsLinesAndHoldsItsVatAndNumber()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new CostdocContainer { CostdocId = 1, DocNum = "2000000001", TypeCode = "01", SupplierName = "Бета АД", CurrencyCode = "BGN", NetAmount = 500, Vat = "100", VatPercent = 20, TotalAmount = 600 });
+                server.Store.Save(new ObligationContainer { ObligationId = 4, DealId = 1, ArticleName = "Складиране", CurrencyCode = "BGN", Amount = 500, DocumentAmount = 500, FdType = ObligationFdTypes.Costdoc, FdId = 1 });
+                var service = new AccountingService(server.MainForm, server.Role);
+
+                // "Кредитно известие" on the cost document, 200, numbered КИ-1 by the user; then opened again.
+                var note = service.CostdocCreditNote02Prepare(new CostdocCreditNotePrepareReq { CostdocId = 1 }).DTO;
+                note.Obligations[0].DesiredAmountDc = 200;
+                note.CreditNoteDocNum = "КИ-1";
+                note.CreditNoteDate = new System.DateTime(2026, 12, 10);
+                service.CostdocCreditNote02Create(new CostdocCreditNoteCreateReq { DTO = note });
+                var again = service.CostdocCreditNote02Prepare(new CostdocCreditNotePrepareReq { CostdocId = 1 }).DTO;
+
+                Assert.Empty(server.Errors);
+                Assert.Equal("01 2000000001 Бета АД BGN 500 100 600", string.Join(" ", note.DocTypeCode, note.DocNum, note.SupplierName, note.CurrencyCode, D(note.Amount), D(note.Vat), D(note.Total)));
+                Assert.Equal(new[] { "1 Складиране 500 -200" }, again.Obligations.Select(l => string.Join(" ", l.DealId, l.ServiceName, D(l.AmountDc), D(l.CreditedAmountDc))));
+                Assert.Equal(new[] { "КИ-1 200 40 240" }, again.PrevCreditNotes.Select(n => string.Join(" ", n.DocNum, D(n.Amount), n.Vat, D(n.Total))));
+                var made = server.Store.Items(typeof(CostdocContainer)).Cast<CostdocContainer>().Single(c => c.CostdocId != 1);
+                Assert.Equal("КИ-1 10.12.2026 200 40 240", string.Join(" ", made.DocNum, made.DocDate.ToString("dd.MM.yyyy"), D(made.NetAmount), made.Vat, D(made.TotalAmount)));
+            }
+        }
     }
 }
