@@ -1807,21 +1807,24 @@ namespace enolasvc
             {
                 own.SetValue(created, store.Items(typeof(object)).Select(i => i.GetType().GetProperty(own.Name)?.GetValue(i)).OfType<int>().DefaultIfEmpty(0).Max() + 1);
             }
+            // Made in the currency its request names (InvoiceCreateReq.DocCurrency "BGN"), it holds that one and its items' amounts in it (InCurrency).
+            var currency = filter.FirstOrDefault(f => f.Key.EndsWith("Currency") && f.Value is string).Value as string;
+            var priced = currency == null ? items : items.Select(i => InCurrency(i, currency)).ToList();
             Func<string, string> lastWord = n => Regex.Match(n, "[A-Z][a-z]+$").Value;
             foreach (var m in Store.Members(type).Where(m => m.CanWrite && Store.IsScalarType(m.PropertyType) && m != own && Store.IsDefault(m.GetValue(created))))
             {
                 var same = items[0].GetType().GetProperty(m.Name);
                 if (same != null && same.PropertyType == typeof(decimal) && m.PropertyType == typeof(decimal) && m.Name.EndsWith("Amount"))
                 {
-                    m.SetValue(created, items.Select(i => i.GetType().GetProperty(m.Name)?.GetValue(i)).OfType<decimal>().Sum());
+                    m.SetValue(created, priced.Select(i => i.GetType().GetProperty(m.Name)?.GetValue(i)).OfType<decimal>().Sum());
                 }
-                else if (same != null && same.PropertyType == m.PropertyType && !Store.IsDefault(same.GetValue(items[0])))
+                else if (same != null && same.PropertyType == m.PropertyType && !Store.IsDefault(same.GetValue(priced[0])))
                 {
-                    m.SetValue(created, same.GetValue(items[0]));
+                    m.SetValue(created, same.GetValue(priced[0]));
                 }
                 else if (m.PropertyType == typeof(decimal) && !Regex.IsMatch(m.Name, "^(Balance|Payed|Paid)"))
                 {
-                    var amounts = items.SelectMany(i => Store.Members(i.GetType()).Where(x => x.PropertyType == typeof(decimal) && x.Name == lastWord(m.Name)).Select(x => (decimal)x.GetValue(i))).ToList();
+                    var amounts = priced.SelectMany(i => Store.Members(i.GetType()).Where(x => x.PropertyType == typeof(decimal) && x.Name == lastWord(m.Name)).Select(x => (decimal)x.GetValue(i))).ToList();
                     m.SetValue(created, amounts.Sum());
                 }
                 else if (m.PropertyType == typeof(string) && Regex.IsMatch(m.Name, "(Num|Number)$"))
@@ -1850,7 +1853,7 @@ namespace enolasvc
                 foreach (var m in Store.Members(part.GetType()).Where(m => store.IsContainerType(Store.ListElementType(m.PropertyType))))
                 {
                     var lines = (IList)m.GetValue(part) ?? (IList)Activator.CreateInstance(m.PropertyType);
-                    items.ForEach(i => lines.Add(lineOf(Store.ListElementType(m.PropertyType), i)));
+                    priced.ForEach(i => lines.Add(lineOf(Store.ListElementType(m.PropertyType), i)));
                     m.SetValue(part, lines);
                     lined = true;
                 }
@@ -1864,7 +1867,7 @@ namespace enolasvc
             var rowType = store.FindType(Regex.Replace(type.Name, "Container$", "ItemContainer"));
             if (!lined && store.IsContainerType(rowType) && store.Items(rowType).Any(r => store.KeptUnder(r).Key == own.Name))
             {
-                items.ForEach(i => store.Keep(lineOf(rowType, i), new KeyValuePair<string, object>(own.Name, own.GetValue(created))));
+                priced.ForEach(i => store.Keep(lineOf(rowType, i), new KeyValuePair<string, object>(own.Name, own.GetValue(created))));
             }
             var stem = Stem(type);
             foreach (var i in items)
@@ -1883,6 +1886,33 @@ namespace enolasvc
             }
             Linked(items);
             Printed(created);
+        }
+
+        /// <summary>
+        /// An item as it stands in a document of a currency (a EUR position on a BGN invoice): a copy of that currency whose Amount is its own where
+        /// it is of that one, else its &lt;X&gt;Amount whose &lt;X&gt;CurrencyCode is that one (BookingAmount in BGN), else its own at the day's rates;
+        /// its other amounts of no currency of their own (DocumentAmount, BalanceAmount) in the same ratio.
+        /// </summary>
+        private object InCurrency(object item, string currency)
+        {
+            var t = item.GetType();
+            var code = Get(item, "CurrencyCode") as string;
+            if (!(Get(item, "Amount") is decimal amount) || amount == 0 || string.IsNullOrEmpty(code) || code == currency)
+            {
+                return item;
+            }
+            var rates = Rates();
+            Func<string, decimal> rate = c => rates.Where(r => r.A3Code == c).Select(r => r.Fixing / r.Ratio).DefaultIfEmpty(1m).First();
+            var held = Store.Members(t).Where(m => m.PropertyType == typeof(decimal) && Regex.IsMatch(m.Name, "^[A-Z][a-z]+Amount$") && Get(item, Regex.Replace(m.Name, "Amount$", "CurrencyCode")) as string == currency)
+                .Select(m => (decimal)m.GetValue(item)).ToList();
+            var priced = held.Count > 0 ? held[0] : Math.Round(amount * rate(code) / rate(currency), 2);
+            var copy = DeepCopy(item);
+            Set(copy, "CurrencyCode", currency);
+            foreach (var m in Store.Members(t).Where(m => m.CanWrite && m.PropertyType == typeof(decimal) && (m.Name == "Amount" || Regex.IsMatch(m.Name, "^[A-Z][a-z]+Amount$") && t.GetProperty(Regex.Replace(m.Name, "Amount$", "CurrencyCode")) == null)))
+            {
+                m.SetValue(copy, Math.Round((decimal)m.GetValue(item) * priced / amount, 2));
+            }
+            return copy;
         }
 
         /// <summary>

@@ -119,5 +119,31 @@ namespace tests
                 Assert.Equal("КИ-1 10.12.2026 200 40 240", string.Join(" ", made.DocNum, made.DocDate.ToString("dd.MM.yyyy"), D(made.NetAmount), made.Vat, D(made.TotalAmount)));
             }
         }
+
+        [Fact]
+        public void DocumentMadeInTheCurrencyItsRequestNamesHoldsItsLinesInIt()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new CurrencyLogContainer { A3Code = "USD", Ratio = 1, Fixing = 1.8m });
+                server.Store.Save(new InvoiceTypeContainer { InvoiceTypeId = 1, Code = "01", Name = "Фактура", VatPercent = 20 });
+                // A course's income in EUR booked in BGN, one in USD booked in EUR, one in BGN.
+                server.Store.Save(new ObligationContainer { ObligationId = 1, CourseId = 201, ArticleName = "Превоз", CustomerId = 2, SupplierId = 1, CurrencyCode = "EUR", Amount = 60, DocumentAmount = 60,
+                    BalanceAmount = 60, BookingCurrencyCode = "BGN", BookingAmount = 117.35m });
+                server.Store.Save(new ObligationContainer { ObligationId = 2, CourseId = 201, ArticleName = "Митница", CustomerId = 2, SupplierId = 1, CurrencyCode = "USD", Amount = 100, DocumentAmount = 100,
+                    BalanceAmount = 100, BookingCurrencyCode = "EUR", BookingAmount = 92.03m });
+                server.Store.Save(new ObligationContainer { ObligationId = 3, CourseId = 201, ArticleName = "Престой", CustomerId = 2, SupplierId = 1, CurrencyCode = "BGN", Amount = 50, DocumentAmount = 50,
+                    BalanceAmount = 50, BookingCurrencyCode = "BGN", BookingAmount = 50 });
+
+                // The course's "Фактуриране" (PrepareInvoice01Form) in BGN.
+                var res = new AccountingService(server.MainForm, server.Role).InvoiceCreate(new InvoiceCreateReq { CustomerId = 2, SupplierId = 1, DocType = 1, DocCurrency = "BGN", ObligationsIds = new List<int> { 1, 2, 3 } });
+
+                Assert.Empty(server.Errors);
+                var invoice = server.Store.Items(typeof(InvoiceContainer)).Cast<InvoiceContainer>().Single(i => i.InvoiceId == res.DocId);
+                Assert.Equal("BGN 347.35 69.47 416.82", string.Join(" ", invoice.CurrencyCode, D(invoice.NetAmount), invoice.Vat, D(invoice.TotalAmount)));
+                Assert.Equal(new[] { "Превоз 117.35", "Митница 180", "Престой 50" }, invoice.DocumentBody.ServicesBG.Select(l => l.Text + " " + D(l.NetAmount)));
+                Assert.Equal(new[] { "EUR 60", "USD 100", "BGN 50" }, server.Store.Items(typeof(ObligationContainer)).Cast<ObligationContainer>().Select(o => o.CurrencyCode + " " + D(o.Amount)));
+            }
+        }
     }
 }
