@@ -89,9 +89,9 @@ namespace tests
         {
             using (var server = new StandInServer())
             {
-                server.Store.Save(new InvoiceContainer { InvoiceId = 1, DocNum = "0000000001", CustomerId = 1, CustomerName = "Алфа ООД", TotalAmount = 1000m });
+                server.Store.Save(new InvoiceContainer { InvoiceId = 1, DocNum = "0000000001", CustomerId = 1, CustomerName = "Алфа ООД", TotalAmount = 1000m,
+                    DocumentBody = new DocumentBody { ServicesBG = new List<InvoiceItemContainer> { new InvoiceItemContainer { Text = "Транспорт", NetAmount = 1000m } } } });
                 server.Store.Save(new InvoiceContainer { InvoiceId = 2, DocNum = "0000000002", CustomerId = 2, CustomerName = "Бета АД", TotalAmount = 800m });
-                server.Store.Save(new InvoiceCreditNotePrepareResDTO { Obligations = new List<InvoiceCreditNoteObligationDTO> { new InvoiceCreditNoteObligationDTO { ArticleName = "Транспорт", AmountDc = 1000m } } });
 
                 using (var form = new PrepareInvoiceCreditNote02Form(server.MainForm, server.Role, 1))
                 {
