@@ -72,6 +72,12 @@ namespace enolasvc
         private readonly List<string> askedCodes = new List<string>();
         // The initials of a state in two words (RoadCourseFinancialClosingSet: "fc"), which a code of it begins with (fch).
         private string stateInitials = "";
+        // Whether the request carries a search text, empty or not (the CRM "Търсене на клиент" with an empty box: SearchString "").
+        private bool searched;
+        // The stored document the last prepare of a note's lines named, per type of what it answered (InvoiceCreditNotePrepareResDTO: InvoiceId 2).
+        private readonly Dictionary<Type, KeyValuePair<string, object>> prepared = new Dictionary<Type, KeyValuePair<string, object>>();
+        // The notes made of a stored document: the lines a create carried back and the note made of them, each with the document's id.
+        private readonly Dictionary<object, KeyValuePair<string, object>> notes = new Dictionary<object, KeyValuePair<string, object>>();
         private int procedures;
         private string by;
         // The session's login name, for a new container's Reg…UserId.
@@ -403,6 +409,7 @@ namespace enolasvc
             }
 
             var filter = sources.SelectMany(Scalars).ToList();
+            searched = sources.Any(s => Get(s, "SearchString") is string);
             // A text that is a small-letter value of an enum whose values are as many capitalized ones and then small-letter ones (GetFdDwReqTypes:
             // NonPayed, Payed, NonPayedByVatDate, dwfs, dw, fc; FcManager2's ReqType "dwfs") stands for the capitalized one in its place (NonPayed).
             for (var i = 0; i < filter.Count; i++)
@@ -944,16 +951,19 @@ namespace enolasvc
                     carried.ForEach(c => Mirror(c));
                     Declare(carried, filter);
                     // A create that carries back a container made for a stored item (a credit note's prepared lines, made for InvoiceId 1 by the
-                    // prepare before it) also makes that item's kind when the command begins with its name (InvoiceCreditNoteCreate: InvoiceContainer):
-                    // a copy of it with the flag the next words name set (IsCreditNote), a new identity, number and dates, its amounts the sum of the
-                    // lines' Desired… ones (Net/TotalAmount); it is listed where the item is (INVOICES_GET).
-                    foreach (var c in createWords.Contains(word) ? carried.Where(c => madeFor.ContainsKey(c)).ToList() : new List<object>())
+                    // prepare before it: the last prepare of its type) also makes that item's kind when the command begins with its name (InvoiceCreditNoteCreate:
+                    // InvoiceContainer; CostdocCreditNoteCreate; InvoiceDebitNoteCreate): a copy of it with the flag the next words name set where it has one
+                    // (IsCreditNote), a new identity, the number and date the lines give under those words (CreditNoteDocNum, CreditNoteDate), else the next and now, its NetAmount
+                    // the sum of the lines' Desired… ones, its Vat that at the item's percent (its VatPercent, else its Vat of its NetAmount), its TotalAmount both;
+                    // it is listed where the item is (INVOICES_GET).
+                    foreach (var c in createWords.Contains(word) ? carried.Where(c => madeFor.ContainsKey(c) || prepared.ContainsKey(c.GetType())).ToList() : new List<object>())
                     {
-                        var source = store.FindByIdentity(new List<KeyValuePair<string, object>> { madeFor[c] }).FirstOrDefault(i => i.GetType() != c.GetType());
+                        var of = prepared.TryGetValue(c.GetType(), out var noted) ? noted : madeFor[c];
+                        var source = store.FindByIdentity(new List<KeyValuePair<string, object>> { of }).FirstOrDefault(i => i.GetType() != c.GetType());
                         var said = Store.Tokens(Regex.Replace(command, "Req(uest)?$", ""));
-                        var flag = source == null || Store.Tokens(source.GetType().Name)[0] != said[0] ? null
-                            : source.GetType().GetProperty("Is" + string.Concat(said.Skip(1).TakeWhile(w => !createWords.Contains(w.ToLowerInvariant()) && !Regex.IsMatch(w, "^[0-9]+$"))));
-                        if (flag?.PropertyType != typeof(bool))
+                        var kind = string.Concat(said.Skip(1).TakeWhile(w => !createWords.Contains(w.ToLowerInvariant()) && !Regex.IsMatch(w, "^[0-9]+$")));
+                        var flag = source == null || Store.Tokens(source.GetType().Name)[0] != said[0] ? null : source.GetType().GetProperty("Is" + kind);
+                        if (source == null || Store.Tokens(source.GetType().Name)[0] != said[0] || flag != null && flag.PropertyType != typeof(bool))
                         {
                             continue;
                         }
@@ -962,13 +972,20 @@ namespace enolasvc
                         store.Identity(copy.GetType()).SetValue(copy, 0);
                         // (Its other flags and counts start empty: not overdue, 0 days.)
                         Store.Members(copy.GetType()).Where(m => m.CanWrite && (m.PropertyType == typeof(bool) || m.PropertyType == typeof(int) && !m.Name.EndsWith("Id"))).ToList().ForEach(m => m.SetValue(copy, Activator.CreateInstance(m.PropertyType)));
-                        flag.SetValue(copy, true);
-                        Store.Members(copy.GetType()).Where(m => m.PropertyType == typeof(string) && Regex.IsMatch(m.Name, "(Num|Number)$")).ToList().ForEach(m => m.SetValue(copy, null));
+                        flag?.SetValue(copy, true);
+                        Store.Members(copy.GetType()).Where(m => m.PropertyType == typeof(string) && Regex.IsMatch(m.Name, "(Num|Number)$")).ToList().ForEach(m => m.SetValue(copy, Get(c, kind + m.Name)));
                         var desired = Nested(c, 2).SelectMany(o => Store.Members(o.GetType()).Where(m => m.PropertyType == typeof(decimal) && m.Name.StartsWith("Desired")).Select(m => (decimal)m.GetValue(o))).Sum();
-                        Store.Members(copy.GetType()).Where(m => m.PropertyType == typeof(decimal)).ToList().ForEach(m => m.SetValue(copy, Regex.IsMatch(m.Name, "^(Net|Total)Amount$") ? desired : 0m));
+                        var percent = Get(source, "VatPercent") is decimal own && own != 0 ? own : Get(source, "NetAmount") is decimal net && net != 0
+                            && decimal.TryParse(Store.Text(Get(source, "Vat")), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var vatOf) ? Math.Round(vatOf * 100 / net, 2) : 0m;
+                        var vat = Math.Round(desired * percent / 100, 2);
+                        Store.Members(copy.GetType()).Where(m => m.PropertyType == typeof(decimal)).ToList().ForEach(m => m.SetValue(copy, m.Name == "NetAmount" ? desired : m.Name == "TotalAmount" ? desired + vat : m.Name == "VatPercent" ? percent : 0m));
+                        Set(copy, "Vat", copy.GetType().GetProperty("Vat")?.PropertyType == typeof(string) ? (object)vat.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture) : vat);
+                        Set(copy, "DocDate", Get(c, kind + "Date"));
                         Numbered(copy);
-                        Registered(copy);
+                        Registered(copy, true, new List<KeyValuePair<string, object>> { new KeyValuePair<string, object>("DocDate", Get(c, kind + "Date")) });
                         store.Save(copy);
+                        notes[c] = of;
+                        notes[copy] = of;
                     }
                     // A part named after its own stored type (a saved action's ShipmentRequestContainer) gives the stored one of its key its set fields.
                     foreach (var inner in carried.SelectMany(c => Store.Members(c.GetType()).Where(p => store.IsContainerType(p.PropertyType)).Select(p => p.GetValue(c))).Where(i => i != null))
@@ -1012,7 +1029,7 @@ namespace enolasvc
                             Answer(response, store.Items(c.GetType()).Where(i => Store.Matches(i, keys)).ToList(), c.GetType());
                         }
                     }
-                    else
+                    else if (!Regex.IsMatch(command, "[a-z]Prepare(Req)?$") || !Prepared(filter, response))
                     {
                         Read(filter, response, command, VerbOf(command, out _) == null);
                         Unmarked(response, command);
@@ -1790,21 +1807,24 @@ namespace enolasvc
             {
                 own.SetValue(created, store.Items(typeof(object)).Select(i => i.GetType().GetProperty(own.Name)?.GetValue(i)).OfType<int>().DefaultIfEmpty(0).Max() + 1);
             }
+            // Made in the currency its request names (InvoiceCreateReq.DocCurrency "BGN"), it holds that one and its items' amounts in it (InCurrency).
+            var currency = filter.FirstOrDefault(f => f.Key.EndsWith("Currency") && f.Value is string).Value as string;
+            var priced = currency == null ? items : items.Select(i => InCurrency(i, currency)).ToList();
             Func<string, string> lastWord = n => Regex.Match(n, "[A-Z][a-z]+$").Value;
             foreach (var m in Store.Members(type).Where(m => m.CanWrite && Store.IsScalarType(m.PropertyType) && m != own && Store.IsDefault(m.GetValue(created))))
             {
                 var same = items[0].GetType().GetProperty(m.Name);
                 if (same != null && same.PropertyType == typeof(decimal) && m.PropertyType == typeof(decimal) && m.Name.EndsWith("Amount"))
                 {
-                    m.SetValue(created, items.Select(i => i.GetType().GetProperty(m.Name)?.GetValue(i)).OfType<decimal>().Sum());
+                    m.SetValue(created, priced.Select(i => i.GetType().GetProperty(m.Name)?.GetValue(i)).OfType<decimal>().Sum());
                 }
-                else if (same != null && same.PropertyType == m.PropertyType && !Store.IsDefault(same.GetValue(items[0])))
+                else if (same != null && same.PropertyType == m.PropertyType && !Store.IsDefault(same.GetValue(priced[0])))
                 {
-                    m.SetValue(created, same.GetValue(items[0]));
+                    m.SetValue(created, same.GetValue(priced[0]));
                 }
                 else if (m.PropertyType == typeof(decimal) && !Regex.IsMatch(m.Name, "^(Balance|Payed|Paid)"))
                 {
-                    var amounts = items.SelectMany(i => Store.Members(i.GetType()).Where(x => x.PropertyType == typeof(decimal) && x.Name == lastWord(m.Name)).Select(x => (decimal)x.GetValue(i))).ToList();
+                    var amounts = priced.SelectMany(i => Store.Members(i.GetType()).Where(x => x.PropertyType == typeof(decimal) && x.Name == lastWord(m.Name)).Select(x => (decimal)x.GetValue(i))).ToList();
                     m.SetValue(created, amounts.Sum());
                 }
                 else if (m.PropertyType == typeof(string) && Regex.IsMatch(m.Name, "(Num|Number)$"))
@@ -1833,7 +1853,7 @@ namespace enolasvc
                 foreach (var m in Store.Members(part.GetType()).Where(m => store.IsContainerType(Store.ListElementType(m.PropertyType))))
                 {
                     var lines = (IList)m.GetValue(part) ?? (IList)Activator.CreateInstance(m.PropertyType);
-                    items.ForEach(i => lines.Add(lineOf(Store.ListElementType(m.PropertyType), i)));
+                    priced.ForEach(i => lines.Add(lineOf(Store.ListElementType(m.PropertyType), i)));
                     m.SetValue(part, lines);
                     lined = true;
                 }
@@ -1847,7 +1867,7 @@ namespace enolasvc
             var rowType = store.FindType(Regex.Replace(type.Name, "Container$", "ItemContainer"));
             if (!lined && store.IsContainerType(rowType) && store.Items(rowType).Any(r => store.KeptUnder(r).Key == own.Name))
             {
-                items.ForEach(i => store.Keep(lineOf(rowType, i), new KeyValuePair<string, object>(own.Name, own.GetValue(created))));
+                priced.ForEach(i => store.Keep(lineOf(rowType, i), new KeyValuePair<string, object>(own.Name, own.GetValue(created))));
             }
             var stem = Stem(type);
             foreach (var i in items)
@@ -1866,6 +1886,33 @@ namespace enolasvc
             }
             Linked(items);
             Printed(created);
+        }
+
+        /// <summary>
+        /// An item as it stands in a document of a currency (a EUR position on a BGN invoice): a copy of that currency whose Amount is its own where
+        /// it is of that one, else its &lt;X&gt;Amount whose &lt;X&gt;CurrencyCode is that one (BookingAmount in BGN), else its own at the day's rates;
+        /// its other amounts of no currency of their own (DocumentAmount, BalanceAmount) in the same ratio.
+        /// </summary>
+        private object InCurrency(object item, string currency)
+        {
+            var t = item.GetType();
+            var code = Get(item, "CurrencyCode") as string;
+            if (!(Get(item, "Amount") is decimal amount) || amount == 0 || string.IsNullOrEmpty(code) || code == currency)
+            {
+                return item;
+            }
+            var rates = Rates();
+            Func<string, decimal> rate = c => rates.Where(r => r.A3Code == c).Select(r => r.Fixing / r.Ratio).DefaultIfEmpty(1m).First();
+            var held = Store.Members(t).Where(m => m.PropertyType == typeof(decimal) && Regex.IsMatch(m.Name, "^[A-Z][a-z]+Amount$") && Get(item, Regex.Replace(m.Name, "Amount$", "CurrencyCode")) as string == currency)
+                .Select(m => (decimal)m.GetValue(item)).ToList();
+            var priced = held.Count > 0 ? held[0] : Math.Round(amount * rate(code) / rate(currency), 2);
+            var copy = DeepCopy(item);
+            Set(copy, "CurrencyCode", currency);
+            foreach (var m in Store.Members(t).Where(m => m.CanWrite && m.PropertyType == typeof(decimal) && (m.Name == "Amount" || Regex.IsMatch(m.Name, "^[A-Z][a-z]+Amount$") && t.GetProperty(Regex.Replace(m.Name, "Amount$", "CurrencyCode")) == null)))
+            {
+                m.SetValue(copy, Math.Round((decimal)m.GetValue(item) * priced / amount, 2));
+            }
+            return copy;
         }
 
         /// <summary>
@@ -3730,10 +3777,10 @@ namespace enolasvc
                 // A filter or show command that names a state (FilterActive, FilterDeleted, ShowUncompleted) keeps the items in it.
                 var kept = Regex.Match(command, "^(Filter|Show)([A-Z][a-z]+)$").Groups[2].Value;
                 found = kept.Length == 0 ? found : found.Where(i => Store.StateFits(i, kept)).ToList();
-                // A read for a choice (SearchCompanyA: "Регистриране на доставчик"; BrowseList: the customer wizard; one with a search text: the CRM
+                // A read for a choice (SearchCompanyA: "Регистриране на доставчик"; BrowseList: the customer wizard; one with a search text, empty or not: the CRM
                 // account search "Търсене на клиент", CompaniesForInvoice02Select) leaves out the items marked removed (IsDeleted: a deleted company)
-                // and the rows that name one by its id (CRMAccountBrowserContainer.SubjectId); the lists that get them all (GetAllCompanies) keep them.
-                if (Regex.IsMatch(command, "^(Search|Browse)") || filter.Any(f => f.Key == "SearchString" && f.Value is string text && text.Length > 0))
+                // and the rows that name one by its id (CRMAccountBrowserContainer.SubjectId); the lists that get them all (GetAllCompanies: no search text) keep them.
+                if (Regex.IsMatch(command, "^(Search|Browse)") || searched)
                 {
                     // A removed item's own id, else (one without an identity) the ids it holds under a stored kind's identity name (CompanyContainer.SubjectId).
                     var idNames = new HashSet<string>(store.Items(typeof(object)).Select(i => store.Identity(i.GetType())?.Name).Where(n => n != null));
@@ -3958,6 +4005,64 @@ namespace enolasvc
                     rows[i] = copy;
                 }
             }
+        }
+
+        /// <summary>
+        /// A prepare for the stored document its request's one id names (InvoiceCreditNotePrepareReq, InvoiceDebitNotePrepareReq {InvoiceId},
+        /// CostdocCreditNotePrepareReq {CostdocId}) answers, each time, one made of that document: its plain members the document's (DocNum,
+        /// SupplierName; Amount its NetAmount, Total its TotalAmount, DocTypeCode its TypeCode), a row a line of it (the positions on it: FdType
+        /// Costdoc, FdId 1; else its DocumentBody lines), each from the line (Amount its own, AmountDc in the document's currency: DocumentAmount,
+        /// a body line's NetAmount; ServiceName its ArticleName, a body line's Text), else from the document (CurrencyCode), its Credited…Dc what
+        /// the notes made of the document before took on that line (their Desired…Dc: a credit note's less, a debit note's more); those notes
+        /// are its Prev… rows. The create after it makes the note of that document.
+        /// </summary>
+        private bool Prepared(List<KeyValuePair<string, object>> filter, object response)
+        {
+            var ids = filter.Where(f => f.Key.EndsWith("Id") && f.Value is int n && n != 0).ToList();
+            var document = ids.Count != 1 ? null : store.FindByIdentity(ids).FirstOrDefault(i => store.Identity(i.GetType()).Name == ids[0].Key);
+            var part = Store.Members(response.GetType()).FirstOrDefault(m => store.IsContainerType(m.PropertyType) && Store.Members(m.PropertyType).Any(x => Store.ListElementType(x.PropertyType) != null));
+            if (document == null || part == null)
+            {
+                return false;
+            }
+            var made = New(part.PropertyType, 0);
+            var positions = store.Items(typeof(object)).Where(i => Store.Members(i.GetType()).Any(k => (Nullable.GetUnderlyingType(k.PropertyType) ?? k.PropertyType).IsEnum && k.Name.EndsWith("Type")
+                && Store.Text(k.GetValue(i)) == Stem(document.GetType()) && Store.Text(Get(i, k.Name.Substring(0, k.Name.Length - 4) + "Id")) == Store.Text(ids[0].Value))).ToList();
+            var lines = positions.Count > 0 ? positions : Nested(document, 1).SelectMany(o => Store.Members(o.GetType()).Select(m => m.GetValue(o)).OfType<IList>().SelectMany(l => l.Cast<object>())).ToList();
+            var earlier = notes.Where(n => n.Value.Equals(ids[0])).Select(n => n.Key).ToList();
+            // A member's value: the source's of its name, else of Document<X> or <X> for <X>Dc, Net<X>, <X>Amount, or the one whose name ends
+            // its own where the made one holds none of that name (DocTypeCode ← TypeCode); a …Name text also the line's …Name the document lacks, else its Text.
+            Func<object, PropertyInfo, object> valueOf = (source, x) =>
+            {
+                var bare = Regex.Replace(x.Name, "Dc$", "");
+                var names = new[] { x.Name, "Document" + bare, "Net" + bare, bare, x.Name + "Amount" }.Concat(Store.Members(source.GetType())
+                    .Where(m => x.Name.EndsWith(m.Name) && Store.Tokens(m.Name).Count > 1 && x.DeclaringType.GetProperty(m.Name) == null).Select(m => m.Name)).ToList();
+                names.AddRange(!x.Name.EndsWith("Name") ? new string[0] : Store.Members(source.GetType()).Where(m => m.Name.EndsWith("Name") && document.GetType().GetProperty(m.Name) == null).Select(m => m.Name).Concat(new[] { "Text" }));
+                var to = Nullable.GetUnderlyingType(x.PropertyType) ?? x.PropertyType;
+                return names.Select(n => Get(source, n)).Where(v => v != null && !Store.IsDefault(v)).Select(v => to.IsInstanceOfType(v) ? v
+                    : to == typeof(decimal) && decimal.TryParse(Store.Text(v), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var d) ? d : null).FirstOrDefault(v => v != null);
+            };
+            Action<object, object, object> fill = (row, source, also) => Store.Members(row.GetType()).Where(x => x.CanWrite && Store.IsScalarType(x.PropertyType)).ToList()
+                .ForEach(x => x.SetValue(row, valueOf(source, x) ?? (also != null && x.PropertyType == typeof(string) ? valueOf(also, x) : null) ?? x.GetValue(row)));
+            fill(made, document, null);
+            foreach (var list in Store.Members(made.GetType()).Where(m => Store.ListElementType(m.PropertyType) != null))
+            {
+                var rows = (IList)list.GetValue(made);
+                foreach (var source in list.Name.StartsWith("Prev") ? earlier.Where(n => n.GetType() == document.GetType()).ToList() : lines)
+                {
+                    var row = Activator.CreateInstance(Store.ListElementType(list.PropertyType));
+                    fill(row, source, list.Name.StartsWith("Prev") ? null : document);
+                    foreach (var credited in Store.Members(row.GetType()).Where(x => x.PropertyType == typeof(decimal) && x.Name.StartsWith("Credited")))
+                    {
+                        credited.SetValue(row, earlier.Where(n => n.GetType() != document.GetType()).Sum(n => (Get(n, list.Name) as IList)?.Cast<object>().Skip(rows.Count).Select(r => Get(r, "Desired" + credited.Name.Substring(8)))
+                            .OfType<decimal>().FirstOrDefault() * (Words(n.GetType().Name).Contains("debit") ? 1 : -1) ?? 0m));
+                    }
+                    rows.Add(row);
+                }
+            }
+            prepared[made.GetType()] = ids[0];
+            part.SetValue(response, made);
+            return true;
         }
 
         /// <summary>
