@@ -167,6 +167,12 @@ namespace DevExpress.XtraGrid
 
         internal bool IsLoading => initCount > 0 || updateCount > 0;
 
+        /// <summary>The grid has a context menu, or a handler of its mouse buttons or clicks (Mono's event keys, else .NET's).</summary>
+        internal bool HasOwnMenu => ContextMenuStrip != null || ContextMenu != null || new[] { "MouseDown", "MouseUp", "MouseClick", "Click" }.Any(name =>
+            (typeof(Control).GetField(name + "Event", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
+                ?? typeof(Control).GetField("Event" + name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static))?.GetValue(null) is object key
+            && ((EventHandlerList)events.GetValue(this))[key] != null);
+
         internal virtual void Bind()
         {
             if (!IsLoading) mainView?.Attach();
@@ -437,6 +443,9 @@ namespace DevExpress.XtraGrid.Views.Base
             g.KeyDown += (s, e) => { if (IsShown) KeyDown?.Invoke(this, e); };
             g.KeyUp += (s, e) => { if (IsShown) KeyUp?.Invoke(this, e); };
         }
+
+        /// <summary>The view or its grid shows a menu of its own on a right click: a handler of the view's mouse buttons or click, or the grid's.</summary>
+        internal bool HasOwnMenu => MouseDown != null || MouseUp != null || Click != null || (gridControl?.HasOwnMenu ?? false);
 
         internal virtual void OnGridMouseDown(MouseEventArgs e) => MouseDown?.Invoke(this, e);
         internal virtual void OnGridMouseUp(MouseEventArgs e) => MouseUp?.Invoke(this, e);

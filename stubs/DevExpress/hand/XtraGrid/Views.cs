@@ -167,7 +167,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             var info = CalcGridHitInfo(e.Location);
             var type = info.HitTest == GridHitTest.Column ? GridMenuType.Column : info.InRow ? GridMenuType.Row : GridMenuType.User;
             if (PopupMenuShowing != null) PopupMenuShowing(this, new PopupMenuShowingEventArgs(type, info, e.Location));
-            else if (type == GridMenuType.Column && info.Column != null) ShowColumnMenu(info.Column, e.Location);
+            else if (type == GridMenuType.Column && info.Column != null && !HasOwnMenu) ShowColumnMenu(info.Column, e.Location);
         }
 
         /// <summary>The column menu of a view that shows no menu of its own: hides the column under the mouse, or shows a hidden one.</summary>
