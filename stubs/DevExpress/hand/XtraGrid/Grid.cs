@@ -374,6 +374,13 @@ namespace DevExpress.XtraGrid
         }
     }
 
+    /// <summary>An unbound Boolean column's check cell: its value is its column's UnboundExpression's on the row (Mono's check cell
+    /// tells of no CellFormatting).</summary>
+    internal class UnboundCheckCell : DataGridViewCheckBoxCell
+    {
+        protected override object GetValue(int rowIndex) => OwningColumn?.Tag is GridColumn col && col.View != null ? col.View.GetRowCellValue(rowIndex, col) : base.GetValue(rowIndex);
+    }
+
     public partial class ViewRepositoryCollection : CollectionBase
     {
         readonly GridControl owner;
@@ -576,11 +583,11 @@ namespace DevExpress.XtraGrid.Views.Base
         static DataGridViewColumn MakeColumn(GridColumn col, PropertyDescriptor pd)
         {
             var edit = col.ColumnEdit;
-            var type = pd == null ? null : Nullable.GetUnderlyingType(pd.PropertyType) ?? pd.PropertyType;
+            var type = pd == null ? (string.IsNullOrEmpty(col.UnboundExpression) ? null : col.UnboundValueType) : Nullable.GetUnderlyingType(pd.PropertyType) ?? pd.PropertyType;
             if (edit is RepositoryItemCheckEdit check)
                 return new DataGridViewCheckBoxColumn { TrueValue = check.ValueChecked, FalseValue = check.ValueUnchecked, ThreeState = check.AllowGrayed };
             if (edit == null && type == typeof(bool))
-                return new DataGridViewCheckBoxColumn { ThreeState = pd.PropertyType != typeof(bool) };
+                return new DataGridViewCheckBoxColumn { ThreeState = pd != null && pd.PropertyType != typeof(bool), CellTemplate = pd == null ? new UnboundCheckCell() : new DataGridViewCheckBoxCell() };
             if (edit is RepositoryItemHyperLinkEdit link)
                 return new DataGridViewLinkColumn();
             if (edit != null && edit.GetType() == typeof(RepositoryItemButtonEdit))
@@ -888,7 +895,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public object FocusedValue => FocusedColumn == null ? null : GetRowCellValue(FocusedRowHandle, FocusedColumn);
 
         public object GetRowCellValue(int rowHandle, string fieldName) => GetValue(GetRow(rowHandle), fieldName);
-        public object GetRowCellValue(int rowHandle, GridColumn column) => column == null ? null : GetRowCellValue(rowHandle, column.FieldName);
+        /// <summary>The column's value on the row; an unbound column's is its UnboundExpression's (GridColumn.UnboundValue).</summary>
+        public object GetRowCellValue(int rowHandle, GridColumn column) => column == null ? null : string.IsNullOrEmpty(column.UnboundExpression) ? GetRowCellValue(rowHandle, column.FieldName) : column.UnboundValue(GetRow(rowHandle));
         public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(FocusedRowHandle, fieldName);
         public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(FocusedRowHandle, column);
 

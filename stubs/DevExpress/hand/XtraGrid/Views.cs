@@ -68,8 +68,12 @@ namespace DevExpress.XtraGrid.Columns
             if (layout) Collection?.View?.OnLayoutChanged();
         }
 
-        /// <summary>An unbound column's UnboundExpression on a row, as a DataColumn expression (with == and != as = and &lt;&gt;) over the
-        /// row's fields that it names in brackets; null where it can't be evaluated so.</summary>
+        /// <summary>The type of an unbound column's values (its UnboundType's).</summary>
+        internal Type UnboundValueType => UnboundType == DevExpress.Data.UnboundColumnType.Integer ? typeof(int) : UnboundType == DevExpress.Data.UnboundColumnType.Decimal ? typeof(decimal)
+            : UnboundType == DevExpress.Data.UnboundColumnType.Boolean ? typeof(bool) : UnboundType == DevExpress.Data.UnboundColumnType.String ? typeof(string) : typeof(object);
+
+        /// <summary>An unbound column's UnboundExpression on a row, as a DataColumn expression (with == and != as = and &lt;&gt;, Contains([F], 'text')
+        /// as [F] LIKE '%text%') over the row's fields that it names in brackets, of the column's UnboundValueType; null where it can't be evaluated so.</summary>
         internal object UnboundValue(object row)
         {
             var table = new System.Data.DataTable();
@@ -82,7 +86,8 @@ namespace DevExpress.XtraGrid.Columns
             }
             try
             {
-                table.Columns.Add("", typeof(object), UnboundExpression.Replace("==", "=").Replace("!=", "<>"));
+                var expression = Regex.Replace(UnboundExpression, @"Contains\((\[[^\]]+\]),\s*'([^']*)'\)", m => m.Groups[1].Value + " LIKE '%" + Regex.Replace(m.Groups[2].Value, @"[*%\[\]]", "[$0]") + "%'");
+                table.Columns.Add("", UnboundValueType, expression.Replace("==", "=").Replace("!=", "<>"));
                 return table.Rows.Add(values.ToArray())[table.Columns.Count - 1];
             }
             catch (Exception ex) when (ex is System.Data.DataException || ex is ArgumentException || ex is InvalidCastException || ex is FormatException) { return null; }
@@ -186,12 +191,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         /// <summary>The view's value rules (FormatConditionRuleValue.ApplyMet): a rule's column is ColumnApplyTo (else Column), with
-        /// ApplyToRow each of the row's; the value it checks is its Column's (an unbound one's UnboundValue).</summary>
+        /// ApplyToRow each of the row's; the value it checks is its Column's.</summary>
         internal override void ApplyFormatRules(int row, Columns.GridColumn column, DataGridViewCellStyle style)
         {
             FormatConditionRuleValue.ApplyMet(FormatRules.OfType<GridFormatRule>()
                 .Where(r => r.Enabled && (r.ApplyToRow || (r.ColumnApplyTo.View == this ? r.ColumnApplyTo : r.Column) == column))
-                .Select(r => (r.Rule, (Func<object>)(() => string.IsNullOrEmpty(r.Column.UnboundExpression) ? GetRowCellValue(row, r.Column) : r.Column.UnboundValue(GetRow(row))), r.StopIfTrue)), style);
+                .Select(r => (r.Rule, (Func<object>)(() => GetRowCellValue(row, r.Column)), r.StopIfTrue)), style);
         }
     }
 
