@@ -181,7 +181,10 @@ namespace DevExpress.XtraGrid
         /// <summary>The bound list (before the DataGridView has rows, e.g. while not yet on a form).</summary>
         internal IList List => dataSource == null ? null : DevExpress.Data.ListHelper.GetList(dataSource, dataMember);
 
-        /// <summary>Hides the rows that contain the text in none of the shown cells. Mono hides no row at the list's position: the
+        /// <summary>The rows filtered again as the find box and the view's filter row (ColumnView.FilterRowKeeps) now keep them.</summary>
+        internal void Refilter() => ApplyFindFilter(findText);
+
+        /// <summary>Hides the rows that contain the text in none of the shown cells, and those the view's filter row doesn't keep. Mono hides no row at the list's position: the
         /// focus (and the position) passes from a row that gets hidden to the first shown row; with none shown no row is focused and
         /// the position stays, and the row at it gets the focus again when it is shown again.</summary>
         public void ApplyFindFilter(string text)
@@ -192,8 +195,9 @@ namespace DevExpress.XtraGrid
             try
             {
                 var rows = Grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).ToList();
-                var shown = rows.Select(row => findText.Length == 0 || row.Cells.Cast<DataGridViewCell>().Any(c =>
-                    System.Convert.ToString(c.FormattedValue, CultureInfo.CurrentCulture).IndexOf(findText, StringComparison.CurrentCultureIgnoreCase) >= 0)).ToList();
+                var shown = rows.Select(row => (findText.Length == 0 || row.Cells.Cast<DataGridViewCell>().Any(c =>
+                    System.Convert.ToString(c.FormattedValue, CultureInfo.CurrentCulture).IndexOf(findText, StringComparison.CurrentCultureIgnoreCase) >= 0))
+                    && ((mainView as ColumnView)?.FilterRowKeeps(row) ?? true)).ToList();
                 int at = cm?.Position ?? -1, to = -1;
                 bool move = at >= 0 && at < rows.Count && !(shown[at] && rows[at].Visible);
                 if (move)
@@ -833,6 +837,9 @@ namespace DevExpress.XtraGrid.Views.Base
                 e.CellStyle.Font = font;
             }
         }
+
+        /// <summary>Whether the view's filter row (a GridView's) keeps the row.</summary>
+        internal virtual bool FilterRowKeeps(DataGridViewRow row) => true;
 
         /// <summary>Gives a cell the appearance of the view's format rules that its row meets (a GridView's).</summary>
         internal virtual void ApplyFormatRules(int row, GridColumn column, DataGridViewCellStyle style) { }

@@ -190,6 +190,66 @@ namespace DevExpress.XtraGrid.Views.Grid
             menu.Show(Grid, point);
         }
 
+        /// <summary>The auto filter row (OptionsView.ShowAutoFilterRow): a text box under each shown column's header, in a part of the header
+        /// made for it; a row is kept where each box's text begins the column's displayed text (FilterRowKeeps), as the find box keeps rows.</summary>
+        readonly Dictionary<Columns.GridColumn, TextBox> filterBoxes = new Dictionary<Columns.GridColumn, TextBox>();
+        bool filterRow;
+
+        internal override void Attach()
+        {
+            base.Attach();
+            var g = Grid;
+            if (g == null || filterRow || !(BaseEdit.GetSetting(this, "OptionsView.ShowAutoFilterRow") as bool? ?? false)) return;
+            filterRow = true;
+            int height = new TextBox().PreferredHeight;
+            g.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            g.ColumnHeadersHeight += height;
+            // Mono draws a header's text in the middle of the header whatever its style's padding: it is drawn above the box here.
+            g.CellPainting += (s, e) =>
+            {
+                if (!IsShown || e.RowIndex != -1 || e.ColumnIndex < 0) return;
+                e.Paint(e.ClipBounds, DataGridViewPaintParts.All & ~DataGridViewPaintParts.ContentForeground);
+                var caption = new Rectangle(e.CellBounds.X + 2, e.CellBounds.Y, e.CellBounds.Width - 4, e.CellBounds.Height - height);
+                TextRenderer.DrawText(e.Graphics, Convert.ToString(e.Value), e.CellStyle.Font, caption, e.CellStyle.ForeColor, TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.SingleLine);
+                e.Handled = true;
+            };
+            g.ColumnAdded += (s, e) => PlaceFilterBoxes();
+            g.ColumnWidthChanged += (s, e) => PlaceFilterBoxes();
+            g.ColumnDisplayIndexChanged += (s, e) => PlaceFilterBoxes();
+            g.Scroll += (s, e) => PlaceFilterBoxes();
+            g.SizeChanged += (s, e) => PlaceFilterBoxes();
+            PlaceFilterBoxes();
+        }
+
+        /// <summary>Puts each shown column's filter box in the lower part of its header (a box of a column not shown is hidden).</summary>
+        void PlaceFilterBoxes()
+        {
+            if (!IsShown) return;
+            var shown = new HashSet<TextBox>();
+            foreach (DataGridViewColumn c in Grid.Columns)
+            {
+                if (!(c.Tag is Columns.GridColumn column)) continue;
+                if (!filterBoxes.TryGetValue(column, out var box))
+                {
+                    filterBoxes[column] = box = new TextBox { Name = column.Name + "AutoFilter" };
+                    box.TextChanged += (s, e) => GridControl?.Refilter();
+                }
+                if (box.Parent != GridControl)
+                {
+                    GridControl.Controls.Add(box);
+                    box.BringToFront();
+                }
+                var cell = Grid.GetCellDisplayRectangle(c.Index, -1, false);
+                box.Bounds = new Rectangle(Grid.Left + cell.Left, Grid.Top + cell.Bottom - box.Height, cell.Width, box.Height);
+                if (cell.Width > 0) shown.Add(box);
+            }
+            foreach (var box in filterBoxes.Values) box.Visible = shown.Contains(box);
+        }
+
+        internal override bool FilterRowKeeps(DataGridViewRow row) => row.Cells.Cast<DataGridViewCell>().All(c =>
+            !(c.OwningColumn.Tag is Columns.GridColumn column) || !filterBoxes.TryGetValue(column, out var box) || box.Text.Length == 0
+            || Convert.ToString(c.FormattedValue, CultureInfo.CurrentCulture).StartsWith(box.Text, StringComparison.CurrentCultureIgnoreCase));
+
         /// <summary>The view's value rules (FormatConditionRuleValue.ApplyMet): a rule's column is ColumnApplyTo (else Column), with
         /// ApplyToRow each of the row's; the value it checks is its Column's.</summary>
         internal override void ApplyFormatRules(int row, Columns.GridColumn column, DataGridViewCellStyle style)
