@@ -218,11 +218,21 @@ namespace DevExpress.XtraGrid.Views.Grid
             g.ColumnDisplayIndexChanged += (s, e) => PlaceFilterBoxes();
             g.Scroll += (s, e) => PlaceFilterBoxes();
             g.SizeChanged += (s, e) => PlaceFilterBoxes();
-            PlaceFilterBoxes();
+            g.HandleCreated += (s, e) => PlaceFilterBoxes();
         }
 
-        /// <summary>Puts each shown column's filter box in the lower part of its header (a box of a column not shown is hidden).</summary>
+        bool placing;
+
+        /// <summary>Puts each shown column's filter box in the lower part of its header (a box of a column not shown is hidden), once the
+        /// grid has taken the changes that asked for it (the columns made one by one, each one resizing the others).</summary>
         void PlaceFilterBoxes()
+        {
+            if (placing || !Grid.IsHandleCreated) return;
+            placing = true;
+            Grid.BeginInvoke((Action)(() => { placing = false; PlaceFilterBoxesNow(); }));
+        }
+
+        void PlaceFilterBoxesNow()
         {
             if (!IsShown) return;
             var shown = new HashSet<TextBox>();
