@@ -167,6 +167,12 @@ namespace DevExpress.XtraGrid
 
         internal bool IsLoading => initCount > 0 || updateCount > 0;
 
+        /// <summary>The grid has a context menu, or a handler of its mouse buttons or clicks (Mono's event keys, else .NET's).</summary>
+        internal bool HasOwnMenu => ContextMenuStrip != null || ContextMenu != null || new[] { "MouseDown", "MouseUp", "MouseClick", "Click" }.Any(name =>
+            (typeof(Control).GetField(name + "Event", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
+                ?? typeof(Control).GetField("Event" + name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static))?.GetValue(null) is object key
+            && ((EventHandlerList)events.GetValue(this))[key] != null);
+
         internal virtual void Bind()
         {
             if (!IsLoading) mainView?.Attach();
@@ -175,7 +181,10 @@ namespace DevExpress.XtraGrid
         /// <summary>The bound list (before the DataGridView has rows, e.g. while not yet on a form).</summary>
         internal IList List => dataSource == null ? null : DevExpress.Data.ListHelper.GetList(dataSource, dataMember);
 
-        /// <summary>Hides the rows that contain the text in none of the shown cells. Mono hides no row at the list's position: the
+        /// <summary>The rows filtered again as the find box and the view's filter row (ColumnView.FilterRowKeeps) now keep them.</summary>
+        internal void Refilter() => ApplyFindFilter(findText);
+
+        /// <summary>Hides the rows that contain the text in none of the shown cells, and those the view's filter row doesn't keep. Mono hides no row at the list's position: the
         /// focus (and the position) passes from a row that gets hidden to the first shown row; with none shown no row is focused and
         /// the position stays, and the row at it gets the focus again when it is shown again.</summary>
         public void ApplyFindFilter(string text)
@@ -186,8 +195,9 @@ namespace DevExpress.XtraGrid
             try
             {
                 var rows = Grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).ToList();
-                var shown = rows.Select(row => findText.Length == 0 || row.Cells.Cast<DataGridViewCell>().Any(c =>
-                    System.Convert.ToString(c.FormattedValue, CultureInfo.CurrentCulture).IndexOf(findText, StringComparison.CurrentCultureIgnoreCase) >= 0)).ToList();
+                var shown = rows.Select(row => (findText.Length == 0 || row.Cells.Cast<DataGridViewCell>().Any(c =>
+                    System.Convert.ToString(c.FormattedValue, CultureInfo.CurrentCulture).IndexOf(findText, StringComparison.CurrentCultureIgnoreCase) >= 0))
+                    && ((mainView as ColumnView)?.FilterRowKeeps(row) ?? true)).ToList();
                 int at = cm?.Position ?? -1, to = -1;
                 bool move = at >= 0 && at < rows.Count && !(shown[at] && rows[at].Visible);
                 if (move)
@@ -368,6 +378,13 @@ namespace DevExpress.XtraGrid
         }
     }
 
+    /// <summary>An unbound Boolean column's check cell: its value is its column's UnboundExpression's on the row (Mono's check cell
+    /// tells of no CellFormatting).</summary>
+    internal class UnboundCheckCell : DataGridViewCheckBoxCell
+    {
+        protected override object GetValue(int rowIndex) => OwningColumn?.Tag is GridColumn col && col.View != null ? col.View.GetRowCellValue(rowIndex, col) : base.GetValue(rowIndex);
+    }
+
     public partial class ViewRepositoryCollection : CollectionBase
     {
         readonly GridControl owner;
@@ -437,6 +454,9 @@ namespace DevExpress.XtraGrid.Views.Base
             g.KeyDown += (s, e) => { if (IsShown) KeyDown?.Invoke(this, e); };
             g.KeyUp += (s, e) => { if (IsShown) KeyUp?.Invoke(this, e); };
         }
+
+        /// <summary>The view or its grid shows a menu of its own on a right click: a handler of the view's mouse buttons or click, or the grid's.</summary>
+        internal bool HasOwnMenu => MouseDown != null || MouseUp != null || Click != null || (gridControl?.HasOwnMenu ?? false);
 
         internal virtual void OnGridMouseDown(MouseEventArgs e) => MouseDown?.Invoke(this, e);
         internal virtual void OnGridMouseUp(MouseEventArgs e) => MouseUp?.Invoke(this, e);
@@ -567,11 +587,11 @@ namespace DevExpress.XtraGrid.Views.Base
         static DataGridViewColumn MakeColumn(GridColumn col, PropertyDescriptor pd)
         {
             var edit = col.ColumnEdit;
-            var type = pd == null ? null : Nullable.GetUnderlyingType(pd.PropertyType) ?? pd.PropertyType;
+            var type = pd == null ? (string.IsNullOrEmpty(col.UnboundExpression) ? null : col.UnboundValueType) : Nullable.GetUnderlyingType(pd.PropertyType) ?? pd.PropertyType;
             if (edit is RepositoryItemCheckEdit check)
                 return new DataGridViewCheckBoxColumn { TrueValue = check.ValueChecked, FalseValue = check.ValueUnchecked, ThreeState = check.AllowGrayed };
             if (edit == null && type == typeof(bool))
-                return new DataGridViewCheckBoxColumn { ThreeState = pd.PropertyType != typeof(bool) };
+                return new DataGridViewCheckBoxColumn { ThreeState = pd != null && pd.PropertyType != typeof(bool), CellTemplate = pd == null ? new UnboundCheckCell() : new DataGridViewCheckBoxCell() };
             if (edit is RepositoryItemHyperLinkEdit link)
                 return new DataGridViewLinkColumn();
             if (edit != null && edit.GetType() == typeof(RepositoryItemButtonEdit))
@@ -818,6 +838,9 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
 
+        /// <summary>Whether the view's filter row (a GridView's) keeps the row.</summary>
+        internal virtual bool FilterRowKeeps(DataGridViewRow row) => true;
+
         /// <summary>Gives a cell the appearance of the view's format rules that its row meets (a GridView's).</summary>
         internal virtual void ApplyFormatRules(int row, GridColumn column, DataGridViewCellStyle style) { }
 
@@ -879,7 +902,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public object FocusedValue => FocusedColumn == null ? null : GetRowCellValue(FocusedRowHandle, FocusedColumn);
 
         public object GetRowCellValue(int rowHandle, string fieldName) => GetValue(GetRow(rowHandle), fieldName);
-        public object GetRowCellValue(int rowHandle, GridColumn column) => column == null ? null : GetRowCellValue(rowHandle, column.FieldName);
+        /// <summary>The column's value on the row; an unbound column's is its UnboundExpression's (GridColumn.UnboundValue).</summary>
+        public object GetRowCellValue(int rowHandle, GridColumn column) => column == null ? null : string.IsNullOrEmpty(column.UnboundExpression) ? GetRowCellValue(rowHandle, column.FieldName) : column.UnboundValue(GetRow(rowHandle));
         public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(FocusedRowHandle, fieldName);
         public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(FocusedRowHandle, column);
 

@@ -68,8 +68,12 @@ namespace DevExpress.XtraGrid.Columns
             if (layout) Collection?.View?.OnLayoutChanged();
         }
 
-        /// <summary>An unbound column's UnboundExpression on a row, as a DataColumn expression (with == and != as = and &lt;&gt;) over the
-        /// row's fields that it names in brackets; null where it can't be evaluated so.</summary>
+        /// <summary>The type of an unbound column's values (its UnboundType's).</summary>
+        internal Type UnboundValueType => UnboundType == DevExpress.Data.UnboundColumnType.Integer ? typeof(int) : UnboundType == DevExpress.Data.UnboundColumnType.Decimal ? typeof(decimal)
+            : UnboundType == DevExpress.Data.UnboundColumnType.Boolean ? typeof(bool) : UnboundType == DevExpress.Data.UnboundColumnType.String ? typeof(string) : typeof(object);
+
+        /// <summary>An unbound column's UnboundExpression on a row, as a DataColumn expression (with == and != as = and &lt;&gt;, Contains([F], 'text')
+        /// as [F] LIKE '%text%') over the row's fields that it names in brackets, of the column's UnboundValueType; null where it can't be evaluated so.</summary>
         internal object UnboundValue(object row)
         {
             var table = new System.Data.DataTable();
@@ -82,7 +86,8 @@ namespace DevExpress.XtraGrid.Columns
             }
             try
             {
-                table.Columns.Add("", typeof(object), UnboundExpression.Replace("==", "=").Replace("!=", "<>"));
+                var expression = Regex.Replace(UnboundExpression, @"Contains\((\[[^\]]+\]),\s*'([^']*)'\)", m => m.Groups[1].Value + " LIKE '%" + Regex.Replace(m.Groups[2].Value, @"[*%\[\]]", "[$0]") + "%'");
+                table.Columns.Add("", UnboundValueType, expression.Replace("==", "=").Replace("!=", "<>"));
                 return table.Rows.Add(values.ToArray())[table.Columns.Count - 1];
             }
             catch (Exception ex) when (ex is System.Data.DataException || ex is ArgumentException || ex is InvalidCastException || ex is FormatException) { return null; }
@@ -167,7 +172,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             var info = CalcGridHitInfo(e.Location);
             var type = info.HitTest == GridHitTest.Column ? GridMenuType.Column : info.InRow ? GridMenuType.Row : GridMenuType.User;
             if (PopupMenuShowing != null) PopupMenuShowing(this, new PopupMenuShowingEventArgs(type, info, e.Location));
-            else if (type == GridMenuType.Column && info.Column != null) ShowColumnMenu(info.Column, e.Location);
+            else if (type == GridMenuType.Column && info.Column != null && !HasOwnMenu) ShowColumnMenu(info.Column, e.Location);
         }
 
         /// <summary>The column menu of a view that shows no menu of its own: hides the column under the mouse, or shows a hidden one.</summary>
@@ -185,13 +190,83 @@ namespace DevExpress.XtraGrid.Views.Grid
             menu.Show(Grid, point);
         }
 
+        /// <summary>The auto filter row (OptionsView.ShowAutoFilterRow): a text box under each shown column's header, in a part of the header
+        /// made for it; a row is kept where each box's text begins the column's displayed text (FilterRowKeeps), as the find box keeps rows.</summary>
+        readonly Dictionary<Columns.GridColumn, TextBox> filterBoxes = new Dictionary<Columns.GridColumn, TextBox>();
+        bool filterRow;
+
+        internal override void Attach()
+        {
+            base.Attach();
+            var g = Grid;
+            if (g == null || filterRow || !(BaseEdit.GetSetting(this, "OptionsView.ShowAutoFilterRow") as bool? ?? false)) return;
+            filterRow = true;
+            int height = new TextBox().PreferredHeight;
+            g.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            g.ColumnHeadersHeight += height;
+            // Mono draws a header's text in the middle of the header whatever its style's padding: it is drawn above the box here.
+            g.CellPainting += (s, e) =>
+            {
+                if (!IsShown || e.RowIndex != -1 || e.ColumnIndex < 0) return;
+                e.Paint(e.ClipBounds, DataGridViewPaintParts.All & ~DataGridViewPaintParts.ContentForeground);
+                var caption = new Rectangle(e.CellBounds.X + 2, e.CellBounds.Y, e.CellBounds.Width - 4, e.CellBounds.Height - height);
+                TextRenderer.DrawText(e.Graphics, Convert.ToString(e.Value), e.CellStyle.Font, caption, e.CellStyle.ForeColor, TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.SingleLine);
+                e.Handled = true;
+            };
+            g.ColumnAdded += (s, e) => PlaceFilterBoxes();
+            g.ColumnWidthChanged += (s, e) => PlaceFilterBoxes();
+            g.ColumnDisplayIndexChanged += (s, e) => PlaceFilterBoxes();
+            g.Scroll += (s, e) => PlaceFilterBoxes();
+            g.SizeChanged += (s, e) => PlaceFilterBoxes();
+            g.HandleCreated += (s, e) => PlaceFilterBoxes();
+        }
+
+        bool placing;
+
+        /// <summary>Puts each shown column's filter box in the lower part of its header (a box of a column not shown is hidden), once the
+        /// grid has taken the changes that asked for it (the columns made one by one, each one resizing the others).</summary>
+        void PlaceFilterBoxes()
+        {
+            if (placing || !Grid.IsHandleCreated) return;
+            placing = true;
+            Grid.BeginInvoke((Action)(() => { placing = false; PlaceFilterBoxesNow(); }));
+        }
+
+        void PlaceFilterBoxesNow()
+        {
+            if (!IsShown) return;
+            var shown = new HashSet<TextBox>();
+            foreach (DataGridViewColumn c in Grid.Columns)
+            {
+                if (!(c.Tag is Columns.GridColumn column)) continue;
+                if (!filterBoxes.TryGetValue(column, out var box))
+                {
+                    filterBoxes[column] = box = new TextBox { Name = column.Name + "AutoFilter" };
+                    box.TextChanged += (s, e) => GridControl?.Refilter();
+                }
+                if (box.Parent != GridControl)
+                {
+                    GridControl.Controls.Add(box);
+                    box.BringToFront();
+                }
+                var cell = Grid.GetCellDisplayRectangle(c.Index, -1, false);
+                box.Bounds = new Rectangle(Grid.Left + cell.Left, Grid.Top + cell.Bottom - box.Height, cell.Width, box.Height);
+                if (cell.Width > 0) shown.Add(box);
+            }
+            foreach (var box in filterBoxes.Values) box.Visible = shown.Contains(box);
+        }
+
+        internal override bool FilterRowKeeps(DataGridViewRow row) => row.Cells.Cast<DataGridViewCell>().All(c =>
+            !(c.OwningColumn.Tag is Columns.GridColumn column) || !filterBoxes.TryGetValue(column, out var box) || box.Text.Length == 0
+            || Convert.ToString(c.FormattedValue, CultureInfo.CurrentCulture).StartsWith(box.Text, StringComparison.CurrentCultureIgnoreCase));
+
         /// <summary>The view's value rules (FormatConditionRuleValue.ApplyMet): a rule's column is ColumnApplyTo (else Column), with
-        /// ApplyToRow each of the row's; the value it checks is its Column's (an unbound one's UnboundValue).</summary>
+        /// ApplyToRow each of the row's; the value it checks is its Column's.</summary>
         internal override void ApplyFormatRules(int row, Columns.GridColumn column, DataGridViewCellStyle style)
         {
             FormatConditionRuleValue.ApplyMet(FormatRules.OfType<GridFormatRule>()
                 .Where(r => r.Enabled && (r.ApplyToRow || (r.ColumnApplyTo.View == this ? r.ColumnApplyTo : r.Column) == column))
-                .Select(r => (r.Rule, (Func<object>)(() => string.IsNullOrEmpty(r.Column.UnboundExpression) ? GetRowCellValue(row, r.Column) : r.Column.UnboundValue(GetRow(row))), r.StopIfTrue)), style);
+                .Select(r => (r.Rule, (Func<object>)(() => GetRowCellValue(row, r.Column)), r.StopIfTrue)), style);
         }
     }
 
