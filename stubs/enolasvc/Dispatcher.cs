@@ -970,8 +970,9 @@ namespace enolasvc
                         var copy = Activator.CreateInstance(source.GetType());
                         Store.Members(source.GetType()).Where(m => m.CanWrite && Store.IsScalarType(m.PropertyType)).ToList().ForEach(m => m.SetValue(copy, m.GetValue(source)));
                         store.Identity(copy.GetType()).SetValue(copy, 0);
-                        // (Its other flags and counts start empty: not overdue, 0 days.)
-                        Store.Members(copy.GetType()).Where(m => m.CanWrite && (m.PropertyType == typeof(bool) || m.PropertyType == typeof(int) && !m.Name.EndsWith("Id"))).ToList().ForEach(m => m.SetValue(copy, Activator.CreateInstance(m.PropertyType)));
+                        // (Its other flags, counts and optional dates start empty: not overdue, 0 days, no due or payment date.)
+                        Store.Members(copy.GetType()).Where(m => m.CanWrite && (m.PropertyType == typeof(bool) || m.PropertyType == typeof(int) && !m.Name.EndsWith("Id") || m.PropertyType == typeof(DateTime?))).ToList()
+                            .ForEach(m => m.SetValue(copy, m.PropertyType == typeof(DateTime?) ? null : Activator.CreateInstance(m.PropertyType)));
                         flag?.SetValue(copy, true);
                         Store.Members(copy.GetType()).Where(m => m.PropertyType == typeof(string) && Regex.IsMatch(m.Name, "(Num|Number)$")).ToList().ForEach(m => m.SetValue(copy, Get(c, kind + m.Name)));
                         var desired = Nested(c, 2).SelectMany(o => Store.Members(o.GetType()).Where(m => m.PropertyType == typeof(decimal) && m.Name.StartsWith("Desired")).Select(m => (decimal)m.GetValue(o))).Sum();

@@ -61,7 +61,7 @@ namespace tests
         {
             using (var server = new StandInServer())
             {
-                server.Store.Save(new InvoiceContainer { InvoiceId = 1, DocNum = "0000000001", TypeCode = "01", CurrencyCode = "BGN", NetAmount = 666.67m, Vat = "133.33", TotalAmount = 800,
+                server.Store.Save(new InvoiceContainer { InvoiceId = 1, DocNum = "0000000001", TypeCode = "01", CurrencyCode = "BGN", NetAmount = 666.67m, Vat = "133.33", TotalAmount = 800, LastPaymentAt = new System.DateTime(2026, 11, 1),
                     DocumentBody = new DocumentBody { ServicesBG = new List<InvoiceItemContainer> { new InvoiceItemContainer { Text = "Транспортна услуга", NetAmount = 516.67m },
                         new InvoiceItemContainer { Text = "Товаро-разтоварни услуги", NetAmount = 150 } } } });
                 server.Store.Save(new InvoiceContainer { InvoiceId = 2, DocNum = "0000000002", TypeCode = "01", CurrencyCode = "BGN", NetAmount = 300, Vat = "60", TotalAmount = 360 });
@@ -70,7 +70,7 @@ namespace tests
                 var service = new AccountingService(server.MainForm, server.Role);
                 System.Func<List<InvoiceCreditNoteObligationDTO>, IEnumerable<string>> shown = lines => lines.Select(l => string.Join(" ", l.ArticleName, l.CurrencyCode, D(l.Amount), D(l.AmountDc), D(l.CreditedAmountDc)));
                 System.Func<string> made = () => string.Join(", ", server.Store.Items(typeof(InvoiceContainer)).Cast<InvoiceContainer>().Where(i => i.InvoiceId > 2)
-                    .Select(i => string.Join(" ", i.DocNum, i.IsCreditNote, D(i.NetAmount), i.Vat, D(i.TotalAmount))));
+                    .Select(i => string.Join(" ", i.DocNum, i.IsCreditNote, D(i.NetAmount), i.Vat, D(i.TotalAmount), i.LastPaymentAt?.ToString("dd.MM.yyyy") ?? "unpaid")));
 
                 // "Кредитно известие" on 0000000001 (its body lines), 100 of the first; then on 0000000002 (the position on it), 50.
                 var first = service.InvoiceCreditNote02Prepare(new InvoiceCreditNotePrepareReq { InvoiceId = 1 }).DTO;
@@ -90,7 +90,7 @@ namespace tests
                 Assert.Equal(new[] { "Складиране EUR 153.39 300 0" }, shown(second.Obligations));
                 Assert.Equal(new[] { "Транспортна услуга BGN 516.67 516.67 -100", "Товаро-разтоварни услуги BGN 150 150 0" }, shown(again.Obligations));
                 Assert.Equal(new[] { "Складиране EUR 153.39 300 -50" }, shown(debit.Obligations));
-                Assert.Equal("0000000003 True 100 20 120, 0000000004 True 50 10 60, 0000000005 False 30 6 36", made());
+                Assert.Equal("0000000003 True 100 20 120 unpaid, 0000000004 True 50 10 60 unpaid, 0000000005 False 30 6 36 unpaid", made());
             }
         }
 
