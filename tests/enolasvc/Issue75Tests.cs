@@ -126,8 +126,9 @@ namespace tests
                 }
 
                 Assert.Empty(server.Errors);
-                // "Търсене на клиент" (J40-J43, J52, J54) of "Марица" and "Алфа"; the deal's invoicing customers (J36) of "АЛФА".
+                // "Търсене на клиент" (J40-J43, J52, J54) of "Марица", "Алфа" and with an empty box; the deal's invoicing customers (J36) of "АЛФА".
                 Assert.Equal(new[] { "Марица Транс ЕООД" }, crm.SearchCrmAccount("Марица").Select(a => a.SubjectName));
+                Assert.Equal(new[] { "Марица Транс ЕООД", "Алфа ООД" }, crm.SearchCrmAccount("").Select(a => a.SubjectName));
                 Assert.Equal(new[] { "Алфа ООД" }, crm.SearchCrmAccount("Алфа").Select(a => a.SubjectName));
                 Assert.Equal(new[] { "АЛФА ООД" }, invoicing.CompaniesForInvoice02Select(new CompaniesForInvoice02SelectReq { DoSearch = true, SearchString = "АЛФА" }).Items.Select(c => c.SubjectName));
                 Assert.Equal(new[] { "Марица Транс ЕООД", "Алфа ООД" }, offered);
