@@ -1902,8 +1902,7 @@ namespace enolasvc
             {
                 return item;
             }
-            var rates = Rates();
-            Func<string, decimal> rate = c => rates.Where(r => r.A3Code == c).Select(r => r.Fixing / r.Ratio).DefaultIfEmpty(1m).First();
+            var rate = DayRate();
             var held = Store.Members(t).Where(m => m.PropertyType == typeof(decimal) && Regex.IsMatch(m.Name, "^[A-Z][a-z]+Amount$") && Get(item, Regex.Replace(m.Name, "Amount$", "CurrencyCode")) as string == currency)
                 .Select(m => (decimal)m.GetValue(item)).ToList();
             var priced = held.Count > 0 ? held[0] : Math.Round(amount * rate(code) / rate(currency), 2);
@@ -4656,6 +4655,13 @@ namespace enolasvc
                 .Where(c => c.A3Code != null && c.Ratio > 0).GroupBy(c => c.A3Code).Select(g => g.Last()).ToList();
         }
 
+        /// <summary>A currency's rate of the day: the currency log's Fixing per Ratio, 1 for the currency the log is kept in.</summary>
+        private Func<string, decimal> DayRate()
+        {
+            var rates = Rates();
+            return c => rates.Where(r => r.A3Code == c).Select(r => r.Fixing / r.Ratio).DefaultIfEmpty(1m).First();
+        }
+
         /// <summary>
         /// A saved position's &lt;X&gt;Amount beside its &lt;X&gt;CurrencyCode and &lt;X&gt;Fixing (BookingAmount, StatisticalAmount) follows its Amount and
         /// CurrencyCode at the day's rates (the currency log's Fixing per Ratio; 1 for the currency the log is kept in), in the currency it holds there,
@@ -4669,8 +4675,7 @@ namespace enolasvc
             {
                 return;
             }
-            var rates = Rates();
-            Func<string, decimal> rate = c => rates.Where(r => r.A3Code == c).Select(r => r.Fixing / r.Ratio).DefaultIfEmpty(1m).First();
+            var rate = DayRate();
             foreach (var x in Store.Members(t).Where(m => m.PropertyType == typeof(decimal) && Regex.IsMatch(m.Name, "^[A-Z][a-z]+Amount$")).Select(m => m.Name.Substring(0, m.Name.Length - 6))
                 .Where(x => t.GetProperty(x + "CurrencyCode")?.PropertyType == typeof(string) && t.GetProperty(x + "Fixing")?.PropertyType == typeof(decimal)).ToList())
             {
