@@ -962,7 +962,7 @@ namespace enolasvc
                         var source = store.FindByIdentity(new List<KeyValuePair<string, object>> { of }).FirstOrDefault(i => i.GetType() != c.GetType());
                         var said = Store.Tokens(Regex.Replace(command, "Req(uest)?$", ""));
                         var kind = string.Concat(said.Skip(1).TakeWhile(w => !createWords.Contains(w.ToLowerInvariant()) && !Regex.IsMatch(w, "^[0-9]+$")));
-                        var flag = source == null || Store.Tokens(source.GetType().Name)[0] != said[0] ? null : source.GetType().GetProperty("Is" + kind);
+                        var flag = source?.GetType().GetProperty("Is" + kind);
                         if (source == null || Store.Tokens(source.GetType().Name)[0] != said[0] || flag != null && flag.PropertyType != typeof(bool))
                         {
                             continue;
@@ -981,9 +981,10 @@ namespace enolasvc
                         var vat = Math.Round(desired * percent / 100, 2);
                         Store.Members(copy.GetType()).Where(m => m.PropertyType == typeof(decimal)).ToList().ForEach(m => m.SetValue(copy, m.Name == "NetAmount" ? desired : m.Name == "TotalAmount" ? desired + vat : m.Name == "VatPercent" ? percent : 0m));
                         Set(copy, "Vat", copy.GetType().GetProperty("Vat")?.PropertyType == typeof(string) ? (object)vat.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture) : vat);
-                        Set(copy, "DocDate", Get(c, kind + "Date"));
+                        var date = Get(c, kind + "Date");
+                        Set(copy, "DocDate", date);
                         Numbered(copy);
-                        Registered(copy, true, new List<KeyValuePair<string, object>> { new KeyValuePair<string, object>("DocDate", Get(c, kind + "Date")) });
+                        Registered(copy, true, new List<KeyValuePair<string, object>> { new KeyValuePair<string, object>("DocDate", date) });
                         store.Save(copy);
                         notes[c] = of;
                         notes[copy] = of;
