@@ -58,12 +58,6 @@ namespace enolasvc
         // The answered rows whose enum Carry took from their item, which take it again on every answer.
         private readonly HashSet<object> rowsCarried = new HashSet<object>();
         private readonly HashSet<Enum> listed = new HashSet<Enum>();
-        // The states a close or a process moved an item to (a picking document's DispatchReady, a received delivery document's Received, a processed order's Reserving).
-        private readonly HashSet<Enum> closedTo = new HashSet<Enum>();
-        // The done states a close ended items in (a received delivery document's or order's Received).
-        private readonly HashSet<Enum> closedDone = new HashSet<Enum>();
-        // The states a process set items to work in, from their enum's first state (a processed picking order's Reserving, from New).
-        private readonly HashSet<Enum> worked = new HashSet<Enum>();
         private readonly HashSet<Tuple<object, string>> marked = new HashSet<Tuple<object, string>>();
         // Stored items made for none that a read took for the one it names (a seeded delivery document for its order).
         private readonly HashSet<object> taken = new HashSet<object>();
@@ -510,11 +504,12 @@ namespace enolasvc
                 // The states the program's lists ask for (DeliveryOrdersStatusList), which a state verb writes.
                 filter.Select(f => f.Value).OfType<IList>().SelectMany(l => l.Cast<object>()).OfType<Enum>().ToList().ForEach(e => listed.Add(e));
                 filter.Where(f => f.Key.Contains("Status") && f.Value is IList).SelectMany(f => ((IList)f.Value).OfType<string>()).ToList().ForEach(c => listedCodes.Add(c));
-                // A state a close moved an item to past the enum's end states (Closed, Cancelled…), which no list names (a picking document's
-                // DispatchReady, fullReserved, a received delivery document's Received), is kept by a list that holds the enum's last open state
+                // A state past the enum's end states (Closed, Cancelled…), which no list names (a picking document's DispatchReady, fullReserved,
+                // a received delivery document's Received), that a stored item holds is kept by a list that holds the enum's last open state
                 // before them (Returned; ReceiptComplete), a done state only where that one begins as it does (Received under ReceiptComplete,
-                // "Приети"; not under the default list's New, Active); one a process set an item to work in (a processed picking order's
-                // Reserving) by the lists that hold the state it was in (New: "Активни", not "Приключени"), whichever lists were asked before.
+                // "Приети"; not under the default list's New, Active); the enum's first -ing state, which a process sets items to work in (a
+                // processed picking order's Reserving), by the lists that hold its first state (New: "Активни", not "Приключени"); whichever
+                // command moved the item there and whatever lists were asked before.
                 for (var i = 0; i < filter.Count; i++)
                 {
                     var states = (filter[i].Value as IList)?.OfType<Enum>().ToList() ?? new List<Enum>();
@@ -523,9 +518,11 @@ namespace enolasvc
                     var ends = type == null ? new List<int>() : Enum.GetNames(type).Where(n => Regex.IsMatch(n, "^(Closed|Cancell?ed|Deleted|Archived|Terminated)$")).Select(number).ToList();
                     var past = ends.DefaultIfEmpty(-1).Max();
                     var last = type == null ? null : Enum.GetNames(type).Where(n => number(n) < past && !ends.Contains(number(n))).OrderBy(number).LastOrDefault();
-                    var kept = closedTo.Where(v => v.GetType() == type && Convert.ToInt32(v) > past && !states.Contains(v) && (worked.Contains(v) ? states.Any(s => Convert.ToInt32(s) == 0)
-                        : last != null && states.Any(s => Convert.ToInt32(s) == number(last)) && (!closedDone.Contains(v) || Enum.GetNames(type).Any(n => number(n) == number(last)
-                        && n.StartsWith(new string(Store.Tokens(v.ToString())[0].Take(4).ToArray()), StringComparison.OrdinalIgnoreCase))))).ToList();
+                    var working = type == null ? null : Enum.GetNames(type).FirstOrDefault(n => Regex.IsMatch(n, "^[A-Z][a-z]+ing$"));
+                    var held = type == null ? new List<Enum>() : store.Items(typeof(object)).SelectMany(o => Store.Members(o.GetType()).Where(p => p.PropertyType == type).Select(p => (Enum)p.GetValue(o))).Distinct().ToList();
+                    var kept = held.Where(v => Convert.ToInt32(v) > past && !states.Contains(v) && (v.ToString() == working ? states.Any(s => Convert.ToInt32(s) == 0)
+                        : last != null && states.Any(s => Convert.ToInt32(s) == number(last)) && (!Regex.IsMatch(v.ToString(), "^(Received|Completed|Conducted|Executed|Realized|Finished|Done)$")
+                        || Enum.GetNames(type).Any(n => number(n) == number(last) && n.StartsWith(new string(Store.Tokens(v.ToString())[0].Take(4).ToArray()), StringComparison.OrdinalIgnoreCase))))).ToList();
                     if (kept.Count > 0)
                     {
                         var wider = (IList)Activator.CreateInstance(filter[i].Value.GetType());
@@ -598,10 +595,9 @@ namespace enolasvc
             {
                 var status = Store.Members(item.GetType()).FirstOrDefault(p => p.PropertyType.IsEnum && p.Name.EndsWith("Status") && Convert.ToInt32(p.GetValue(item)) == 0);
                 var working = status == null ? null : Enum.GetNames(status.PropertyType).FirstOrDefault(n => Regex.IsMatch(n, "^[A-Z][a-z]+ing$"));
-                if (working != null && ChangeState(item, working.Substring(0, working.Length - 3).ToLowerInvariant()))
+                if (working != null)
                 {
-                    closedTo.Add((Enum)status.GetValue(item));
-                    worked.Add((Enum)status.GetValue(item));
+                    ChangeState(item, working.Substring(0, working.Length - 3).ToLowerInvariant());
                 }
             }
 
@@ -975,12 +971,29 @@ namespace enolasvc
                             .ForEach(m => m.SetValue(copy, m.PropertyType == typeof(DateTime?) ? null : Activator.CreateInstance(m.PropertyType)));
                         flag?.SetValue(copy, true);
                         Store.Members(copy.GetType()).Where(m => m.PropertyType == typeof(string) && Regex.IsMatch(m.Name, "(Num|Number)$")).ToList().ForEach(m => m.SetValue(copy, Get(c, kind + m.Name)));
-                        var desired = Nested(c, 2).SelectMany(o => Store.Members(o.GetType()).Where(m => m.PropertyType == typeof(decimal) && m.Name.StartsWith("Desired")).Select(m => (decimal)m.GetValue(o))).Sum();
+                        Func<object, decimal> asked = o => Store.Members(o.GetType()).Where(m => m.PropertyType == typeof(decimal) && m.Name.StartsWith("Desired")).Sum(m => (decimal)m.GetValue(o));
+                        var desired = Nested(c, 2).Sum(asked);
                         var percent = Get(source, "VatPercent") is decimal own && own != 0 ? own : Get(source, "NetAmount") is decimal net && net != 0
                             && decimal.TryParse(Store.Text(Get(source, "Vat")), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var vatOf) ? Math.Round(vatOf * 100 / net, 2) : 0m;
                         var vat = Math.Round(desired * percent / 100, 2);
                         Store.Members(copy.GetType()).Where(m => m.PropertyType == typeof(decimal)).ToList().ForEach(m => m.SetValue(copy, m.Name == "NetAmount" ? desired : m.Name == "TotalAmount" ? desired + vat : m.Name == "VatPercent" ? percent : 0m));
                         Set(copy, "Vat", copy.GetType().GetProperty("Vat")?.PropertyType == typeof(string) ? (object)vat.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture) : vat);
+                        // Its body's lines (DocumentBody.ServicesBG) are the lines with an amount: the line's first …Name text (ArticleName) and its Desired… amount.
+                        foreach (var body in Store.Members(copy.GetType()).Where(m => store.IsContainerType(m.PropertyType) && Store.Members(m.PropertyType).Any(x => Store.ListElementType(x.PropertyType) != null)))
+                        {
+                            var made = New(body.PropertyType, 0);
+                            foreach (var list in Store.Members(body.PropertyType).Where(x => Store.ListElementType(x.PropertyType) != null))
+                            {
+                                foreach (var line in Nested(c, 2).Where(o => asked(o) != 0))
+                                {
+                                    var row = Activator.CreateInstance(Store.ListElementType(list.PropertyType));
+                                    Store.Members(row.GetType()).ToList().ForEach(m => m.SetValue(row, m.PropertyType == typeof(decimal) ? asked(line) : m.PropertyType == typeof(string)
+                                        ? Store.Members(line.GetType()).Where(n => n.Name.EndsWith("Name")).Select(n => n.GetValue(line) as string).FirstOrDefault(t => !string.IsNullOrEmpty(t)) : m.GetValue(row)));
+                                    ((IList)list.GetValue(made)).Add(row);
+                                }
+                            }
+                            body.SetValue(copy, made);
+                        }
                         var date = Get(c, kind + "Date");
                         Set(copy, "DocDate", date);
                         Numbered(copy);
@@ -1311,14 +1324,6 @@ namespace enolasvc
                         previous[textKey] = text?.GetValue(stored) as string;
                     }
                     p.SetValue(stored, Enum.Parse(p.PropertyType, named));
-                    if (stem == "close" && !restore)
-                    {
-                        closedTo.Add((Enum)p.GetValue(stored));
-                        if (Regex.IsMatch(named, "^(Received|Completed|Conducted|Executed|Realized|Finished|Done)$"))
-                        {
-                            closedDone.Add((Enum)p.GetValue(stored));
-                        }
-                    }
                     // Its text beside it (StatusName) reads as it did before, where a restore gives its state back, else as the stored
                     // items in that state read it, else the state's name.
                     if (text?.PropertyType == typeof(string))
@@ -4421,6 +4426,7 @@ namespace enolasvc
 
         private static void SetFound(object response, PropertyInfo p, IList<object> found)
         {
+            found.ToList().ForEach(Overdue);
             var element = Store.ListElementType(p.PropertyType);
             if (element == null)
             {
@@ -4434,6 +4440,24 @@ namespace enolasvc
                 list.Add(i);
             }
             p.SetValue(response, list);
+        }
+
+        /// <summary>
+        /// An item holding a due date (DueDate, InvoiceOvedueDate), an unpaid balance (BalanceAmount, InvoiceBalance) and overdue days (OverdueInDays,
+        /// InvoiceOvedueDays) reads as overdue by the days from its due date to today, none before it (IsOverdue from that day on); a paid one as stored.
+        /// </summary>
+        private static void Overdue(object item)
+        {
+            var members = Store.Members(item.GetType()).ToList();
+            var due = members.FirstOrDefault(m => Regex.IsMatch(m.Name, "(Due|Ove(r)?due)Date$") && (Nullable.GetUnderlyingType(m.PropertyType) ?? m.PropertyType) == typeof(DateTime))?.GetValue(item) as DateTime?;
+            var balance = members.FirstOrDefault(m => Regex.IsMatch(m.Name, "Balance(Amount|Dc|WithSign)?$") && m.PropertyType == typeof(decimal));
+            var days = members.FirstOrDefault(m => Regex.IsMatch(m.Name, "Ove(r)?due(In)?Days$") && m.PropertyType == typeof(int));
+            if (due == null || due == default(DateTime) || balance == null || days == null || (decimal)balance.GetValue(item) <= 0)
+            {
+                return;
+            }
+            days.SetValue(item, Math.Max(0, (DateTime.Today - due.Value.Date).Days));
+            members.FirstOrDefault(m => m.Name == "IsOverdue" && m.PropertyType == typeof(bool))?.SetValue(item, due.Value.Date <= DateTime.Today);
         }
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace tests
 {
     /// <summary>
     /// The server stand-in's answers of #72: a received delivery document and a processed picking order are listed alike whatever lists were
-    /// asked before (J66, J68); a saved position holds its parties' full names and its document and balance amounts (J60, J76); a deleted
+    /// asked before and whichever command received it (J66, J67, J68); a saved position holds its parties' full names and its document and balance amounts (J60, J76); a deleted
     /// company is offered by no choice list (the companies list keeps it).
     /// </summary>
     public class EnolasvcIssue72Tests
@@ -28,6 +28,7 @@ namespace tests
                     server.Store.Save(new PickingOrderContainer { PickingOrderId = id, WarehouseId = 2, DocumentNumber = "ПЕ-" + id, DocumentDate = DateTime.Today, Status = PickingOrderHistoryStatusTypes.New,
                         Items = new List<PickingOrderItemContainer> { new PickingOrderItemContainer { LineNumber = 1, ArticleCode = "A-100", QuantityDocument = id } } });
                 }
+                server.Store.Save(new DeliveryDocumentContainer { DeliveryDocumentId = 7, WarehouseId = 2, DocumentNumber = "Д-7", DocumentDate = DateTime.Today, Status = DeliveryDocumentHistoryStatusTypes.Active });
                 using (var documents = new dordania.DeliveryDocumentsControl(server.MainForm, server.Role, new WmsWarehouseConfig { WarehouseId = 2 }, new WmsWarehouseRoleConfig { WarehouseId = 2 }, null))
                 using (var orders = new dordania.PickingOrdersControl(server.MainForm, server.Role, new WmsWarehouseConfig { WarehouseId = 2 }, new WmsWarehouseRoleConfig { WarehouseId = 2 }, null))
                 {
@@ -51,6 +52,9 @@ namespace tests
                     var active = new[] { PickingOrderHistoryStatusTypes.New, PickingOrderHistoryStatusTypes.Active, PickingOrderHistoryStatusTypes.Started };
                     var closed = new[] { PickingOrderHistoryStatusTypes.Ready, PickingOrderHistoryStatusTypes.Closed };
 
+                    // Д-7 received by "Изпълнение" alone (FastReceive, no control form): listed under "Приети".
+                    Private.Call(documents, "FastReceive", new DeliveryDocumentContainer { DeliveryDocumentId = 7 });
+                    Assert.Equal("Д-7 Received", listedDocuments(new[] { DeliveryDocumentHistoryStatusTypes.ReceiptComplete }, new[] { "Д-7" }));
                     // "Приключени" ticked and unticked in the delivery documents, then Д-6 received through its control form.
                     listedDocuments(usual.Concat(new[] { DeliveryDocumentHistoryStatusTypes.Closed }).ToArray(), new[] { "Д-5", "Д-6" });
                     listedDocuments(usual, new[] { "Д-5", "Д-6" });
@@ -67,7 +71,7 @@ namespace tests
                     listedOrders(closed, new string[0]);
 
                     Assert.Equal("Д-5 Active", listedDocuments(usual, new[] { "Д-5" }));
-                    Assert.Equal("Д-6 Received", listedDocuments(new[] { DeliveryDocumentHistoryStatusTypes.ReceiptComplete }, new[] { "Д-6" }));
+                    Assert.Equal("Д-6 Received, Д-7 Received", listedDocuments(new[] { DeliveryDocumentHistoryStatusTypes.ReceiptComplete }, new[] { "Д-6", "Д-7" }));
                     Assert.Equal("", listedDocuments(new[] { DeliveryDocumentHistoryStatusTypes.Closed }, new string[0]));
                     Assert.Equal("ПЕ-5 регистрирана, ПЕ-6 резервиране", listedOrders(active, new[] { "ПЕ-5", "ПЕ-6" }));
                     Assert.Equal("", listedOrders(closed, new string[0]));

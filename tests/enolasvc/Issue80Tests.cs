@@ -1,5 +1,7 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Forms;
 using enolasoapclient.AldedorSvc;
 using welnerio.Services;
 using Xunit;
@@ -8,7 +10,8 @@ namespace tests
 {
     /// <summary>
     /// The server stand-in's answers of #80 (its empty search for a choice is in EnolasvcIssue75Tests): a credit or debit note's
-    /// prepare offers the named document's own lines less what earlier notes took, and the note made holds the document's VAT (J87); a document
+    /// prepare offers the named document's own lines less what earlier notes took, and the note made holds the document's VAT and its own lines (J87);
+    /// an unpaid invoice and its alert are overdue by the days from the due date to today (J84, J87); a document
     /// made in the currency its request names holds it (J24).
     /// </summary>
     public class EnolasvcIssue80Tests
@@ -53,6 +56,37 @@ namespace tests
                 Assert.Equal(new[] { "Транспортна услуга BGN 516.67 516.67 -100", "Товаро-разтоварни услуги BGN 150 150 0" }, shown(again.Obligations));
                 Assert.Equal(new[] { "Складиране EUR 153.39 300 -50" }, shown(debit.Obligations));
                 Assert.Equal("0000000003 True 100 20 120 unpaid, 0000000004 True 50 10 60 unpaid, 0000000005 False 30 6 36 unpaid", made());
+                // Each note's "Детайли" (LoadInvoice's DocumentBody) shows its own line.
+                Assert.Equal(new[] { "Транспортна услуга 100", "Складиране 50", "Складиране 30" },
+                    new[] { 3, 4, 5 }.Select(id => string.Join(", ", service.LoadInvoice(id).DocumentBody.ServicesBG.Select(l => l.Text + " " + D(l.NetAmount)))));
+            }
+        }
+
+        [Fact]
+        public void UnpaidInvoicesAndTheirAlertsAreOverdueByTheDaysFromTheirDueDateToToday()
+        {
+            using (var server = new StandInServer())
+            {
+                // Stored counts that agree with no day: unpaid, due 45 days ago; unpaid, due in 3 days; paid, due 10 days ago.
+                server.Store.Save(new InvoiceContainer { InvoiceId = 1, DocNum = "0000000001", BalanceAmount = 1200, IsOverdue = true, DueDate = DateTime.Today.AddDays(-45), OverdueInDays = 20 });
+                server.Store.Save(new InvoiceContainer { InvoiceId = 2, DocNum = "0000000002", BalanceAmount = 800, IsOverdue = true, DueDate = DateTime.Today.AddDays(3), OverdueInDays = 14 });
+                server.Store.Save(new InvoiceContainer { InvoiceId = 3, DocNum = "0000000003", BalanceAmount = 0, IsOverdue = true, DueDate = DateTime.Today.AddDays(-10), OverdueInDays = 5 });
+                server.Store.Save(new InvoiceOverdueAlert { InvoiceOverdueAlertId = 1, InvoiceId = 1, InvoiceNumber = "0000000001", InvoiceBalance = 1200, InvoiceOvedueDate = DateTime.Today.AddDays(-45), InvoiceOvedueDays = 20 });
+                var service = new AccountingService(server.MainForm, server.Role);
+                using (var host = new Form())
+                using (var control = new calverix.QuataZa.Inserts.Accounting.InvoiceOverdueAlertsControl(server.MainForm, server.Role) { Parent = host })
+                {
+                    // "Фактури" of J87 and J84's alerts.
+                    var invoices = service.GetInvoicesForAp(1);
+                    var alerts = Private.Get<BindingSource>(control, "invoiceOverdueAlertsBindingSource");
+                    control.Refill();
+                    server.WaitFor(() => alerts.Count == 1);
+
+                    server.Errors.RemoveAll(e => e.Contains("ShipmentRequestBrowserForCustomerServiceForm.Try"));
+                    Assert.Empty(server.Errors);
+                    Assert.Equal(new[] { "0000000001 True 45", "0000000002 False 0", "0000000003 True 5" }, invoices.Select(i => i.DocNum + " " + i.IsOverdue + " " + i.OverdueInDays));
+                    Assert.Equal("0000000001 45", alerts.Cast<InvoiceOverdueAlert>().Select(a => a.InvoiceNumber + " " + a.InvoiceOvedueDays).Single());
+                }
             }
         }
 
