@@ -12,7 +12,7 @@ namespace tests
 {
     /// <summary>
     /// The server stand-in's seed as zendelio's operational finance invoice details show it (OfFdInvoiceInsert, J87): the partly paid
-    /// invoice tells the date of its last payment, an unpaid one that none came, and each overdue one its due date and days.
+    /// invoice tells the date of its last payment, an unpaid one that none came, and each overdue one its due date and the days from it to today.
     /// </summary>
     public class SeededInvoiceDetailsTests
     {
@@ -40,9 +40,9 @@ namespace tests
                 Assert.Equal(new[]
                 {
                     string.Format("Документа е платен частично, дата на последно плащане {0}.", new DateTime(2026, 11, 1).ToString("dd/MM/yyyy HH:mm:ss")),
-                    string.Format("<color=red><b>Документа е просрочен. Дата на падеж {0}, просрочие 20 дни.</b></color>", new DateTime(2026, 11, 1).ToString("dd/MM/yyyy")),
+                    string.Format("<color=red><b>Документа е просрочен. Дата на падеж {0}, просрочие {1} дни.</b></color>", new DateTime(2026, 11, 1).ToString("dd/MM/yyyy"), (DateTime.Today - new DateTime(2026, 11, 1)).Days),
                     "<color=blue>По документа не са постъпвали плащания.</color>",
-                    string.Format("<color=red><b>Документа е просрочен. Дата на падеж {0}, просрочие 14 дни.</b></color>", new DateTime(2026, 11, 7).ToString("dd/MM/yyyy"))
+                    string.Format("<color=red><b>Документа е просрочен. Дата на падеж {0}, просрочие {1} дни.</b></color>", new DateTime(2026, 11, 7).ToString("dd/MM/yyyy"), (DateTime.Today - new DateTime(2026, 11, 7)).Days)
                 }, lines);
             }
         }
