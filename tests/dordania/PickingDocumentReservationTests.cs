@@ -11,7 +11,7 @@ namespace tests
     /// <summary>
     /// dordania's picking documents list (dordania.PickingDocumentsControl, J70): reserving a document through the
     /// server stand-in refreshes the list, where the document stays under the first filter (New, Active) with its
-    /// reservation state as the server holds it.
+    /// reservation state as the server holds it; the document body's "Q" is how far each line's reserved quantity is from its document quantity.
     /// </summary>
     public class DordaniaPickingDocumentReservationTests
     {
@@ -38,6 +38,32 @@ namespace tests
                     Assert.Equal(7, shown.PickingDocumentId);
                     Assert.Equal("резервиран", shown.StatusName);
                 }
+            }
+        }
+
+        [Fact]
+        public void BodyColumnQIsHowFarTheReservedQuantityIsFromTheDocuments()
+        {
+            using (var server = new StandInServer())
+            using (var host = new Form())
+            {
+                server.Store.Save(new PickingDocumentContainer { PickingDocumentId = 7, WarehouseId = 2, DocumentNumber = "Е-7", Status = PickingDocumentHistoryStatusTypes.New,
+                    Items = new List<PickingDocumentItemContainer>
+                    {
+                        new PickingDocumentItemContainer { LineNumber = 1, ArticleCode = "A-100", QuantityReserved = "2", QuantityDocument = 3 },
+                        new PickingDocumentItemContainer { LineNumber = 2, ArticleCode = "B-200", QuantityReserved = "4", QuantityDocument = 4 }
+                    } });
+                var control = new dordania.PickingDocumentsControl(server.MainForm, server.Role, new WmsWarehouseConfig { WarehouseId = 2 }, new WmsWarehouseRoleConfig { WarehouseId = 2 },
+                    null, dordania.PickingDocumentsControl.PickingDocumentsControlUsageTypes.InWarehouseManager) { Dock = DockStyle.Fill };
+                host.Controls.Add(control);
+                host.Show();
+                control.Refill(new List<PickingDocumentHistoryStatusTypes> { PickingDocumentHistoryStatusTypes.New }, 1, DateTime.Today.AddMonths(-1), DateTime.Today);
+                server.WaitFor(() => Private.Get<BindingSource>(control, "documentItemsBindingSource").Count == 2);
+
+                var grid = Private.Get<DataGridView>(Private.Get<DevExpress.XtraGrid.GridControl>(control, "DocumentBodyGrid"), "Grid");
+                var q = grid.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "Q");
+                Assert.Equal(new[] { "1", "0" }, grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[q.Index].FormattedValue)));
+                Assert.Empty(server.Errors);
             }
         }
 

@@ -15,7 +15,7 @@ namespace tests
 {
     /// <summary>
     /// norrevik's shipment lists answer what they select, each shipment under its own id: the BRIRENEX window's
-    /// status toggles (J12), a shipment saved from its line (J13), the shipment search (J53).
+    /// status toggles and its "ADR" column, also under its filter box (J12), a shipment saved from its line (J13), the shipment search (J53).
     /// </summary>
     public class NorrevikShipmentListSelectionTests
     {
@@ -33,8 +33,17 @@ namespace tests
             return (T)o;
         }
 
-        private static void Seed(StandInServer server)
+        /// <summary>The line's setup, and the given shipments' details (as the seed's shipments have them): the detail panel loads the
+        /// focused one's once its timer ticks.</summary>
+        private static void Seed(StandInServer server, params int[] detailed)
         {
+            var seeded = new enolasvc.Store(typeof(Ienolasvc).Assembly);
+            seeded.LoadSeed(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "enolasvc.seed.json"));
+            foreach (var pair in detailed.Zip(seeded.Items(typeof(Sg)).Cast<Sg>(), (id, details) => new { id, details }))
+            {
+                pair.details.ShipmentId = pair.id;
+                server.Store.Save(pair.details);
+            }
             var line = new NE_McoBrirenexLine
             {
                 LineCode = "BG-DE",
@@ -58,21 +67,12 @@ namespace tests
         {
             using (var server = new StandInServer())
             {
-                Seed(server);
+                Seed(server, 101, 102, 103, 104);
                 // Two of them planned in one course: they share their CourseLinkId.
                 server.Store.Save(new NE_Shipment02DTO { shipment_id = 101, shipment_route_leg_id = 1001, status_code = "new", customer_name = "Алфа ООД" });
                 server.Store.Save(new NE_Shipment02DTO { shipment_id = 102, shipment_route_leg_id = 1002, status_code = "new", CourseLinkId = 201, customer_name = "Бета АД" });
                 server.Store.Save(new NE_Shipment02DTO { shipment_id = 103, shipment_route_leg_id = 1003, status_code = "arv", CourseLinkId = 201, customer_name = "Гама ЕООД" });
                 server.Store.Save(new NE_Shipment02DTO { shipment_id = 104, shipment_route_leg_id = 1004, status_code = "dep", customer_name = "Делта ГмбХ" });
-                // Each has its details, as the seed's shipments have: the detail panel loads the focused one's once its timer ticks.
-                var seeded = new enolasvc.Store(typeof(Ienolasvc).Assembly);
-                seeded.LoadSeed(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "enolasvc.seed.json"));
-                int id = 101;
-                foreach (Sg details in seeded.Items(typeof(Sg)).Take(4).ToList())
-                {
-                    details.ShipmentId = id++;
-                    server.Store.Save(details);
-                }
                 using (var form = new NE_BrirenexManagerForm(new StartupContext { MainForm = server.MainForm, Role = server.Role }))
                 {
                     form.Show();
@@ -87,6 +87,32 @@ namespace tests
 
                     Assert.Empty(server.Errors);
                     Assert.Equal(new[] { 103 }, Listed(form));
+                }
+            }
+        }
+
+        [Fact]
+        public void AdrColumnShowsAdrOnAnAdrShipmentAndItsFilterBoxKeepsIt()
+        {
+            using (var server = new StandInServer())
+            {
+                Seed(server, 101, 102);
+                server.Store.Save(new NE_Shipment02DTO { shipment_id = 101, shipment_route_leg_id = 1001, status_code = "new", IsAdr = true });
+                server.Store.Save(new NE_Shipment02DTO { shipment_id = 102, shipment_route_leg_id = 1002, status_code = "new" });
+                using (var form = new NE_BrirenexManagerForm(new StartupContext { MainForm = server.MainForm, Role = server.Role }))
+                {
+                    form.Show();
+                    server.WaitFor(() => Field<BindingSource>(form, "shipmentsManagerControl.shipmentsBS")?.Count > 1);
+                    var control = Field<DevExpress.XtraGrid.GridControl>(form, "shipmentsManagerControl.shipmentsGrid");
+                    var grid = Field<DataGridView>(control, "Grid");
+                    var adr = grid.Columns.Cast<DataGridViewColumn>().Single(c => c.Name == "comIsAdrCalc");
+                    Func<IEnumerable<string>> shown = () => grid.Rows.Cast<DataGridViewRow>().Where(r => r.Visible).Select(r => ((NE_Shipment02DTO)r.DataBoundItem).shipment_id + ":" + r.Cells[adr.Index].FormattedValue);
+
+                    Assert.Equal(new[] { "101:ADR", "102:" }, shown().OrderBy(t => t));
+                    System.Windows.Forms.Application.DoEvents();
+                    control.Controls.OfType<TextBox>().Single(b => b.Name == "comIsAdrCalcAutoFilter").Text = "AD";
+                    Assert.Equal(new[] { "101:ADR" }, shown());
+                    Assert.Empty(server.Errors);
                 }
             }
         }

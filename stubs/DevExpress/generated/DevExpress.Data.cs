@@ -20,6 +20,7 @@ namespace DevExpress.Data
     }
     public enum UnboundColumnType
     {
+        Bound,
         Integer,
         String,
         Decimal,

@@ -68,25 +68,29 @@ namespace DevExpress.XtraGrid.Columns
             if (layout) Collection?.View?.OnLayoutChanged();
         }
 
-        /// <summary>The type of an unbound column's values (its UnboundType's).</summary>
-        internal Type UnboundValueType => UnboundType == DevExpress.Data.UnboundColumnType.Integer ? typeof(int) : UnboundType == DevExpress.Data.UnboundColumnType.Decimal ? typeof(decimal)
-            : UnboundType == DevExpress.Data.UnboundColumnType.Boolean ? typeof(bool) : UnboundType == DevExpress.Data.UnboundColumnType.String ? typeof(string) : typeof(object);
+        /// <summary>The type of an unbound column's values: its UnboundDataType where it sets one, else its UnboundType's (any value where it sets neither).</summary>
+        internal Type UnboundValueType => (this as Views.BandedGrid.BandedGridColumn)?.UnboundDataType ?? (UnboundType == DevExpress.Data.UnboundColumnType.Integer ? typeof(int) : UnboundType == DevExpress.Data.UnboundColumnType.Decimal ? typeof(decimal)
+            : UnboundType == DevExpress.Data.UnboundColumnType.Boolean ? typeof(bool) : UnboundType == DevExpress.Data.UnboundColumnType.String ? typeof(string) : typeof(object));
 
         /// <summary>An unbound column's UnboundExpression on a row, as a DataColumn expression (with == and != as = and &lt;&gt;, Contains([F], 'text')
-        /// as [F] LIKE '%text%') over the row's fields that it names in brackets, of the column's UnboundValueType; null where it can't be evaluated so.</summary>
+        /// as [F] LIKE '%text%', Abs(x) as Iif(x &lt; 0, -x, x)) over the row's fields that it names in brackets (a text field that it subtracts,
+        /// multiplies or divides as its number), of the column's UnboundValueType; null where it can't be evaluated so.</summary>
         internal object UnboundValue(object row)
         {
             var table = new System.Data.DataTable();
             var values = new List<object>();
+            var numbers = Regex.Matches(UnboundExpression, @"\[([^\]]+)\](?=\s*[-*/])|(?<=[-*/]\s*)\[([^\]]+)\]").Cast<Match>().Select(m => m.Groups[1].Value + m.Groups[2].Value).ToList();
             foreach (var name in Regex.Matches(UnboundExpression, @"\[([^\]]+)\]").Cast<Match>().Select(m => m.Groups[1].Value).Distinct())
             {
                 var value = ColumnView.GetValue(row, name);
+                if (value is string text && numbers.Contains(name) && decimal.TryParse(text, NumberStyles.Number, CultureInfo.InvariantCulture, out var number)) value = number;
                 table.Columns.Add(name, value?.GetType() ?? typeof(object));
                 values.Add(value ?? DBNull.Value);
             }
             try
             {
                 var expression = Regex.Replace(UnboundExpression, @"Contains\((\[[^\]]+\]),\s*'([^']*)'\)", m => m.Groups[1].Value + " LIKE '%" + Regex.Replace(m.Groups[2].Value, @"[*%\[\]]", "[$0]") + "%'");
+                expression = Regex.Replace(expression, @"Abs\(([^()]*)\)", "Iif(($1) < 0, -($1), ($1))");
                 table.Columns.Add("", UnboundValueType, expression.Replace("==", "=").Replace("!=", "<>"));
                 return table.Rows.Add(values.ToArray())[table.Columns.Count - 1];
             }
