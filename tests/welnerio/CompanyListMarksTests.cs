@@ -12,7 +12,7 @@ namespace tests
     /// The companies list (CompanyListBrowser, J89, issue 79): its unbound check columns "Ф-ра покупка", "Ф-ра продажба" and
     /// "Ком. ф-ра" (Iif(Contains([RowIndex], '0031-HasSales'), true, false) and the like) are ticked on the companies whose RowIndex
     /// holds that mark, and only there; its auto filter row keeps the companies whose text in a column begins with the text typed under
-    /// its header, in any case, two columns' texts those that meet both, together with the find box, and an emptied box lifts its filter.
+    /// its header, in any case (also in the list read again), two columns' texts those that meet both, together with the find box, and an emptied box lifts its filter.
     /// </summary>
     public class CompanyListMarksTests
     {
@@ -24,7 +24,15 @@ namespace tests
             server.Store.Save(new SubjectsRoleConfiguration { CompanyInfoPermissions = new CompanyInfoPermissions() });
             server.Store.Save(new SubjectPaymentConditions());
             server.Store.Save(new BrirenexConfig { CustomerPaymentConditions = new List<CustomerPaymentCondition>() });
-            companies.ToList().ForEach(c => server.Store.Save(c));
+            var service = new welnerio.Services.CommonService(server.MainForm, server.Role);
+            foreach (var c in companies)
+            {
+                // Each with its details, which the panel beside the list loads for the focused one.
+                var details = service.MivatixCreateCompany();
+                details.SubjectId = c.SubjectId;
+                server.Store.Save(details);
+                server.Store.Save(c);
+            }
             var browser = new CompanyListBrowser(server.MainForm, server.Role) { Dock = DockStyle.Fill };
             host.Controls.Add(browser);
             host.Show();
@@ -70,6 +78,13 @@ namespace tests
                 System.Func<int[]> shown = () => grid.Rows.Cast<DataGridViewRow>().Where(r => r.Visible).Select(r => ((CompanyContainer)r.DataBoundItem).SubjectId).OrderBy(i => i).ToArray();
 
                 box("colNameAutoFilter").Text = "алфа";
+                Assert.Equal(new[] { 2, 13 }, shown());
+                // The list read again (as "Опресняване" does): the box's text keeps filtering the rows it brings.
+                var browser = host.Controls.OfType<CompanyListBrowser>().Single();
+                var listed = Private.Get<BindingSource>(browser, "companiesBindingSource");
+                var before = listed.List;
+                browser.GetSubjectsList(new SubjectListFilterConditions { FilterType = SubjectListFiltersTypes.OnlyCompanies_Active, ShowCompanies = true });
+                server.WaitFor(() => listed.List != before);
                 Assert.Equal(new[] { 2, 13 }, shown());
                 box("colSubjectIdAutoFilter").Text = "1";
                 Assert.Equal(new[] { 13 }, shown());

@@ -45,7 +45,7 @@ namespace DevExpress.XtraGrid
                 EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2,
             };
             Grid.DataError += (s, e) => e.ThrowException = false;
-            Grid.DataBindingComplete += (s, e) => ApplyFindFilter(findText);
+            Grid.DataBindingComplete += (s, e) => { WatchReset(); ApplyFindFilter(findText); };
             Controls.Add(Grid);
             ViewCollection = new ViewRepositoryCollection(this);
             RepositoryItems = new RepositoryItemCollection();
@@ -180,6 +180,24 @@ namespace DevExpress.XtraGrid
 
         /// <summary>The bound list (before the DataGridView has rows, e.g. while not yet on a form).</summary>
         internal IList List => dataSource == null ? null : DevExpress.Data.ListHelper.GetList(dataSource, dataMember);
+
+        CurrencyManager watchedReset;
+
+        /// <summary>Mono's grid makes its rows anew when its list is reset (a BindingSource given another list) with no DataBindingComplete:
+        /// the find box's and the filter row's texts (where one is set) filter them then, once the grid has made them (it hears the reset first, as it
+        /// is bound before this handler is added again).</summary>
+        void WatchReset()
+        {
+            if (watchedReset != null) watchedReset.ListChanged -= RefilterOnReset;
+            watchedReset = Grid.BindingContext == null || Grid.DataSource == null ? null : Grid.BindingContext[Grid.DataSource, Grid.DataMember] as CurrencyManager;
+            if (watchedReset != null) watchedReset.ListChanged += RefilterOnReset;
+        }
+
+        void RefilterOnReset(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == ListChangedType.Reset && (findText.Length > 0 || Grid.Rows.Cast<DataGridViewRow>().Any(r => !r.IsNewRow && !((mainView as ColumnView)?.FilterRowKeeps(r) ?? true))))
+                Refilter();
+        }
 
         /// <summary>The rows filtered again as the find box and the view's filter row (ColumnView.FilterRowKeeps) now keep them.</summary>
         internal void Refilter() => ApplyFindFilter(findText);
