@@ -109,6 +109,7 @@ namespace tests
                     Func<IEnumerable<string>> shown = () => grid.Rows.Cast<DataGridViewRow>().Where(r => r.Visible).Select(r => ((NE_Shipment02DTO)r.DataBoundItem).shipment_id + ":" + r.Cells[adr.Index].FormattedValue);
 
                     Assert.Equal(new[] { "101:ADR", "102:" }, shown().OrderBy(t => t));
+                    // The filter boxes are placed once the grid has laid its columns out.
                     System.Windows.Forms.Application.DoEvents();
                     control.Controls.OfType<TextBox>().Single(b => b.Name == "comIsAdrCalcAutoFilter").Text = "AD";
                     Assert.Equal(new[] { "101:ADR" }, shown());
