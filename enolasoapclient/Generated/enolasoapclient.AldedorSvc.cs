@@ -12217,7 +12217,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.DataMember] public string QuantityInReceiving { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string QuantityInStock { get; set; }
         [global::System.Runtime.Serialization.DataMember] public string QuantityPicked { get; set; }
-        [global::System.Runtime.Serialization.DataMember] public string QuantityReserved { get; set; }
+        [global::System.Runtime.Serialization.DataMember] public decimal QuantityReserved { get; set; }
         [global::System.Runtime.Serialization.DataMember] public int SerialNumber { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal TotalNetPrice { get; set; }
         [global::System.Runtime.Serialization.DataMember] public decimal UnitPrice { get; set; }

@@ -50,8 +50,8 @@ namespace tests
                 server.Store.Save(new PickingDocumentContainer { PickingDocumentId = 7, WarehouseId = 2, DocumentNumber = "Е-7", Status = PickingDocumentHistoryStatusTypes.New,
                     Items = new List<PickingDocumentItemContainer>
                     {
-                        new PickingDocumentItemContainer { LineNumber = 1, ArticleCode = "A-100", QuantityReserved = "2", QuantityDocument = 3 },
-                        new PickingDocumentItemContainer { LineNumber = 2, ArticleCode = "B-200", QuantityReserved = "4", QuantityDocument = 4 }
+                        new PickingDocumentItemContainer { LineNumber = 1, ArticleCode = "A-100", QuantityReserved = 2, QuantityDocument = 3 },
+                        new PickingDocumentItemContainer { LineNumber = 2, ArticleCode = "B-200", QuantityReserved = 4, QuantityDocument = 4 }
                     } });
                 var control = new dordania.PickingDocumentsControl(server.MainForm, server.Role, new WmsWarehouseConfig { WarehouseId = 2 }, new WmsWarehouseRoleConfig { WarehouseId = 2 },
                     null, dordania.PickingDocumentsControl.PickingDocumentsControlUsageTypes.InWarehouseManager) { Dock = DockStyle.Fill };

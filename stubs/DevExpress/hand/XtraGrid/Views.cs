@@ -73,17 +73,14 @@ namespace DevExpress.XtraGrid.Columns
             : UnboundType == DevExpress.Data.UnboundColumnType.Boolean ? typeof(bool) : UnboundType == DevExpress.Data.UnboundColumnType.String ? typeof(string) : typeof(object));
 
         /// <summary>An unbound column's UnboundExpression on a row, as a DataColumn expression (with == and != as = and &lt;&gt;, Contains([F], 'text')
-        /// as [F] LIKE '%text%', Abs(x) as Iif(x &lt; 0, -x, x)) over the row's fields that it names in brackets (a text field that it subtracts,
-        /// multiplies or divides as its number), of the column's UnboundValueType; null where it can't be evaluated so.</summary>
+        /// as [F] LIKE '%text%', Abs(x) as Iif(x &lt; 0, -x, x)) over the row's fields that it names in brackets, of the column's UnboundValueType; null where it can't be evaluated so.</summary>
         internal object UnboundValue(object row)
         {
             var table = new System.Data.DataTable();
             var values = new List<object>();
-            var numbers = Regex.Matches(UnboundExpression, @"\[([^\]]+)\](?=\s*[-*/])|(?<=[-*/]\s*)\[([^\]]+)\]").Cast<Match>().Select(m => m.Groups[1].Value + m.Groups[2].Value).ToList();
             foreach (var name in Regex.Matches(UnboundExpression, @"\[([^\]]+)\]").Cast<Match>().Select(m => m.Groups[1].Value).Distinct())
             {
                 var value = ColumnView.GetValue(row, name);
-                if (value is string text && numbers.Contains(name) && decimal.TryParse(text, NumberStyles.Number, CultureInfo.InvariantCulture, out var number)) value = number;
                 table.Columns.Add(name, value?.GetType() ?? typeof(object));
                 values.Add(value ?? DBNull.Value);
             }
