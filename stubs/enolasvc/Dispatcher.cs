@@ -972,7 +972,8 @@ namespace enolasvc
                         flag?.SetValue(copy, true);
                         Store.Members(copy.GetType()).Where(m => m.PropertyType == typeof(string) && Regex.IsMatch(m.Name, "(Num|Number)$")).ToList().ForEach(m => m.SetValue(copy, Get(c, kind + m.Name)));
                         Func<object, decimal> asked = o => Store.Members(o.GetType()).Where(m => m.PropertyType == typeof(decimal) && m.Name.StartsWith("Desired")).Sum(m => (decimal)m.GetValue(o));
-                        var desired = Nested(c, 2).Sum(asked);
+                        var lines = Nested(c, 2).Where(o => asked(o) != 0).ToList();
+                        var desired = lines.Sum(asked);
                         var percent = Get(source, "VatPercent") is decimal own && own != 0 ? own : Get(source, "NetAmount") is decimal net && net != 0
                             && decimal.TryParse(Store.Text(Get(source, "Vat")), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var vatOf) ? Math.Round(vatOf * 100 / net, 2) : 0m;
                         var vat = Math.Round(desired * percent / 100, 2);
@@ -984,7 +985,7 @@ namespace enolasvc
                             var made = New(body.PropertyType, 0);
                             foreach (var list in Store.Members(body.PropertyType).Where(x => Store.ListElementType(x.PropertyType) != null))
                             {
-                                foreach (var line in Nested(c, 2).Where(o => asked(o) != 0))
+                                foreach (var line in lines)
                                 {
                                     var row = Activator.CreateInstance(Store.ListElementType(list.PropertyType));
                                     Store.Members(row.GetType()).ToList().ForEach(m => m.SetValue(row, m.PropertyType == typeof(decimal) ? asked(line) : m.PropertyType == typeof(string)
