@@ -680,6 +680,10 @@ namespace enolasvc
                         var before = string.Join("|", Fields(store.FindSame(c) ?? c));
                         var undo = Regex.IsMatch(command, "(?i)" + Regex.Replace(word, "e$", "") + ".*(?-i)(Undo|Back)|Un(?i)" + word);
                         var stated = ChangeState(c, word, undo, carried);
+                        if (stated && !undo && word == "reserve")
+                        {
+                            Reserve(store.FindSame(c) ?? c);
+                        }
                         // The copies of it that stored containers hold as a part of its type, by its id (a CRM action's ShipmentRequestContainer), change
                         // with it, each among the copies in the same place (the state the copy there of a request cancelled before holds).
                         var key = stated ? store.Identity(c.GetType()) : null;
@@ -3573,6 +3577,29 @@ namespace enolasvc
             }
             Answer(response, found, type);
             return found.Count > 0;
+        }
+
+        /// <summary>
+        /// A reserved document's lines (ReservePickingDocument): each line's &lt;Q&gt;Reserved takes what the free stock of its article covers (the
+        /// &lt;Q&gt;Free of the stored items with its ArticleId, in the document's warehouse: WarehouseId, their WarehouseName), up to its &lt;Q&gt;Document.
+        /// </summary>
+        private void Reserve(object document)
+        {
+            var warehouse = Store.Members(document.GetType()).Where(m => m.Name == "WarehouseId").Select(m => new KeyValuePair<string, object>(m.Name, m.GetValue(document))).ToList();
+            foreach (var line in Nested(document, 2).Where(o => o != document && o.GetType().GetProperty("ArticleId")?.PropertyType == typeof(int)))
+            {
+                foreach (var reserved in Store.Members(line.GetType()).Where(m => m.Name.EndsWith("Reserved") && m.PropertyType == typeof(decimal)).ToList())
+                {
+                    var q = reserved.Name.Substring(0, reserved.Name.Length - "Reserved".Length);
+                    var article = new KeyValuePair<string, object>("ArticleId", Get(line, "ArticleId"));
+                    var free = store.Items(typeof(object)).Where(i => i.GetType().GetProperty(q + "Free") != null && store.Fits(i, warehouse.Concat(new[] { article }).ToList()))
+                        .Sum(i => decimal.TryParse(Store.Text(Get(i, q + "Free")), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out var d) ? Math.Max(d, 0m) : 0m);
+                    if (Get(line, q + "Document") is decimal wanted)
+                    {
+                        reserved.SetValue(line, Math.Min(wanted, free));
+                    }
+                }
+            }
         }
 
         /// <summary>

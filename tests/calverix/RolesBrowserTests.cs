@@ -65,6 +65,33 @@ namespace tests
         }
 
         [Fact]
+        public void SearchTextKeepsFilteringTheRolesReadAgain()
+        {
+            using (var server = new StandInServer())
+            using (var host = new Form())
+            using (var browser = new RolesBrowser())
+            {
+                SeedRoles(server);
+                Open(browser, host, server);
+                var tree = (DevExpress.XtraTreeList.TreeList)Field(browser, "roleList");
+                System.Func<string[]> shown = () => Private.Get<DataGridView>(tree, "Grid").Rows.Cast<DataGridViewRow>().Where(r => r.Visible).Select(r => ((string)r.Cells[0].Value).Trim()).ToArray();
+                var search = (DevExpress.XtraEditors.SearchControl)Field(browser, "searchControl1");
+
+                search.Text = "скл";
+                Assert.Equal(new[] { "Склад" }, shown());
+                // "Опресняване": the roles read again keep to the box's text.
+                var listed = (BindingSource)Field(browser, "rolesBindingSource");
+                var before = listed.List;
+                Private.Call(browser, "btnRefill_ItemClick", null, null);
+                server.WaitFor(() => listed.List != before);
+                Assert.Equal(new[] { "Склад" }, shown());
+                search.Text = "";
+                Assert.Equal(new[] { "Склад", "Счетоводство" }, shown());
+                Assert.Empty(server.Errors);
+            }
+        }
+
+        [Fact]
         public void RoleWithoutPermissionsGetsTheDefaultOnesStored()
         {
             using (var server = new StandInServer())

@@ -11,7 +11,7 @@ namespace tests
     /// <summary>
     /// dordania's picking documents list (dordania.PickingDocumentsControl, J70): reserving a document through the
     /// server stand-in refreshes the list, where the document stays under the first filter (New, Active) with its
-    /// reservation state as the server holds it; the document body's "Q" is how far each line's reserved quantity is from its document quantity.
+    /// reservation state as the server holds it and its lines' reserved quantities; the document body's "Q" is how far each line's reserved quantity is from its document quantity.
     /// </summary>
     public class DordaniaPickingDocumentReservationTests
     {
@@ -21,8 +21,16 @@ namespace tests
         {
             using (var server = new StandInServer())
             {
+                server.Store.Save(new WarehouseContainer { WarehouseId = 2, Name = "Южен склад" });
+                server.Store.Save(new InventoryItemContainer { InventoryItemId = 1, ArticleId = 1, WarehouseName = "Южен склад", QuantityFree = "5" });
+                server.Store.Save(new InventoryItemContainer { InventoryItemId = 2, ArticleId = 3, WarehouseName = "Южен склад", QuantityFree = "0" });
+                server.Store.Save(new InventoryItemContainer { InventoryItemId = 3, ArticleId = 3, WarehouseName = "Централен склад", QuantityFree = "9" });
                 server.Store.Save(new PickingDocumentContainer { PickingDocumentId = 7, WarehouseId = 2, DocumentNumber = "Е-7", Status = PickingDocumentHistoryStatusTypes.New,
-                    Items = new List<PickingDocumentItemContainer> { new PickingDocumentItemContainer { LineNumber = 1, ArticleCode = "A-100", QuantityDocument = 2 } } });
+                    Items = new List<PickingDocumentItemContainer>
+                    {
+                        new PickingDocumentItemContainer { LineNumber = 1, ArticleId = 1, ArticleCode = "A-100", QuantityDocument = 3 },
+                        new PickingDocumentItemContainer { LineNumber = 2, ArticleId = 3, ArticleCode = "C-300", QuantityDocument = 2 }
+                    } });
                 using (var control = new dordania.PickingDocumentsControl(server.MainForm, server.Role, new WmsWarehouseConfig { WarehouseId = 2 }, new WmsWarehouseRoleConfig { WarehouseId = 2 },
                     null, dordania.PickingDocumentsControl.PickingDocumentsControlUsageTypes.InWarehouseManager))
                 {
@@ -37,6 +45,8 @@ namespace tests
                     var shown = documents.Cast<PickingDocumentContainer>().Single();
                     Assert.Equal(7, shown.PickingDocumentId);
                     Assert.Equal("резервиран", shown.StatusName);
+                    // Each line reserves what the free stock of its article in the document's warehouse covers.
+                    Assert.Equal(new[] { 3m, 0m }, shown.Items.Select(i => i.QuantityReserved));
                 }
             }
         }

@@ -26,7 +26,7 @@ namespace DevExpress.XtraGrid
         string dataMember = "";
         BaseView mainView;
         int initCount, updateCount;
-        string findText = "";
+        internal string findText = "";
 
         public GridControl()
         {

@@ -125,6 +125,12 @@ namespace DevExpress.XtraTreeList
                     ShowValues(row);
                 }
                 ApplyCollapsed();
+                // The rows made anew keep to the search box's text, as the grid's do after a reset.
+                if (findText.Length > 0)
+                {
+                    g.CurrentCell = null;
+                    Refilter();
+                }
                 int current = Manager?.Position ?? -1;
                 int focused = nodes.FindIndex(n => n.ListIndex == current);
                 if (focused >= 0 && g.Rows[focused].Visible) g.CurrentCell = g.Rows[focused].Cells[0];
