@@ -3580,7 +3580,7 @@ namespace enolasvc
         }
 
         /// <summary>
-        /// A reserved document's lines (ReservePickingDocument): each line's &lt;Q&gt;Reserved takes what the free stock of its article covers (the
+        /// A reserved document's lines (ReservePickingDocument, a group's Reserve): each line's &lt;Q&gt;Reserved takes what the free stock of its article covers (the
         /// &lt;Q&gt;Free of the stored items with its ArticleId, in the document's warehouse: WarehouseId, their WarehouseName), up to its &lt;Q&gt;Document.
         /// </summary>
         private void Reserve(object document)
