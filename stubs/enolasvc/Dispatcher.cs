@@ -521,7 +521,7 @@ namespace enolasvc
                     var working = type == null ? null : Enum.GetNames(type).FirstOrDefault(n => Regex.IsMatch(n, "^[A-Z][a-z]+ing$"));
                     var held = type == null ? new List<Enum>() : store.Items(typeof(object)).SelectMany(o => Store.Members(o.GetType()).Where(p => p.PropertyType == type).Select(p => (Enum)p.GetValue(o))).Distinct().ToList();
                     var kept = held.Where(v => Convert.ToInt32(v) > past && !states.Contains(v) && (v.ToString() == working ? states.Any(s => Convert.ToInt32(s) == 0)
-                        : last != null && states.Any(s => Convert.ToInt32(s) == number(last)) && (!Regex.IsMatch(v.ToString(), "^(Received|Completed|Conducted|Executed|Realized|Finished|Done)$")
+                        : last != null && states.Any(s => Convert.ToInt32(s) == number(last)) && (!doneState.IsMatch(v.ToString())
                         || Enum.GetNames(type).Any(n => number(n) == number(last) && n.StartsWith(new string(Store.Tokens(v.ToString())[0].Take(4).ToArray()), StringComparison.OrdinalIgnoreCase))))).ToList();
                     if (kept.Count > 0)
                     {
@@ -1299,7 +1299,7 @@ namespace enolasvc
                 var asked = step ? new List<string>() : listed.Where(e => e.GetType() == p.PropertyType).Select(e => e.ToString()).ToList();
                 // So does a complete where the enum has no member named so (CompleteAction → Conducted).
                 named = !restore && (stem == "close" && (step || asked.Count > 0 && !asked.Contains(named)) || stem == "complete" && named == null) ? Enum.GetNames(p.PropertyType).OrderBy(n => asked.Contains(n) ? 0 : 1)
-                    .FirstOrDefault(n => Regex.IsMatch(n, "^(Received|Completed|Conducted|Executed|Realized|Finished|Done)$")) ?? named : named;
+                    .FirstOrDefault(n => doneState.IsMatch(n)) ?? named : named;
                 // A close of a block made for an item (step) whose close state is only another name of a state (a picking document's Closed =
                 // Shipped, reached by its own ship) moves it on, in the enum's order: to the first later state one of whose names begins with
                 // the first word of a name of its present one (Reserved = DispatchPresent → DispatchReady), else to the next (→ fullReserved).
@@ -1382,6 +1382,8 @@ namespace enolasvc
             return changed;
         }
 
+        // The names of an enum's done states (a received delivery document's Received).
+        private static readonly Regex doneState = new Regex("^(Received|Completed|Conducted|Executed|Realized|Finished|Done)$");
         private static readonly Regex successName = new Regex("^(Is)?(Success|Successful|Valid|Granted|Ok|Allowed|Passed)$");
 
         private void Succeed(object response, bool granted = true)
@@ -3588,14 +3590,14 @@ namespace enolasvc
             var warehouse = Store.Members(document.GetType()).Where(m => m.Name == "WarehouseId").Select(m => new KeyValuePair<string, object>(m.Name, m.GetValue(document))).ToList();
             foreach (var line in Nested(document, 2).Where(o => o != document && o.GetType().GetProperty("ArticleId")?.PropertyType == typeof(int)))
             {
+                var stock = warehouse.Concat(new[] { new KeyValuePair<string, object>("ArticleId", Get(line, "ArticleId")) }).ToList();
                 foreach (var reserved in Store.Members(line.GetType()).Where(m => m.Name.EndsWith("Reserved") && m.PropertyType == typeof(decimal)).ToList())
                 {
                     var q = reserved.Name.Substring(0, reserved.Name.Length - "Reserved".Length);
-                    var article = new KeyValuePair<string, object>("ArticleId", Get(line, "ArticleId"));
-                    var free = store.Items(typeof(object)).Where(i => i.GetType().GetProperty(q + "Free") != null && store.Fits(i, warehouse.Concat(new[] { article }).ToList()))
-                        .Sum(i => decimal.TryParse(Store.Text(Get(i, q + "Free")), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out var d) ? Math.Max(d, 0m) : 0m);
                     if (Get(line, q + "Document") is decimal wanted)
                     {
+                        var free = store.Items(typeof(object)).Where(i => i.GetType().GetProperty(q + "Free") != null && store.Fits(i, stock))
+                            .Sum(i => decimal.TryParse(Store.Text(Get(i, q + "Free")), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out var d) ? Math.Max(d, 0m) : 0m);
                         reserved.SetValue(line, Math.Min(wanted, free));
                     }
                 }
