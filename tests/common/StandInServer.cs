@@ -67,19 +67,23 @@ namespace tests
             }
         }
 
-        /// <summary>Counts the requests being answered, so that the host isn't closed under a reply (Mono's listener then ends the process).</summary>
+        /// <summary>Counts the requests being answered, so that the host isn't closed under a reply (Mono's listener then ends the process),
+        /// and keeps when one last came or went.</summary>
         private class InFlight : IEndpointBehavior, IDispatchMessageInspector
         {
             public int Count;
+            public DateTime Last = DateTime.Now;
 
             public object AfterReceiveRequest(ref Message request, IClientChannel channel, InstanceContext instanceContext)
             {
                 System.Threading.Interlocked.Increment(ref Count);
+                Last = DateTime.Now;
                 return null;
             }
 
             public void BeforeSendReply(ref Message reply, object correlationState)
             {
+                Last = DateTime.Now;
                 System.Threading.Interlocked.Decrement(ref Count);
             }
 
@@ -168,14 +172,16 @@ namespace tests
 
         public void Dispose()
         {
-            // The window messages that the test's closed forms left are handled now, not inside the next test's dialogs (they ended its ShowDialog at once).
-            for (var i = 0; i < 10; i++)
+            // The window messages that the test's closed forms left are handled now, not inside the next test's dialogs (they ended its ShowDialog at once);
+            // so are the requests that they still make (an answer to an asynchronous call handled late, the 250 ms timer of a list's preview
+            // that it starts), while this server is there to answer them: until no request has come or gone for half a second (at most 10 s).
+            // Else they are made in a later test, and one with no server shows the refused connection in a message box that no one closes.
+            var until = DateTime.Now.AddSeconds(10);
+            for (var i = 0; i < 10 || (inFlight.Count > 0 || DateTime.Now - inFlight.Last < TimeSpan.FromMilliseconds(500)) && DateTime.Now < until; i++)
             {
                 System.Windows.Forms.Application.DoEvents();
                 System.Threading.Thread.Sleep(20);
             }
-            var until = DateTime.Now.AddSeconds(10);
-            while (inFlight.Count > 0 && DateTime.Now < until) System.Threading.Thread.Sleep(20);
             System.Threading.Thread.Sleep(50);
             host.Close();
         }
