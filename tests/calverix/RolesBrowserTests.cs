@@ -77,14 +77,21 @@ namespace tests
                 System.Func<string[]> shown = () => Private.Get<DataGridView>(tree, "Grid").Rows.Cast<DataGridViewRow>().Where(r => r.Visible).Select(r => ((string)r.Cells[0].Value).Trim()).ToArray();
                 var search = (DevExpress.XtraEditors.SearchControl)Field(browser, "searchControl1");
 
-                search.Text = "скл";
-                Assert.Equal(new[] { "Склад" }, shown());
-                // "Опресняване": the roles read again keep to the box's text.
                 var listed = (BindingSource)Field(browser, "rolesBindingSource");
+                System.Func<string> current = () => (string)((RoleContainer)listed.Current).Name;
+
+                // A text that hides the current role (Склад) makes the first shown one current.
+                search.Text = "сч";
+                Assert.Equal(new[] { "Счетоводство" }, shown());
+                Assert.Equal("Счетоводство", current());
+                // "Опресняване": the roles read again keep to the box's text, and the current role to a shown one.
                 var before = listed.List;
                 Private.Call(browser, "btnRefill_ItemClick", null, null);
                 server.WaitFor(() => listed.List != before);
-                Assert.Equal(new[] { "Склад" }, shown());
+                Assert.Equal(new[] { "Счетоводство" }, shown());
+                Assert.Equal("Счетоводство", current());
+                search.Text = "zzz";
+                Assert.Empty(shown());
                 search.Text = "";
                 Assert.Equal(new[] { "Склад", "Счетоводство" }, shown());
                 Assert.Empty(server.Errors);

@@ -205,7 +205,7 @@ namespace DevExpress.XtraGrid
         /// <summary>Hides the rows that contain the text in none of the shown cells, and those the view's filter row doesn't keep. Mono hides no row at the list's position: the
         /// focus (and the position) passes from a row that gets hidden to the first shown row; with none shown no row is focused and
         /// the position stays, and the row at it gets the focus again when it is shown again.</summary>
-        public void ApplyFindFilter(string text)
+        public virtual void ApplyFindFilter(string text)
         {
             findText = text ?? "";
             var cm = Grid.DataSource == null || Grid.BindingContext == null ? null : Grid.BindingContext[Grid.DataSource, Grid.DataMember] as CurrencyManager;

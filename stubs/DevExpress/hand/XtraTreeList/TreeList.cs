@@ -131,12 +131,28 @@ namespace DevExpress.XtraTreeList
                     g.CurrentCell = null;
                     Refilter();
                 }
-                int current = Manager?.Position ?? -1;
-                int focused = nodes.FindIndex(n => n.ListIndex == current);
-                if (focused >= 0 && g.Rows[focused].Visible) g.CurrentCell = g.Rows[focused].Cells[0];
+                FocusCurrent();
             }
             finally { filling = false; }
             MoveCurrent();
+        }
+
+        /// <summary>The grid's rule over the tree's rows, which the bound list's positions don't index: a search that hides the
+        /// current node passes the focus (and the list's current item) to the first shown node.</summary>
+        public override void ApplyFindFilter(string text)
+        {
+            base.ApplyFindFilter(text);
+            if (!filling && Manager != null) FocusCurrent();
+        }
+
+        /// <summary>Focuses the bound list's current node, or where the search box's text hides it the first shown node; with none shown none.</summary>
+        void FocusCurrent()
+        {
+            int current = Manager?.Position ?? -1;
+            int focused = nodes.FindIndex(n => n.ListIndex == current);
+            if (focused >= 0 && !Grid.Rows[focused].Visible && findText.Length > 0) focused = Grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => r.Visible)?.Index ?? -1;
+            var cell = focused >= 0 && Grid.Rows[focused].Visible ? Grid.Rows[focused].Cells[0] : null;
+            if (Grid.CurrentCell != cell) Grid.CurrentCell = cell;
         }
 
         void ShowValues(int row)
