@@ -680,9 +680,10 @@ namespace enolasvc
                         var before = string.Join("|", Fields(store.FindSame(c) ?? c));
                         var undo = Regex.IsMatch(command, "(?i)" + Regex.Replace(word, "e$", "") + ".*(?-i)(Undo|Back)|Un(?i)" + word);
                         var stated = ChangeState(c, word, undo, carried);
-                        if (stated && !undo && word == "reserve")
+                        // A document shipped before ships nothing again.
+                        if (stated && !undo && (word == "reserve" || word == "ship" && before != string.Join("|", Fields(store.FindSame(c) ?? c))))
                         {
-                            Reserve(store.FindSame(c) ?? c);
+                            Reserve(store.FindSame(c) ?? c, word == "ship");
                         }
                         // The copies of it that stored containers hold as a part of its type, by its id (a CRM action's ShipmentRequestContainer), change
                         // with it, each among the copies in the same place (the state the copy there of a request cancelled before holds).
@@ -759,6 +760,10 @@ namespace enolasvc
                                     decimal.TryParse(Store.Text(to?.GetValue(line)), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out var before);
                                     var total = before + sent.Sum(o => (decimal)q.GetValue(o));
                                     to?.SetValue(line, to.PropertyType == typeof(string) ? total.ToString(System.Globalization.CultureInfo.InvariantCulture) : (object)total);
+                                    if (to?.Name == q.Name + "Dispatched")
+                                    {
+                                        Ship(item, line, q.Name, total - before, before);
+                                    }
                                 }
                             }
                         }
@@ -3582,26 +3587,79 @@ namespace enolasvc
         }
 
         /// <summary>
-        /// A reserved document's lines (ReservePickingDocument, a group's Reserve): each line's &lt;Q&gt;Reserved takes what the free stock of its article covers (the
-        /// &lt;Q&gt;Free of the stored items with its ArticleId, in the document's warehouse: WarehouseId, their WarehouseName), up to its &lt;Q&gt;Document.
+        /// A reserved document's lines (ReservePickingDocument, a group's Reserve): each line's &lt;Q&gt;Reserved takes what the free stock of its article covers,
+        /// up to its &lt;Q&gt;Document, out of its stock rows (Stock): their &lt;Q&gt;Free goes down and their &lt;Q&gt;Reserved up by that much, so a later reserve sees
+        /// only what is left. A shipped one's (ShipWmsPickingDocument) lines ship what their &lt;Q&gt;Document has left after their &lt;Q&gt;Dispatched (Ship).
         /// </summary>
-        private void Reserve(object document)
+        private void Reserve(object document, bool ship = false)
         {
-            var warehouse = Store.Members(document.GetType()).Where(m => m.Name == "WarehouseId").Select(m => new KeyValuePair<string, object>(m.Name, m.GetValue(document))).ToList();
             foreach (var line in Nested(document, 2).Where(o => o != document && o.GetType().GetProperty("ArticleId")?.PropertyType == typeof(int)))
             {
-                var stock = warehouse.Concat(new[] { new KeyValuePair<string, object>("ArticleId", Get(line, "ArticleId")) }).ToList();
                 foreach (var reserved in Store.Members(line.GetType()).Where(m => m.Name.EndsWith("Reserved") && m.PropertyType == typeof(decimal)).ToList())
                 {
                     var q = reserved.Name.Substring(0, reserved.Name.Length - "Reserved".Length);
-                    if (Get(line, q + "Document") is decimal wanted)
+                    var held = (decimal)reserved.GetValue(line);
+                    var dispatched = Number(Get(line, q + "Dispatched"));
+                    if (!(Get(line, q + "Document") is decimal wanted))
                     {
-                        var free = store.Items(typeof(object)).Where(i => i.GetType().GetProperty(q + "Free") != null && store.Fits(i, stock))
-                            .Sum(i => decimal.TryParse(Store.Text(Get(i, q + "Free")), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out var d) ? Math.Max(d, 0m) : 0m);
-                        reserved.SetValue(line, Math.Min(wanted, free));
+                        continue;
+                    }
+                    if (ship)
+                    {
+                        Ship(document, line, q, wanted - dispatched, dispatched);
+                    }
+                    else
+                    {
+                        reserved.SetValue(line, held + Take(Stock(document, line, q), q, wanted - held, "Free", "Reserved", 1));
                     }
                 }
             }
+        }
+
+        /// <summary>
+        /// A document's line ships n (a confirmed partial shipment's protocol: what it sends), dispatched before: n goes out of its stock rows' &lt;Q&gt;InStock,
+        /// out of their &lt;Q&gt;Reserved as far as the line's &lt;Q&gt;Reserved not dispatched before holds, the rest out of their &lt;Q&gt;Free.
+        /// </summary>
+        private void Ship(object document, object line, string q, decimal n, decimal dispatched)
+        {
+            var rows = Stock(document, line, q);
+            var reserved = Take(rows, q, Math.Min(n, Number(Get(line, q + "Reserved")) - dispatched), "Reserved", "InStock", -1);
+            Take(rows, q, n - reserved, "Free", "InStock", -1);
+        }
+
+        /// <summary>
+        /// The stock rows of a document's line: the stored items with a &lt;Q&gt;Free and its ArticleId, in the document's warehouse (WarehouseId, their WarehouseName).
+        /// </summary>
+        private List<object> Stock(object document, object line, string q)
+        {
+            var stock = Store.Members(document.GetType()).Where(m => m.Name == "WarehouseId").Select(m => new KeyValuePair<string, object>(m.Name, m.GetValue(document)))
+                .Concat(new[] { new KeyValuePair<string, object>("ArticleId", Get(line, "ArticleId")) }).ToList();
+            return store.Items(typeof(object)).Where(i => Get(line, "ArticleId") is int && i.GetType().GetProperty(q + "Free") != null && store.Fits(i, stock)).ToList();
+        }
+
+        /// <summary>
+        /// Takes up to n out of the rows' &lt;Q&gt;&lt;from&gt;, row by row as far as each holds, into their &lt;Q&gt;&lt;to&gt; (sign -1: out of it too); answers how much it took.
+        /// </summary>
+        private static decimal Take(List<object> rows, string q, decimal n, string from, string to, int sign)
+        {
+            var taken = 0m;
+            foreach (var row in rows)
+            {
+                var d = Math.Max(Math.Min(n - taken, Number(Get(row, q + from))), 0m);
+                foreach (var (name, by) in new[] { (q + from, -d), (q + to, sign * d) })
+                {
+                    var p = row.GetType().GetProperty(name);
+                    var value = Number(p?.GetValue(row)) + by;
+                    p?.SetValue(row, p.PropertyType == typeof(string) ? value.ToString(System.Globalization.CultureInfo.InvariantCulture) : (object)value);
+                }
+                taken += d;
+            }
+            return taken;
+        }
+
+        private static decimal Number(object value)
+        {
+            return decimal.TryParse(Store.Text(value), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out var d) ? d : 0m;
         }
 
         /// <summary>

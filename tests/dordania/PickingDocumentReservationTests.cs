@@ -11,7 +11,8 @@ namespace tests
     /// <summary>
     /// dordania's picking documents list (dordania.PickingDocumentsControl, J70): reserving a document through the
     /// server stand-in refreshes the list, where the document stays under the first filter (New, Active) with its
-    /// reservation state as the server holds it and its lines' reserved quantities; the document body's "Q" is how far each line's reserved quantity is from its document quantity.
+    /// reservation state as the server holds it and its lines' reserved quantities; the document body's "Q" is how far each line's reserved quantity is from its document quantity;
+    /// a reserve takes what it gives out of the free stock, a shipment, partial or whole, what it ships out of the stock.
     /// </summary>
     public class DordaniaPickingDocumentReservationTests
     {
@@ -48,6 +49,41 @@ namespace tests
                     // Each line reserves what the free stock of its article in the document's warehouse covers.
                     Assert.Equal(new[] { 3m, 0m }, shown.Items.Select(i => i.QuantityReserved));
                 }
+            }
+        }
+
+        [Fact]
+        public void ReservationTakesTheFreeStockAndShipmentsTakeItOutOfTheStock()
+        {
+            using (var server = new StandInServer())
+            using (var client = new IenolasvcClient())
+            {
+                server.Store.Save(new WarehouseContainer { WarehouseId = 2, Name = "Южен склад" });
+                server.Store.Save(new InventoryItemContainer { InventoryItemId = 1, ArticleId = 2, WarehouseName = "Южен склад", QuantityInStock = "3", QuantityReserved = "0", QuantityFree = "3" });
+                foreach (var id in new[] { 7, 8 })
+                {
+                    server.Store.Save(new PickingDocumentContainer { PickingDocumentId = id, WarehouseId = 2, DocumentNumber = "Е-" + id, Status = PickingDocumentHistoryStatusTypes.New,
+                        Items = new List<PickingDocumentItemContainer> { new PickingDocumentItemContainer { LineNumber = 1, ArticleId = 2, ArticleCode = "B-200", QuantityDocument = id == 7 ? 3 : 2 } } });
+                }
+                Func<string> stock = () => server.Store.Items(typeof(InventoryItemContainer)).Cast<InventoryItemContainer>().Select(i => i.QuantityInStock + "/" + i.QuantityReserved + "/" + i.QuantityFree).Single();
+                Func<int, decimal> reserved = id => server.Store.Items(typeof(PickingDocumentContainer)).Cast<PickingDocumentContainer>().Single(d => d.PickingDocumentId == id).Items[0].QuantityReserved;
+                foreach (var id in new[] { 7, 8 })
+                {
+                    client.WMS_DocumentControl(new WMS_DocumentControlRequest { SessionKey = server.MainForm.GetSessionKey(), RoleKey = server.Role.Key, Command = WmsDocumentControlCommandTypes.ReservePickingDocument, PickingDocumentId = id });
+                }
+                // A later reserve sees only what the earlier one left free.
+                Assert.Equal("3/3/0", stock());
+                Assert.Equal(new[] { 3m, 0m }, new[] { reserved(7), reserved(8) });
+
+                var protocol = client.WMS_PartialDispatchControl(new WMS_PartialDispatchControlRequest { SessionKey = server.MainForm.GetSessionKey(), RoleKey = server.Role.Key,
+                    Command = PartialDispatchControlCommandTypes.CreateProtocol, PickingDocumentId = 7 }).Protocol;
+                protocol.Items[0].Quantity = 2;
+                client.WMS_PartialDispatchControl(new WMS_PartialDispatchControlRequest { SessionKey = server.MainForm.GetSessionKey(), RoleKey = server.Role.Key,
+                    Command = PartialDispatchControlCommandTypes.ConfirmProtocol, PickingDocumentId = 7, Protocol = protocol });
+                Assert.Equal("1/1/0", stock());
+                client.WMS_DocumentControl(new WMS_DocumentControlRequest { SessionKey = server.MainForm.GetSessionKey(), RoleKey = server.Role.Key, Command = WmsDocumentControlCommandTypes.ShipWmsPickingDocument, PickingDocumentId = 7 });
+                Assert.Equal("0/0/0", stock());
+                Assert.Empty(server.Errors);
             }
         }
 
