@@ -3632,9 +3632,14 @@ namespace enolasvc
         /// </summary>
         private List<object> Stock(object document, object line, string q)
         {
+            var article = Get(line, "ArticleId");
+            if (!(article is int))
+            {
+                return new List<object>();
+            }
             var stock = Store.Members(document.GetType()).Where(m => m.Name == "WarehouseId").Select(m => new KeyValuePair<string, object>(m.Name, m.GetValue(document)))
-                .Concat(new[] { new KeyValuePair<string, object>("ArticleId", Get(line, "ArticleId")) }).ToList();
-            return store.Items(typeof(object)).Where(i => Get(line, "ArticleId") is int && i.GetType().GetProperty(q + "Free") != null && store.Fits(i, stock)).ToList();
+                .Concat(new[] { new KeyValuePair<string, object>("ArticleId", article) }).ToList();
+            return store.Items(typeof(object)).Where(i => i.GetType().GetProperty(q + "Free") != null && store.Fits(i, stock)).ToList();
         }
 
         /// <summary>
