@@ -337,6 +337,7 @@ namespace dalnovel
                 catch (Exception exc)
                 {
                     Program.Logger.LogException("MainForm.GetSettingsPermission", exc, false);
+                    settingsPermissions = null;
                     return null;
                 }
             }
