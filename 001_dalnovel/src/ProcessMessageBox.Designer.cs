@@ -42,6 +42,7 @@ namespace dalnovel
         /// </summary>
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ProcessMessageBox));
             this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
             this.panelControl2 = new DevExpress.XtraEditors.PanelControl();
@@ -50,11 +51,11 @@ namespace dalnovel
             this.DetailMessage = new DevExpress.XtraEditors.LabelControl();
             this.ProcessMessage = new DevExpress.XtraEditors.LabelControl();
             this.MessagesGrid = new DevExpress.XtraGrid.GridControl();
-            this.MessagesBindingSource = new System.Windows.Forms.BindingSource();
+            this.MessagesBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.MessagesView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colEventType = new DevExpress.XtraGrid.Columns.GridColumn();
             this.eventTypeEdit = new DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox();
-            this.il1 = new DevExpress.Utils.ImageCollection();
+            this.il1 = new DevExpress.Utils.ImageCollection(this.components);
             this.colEventMessage = new DevExpress.XtraGrid.Columns.GridColumn();
             this.EventMessageEdit = new DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
