@@ -114,7 +114,7 @@ namespace dalnovel
       altUserName = "";
       var cliParamsAsList = args.ToList();
       var idx = cliParamsAsList.IndexOf("/altUserName");
-      if (idx >= 0)
+      if (idx >= 0 && idx + 1 < cliParamsAsList.Count)
       {
         altUserName = cliParamsAsList[idx + 1];
       }
@@ -210,7 +210,14 @@ namespace dalnovel
       {
         SplashScreenManager.CloseForm();
         Logger.LogInfo(ex.Message, true);
-        StartUpdate(ex.UpdateUrl, "", "enola for Windows", "dalnovel.exe");
+        try
+        {
+          StartUpdate(ex.UpdateUrl, "", "enola for Windows", "dalnovel.exe");
+        }
+        catch (Exception updateEx)
+        {
+          Logger.LogException(updateEx.Message, updateEx, true);
+        }
         Application.Exit();
         return;
       }
@@ -304,14 +311,18 @@ namespace dalnovel
       }
       IpAddress = IpAddresses[0];
 
-      var cls = new ManagementClass("Win32_NetworkAdapterConfiguration");
-      foreach (var mo in cls.GetInstances())
+      using (var cls = new ManagementClass("Win32_NetworkAdapterConfiguration"))
+      using (var instances = cls.GetInstances())
       {
-        if ((bool)mo["IPEnabled"])
+        foreach (var mo in instances)
         {
-          MACAddress = mo["MacAddress"].ToString();
+          if ((bool)mo["IPEnabled"])
+          {
+            MACAddress = mo["MacAddress"].ToString();
+            mo.Dispose();
+            break;
+          }
           mo.Dispose();
-          break;
         }
       }
     }
