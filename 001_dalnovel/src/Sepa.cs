@@ -113,9 +113,15 @@ namespace dalnovel
       var x = new XmlSerializer(typeof(Sepa));
 
       var fs = new FileStream(aFileName, FileMode.Open);
-      var ret = (Sepa)x.Deserialize(fs);
-      fs.Close();
-      return ret;
+      try
+      {
+        var ret = (Sepa)x.Deserialize(fs);
+        return ret;
+      }
+      finally
+      {
+        fs.Close();
+      }
     }
 
     public static Sepa GetConfiguration(string Ho, bool FileNameWithPath)
@@ -140,10 +146,17 @@ namespace dalnovel
 
       string tempn = actchn + ".z";
 
-      DecryptFile(actchn, tempn, "REPLACE_WITH_KEY");
-      Sepa gg = Sepa.XMLDeserializeFromFile(tempn);
-      File.Delete(tempn);
-      return gg;
+      try
+      {
+        DecryptFile(actchn, tempn, "REPLACE_WITH_KEY");
+        Sepa gg = Sepa.XMLDeserializeFromFile(tempn);
+        return gg;
+      }
+      finally
+      {
+        if (File.Exists(tempn))
+          File.Delete(tempn);
+      }
     }
 
     public static void SaveConfiguration(Sepa Configuration, string Ho, bool FileNameWithPath)
