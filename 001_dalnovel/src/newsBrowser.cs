@@ -28,7 +28,15 @@ namespace dalnovel
 
         private void ShowNews()
         {
-            this.newsContent.Text = $"<size=+4><b>{this.news[this.currentNews].Title}</b></size><br><br><size=+2>{this.news[this.currentNews].SubTitle}</size><br><br>{this.news[this.currentNews].Resume}";
+            this.newsContent.Text = $"<size=+4><b>{EscapeMarkup(this.news[this.currentNews].Title)}</b></size><br><br><size=+2>{EscapeMarkup(this.news[this.currentNews].SubTitle)}</size><br><br>{EscapeMarkup(this.news[this.currentNews].Resume)}";
+        }
+
+
+        private static string EscapeMarkup(string text)
+        {
+            if (text == null)
+                return string.Empty;
+            return text.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;");
         }
 
 
