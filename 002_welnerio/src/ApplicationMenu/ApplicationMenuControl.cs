@@ -80,8 +80,9 @@ namespace welnerio.ApplicationMenu
                 startupUserConfiguration = configurationService.LoadStartupUserConfiguration();
                 userModulesBindingSource.DataSource = startupUserConfiguration.StatupInfo;
             }
-            catch
+            catch (Exception ex)
             {
+                mainForm.GetLogger().LogException(string.Format("Проблем при зареждане на конфигурацията: {0}", ex.Message), ex, true);
             }
         }
         #endregion
@@ -131,6 +132,8 @@ namespace welnerio.ApplicationMenu
         private void moduleFindEdit_EditValueChanged(object sender, EventArgs e)
         {
             // Text that is empty after normalizing restores the full list.
+            if (startupUserConfiguration == null)
+                return;
             var searchString = Utils.Misc.Normalize(moduleFindEdit.Text).ToLower();
             if (searchString.Length == 0)
             {
