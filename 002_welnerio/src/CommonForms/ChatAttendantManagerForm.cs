@@ -18,7 +18,7 @@ namespace welnerio.CommonForms
 		IMainForm mainForm;
 		RoleContainer role;
 		int chatId, brirenexModuleId;
-		List<ChatAttendantContainer> chatAttendants;
+		List<ChatAttendantContainer> chatAttendants = new List<ChatAttendantContainer>();
 
 		/// <summary>
 		/// This constructor leaves mainForm unset, so any service call made from it would fail.
