@@ -45,7 +45,7 @@ namespace welnerio.Email
                 var currentDocument = new HtmlDocument();
                 // A null or empty element still loads as a document, then has no body and is
                 // skipped.
-                currentDocument.LoadHtml(emailBodies[i]);
+                currentDocument.LoadHtml(emailBodies[i] ?? string.Empty);
                 // Only the body content is copied, so each part's own head, styles and meta are
                 // dropped.
                 var currentBody = currentDocument.DocumentNode.SelectSingleNode("//body");
