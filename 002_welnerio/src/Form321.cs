@@ -80,6 +80,7 @@ public class Form321 : DevExpress.XtraEditors.XtraForm
     private void btnStop_Click(object sender, EventArgs e)
     {
         // Stop and return Cancel
+        startup.Enabled = false;
         this.DialogResult = DialogResult.Cancel;
     }
 
