@@ -22,7 +22,7 @@ namespace welnerio.LookupResolvers
                 new WmsDeliveryPriorityTypesLookupResolver()
                 {
                     PriorityType = WmsDeliveryPriorityTypes.Normal,
-                    PriorityTypeName = "нормалиен"
+                    PriorityTypeName = "нормален"
                 },
                 new WmsDeliveryPriorityTypesLookupResolver()
                 {
