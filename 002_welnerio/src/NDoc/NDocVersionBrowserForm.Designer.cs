@@ -28,6 +28,7 @@ namespace welnerio.NDoc
         /// </summary>
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             DevExpress.XtraGrid.GridLevelNode gridLevelNode1 = new DevExpress.XtraGrid.GridLevelNode();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject1 = new DevExpress.Utils.SerializableAppearanceObject();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(NDocVersionBrowserForm));
@@ -35,7 +36,7 @@ namespace welnerio.NDoc
             this.panelControl2 = new DevExpress.XtraEditors.PanelControl();
             this.btnExit = new DevExpress.XtraEditors.SimpleButton();
             this.nDocDTOGrid = new DevExpress.XtraGrid.GridControl();
-            this.nDocDTOBindingSource = new System.Windows.Forms.BindingSource();
+            this.nDocDTOBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.nDocDTOView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colVersion = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colRegDate = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -48,7 +49,7 @@ namespace welnerio.NDoc
             this.panelControl3 = new DevExpress.XtraEditors.PanelControl();
             this.l2 = new DevExpress.XtraEditors.LabelControl();
             this.l1 = new DevExpress.XtraEditors.LabelControl();
-            this.init = new System.Windows.Forms.Timer();
+            this.init = new System.Windows.Forms.Timer(this.components);
             this.connectorsView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colDescription = new DevExpress.XtraGrid.Columns.GridColumn();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
