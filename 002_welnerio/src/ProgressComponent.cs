@@ -57,6 +57,8 @@ public class ProgressComponent : DevExpress.XtraEditors.XtraUserControl
         // 0–100 set in the constructors.
         pb.Properties.Maximum = Max;
 
+        pb.Position = pb.Properties.Minimum;
+
         this.Parent = Parent;
 
         this.BringToFront();
