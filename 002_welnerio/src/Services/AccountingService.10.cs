@@ -53,6 +53,7 @@ namespace welnerio.Services
             {
                 // A ServiceException is rethrown unchanged because whoever threw it has already
                 // logged it. Wrapping it again would log the same failure twice.
+                ResetSearchAsyncClient();
                 throw;
             }
             catch (Exception ex)
@@ -62,8 +63,17 @@ namespace welnerio.Services
                 ILogger logger = mainForm.GetLogger();
                 logger.LogException(Utils.Misc.GetInternalErrorMessage(
                   "сървъра не върна резултат (1)", ex.Message), ex, true);
+                ResetSearchAsyncClient();
                 throw new ServiceException();
             }
+        }
+
+        private void ResetSearchAsyncClient()
+        {
+            if (searchAsyncClient == null)
+                return;
+            searchAsyncClient.Abort();
+            searchAsyncClient = null;
         }
 
         /// <summary>
@@ -82,8 +92,9 @@ namespace welnerio.Services
                 // The client is closed and cleared before the result is read. That way the guard
                 // in SearchFdAsync lets a new search start even when processing this result then
                 // fails.
-                searchAsyncClient.Close();
+                IenolasvcClient client = searchAsyncClient;
                 searchAsyncClient = null;
+                client.Close();
 
 
                 // If the background call failed, reading Result throws that call's error. It then
