@@ -36,7 +36,16 @@ namespace welnerio.Services
 
                     // This is the only remote call in the method. Anything it throws, including
                     // transport and timeout errors, is handled by the general catch below.
-                    EnolaSvc.ACC_DocumentControlResponse res = client.ACC_DocumentControl(emptyRequest);
+                    EnolaSvc.ACC_DocumentControlResponse res;
+                    try
+                    {
+                        res = client.ACC_DocumentControl(emptyRequest);
+                    }
+                    catch
+                    {
+                        client.Abort();
+                        throw;
+                    }
                     
                     // This is the first of three checks. The "(1)" marker in the message tells a
                     // missing response envelope apart from a missing payload, which is reported as
