@@ -562,9 +562,8 @@ namespace welnerio.Services
             }
             catch (Exception exception)
             {
-                // The message text is passed as a format argument but is shown here with the fixed
-                // "no result (1)" wording rather than the exception text.
-                mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)", exception.Message), exception, true);
+                // The message text is passed as a format argument and shown as the exception text.
+                mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", exception.Message), exception, true);
                 throw new ServiceException();
             }
         }
