@@ -299,7 +299,7 @@ namespace welnerio.Services
         }
 
         /// <summary>
-        /// Sends a fixed Year with the check command. The result is only reported through the
+        /// Sends the current Year with the check command. The result is only reported through the
         /// server log, so nothing is returned.
         /// </summary>
         public void CheckPeriods(int CompanyAccountingId)
@@ -314,7 +314,7 @@ namespace welnerio.Services
                         RoleKey = role.Key,
                         Command = ACC_AccontingPeriodControlCommandTypes.CheckPeriods,
                         CompanyAccountingId = CompanyAccountingId,
-                        Year = 2025
+                        Year = DateTime.Now.Year
                     });
 
                     if (oResp == null) { mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)", new object[0]), true); return; }
