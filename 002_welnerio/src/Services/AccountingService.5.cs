@@ -20,8 +20,9 @@ namespace welnerio.Services
             try
             {
                 // Close is called on every completion, faulted ones included. If Close throws, the
-                // catch below still reports "fail", but the field is not set to null.
-                getUninvoicedCustomersAsyncClient.Close();
+                // client is aborted instead, and the field is still set to null.
+                try { getUninvoicedCustomersAsyncClient.Close(); }
+                catch { getUninvoicedCustomersAsyncClient.Abort(); }
                 getUninvoicedCustomersAsyncClient = null;
 
                 // проверяваме е/не резултата
@@ -575,8 +576,7 @@ namespace welnerio.Services
         }
 
         /// <summary>
-        /// Dated variant of RegisterApaRefund. The request sets PaymentDate but not
-        /// CashOrBankAccountId, so the parameter of that name is not sent to the server.
+        /// Dated variant of RegisterApaRefund. The request also sets PaymentDate.
         /// </summary>
         public void RegisterApaRefundForDate(int ApaId, decimal Amount, int BankStatmentId, int CashOrBankAccountId, DateTime PaymentDate)
         {
@@ -592,6 +592,7 @@ namespace welnerio.Services
                         Amount = Amount,
                         ApaId = ApaId,
                         BankStatmentId = BankStatmentId,
+                        CashOrBankAccountId = CashOrBankAccountId,
                         PaymentDate = PaymentDate
                     });
 
