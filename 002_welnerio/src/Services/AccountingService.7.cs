@@ -240,6 +240,12 @@ namespace welnerio.Services
                 // This catch covers only failures while building or sending the request. Failures
                 // of the call itself surface later in the completion handler.
                 this.mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}",e.Message), e);
+                if (this.getUnpayedFdsAsyncClient != null)
+                {
+                    try { this.getUnpayedFdsAsyncClient.Close(); }
+                    catch { }
+                    this.getUnpayedFdsAsyncClient = null;
+                }
                 throw new ServiceException();
             }
         }
