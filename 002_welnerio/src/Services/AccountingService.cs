@@ -718,9 +718,7 @@ namespace welnerio.Services
                     if (response == null)
                     {
                         // GetArticleByIdWep never logs and never throws: every failure, including
-                        // a transport error, ends in the catch below and yields an empty
-                        // ArticleContainer, so callers cannot tell "not found" from a fresh
-                        // object.
+                        // a transport error, ends in the catch below and yields null.
                         throw new Exception();
                     }
 
@@ -741,9 +739,8 @@ namespace welnerio.Services
             }
             catch
             {
-                // The returned object is new and unfilled, never null, so callers that test for
-                // null will treat a failure as a valid article.
-                return new ArticleContainer();
+                // Null is returned on failure, so callers that test for null can detect it.
+                return null;
             }
         }
 
