@@ -10,6 +10,13 @@ namespace welnerio.Services
 {
   public partial class BrirenexService
   {
+    private sealed class ChannelAbortScope : IDisposable
+    {
+      private readonly ICommunicationObject channel;
+      public ChannelAbortScope(ICommunicationObject channel) { this.channel = channel; }
+      public void Dispose() { if (channel.State == CommunicationState.Faulted) channel.Abort(); }
+    }
+
     /// <summary>
     /// Sends the delete command for a transport. It returns nothing, so success means only that the
     /// server reported no errors. Every failure reaches the caller as a ServiceException that
@@ -23,9 +30,10 @@ namespace welnerio.Services
       {
         // A new client is opened for each call and disposed at the end of the using block. No
         // channel is shared between calls, so a faulted channel cannot affect later commands.
-        // Dispose itself can throw on a faulted WCF channel; the general catch below logs that
-        // like any other exception.
+        // A faulted WCF channel is aborted before Dispose runs, so the original error reaches the
+        // general catch below.
         using (IenolasvcClient svc = new IenolasvcClient())
+        using (new ChannelAbortScope(svc))
         {
           // The session key and role key are read again on every call, so each request carries the
           // values that are current at that moment. The Command value chooses the operation on the
@@ -62,6 +70,7 @@ namespace welnerio.Services
       try
       {
         using (IenolasvcClient svc = new IenolasvcClient())
+        using (new ChannelAbortScope(svc))
         {
           var resp = svc.BRIRENEX_ExternalTransportControl(new BRIRENEX_ExternalTransportControlRequest()
           {
@@ -90,6 +99,7 @@ namespace welnerio.Services
       try
       {
         using (IenolasvcClient svc = new IenolasvcClient())
+        using (new ChannelAbortScope(svc))
         {
           var resp = svc.BRIRENEX_ExternalTransportControl(new BRIRENEX_ExternalTransportControlRequest()
           {
@@ -118,6 +128,7 @@ namespace welnerio.Services
       try
       {
         using (IenolasvcClient svc = new IenolasvcClient())
+        using (new ChannelAbortScope(svc))
         {
           var resp = svc.BRIRENEX_ExternalTransportControl(new BRIRENEX_ExternalTransportControlRequest()
           {
@@ -152,6 +163,7 @@ namespace welnerio.Services
       try
       {
         using (IenolasvcClient svc = new IenolasvcClient())
+        using (new ChannelAbortScope(svc))
         {
           var resp = svc.BRIRENEX_ExternalTransportControl(new BRIRENEX_ExternalTransportControlRequest()
           {
@@ -183,6 +195,7 @@ namespace welnerio.Services
       try
       {
         using (IenolasvcClient svc = new IenolasvcClient())
+        using (new ChannelAbortScope(svc))
         {
           var resp = svc.BRIRENEX_ExternalTransportControl(new BRIRENEX_ExternalTransportControlRequest()
           {
@@ -213,6 +226,7 @@ namespace welnerio.Services
       try
       {
         using (IenolasvcClient svc = new IenolasvcClient())
+        using (new ChannelAbortScope(svc))
         {
           var resp = svc.BRIRENEX_ExternalTransportControl(new BRIRENEX_ExternalTransportControlRequest()
           {
@@ -241,6 +255,7 @@ namespace welnerio.Services
       try
       {
         using (IenolasvcClient svc = new IenolasvcClient())
+        using (new ChannelAbortScope(svc))
         {
           var resp = svc.BRIRENEX_ExternalTransportControl(new BRIRENEX_ExternalTransportControlRequest()
           {
@@ -269,6 +284,7 @@ namespace welnerio.Services
       try
       {
         using (IenolasvcClient svc = new IenolasvcClient())
+        using (new ChannelAbortScope(svc))
         {
           var resp = svc.BRIRENEX_ExternalTransportControl(new BRIRENEX_ExternalTransportControlRequest()
           {
@@ -297,6 +313,7 @@ namespace welnerio.Services
       try
       {
         using (IenolasvcClient svc = new IenolasvcClient())
+        using (new ChannelAbortScope(svc))
         {
           var resp = svc.BRIRENEX_ExternalTransportControl(new BRIRENEX_ExternalTransportControlRequest()
           {
@@ -325,6 +342,7 @@ namespace welnerio.Services
       try
       {
         using (IenolasvcClient svc = new IenolasvcClient())
+        using (new ChannelAbortScope(svc))
         {
           var resp = svc.BRIRENEX_ExternalTransportControl(new BRIRENEX_ExternalTransportControlRequest()
           {
@@ -356,6 +374,7 @@ namespace welnerio.Services
       try
       {
         using (IenolasvcClient svc = new IenolasvcClient())
+        using (new ChannelAbortScope(svc))
         {
           var resp = svc.BRIRENEX_ExternalTransportControl(new BRIRENEX_ExternalTransportControlRequest()
           {
@@ -387,6 +406,7 @@ namespace welnerio.Services
       try
       {
         using (IenolasvcClient svc = new IenolasvcClient())
+        using (new ChannelAbortScope(svc))
         {
           var resp = svc.BRIRENEX_ExternalTransportControl(new BRIRENEX_ExternalTransportControlRequest()
           {
@@ -418,6 +438,7 @@ namespace welnerio.Services
       try
       {
         using (IenolasvcClient svc = new IenolasvcClient())
+        using (new ChannelAbortScope(svc))
         {
           // The Command value and the filled request field must correspond, or the server will not
           // find the data it expects.
@@ -451,6 +472,7 @@ namespace welnerio.Services
       try
       {
         using (IenolasvcClient svc = new IenolasvcClient())
+        using (new ChannelAbortScope(svc))
         {
           var resp = svc.BRIRENEX_ShipmentControl(new BRIRENEX_ShipmentControlRequest()
           {
@@ -482,6 +504,7 @@ namespace welnerio.Services
       try
       {
         using (IenolasvcClient svc = new IenolasvcClient())
+        using (new ChannelAbortScope(svc))
         {
           var resp = svc.BRIRENEX_ShipmentControl(new BRIRENEX_ShipmentControlRequest()
           {
@@ -513,6 +536,7 @@ namespace welnerio.Services
       try
       {
         using (IenolasvcClient svc = new IenolasvcClient())
+        using (new ChannelAbortScope(svc))
         {
           var resp = svc.BRIRENEX_ShipmentControl(new BRIRENEX_ShipmentControlRequest()
           {
@@ -544,6 +568,7 @@ namespace welnerio.Services
       try
       {
         using (IenolasvcClient svc = new IenolasvcClient())
+        using (new ChannelAbortScope(svc))
         {
           var resp = svc.BRIRENEX_ShipmentControl(new BRIRENEX_ShipmentControlRequest()
           {
@@ -576,6 +601,7 @@ namespace welnerio.Services
       try
       {
         using (IenolasvcClient svc = new IenolasvcClient())
+        using (new ChannelAbortScope(svc))
         {
           // Like every call in this class, this one is made synchronously on the calling thread.
           // The caller waits until the server answers or the channel fails.
