@@ -697,7 +697,7 @@ namespace welnerio.Services
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         throw new ServiceException();
                     }
-                    if (mainForm.GetLogger().LogAldedorResponse("Извличане на складов адрес", response.Log, true) > 0) throw new ServiceException();
+                    if (mainForm.GetLogger().LogAldedorResponse("Изтриване на участък от маршрута", response.Log, true) > 0) throw new ServiceException();
                     if (response.NE_ShipmentLegDeleteRes == null)
                     {
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true);
