@@ -628,7 +628,7 @@ namespace welnerio.Services
             {
                 // Only one list request may be in flight. A second call made while one is pending
                 // returns without doing anything, so its filter is dropped rather than queued. The
-                // field is cleared only in the completion handler's finally block.
+                // field is cleared in the completion handler's finally block, or below if the start fails.
                 if (this.refillCoursesAsyncClient != null)
                     return;
 
@@ -651,6 +651,17 @@ namespace welnerio.Services
             }
             catch (Exception exc)
             {
+                if (this.refillCoursesAsyncClient != null)
+                {
+                    try
+                    {
+                        this.refillCoursesAsyncClient.Abort();
+                    }
+                    catch
+                    {
+                    }
+                    this.refillCoursesAsyncClient = null;
+                }
                 this.mainForm.GetLogger().LogException(Utils.Misc.GetInternalErrorMessage("{0}", exc.Message), exc, true);
                 throw new ServiceException();
             }
@@ -738,7 +749,7 @@ namespace welnerio.Services
                 this.mainForm.GetLogger().LogException(Utils.Misc.GetInternalErrorMessage("{0}", exc.Message), exc, true);
 
                 if (this.messageReceiver != null)
-                    this.messageReceiver.ProcessMessage("welnerio.Services.BrirenexService: shipment list refill FAILED", null, this);
+                    this.messageReceiver.ProcessMessage("welnerio.Services.BrirenexService: courses list refill FAILED", null, this);
                 // The finally block still runs after this return, so the client is closed and
                 // released on this path too.
                 return;
@@ -788,6 +799,17 @@ namespace welnerio.Services
             }
             catch (Exception exc)
             {
+                if (this.coursesGetAsyncClient != null)
+                {
+                    try
+                    {
+                        this.coursesGetAsyncClient.Abort();
+                    }
+                    catch
+                    {
+                    }
+                    this.coursesGetAsyncClient = null;
+                }
                 this.mainForm.GetLogger().LogException(Utils.Misc.GetInternalErrorMessage("{0}", exc.Message), exc, true);
                 throw new ServiceException();
             }
