@@ -141,10 +141,10 @@ namespace welnerio.Services
             #region Изчисляване на ETD
             if (record.ETD1 != null)
             {
-                // A value whose hour and millisecond are both zero is treated as a date without a
-                // time and printed as dd/MM/yyyy. Anything else also gets HH:mm. The same rule is
-                // repeated for ETD2, ETA1, ETA2, ATA and ATD.
-                if (record.ETD1.Value.Hour == 0 && record.ETD1.Value.Millisecond == 0)
+                // A value whose hour, minute and millisecond are all zero is treated as a date
+                // without a time and printed as dd/MM/yyyy. Anything else also gets HH:mm. The same
+                // rule is repeated for ETD2, ETA1, ETA2, ATA and ATD.
+                if (record.ETD1.Value.Hour == 0 && record.ETD1.Value.Minute == 0 && record.ETD1.Value.Millisecond == 0)
                 {
                     etd1 = string.Format("{0}", record.ETD1.Value.ToString("dd/MM/yyyy"));
                 }
@@ -155,7 +155,7 @@ namespace welnerio.Services
             }
             if (record.ETD2 != null)
             {
-                if (record.ETD2.Value.Hour == 0 && record.ETD2.Value.Millisecond == 0)
+                if (record.ETD2.Value.Hour == 0 && record.ETD2.Value.Minute == 0 && record.ETD2.Value.Millisecond == 0)
                 {
                     etd2 = string.Format("{0}", record.ETD2.Value.ToString("dd/MM/yyyy"));
                 }
@@ -172,7 +172,7 @@ namespace welnerio.Services
             #region Изчисляване на ETA
             if (record.ETA1 != null)
             {
-                if (record.ETA1.Value.Hour == 0 && record.ETA1.Value.Millisecond == 0)
+                if (record.ETA1.Value.Hour == 0 && record.ETA1.Value.Minute == 0 && record.ETA1.Value.Millisecond == 0)
                 {
                     eta1 = string.Format("{0}", record.ETA1.Value.ToString("dd/MM/yyyy"));
                 }
@@ -183,7 +183,7 @@ namespace welnerio.Services
             }
             if (record.ETA2 != null)
             {
-                if (record.ETA2.Value.Hour == 0 && record.ETA2.Value.Millisecond == 0)
+                if (record.ETA2.Value.Hour == 0 && record.ETA2.Value.Minute == 0 && record.ETA2.Value.Millisecond == 0)
                 {
                     eta2 = string.Format("{0}", record.ETA2.Value.ToString("dd/MM/yyyy"));
                 }
@@ -208,7 +208,7 @@ namespace welnerio.Services
             // leaves whatever the record already held.
             if (record.ATA != null)
             {
-                if (record.ATA.Value.Hour == 0 && record.ATA.Value.Millisecond == 0)
+                if (record.ATA.Value.Hour == 0 && record.ATA.Value.Minute == 0 && record.ATA.Value.Millisecond == 0)
                 {
                     record.AtaSummary = string.Format("{0}", record.ATA.Value.ToString("dd/MM/yyyy"));
                 }
@@ -219,7 +219,7 @@ namespace welnerio.Services
             }
             if (record.ATD != null)
             {
-                if (record.ATD.Value.Hour == 0 && record.ATD.Value.Millisecond == 0)
+                if (record.ATD.Value.Hour == 0 && record.ATD.Value.Minute == 0 && record.ATD.Value.Millisecond == 0)
                 {
                     record.AtdSummary = string.Format("{0}", record.ATD.Value.ToString("dd/MM/yyyy"));
                 }
