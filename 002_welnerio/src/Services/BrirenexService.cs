@@ -200,21 +200,22 @@ namespace welnerio.Services
             }
             catch (Exception ex)
             {
+                rebuildRoutePointLibAsyncClient = null;
                 mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true);
                 throw new ServiceException();
             }
         }
         /// <summary>
         /// Handles the end of the asynchronous rebuild. The receiver is notified only on success;
-        /// on failure it gets no message, and the exception is rethrown from this event handler.
+        /// on failure it gets no message, and the failure is logged but not rethrown.
         /// </summary>
         void rebuildRoutePointLibAsync_BRIRENEX_RoutePointLibControlCompleted(object sender, BRIRENEX_RoutePointLibControlCompletedEventArgs e)
         {
             try
             {
                 // Reading e.Result throws if the call faulted or was cancelled. In that case the
-                // client is not closed here and the in-flight field stays set, so later
-                // RebuildRoutePointLibAsync calls return at once.
+                // client is closed and the in-flight field cleared in finally, so later
+                // RebuildRoutePointLibAsync calls can start a new rebuild.
                 BRIRENEX_RoutePointLibControlResponse res = e.Result;
                 // The client is released before the response is checked, so a failed response
                 // still allows a new rebuild to start.
@@ -238,12 +239,22 @@ namespace welnerio.Services
             catch (ServiceException)
             {
                 // Client has logged this already
-                throw;
             }
             catch (Exception ex)
             {
                 mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true);
-                throw new ServiceException();
+            }
+            finally
+            {
+                if (rebuildRoutePointLibAsyncClient != null)
+                {
+                    try
+                    {
+                        rebuildRoutePointLibAsyncClient.Close();
+                    }
+                    catch { }
+                    rebuildRoutePointLibAsyncClient = null;
+                }
             }
         }
 
@@ -506,8 +517,16 @@ namespace welnerio.Services
             }
             finally
             {
-                // Clears the field on every path, including failures, so the next
-                // GetShipmentsAsync call is never blocked by a finished request.
+                // Closes the client and clears the field on every path, including failures, so the
+                // next GetShipmentsAsync call is never blocked by a finished request.
+                if (refillShipmentsAsyncClient != null)
+                {
+                    try
+                    {
+                        refillShipmentsAsyncClient.Close();
+                    }
+                    catch { }
+                }
                 refillShipmentsAsyncClient = null;
             }
         }
@@ -733,7 +752,7 @@ namespace welnerio.Services
                 // match.
                 if (i.IsRegex)
                 {
-                    if (Regex.Match(Shipment.ShipmentIndex, i.Key).Success)
+                    if (Regex.Match(Shipment.ShipmentIndex ?? string.Empty, i.Key).Success)
                     {
                         status.Add(i.Name);
                         string key = i.Name;
@@ -763,7 +782,7 @@ namespace welnerio.Services
                 {
                     // For plain rules Key is an ordinal substring test. With Negate set, the rule
                     // fires when the key is absent from ShipmentIndex.
-                    if (i.Negate && !Shipment.ShipmentIndex.Contains(i.Key))
+                    if (i.Negate && !(Shipment.ShipmentIndex ?? string.Empty).Contains(i.Key))
                     {
                         status.Add(i.Name);
                         string key = i.Name;
@@ -785,7 +804,7 @@ namespace welnerio.Services
                     }
                     // This and the negated test above are mutually exclusive for the same rule, so
                     // a plain rule adds its name at most once.
-                    if (!i.Negate && Shipment.ShipmentIndex.Contains(i.Key))
+                    if (!i.Negate && (Shipment.ShipmentIndex ?? string.Empty).Contains(i.Key))
                     {
                         status.Add(i.Name);
                         string key = i.Name;
