@@ -61,7 +61,7 @@ namespace welnerio.Services
             {
                 // Only one account search can be in flight at a time. While the shared client
                 // field is non-null, a new call returns at once and its search string is dropped,
-                // not queued. The field is cleared only in the completion handler.
+                // not queued. The field is cleared in the completion handler, or below if the start fails.
                 if (asyncSearchClient != null) return;
 
                 asyncSearchClient = new IenolasvcClient();
@@ -93,6 +93,7 @@ namespace welnerio.Services
                 // Any other failure, such as a communication error or a client that cannot be
                 // created, is logged with its message and replaced by an empty ServiceException.
                 // Callers therefore see a single exception type.
+                asyncSearchClient = null;
                 mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", Ex.Message), Ex, true);
                 // The original exception is not attached. Details exist only in the log.
                 throw new ServiceException();
@@ -106,11 +107,12 @@ namespace welnerio.Services
         /// </summary>
         private void AsyncRefillClient_CRM_AccountControlCompleted(object sender, CRM_AccountControlCompletedEventArgs e)
         {
+            IenolasvcClient CompletedClient = asyncSearchClient;
             try
             {
-                // Only GetList responses are handled here. Any other command leaves the search
-                // client open and the field set, so later searches keep returning early.
-                if (e.Result.Command == AccountControlCommandTypes.GetList)
+                // Only GetList responses are handled here. Any other command is ignored, and the
+                // client is released in the finally block below.
+                if (e.Result == null || e.Result.Command == AccountControlCommandTypes.GetList)
                 {
                     CRM_AccountControlResponse Res = e.Result;
                     // A null response is logged with marker (1). A missing payload uses marker
@@ -151,12 +153,20 @@ namespace welnerio.Services
             }
             catch (ServiceException)
             {
-                throw;
+                // Already logged where it was thrown. This handler runs on the completion
+                // callback and does not propagate errors.
             }
             catch (Exception Ex)
             {
                 mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", Ex.Message), Ex, true);
-                throw new ServiceException();
+            }
+            finally
+            {
+                if (asyncSearchClient != null && asyncSearchClient == CompletedClient)
+                {
+                    asyncSearchClient.Abort();
+                    asyncSearchClient = null;
+                }
             }
         }
 
@@ -392,6 +402,7 @@ namespace welnerio.Services
             }
             catch (Exception Ex)
             {
+                asyncGetActionsByAccountClient = null;
                 mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", Ex.Message), Ex, true);
                 throw new ServiceException();
             }
@@ -408,8 +419,9 @@ namespace welnerio.Services
             {
                 // The client is released first, before the response is inspected. A failed or
                 // empty response still frees the slot for the next GetActionsByAccountAsync call.
-                asyncGetActionsByAccountClient.Close();
+                IenolasvcClient ClosingClient = asyncGetActionsByAccountClient;
                 asyncGetActionsByAccountClient = null;
+                ClosingClient.Close();
 
                 // The status-to-name lookup is built once per response and then reused for every
                 // item.
