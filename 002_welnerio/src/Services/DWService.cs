@@ -965,7 +965,7 @@ namespace welnerio.Services
             }
             catch (Exception ex)
             {
-                mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)", ex.Message), ex, true);
+                mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true);
                 throw new ServiceException();
             };
         }
