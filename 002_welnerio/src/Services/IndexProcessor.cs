@@ -27,7 +27,7 @@ namespace welnerio.Services {
                 foreach (string item in items) {
                     if (item.Length == 0) { continue; }
 
-                    string[] nameValue = item.Split('|');
+                    string[] nameValue = item.Split(new[] { '|' }, 2);
 
                     if (nameValue.Length == 1) {
                         this.Items.Add(new IndexItem() { Name = nameValue[0], Value = "" });
