@@ -191,8 +191,8 @@ namespace welnerio.Services
         {
             try
             {
-                // This guard is cleared only in the completion handler's finally block. A search
-                // that never completes therefore blocks every later search on this instance.
+                // This guard is cleared in the completion handler's finally block, or below if the
+                // start fails. A search that never completes blocks every later search.
                 if (searchCompanyClient != null)
                     return;
 
@@ -221,9 +221,15 @@ namespace welnerio.Services
             catch (Exception e)
             {
                 // If the async start fails, the wait indicator must be hidden here because no
-                // completion event will follow. searchCompanyClient stays set in this case.
+                // completion event will follow. searchCompanyClient is released in this case.
                 if (searchCompanyWaitComponent != null)
                     searchCompanyWaitComponent.HidePP();
+
+                if (searchCompanyClient != null)
+                {
+                    searchCompanyClient.Abort();
+                    searchCompanyClient = null;
+                }
 
                 mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", e.Message), e);
                 throw new ServiceException();
@@ -1004,8 +1010,7 @@ namespace welnerio.Services
         /// <summary>
         /// Only one company list request can be in flight. While getAllCompaniesClient is set,
         /// further calls return without notifying anyone. The receiver is stored in the
-        /// messageReceiver field, which GetAllPersonsAsync also writes, so the completion handler
-        /// reports to whichever receiver was stored last.
+        /// messageReceiver field; GetAllPersonsAsync keeps its own receiver.
         /// </summary>
         public void GetAllCompaniesAsync(AldedorListRestriction ListRestriction, IMessageReceiver MessageReceiver)
         {
@@ -1031,6 +1036,12 @@ namespace welnerio.Services
             }
             catch (Exception e)
             {
+                if (getAllCompaniesClient != null)
+                {
+                    getAllCompaniesClient.Abort();
+                    getAllCompaniesClient = null;
+                }
+
                 mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", e.Message), e);
                 throw new ServiceException();
             }
@@ -1106,10 +1117,11 @@ namespace welnerio.Services
         }
 
         IenolasvcClient getAllPersonsClient;
+        IMessageReceiver getAllPersonsMessageReceiver;
 
         /// <summary>
-        /// Person list counterpart of GetAllCompaniesAsync. It has its own in-flight guard but
-        /// shares the messageReceiver field with the company list call.
+        /// Person list counterpart of GetAllCompaniesAsync. It has its own in-flight guard and
+        /// its own receiver field, separate from the company list call.
         /// </summary>
         public void GetAllPersonsAsync(AldedorListRestriction ListRestriction, IMessageReceiver MessageReceiver)
         {
@@ -1121,7 +1133,7 @@ namespace welnerio.Services
                 getAllPersonsClient = new IenolasvcClient();
                 getAllPersonsClient.COM_SubjectControlCompleted += new EventHandler<COM_SubjectControlCompletedEventArgs>(getAllPersonsClient_COM_SubjectControlCompleted);
 
-                messageReceiver = MessageReceiver;
+                getAllPersonsMessageReceiver = MessageReceiver;
 
                 getAllPersonsClient.COM_SubjectControlAsync(new COM_SubjectControlRequest
                 {
@@ -1133,6 +1145,12 @@ namespace welnerio.Services
             }
             catch (Exception e)
             {
+                if (getAllPersonsClient != null)
+                {
+                    getAllPersonsClient.Abort();
+                    getAllPersonsClient = null;
+                }
+
                 mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", e.Message), e);
                 throw new ServiceException();
             }
@@ -1144,6 +1162,8 @@ namespace welnerio.Services
         /// </summary>
         private void getAllPersonsClient_COM_SubjectControlCompleted(object sender, COM_SubjectControlCompletedEventArgs e)
         {
+            var messageReceiver = getAllPersonsMessageReceiver;
+
             try
             {
                 var response = e.Result;
