@@ -461,7 +461,7 @@ namespace welnerio.Services.View
                 <b>Данни за пратката:</b> {4}<br><br>
                 {5}<br><br>
                 {6}
-                Запитването е регистрирано от {7} на {8}</font><br>",Encode(Container.AccountName), Encode(source), Encode(dest), date, data, notes, "ON_ENGINE_CHANGE", Encode(Container.RegisteredByEmployeeName), Container.RegisteredOn.ToShortDateString());
+                Запитването е регистрирано от {7} на {8}</font><br>",Encode(Container.AccountName), Encode(source), Encode(dest), date, data, notes, "", Encode(Container.RegisteredByEmployeeName), Container.RegisteredOn.ToShortDateString());
 
 		}
 
