@@ -733,6 +733,7 @@ namespace welnerio.Services
 			}
 			catch (Exception x)
 			{
+				fillLocationsBusyReportAsyncClient = null;
 				mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", x.Message), x, true);
 				throw new ServiceException();
 			}
@@ -786,15 +787,17 @@ namespace welnerio.Services
 			}
 			catch (ServiceException)
 			{
-				// Exceptions leaving this handler are raised from the completion dispatch. They do
-				// not reach the caller of FillLocationsBusyReportAsync, which has already
-				// returned.
-				throw;
+				// Already logged. Nothing is rethrown: an exception leaving this handler would be
+				// raised from the completion dispatch, where no caller can catch it.
 			}
 			catch (Exception x)
 			{
+				if (fillLocationsBusyReportAsyncClient != null)
+				{
+					fillLocationsBusyReportAsyncClient.Abort();
+					fillLocationsBusyReportAsyncClient = null;
+				}
 				mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", x.Message), x, true);
-				throw new ServiceException();
 			}
 		}
 
