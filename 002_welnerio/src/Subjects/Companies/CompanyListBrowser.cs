@@ -248,6 +248,10 @@ namespace welnerio.Subjects.Companies
             {
                 wait.HidePP();
             }
+            finally
+            {
+                wait.Dispose();
+            }
 
 
         }
@@ -648,7 +652,11 @@ namespace welnerio.Subjects.Companies
             {
                 mainForm.GetLogger().LogException(ex.Message, ex, true);
             }
-            wait.HidePP();
+            finally
+            {
+                wait.HidePP();
+                wait.Dispose();
+            }
         }
     }
 }
