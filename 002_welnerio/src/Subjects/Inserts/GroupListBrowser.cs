@@ -77,8 +77,11 @@ namespace welnerio.Subjects.Inserts
 
                 this.groupItemsBindingSource.DataSource = this.group.Items;
             }
-            catch
+            catch (Exception ex)
             {
+                this.group = null;
+                this.groupItemsBindingSource.Clear();
+                XtraMessageBox.Show(ex.Message, "Грешка", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -96,8 +99,11 @@ namespace welnerio.Subjects.Inserts
 
                 this.groupItemsBindingSource.DataSource = this.group.Items;
             }
-            catch
+            catch (Exception ex)
             {
+                this.group = null;
+                this.groupItemsBindingSource.Clear();
+                XtraMessageBox.Show(ex.Message, "Грешка", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -173,8 +179,9 @@ namespace welnerio.Subjects.Inserts
                     this.Refill();
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                XtraMessageBox.Show(ex.Message, "Грешка", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -204,8 +211,9 @@ namespace welnerio.Subjects.Inserts
                     this.Refill();
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                XtraMessageBox.Show(ex.Message, "Изключване от група", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         public void ProcessMessage(string MessageText, object MessageContent, object Sender)
@@ -220,7 +228,7 @@ namespace welnerio.Subjects.Inserts
         {
             // The single context menu is shown for both row and column header clicks, so removal
             // acts on the focused row whichever area was clicked.
-            if (e.MenuType == GridMenuType.User || e.MenuType == GridMenuType.Column)
+            if (e.MenuType == GridMenuType.User || e.MenuType == GridMenuType.Row || e.MenuType == GridMenuType.Column)
             {
                 this.groupItemsPopup.ShowPopup(Cursor.Position);
             }
