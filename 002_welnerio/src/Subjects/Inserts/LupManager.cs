@@ -63,7 +63,7 @@ namespace welnerio.Subjects.Inserts {
     public void RebuildRoutePointLib() {
       try {
         // Assumes the binding source holds the List set by Refill; before any Refill the cast
-        // throws and the empty catch swallows it, so nothing happens.
+        // throws and the catch logs it, so nothing else happens.
         pb.Properties.Maximum = ((List<RoutePointLibItemContainer>)(routePointLibItemsBS.DataSource)).Count;
         pb.Properties.Minimum = 0;
         pb.Position = 0;
@@ -94,7 +94,8 @@ namespace welnerio.Subjects.Inserts {
         statLabel.Text = "";
         btnCancel.Visible = false;
       }
-      catch (Exception) { }
+      catch (ServiceException) { pb.Visible = false; statLabel.Text = ""; btnCancel.Visible = false; }
+      catch (Exception ex) { pb.Visible = false; statLabel.Text = ""; btnCancel.Visible = false; mainForm.GetLogger().LogException(ex.Message, ex, true); }
     }
     public void RehashRoutePointLib() {
       try {
@@ -114,7 +115,8 @@ namespace welnerio.Subjects.Inserts {
         statLabel.Text = "";
         btnCancel.Visible = false;
       }
-      catch (Exception) { }
+      catch (ServiceException) { pb.Visible = false; statLabel.Text = ""; btnCancel.Visible = false; }
+      catch (Exception ex) { pb.Visible = false; statLabel.Text = ""; btnCancel.Visible = false; mainForm.GetLogger().LogException(ex.Message, ex, true); }
     }
     private void DeleteRoutePointLibItem() {
       try {
@@ -135,7 +137,7 @@ namespace welnerio.Subjects.Inserts {
       ProgressComponent pc = new ProgressComponent();
       try {
         // Rows are collected before the confirmation, and deleted in selection order; one failing
-        // call stops the rest, and the progress popup is not hidden on that path.
+        // call stops the rest, and the progress popup is hidden on that path too.
         List<RoutePointLibItemContainer> tbds = GetSelected();
         if (XtraMessageBox.Show(string.Format("Избрахте изтриване на {0} елемента. Моля потвърдете", tbds.Count), "Изтриване на елементи", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
         int counter = 0;
@@ -149,8 +151,8 @@ namespace welnerio.Subjects.Inserts {
         // even after partial work.
         Refill();
       }
-      catch (ServiceException) { }
-      catch (Exception ex) { mainForm.GetLogger().LogException(ex.Message, ex, true); }
+      catch (ServiceException) { pc.HidePP(); }
+      catch (Exception ex) { pc.HidePP(); mainForm.GetLogger().LogException(ex.Message, ex, true); }
     }
     private List<RoutePointLibItemContainer> GetSelected() {
       List<RoutePointLibItemContainer> res = new List<RoutePointLibItemContainer>();
@@ -175,6 +177,8 @@ namespace welnerio.Subjects.Inserts {
         // A zero MaxIterations means the server has not reported a count yet; skipping it avoids
         // setting the bar's Maximum to 0.
         if (pl.MaxIterations == 0) return;
+        pb.Visible = true;
+        btnCancel.Visible = true;
         pb.Properties.Maximum = pl.MaxIterations;
         pb.Position = pl.CurIteration;
         statLabel.Text = string.Format("Индексиране на товарни/разтоварни пунктове ({0}/{1})", pl.CurIteration, pl.MaxIterations);
