@@ -177,8 +177,7 @@ namespace welnerio.Subjects.MivatixForms
 
                 if (!(contactsBS.Current is Model.SbpSubjectContactItemGMO current)) return;
 
-                // Deletion happens only after the user confirms. Any exception is swallowed, with
-                // no logging.
+                // Deletion happens only after the user confirms. Unexpected exceptions are logged.
                 if (XtraMessageBox.Show($"Избрахте изтриване на {current.ContactSummary}. Моля потвърдете.", "Изтриване на контакт", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
 
                 mivatix.Contacts.Items.Remove(current.BeItem);
@@ -187,7 +186,8 @@ namespace welnerio.Subjects.MivatixForms
 
                 if (!IsInEditor()) commonService.MivatixSaveCompany(new MivatixSaveReq { Governor = mivatix, SaveContacts = true });
             }
-            catch { }
+            catch (Services.ServiceException) { }
+            catch (Exception err) { mainForm.GetLogger().LogException(err.Message, err, true); }
         }
 
         private void FillLanguageLabel()
@@ -225,25 +225,30 @@ namespace welnerio.Subjects.MivatixForms
 
         private void NewBankInfo()
         {
-            using (SbpSubjectBankInfoEditor sb = new SbpSubjectBankInfoEditor(mainForm, role))
+            try
             {
-                // A new account starts with a fresh GUID as its Id and a preset currency code. The
-                // editor may change the currency.
-                SbpSubjectBankInfoItem newItem = new SbpSubjectBankInfoItem { Id = Guid.NewGuid().ToString(), CurrencyCode = "BGL" };
+                using (SbpSubjectBankInfoEditor sb = new SbpSubjectBankInfoEditor(mainForm, role))
+                {
+                    // A new account starts with a fresh GUID as its Id and a preset currency code. The
+                    // editor may change the currency.
+                    SbpSubjectBankInfoItem newItem = new SbpSubjectBankInfoItem { Id = Guid.NewGuid().ToString(), CurrencyCode = "BGL" };
 
-                sb.SetData(newItem);
+                    sb.SetData(newItem);
 
-                if (sb.ShowDialog() != DialogResult.OK) return;
+                    if (sb.ShowDialog() != DialogResult.OK) return;
 
-                mivatix.Banks.Items.Add(sb.GetData());
+                    mivatix.Banks.Items.Add(sb.GetData());
 
-                bankAccountsBS.DataSource = mivatix.Banks.Items;
-                // The list object is the same one as before, so ResetBindings(false) is what makes
-                // the grid show the added or replaced item.
-                bankAccountsBS.ResetBindings(false);
+                    bankAccountsBS.DataSource = mivatix.Banks.Items;
+                    // The list object is the same one as before, so ResetBindings(false) is what makes
+                    // the grid show the added or replaced item.
+                    bankAccountsBS.ResetBindings(false);
 
-                if (!IsInEditor()) commonService.MivatixSaveCompany(new MivatixSaveReq { Governor = mivatix, SaveBankInfo = true });
+                    if (!IsInEditor()) commonService.MivatixSaveCompany(new MivatixSaveReq { Governor = mivatix, SaveBankInfo = true });
+                }
             }
+            catch (Services.ServiceException) { }
+            catch (Exception err) { mainForm.GetLogger().LogException(err.Message, err, true); }
         }
 
         private void EditBankInfo()
@@ -288,7 +293,8 @@ namespace welnerio.Subjects.MivatixForms
 
                 if (!IsInEditor()) commonService.MivatixSaveCompany(new MivatixSaveReq { Governor = mivatix, SaveBankInfo = true });
             }
-            catch { }
+            catch (Services.ServiceException) { }
+            catch (Exception err) { mainForm.GetLogger().LogException(err.Message, err, true); }
         }
 
         private void NewComm()
@@ -372,7 +378,8 @@ namespace welnerio.Subjects.MivatixForms
 
                 if (!IsInEditor()) commonService.MivatixSaveCompany(new MivatixSaveReq { Governor = mivatix, SaveComm = true });
             }
-            catch { }
+            catch (Services.ServiceException) { }
+            catch (Exception err) { mainForm.GetLogger().LogException(err.Message, err, true); }
         }
 
         private void LoadCompanyInfo()
