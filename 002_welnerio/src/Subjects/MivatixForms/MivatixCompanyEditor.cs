@@ -136,6 +136,7 @@ namespace welnerio.Subjects.MivatixForms
                    // Rebinding is needed because the editors still point at the old Main object.
                    // Without it, further edits would change an object that no later save sends.
                    sbpCompanyMainBS.DataSource = governor.Main;
+                   mivatixCompanyDetailsBrowser.SetMivatix(governor);
 
                    if (DoClose)
                    {
@@ -215,7 +216,10 @@ namespace welnerio.Subjects.MivatixForms
 
         private void btnExit_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            this.DialogResult = DialogResult.Cancel;
+            if (this.Modal)
+                this.DialogResult = DialogResult.Cancel;
+            else
+                Close();
         }
 
         public void ProcessMessage(string MessageText, Object MessageContent, Object Sender)
