@@ -17,6 +17,7 @@ namespace welnerio.Subjects
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SubjectBrowser));
             this.ribbon = new DevExpress.XtraBars.Ribbon.RibbonControl();
             this.btnRefresh = new DevExpress.XtraBars.BarButtonItem();
@@ -86,8 +87,8 @@ namespace welnerio.Subjects
             this.splitContainerControl1 = new DevExpress.XtraEditors.SplitContainerControl();
             this.subjectNavigatorListView = new DevExpress.XtraTreeList.TreeList();
             this.colTitle = new DevExpress.XtraTreeList.Columns.TreeListColumn();
-            this.subjectNavigatorBindingSource = new System.Windows.Forms.BindingSource();
-            this.ic1 = new DevExpress.Utils.ImageCollection();
+            this.subjectNavigatorBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.ic1 = new DevExpress.Utils.ImageCollection(this.components);
             this.xtraTabControl1 = new DevExpress.XtraTab.XtraTabControl();
             this.xtraTabPage2 = new DevExpress.XtraTab.XtraTabPage();
             this.tabPageCompanies = new DevExpress.XtraTab.XtraTabPage();
@@ -97,7 +98,7 @@ namespace welnerio.Subjects
             this.xtraTabPage5 = new DevExpress.XtraTab.XtraTabPage();
             this.xtraTabPage6 = new DevExpress.XtraTab.XtraTabPage();
             this.tabPageSubjectsGroups = new DevExpress.XtraTab.XtraTabPage();
-            this.startup = new System.Windows.Forms.Timer();
+            this.startup = new System.Windows.Forms.Timer(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.ribbon)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).BeginInit();
             this.splitContainerControl1.SuspendLayout();
