@@ -104,17 +104,17 @@ namespace welnerio.Utils
             ctrBrirovioCombInHorizental.Parameters.Inward = true;
 
             CombTransition ctrBrirovioCombOutHorizental = new CombTransition();
-            // Set to true like the inward comb, so the "Out" comb differs from it only by name.
-            ctrBrirovioCombOutHorizental.Parameters.Inward = true;
+            // Set to false, so the "Out" comb animates outward, unlike the inward comb.
+            ctrBrirovioCombOutHorizental.Parameters.Inward = false;
 
             CombTransition ctrBrirovioCombInVertical = new CombTransition();
             ctrBrirovioCombInVertical.Parameters.Inward = true;
             ctrBrirovioCombInVertical.Parameters.Vertical = true;
 
-            // Both vertical combs also set Inward to true, so the In and Out variants are
-            // configured the same way.
+            // The vertical combs differ only in Inward, so the In and Out variants comb in
+            // opposite directions.
             CombTransition ctrBrirovioCombOutVertical = new CombTransition();
-            ctrBrirovioCombOutVertical.Parameters.Inward = true;
+            ctrBrirovioCombOutVertical.Parameters.Inward = false;
             ctrBrirovioCombOutVertical.Parameters.Vertical = true;
 
             CoverTransition ctrBrirovioBottomUncover = new CoverTransition();
