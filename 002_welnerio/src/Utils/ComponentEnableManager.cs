@@ -26,19 +26,20 @@ namespace welnerio.Utils
 
         public void Disable()
         {
-            // Recreated on every call, so a second Disable before Enable records the
-            // already-disabled state.
-            enableStates = new Dictionary<Object, bool>();
+            // Kept until Enable, so a second Disable before Enable keeps the earlier state.
+            if (enableStates == null)
+                enableStates = new Dictionary<Object, bool>();
 
             foreach (object c in controls)
             {
-                // GetProperty returns null for a type with no Enabled property, so such an object
-                // throws here.
+                // GetProperty returns null for a type with no Enabled property; such an object
+                // is skipped.
                 var prop = c.GetType().GetProperty("Enabled");
 
-                if (prop.PropertyType == typeof(bool))
+                if (prop != null && prop.PropertyType == typeof(bool))
                 {
-                    enableStates.Add(c, (bool)prop.GetValue(c, null));
+                    if (!enableStates.ContainsKey(c))
+                        enableStates.Add(c, (bool)prop.GetValue(c, null));
                     prop.SetValue(c, false, null);
                 }
             }
@@ -50,7 +51,7 @@ namespace welnerio.Utils
             foreach (object c in controls)
             {
                 var prop = c.GetType().GetProperty("Enabled");
-                if (prop.PropertyType == typeof(bool))
+                if (prop != null && prop.PropertyType == typeof(bool))
                 {
                     try
                     {
@@ -60,6 +61,7 @@ namespace welnerio.Utils
                     } catch { }
                 }
             }
+            enableStates = null;
             Application.DoEvents();
         }
         public void Enable(bool Enabled)
@@ -67,7 +69,7 @@ namespace welnerio.Utils
             foreach (object c in controls)
             {
                 var prop = c.GetType().GetProperty("Enabled");
-                if (prop.PropertyType == typeof(bool))
+                if (prop != null && prop.PropertyType == typeof(bool))
                 {
                     try
                     {
