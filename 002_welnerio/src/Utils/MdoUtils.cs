@@ -23,8 +23,8 @@ namespace welnerio.Utils
             excludedDomains = null;
         }
         /// <summary>
-        /// Returns null both when the settings did not exist and when they were just created, so
-        /// callers get no values on a first run.
+        /// Returns null when the settings do not exist; when they are just created, the passed
+        /// defaults are returned.
         /// </summary>
         public Mdo LoadMdo(Mdo Mdo, bool CreateIfNotExists = false)
         {
@@ -45,20 +45,24 @@ namespace welnerio.Utils
                 }
                 if (response.Container == null)
                 {
+                    if (response.Log != null && response.Log.ErrorCount > 0)
+                    {
+                        throw new Exception($"welnerio.Utils.MdoUtils.LoadMdo: internal error 4");
+                    }
                     if (CreateIfNotExists)
                     {
                         // The passed container, with its default values, is saved as the first
                         // stored version.
                         SaveMdo(Mdo);
-                        return null;
+                        return Mdo;
                     }
                     else
                     {
                         return null;
                     }
                 }
-                // The log is checked only after a container came back, so a missing container
-                // never reaches these checks.
+                // A missing container has its log errors checked above; these checks cover a
+                // returned container.
                 if (response.Log == null)
                 {
                     throw new Exception($"welnerio.Utils.MdoUtils.LoadMdo: internal error 3");
@@ -125,6 +129,10 @@ namespace welnerio.Utils
                 }
                 if (response.ContainerPersonal == null)
                 {
+                    if (response.Log != null && response.Log.ErrorCount > 0)
+                    {
+                        throw new Exception($"welnerio.Utils.MdoUtils.LoadMdo: internal error 4");
+                    }
                     if (CreateIfNotExists)
                     {
                         SaveMdoPersonal(Mdo);
@@ -197,8 +205,7 @@ namespace welnerio.Utils
                     }
                 };
 
-                // LoadMdo returns null right after creating the settings, so the first call on a
-                // new system throws here and the next one succeeds.
+                // On a new system LoadMdo saves these defaults and returns them.
                 var mdoUtils = new MdoUtils(mainForm, role);
                 excludedDomains = mdoUtils.LoadMdo(excludedDomains, true) as MdoLookup;
                 if (excludedDomains == null)
