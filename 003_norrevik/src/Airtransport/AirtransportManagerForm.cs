@@ -101,10 +101,10 @@ namespace norrevik.Airtransport
                 this.linesBS.DataSource = ne_BrirenexRoleConfig.Lines;
 
                 this.beProfileEdit.Enabled = ne_BrirenexRoleConfig.Lines.Count > 0;
-                // With exactly one line the profile lookup stays editable, and with more than one
+                // With more than one line the profile lookup stays editable, and with one or none
                 // it becomes read-only. Enabled and ReadOnly are set separately, so changing one
                 // rule does not change the other.
-                this.beProfileRepositoryEdit.ReadOnly = ne_BrirenexRoleConfig.Lines.Count > 1;
+                this.beProfileRepositoryEdit.ReadOnly = ne_BrirenexRoleConfig.Lines.Count <= 1;
 
                 // избираме първия профил за по подразбиране
                 if (ne_BrirenexRoleConfig.Lines.Count > 0)
@@ -159,6 +159,7 @@ namespace norrevik.Airtransport
                 }
                 else
                 {
+                    pfi = new PeriodFilterItem();
                     pfi.UpdateDatesDefault();
                 }
 
@@ -928,8 +929,10 @@ namespace norrevik.Airtransport
                             return;
                         }
 
+                        this.backShipmentEdit.EditValueChanged -= backShipmentEdit_EditValueChanged;
                         this.backShipmentEdit.EditValue = null;
                         this.backShipmentEdit.EditValue = pfi;
+                        this.backShipmentEdit.EditValueChanged += backShipmentEdit_EditValueChanged;
 
                     }
                 }
