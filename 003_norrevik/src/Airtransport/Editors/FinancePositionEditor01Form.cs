@@ -244,6 +244,10 @@ namespace norrevik.Airtransport.Editors {
 					if (form.GetSelected() == null)
 						return;
 
+					if (this.obligation.SupplierId != form.GetSelected().SubjectId) {
+						this.obligation.SupplierProfitCenterId = 0;
+						this.obligation.SupplierProfitCenterName = "";
+					}
 					this.obligation.SupplierId = form.GetSelected().SubjectId;
 					this.obligation.SupplierName = form.GetSelected().Name;
 
@@ -309,6 +313,10 @@ namespace norrevik.Airtransport.Editors {
 					if (form.GetSelected() == null)
 						return;
 
+					if (this.obligation.CustomerId != form.GetSelected().SubjectId) {
+						this.obligation.CustomerProfitCenterId = 0;
+						this.obligation.CustomerProfitCenterName = "";
+					}
 					this.obligation.CustomerId = form.GetSelected().SubjectId;
 					this.obligation.CustomerName = form.GetSelected().Name;
 
