@@ -41,14 +41,13 @@ namespace norrevik.Airtransport.Parts
             try
             {
                 // The unit types and the BRIRENEX config are static, so they load once per process and
-                // every later instance reuses them. The binding source is only filled on that
-                // first load, so a second instance's unit-type lookup keeps the design-time type
-                // as its source and shows no names.
+                // every later instance reuses them. Each instance binds its own binding source to
+                // the shared list.
                 if (tuTypes == null)
                 {
                     tuTypes = new CommonService(mainForm, role).GetTransportUnitTypes();
-                    transportUnitTypesBindingSource.DataSource = tuTypes;
                 }
+                transportUnitTypesBindingSource.DataSource = tuTypes;
 
                 if (brirenexConfig == null)
                 {
@@ -212,20 +211,19 @@ namespace norrevik.Airtransport.Parts
                 }
 
                 string c9 = "<color=red>, ЛИПСВА ДАТА НА ТОВАРЕНЕ</color>";
-                // A time of day is printed only when the hour is non-zero. A date at 00:30
-                // therefore shows as a bare date, and its minutes are lost.
+                // A time of day is printed only when the time is not exactly midnight.
                 if (this.governor.Lp.LoadingDateF != null)
                 {
                     if (this.governor.Lp.LoadingDateT == null)
                     {
                         c9 = string.Format(", <b>товарене на:</b> {0}",
-                            this.governor.Lp.LoadingDateF.Value.Hour == 0 ? this.governor.Lp.LoadingDateF.Value.ToString("dd/MM/yyyy") : this.governor.Lp.LoadingDateF.Value.ToString("dd/MM/yyyy HH:mm"));
+                            this.governor.Lp.LoadingDateF.Value.TimeOfDay == TimeSpan.Zero ? this.governor.Lp.LoadingDateF.Value.ToString("dd/MM/yyyy") : this.governor.Lp.LoadingDateF.Value.ToString("dd/MM/yyyy HH:mm"));
                     }
                     else
                     {
                         c9 = string.Format(", <b>товарене от:</b> {0} <b>до</b> {1}",
-                            this.governor.Lp.LoadingDateF.Value.Hour == 0 ? this.governor.Lp.LoadingDateF.Value.ToString("dd/MM/yyyy") : this.governor.Lp.LoadingDateF.Value.ToString("dd/MM/yyyy HH:mm"),
-                            this.governor.Lp.LoadingDateT.Value.Hour == 0 ? this.governor.Lp.LoadingDateT.Value.ToString("dd/MM/yyyy") : this.governor.Lp.LoadingDateT.Value.ToString("dd/MM/yyyy HH:mm"));
+                            this.governor.Lp.LoadingDateF.Value.TimeOfDay == TimeSpan.Zero ? this.governor.Lp.LoadingDateF.Value.ToString("dd/MM/yyyy") : this.governor.Lp.LoadingDateF.Value.ToString("dd/MM/yyyy HH:mm"),
+                            this.governor.Lp.LoadingDateT.Value.TimeOfDay == TimeSpan.Zero ? this.governor.Lp.LoadingDateT.Value.ToString("dd/MM/yyyy") : this.governor.Lp.LoadingDateT.Value.ToString("dd/MM/yyyy HH:mm"));
                     }
                 }
 
@@ -282,13 +280,13 @@ namespace norrevik.Airtransport.Parts
                     if (this.governor.Up.UnloadingDateT == null)
                     {
                         u9 = string.Format(", <b>разтоварване на:</b> {0}",
-                            this.governor.Up.UnloadingDateF.Value.Hour == 0 ? this.governor.Up.UnloadingDateF.Value.ToString("dd/MM/yyyy") : this.governor.Up.UnloadingDateF.Value.ToString("dd/MM/yyyy HH:mm"));
+                            this.governor.Up.UnloadingDateF.Value.TimeOfDay == TimeSpan.Zero ? this.governor.Up.UnloadingDateF.Value.ToString("dd/MM/yyyy") : this.governor.Up.UnloadingDateF.Value.ToString("dd/MM/yyyy HH:mm"));
                     }
                     else
                     {
                         u9 = string.Format(", <b>разтоварване от:</b> {0} <b>до</b> {1}",
-                            this.governor.Up.UnloadingDateF.Value.Hour == 0 ? this.governor.Up.UnloadingDateF.Value.ToString("dd/MM/yyyy") : this.governor.Up.UnloadingDateF.Value.ToString("dd/MM/yyyy HH:mm"),
-                            this.governor.Up.UnloadingDateT.Value.Hour == 0 ? this.governor.Up.UnloadingDateT.Value.ToString("dd/MM/yyyy") : this.governor.Up.UnloadingDateT.Value.ToString("dd/MM/yyyy HH:mm"));
+                            this.governor.Up.UnloadingDateF.Value.TimeOfDay == TimeSpan.Zero ? this.governor.Up.UnloadingDateF.Value.ToString("dd/MM/yyyy") : this.governor.Up.UnloadingDateF.Value.ToString("dd/MM/yyyy HH:mm"),
+                            this.governor.Up.UnloadingDateT.Value.TimeOfDay == TimeSpan.Zero ? this.governor.Up.UnloadingDateT.Value.ToString("dd/MM/yyyy") : this.governor.Up.UnloadingDateT.Value.ToString("dd/MM/yyyy HH:mm"));
                     }
                 }
 
@@ -320,11 +318,10 @@ namespace norrevik.Airtransport.Parts
 
 
                 string fin = string.Format("<b>Фактурна стойност:</b> НЕ Е ПОСОЧЕНА");
-                // The invoice-value line prints InsuranceValue next to the invoice currency, so
-                // the two lines can show the same amount with different currencies.
-                if (this.governor.Fin.InsuranceValue > 0)
+                // The invoice-value line prints InvoiceValue next to the invoice currency.
+                if (this.governor.Fin.InvoiceValue > 0)
                 {
-                    fin = string.Format("<b>Фактурна стойност:</b> {0:0.00} {1}", this.governor.Fin.InsuranceValue, this.governor.Fin.InvoiceCurrencyCode == null ? "" : this.governor.Fin.InvoiceCurrencyCode);
+                    fin = string.Format("<b>Фактурна стойност:</b> {0:0.00} {1}", this.governor.Fin.InvoiceValue, this.governor.Fin.InvoiceCurrencyCode == null ? "" : this.governor.Fin.InvoiceCurrencyCode);
                 }
 
                 string insu = string.Format(", <b>Застраховка:</b> НЕ");
