@@ -60,6 +60,7 @@ namespace norrevik.Airtransport.Parts
             try
             {
                 shipmentId = ShipmentId;
+                ResetDataSource();
                 Rfl();
             }
             catch { }
@@ -374,12 +375,16 @@ namespace norrevik.Airtransport.Parts
                 // itself.
                 var crm_en = brirenexService.ShipmentCMRCreate(new ShipmentCMRCreateReq() { ShipmentRouteLegId = iml.ShipmentRouteLegId });
 
+                Rfl();
+
                 var imageProcessor = new ShipmentDocumentProcessor(mainForm, role);
                 imageProcessor.Edit(crm_en.Doc);
 
             }
-            catch (Exception)
+            catch (welnerio.Services.ServiceException) { }
+            catch (Exception exc)
             {
+                mainForm.GetLogger().LogException(exc.Message, exc, true);
             }
         }
 
