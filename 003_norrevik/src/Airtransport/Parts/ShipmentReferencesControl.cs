@@ -118,8 +118,14 @@ namespace norrevik.Airtransport.Parts
 				// every row with what the server returned for this shipment.
 				refsBindingSource.DataSource = sg.Ref.References;
 			}
-			catch
+			catch (ServiceException)
 			{
+				refsBindingSource.DataSource = typeof(SpRef);
+			}
+			catch (Exception ex)
+			{
+				refsBindingSource.DataSource = typeof(SpRef);
+				mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true);
 			}
 		}
 
@@ -190,6 +196,7 @@ namespace norrevik.Airtransport.Parts
 			}
 			catch (ServiceException)
 			{
+				Rfl();
 			}
 			catch (Exception ex)
 			{
@@ -301,8 +308,6 @@ namespace norrevik.Airtransport.Parts
 
 		protected override void Dispose(bool disposing)
 		{
-			// The components container is null when nothing was registered with it, hence the
-			// check.
 			if (disposing && components != null)
 			{
 				components.Dispose();
@@ -312,18 +317,19 @@ namespace norrevik.Airtransport.Parts
 
 		private void InitializeComponent()
 		{
+			components = new System.ComponentModel.Container();
 			DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject1 = new DevExpress.Utils.SerializableAppearanceObject();
 			panelControl1 = new DevExpress.XtraEditors.PanelControl();
 			btnNewRef = new DevExpress.XtraEditors.SimpleButton();
 			shipmentReferencesGrid = new DevExpress.XtraGrid.GridControl();
-			refsBindingSource = new System.Windows.Forms.BindingSource();
+			refsBindingSource = new System.Windows.Forms.BindingSource(components);
 			shipmentReferencesView = new DevExpress.XtraGrid.Views.Grid.GridView();
 			colRefrerence = new DevExpress.XtraGrid.Columns.GridColumn();
 			colSubjectName = new DevExpress.XtraGrid.Columns.GridColumn();
 			colShipmentReferencesMenu = new DevExpress.XtraGrid.Columns.GridColumn();
 			shipmentReferencesMenuEdit = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
 			colNote = new DevExpress.XtraGrid.Columns.GridColumn();
-			bm = new DevExpress.XtraBars.BarManager();
+			bm = new DevExpress.XtraBars.BarManager(components);
 			barDockControlTop = new DevExpress.XtraBars.BarDockControl();
 			barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
 			barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
@@ -338,8 +344,8 @@ namespace norrevik.Airtransport.Parts
 			btnNewRefLp = new DevExpress.XtraBars.BarButtonItem();
 			btnNewRefUp = new DevExpress.XtraBars.BarButtonItem();
 			btnNewRefSubmenu = new DevExpress.XtraBars.BarSubItem();
-			refsContextPopup = new DevExpress.XtraBars.PopupMenu();
-			refsNewPopup = new DevExpress.XtraBars.PopupMenu();
+			refsContextPopup = new DevExpress.XtraBars.PopupMenu(components);
+			refsNewPopup = new DevExpress.XtraBars.PopupMenu(components);
 			((System.ComponentModel.ISupportInitialize)panelControl1).BeginInit();
 			panelControl1.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)shipmentReferencesGrid).BeginInit();
