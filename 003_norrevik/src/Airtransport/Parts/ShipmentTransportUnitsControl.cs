@@ -43,11 +43,14 @@ namespace norrevik.Airtransport.Parts
 		{
 			try
             {                
-				// Any failure while loading is swallowed, so the grid keeps its previous rows and
-				// no error is shown.
+				// Any failure while loading clears the grid and is logged.
 				transportUnitsBindingSource.DataSource = brirenexService.GetShipmentTransportUnitsA(shipmentId);
             }
-			catch { }
+			catch (Exception e1)
+			{
+				ResetDataSource();
+				this.mainForm.GetLogger().LogException(e1.Message, e1, true);
+			}
 		}
 
 		public void ResetDataSource()
