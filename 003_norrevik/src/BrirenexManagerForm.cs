@@ -509,7 +509,9 @@ namespace norrevik {
 
 				UpdateControlsVisibility();
 			}
-			catch { }
+			catch (Exception ex) {
+				mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(ex.Message), ex, true);
+			}
 		}
 
 		/// <summary>
@@ -753,6 +755,7 @@ namespace norrevik {
 						}
 					}
 				}
+				RefillCourseList();
 
 			}
 			catch (Exception ex) {
@@ -1142,8 +1145,8 @@ namespace norrevik {
 			catch (ServiceException) {
 				;
 			}
-			catch (Exception) {
-				;
+			catch (Exception ex) {
+				mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(ex.Message), ex, true);
 			}
 		}
 
@@ -1267,6 +1270,9 @@ namespace norrevik {
 			catch (Exception ex) {
 				pc.HidePP();
 				mainForm.GetLogger().LogException(ex.Message, ex, true);
+			}
+			finally {
+				pc.Dispose();
 			}
 		}
 
