@@ -136,7 +136,7 @@ namespace norrevik.CD
       if (this.beProfile.EditValue == null)
       {
         // The first profile is picked by default, so Items must not be empty. An empty list throws
-        // here, and init_Tick swallows that exception, leaving the tabs blank.
+        // here, and init_Tick logs that exception, leaving the tabs blank.
         this.beProfile.EditValue = this.cdRoleConfig.Items[0];
       }
     }
@@ -213,6 +213,7 @@ namespace norrevik.CD
           this.financesManager.ProfileChanged(currentProfile);
         }
         this.xtraTabControl1.SelectedTabPage = this.xtraTabPage4;
+        this.financesManager.ProfileChanged(currentProfile);
         this.financesManager.Rfl();
       }
 
@@ -451,8 +452,14 @@ namespace norrevik.CD
         this.RibbonPageChanged();
         this.LoadSettingsPermission();
       }
-      catch
+      catch (ServiceException)
       {
+        this.LoadSettingsPermission();
+      }
+      catch (Exception exception)
+      {
+        this.mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", exception.Message), exception, true);
+        this.LoadSettingsPermission();
       }
     }
 
@@ -654,9 +661,8 @@ namespace norrevik.CD
       using (ExternalTransportEditorExp extrans = new ExternalTransportEditorExp(manager))
       {
         extrans.ShowDialog();
-        // This reloads the receiving list, not the dispatch list, after the dispatch transport
-        // editor closes.
-        this.RflUListInstant();
+        // This reloads the dispatch list after the dispatch transport editor closes.
+        this.RflLListInstant(false);
       }
     }
 
