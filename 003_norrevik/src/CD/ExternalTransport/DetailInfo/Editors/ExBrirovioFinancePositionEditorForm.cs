@@ -320,8 +320,13 @@ namespace norrevik.CD.ExternalTransport.DetailInfo.Editors
                     if (frm.GetSelected() == null)
                         return;
 
-                    // Changing the supplier keeps the finance centre chosen before. The picker's
-                    // editability is refreshed below, but the stored centre id is not cleared.
+                    // Changing the supplier clears the finance centre chosen before, and the
+                    // picker's editability is refreshed below.
+                    if (obligation.SupplierId != frm.GetSelected().SubjectId)
+                    {
+                        obligation.SupplierProfitCenterId = 0;
+                        obligation.SupplierProfitCenterName = "";
+                    }
                     obligation.SupplierId = frm.GetSelected().SubjectId;
                     obligation.SupplierName = frm.GetSelected().Name;
                     UpdateFinCenterControls();
@@ -383,8 +388,13 @@ namespace norrevik.CD.ExternalTransport.DetailInfo.Editors
                     if (frm.GetSelected() == null)
                         return;
 
-                    // As for the supplier, a new customer keeps the earlier customer finance
-                    // centre and only the picker's editability is refreshed.
+                    // As for the supplier, a new customer clears the earlier customer finance
+                    // centre and the picker's editability is refreshed.
+                    if (obligation.CustomerId != frm.GetSelected().SubjectId)
+                    {
+                        obligation.CustomerProfitCenterId = 0;
+                        obligation.CustomerProfitCenterName = "";
+                    }
                     obligation.CustomerId = frm.GetSelected().SubjectId;
                     obligation.CustomerName = frm.GetSelected().Name;
                     UpdateFinCenterControls();
