@@ -85,9 +85,9 @@ namespace norrevik.CD.ExternalTransport.DetailInfo
                                                });
                 ndocsBindingSource.DataSource = serviceResult.NDocs;
             }
-            catch
+            catch (Exception exception)
             {
-                //ignored
+                mainForm.GetLogger().LogException(exception.Message, exception, true);
             }
         }
         private void EditSmdDocument()
@@ -209,9 +209,9 @@ namespace norrevik.CD.ExternalTransport.DetailInfo
                 shipmentDocumentProcessor.Edit(document);
                 Rfl();
             }
-            catch
+            catch (Exception exception)
             {
-                //ignored
+                mainForm.GetLogger().LogException(exception.Message, exception, true);
             }
         }
         public void ClearDs()
@@ -368,9 +368,9 @@ namespace norrevik.CD.ExternalTransport.DetailInfo
                     }
                 }
             }
-            catch
+            catch (Exception exception)
             {
-                //ignored
+                mainForm.GetLogger().LogException(exception.Message, exception, true);
             }
         }
         private void btnPrintDocument_ItemClick(object sender, ItemClickEventArgs e)
