@@ -509,8 +509,8 @@ namespace norrevik.CD.ExternalTransport.DetailInfo
 		/// <summary>
 		/// Runs the invoice wizard. The return value of RflExBrirovioObligations is compared with 0 as
 		/// an item count, and 0 stops the wizard with an info message. If the first form closes
-		/// with Yes, the proforma wizard runs next for the same run. The grids are reloaded unless
-		/// that second step finds nothing, in which case the method returns early without a reload.
+		/// with Yes, the proforma wizard runs next for the same run. The grids are reloaded afterwards,
+		/// also when that second step finds nothing and the method returns early.
 		/// </summary>
 		private void PrepareInvoice()
 		{
@@ -531,6 +531,7 @@ namespace norrevik.CD.ExternalTransport.DetailInfo
 							if (prepareProforma01Form.RflExBrirovioObligations(exBrirovioId,true) == 0)
 							{
 								this.mainForm.GetLogger().LogInfo("По избраната пратка няма нищо за фактуриране", true);
+								this.Rfl();
 								return;
 							}
 							else
@@ -712,11 +713,15 @@ namespace norrevik.CD.ExternalTransport.DetailInfo
 		}
 
 		/// <summary>
-		/// Unlike incomesView_DoubleClick, there is no search-window check here, so a double-click
-		/// still opens the normal cost editor.
+		/// As in incomesView_DoubleClick, a double-click does nothing in search-window mode.
 		/// </summary>
 		private void costView_DoubleClick(object sender, EventArgs e)
 		{
+            if (IsPartOfSearchWindow)
+            {
+                return;
+            }
+
 			this.EditCost();
 		}
 
@@ -998,14 +1003,15 @@ namespace norrevik.CD.ExternalTransport.DetailInfo
                 this.uac = Misc.Normalize(this.uac);
 				if (this.uac.Length == 0)
 				{
-					this.uac = UacForm.UacCheck();
-					if (!this.securityService.CheckUacRule(this.uac, "shipment_obligation_admin_mode").IsGranted)
+					string enteredUac = UacForm.UacCheck();
+					if (!this.securityService.CheckUacRule(enteredUac, "shipment_obligation_admin_mode").IsGranted)
 					{
 						// A code that is denied is cleared, so the next attempt prompts again.
 						this.uac = "";
 						XtraMessageBox.Show("Предоставения код няма достъп до процедурата по служебно редактиране на финансова позиция.", "Служебно редактиране на финансова позиция.", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 						return;
 					}
+					this.uac = enteredUac;
 				}
                 // The code travels with the item so that the editor or service can authorise the
                 // change.
@@ -1045,13 +1051,14 @@ namespace norrevik.CD.ExternalTransport.DetailInfo
                 this.uac = Misc.Normalize(this.uac);
                 if (this.uac.Length == 0)
                 {
-                    this.uac = UacForm.UacCheck();
-                    if (!this.securityService.CheckUacRule(this.uac, "shipment_obligation_admin_mode").IsGranted)
+                    string enteredUac = UacForm.UacCheck();
+                    if (!this.securityService.CheckUacRule(enteredUac, "shipment_obligation_admin_mode").IsGranted)
                     {
                         this.uac = "";
                         XtraMessageBox.Show("Предоставения код няма достъп до процедурата по служебно редактиране на финансова позиция към пратка", "Служебно редактиране на финансова позиция към пратка", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         return;
                     }
+                    this.uac = enteredUac;
                 }
                 obligation.Uac = this.uac;
 				using (FinancePositionEditor21AForm financePositionEditor21AForm = new FinancePositionEditor21AForm(this.mainForm, this.role, obligation))
