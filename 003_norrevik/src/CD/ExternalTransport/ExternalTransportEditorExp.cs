@@ -325,12 +325,19 @@ namespace norrevik.CD.ExternalTransport
 
                             try
                             {
-                                // An error on one shipment is ignored so the rest of the selection
+                                // An error on one shipment is reported and the rest of the selection
                                 // is still attached. Failed shipments simply do not appear in the
                                 // reloaded list.
                                 this.externalTransportManager.AddShipment(item.ShipmentId);
                             }
-                            catch { }
+                            catch (ServiceException)
+                            {
+
+                            }
+                            catch (Exception exc)
+                            {
+                                externalTransportManager.MainForm.GetLogger().LogException(exc.Message, exc, true);
+                            }
 
                             pc.SetProgress(i++, null);
                         }
