@@ -116,11 +116,11 @@ namespace norrevik.CD.ExternalTransport
 
         public void Save()
         {
-            // Reads the field directly, so if ExternalTransport was never read on a new manager,
-            // null is sent and the id assignment below throws.
+            // Reads through ExternalTransport, so a new manager sends its default transport even
+            // if the property was never read before.
             ExternalTransportSaveRes Res = brirenexService.ExternalTransportSave(new ExternalTransportSaveReq
             {
-                ExternalTransportDTO = externalTransport
+                ExternalTransportDTO = ExternalTransport
             });
 
             // Writes the returned id back so later shipment calls and ShipmentsSelect target the
@@ -152,7 +152,7 @@ namespace norrevik.CD.ExternalTransport
         {
             // An id of 0 means the transport was never saved, so there is nothing to query and an
             // empty list is returned without a service call.
-            if (externalTransport.ExternalTransportId == 0) {
+            if (ExternalTransport.ExternalTransportId == 0) {
                 return new List<ExternalTransportShipmentDTO>();
             }
 
