@@ -224,8 +224,12 @@ namespace norrevik.CD.Inserts
                     shipmentReferencesControl.Rfl(shipment.ShipmentId);
                 }
             }
-            catch
+            catch (ServiceException)
             {
+            }
+            catch (Exception ex)
+            {
+                mainForm.GetLogger().LogException(ex.Message, ex, true);
             }
         }
 
