@@ -145,7 +145,8 @@ public class CdRcvInsert : DevExpress.XtraEditors.XtraUserControl, IMessageRecei
 
             this.SetRflInProgress(true);
             // The grid is emptied and the parent's actions are disabled while loading. They are
-            // re-enabled only when ProcessMessage receives the OK or Fail message.
+            // re-enabled when ProcessMessage receives the OK or Fail message, or when the request
+            // cannot be started.
             this.cDItemsBS.DataSource = null;
 
             CdManagerForm.EnableUActions(false);
@@ -168,11 +169,13 @@ public class CdRcvInsert : DevExpress.XtraEditors.XtraUserControl, IMessageRecei
         catch (ServiceException)
         {
             SetRflInProgress(false);
+            CdManagerForm.EnableUActions(true);
         }
         catch (Exception exc)
         {
             MainForm.GetLogger().LogException(exc.Message, exc, true);
             SetRflInProgress(false);
+            CdManagerForm.EnableUActions(true);
         }
     }
     /// <summary>
@@ -335,6 +338,11 @@ public class CdRcvInsert : DevExpress.XtraEditors.XtraUserControl, IMessageRecei
                 CdRoleConfigItem.ShipmentScheduleUiRestriction,
                 CdRoleConfigItem.ShipmentObligationsUiRestrictions,
                 CdRoleConfigItem.ShipmentDocumentsUiRestrictions);
+        }
+
+        if (ExternalTransportDetailBundle != null)
+        {
+            ExternalTransportDetailBundle.ProfileChanged(CdRoleConfigItem);
         }
     }
 
