@@ -217,8 +217,12 @@ namespace norrevik.Courier
 			// Disabled first so the tick runs once.
 			init.Enabled = false;
 			Rfl1();
-			// shipments is still null if the first service call threw, so this line would then
-			// fail.
+			// shipments is still null if the first service call threw; the form is then closed.
+			if (shipments == null)
+			{
+				DialogResult = DialogResult.Cancel;
+				return;
+			}
 			if (shipments.Count == 0)
 			{
 				XtraMessageBox.Show("Няма пратки с неотразено събиране/разнос", "Отразяване на събиране/разнос", MessageBoxButtons.OK, MessageBoxIcon.Information);
