@@ -202,12 +202,12 @@ namespace norrevik.Courses
             {
                 try
                 {
-                    // ServiceException is dropped silently, leaving the previous course's
-                    // locations bound; any other exception is logged.
+                    // ServiceException clears the locations grid without further notice; any
+                    // other exception is logged.
                     GetRoadCourseLocationsRes brirenexSvcResponse = brirenexService.GetRoadCourseLocations(new GetRoadCourseLocationsReq() { CourseId = course.CourseId });
                     courseLocationsBS.DataSource = brirenexSvcResponse.Locations;
                 }
-                catch (ServiceException) { }
+                catch (ServiceException) { courseLocationsBS.DataSource = typeof(RoadCourseLocation); }
                 catch (Exception ex) { mainForm.GetLogger().LogException(ex.Message, ex, true); }
             }
             if (xtraTabControl1.SelectedTabPage == xtraTabPage7)
@@ -357,6 +357,7 @@ namespace norrevik.Courses
         /// </summary>
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             this.xtraTabControl1 = new DevExpress.XtraTab.XtraTabControl();
             this.xtraTabPage1 = new DevExpress.XtraTab.XtraTabPage();
             this.xtraTabPage2 = new DevExpress.XtraTab.XtraTabPage();
@@ -365,12 +366,12 @@ namespace norrevik.Courses
             this.xtraTabPage5 = new DevExpress.XtraTab.XtraTabPage();
             this.xtraTabPage6 = new DevExpress.XtraTab.XtraTabPage();
             this.courseLocationsGrid = new DevExpress.XtraGrid.GridControl();
-            this.courseLocationsBS = new System.Windows.Forms.BindingSource();
+            this.courseLocationsBS = new System.Windows.Forms.BindingSource(this.components);
             this.courseLocationsView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colProfileName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colRoleName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colStatusName = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.startupTimer = new System.Windows.Forms.Timer();
+            this.startupTimer = new System.Windows.Forms.Timer(this.components);
             this.xtraTabPage7 = new DevExpress.XtraTab.XtraTabPage();
             ((System.ComponentModel.ISupportInitialize)(this.xtraTabControl1)).BeginInit();
             this.xtraTabControl1.SuspendLayout();
