@@ -214,11 +214,12 @@ namespace norrevik.Courses
 
             try
             {
-                // Rows that are not ShipmentContainer, such as group rows, are added as null
-                // entries.
+                // Rows that are not ShipmentContainer, such as group rows, are skipped.
                 foreach (int rowHandle in courseShipmentsView.GetSelectedRows())
                 {
-                    ret.Add(courseShipmentsView.GetRow(rowHandle) as ShipmentContainer);
+                    ShipmentContainer shipment = courseShipmentsView.GetRow(rowHandle) as ShipmentContainer;
+                    if (shipment != null)
+                        ret.Add(shipment);
                 }
             }
             catch (Exception ex)
@@ -285,15 +286,19 @@ namespace norrevik.Courses
                     f.ShowDialog();
 
                     // Each chosen destination is added in a separate service call. A
-                    // ServiceException stops the loop partway, and the reload below is then
-                    // skipped.
-                    foreach (CourseDestination destination in f.GetSelected())
+                    // ServiceException stops the loop partway, and the reload below still runs.
+                    try
                     {
-                        brirenexService.AddCourseDestination(roadCourse.CourseId, destination);
+                        foreach (CourseDestination destination in f.GetSelected())
+                        {
+                            brirenexService.AddCourseDestination(roadCourse.CourseId, destination);
+                        }
                     }
-
-                    roadCourse = brirenexService.LoadRoadCourse(roadCourse.CourseId);
-                    RefillCourseDestinations();
+                    finally
+                    {
+                        roadCourse = brirenexService.LoadRoadCourse(roadCourse.CourseId);
+                        RefillCourseDestinations();
+                    }
                 }
             }
             catch (ServiceException) { }
