@@ -442,7 +442,7 @@ namespace norrevik.Courses
          colWeight.OptionsColumn.FixedWidth = true;
          colWeight.OptionsColumn.ReadOnly = true;
          colWeight.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "Weight", "{0:######0.}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "RealWeight", "{0:######0.}")});
          colWeight.Visible = true;
          colWeight.VisibleIndex = 6;
          colWeight.Width = 50;
@@ -746,6 +746,8 @@ namespace norrevik.Courses
          colUpResume.Caption = "Разтоварване държава, П.К.";
          colUpResume.FieldName = "UpResume";
          colUpResume.Name = "colUpResume";
+         colUpResume.OptionsColumn.AllowEdit = false;
+         colUpResume.OptionsColumn.ReadOnly = true;
          colUpResume.Visible = true;
          colUpResume.VisibleIndex = 5;
          colUpResume.Width = 389;
