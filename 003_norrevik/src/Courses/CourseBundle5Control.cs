@@ -443,8 +443,12 @@ namespace norrevik.Courses
 
             RefillCourseShipments();
          }
-         catch
+         catch (ServiceException)
          {
+         }
+         catch (Exception ex)
+         {
+            mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(ex.Message), ex, true);
          }
       }
 
@@ -472,8 +476,12 @@ namespace norrevik.Courses
 
             RefillCourseLups();
          }
-         catch
+         catch (ServiceException)
          {
+         }
+         catch (Exception ex)
+         {
+            mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(ex.Message), ex, true);
          }
       }
 
@@ -492,8 +500,12 @@ namespace norrevik.Courses
 
             RefillCourseShipments();
          }
-         catch
+         catch (ServiceException)
          {
+         }
+         catch (Exception ex)
+         {
+            mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(ex.Message), ex, true);
          }
       }
 
