@@ -61,9 +61,8 @@ namespace norrevik.Courses
         }
 
         /// <summary>
-        /// Loads the road course with the given id and fills every label from it. Any exception is
-        /// swallowed, so a failure part way through leaves the labels that were already set showing
-        /// and the rest unchanged.
+        /// Loads the road course with the given id and fills every label from it. On any exception
+        /// the labels are cleared; an error that the service has not already shown is logged.
         /// </summary>
         public void Rfl(int RoadCourseId)
         {
@@ -108,12 +107,12 @@ namespace norrevik.Courses
                 // contacts renders as "Водач 1: X " with a trailing space.
                 if (roadCourse.Driver1Contacts.Length > 0)
                 {
-                    driver1Phone = string.Format("моб. <href\"#\">{0}</href>", roadCourse.Driver1Contacts);
+                    driver1Phone = string.Format("моб. <href=\"#\">{0}</href>", roadCourse.Driver1Contacts);
                 }
                 string driver2Phone = "";
                 if (roadCourse.Driver2Contacts.Length > 0)
                 {
-                    driver2Phone = string.Format("моб. <href\"#\">{0}</href>", roadCourse.Driver2Contacts);
+                    driver2Phone = string.Format("моб. <href=\"#\">{0}</href>", roadCourse.Driver2Contacts);
                 }
 
                 if (roadCourse.Driver1Name.Length > 0)
@@ -144,7 +143,7 @@ namespace norrevik.Courses
                 string carrierPhone = "";
                 if (roadCourse.CarrierContacts.Length > 0)
                 {
-                    carrierPhone = string.Format("<href\"#\">{0}</href>", roadCourse.CarrierContacts);
+                    carrierPhone = string.Format("<href=\"#\">{0}</href>", roadCourse.CarrierContacts);
                 }
 
                 if (roadCourse.CarrierContactPerson.Length > 0)
@@ -178,8 +177,14 @@ namespace norrevik.Courses
                 }
 
             }
-            catch
+            catch (ServiceException)
             {
+                ClearDs();
+            }
+            catch (Exception ex)
+            {
+                ClearDs();
+                mainForm.GetLogger().LogException(ex.Message, ex, true);
             }
         }
 
