@@ -160,7 +160,8 @@ namespace norrevik.Courses
                 docPr.Edit(docX);
                 Rfl();
             }
-            catch { }
+            catch (Exception ex)
+            { mainForm.GetLogger().LogException(ex.Message, ex, true); }
           
         }
         public void ClearDs() 
@@ -205,7 +206,11 @@ namespace norrevik.Courses
         {
             var docX = ndocsBindingSource.Current as NDocDTO;
             if (docX == null)
+            {
+                infoLine1.Text = "...";
+                infoLine2.Text = "...";
                 return;
+            }
 
             var docVerStr = docX.Version == 0 ? $"оргинал" : $"версия: {docX.Version}";
             infoLine1.Text = $"{docX.Title} ({docX.NDocTypeName}, формат {docX.NDocFormatName}, {docVerStr})";
@@ -248,7 +253,7 @@ namespace norrevik.Courses
             
             try
             {
-                var docX = ndocsBindingSource.Current as RoadCourseDocumentContainer;
+                var docX = ndocsBindingSource.Current as NDocDTO;
                 if (docX == null)
                     return;
 
@@ -260,7 +265,7 @@ namespace norrevik.Courses
                     {
                         var attachReq = new AttachExternalDocumentToCourseRequest()
                         {
-                            CourseId = docX.CourseId,
+                            CourseId = course.CourseId,
                             Attachment = new AttachmentBinary(),
                         };
 
@@ -271,7 +276,9 @@ namespace norrevik.Courses
                     }
                 }
             }
-            catch { }
+            catch (ServiceException) { }
+            catch (Exception ex)
+            { mainForm.GetLogger().LogException(ex.Message, ex, true); }
         }
 
         private void btnPrintDocument_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
