@@ -111,8 +111,12 @@ namespace norrevik.Courses
                 // the dialog stays open and the flag keeps its previous value.
                 IsCourseSaved = true;
             }
-            catch
+            catch (ServiceException)
             {
+            }
+            catch (Exception ex2)
+            {
+                mainForm.GetLogger().LogException(ex2.Message, ex2, true);
             }
         }
 
@@ -178,6 +182,8 @@ namespace norrevik.Courses
                     // assignment is cleared. Without this, it could point to a driver of the
                     // previous carrier.
                     roadCourse.Driver1LoginName = null;
+
+                    LoadPaymentCondition();
                 }
 
             }
@@ -188,7 +194,7 @@ namespace norrevik.Courses
             try
             {
                 // Payment conditions depend on the customer company and the carrier. They are
-                // loaded once at init, for the carrier the course has at that moment.
+                // loaded at init and again whenever a new carrier is picked.
                 var resPC = commonService.CompanyPaymentConditionsAsSupplierSelect(new CompanyPaymentConditionsAsSupplierSelectReq()
                 {
                     CustomerId = profile.CompanyId,
