@@ -37,8 +37,8 @@ namespace norrevik.Courses
 
         /// <summary>
         /// Reloads the course by id instead of using the passed object, so the grid reflects server
-        /// state. Any failure, including a null argument, is swallowed and leaves the previous rows
-        /// shown.
+        /// state. Any failure, including a null argument, is logged and clears the previous rows
+        /// instead of leaving them shown.
         /// </summary>
         public void SetLups(RoadCourseContainer RoadCourse)
         {
@@ -53,9 +53,16 @@ namespace norrevik.Courses
                 this.colMenu.Visible = !isArc;
                 this.SetLups();
             }
-            catch
+            catch (ServiceException)
             {
-
+                roadCourse = null;
+                ClearDs();
+            }
+            catch (Exception ex)
+            {
+                roadCourse = null;
+                ClearDs();
+                mainForm.GetLogger().LogException(ex.Message, ex, true);
             }
         }
 
@@ -265,9 +272,14 @@ namespace norrevik.Courses
 
                 Rfl();
             }
-            catch
+            catch (ServiceException)
         {
-
+            Rfl();
+        }
+            catch (Exception ex)
+        {
+            mainForm.GetLogger().LogException(ex.Message, ex, true);
+            Rfl();
         }
     }
 
