@@ -52,6 +52,7 @@ namespace norrevik.Courses
         /// </summary>
         private bool isArc;
         private bool IsPartOfSearchWindow;
+        private CourseObligationsUiRestrictions uiRestrictions;
         /// <summary>
         /// The admin access code is cached here across admin edits of both incomes and costs. Once
         /// it is non-empty, later admin edits reuse it without asking again or re-checking the
@@ -100,12 +101,12 @@ namespace norrevik.Courses
                 // Only the exact index value "ARC" counts as archived; any other or missing value
                 // leaves editing enabled.
                 isArc = ip.GetIndexValue("0020-MasterStatus") == "ARC";
-                // These flags are recomputed on every trip load. A later load of a non-archived
-                // trip therefore re-enables buttons that SetAsPartOfSearchWindow disabled.
-                btnNewIncome.Enabled = !isArc;
-                btnNewCost.Enabled = !isArc;
-                btnInvoiceP.Enabled = !isArc;
-                btnInvoiceN.Enabled = !isArc;
+                // These flags are recomputed on every trip load. Buttons that
+                // SetAsPartOfSearchWindow disabled stay disabled.
+                btnNewIncome.Enabled = !isArc && !IsPartOfSearchWindow;
+                btnNewCost.Enabled = !isArc && !IsPartOfSearchWindow;
+                btnInvoiceP.Enabled = !isArc && !IsPartOfSearchWindow;
+                btnInvoiceN.Enabled = !isArc && !IsPartOfSearchWindow;
                 RefillObligations();
 
             }
@@ -114,8 +115,8 @@ namespace norrevik.Courses
         }
 
         /// <summary>
-        /// Reloads both grids from the service for the current courseId. If loading fails, the
-        /// grids keep their previous data sources.
+        /// Reloads both grids from the service for the current courseId. If loading fails, both
+        /// grids are cleared.
         /// </summary>
         private void RefillObligations()
         {
@@ -132,7 +133,8 @@ namespace norrevik.Courses
                 incomesBindingSource.DataSource = courseObligationsP;
                 costsBindingSource.DataSource = courseObligationsN;
             }
-            catch {}
+            catch (ServiceException e) { ClearDs(); }
+            catch (Exception e) { ClearDs(); mainForm.GetLogger().LogException(e.Message, e, true); }
         }
 
         private List<ObligationContainer> GetObligations(int type)
@@ -512,6 +514,7 @@ namespace norrevik.Courses
         public void EnforceUiRestrictions(CourseObligationsUiRestrictions Restrictions)
         {
             if (Restrictions == null) return;
+            uiRestrictions = Restrictions;
             btnNewIncome.Visible = !Restrictions.HideIncomeNew;
             btnNewIncome1.Visibility = Restrictions.HideIncomeNew ? BarItemVisibility.Never : BarItemVisibility.Always;
             btnEditIncomePosition.Visibility = Restrictions.HideIncomeEdit ? BarItemVisibility.Never : BarItemVisibility.Always;
@@ -675,7 +678,7 @@ namespace norrevik.Courses
                 if (obl.FdId <= 0)
                 {
                     btnInvoiceOrProformaAdditionalActionsSubMenu.Visibility = BarItemVisibility.Never;
-                    btnInvoiceP1.Visibility = BarItemVisibility.Always;
+                    btnInvoiceP1.Visibility = uiRestrictions != null && uiRestrictions.HideInvoiceCreate ? BarItemVisibility.Never : BarItemVisibility.Always;
 
                 }
                 else
@@ -689,8 +692,8 @@ namespace norrevik.Courses
         }
 
         /// <summary>
-        /// The visibility here overrides EnforceUiRestrictions every time the popup opens. A
-        /// restriction that hid one of these items is therefore lost for that row state.
+        /// The visibility here follows the row state, and an item that EnforceUiRestrictions hid
+        /// stays hidden.
         /// </summary>
         private void invoicePopup_BeforePopup(object sender, CancelEventArgs e)
         {
@@ -701,7 +704,7 @@ namespace norrevik.Courses
                 if (obl == null) return;
                 if (obl.FdId <= 0)
                 {
-                    btnInvoiceP1.Visibility = BarItemVisibility.Always;
+                    btnInvoiceP1.Visibility = uiRestrictions != null && uiRestrictions.HideInvoiceCreate ? BarItemVisibility.Never : BarItemVisibility.Always;
                     btnEditInvoice.Visibility = BarItemVisibility.Never;
                     btnPrintInvoice.Visibility = BarItemVisibility.Never;
                     btnSendByEmailInvoice.Visibility = BarItemVisibility.Never;
@@ -711,10 +714,10 @@ namespace norrevik.Courses
                 else
                 {
                     btnInvoiceP1.Visibility = BarItemVisibility.Never;
-                    btnEditInvoice.Visibility = BarItemVisibility.Always;
-                    btnPrintInvoice.Visibility = BarItemVisibility.Always;
-                    btnSendByEmailInvoice.Visibility = BarItemVisibility.Always;
-                    btnInvoiceAdditionalActionsSubMenu.Visibility = BarItemVisibility.Always;
+                    btnEditInvoice.Visibility = uiRestrictions != null && uiRestrictions.HideInvoiceEdit ? BarItemVisibility.Never : BarItemVisibility.Always;
+                    btnPrintInvoice.Visibility = uiRestrictions != null && uiRestrictions.HideInvoicePrint ? BarItemVisibility.Never : BarItemVisibility.Always;
+                    btnSendByEmailInvoice.Visibility = uiRestrictions != null && uiRestrictions.HideInvoiceSendByEmail ? BarItemVisibility.Never : BarItemVisibility.Always;
+                    btnInvoiceAdditionalActionsSubMenu.Visibility = uiRestrictions != null && uiRestrictions.HideInvoiceCancel && uiRestrictions.HideInvoiceMakeDebitNote && uiRestrictions.HideInvoiceMakeCreditNote ? BarItemVisibility.Never : BarItemVisibility.Always;
                 }
             }
             catch { }
@@ -908,16 +911,17 @@ namespace norrevik.Courses
                 uac = Misc.Normalize(uac);
                 if (uac.Length == 0)
                 {
-                    uac = UacForm.UacCheck();
-                    // A denied code stays cached in uac. Later admin edits then skip this check
-                    // and pass it straight to the editor.
-                    if (!securityService.CheckUacRule(uac, "shipment_obligation_admin_mode").IsGranted)
+                    string enteredUac = UacForm.UacCheck();
+                    // Only a granted code is kept in uac, so the next admin edit asks again.
+                    if (!securityService.CheckUacRule(enteredUac, "shipment_obligation_admin_mode").IsGranted)
                     {
+                        uac = "";
                         XtraMessageBox.Show("Предоставения код няма достъп до процедурата по служебно редактиране на финансова позиция.",
                             "Служебно редактиране на финансова позиция.", MessageBoxButtons.OK,
                             MessageBoxIcon.Warning);
                         return;
                     }
+                    uac = enteredUac;
                 }
 
                 obl.Uac = uac;
@@ -954,14 +958,16 @@ namespace norrevik.Courses
                 uac = Misc.Normalize(uac);
                 if (uac.Length == 0)
                 {
-                    uac = UacForm.UacCheck();
-                    if (!securityService.CheckUacRule(uac, "shipment_obligation_admin_mode").IsGranted)
+                    string enteredUac = UacForm.UacCheck();
+                    if (!securityService.CheckUacRule(enteredUac, "shipment_obligation_admin_mode").IsGranted)
                     {
+                        uac = "";
                         XtraMessageBox.Show("Предоставения код няма достъп до процедурата по служебно редактиране на финансова позиция към пратка",
                             "Служебно редактиране на финансова позиция към пратка", MessageBoxButtons.OK,
                             MessageBoxIcon.Warning);
                         return;
                     }
+                    uac = enteredUac;
                 }
 
                 obl.Uac = uac;
