@@ -1100,6 +1100,7 @@ namespace norrevik.Courses
 				case "FCH":
 					{
 						this.btnCancelCourse.Enabled = false;
+						this.btnCancelBackCourse.Enabled = false;
 						this.btnFinancialClosingSet.Enabled = false;
 						this.btnFinancialClosingSetBack.Enabled = true;
 						this.btnArchiveSet.Enabled = true;
