@@ -302,6 +302,7 @@ namespace norrevik.Courses
             {
                 return;
             }
+            currentCourseId = rcc.CourseId;
             courseBundle2Control.SetCourse(rcc);
         }
 
@@ -847,6 +848,7 @@ namespace norrevik.Courses
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject1 = new DevExpress.Utils.SerializableAppearanceObject();
             this.splitContainerControl1 = new DevExpress.XtraEditors.SplitContainerControl();
             this.roadCoursesGrid = new DevExpress.XtraGrid.GridControl();
@@ -932,8 +934,8 @@ namespace norrevik.Courses
             this.searchMethodsBS = new System.Windows.Forms.BindingSource();
             this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
             this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
-            this.rflDetails = new System.Windows.Forms.Timer();
-            this.applyFilter = new System.Windows.Forms.Timer();
+            this.rflDetails = new System.Windows.Forms.Timer(this.components);
+            this.applyFilter = new System.Windows.Forms.Timer(this.components);
             this.coursesPopup = new DevExpress.XtraBars.PopupMenu();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).BeginInit();
             this.splitContainerControl1.SuspendLayout();
