@@ -192,7 +192,7 @@ namespace norrevik.Courses
                 {
                     documentProcessor.Print(docs, "", false);
                 }
-                else
+                else if (docs.Count == 1)
                 {
                     documentProcessor.Print(docs[0]);
                 }
