@@ -82,6 +82,7 @@ namespace norrevik.Courses
                 if (this.roadCourseCargoManifestPartnersSelectRes.CDWarehouses.Count == 1)
                 {
                     this.selectedTerminal = this.roadCourseCargoManifestPartnersSelectRes.CDWarehouses[0];
+                    this.partnersCDWarehousesBS.DataSource = this.roadCourseCargoManifestPartnersSelectRes.CDWarehouses;
                     GotoSecondPage();
                 }
                 else
