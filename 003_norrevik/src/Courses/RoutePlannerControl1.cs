@@ -428,10 +428,17 @@ namespace norrevik.Courses
                     try
                     {
                         // The shipment is removed from the source before it is added to the
-                        // destination. If the add fails, the failure is swallowed and the shipment
-                        // ends up on neither course.
+                        // destination. If the add fails, the service has reported it and the
+                        // shipment is put back on the source course.
                         brirenexService.RemoveShipmentFromCourse(SrcCourseId, shipmentId);
-                        brirenexService.AddShipmentToCourse(DstCourseId, shipmentId);
+                        try
+                        {
+                            brirenexService.AddShipmentToCourse(DstCourseId, shipmentId);
+                        }
+                        catch (ServiceException)
+                        {
+                            brirenexService.AddShipmentToCourse(SrcCourseId, shipmentId);
+                        }
                     }
                     catch
                     {
