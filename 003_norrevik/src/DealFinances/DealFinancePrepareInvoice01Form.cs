@@ -108,7 +108,11 @@ namespace norrevik.DealFinances
 			}
 			catch (Exception ex)
 			{
+				this.waitComponent.HidePP();
+
 				this.btnP1Next.Enabled = true;
+				this.btnP1Cancel.Enabled = true;
+				this.uninvoicedCustomersGrid.Enabled = true;
 				this.context.MainForm.GetLogger().LogError(ex.Message, true);
 			}
 		}
@@ -428,16 +432,23 @@ namespace norrevik.DealFinances
 						});
 
 				// A null result is turned into an exception so that it goes through the same
-				// catch, which keeps the form open. On success DialogResult is not changed, so the
-				// form stays open.
+				// catch, which keeps the form open. On success the form closes without asking
+				// the user to confirm.
 				if(proforma == null)
 				{
-					throw new Exception();
+					throw new welnerio.Services.ServiceException();
 				}
 
+				forceExit = true;
+				this.DialogResult = DialogResult.OK;
 			}
-			catch
+			catch(welnerio.Services.ServiceException)
 			{
+				this.DialogResult = DialogResult.None;
+			}
+			catch(Exception ex)
+			{
+				this.context.MainForm.GetLogger().LogException(ex.Message, ex, true);
 				this.DialogResult = DialogResult.None;
 			}
 		}
@@ -492,13 +503,11 @@ namespace norrevik.DealFinances
 		}
 
 		/// <summary>
-		/// Also wired to double-click on the customer grid. With no current row it returns with the
-		/// page lock still cleared.
+		/// Also wired to double-click on the customer grid. With no current row it returns and the
+		/// page lock stays set.
 		/// </summary>
 		private void btnP1Next_Click(object sender, EventArgs e)
 		{
-			this.blockWizardTabChange = false;
-
 			this.selectedSubject = customersBS.Current as SubjectObligationsSummaryContainer;
 			if (this.selectedSubject == null)
 			{
@@ -506,6 +515,7 @@ namespace norrevik.DealFinances
 			}
 
 			this.l21.Text = selectedSubject.SubjectName;
+			this.blockWizardTabChange = false;
 			this.xtraTabControl1.SelectedTabPage = this.xtraTabPage2;
 			this.blockWizardTabChange = true;
 
@@ -636,7 +646,7 @@ namespace norrevik.DealFinances
 			if (this.chkInvoiceSelected.Checked)
 			{
 				this.selectInvoiceTypeEdit.Enabled = true;
-				this.selectProformaTypeEdit.Enabled = true;
+				this.selectProformaTypeEdit.Enabled = false;
 
 				this.selectProformaTypeEdit.EditValue = null;
 				this.selectedCurrencyEdit.EditValue = null;
@@ -681,6 +691,10 @@ namespace norrevik.DealFinances
 				currencyListRestricted.RemoveAll(w => w.A3Code == selectedInvoiceType.ForbiddenCurrencyCode);
 
 				currenciesBindingSource.DataSource = currencyListRestricted;
+			}
+			else
+			{
+				currenciesBindingSource.DataSource = currencyList;
 			}
 
 			//1.1 Проверка за фиксирана валута
@@ -754,6 +768,10 @@ namespace norrevik.DealFinances
 
 				currenciesBindingSource.DataSource = currencyListRestricted;
 			}
+			else
+			{
+				currenciesBindingSource.DataSource = currencyList;
+			}
 
 			//1.1 Проверка за фиксирана валута
 			this.selectedCurrencyEdit.EditValue = null;
@@ -803,7 +821,7 @@ namespace norrevik.DealFinances
 		private void PrepareInvoice03Form_FormClosing(object sender, FormClosingEventArgs e)
 		{
 			// Every close goes through this, including Cancel, which sets DialogResult. Only a
-			// created invoice skips the confirmation.
+			// created invoice or proforma skips the confirmation.
 			if (!forceExit)
 			{
 				e.Cancel = !this.CloseQuery();
