@@ -326,7 +326,7 @@ namespace norrevik.ManagerInterface.Parts
         {
             try
             {
-                RoadCourseDocumentContainer course = ndocsBindingSource.Current as RoadCourseDocumentContainer;
+                RoadCourseContainer course = this.course;
                 if (course == null)
                 {
                     return;
