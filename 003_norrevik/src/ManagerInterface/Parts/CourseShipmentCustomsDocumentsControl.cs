@@ -34,8 +34,8 @@ namespace norrevik.ManagerInterface.Parts
         {
             try
             {
-                // If loading fails, the grid and status line keep whatever the previous call
-                // showed; only non-service exceptions are logged.
+                // If the service fails, the grid and status line are reset; only non-service
+                // exceptions are logged.
                 SgLoadRes x = brirenexService.LoadShipment(new SgLoadReq
                 {
                     ShipmentId = ShipmentId,
@@ -60,7 +60,9 @@ namespace norrevik.ManagerInterface.Parts
                     string.Format("<color=red><b>Товаренето на пратката е забранено.</b></color>");
             }
             catch (ServiceException)
-            { }
+            {
+                ResetDataSource();
+            }
             catch (Exception ex)
             {
                 mainForm.GetLogger().LogException(ex.Message, ex, true);
