@@ -314,8 +314,8 @@ namespace norrevik.ManagerInterface.Parts
 
                 //fin
                 string invoiceVStr = string.Format("<b>Фактурна стойност:</b> НЕ Е ПОСОЧЕНА");
-                if (governor.Fin.InsuranceValue > 0)
-                    invoiceVStr = string.Format("<b>Фактурна стойност:</b> {0:0.00} {1}", governor.Fin.InsuranceValue, governor.Fin.InvoiceCurrencyCode == null ? "" : governor.Fin.InvoiceCurrencyCode);
+                if (governor.Fin.InvoiceValue > 0)
+                    invoiceVStr = string.Format("<b>Фактурна стойност:</b> {0:0.00} {1}", governor.Fin.InvoiceValue, governor.Fin.InvoiceCurrencyCode == null ? "" : governor.Fin.InvoiceCurrencyCode);
 
 
                 string insuranceStr = string.Format(", <b>Застраховка:</b> НЕ");
