@@ -100,13 +100,14 @@ namespace norrevik.ManagerInterface.Parts
                     if (frm.ShowDialog() == DialogResult.OK)
                     {
                         // The editor modifies the bound SpRef in place, so if this call fails the
-                        // grid still shows the edited values until the next reload.
+                        // list is reloaded to drop the unsaved edited values.
                         service.EditShipmentReference(new enolasoapclient.AldedorSvc.SgRefsProcessorReq() { ShipmentId = shipmentId, Ref = reference });
                         Rfl();
                     }
             }
             catch (welnerio.Services.ServiceException)
             {
+                Rfl();
             }
             catch (Exception ex)
             {
