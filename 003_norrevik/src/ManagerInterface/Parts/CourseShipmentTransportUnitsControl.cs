@@ -46,7 +46,7 @@ namespace norrevik.ManagerInterface.Parts
 
         /// <summary>
         /// Parameterless constructor leaves brirenexService and mainForm null; Rfl or the create button
-        /// on such an instance fails, which Rfl's empty catch hides.
+        /// on such an instance fails.
         /// </summary>
         public CourseShipmentTransportUnitsControl() : base()
         {
@@ -80,14 +80,20 @@ namespace norrevik.ManagerInterface.Parts
 
         void Rfl()
         {
-            // Any exception while loading is swallowed, so on failure the grid keeps whatever rows
-            // it showed before.
+            // On failure while loading the grid is emptied, so it never shows rows from an earlier
+            // load; errors other than a ServiceException are logged through the main form.
             try
             {
                 transportUnitsBindingSource.DataSource = brirenexService.GetShipmentTransportUnitsA(shipmentId);
             }
-            catch
+            catch (ServiceException)
             {
+                transportUnitsBindingSource.DataSource = typeof(TransportUnitContainer);
+            }
+            catch (Exception Err)
+            {
+                transportUnitsBindingSource.DataSource = typeof(TransportUnitContainer);
+                mainForm.GetLogger().LogException(Err.Message, Err, true);
             }
         }
 
