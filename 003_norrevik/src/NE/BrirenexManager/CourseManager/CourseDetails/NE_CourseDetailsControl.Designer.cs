@@ -55,13 +55,13 @@ namespace norrevik.NE.BrirenexManager.CourseManager.CourseDetails
                     string d1c = "";
                     if (roadCourse.Driver1Contacts.Length > 0)
                     {
-                        d1c = string.Format("моб. <href\"#\">{0}</href>", roadCourse.Driver1Contacts);
+                        d1c = string.Format("моб. <href=\"#\">{0}</href>", roadCourse.Driver1Contacts);
                     }
 
                     string d2c = "";
                     if (roadCourse.Driver2Contacts.Length > 0)
                     {
-                        d2c = string.Format("моб. <href\"#\">{0}</href>", roadCourse.Driver2Contacts);
+                        d2c = string.Format("моб. <href=\"#\">{0}</href>", roadCourse.Driver2Contacts);
                     }
 
                     if (roadCourse.Driver1Name.Length > 0)
@@ -89,7 +89,7 @@ namespace norrevik.NE.BrirenexManager.CourseManager.CourseDetails
                     string CarCntsCnts = "";
                     if (roadCourse.CarrierContacts.Length > 0)
                     {
-                        CarCntsCnts = string.Format("<href\"#\">{0}</href>", roadCourse.CarrierContacts);
+                        CarCntsCnts = string.Format("<href=\"#\">{0}</href>", roadCourse.CarrierContacts);
                     }
                     if (roadCourse.CarrierContactPerson.Length > 0)
                     {
