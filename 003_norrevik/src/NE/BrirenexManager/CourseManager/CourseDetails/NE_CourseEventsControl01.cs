@@ -64,6 +64,7 @@ namespace norrevik.NE.BrirenexManager.CourseManager.CourseDetails
                 // unchanged; other exceptions are logged.
                 roadCourse = brirenexService.LoadRoadCourse(courseId);
 
+                if (roadCourse.Lups == null) ClearDs();
                 if (roadCourse.Lups != null)
                 {
                     // Each stop is formatted and given its type name before binding, so the grid
@@ -224,7 +225,13 @@ namespace norrevik.NE.BrirenexManager.CourseManager.CourseDetails
 
                 Rfl();
             }
-            catch { }
+            catch (ServiceException)
+            {
+            }
+            catch (Exception ex)
+            {
+                startupContext.MainForm.GetLogger().LogException(ex.Message, ex, true);
+            }
         }
 
         private void btnEditCourseEventEtad_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
