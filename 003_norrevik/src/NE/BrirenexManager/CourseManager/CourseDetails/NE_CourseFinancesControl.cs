@@ -39,6 +39,7 @@ namespace norrevik.NE.BrirenexManager.CourseManager.CourseDetails
 		bool IsPartOfSearchWindow;
 		string uac;
 		SecurityService securityService;
+		CourseObligationsUiRestrictions uiRestrictions;
 
 		/// <summary>
 		/// This must be set through SetLine before any new, invoice or cost document action,
@@ -82,10 +83,10 @@ namespace norrevik.NE.BrirenexManager.CourseManager.CourseDetails
 				// The archived flag also drives the BeforePopup handlers, which cancel the row
 				// menus for archived courses.
 				isArc = course.ArchivedAt.HasValue;
-				btnNewIncome.Enabled = !isArc;
-				btnNewCost.Enabled = !isArc;
-				btnInvoiceP.Enabled = !isArc;
-				btnInvoiceN.Enabled = !isArc;
+				btnNewIncome.Enabled = !isArc && !IsPartOfSearchWindow;
+				btnNewCost.Enabled = !isArc && !IsPartOfSearchWindow;
+				btnInvoiceP.Enabled = !isArc && !IsPartOfSearchWindow;
+				btnInvoiceN.Enabled = !isArc && !IsPartOfSearchWindow;
 				RefillObligations();
 			}
 			catch (ServiceException) { }
@@ -110,7 +111,12 @@ namespace norrevik.NE.BrirenexManager.CourseManager.CourseDetails
 				incomesBindingSource.DataSource = courseObligationsP;
 				costsBindingSource.DataSource = courseObligationsN;
 			}
-			catch { }
+			catch (ServiceException) { ClearDs(); }
+			catch (Exception e)
+			{
+				ClearDs();
+				startupContext.MainForm.GetLogger().LogException(e.Message, e, true);
+			}
 		}
 
 		List<ObligationContainer> GetObligations(int a)
@@ -328,6 +334,7 @@ namespace norrevik.NE.BrirenexManager.CourseManager.CourseDetails
 						if (pform.RflCourseObligations(courseId, true) == 0)
 						{
 							startupContext.MainForm.GetLogger().LogInfo("По избраната пратка няма нищо за фактуриране", true);
+							RefillObligations();
 							return;
 						}
 						pform.ShowDialog();
@@ -422,6 +429,7 @@ namespace norrevik.NE.BrirenexManager.CourseManager.CourseDetails
 		public void EnforceUiRestrictions(CourseObligationsUiRestrictions Restrictions)
 		{
 			if (Restrictions == null) return;
+			uiRestrictions = Restrictions;
 			btnNewIncome.Visible = !Restrictions.HideIncomeNew;
 			// Each restriction hides both the toolbar button and its matching popup item, so no
 			// action stays reachable from the other place.
@@ -450,6 +458,11 @@ namespace norrevik.NE.BrirenexManager.CourseManager.CourseDetails
 			btnInvoiceAdditionalActionsSubMenu.Visibility = Restrictions.HideInvoiceCancel
 				&& Restrictions.HideInvoiceMakeDebitNote && Restrictions.HideInvoiceMakeCreditNote
 				? DevExpress.XtraBars.BarItemVisibility.Never : DevExpress.XtraBars.BarItemVisibility.Always;
+		}
+
+		private DevExpress.XtraBars.BarItemVisibility VisibleUnless(bool hidden)
+		{
+			return hidden ? DevExpress.XtraBars.BarItemVisibility.Never : DevExpress.XtraBars.BarItemVisibility.Always;
 		}
 
 		#region Events
@@ -548,6 +561,7 @@ namespace norrevik.NE.BrirenexManager.CourseManager.CourseDetails
 
 		private void costView_DoubleClick(object sender, EventArgs e)
 		{
+			if (IsPartOfSearchWindow) return;
 			EditCost();
 		}
 
@@ -585,7 +599,7 @@ namespace norrevik.NE.BrirenexManager.CourseManager.CourseDetails
 				if (obD.FdId <= 0)
 				{
 					btnInvoiceOrProformaAdditionalActionsSubMenu.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
-					btnInvoiceP1.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
+					btnInvoiceP1.Visibility = VisibleUnless(uiRestrictions != null && uiRestrictions.HideInvoiceCreate);
 				}
 				else
 				{
@@ -607,7 +621,7 @@ namespace norrevik.NE.BrirenexManager.CourseManager.CourseDetails
 				// document items are never visible together.
 				if (obD.FdId <= 0)
 				{
-					btnInvoiceP1.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
+					btnInvoiceP1.Visibility = VisibleUnless(uiRestrictions != null && uiRestrictions.HideInvoiceCreate);
 					btnEditInvoice.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
 					btnPrintInvoice.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
 					btnSendByEmailInvoice.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
@@ -616,10 +630,11 @@ namespace norrevik.NE.BrirenexManager.CourseManager.CourseDetails
 				else
 				{
 					btnInvoiceP1.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
-					btnEditInvoice.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
-					btnPrintInvoice.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
-					btnSendByEmailInvoice.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
-					btnInvoiceAdditionalActionsSubMenu.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
+					btnEditInvoice.Visibility = VisibleUnless(uiRestrictions != null && uiRestrictions.HideInvoiceEdit);
+					btnPrintInvoice.Visibility = VisibleUnless(uiRestrictions != null && uiRestrictions.HideInvoicePrint);
+					btnSendByEmailInvoice.Visibility = VisibleUnless(uiRestrictions != null && uiRestrictions.HideInvoiceSendByEmail);
+					btnInvoiceAdditionalActionsSubMenu.Visibility = VisibleUnless(uiRestrictions != null && uiRestrictions.HideInvoiceCancel
+						&& uiRestrictions.HideInvoiceMakeDebitNote && uiRestrictions.HideInvoiceMakeCreditNote);
 				}
 			}
 			catch { }
@@ -783,15 +798,17 @@ namespace norrevik.NE.BrirenexManager.CourseManager.CourseDetails
 				{
 					// An AbortException from this prompt is caught below and clears the stored
 					// code, so the next attempt asks again.
-					uac = UacForm.UacCheck();
+					string enteredUac = UacForm.UacCheck();
 					// The rule name must match the one checked in btnAdminCostEdit_ItemClick,
 					// because both handlers share the stored code.
-					if (!securityService.CheckUacRule(uac, "shipment_obligation_admin_mode").IsGranted)
+					if (!securityService.CheckUacRule(enteredUac, "shipment_obligation_admin_mode").IsGranted)
 					{
+						uac = "";
 						XtraMessageBox.Show("Предоставения код няма достъп до процедурата по служебно редактиране на финансова позиция.",
 							"Служебно редактиране на финансова позиция.", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
+					uac = enteredUac;
 				}
 				// The code travels with the position, so the administrative editor receives the
 				// same code that was checked here.
@@ -821,13 +838,15 @@ namespace norrevik.NE.BrirenexManager.CourseManager.CourseDetails
 				uac = Misc.Normalize(uac);
 				if (uac.Length == 0)
 				{
-					uac = UacForm.UacCheck();
-					if (!securityService.CheckUacRule(uac, "shipment_obligation_admin_mode").IsGranted)
+					string enteredUac = UacForm.UacCheck();
+					if (!securityService.CheckUacRule(enteredUac, "shipment_obligation_admin_mode").IsGranted)
 					{
+						uac = "";
 						XtraMessageBox.Show("Предоставения код няма достъп до процедурата по служебно редактиране на финансова позиция.",
 							"Служебно редактиране на финансова позиция.", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
+					uac = enteredUac;
 				}
 				obD.Uac = uac;
 				using (var f = new FinancePositionEditor21AForm(startupContext.MainForm, startupContext.Role, obD))
