@@ -329,8 +329,13 @@ namespace norrevik.NE.BrirenexManager.CourseManager.CourseEditors
             return;
           }
 
-          // The finance centre is not reset here, so a centre picked earlier for another supplier
-          // stays on the obligation.
+          // The finance centre is reset when the supplier changes, so a centre picked earlier for
+          // another supplier does not stay on the obligation.
+          if (obligation.SupplierId != form.GetSelected().SubjectId)
+          {
+            obligation.SupplierProfitCenterId = 0;
+            obligation.SupplierProfitCenterName = string.Empty;
+          }
           obligation.SupplierId = form.GetSelected().SubjectId;
           obligation.SupplierName = form.GetSelected().Name;
           UpdateFinCenterControls();
@@ -440,6 +445,11 @@ namespace norrevik.NE.BrirenexManager.CourseManager.CourseEditors
             return;
           }
 
+          if (obligation.CustomerId != form.GetSelected().SubjectId)
+          {
+            obligation.CustomerProfitCenterId = 0;
+            obligation.CustomerProfitCenterName = string.Empty;
+          }
           obligation.CustomerId = form.GetSelected().SubjectId;
           obligation.CustomerName = form.GetSelected().Name;
           UpdateFinCenterControls();
@@ -512,6 +522,7 @@ namespace norrevik.NE.BrirenexManager.CourseManager.CourseEditors
             obligation.CustomerName = selected.HeadName;
             obligation.CustomerProfitCenterId = selected.SubjectId;
             obligation.CustomerProfitCenterName = selected.NormalizedName;
+            UpdateFinCenterControls();
           }
         }
       }
