@@ -487,7 +487,7 @@ namespace norrevik.NE.BrirenexManager.CourseManager.CourseEditors {
             this.colWeight.OptionsColumn.FixedWidth = true;
             this.colWeight.OptionsColumn.ReadOnly = true;
             this.colWeight.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "Weight", "{0:######0.}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "weight", "{0:######0.}")});
             this.colWeight.Visible = true;
             this.colWeight.VisibleIndex = 6;
             this.colWeight.Width = 50;
