@@ -103,9 +103,9 @@ public class NE_ExportTruckForm : DevExpress.XtraEditors.XtraForm
 
         private void btnExport_Click(object sender, System.EventArgs e)
     {
-        // The profile comes from the binding source's current item, not from the lookup's edit
-        // value.
-        if (!(ediBS.Current is enolasoapclient.AldedorSvc.EDIProfile eDIProfile))
+        // The profile comes from the lookup's edit value, not from the binding source's current
+        // item.
+        if (!(ediProfilesEdit.EditValue is enolasoapclient.AldedorSvc.EDIProfile eDIProfile))
             return;
         string str = "";
         try
@@ -152,9 +152,9 @@ public class NE_ExportTruckForm : DevExpress.XtraEditors.XtraForm
     {
         try
         {
-            // Labels are refreshed from the current profile; any error here is ignored and the
+            // Labels are refreshed from the chosen profile; any error here is ignored and the
             // labels keep their previous text.
-            if (!(ediBS.Current is enolasoapclient.AldedorSvc.EDIProfile eDIProfile))
+            if (!(ediProfilesEdit.EditValue is enolasoapclient.AldedorSvc.EDIProfile eDIProfile))
                 return;
             subjectLabel.Text = string.Format(
                 "<size=+2><b>Импорт на курс </b>{0}, <b>кореспондент: </b>{1}</size>",
