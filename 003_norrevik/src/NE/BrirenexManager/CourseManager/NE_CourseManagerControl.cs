@@ -725,6 +725,9 @@ namespace norrevik.NE.BrirenexManager.CourseManager
                     rflDetails.Enabled = true;
                 }
             }
+            catch (AbortException)
+            {
+            }
             catch (ServiceException)
             {
             }
@@ -950,6 +953,8 @@ namespace norrevik.NE.BrirenexManager.CourseManager
                     }
 
                     brirenexService.NE_CourseShipmentLegAdd(new NE_CourseShipmentLegAddReq() { CourseId = course.CourseId, ShipmentLegId = shipment.shipment_route_leg_id });
+
+                    rflDetails.Enabled = true;
                 }
             }
             catch (ServiceException)
