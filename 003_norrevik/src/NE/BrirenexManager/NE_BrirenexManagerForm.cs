@@ -125,6 +125,7 @@ namespace norrevik.NE.BrirenexManager {
       if (pfi != null) {
         pfi.UpdateDates();
       } else {
+        pfi = new PeriodFilterItem();
         pfi.UpdateDatesDefault();
       }
       // terminalsEdit holds the checked Tag1 values joined by commas, for example "A,B" becomes
@@ -196,6 +197,7 @@ namespace norrevik.NE.BrirenexManager {
       if (pfi != null) {
         pfi.UpdateDates();
       } else {
+        pfi = new PeriodFilterItem();
         pfi.UpdateDatesDefault();
       }
       return brirenexService.NE_CoursesSelect(
