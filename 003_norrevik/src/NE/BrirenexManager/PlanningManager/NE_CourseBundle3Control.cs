@@ -139,9 +139,8 @@ namespace norrevik.NE.BrirenexManager.PlanningManager
             {
                 // Defaults for a new course. The editor works on this object, and it replaces the
                 // panel's course only if the editor reports a save. If the dialog is cancelled,
-                // roadCourse still holds this unsaved object, whose id was never assigned by the
-                // service.
-                roadCourse = new RoadCourseContainer
+                // roadCourse keeps the course it held before.
+                RoadCourseContainer newCourse = new RoadCourseContainer
                 {
                     HiredAll = true,
                     HiredLoadingMeters = 13.60M,
@@ -152,7 +151,7 @@ namespace norrevik.NE.BrirenexManager.PlanningManager
                     IsRoundTrip = IsRoundTrip
                 };
 
-                using (NE_CourseEditor01 ne_CourseEditor = new NE_CourseEditor01(startupContext, line, roadCourse))
+                using (NE_CourseEditor01 ne_CourseEditor = new NE_CourseEditor01(startupContext, line, newCourse))
                 {
                     ne_CourseEditor.ShowDialog();
 
@@ -244,9 +243,13 @@ namespace norrevik.NE.BrirenexManager.PlanningManager
                 // Refreshes the events control hosted on the third tab for the same course.
                 ne_CourseEventsControl01.Rfl(roadCourse.CourseId);
             }
-            catch
+            catch (welnerio.Services.ServiceException)
             {
 
+            }
+            catch (Exception ex)
+            {
+                startupContext.MainForm.GetLogger().LogException(ex.Message, ex, true);
             }
 
         }
@@ -264,11 +267,14 @@ namespace norrevik.NE.BrirenexManager.PlanningManager
             try
             {
 
-                // Selected row handles are mapped to their bound row objects. If an exception
-                // occurs it is logged, and the rows collected so far are returned.
+                // Selected row handles are mapped to their bound row objects; rows without one,
+                // such as group rows, are skipped. If an exception occurs it is logged, and the
+                // rows collected so far are returned.
                 foreach (int handle in courseShipmentsView.GetSelectedRows())
                 {
-                    Res.Add(courseShipmentsView.GetRow(handle) as NE_Shipment02DTO);
+                    NE_Shipment02DTO shipment = courseShipmentsView.GetRow(handle) as NE_Shipment02DTO;
+                    if (shipment != null)
+                        Res.Add(shipment);
                 }
             }
             catch (Exception ex)
