@@ -235,12 +235,14 @@ namespace norrevik.NE.BrirenexManager.PlanningManager
             
             ProgressComponent progressComponent = new ProgressComponent(3);
             progressComponent.ShowPP(this, "Преместване на пратки от курс в друг курс", "", ShipmentRouteLegsIds.Count);
+            bool unplanned = false;
             try
             {
                 int itr = 1;
                 foreach (int id in ShipmentRouteLegsIds)
                 {
                     progressComponent.SetDescription(string.Format("Преместване на пратка {0}", id));
+                    bool removed = false;
                     try
                     {
                         // For each leg, the remove from the source course is done before the add
@@ -251,6 +253,7 @@ namespace norrevik.NE.BrirenexManager.PlanningManager
                             CourseId = SrcCourseId,
                             ShipmentLegId = id
                         });
+                        removed = true;
 
                         brirenexService.NE_CourseShipmentLegAdd(new NE_CourseShipmentLegAddReq()
                         {
@@ -260,6 +263,10 @@ namespace norrevik.NE.BrirenexManager.PlanningManager
                     }
                     catch
                     {
+                        if (removed)
+                        {
+                            unplanned = true;
+                        }
                     }
                     progressComponent.SetProgress(itr++, null);
                 }
@@ -271,8 +278,12 @@ namespace norrevik.NE.BrirenexManager.PlanningManager
                 startupContext.MainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(ex.Message), ex, true);
             }
 
-            // Unlike UnPlan, the shipments list is not refreshed here, since the legs stay
-            // planned, only in another course.
+            // Unlike UnPlan, the shipments list is refreshed here only when a leg was removed but
+            // could not be added to the destination course, since the other legs stay planned.
+            if (unplanned)
+            {
+                shipmentsManagerControl.Rfl();
+            }
             line1.RefillCourseShipments();
             line2.RefillCourseShipments();
             line3.RefillCourseShipments();
