@@ -277,7 +277,7 @@ public class NE_ShipmentsManagerControl : XtraUserControl
 
 	public List<NE_Shipment02DTO> GetChecked()
 	{
-		if (shipmentsBS.DataSource == null)
+		if (!(shipmentsBS.DataSource is List<NE_Shipment02DTO>))
 		{
 			return new List<NE_Shipment02DTO>();
 		}
@@ -319,8 +319,8 @@ public class NE_ShipmentsManagerControl : XtraUserControl
 				// Assigning a new list rebinds the grid and moves Current. That raises
 				// CurrentChanged, which in turn schedules a detail reload.
 				shipmentsBS.DataSource = res.Res;
-				waitPlease.HidePP();
 			}
+			waitPlease.HidePP();
 		}
 		catch (Exception ex)
 		{
@@ -616,7 +616,7 @@ public class NE_ShipmentsManagerControl : XtraUserControl
 			// A drag starts only when the left button is held over a row cell or the row
 			// indicator. Moving over headers, the filter row or the find panel keeps normal grid
 			// behaviour such as resizing and sorting.
-			if (!(gridControl == null) && gridControl.GetViewAt(e.Location).CalcHitInfo(e.Location) is DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo gridHitInfo && (gridHitInfo.HitTest == DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.RowCell || gridHitInfo.HitTest == DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.RowDetailIndicator))
+			if (!(gridControl == null) && gridControl.GetViewAt(e.Location).CalcHitInfo(e.Location) is DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo gridHitInfo && (gridHitInfo.HitTest == DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.RowCell || gridHitInfo.HitTest == DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.RowIndicator))
 			{
 				List<NE_Shipment02DTO> selectedShipments = GetSelectedShipments();
 				// The payload lists route leg ids, not shipment ids, joined by commas, for example
