@@ -29,6 +29,7 @@ namespace norrevik.NE.BrirenexManager.ShipmentManager.ShipmentDetails {
                 });
                 SetDataSource(loadRes.Sg);
             } catch(ServiceException) {
+                ResetDataSource();
             } catch (Exception exc) {
                 startupContext.MainForm.GetLogger().LogException(exc.Message, exc, true);
             }
