@@ -36,7 +36,7 @@ namespace norrevik.NE.BrirenexManager.ShipmentManager.ShipmentDetails
         welnerio.Services.SecurityService securityService = null;
         /// <summary>
         /// Access code kept between admin edits. Once a code passes the admin check, later admin
-        /// edits reuse it without asking again. It is cleared only when the code prompt is aborted.
+        /// edits reuse it without asking again. It is cleared when the code prompt is aborted or the code is rejected.
         /// </summary>
         string uac;
         /// <summary>
@@ -51,6 +51,7 @@ namespace norrevik.NE.BrirenexManager.ShipmentManager.ShipmentDetails
         bool IsPartOfSearchWindow;
         IBrirenexContextSelector brirenexContextSelector = null;
         norrevik.Shipments.ShipmentDetailDataBrowsers.ShipmentDocumentProcessor shipmentDocumentProcessor = null;
+        enolasoapclient.AldedorSvc.ShipmentObligationsUiRestrictions uiRestrictions = null;
 
         /// <summary>
         /// Parameterless constructor. It creates no services or context, so only the designer
@@ -332,7 +333,13 @@ namespace norrevik.NE.BrirenexManager.ShipmentManager.ShipmentDetails
         /// </summary>
         private void PrepareInvoice()
         {
-            enolasoapclient.AldedorSvc.ShipmentContainer s = brirenexService.LoadShipment(new enolasoapclient.AldedorSvc.SgLoadReq() { ShipmentId = shipmentId, ReturnContainer = true }).ShipmentContainer;
+            enolasoapclient.AldedorSvc.ShipmentContainer s = null;
+            try
+            {
+                s = brirenexService.LoadShipment(new enolasoapclient.AldedorSvc.SgLoadReq() { ShipmentId = shipmentId, ReturnContainer = true }).ShipmentContainer;
+            }
+            catch (welnerio.Services.ServiceException) { return; }
+            catch (Exception ex) { startupContext.MainForm.GetLogger().LogException(ex.Message, ex); return; }
             if (s == null) return;
 
 
@@ -366,7 +373,13 @@ namespace norrevik.NE.BrirenexManager.ShipmentManager.ShipmentDetails
         /// </summary>
         private void PrepareCostdoc()
         {
-            enolasoapclient.AldedorSvc.ShipmentContainer s = brirenexService.LoadShipment(new enolasoapclient.AldedorSvc.SgLoadReq() { ShipmentId = shipmentId, ReturnContainer = true }).ShipmentContainer;
+            enolasoapclient.AldedorSvc.ShipmentContainer s = null;
+            try
+            {
+                s = brirenexService.LoadShipment(new enolasoapclient.AldedorSvc.SgLoadReq() { ShipmentId = shipmentId, ReturnContainer = true }).ShipmentContainer;
+            }
+            catch (welnerio.Services.ServiceException) { return; }
+            catch (Exception ex) { startupContext.MainForm.GetLogger().LogException(ex.Message, ex); return; }
             if (s == null) return;
 
             zendelio.AccountingDocuments.Wizards.PrepareCostdocOptions o = new zendelio.AccountingDocuments.Wizards.PrepareCostdocOptions();
@@ -471,6 +484,7 @@ namespace norrevik.NE.BrirenexManager.ShipmentManager.ShipmentDetails
         public void EnforceUiRestrictions(enolasoapclient.AldedorSvc.ShipmentObligationsUiRestrictions Restrictions)
         {
             if (Restrictions == null) return;
+            uiRestrictions = Restrictions;
             this.btnNewIncome.Visible = !Restrictions.HideIncomeNew;
             this.btnNewIncome1.Visibility = Restrictions.HideIncomeNew ? DevExpress.XtraBars.BarItemVisibility.Never : DevExpress.XtraBars.BarItemVisibility.Always;
             this.btnEditIncomePosition.Visibility = Restrictions.HideIncomeEdit ? DevExpress.XtraBars.BarItemVisibility.Never : DevExpress.XtraBars.BarItemVisibility.Always;
@@ -633,7 +647,8 @@ namespace norrevik.NE.BrirenexManager.ShipmentManager.ShipmentDetails
                 // A row with no linked document can be invoiced or get a penalty document.
                 if (o.FdId <= 0)
                 {
-                    this.btnInvoiceP1.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
+                    if (uiRestrictions == null || !uiRestrictions.HideInvoiceCreate)
+                        this.btnInvoiceP1.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
                     this.btnPenaltyDocCreate.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
                 }
                 else
@@ -681,15 +696,18 @@ namespace norrevik.NE.BrirenexManager.ShipmentManager.ShipmentDetails
                 // An unlinked row offers only invoicing.
                 if (o.FdId <= 0)
                 {
-                    this.btnInvoiceP1.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
+                    if (uiRestrictions == null || !uiRestrictions.HideInvoiceCreate)
+                        this.btnInvoiceP1.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
                 }
                 else
                 {
                     if (o.FdType == enolasoapclient.AldedorSvc.ObligationFdTypes.Invoice)
                     {
                         this.btnInvoiceP1.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
-                        this.btnEditInvoice.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
-                        this.btnPrintInvoice.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
+                        if (uiRestrictions == null || !uiRestrictions.HideInvoiceEdit)
+                            this.btnEditInvoice.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
+                        if (uiRestrictions == null || !uiRestrictions.HideInvoicePrint)
+                            this.btnPrintInvoice.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
                     }
 
                     if (o.FdType == enolasoapclient.AldedorSvc.ObligationFdTypes.Ndoc && o.FdSn == "aldedor" && o.FdDt == "PenaltyDocument")
@@ -1006,12 +1024,14 @@ namespace norrevik.NE.BrirenexManager.ShipmentManager.ShipmentDetails
                 uac = welnerio.Utils.Misc.Normalize(uac);
                 if (uac.Length == 0)
                 {
-                    uac = welnerio.UacForm.UacCheck();
-                    if (!securityService.CheckUacRule(uac, "shipment_obligation_admin_mode").IsGranted)
+                    string enteredUac = welnerio.UacForm.UacCheck();
+                    if (!securityService.CheckUacRule(enteredUac, "shipment_obligation_admin_mode").IsGranted)
                     {
+                        uac = "";
                         DevExpress.XtraEditors.XtraMessageBox.Show("Предоставения код няма достъп до процедурата по служебно редактиране на финансова позиция към пратка", "Служебно редактиране на финансова позиция към пратка", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         return;
                     }
+                    uac = enteredUac;
                 }
 
                 // The code travels with the position, for the admin editor and the server to use.
@@ -1045,12 +1065,14 @@ namespace norrevik.NE.BrirenexManager.ShipmentManager.ShipmentDetails
                 uac = welnerio.Utils.Misc.Normalize(uac);
                 if (uac.Length == 0)
                 {
-                    uac = welnerio.UacForm.UacCheck();
-                    if (!securityService.CheckUacRule(uac, "shipment_obligation_admin_mode").IsGranted)
+                    string enteredUac = welnerio.UacForm.UacCheck();
+                    if (!securityService.CheckUacRule(enteredUac, "shipment_obligation_admin_mode").IsGranted)
                     {
+                        uac = "";
                         DevExpress.XtraEditors.XtraMessageBox.Show("Предоставения код няма достъп до процедурата по служебно редактиране на финансова позиция към пратка", "Служебно редактиране на финансова позиция към пратка", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         return;
                     }
+                    uac = enteredUac;
                 }
 
                 o.Uac = uac;
