@@ -77,9 +77,8 @@ namespace norrevik.NE.BrirenexManager.ShipmentManager.ShipmentDetails
         }
 
         /// <summary>
-        /// Reloads the whole shipment from the server and rebinds its references. Any exception is
-        /// swallowed, so a failed load leaves the previous list on screen and the user sees no
-        /// message.
+        /// Reloads the whole shipment from the server and rebinds its references. A failed load
+        /// leaves the previous list on screen and is reported the same way as the other actions.
         /// </summary>
         private void Rfl()
         {
@@ -91,7 +90,8 @@ namespace norrevik.NE.BrirenexManager.ShipmentManager.ShipmentDetails
                 // through the service calls below.
                 refsBindingSource.DataSource = sg.Ref.References;
             }
-            catch{}
+            catch (ServiceException) { }
+            catch (Exception ex) { startupContext.MainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true); }
         }
 
         /// <summary>
@@ -141,7 +141,7 @@ namespace norrevik.NE.BrirenexManager.ShipmentManager.ShipmentDetails
                     Rfl();
                 }
             }
-            catch (ServiceException) { }
+            catch (ServiceException) { Rfl(); }
             catch (Exception ex) { startupContext.MainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true); }
         }
 
@@ -250,18 +250,19 @@ namespace norrevik.NE.BrirenexManager.ShipmentManager.ShipmentDetails
 
         private void InitializeComponent()
         {
+            components = new System.ComponentModel.Container();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject1 = new DevExpress.Utils.SerializableAppearanceObject();
             panelControl1 = new DevExpress.XtraEditors.PanelControl();
             btnNewRef = new DevExpress.XtraEditors.SimpleButton();
             shipmentReferencesGrid = new DevExpress.XtraGrid.GridControl();
-            refsBindingSource = new System.Windows.Forms.BindingSource();
+            refsBindingSource = new System.Windows.Forms.BindingSource(components);
             shipmentReferencesView = new DevExpress.XtraGrid.Views.Grid.GridView();
             colRefrerence = new DevExpress.XtraGrid.Columns.GridColumn();
             colSubjectName = new DevExpress.XtraGrid.Columns.GridColumn();
             colShipmentReferencesMenu = new DevExpress.XtraGrid.Columns.GridColumn();
             shipmentReferencesMenuEdit = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
             colNote = new DevExpress.XtraGrid.Columns.GridColumn();
-            bm = new DevExpress.XtraBars.BarManager();
+            bm = new DevExpress.XtraBars.BarManager(components);
             barDockControlTop = new DevExpress.XtraBars.BarDockControl();
             barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
             barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
@@ -276,8 +277,8 @@ namespace norrevik.NE.BrirenexManager.ShipmentManager.ShipmentDetails
             btnNewRefLp = new DevExpress.XtraBars.BarButtonItem();
             btnNewRefUp = new DevExpress.XtraBars.BarButtonItem();
             btnNewRefSubmenu = new DevExpress.XtraBars.BarSubItem();
-            refsContextPopup = new DevExpress.XtraBars.PopupMenu();
-            refsNewPopup = new DevExpress.XtraBars.PopupMenu();
+            refsContextPopup = new DevExpress.XtraBars.PopupMenu(components);
+            refsNewPopup = new DevExpress.XtraBars.PopupMenu(components);
             ((System.ComponentModel.ISupportInitialize)(panelControl1)).BeginInit();
             panelControl1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(shipmentReferencesGrid)).BeginInit();
