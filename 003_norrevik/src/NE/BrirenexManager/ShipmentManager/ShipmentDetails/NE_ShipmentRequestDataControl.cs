@@ -57,9 +57,9 @@ namespace norrevik.NE.BrirenexManager.ShipmentManager.ShipmentDetails
                 if(tuTypes == null) {
                     // Зареди данните
                     tuTypes = new CommonService(startupContext.MainForm, startupContext.Role).GetTransportUnitTypes();
-                    // Извърши биндинга
-                    transportUnitTypesBindingSource.DataSource = tuTypes;
                 }
+                // Извърши биндинга
+                transportUnitTypesBindingSource.DataSource = tuTypes;
 
                 // The configuration is needed later to turn the payment condition code into its
                 // name for rowR3.
@@ -102,10 +102,12 @@ namespace norrevik.NE.BrirenexManager.ShipmentManager.ShipmentDetails
 
             FormatDataSource();
             tugsBindingSource.DataSource = Governor.Tugs.Items;
-            // When there are no real figures, the "Реални" grid is not touched, so it can still
-            // show the items of a previously shown shipment.
+            // When there are no real figures, the "Реални" grid is emptied.
             if(Governor.TugsR != null) {
                 tugsRBS.DataSource = Governor.TugsR.Items;
+            }
+            else {
+                tugsRBS.DataSource = null;
             }
         }
         /// <summary>
@@ -361,9 +363,9 @@ namespace norrevik.NE.BrirenexManager.ShipmentManager.ShipmentDetails
                 rowL6.Text = string.Format("{0}{1}{2}", MainIncoterms, isADR, isCustoms);
 
                 string InvcStatus = string.Format("<b>Фактурна стойност:</b> НЕ Е ПОСОЧЕНА");
-                if(governor.Fin.InsuranceValue > 0) {
+                if(governor.Fin.InvoiceValue > 0) {
                     InvcStatus = string.Format("<b>Фактурна стойност:</b> {0:0.00} {1}",
-                        governor.Fin.InsuranceValue,
+                        governor.Fin.InvoiceValue,
                         governor.Fin.InvoiceCurrencyCode == null ? "" : governor.Fin.InvoiceCurrencyCode);
                 }
                 string InsStatus = string.Format(", <b>Застраховка:</b> НЕ");
