@@ -379,7 +379,7 @@ namespace norrevik.NE.BrirenexManager.ShipmentManager.ShipmentDetails
 
                 ShipmentRouteLegDTO curLeg = legData.Data;
 
-                DateTime setDate = curLeg.ATD == null ? DateTime.Now : curLeg.ATD.Value;
+                DateTime setDate = curLeg.ATA == null ? DateTime.Now : curLeg.ATA.Value;
 
                 var dateFrmBuildSettings = new SelectDateFormSettings();
                 dateFrmBuildSettings.InitialDate = setDate;
