@@ -83,11 +83,13 @@ namespace norrevik.NE.BrirenexManager.ShipmentManager.ShipmentDetails {
 
         private void btnRegenLabels_Click(object sender, EventArgs e) {
             try {
-                // Regenerates labels on the server without reloading the grid, so a changed Mark
-                // stays stale on screen until the next refresh.
+                // Regenerates labels on the server, then reloads the grid so a changed Mark
+                // is shown.
                 brirenexService.ShipmentTuLabelsCreate(new ShipmentTuLabelsCreateReq {
                     ShipmentId = shipment.ShipmentId
                 });
+
+                Rfl();
             }
             catch (welnerio.Services.ServiceException) { }
             catch (Exception excp) {
