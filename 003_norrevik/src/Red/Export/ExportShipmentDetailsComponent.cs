@@ -62,7 +62,7 @@ namespace norrevik.Red.Export
         private void FormatDetails()
         {
             l1_01.Text = string.Format("<b>Ком. референция: </b>{0}, <b>курс: </b>{1}, <b>реф. BRIRENEX: </b>{2}", eDIShipment.ShipmentId, eDIShipment.TripId, eDIShipment.EnolaShipmentId);
-            l2_01.Text = string.Format("<b>Кореспондент: </b>{0}, <b>Реф.: <b>{1}", 
+            l2_01.Text = string.Format("<b>Кореспондент: </b>{0}, <b>Реф.: </b>{1}", 
                 welnerio.Utils.Misc.Normalize(eDIShipment.PeerId, "<color=Gray>не е посочен</color>"), 
                 welnerio.Utils.Misc.Normalize(eDIShipment.PeerShipmentId, "<color=Gray>не е посочена</color>"));
             l1_02.Text = string.Format("<b>Клиент: </b>({0}) {1} / ({2}) {3}", eDIShipment.EnolaCustomerId, eDIShipment.CustomerName, eDIShipment.PeerCustomerCode, eDIShipment.PeerCustomerId);
