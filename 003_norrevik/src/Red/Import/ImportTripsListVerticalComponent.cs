@@ -125,6 +125,7 @@ namespace norrevik.Red.Import
             // keep their default behavior.
             if (e.MenuType == GridMenuType.Row || e.MenuType == GridMenuType.Column)
             {
+                e.Allow = false;
                 contextMenu.ShowPopup(Cursor.Position);
             }
         }
