@@ -237,6 +237,10 @@ namespace norrevik.SeaTransport.Editors {
                     if (form.GetSelected() == null) {
                         return;
                     }
+                    if (obligation.SupplierId != form.GetSelected().SubjectId) {
+                        obligation.SupplierProfitCenterId = 0;
+                        obligation.SupplierProfitCenterName = "";
+                    }
                     obligation.SupplierId = form.GetSelected().SubjectId;
                     obligation.SupplierName = form.GetSelected().Name;
                     // Refreshes which finance-centre editor is editable, since the new supplier
@@ -290,6 +294,10 @@ namespace norrevik.SeaTransport.Editors {
                     }
                     if (form.GetSelected() == null) {
                         return;
+                    }
+                    if (obligation.CustomerId != form.GetSelected().SubjectId) {
+                        obligation.CustomerProfitCenterId = 0;
+                        obligation.CustomerProfitCenterName = "";
                     }
                     obligation.CustomerId = form.GetSelected().SubjectId;
                     obligation.CustomerName = form.GetSelected().Name;
