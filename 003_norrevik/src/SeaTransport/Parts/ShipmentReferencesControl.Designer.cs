@@ -15,18 +15,19 @@ namespace norrevik.SeaTransport.Parts
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject1 = new DevExpress.Utils.SerializableAppearanceObject();
             this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
             this.btnNewRef = new DevExpress.XtraEditors.SimpleButton();
             this.shipmentReferencesGrid = new DevExpress.XtraGrid.GridControl();
-            this.refsBindingSource = new System.Windows.Forms.BindingSource();
+            this.refsBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.shipmentReferencesView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colRefrerence = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colSubjectName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colShipmentReferencesMenu = new DevExpress.XtraGrid.Columns.GridColumn();
             this.shipmentReferencesMenuEdit = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
             this.colNote = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.bm = new DevExpress.XtraBars.BarManager();
+            this.bm = new DevExpress.XtraBars.BarManager(this.components);
             this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
@@ -41,8 +42,8 @@ namespace norrevik.SeaTransport.Parts
             this.btnNewRefLp = new DevExpress.XtraBars.BarButtonItem();
             this.btnNewRefUp = new DevExpress.XtraBars.BarButtonItem();
             this.btnNewRefSubmenu = new DevExpress.XtraBars.BarSubItem();
-            this.refsContextPopup = new DevExpress.XtraBars.PopupMenu();
-            this.refsNewPopup = new DevExpress.XtraBars.PopupMenu();
+            this.refsContextPopup = new DevExpress.XtraBars.PopupMenu(this.components);
+            this.refsNewPopup = new DevExpress.XtraBars.PopupMenu(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
             this.panelControl1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.shipmentReferencesGrid)).BeginInit();
