@@ -64,7 +64,10 @@ namespace norrevik.SeaTransport.Parts
                 // never applied to the old list locally.
                 refsBindingSource.DataSource = sg.Ref.References;
             }
-            catch (Exception) {
+            catch (Exception x) {
+                refsBindingSource.Clear();
+                if (!(x is welnerio.Services.ServiceException))
+                    mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", x.Message), x, true);
             }
         }
 
@@ -126,7 +129,7 @@ namespace norrevik.SeaTransport.Parts
                     Rfl();
                 }
             }
-            catch (welnerio.Services.ServiceException) { }
+            catch (welnerio.Services.ServiceException) { Rfl(); }
             catch (Exception x) { mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", x.Message), x, true); }
         }
 
