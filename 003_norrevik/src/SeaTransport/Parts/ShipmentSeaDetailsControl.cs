@@ -101,8 +101,17 @@ namespace norrevik.SeaTransport.Parts
         /// </summary>
         public void Rfl(int ShipmentId)
         {
+            int previousShipmentId = this.shipmentId;
+            Sg previousSg = this.sg;
+
             this.shipmentId = ShipmentId;
             Rfl();
+
+            // A failed load leaves the previous shipment on screen, so its id is kept with it.
+            if (ReferenceEquals(this.sg, previousSg))
+            {
+                this.shipmentId = previousShipmentId;
+            }
         }
 
         private void Rfl()
