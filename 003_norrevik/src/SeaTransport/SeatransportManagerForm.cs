@@ -82,7 +82,7 @@ namespace norrevik.SeaTransport
                 // With no lines the profile editor is disabled. Every action below that needs a
                 // line then returns early, or in Find logs an error.
                 this.beProfileEdit.Enabled = ne_BrirenexRoleConfig.Lines.Count != 0;
-                this.beProfileRepositoryEdit.ReadOnly = ne_BrirenexRoleConfig.Lines.Count > 1;
+                this.beProfileRepositoryEdit.ReadOnly = ne_BrirenexRoleConfig.Lines.Count <= 1;
                 if (ne_BrirenexRoleConfig.Lines.Count > 0)
                 {
                     // The first line becomes the default profile. Handlers read it back through
@@ -739,8 +739,16 @@ namespace norrevik.SeaTransport
                         }
                         else
                         {
-                            this.backShipmentEdit.EditValue = null;
-                            this.backShipmentEdit.EditValue = backShipment;
+                            this.backShipmentEdit.EditValueChanged -= backShipmentEdit_EditValueChanged;
+                            try
+                            {
+                                this.backShipmentEdit.EditValue = null;
+                                this.backShipmentEdit.EditValue = backShipment;
+                            }
+                            finally
+                            {
+                                this.backShipmentEdit.EditValueChanged += backShipmentEdit_EditValueChanged;
+                            }
                         }
                     }
                 }
