@@ -378,7 +378,7 @@ namespace norrevik.Shipments
             // Extra authorisation is requested only for loaded shipments whose COD changed while
             // marked with the 0030-SC index; a failed or cancelled check leaves UAC empty and the
             // save still proceeds.
-            if (this.originalFin != null && this.IsCODChangedOnConfirmedShipment())
+            if (this.originalFin != null && this.ShipmentContainer.ShipmentId == this.Governor.ShipmentId && this.IsCODChangedOnConfirmedShipment())
             {
                 try { UAC = UacForm.UacCheck(); } catch { }
             }
@@ -471,7 +471,7 @@ namespace norrevik.Shipments
                 SgLoadRes loadResult1 = this.BrirenexService.LoadShipment(new SgLoadReq { ShipmentId = ShipmentId, ReturnContainer = true });
                 if (docCodValue != loadResult1.Sg.Fin.CodValue)
                 {
-                    List<NDocDTO> l = this.commonService.GetNdocs(new GetNdocsReq()
+                    List<NDocDTO> l = this.GetCommonService().GetNdocs(new GetNdocsReq()
                     {
                         Id = ShipmentId,
                         ShowDeleted = false,
