@@ -98,7 +98,11 @@ namespace norrevik.Shipments.ShipmentDetailDataBrowsers
                 this.governor = LoadRes.Sg;
                 Rfl();
             }
-            catch { }
+            catch (ServiceException) { }
+            catch (Exception ex)
+            {
+                configuration.MainForm.GetLogger().LogException(ex.Message, ex, true);
+            }
         }
 
         /// <summary>
@@ -315,6 +319,11 @@ namespace norrevik.Shipments.ShipmentDetailDataBrowsers
                 if (shipmentTransportUnitsControl != null)
                 {
                     this.shipmentTransportUnitsControl.ProfileChanged(Profile);
+                }
+
+                if (shipmentAdditionalDataControl != null)
+                {
+                    this.shipmentAdditionalDataControl.ProfileChanged(Profile);
                 }
             }
             catch { }
