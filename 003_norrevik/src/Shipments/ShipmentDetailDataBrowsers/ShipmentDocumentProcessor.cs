@@ -831,16 +831,16 @@ namespace norrevik.Shipments.ShipmentDetailDataBrowsers
         }
 
         /// <summary>
-        /// Gate for printing or viewing a grouped document whose shipment invoice belongs to a
-        /// customer who declined paper invoices. It acts only on GROUP documents; every other type
-        /// returns at once, so the calls from non-group branches never prompt. When a prompt is
+        /// Gate for printing or viewing a grouped or invoice document whose shipment invoice belongs to a
+        /// customer who declined paper invoices. It acts only on GROUP and ACC_INVOICE_CARGO documents; every other type
+        /// returns at once, so the calls from other branches never prompt. When a prompt is
         /// needed, a code without the "acc_invoicing_01_print" right raises AbortException, and
         /// each caller catches it and skips showing the document.
         /// </summary>
         private void CheckBrirenexShipmentInvoiceForRightToBePrinted(NDocDTO NDoc)
         {
-            // Non-group documents return here with no service calls.
-            if(NDoc.NDocType != NDocTypes.GROUP)
+            // Documents other than groups and invoices return here with no service calls.
+            if(NDoc.NDocType != NDocTypes.GROUP && NDoc.NDocType != NDocTypes.ACC_INVOICE_CARGO)
             {
                 return;
             }
