@@ -105,9 +105,12 @@ namespace norrevik.Shipments.ShipmentDetailDataBrowsers
                 // which refreshes the two info lines for the new current item.
                 ndocsBindingSource.DataSource = getNdocsRes.NDocs;
             }
+            catch (ServiceException)
+            {
+            }
             catch (Exception ex)
             {
-
+                mainForm.GetLogger().LogException(ex.Message, ex, true);
             }
         }
 
