@@ -57,6 +57,7 @@ namespace norrevik.Shipments.ShipmentDetailDataBrowsers
         /// double-click editing and the document menus are ignored.
         /// </summary>
         bool IsPartOfSearchWindow;
+        enolasoapclient.AldedorSvc.ShipmentObligationsUiRestrictions uiRestrictions = null;
 
         #region design code
         private System.ComponentModel.IContainer components;
@@ -182,8 +183,8 @@ namespace norrevik.Shipments.ShipmentDetailDataBrowsers
         }
 
         /// <summary>
-        /// Reloads all obligations of the current shipment and splits them by RowIndex tag. Any
-        /// exception is swallowed here, so a failed load leaves the previous lists bound.
+        /// Reloads all obligations of the current shipment and splits them by RowIndex tag. A
+        /// failed load empties both grids, and unexpected errors are logged.
         /// </summary>
         void RefillObligations()
         {
@@ -198,7 +199,15 @@ namespace norrevik.Shipments.ShipmentDetailDataBrowsers
                 incomesBS.DataSource = shipmentObligationsP;
                 costsBindingSource.DataSource = shipmentObligationsN;
             }
-            catch { }
+            catch (ServiceException)
+            {
+                ResetDataSource();
+            }
+            catch (Exception e)
+            {
+                ResetDataSource();
+                this.mainForm.GetLogger().LogException(global::welnerio.Utils.Misc.GetInternalErrorMessage(e.Message), e, true);
+            }
         }
 
         /// <summary>
@@ -576,12 +585,13 @@ namespace norrevik.Shipments.ShipmentDetailDataBrowsers
         /// <summary>
         /// Hides menu items and buttons according to server-side restrictions. A null argument
         /// leaves the current visibility as it is. The BeforePopup handlers set several of the same
-        /// items again each time a menu opens.
+        /// items again each time a menu opens, but keep the invoice items hidden here hidden.
         /// </summary>
         public void EnforceUiRestrictions(enolasoapclient.AldedorSvc.ShipmentObligationsUiRestrictions Restrictions)
         {
             if (Restrictions == null)
                 return;
+            this.uiRestrictions = Restrictions;
 
             this.btnNewIncome.Visible = !Restrictions.HideIncomeNew;
             this.btnNewIncome1.Visibility = Restrictions.HideIncomeNew ? DevExpress.XtraBars.BarItemVisibility.Never : DevExpress.XtraBars.BarItemVisibility.Always;
@@ -722,15 +732,18 @@ namespace norrevik.Shipments.ShipmentDetailDataBrowsers
                 // No document yet (FdId ≤ 0): only invoicing is offered.
                 if (oc.FdId <= 0)
                 {
-                    this.btnInvoiceP1.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
+                    if (this.uiRestrictions == null || !this.uiRestrictions.HideInvoiceCreate)
+                        this.btnInvoiceP1.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
                 }
                 else
                 {
                     if (oc.FdType == ObligationFdTypes.Invoice)
                     {
                         this.btnInvoiceP1.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
-                        this.btnEditInvoice.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
-                        this.btnPrintInvoice.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
+                        if (this.uiRestrictions == null || !this.uiRestrictions.HideInvoiceEdit)
+                            this.btnEditInvoice.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
+                        if (this.uiRestrictions == null || !this.uiRestrictions.HideInvoicePrint)
+                            this.btnPrintInvoice.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
                         this.btnInvoiceAdditionalActionsSubMenu.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
                     }
 
@@ -769,7 +782,8 @@ namespace norrevik.Shipments.ShipmentDetailDataBrowsers
                 if (oc.FdId <= 0)
                 {
                     // invoice or proforma
-                    this.btnInvoiceP1.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
+                    if (this.uiRestrictions == null || !this.uiRestrictions.HideInvoiceCreate)
+                        this.btnInvoiceP1.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
                     // penalty document
                     this.btnPenaltyDocCreate.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
                 }
@@ -1181,14 +1195,16 @@ namespace norrevik.Shipments.ShipmentDetailDataBrowsers
                 this.uac = Misc.Normalize(this.uac);
                 if (this.uac.Length == 0)
                 { 
-                    this.uac = welnerio.UacForm.UacCheck();
+                    string enteredUac = welnerio.UacForm.UacCheck();
 
-                    SecurityRuleResultContainer src = this.securityService.CheckUacRule(this.uac, "shipment_obligation_admin_mode");
+                    SecurityRuleResultContainer src = this.securityService.CheckUacRule(enteredUac, "shipment_obligation_admin_mode");
                     if (src.IsGranted == false)
                     {
+                        this.uac = "";
                         XtraMessageBox.Show("Предоставения код няма достъп до процедурата по служебно редактиране на финансова позиция към пратка", "Служебно редактиране на финансова позиция към пратка", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                         return;
                     }
+                    this.uac = enteredUac;
                 }
 
                 // The code travels with the obligation so the admin editor can use it.
@@ -1226,14 +1242,16 @@ namespace norrevik.Shipments.ShipmentDetailDataBrowsers
                 this.uac = Misc.Normalize(this.uac);
                 if (this.uac.Length == 0)
                 {
-                    this.uac = welnerio.UacForm.UacCheck();
+                    string enteredUac = welnerio.UacForm.UacCheck();
 
-                    SecurityRuleResultContainer src = this.securityService.CheckUacRule(this.uac, "shipment_obligation_admin_mode");
+                    SecurityRuleResultContainer src = this.securityService.CheckUacRule(enteredUac, "shipment_obligation_admin_mode");
                     if (src.IsGranted == false)
                     {
+                        this.uac = "";
                         XtraMessageBox.Show("Предоставения код няма достъп до процедурата по служебно редактиране на финансова позиция към пратка", "Служебно редактиране на финансова позиция към пратка", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                         return;
                     }
+                    this.uac = enteredUac;
                 }
 
                 oc.Uac = this.uac;
@@ -1404,6 +1422,7 @@ namespace norrevik.Shipments.ShipmentDetailDataBrowsers
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject2 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject3 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject4 = new DevExpress.Utils.SerializableAppearanceObject();
+            this.components = new System.ComponentModel.Container();
             this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
             this.panelControl3 = new DevExpress.XtraEditors.PanelControl();
             this.btnFinFIlter = new DevExpress.XtraEditors.SimpleButton();
@@ -1437,7 +1456,7 @@ namespace norrevik.Shipments.ShipmentDetailDataBrowsers
             this.costdocMenuEdit = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
             this.gridColumn14 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.menuNEdit = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
-            this.bm = new DevExpress.XtraBars.BarManager();
+            this.bm = new DevExpress.XtraBars.BarManager(this.components);
             this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
@@ -1475,13 +1494,13 @@ namespace norrevik.Shipments.ShipmentDetailDataBrowsers
             this.btnPenaltyDocSubmenu = new DevExpress.XtraBars.BarSubItem();
             this.btnPenaltyDocEdit = new DevExpress.XtraBars.BarButtonItem();
             this.btnPenaltyDocPrint = new DevExpress.XtraBars.BarButtonItem();
-            this.incomePopup = new DevExpress.XtraBars.PopupMenu();
-            this.costPopup = new DevExpress.XtraBars.PopupMenu();
-            this.invoicePopup = new DevExpress.XtraBars.PopupMenu();
-            this.costdocPopup = new DevExpress.XtraBars.PopupMenu();
-            this.adminIncomePopup = new DevExpress.XtraBars.PopupMenu();
-            this.adminCostPopup = new DevExpress.XtraBars.PopupMenu();
-            this.insurancePopup = new DevExpress.XtraBars.PopupMenu();
+            this.incomePopup = new DevExpress.XtraBars.PopupMenu(this.components);
+            this.costPopup = new DevExpress.XtraBars.PopupMenu(this.components);
+            this.invoicePopup = new DevExpress.XtraBars.PopupMenu(this.components);
+            this.costdocPopup = new DevExpress.XtraBars.PopupMenu(this.components);
+            this.adminIncomePopup = new DevExpress.XtraBars.PopupMenu(this.components);
+            this.adminCostPopup = new DevExpress.XtraBars.PopupMenu(this.components);
+            this.insurancePopup = new DevExpress.XtraBars.PopupMenu(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
             this.panelControl1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl3)).BeginInit();
