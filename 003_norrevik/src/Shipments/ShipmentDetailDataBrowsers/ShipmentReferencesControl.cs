@@ -105,6 +105,7 @@ namespace norrevik.Shipments.ShipmentDetailDataBrowsers
 		public void Rfl(int ShipmentId)
 		{
 			shipmentId = ShipmentId;
+			refsBindingSource.DataSource = typeof(SpRef);
 			Rfl();
 		}
 
@@ -177,8 +178,8 @@ namespace norrevik.Shipments.ShipmentDetailDataBrowsers
 					return;
 				}
 				// The editor works on the bound SpRef instance itself, so changes made in the
-				// dialog show in the grid row even when the dialog is cancelled. The following
-				// reload replaces them only after the edit call succeeds.
+				// dialog show in the grid row even when the dialog is cancelled. The reload after
+				// the edit call replaces them, also when the call fails.
 				using (ShipmentEditors.ShipmentReferenceEditor shipmentReferenceEditor = new ShipmentEditors.ShipmentReferenceEditor(mainForm, spRef))
 				{
 					if (shipmentReferenceEditor.ShowDialog() != DialogResult.OK)
@@ -195,6 +196,7 @@ namespace norrevik.Shipments.ShipmentDetailDataBrowsers
 			}
 			catch (ServiceException)
 			{
+				Rfl();
 			}
 			catch (Exception e)
 			{
@@ -254,6 +256,7 @@ namespace norrevik.Shipments.ShipmentDetailDataBrowsers
 		{
 			if (e.MenuType == GridMenuType.Row || e.MenuType == GridMenuType.Column)
 			{
+				e.Allow = false;
 				refsContextPopup.ShowPopup(Cursor.Position);
 			}
 		}
@@ -330,7 +333,8 @@ namespace norrevik.Shipments.ShipmentDetailDataBrowsers
 			colShipmentReferencesMenu = new DevExpress.XtraGrid.Columns.GridColumn();
 			shipmentReferencesMenuEdit = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
 			colNote = new DevExpress.XtraGrid.Columns.GridColumn();
-			bm = new DevExpress.XtraBars.BarManager();
+			components = new System.ComponentModel.Container();
+			bm = new DevExpress.XtraBars.BarManager(components);
 			barDockControlTop = new DevExpress.XtraBars.BarDockControl();
 			barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
 			barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
@@ -345,8 +349,8 @@ namespace norrevik.Shipments.ShipmentDetailDataBrowsers
 			btnNewRefLp = new DevExpress.XtraBars.BarButtonItem();
 			btnNewRefUp = new DevExpress.XtraBars.BarButtonItem();
 			btnNewRefSubmenu = new DevExpress.XtraBars.BarSubItem();
-			refsContextPopup = new DevExpress.XtraBars.PopupMenu();
-			refsNewPopup = new DevExpress.XtraBars.PopupMenu();
+			refsContextPopup = new DevExpress.XtraBars.PopupMenu(components);
+			refsNewPopup = new DevExpress.XtraBars.PopupMenu(components);
 			((System.ComponentModel.ISupportInitialize)panelControl1).BeginInit();
 			panelControl1.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)shipmentReferencesGrid).BeginInit();
