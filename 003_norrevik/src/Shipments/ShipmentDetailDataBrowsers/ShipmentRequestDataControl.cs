@@ -69,13 +69,13 @@ namespace norrevik.Shipments.ShipmentDetailDataBrowsers
             try
             {
                 // The null checks make the service calls happen only while a cache is still empty.
-                // If a load fails, its exception is swallowed below and the field stays null, so
+                // If a load fails, its exception is logged below and the field stays null, so
                 // the next constructed control tries again.
                 if (tuTypes == null)
                 {
                     tuTypes = new CommonService(mainForm, role).GetTransportUnitTypes();
-                    this.transportUnitTypesBindingSource.DataSource = tuTypes;
                 }
+                this.transportUnitTypesBindingSource.DataSource = tuTypes;
 
                 // If this load fails, brirenexConfig stays null. The payment-terms row then falls into
                 // its own catch and shows the "not defined" text.
@@ -86,9 +86,12 @@ namespace norrevik.Shipments.ShipmentDetailDataBrowsers
 
 
             }
-            catch
+            catch (ServiceException)
             {
-
+            }
+            catch (Exception ex)
+            {
+                mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(ex.Message), ex, true);
             }
 
         }
@@ -383,11 +386,11 @@ namespace norrevik.Shipments.ShipmentDetailDataBrowsers
 
                 /////////////////////////////////////////////////////////////////////////////////////////////////////
                 string iv1 = string.Format("<b>Фактурна стойност:</b> НЕ Е ПОСОЧЕНА");
-                // The invoice-value segment shows InsuranceValue. A null currency code becomes an
+                // The invoice-value segment shows InvoiceValue. A null currency code becomes an
                 // empty suffix instead of the text "null".
-                if (governor.Fin.InsuranceValue > 0)
+                if (governor.Fin.InvoiceValue > 0)
                 {
-                    iv1 = string.Format("<b>Фактурна стойност:</b> {0:0.00} {1}", governor.Fin.InsuranceValue, governor.Fin.InvoiceCurrencyCode == null ? "" : governor.Fin.InvoiceCurrencyCode);
+                    iv1 = string.Format("<b>Фактурна стойност:</b> {0:0.00} {1}", governor.Fin.InvoiceValue, governor.Fin.InvoiceCurrencyCode == null ? "" : governor.Fin.InvoiceCurrencyCode);
                 }
 
                 string ins1 = string.Format(", <b>Застраховка:</b> НЕ");
