@@ -77,8 +77,12 @@ namespace norrevik.Shipments.ShipmentDetailDataBrowsers
                 // call throws and the grid keeps its old rows.
                 transportUnitsBindingSource.DataSource = resp.InvItems;
             }
-            catch
+            catch (ServiceException)
             {
+            }
+            catch (Exception ex)
+            {
+                mainForm.GetLogger().LogException(ex.Message, ex);
             }
         }
 
