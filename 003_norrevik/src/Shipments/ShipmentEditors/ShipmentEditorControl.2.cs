@@ -401,7 +401,10 @@ namespace norrevik.Shipments.ShipmentEditors
                 }
                 context.EditorDataChanged();
             }
-            catch { }
+            catch (Exception ex)
+            {
+                mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true);
+            }
         }
 
         private void btnDeleteReference_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -426,7 +429,10 @@ namespace norrevik.Shipments.ShipmentEditors
                 context.EditorDataChanged();
 
             }
-            catch { }
+            catch (Exception ex)
+            {
+                mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true);
+            }
         }
 
         private void shipmentReferencesView_DoubleClick(object sender, EventArgs e)
