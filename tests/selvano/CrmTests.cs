@@ -629,6 +629,21 @@ namespace tests
         }
 
         [Fact]
+        public void ChatAttendantCanBeAddedWhenTheListIsNotLoaded()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new SpeditorList { SystemId = 20, ModuleId = 200010, Authorized = true, Speditors = new System.Collections.Generic.List<SpeditorListItem> { new SpeditorListItem { EmployeeId = 2, Login = "mpetrova", SpeditorName = "Мария Петрова" } } });
+                using (var form = new welnerio.CommonForms.ChatAttendantManagerForm(server.MainForm, server.Role, 1, 0))
+                using (Dialogs.OnShown<welnerio.CommonForms.SpeditorListSearchForm>(f => f.DialogResult = DialogResult.Cancel))
+                {
+                    Call(form, "TryAddAttendant");
+                }
+                Assert.Empty(server.Errors);
+            }
+        }
+
+        [Fact]
         public void ShipmentRequestOnTheAccountsPageIsRegisteredForTheSelectedAccount()
         {
             using (var server = new StandInServer())
