@@ -946,9 +946,9 @@ namespace welnerio.Services
         /// <summary>
         /// Starts the uninvoiced-customers query without blocking and returns at once. Only one
         /// such request can be in flight: while getUninvoicedCustomersAsyncClient is non-null, a
-        /// further call is ignored and its Req and MessageReceiver are dropped, not queued. Nothing
-        /// shown here resets the field, so clearing it is left to the ACC_DocumentControlCompleted
-        /// handler.
+        /// further call is ignored and its Req and MessageReceiver are dropped, not queued. Only a
+        /// failure to start the call resets the field here; otherwise clearing it is left to the
+        /// ACC_DocumentControlCompleted handler.
         /// </summary>
         public void GetUninvoicedCustomersAsync(GetUninvoicedCustomersReq Req, IMessageReceiver MessageReceiver)
         {
@@ -967,16 +967,25 @@ namespace welnerio.Services
             // arrives early would be missed. The client is not in a using block, because disposing
             // it here would close the channel while the call is still running.
             getUninvoicedCustomersAsyncClient.ACC_DocumentControlCompleted += GetUninvoicedCustomersAsync;
-            // Unlike the synchronous methods, nothing here catches exceptions or checks a null
+            // Unlike the synchronous methods, nothing here logs exceptions or checks a null
             // response. A failure to start the call propagates to the caller, and the result is
             // checked only in the completion handler.
-            getUninvoicedCustomersAsyncClient.ACC_DocumentControlAsync(new ACC_DocumentControlRequest()
+            try
             {
-                SessionKey = mainForm.GetSessionKey(),
-                RoleKey = role.Key,
-                Command = DocumentControlCommandTypes.GetUninvoicedCustomers,
-                GetUninvoicedCustomersReq = Req
-            });
+                getUninvoicedCustomersAsyncClient.ACC_DocumentControlAsync(new ACC_DocumentControlRequest()
+                {
+                    SessionKey = mainForm.GetSessionKey(),
+                    RoleKey = role.Key,
+                    Command = DocumentControlCommandTypes.GetUninvoicedCustomers,
+                    GetUninvoicedCustomersReq = Req
+                });
+            }
+            catch
+            {
+                getUninvoicedCustomersAsyncClient.Abort();
+                getUninvoicedCustomersAsyncClient = null;
+                throw;
+            }
         }
     }
 }
