@@ -713,6 +713,8 @@ namespace welnerio.Services
             }
             catch (Exception e)
             {
+                cDItemsForReceivingGetAsyncClient?.Abort();
+                cDItemsForReceivingGetAsyncClient = null;
                 mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)", e.Message), e, true);
                 throw new ServiceException();
             }
@@ -889,6 +891,8 @@ namespace welnerio.Services
             }
             catch (Exception e)
             {
+                cDItemsForExpeditionGetAsyncClient?.Abort();
+                cDItemsForExpeditionGetAsyncClient = null;
                 mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)", e.Message), e, true);
                 throw new ServiceException();
             }
