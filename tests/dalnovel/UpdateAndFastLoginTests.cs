@@ -61,5 +61,22 @@ namespace tests
                 File.Delete(lod);
             }
         }
+
+        [Fact]
+        public void UnreadableLodFileLeavesNoDecryptedCopy()
+        {
+            string lod = Path.GetTempFileName();
+            File.WriteAllText(lod, "not a lod file..");
+            try
+            {
+                Assert.ThrowsAny<Exception>(() => dalnovel.Sepa.GetConfiguration(lod, true));
+                Assert.False(File.Exists(lod + ".z"));
+            }
+            finally
+            {
+                File.Delete(lod);
+                File.Delete(lod + ".z");
+            }
+        }
     }
 }
