@@ -304,11 +304,15 @@ namespace zendelio.OperationalFinance.FinancePositions {
                         return;
                     }
 
+                    if(obligation.SupplierId != frm.GetSelected().SubjectId) {
+                        obligation.SupplierProfitCenterId = 0;
+                        obligation.SupplierProfitCenterName = "";
+                    }
                     obligation.SupplierId = frm.GetSelected().SubjectId;
                     obligation.SupplierName = frm.GetSelected().Name;
 
-                    // Changing the party can change whether its centre editor is editable. The
-                    // previously chosen centre id is left as is.
+                    // Changing the party can change whether its centre editor is editable, and
+                    // clears the centre chosen for the previous party.
                     UpdateFinCenterControls();
                 }
             }
@@ -364,6 +368,10 @@ namespace zendelio.OperationalFinance.FinancePositions {
                         return;
                     }
 
+                    if(obligation.CustomerId != frm.GetSelected().SubjectId) {
+                        obligation.CustomerProfitCenterId = 0;
+                        obligation.CustomerProfitCenterName = "";
+                    }
                     obligation.CustomerId = frm.GetSelected().SubjectId;
                     obligation.CustomerName = frm.GetSelected().Name;
 
