@@ -534,6 +534,11 @@ namespace zendelio.OperationalFinance.FinancePositions
 						return;
 					}
 
+					if(obligation.SupplierId != form.GetSelected().SubjectId)
+					{
+						obligation.SupplierProfitCenterId = 0;
+						obligation.SupplierProfitCenterName = "";
+					}
 					obligation.SupplierId = form.GetSelected().SubjectId;
 					obligation.SupplierName = form.GetSelected().Name;
 
@@ -615,6 +620,11 @@ namespace zendelio.OperationalFinance.FinancePositions
 						return;
 					}
 
+					if(obligation.CustomerId != form.GetSelected().SubjectId)
+					{
+						obligation.CustomerProfitCenterId = 0;
+						obligation.CustomerProfitCenterName = "";
+					}
 					obligation.CustomerId = form.GetSelected().SubjectId;
 					obligation.CustomerName = form.GetSelected().Name;
 				}
