@@ -172,6 +172,24 @@ namespace tests
         }
 
         [Fact]
+        public void AirWindowLetsTheUserPickAnotherOfItsLines()
+        {
+            using (var server = new StandInServer())
+            {
+                var second = Line();
+                second.LineCode = "BG-FR";
+                server.Store.Save(new NE_BrirenexRoleConfig { Lines = new List<NE_McoBrirenexLine> { Line(), second } });
+                using (var form = new AirtransportManagerForm(server.MainForm, server.Role))
+                {
+                    form.Show();
+                    server.WaitFor(() => Field<DevExpress.XtraBars.BarEditItem>(form, "beProfileEdit").EditValue != null);
+
+                    Assert.False(Field<DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit>(form, "beProfileRepositoryEdit").ReadOnly);
+                }
+            }
+        }
+
+        [Fact]
         public void AirShipmentIsConfirmedWithItsLinesCompanyAndCancelledOnlyAfterYes()
         {
             using (var server = new StandInServer())
