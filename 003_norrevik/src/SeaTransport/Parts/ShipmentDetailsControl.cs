@@ -321,11 +321,11 @@ namespace norrevik.SeaTransport.Parts
 
                 //6 ROW
                 string il = String.Format("<b>Фактурна стойност:</b> НЕ Е ПОСОЧЕНА");
-                // The invoice value label reads InsuranceValue together with InvoiceCurrencyCode,
+                // The invoice value label reads InvoiceValue together with InvoiceCurrencyCode,
                 // and zero or negative prints as "not stated".
-                if (governor.Fin.InsuranceValue > 0)
+                if (governor.Fin.InvoiceValue > 0)
                 {
-                    il = String.Format("<b>Фактурна стойност:</b> {0:0.00} {1}", governor.Fin.InsuranceValue, governor.Fin.InvoiceCurrencyCode == null ? "" : governor.Fin.InvoiceCurrencyCode);
+                    il = String.Format("<b>Фактурна стойност:</b> {0:0.00} {1}", governor.Fin.InvoiceValue, governor.Fin.InvoiceCurrencyCode == null ? "" : governor.Fin.InvoiceCurrencyCode);
                 }
 
                 string hasInsuarenc = String.Format(", <b>Застраховка:</b> НЕ");
