@@ -67,5 +67,38 @@ namespace tests
                 Assert.Equal(new[] { "Проверка на данните" }, shown);
             }
         }
+
+        [Fact]
+        public void ARefusedAdminCodeIsAskedForAgainAndOpensNoEditor()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new UacContainer { UacId = "7431", Rules = new Rules { Items = new List<UacDescriptionItem>
+                    { new UacDescriptionItem { Key = "shipment_obligation_admin_mode", IsGranted = false } } } });
+                server.Store.Save(new RoadCourseContainer { CourseId = 201, CarrierName = "Карго Транс ЕООД" });
+                server.Store.Save(new ObligationContainer { ObligationId = 1, CourseId = 201, RowIndex = "0001-Road|^0020-TsIncome|^", Amount = 450m });
+                var shown = new List<string>();
+                var timer = new Timer { Interval = 100 };
+                timer.Tick += (s, e) =>
+                {
+                    var modal = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                    if (modal == null) return;
+                    shown.Add(modal.GetType().Name);
+                    if (modal is welnerio.UacForm) ((DevExpress.XtraEditors.TextEdit)Field(modal, "uacEdit")).Text = "7431";
+                    modal.DialogResult = modal is welnerio.UacForm ? DialogResult.OK : DialogResult.Cancel;
+                };
+                using (var control = new NE_CourseFinancesControl(new StartupContext { MainForm = server.MainForm, Role = server.Role }))
+                {
+                    control.Rfl(201);
+                    timer.Start();
+                    Click(control, "btnAdminIncomeEdit_ItemClick");
+                    Click(control, "btnAdminIncomeEdit_ItemClick");
+                    timer.Dispose();
+                }
+
+                Assert.Equal(2, shown.Count(n => n == "UacForm"));
+                Assert.DoesNotContain("FinancePositionEditor21AForm", shown);
+            }
+        }
     }
 }
