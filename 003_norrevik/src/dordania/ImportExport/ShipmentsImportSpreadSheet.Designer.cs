@@ -194,7 +194,7 @@ namespace dordania.ImportExport
             // colRegDate
             // 
             resources.ApplyResources(this.colRegDate, "colRegDate");
-            this.colRegDate.DisplayFormat.FormatString = "dd.MM.yyyy hh:mm:ss";
+            this.colRegDate.DisplayFormat.FormatString = "dd.MM.yyyy HH:mm:ss";
             this.colRegDate.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
             this.colRegDate.FieldName = "RegDate";
             this.colRegDate.Name = "colRegDate";
