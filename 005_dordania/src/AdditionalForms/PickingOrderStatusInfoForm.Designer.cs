@@ -306,7 +306,7 @@ namespace dordania.AdditionalForms
             // colCloseDate1
             // 
             this.colCloseDate1.Caption = "Завършил на";
-            this.colCloseDate1.DisplayFormat.FormatString = "dd.MM.yyyy hh:mm:ss";
+            this.colCloseDate1.DisplayFormat.FormatString = "dd.MM.yyyy HH:mm:ss";
             this.colCloseDate1.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             this.colCloseDate1.FieldName = "CloseDateAsString";
             this.colCloseDate1.Name = "colCloseDate1";
