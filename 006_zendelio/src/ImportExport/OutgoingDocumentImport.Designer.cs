@@ -256,7 +256,7 @@ namespace zendelio.ImportExport
 			// colRegDate
 			// 
 			resources.ApplyResources(this.colRegDate, "colRegDate");
-			this.colRegDate.DisplayFormat.FormatString = "dd.MM.yyyy hh:mm:ss";
+			this.colRegDate.DisplayFormat.FormatString = "dd.MM.yyyy HH:mm:ss";
 			this.colRegDate.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
 			this.colRegDate.FieldName = "RegDate";
 			this.colRegDate.Name = "colRegDate";
