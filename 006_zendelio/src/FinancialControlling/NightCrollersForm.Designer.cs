@@ -317,7 +317,7 @@ namespace zendelio.FinancialControlling {
             // colRegDate
             // 
             this.colRegDate.Caption = "Дата";
-            this.colRegDate.DisplayFormat.FormatString = "dd/MM/yyyy hh:mm:ss";
+            this.colRegDate.DisplayFormat.FormatString = "dd/MM/yyyy HH:mm:ss";
             this.colRegDate.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
             this.colRegDate.FieldName = "RegDate";
             this.colRegDate.Name = "colRegDate";
