@@ -7,6 +7,7 @@ using enolasoapclient.AldedorSvc;
 using norrevik;
 using norrevik.NE.BrirenexManager.ShipmentManager.ShipmentDetails;
 using norrevik.NE.TS;
+using welnerio.CommonForms;
 using welnerio.NE;
 using Xunit;
 
@@ -58,6 +59,27 @@ namespace tests
                     "SOF|Товарен пункт|ETD 17/12/2026 08:00|ATD не е посочено|собствен транспорт|Линия BGDE|MUC|Терминал|ETA 20/12/2026 18:00|ATA не е посочено",
                     "MUC|Терминал|ETD 21/12/2026 08:00|ATD не е посочено|транспорт с партньор/подизпълнител|||Разтоварен пункт|ETA 22/12/2026 12:00|ATA не е посочено"
                 }, Enumerable.Range(0, view.RowCount).Select(r => string.Join("|", cells.Select(c => view.GetRowCellValue(r, c)))));
+            }
+        }
+
+        [Fact]
+        public void AtaDialogStartsAtTheLegsArrivalTime()
+        {
+            using (var server = new StandInServer())
+            using (var host = new Form())
+            {
+                server.Store.Save(new ShipmentRouteLegDTO { ShipmentRouteLegId = 1001, ShipmentId = 101, LegType = ShipmentRouteLegTypes.EXTERNAL, ATD = new DateTime(2026, 12, 17, 8, 0, 0), ATA = new DateTime(2026, 12, 20, 18, 0, 0) });
+                var route = new NE_ShipmentRouteComponent01(new StartupContext { MainForm = server.MainForm, Role = server.Role }) { Dock = DockStyle.Fill };
+                host.Controls.Add(route);
+                host.Show();
+                route.Rfl(101);
+
+                DateTime? shown = null;
+                var dialog = Dialogs.OnShown<SelectDateForm>(f => { shown = f.GetDate(); f.DialogResult = DialogResult.Cancel; });
+                typeof(NE_ShipmentRouteComponent01).GetMethod("btnATAChange_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(route, new object[] { null, null });
+                dialog.Stop();
+
+                Assert.Equal(new DateTime(2026, 12, 20, 18, 0, 0), shown);
             }
         }
     }
