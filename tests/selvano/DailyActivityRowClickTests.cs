@@ -51,5 +51,18 @@ namespace tests
                 Assert.Empty(server.Errors);
             }
         }
+
+        [Fact]
+        public void AShipmentRequestsPreviewShowsNoPlaceholder()
+        {
+            using (var server = new StandInServer())
+            {
+                var request = new CRMActionShipmentRequestContainer { AccountName = "Енола ООД", ShipmentRequestContainer = new ShipmentRequestContainer { ToSiteName = "Thessaloniki" } };
+                var view = new selvano.Controllers.DailyActionsView(server.MainForm, server.Role, request, DailyActionsControl.DailyActionsControlViewTypes.TwoLines, DailyActionsControl.DailyActionsControlModeTypes.All);
+
+                Assert.Contains("Thessaloniki", view.PreviewContent);
+                Assert.DoesNotContain("ON_ENGINE_CHANGE", view.PreviewContent);
+            }
+        }
     }
 }
