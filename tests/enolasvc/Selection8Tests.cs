@@ -66,6 +66,16 @@ namespace tests
         }
 
         [Fact]
+        public void ExcludedDomainsAreReadOnTheFirstCheck()
+        {
+            using (var server = new StandInServer())
+            {
+                // The check the e-mail form (EmailSendForm1.LoadContainer) makes on each recipient, on a system with no stored list yet.
+                Assert.True(new welnerio.Utils.MdoUtils(server.MainForm, server.Role).IsInExcudedDomails("offers@excluded-domain.example"));
+            }
+        }
+
+        [Fact]
         public void OverdueAlertsInTheirFinalStateAreClosed()
         {
             using (var server = new StandInServer())
