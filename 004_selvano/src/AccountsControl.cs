@@ -218,6 +218,7 @@ namespace selvano
             }
             catch (Exception e)
             {
+                asyncRefillClient = null;
                 HidePP();
                 AccountsBindingSource.Clear();
                 mainForm.GetLogger().LogException("AccountsControl.RefillAccountsList", e, true);
@@ -261,6 +262,7 @@ namespace selvano
             }
             catch (Exception e)
             {
+                asyncRefillClient = null;
                 HidePP();
                 AccountsBindingSource.Clear();
                 mainForm.GetLogger().LogException("AccountsControl.RefillAccountsListForEmploee", e, true);
