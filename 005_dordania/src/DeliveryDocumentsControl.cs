@@ -124,8 +124,8 @@ namespace dordania
         {
             // Re-entry guard: while an asynchronous list load is in flight refillClient is
             // non-null, so a second Refill is dropped rather than queued. The completion handler
-            // resets it to null in its finally block, which is the only place that re-opens the
-            // gate; if that reset were skipped, the list would never refresh again.
+            // resets it to null in its finally block, and the catch below when the start fails; if
+            // that reset were skipped, the list would never refresh again.
             if (refillClient != null)
                 return;
 
@@ -168,9 +168,9 @@ namespace dordania
             }
             catch(Exception ex)
             {
-                // Reached when building or sending the request throws. refillClient may already be
-                // assigned here and is not reset, so a later Refill returns early at the guard
-                // above.
+                // Reached when building or sending the request throws. refillClient is reset so a
+                // later Refill is not stopped at the guard above.
+                refillClient = null;
                 HidePP();
                 mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true);
             }
