@@ -168,6 +168,7 @@ namespace dordania {
                     }
                 );
             } catch(Exception e) {
+                RefillClient = null;
                 HidePP();
                 this.mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", e.Message), e, true);
             }
