@@ -258,8 +258,8 @@ namespace dordania {
         private void RefillInventiryAsync() {
             try {
                 // This field doubles as the in-flight guard: while a refresh is pending, further
-                // refresh requests are dropped, not queued. It is cleared only in the finally
-                // block of the completion handler.
+                // refresh requests are dropped, not queued. It is cleared in the finally block of
+                // the completion handler, or below if the start fails.
                 if(this.refillClient != null) {
                     return;
                 }
@@ -284,6 +284,7 @@ namespace dordania {
                     ListType = listType
                 });
             } catch(Exception ex) {
+                refillClient = null;
                 wait.HidePP();
                 mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true);
             }
