@@ -504,6 +504,7 @@ namespace dordania
             }
             catch (Exception exc)
             {
+                refillClient = null;
                 HidePP();
                 mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", exc.Message), exc, true);
             }
