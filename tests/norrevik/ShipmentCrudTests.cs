@@ -238,5 +238,25 @@ namespace tests
                 Assert.True(Unexpected(server) == "", Unexpected(server));
             }
         }
+        [Fact]
+        public void ShipmentDetailsShowTheInvoiceValueAsTheInvoiceValue()
+        {
+            using (var server = new StandInServer())
+            {
+                var stored = Shipment(101, 0);
+                stored.Main.ConsignorName = stored.Main.ConsigneeName = stored.Main.Incoterms = stored.Main.IncotermsCountryCode = stored.Main.IncotermsPlace = "";
+                stored.Lp.SiteName = stored.Lp.OwnerName = stored.Lp.AddressComment = stored.Up.SiteName = stored.Up.OwnerName = stored.Up.AddressComment = "";
+                stored.Memo = new Memo { LpContacts = "", LpContactPhones = "", LpContactEmails = "", UpContacts = "", UpContactPhones = "", UpContactEmails = "" };
+                stored.Ref = new Ref { References = new List<SpRef>() };
+                stored.Ts = new Ts { OpportunityName = "", OpportunityShortName = "" };
+                stored.Fin.InvoiceValue = 250;
+                stored.Fin.InvoiceCurrencyCode = "EUR";
+                using (var details = new norrevik.Shipments.ShipmentDetailDataBrowsers.ShipmentRequestDataControl(server.MainForm, server.Role))
+                {
+                    details.SetDataSource(stored);
+                    Assert.StartsWith("<b>Фактурна стойност:</b> 250.00 EUR", Private.Get<LabelControl>(details, "rowL6").Text);
+                }
+            }
+        }
     }
 }
