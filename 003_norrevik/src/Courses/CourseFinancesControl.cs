@@ -133,7 +133,7 @@ namespace norrevik.Courses
                 incomesBindingSource.DataSource = courseObligationsP;
                 costsBindingSource.DataSource = courseObligationsN;
             }
-            catch (ServiceException e) { ClearDs(); }
+            catch (ServiceException) { ClearDs(); }
             catch (Exception e) { ClearDs(); mainForm.GetLogger().LogException(e.Message, e, true); }
         }
 

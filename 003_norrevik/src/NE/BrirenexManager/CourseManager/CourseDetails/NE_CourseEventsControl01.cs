@@ -64,7 +64,6 @@ namespace norrevik.NE.BrirenexManager.CourseManager.CourseDetails
                 // unchanged; other exceptions are logged.
                 roadCourse = brirenexService.LoadRoadCourse(courseId);
 
-                if (roadCourse.Lups == null) ClearDs();
                 if (roadCourse.Lups != null)
                 {
                     // Each stop is formatted and given its type name before binding, so the grid
@@ -83,6 +82,10 @@ namespace norrevik.NE.BrirenexManager.CourseManager.CourseDetails
                               select res1;
 
                     lupsBindingSource.DataSource = res.ToList();                    
+                }
+                else
+                {
+                    ClearDs();
                 }
 
             }

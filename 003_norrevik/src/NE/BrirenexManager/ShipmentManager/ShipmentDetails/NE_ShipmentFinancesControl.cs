@@ -328,18 +328,26 @@ namespace norrevik.NE.BrirenexManager.ShipmentManager.ShipmentDetails
         }
 
         /// <summary>
+        /// The shipment's container for the wizards; null when it cannot be loaded (a failure the
+        /// service has not shown is logged).
+        /// </summary>
+        private enolasoapclient.AldedorSvc.ShipmentContainer LoadShipmentContainer()
+        {
+            try
+            {
+                return brirenexService.LoadShipment(new enolasoapclient.AldedorSvc.SgLoadReq() { ShipmentId = shipmentId, ReturnContainer = true }).ShipmentContainer;
+            }
+            catch (welnerio.Services.ServiceException) { return null; }
+            catch (Exception ex) { startupContext.MainForm.GetLogger().LogException(ex.Message, ex); return null; }
+        }
+
+        /// <summary>
         /// Opens the invoicing wizard for the shipment. When a row is selected, the wizard is
         /// preset to that row's supplier.
         /// </summary>
         private void PrepareInvoice()
         {
-            enolasoapclient.AldedorSvc.ShipmentContainer s = null;
-            try
-            {
-                s = brirenexService.LoadShipment(new enolasoapclient.AldedorSvc.SgLoadReq() { ShipmentId = shipmentId, ReturnContainer = true }).ShipmentContainer;
-            }
-            catch (welnerio.Services.ServiceException) { return; }
-            catch (Exception ex) { startupContext.MainForm.GetLogger().LogException(ex.Message, ex); return; }
+            enolasoapclient.AldedorSvc.ShipmentContainer s = LoadShipmentContainer();
             if (s == null) return;
 
 
@@ -373,13 +381,7 @@ namespace norrevik.NE.BrirenexManager.ShipmentManager.ShipmentDetails
         /// </summary>
         private void PrepareCostdoc()
         {
-            enolasoapclient.AldedorSvc.ShipmentContainer s = null;
-            try
-            {
-                s = brirenexService.LoadShipment(new enolasoapclient.AldedorSvc.SgLoadReq() { ShipmentId = shipmentId, ReturnContainer = true }).ShipmentContainer;
-            }
-            catch (welnerio.Services.ServiceException) { return; }
-            catch (Exception ex) { startupContext.MainForm.GetLogger().LogException(ex.Message, ex); return; }
+            enolasoapclient.AldedorSvc.ShipmentContainer s = LoadShipmentContainer();
             if (s == null) return;
 
             zendelio.AccountingDocuments.Wizards.PrepareCostdocOptions o = new zendelio.AccountingDocuments.Wizards.PrepareCostdocOptions();
