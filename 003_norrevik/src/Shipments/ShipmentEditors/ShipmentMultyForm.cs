@@ -211,9 +211,9 @@ namespace norrevik.Shipments.ShipmentEditors
                 averageTimes.Add(processTime.Ticks);
                 // Remaining-time estimate: the mean of the item times so far, times the items not
                 // yet finished. processedRecords is still the count before this item, so the
-                // current item is counted again. For example, 10 shipments with 3 done and a mean
-                // of 2 s gives 2 s × (10 − 3) = 14 s.
-                forecastTime = TimeSpan.FromTicks(averageTimes.Sum() / averageTimes.Count * (shipments.Count - processedRecords));
+                // current item is subtracted as well. For example, 10 shipments with 3 done before
+                // this one and a mean of 2 s gives 2 s × (10 − 3 − 1) = 12 s.
+                forecastTime = TimeSpan.FromTicks(averageTimes.Sum() / averageTimes.Count * (shipments.Count - processedRecords - 1));
 
                 // Работно време от началото
                 workingTime = DateTime.Now.Subtract(pStart);
@@ -227,10 +227,11 @@ namespace norrevik.Shipments.ShipmentEditors
 
                 // The stop request is only checked after the current shipment's call has returned.
                 // The click can only arrive through the DoEvents pumping above. Answering No
-                // continues the loop as if nothing was asked, but hasStopRequest stays set, so the
-                // question comes back after every later shipment.
+                // continues the loop as if nothing was asked; hasStopRequest is cleared, so the
+                // question only comes back after a new Stop click.
                 if (hasStopRequest)
                 {
+                    hasStopRequest = false;
                     if (XtraMessageBox.Show("Избрахте прекъсване на обработката. Моля потвърдете.", "Прекъсване на обработката", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         processCanceled = true;
