@@ -170,7 +170,7 @@ namespace norrevik.Shipments.ShipmentEditors
 
         private void transportUnitGroupsView_RowUpdated(object sender, RowObjectEventArgs e)
         {
-            context.EditorDataChanged();
+            context?.EditorDataChanged();
         }
 
         private void processEdit_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
@@ -189,7 +189,7 @@ namespace norrevik.Shipments.ShipmentEditors
             // This runs before the new unit type is committed and copies that type's sizes onto
             // the focused row. An id that is not in the list leaves the sizes unchanged. The full
             // list is searched here, not only the units shown in the lookup.
-            var unitType = transportUnitTypes.Where(w => w.TransportUnitTypeId == e.NewValue.ToString()).FirstOrDefault();
+            var unitType = transportUnitTypes.Where(w => w.TransportUnitTypeId == e.NewValue?.ToString()).FirstOrDefault();
             if (unitType != null)
             {
                 transportUnitGroupsView.SetFocusedRowCellValue(colLength, unitType.Length);
@@ -330,9 +330,9 @@ namespace norrevik.Shipments.ShipmentEditors
                     return;
                 }
 
-                if (context.Governor.TugsR.UIRestrictions == null)
+                if (context.Governor.Tugs.UIRestrictions == null)
                 {
-                    context.Governor.TugsR.UIRestrictions = new SpTugsUIRestriction();
+                    context.Governor.Tugs.UIRestrictions = new SpTugsUIRestriction();
                 }
 
                 using (AdrEditor adrEditor = new AdrEditor(spTug, context.Governor.Tugs.UIRestrictions))
