@@ -107,8 +107,8 @@ namespace norrevik.Shipments.ShipmentEditors
                     this.transportUnitGroupsView.OptionsView.NewItemRowPosition
                         = context.Governor.TugsR.UIRestrictions.AddEnabled == true ? DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom
                         : DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.None;
-                    // Buttons[0] is the processEdit button with tag 1.
-                    this.processEdit.Buttons[0].Enabled = context.Governor.TugsR.UIRestrictions.DeleteEnabled;
+                    // Buttons[1] is the processEdit button with tag 2.
+                    this.processEdit.Buttons[1].Enabled = context.Governor.TugsR.UIRestrictions.DeleteEnabled;
                     this.colUnitType.OptionsColumn.ReadOnly = !context.Governor.TugsR.UIRestrictions.UnitTypeEditEnabled;
                     this.colWeight.OptionsColumn.ReadOnly = !context.Governor.TugsR.UIRestrictions.WeightEditEnabled;
                     this.colTotalWeight.OptionsColumn.ReadOnly = !context.Governor.TugsR.UIRestrictions.WeightEditEnabled;
