@@ -347,8 +347,12 @@ namespace norrevik.Shipments.ShipmentSearch
                     RflShipmentLocations(cont);
                 }
             }
-            catch
+            catch (ServiceException)
             {
+            }
+            catch (Exception error)
+            {
+                mainForm.GetLogger().LogException(error.Message, error, true);
             }            
         }
 
