@@ -204,8 +204,12 @@ namespace norrevik.Shipments.ShipmentTemplates
                 this.shipmentTemplate.TsDefaults.DefaultOpporunityId = Misc.Normalize(this.tsIdEdit.Text);
                 this.service.SaveShipmentTemplate(this.shipmentTemplate);
             }
-            catch
+            catch (ServiceException)
             {
+            }
+            catch (Exception ex)
+            {
+                this.mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true);
             }
         }
 
