@@ -40,9 +40,9 @@ namespace norrevik.Shipments.ShipmentTemplates
 
             #region UIRestrictions
 
-            // An exception here skips the rest of the block and construction continues. Panels
-            // that were not reached keep their designer state, with the grid enabled and the
-            // create button enabled.
+            // An exception here skips the rest of the block and construction continues. Grids
+            // left without an object are disabled, while their create buttons keep their designer
+            // state.
             try
             {
                 // An existing restriction object is bound to its grid, and its create button is
@@ -88,8 +88,12 @@ namespace norrevik.Shipments.ShipmentTemplates
                     UIRestrictionsTugsEdit.Enabled = false;
                 }
             }
-            catch 
-            { 
+            catch
+            {
+                UIRestrictionsMainEdit.Enabled = UIRestrictionsMainEdit.SelectedObject is not null;
+                UIRestrictionsLpEdit.Enabled = UIRestrictionsLpEdit.SelectedObject is not null;
+                UIRestrictionsUpEdit.Enabled = UIRestrictionsUpEdit.SelectedObject is not null;
+                UIRestrictionsTugsEdit.Enabled = UIRestrictionsTugsEdit.SelectedObject is not null;
             }
 
             #endregion
