@@ -65,9 +65,9 @@ namespace norrevik.Shipments.ShipmentTemplates
         }
         public void PostData()
         {
-            // The Enter key is sent so that the cell editor that is open commits its text before
-            // the row is closed and written back to the list.
-            SendKeys.Send("{ENTER}");
+            // The open cell editor is posted so that it commits its text before the row is
+            // closed and written back to the list.
+            transportUnitGroupsView.PostEditor();
             transportUnitGroupsView.CloseEditor();
             transportUnitGroupsView.UpdateCurrentRow();
         }
@@ -146,7 +146,7 @@ namespace norrevik.Shipments.ShipmentTemplates
         {
             // The lookup is made against the full list of types, not only the IsBrirenexUnit subset
             // that the editor shows. If no type matches, the sizes stay as they are.
-            TransportUnitTypeContainer transportUnitType = transportUnitTypes.Where(w => w.TransportUnitTypeId == e.NewValue.ToString()).FirstOrDefault();
+            TransportUnitTypeContainer transportUnitType = transportUnitTypes.Where(w => e.NewValue != null && w.TransportUnitTypeId == e.NewValue.ToString()).FirstOrDefault();
             if (transportUnitType != null)
             {
                 transportUnitGroupsView.SetFocusedRowCellValue(this.colLength, transportUnitType.Length);
