@@ -201,8 +201,12 @@ namespace norrevik.Shipments
                     service.SetShipmentBlocking(sc.ShipmentId, sblc.BlockingType, sblc.SetComment);
                 }
             }
-            catch
+            catch (ServiceException)
             {
+            }
+            catch (Exception exc)
+            {
+                formConfig.MainForm.GetLogger().LogException(exc.Message, exc, true);
             }
         }
 
@@ -237,8 +241,12 @@ namespace norrevik.Shipments
                     service.ResetShipmentBlocking(ActiveBlocking.ShipmentBlockingId, ActiveBlocking.ResetComment);
                 }
             }
-            catch
+            catch (ServiceException)
             {
+            }
+            catch (Exception exc)
+            {
+                formConfig.MainForm.GetLogger().LogException(exc.Message, exc, true);
             }
         }
 
