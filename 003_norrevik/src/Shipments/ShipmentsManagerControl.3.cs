@@ -491,8 +491,12 @@ namespace norrevik.Shipments
                     this.service.ReattachShipmentToCourierConsolidation(allRequests[0]);
                 }
             }
-            catch
+            catch (welnerio.Services.ServiceException)
             {
+            }
+            catch (Exception ex)
+            {
+                this.formConfig.MainForm.GetLogger().LogException(ex.Message, ex, true);
             }
         }
 
