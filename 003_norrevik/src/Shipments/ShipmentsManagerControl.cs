@@ -98,7 +98,7 @@ namespace norrevik.Shipments
             try
             {
                 // The course is stored before the service call, so it stays set even when loading
-                // fails and the exception is swallowed below.
+                // fails and the exception is reported below.
                 this.course = Course;
                 // Вземаме пратките чрез услуга
                 var shipments = service.GetCourseShipments(Course.CourseId);
@@ -140,9 +140,12 @@ namespace norrevik.Shipments
                 // the bindings are reset to make the grid show the new text.
                 shipmentsBindingSource.ResetBindings(false);
             }
-            catch
+            catch (ServiceException)
             {
-                // Ignore...
+            }
+            catch (Exception exc)
+            {
+                formConfig.MainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", exc.Message), exc, true);
             }
         }
 
@@ -292,7 +295,7 @@ namespace norrevik.Shipments
             catch (System.Exception exc)
             {
                 waitPlease.HidePP();
-                UIBlockOnRfl(true);
+                UIBlockOnRfl(false);
                 formConfig.MainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", exc.Message), exc, true);
             }//try
         }
@@ -318,9 +321,9 @@ namespace norrevik.Shipments
                 foreach(var li in lsi)
                 {
                     // Only the first entry of each selected group is checked for an extended
-                    // filter. A group whose IndexFilters is null or empty throws here, and the
-                    // handler below logs it.
-                    if (li.IndexFilters[0].ExtendedShipmentFilter != null)
+                    // filter. A group whose IndexFilters is null or empty has no extended filter
+                    // and goes into MGuids.
+                    if (li.IndexFilters?.FirstOrDefault()?.ExtendedShipmentFilter != null)
                     {
                         // A single extended filter switches the whole request to extended mode.
                         // Groups without one still go into MGuids.
@@ -342,9 +345,9 @@ namespace norrevik.Shipments
             }
             catch (System.Exception exc)
             {
-                // Unlike RflLegacy, this handler hides the wait panel without calling
-                // UIBlockOnRfl.
+                // Like RflLegacy, this handler hides the wait panel and releases the UI block.
                 waitPlease.HidePP();
+                UIBlockOnRfl(false);
                 formConfig.MainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", exc.Message), exc, true);
             }//try
         }
@@ -405,10 +408,14 @@ namespace norrevik.Shipments
                 var scp = new ShipmentCrudProcessor(formConfig.MainForm, formConfig.Role, profile);
                 scp.EditShipment(container.ShipmentId);
                 // The list is reloaded after editing, whatever the edit did. Any exception is
-                // swallowed, so a failed edit leaves the list as it was.
+                // reported, and a failed edit leaves the list as it was.
                 Refill();
-            }catch
+            }catch (ServiceException)
             {
+            }
+            catch (Exception exc)
+            {
+                formConfig.MainForm.GetLogger().LogException(exc.Message, exc, true);
             }
         }
 
@@ -433,8 +440,10 @@ namespace norrevik.Shipments
                 // The list is refreshed only when the cancel call returns without an exception.
                 Refill();
             }
-            catch {
-                
+            catch (ServiceException) {
+            }
+            catch (Exception exc) {
+                formConfig.MainForm.GetLogger().LogException(exc.Message, exc, true);
             }
         }
 
