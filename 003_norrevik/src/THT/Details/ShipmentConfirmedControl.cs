@@ -38,7 +38,7 @@ namespace norrevik.THT.Details
 
             this.l1.Text = string.Format("Потвърдена пратка: {0}", state.ConfirmedShipmentGuid);
             this.l2.Text = string.Format("Хартиено потвърждение: {0}", state.CreateConformationDocument?"Да":"Не");
-            this.l3.Text = string.Format("Потвърждение: {0}", state.CreateConformationDocument ? state.ConfirmedShipmentGuid : "не е издадено");
+            this.l3.Text = string.Format("Потвърждение: {0}", state.CreateConformationDocument ? state.DocumentGuid : "не е издадено");
         }
         
     }
