@@ -300,7 +300,7 @@ namespace dordania.ImportExport
             p1_pb.Position = 0;
             Application.DoEvents();
             int RowIndex = 2;
-            for (int i = fromRow; i <= maxRow; i++)
+            for (int i = fromRow; i < fromRow + maxRow; i++)
             {
                 DateTime ShipHeaderStart = DateTime.Now;
                 Application.DoEvents();
@@ -424,7 +424,7 @@ namespace dordania.ImportExport
                     HasErrors = true;
                 }
 
-                ss.LpName = ff.GetCellValue(i, "LpCityName");
+                ss.LpCityName = ff.GetCellValue(i, "LpCityName");
                 ss.LpAddress = ff.GetCellValue(i, "LpAddress");
                 ss.LpContacts = ff.GetCellValue(i, "LpContacts");
                 DateTime j_LoadingDateF = DateTime.Now;
@@ -660,6 +660,7 @@ namespace dordania.ImportExport
                 if (!PharseFile())
                 {
                     InAction = false;
+                    BtnP1_Exec.Enabled = true;
                     BtnCancel.Text = "Изход";
                     return;
                 }
@@ -675,6 +676,7 @@ namespace dordania.ImportExport
             catch (StopRequestException)
             {
                 InAction = false;
+                BtnP1_Exec.Enabled = true;
                 BtnCancel.Text = "Изход";
                 if ((Log.ErrorCount == 0) && (AutoCloseEdit.Checked))
                 {
@@ -689,6 +691,7 @@ namespace dordania.ImportExport
             catch (Exception ee)
             {
                 InAction = false;
+                BtnP1_Exec.Enabled = true;
                 BtnCancel.Text = "Изход";
 
                 DevExpress.XtraEditors.XtraMessageBox.Show(string.Format("Проблем при импорт на артикули: {0}", ExceptionMessageFormatter.FormatExceptionMessage(ee)), "Импорт на артикули", MessageBoxButtons.OK, MessageBoxIcon.Error);
