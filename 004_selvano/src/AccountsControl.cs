@@ -178,7 +178,7 @@ namespace selvano
                 // changed since the last fetch, so the cached list is filtered again and no
                 // request is sent. With a stored count of 12 and a server count of 12, nothing is
                 // fetched.
-                if(accountChangeCount >= changeCountContainer.ChangeCount)
+                if(accountChangeCount >= changeCountContainer.ChangeCount && (accounts != null || optionalCommand == null))
                 {
                     RefillByOptionalCommand(accounts);
                     return;
@@ -656,10 +656,12 @@ namespace selvano
                 DateTime start = new DateTime(t.Year, t.Month, t.Day, 10, 0, 0);
 
                 // A follow-up call is placed on the next working day at 10:00. A call created on
-                // Friday moves to Monday, three days later. Saturday and Sunday only add one day,
-                // giving Sunday and Monday.
+                // Friday moves to Monday, three days later. Saturday moves to Monday, two days
+                // later, and Sunday adds one day, giving Monday.
                 if (start.DayOfWeek == DayOfWeek.Friday)
                     start = start.AddDays(3);
+                else if (start.DayOfWeek == DayOfWeek.Saturday)
+                    start = start.AddDays(2);
                 else
                     start = start.AddDays(1);
 
@@ -903,8 +905,17 @@ namespace selvano
 
             ReportName = System.IO.Path.GetFileName(FileName);
             // The whole file is read into memory before the request is built, and a read error
-            // here is not caught by the try block below.
-            var Content= System.IO.File.ReadAllBytes(FileName);
+            // here is logged and ends the attach.
+            byte[] Content;
+            try
+            {
+                Content = System.IO.File.ReadAllBytes(FileName);
+            }
+            catch (Exception ex)
+            {
+                mainForm.GetLogger().LogException("AccountsControl.AttachFile", ex, true);
+                return;
+            }
 
             AttachmentBinary Att = new AttachmentBinary()
             {
@@ -1070,7 +1081,7 @@ namespace selvano
                 {
                     using (IenolasvcClient asClient = new IenolasvcClient())
                     {
-                        asClient.CRM_AccountControl(new CRM_AccountControlRequest() 
+                        var searchResult = asClient.CRM_AccountControl(new CRM_AccountControlRequest() 
                         {
                             SessionKey = mainForm.GetSessionKey(),
                             Command = AccountControlCommandTypes.SearchByString,
@@ -1078,6 +1089,8 @@ namespace selvano
                             CRMSetId = Config.CrmSetId,
                             SearchString = value
                         });
+                        if (searchResult != null && searchResult.Items != null)
+                            AccountsBindingSource.DataSource = searchResult.Items;
                     }
                 }
                 catch (Exception ex)
