@@ -280,17 +280,17 @@ namespace selvano
         private void btnFilter1_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             //filter:"Dowbled EIKs"
-            RefillAccountsControl(false);
             // The merge button is re-enabled only for the duplicate filters, since
-            // ExecuteMergeDialog acts only on those.
-            this.btnMerge.Enabled = true;
+            // ExecuteMergeDialog acts only on those; a failed refill leaves it disabled.
+            this.btnMerge.Enabled = false;
+            RefillAccountsControl(false);
         }
 
         private void btnFilter2_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             //filter:"Dowbled Vats"
+            this.btnMerge.Enabled = false;
             RefillAccountsControl(false);
-            this.btnMerge.Enabled = true;
         }
 
         private void btnFilter3_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
