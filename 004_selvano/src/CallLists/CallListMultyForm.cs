@@ -239,10 +239,10 @@ namespace selvano.CallLists
                 TimeSpan singleItemTime = DateTime.Now.Subtract(timerStart);
                 ticks.Add(singleItemTime.Ticks);
 
-                // Average time per finished item times the items still counted as left. Counter is
-                // not yet incremented, so the current item is still included: after 2 items taking
-                // 3 s and 5 s out of 10, the estimate is 4 s × (10 − 1) = 36 s.
-                remainingTime = TimeSpan.FromTicks((ticks.Sum() / ticks.Count) * (items.Count - counter));
+                // Average time per finished item times the items still left. Counter is not yet
+                // incremented, so the current item is subtracted as well: after 2 items taking
+                // 3 s and 5 s out of 10, the estimate is 4 s × (10 − 2) = 32 s.
+                remainingTime = TimeSpan.FromTicks((ticks.Sum() / ticks.Count) * (items.Count - counter - 1));
 
                 time = DateTime.Now.Subtract(start);
 
@@ -254,10 +254,11 @@ namespace selvano.CallLists
                 Application.DoEvents();
 
                 // The stop request is only seen here, between items. A click during a service call
-                // waits until that item finishes. Declining the confirmation resumes the run, but
-                // the flag stays set, so the question comes back after every later item.
+                // waits until that item finishes. Declining the confirmation resumes the run and
+                // clears the flag, so the question comes back only after a new stop click.
                 if (hasStopRequest)
                 {
+                    hasStopRequest = false;
                     if (DevExpress.XtraEditors.XtraMessageBox.Show("Избрахте прекъсване на обработката. Моля потвърдете.", "Прекъсване на обработката", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         processCanceled = true;
