@@ -213,11 +213,11 @@ namespace selvano.CallLists.Common
                 
                 timeDone = DateTime.Now.Subtract(Cycle_startTime);
                 cycleTimeSpans.Add(timeDone.Ticks);
-                // Remaining-time estimate: mean cycle ticks times (Count - index), where index is
-                // still the zero-based position of the item just finished, so it counts that item
-                // too. With 10 items averaging 2 s each, after the first item index is 0 and the
-                // estimate is 20 s, not 18 s.
-                TimeSpan avg = TimeSpan.FromTicks(cycleTimeSpans.Sum() / cycleTimeSpans.Count * (this.items.Count - index));
+                // Remaining-time estimate: mean cycle ticks times (Count - index - 1), where index is
+                // still the zero-based position of the item just finished, so that item is not
+                // counted. With 10 items averaging 2 s each, after the first item index is 0 and the
+                // estimate is 18 s.
+                TimeSpan avg = TimeSpan.FromTicks(cycleTimeSpans.Sum() / cycleTimeSpans.Count * (this.items.Count - index - 1));
 
                 timeWorked = DateTime.Now.Subtract(startTime);
 
@@ -228,8 +228,7 @@ namespace selvano.CallLists.Common
 
                 // A stop request is only acted on between items, after the current item has
                 // finished. If the user answers No, the run continues with the next item and
-                // hasStopRequest stays true, so the prompt appears again after every following
-                // item.
+                // hasStopRequest is cleared, so the prompt appears again only after a new request.
                 if (this.hasStopRequest)
                 {
                     if (DevExpress.XtraEditors.XtraMessageBox.Show("Избрахте прекъсване на обработката. Моля потвърдете.", "Прекъсване на обработката",
@@ -237,6 +236,10 @@ namespace selvano.CallLists.Common
                     {
                         this.processCanceled = true;
                         break;
+                    }
+                    else
+                    {
+                        this.hasStopRequest = false;
                     }
                 }
                 
