@@ -107,9 +107,14 @@ namespace selvano.CallLists
                 // The release button column appears only for roles that may lift exceptions.
                 colEverydaySharedReleaseBlockedSubject.Visible = crmWeekCallListRoleConfig.CanCancelException;
             }
-            catch
+            catch (ServiceException ex)
             {
-                throw new Exception("EnforceRoleConfiguration failed");
+                throw new Exception("EnforceRoleConfiguration failed", ex);
+            }
+            catch (Exception ex)
+            {
+                mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(ex.Message), ex, true);
+                throw new Exception("EnforceRoleConfiguration failed", ex);
             }
         }
         /// <summary>
@@ -283,7 +288,7 @@ namespace selvano.CallLists
         {
             try
             {
-                wait.ShowPP(this.callListItemsGrid, "Опресняване", "Извличане на изключенията по клиенти");
+                wait.ShowPP(this.customerExceptionsGrid, "Опресняване", "Извличане на изключенията по клиенти");
 
                 AldedorListRestriction restriction = new AldedorListRestriction();
                 //1. Active
@@ -352,13 +357,18 @@ namespace selvano.CallLists
 
             // The item is first marked as processed on the server and the returned container
             // replaces the local one, so the call form gets the server's version. If that step
-            // throws, the method returns with no message and no call form.
+            // throws, the error is logged and the method returns with no call form.
             try
             {
                 callListItem = crmService.EverydaySharedProcessItem(callListItem);
             }
-            catch
+            catch (ServiceException)
             {
+                return;
+            }
+            catch (Exception ex)
+            {
+                mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(ex.Message), ex, true);
                 return;
             }
 
@@ -491,7 +501,7 @@ namespace selvano.CallLists
             this.callListPopupMenu1.ShowPopup(Cursor.Position);
         }
         /// <summary>
-        /// Cancels one row after the user confirms. Service errors are dropped with no message, and
+        /// Cancels one row after the user confirms. Service errors are logged, and
         /// the list is then not reloaded.
         /// </summary>
         private void CancelCallListItem()
@@ -519,8 +529,12 @@ namespace selvano.CallLists
 
                 this.RefillEverydaySharedItems(false);
             }
-            catch
+            catch (ServiceException)
             {
+            }
+            catch (Exception ex)
+            {
+                mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(ex.Message), ex, true);
             }
         }
         private void CancelCallListItemMulty()
@@ -623,13 +637,17 @@ namespace selvano.CallLists
                 // Reloads only after a removal; every earlier return leaves the grid as it was.
                 this.RefillCustomerExceptions(false);
             }
-            catch
+            catch (ServiceException)
             {
+            }
+            catch (Exception ex)
+            {
+                mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(ex.Message), ex, true);
             }
         }
         /// <summary>
         /// Closes the row and puts the customer on the permanent list of customers reached by other
-        /// channels, after the user confirms. Errors are dropped with no message.
+        /// channels, after the user confirms. Errors are logged.
         /// </summary>
         private void CancelCallListItemAndBlockCustomer()
         {
@@ -656,8 +674,12 @@ namespace selvano.CallLists
 
                 this.RefillEverydaySharedItems(false);
             }
-            catch
+            catch (ServiceException)
             {
+            }
+            catch (Exception ex)
+            {
+                mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(ex.Message), ex, true);
             }
         }
         private void btnRefillEverydaySharedItems_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
