@@ -5,6 +5,7 @@ using welnerio.Configurations;
 using selvano.Email;
 using zendelio;
 using System.Linq;
+using System.Net;
 using System.Text;
 using System.Windows.Forms;
 using System.Collections.Generic;
@@ -126,12 +127,12 @@ namespace selvano.Controllers.Actions
                     builder.AppendLine("<br><hr><br>");
                     builder.AppendLine($"<a href=\"http://www.s2.com?ShipmentRequestId={cRMShipmentRequest.ShipmentRequestContainer.ShipmentRequestId}\"><br></a>");
                     builder.AppendLine("<DIV style=\"BACKGROUND: #f5f5f5\">");
-                    builder.AppendLine($"От: {emailFromClient.From}<br>");
-                    builder.AppendLine($"До: {emailFromClient.To}<br>");
+                    builder.AppendLine($"От: {WebUtility.HtmlEncode(emailFromClient.From)}<br>");
+                    builder.AppendLine($"До: {WebUtility.HtmlEncode(emailFromClient.To)}<br>");
                     // In a custom format string, "/" becomes the current culture's date separator.
                     // The output may therefore not use a literal slash.
                     builder.AppendLine($"Изпратено на: {emailFromClient.ReceivedAt.ToString("dd/MM/yyyy HH:mm")}<br>");
-                    builder.AppendLine($"Тема: {emailFromClient.Subject}<br>");
+                    builder.AppendLine($"Тема: {WebUtility.HtmlEncode(emailFromClient.Subject)}<br>");
                     builder.AppendLine("</DIV>");
                     builder.AppendLine("<br><hr><br>");
                     // The stored body is appended unchanged as HTML after the quote header.
@@ -266,10 +267,10 @@ namespace selvano.Controllers.Actions
                     // This quote header has no link line and no trailing rule, unlike the request
                     // for details. The original body follows straight after the grey block.
                     builder.AppendLine("<DIV style=\"BACKGROUND: #f5f5f5\">");
-                    builder.AppendLine($"От: {emailFromClient.From}<br>");
-                    builder.AppendLine($"До: {emailFromClient.To}<br>");
+                    builder.AppendLine($"От: {WebUtility.HtmlEncode(emailFromClient.From)}<br>");
+                    builder.AppendLine($"До: {WebUtility.HtmlEncode(emailFromClient.To)}<br>");
                     builder.AppendLine($"Изпратено на: {emailFromClient.ReceivedAt.ToString("dd/MM/yyyy HH:mm")}<br>");
-                    builder.AppendLine($"Тема: {emailFromClient.Subject}<br>");
+                    builder.AppendLine($"Тема: {WebUtility.HtmlEncode(emailFromClient.Subject)}<br>");
                     builder.AppendLine("</DIV>");
                     builder.Append(emailFromClient.MailBody);
 
