@@ -509,9 +509,9 @@ namespace selvano.Controllers
                         return result;
                     }
 
-                    // The threshold here is more than one error, unlike the more-than-zero checks
-                    // elsewhere. A reply with exactly one logged error still adds its items.
-                    if (mainForm.GetLogger().LogAldedorResponse("Търсене на маркетинг акаунт по e-mai", response.Log, true) > 1) return result;
+                    // Any logged error stops the lookup, as in the more-than-zero checks
+                    // elsewhere, and the reply's items are not added.
+                    if (mainForm.GetLogger().LogAldedorResponse("Търсене на маркетинг акаунт по e-mai", response.Log, true) > 0) return result;
 
                     foreach (CRMAccountBrowserContainer account in response.Items)
                     {
