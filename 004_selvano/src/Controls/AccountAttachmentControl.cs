@@ -192,7 +192,16 @@ namespace selvano.Controls
             if (Path.GetExtension(FileName).ToUpper() == ".PDF") { AttachmentType = AttachmentFileTypes.PDFDocument; }
 
             Title = Path.GetFileName(FileName);
-            byte[] Content = File.ReadAllBytes(FileName);
+            byte[] Content;
+            try
+            {
+                Content = File.ReadAllBytes(FileName);
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(string.Format("{0}", ExceptionMessageFormatter.FormatExceptionMessage(ex)), "Прикачане на файл", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
 
             AttachmentBinary Attachment = new AttachmentBinary()
             {
@@ -219,7 +228,7 @@ namespace selvano.Controls
                     if (response.Log == null) { throw new Exception("вътрешна грешка 3"); }
                     if (response.Log.ErrorCount > 0)
                     {
-                        MainForm.ShowProcessMessages(response.Log, "Прикачане на файл", string.Format("Прикачане на файл към {0}", CrmAccount.SubjectName));
+                        MainForm.ShowProcessMessages(response.Log, "Прикачане на файл", string.Format("Прикачане на файл към {0}", CrmAccount != null ? CrmAccount.SubjectName : ""));
                         return;
                     }
                 }
