@@ -144,12 +144,17 @@ namespace selvano.Controls {
                 this.tty.Visible = true;
                 this.tty.Text = Msg;
             } finally {
+                IenolasvcClient Done = sender as IenolasvcClient;
                 try {
-                    if( this.Client != null ) {
-                        this.Client.Close();
-                        this.Client = null;
+                    if( Done != null ) {
+                        Done.Close();
                     }
                 } catch {
+                    Done.Abort();
+                } finally {
+                    if( Done != null && this.Client == Done ) {
+                        this.Client = null;
+                    }
                 }
             }
         }
