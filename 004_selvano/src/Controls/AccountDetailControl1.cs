@@ -93,9 +93,8 @@ namespace selvano.Controls
         {
             try
             {
-                // The account is loaded once and cached; calling SetFormSettings with another
-                // account id later does not reload it, so the shipment, finance and request tabs
-                // keep using the first account.
+                // The account is loaded once and cached until SetFormSettings replaces the
+                // settings, after which the next refill loads it again.
                 if (this.crmAccount == null)
                 {
                     this.crmAccount = this.crmService.GetAccountById(this.formSettings.CRMAccountId);
@@ -224,11 +223,12 @@ namespace selvano.Controls
         }
 
         /// <summary>
-        /// Only replaces the settings; nothing is refilled, and an account already cached is kept.
+        /// Only replaces the settings and drops the cached account; nothing is refilled.
         /// </summary>
         public void SetFormSettings(AccountDetailControl1Settings FormSettings)
         {
             this.formSettings = FormSettings;
+            this.crmAccount = null;
         }
 
         private void xtraTabControl1_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
