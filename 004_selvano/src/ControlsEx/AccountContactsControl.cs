@@ -121,7 +121,7 @@ namespace selvano.ControlsEx
         // Close are swallowed so they cannot replace the load message already shown.
         try
         {
-          if (Client != null)
+          if (Client != null && sender == Client)
           {
             Client.Close();
             Client = null;
@@ -159,6 +159,8 @@ namespace selvano.ControlsEx
 
       // Unlike the load, this call is synchronous and blocks the UI thread until the service
       // answers.
+      try
+      {
       using (IenolasvcClient cln = new IenolasvcClient())
       {
         CRM_AccountControlResponse resp = cln.CRM_AccountControl(new CRM_AccountControlRequest
@@ -180,6 +182,13 @@ namespace selvano.ControlsEx
         {
           return;
         }
+      }
+      }
+      catch (Exception exc)
+      {
+        XtraMessageBox.Show(string.Format("Проблем за клиент {0}: {1}", CRMAccountName, exc.FormatExceptionMessage()),
+          "Контакт", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        return;
       }
 
       Refill();
