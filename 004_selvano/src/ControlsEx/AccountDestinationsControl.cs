@@ -136,6 +136,8 @@ namespace selvano.ControlsEx
       object sender,
       CRM_AccountTransportDetailsControlCompletedEventArgs e)
     {
+      if (sender != (object) this.Client)
+        return;
       try
       {
         // The checks run in this order because Log must be non-null before ErrorCount is read
@@ -191,7 +193,11 @@ namespace selvano.ControlsEx
             this.Client = (IenolasvcClient) null;
           }
         }
-        catch { }
+        catch
+        {
+          this.Client.Abort();
+          this.Client = (IenolasvcClient) null;
+        }
       }
     }
 
