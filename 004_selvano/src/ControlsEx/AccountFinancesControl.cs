@@ -110,11 +110,14 @@ namespace selvano.ControlsEx
 
         private void WebServiceClient_ACC_TradeDocumentControlCompleted(object sender, ACC_TradeDocumentControlCompletedEventArgs e)
         {
+            if (!ReferenceEquals(sender, WebServiceClient)) return;
             try
             {
                 if (e.Error != null)
                 {
-                    return;
+                    try { WebServiceClient.Abort(); }
+                    catch { };
+                    throw e.Error;
                 }
                 ACC_TradeDocumentControlResponse WebResp = e.Result;
                 if (WebResp == null) throw new Exception();
