@@ -31,18 +31,19 @@ namespace selvano.CrmAccount
         /// </summary>
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CrmAccountsControl));
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject1 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject2 = new DevExpress.Utils.SerializableAppearanceObject();
             this.splitContainerControl1 = new DevExpress.XtraEditors.SplitContainerControl();
             this.accountsGrid = new DevExpress.XtraGrid.GridControl();
-            this.accountsBindingSource = new System.Windows.Forms.BindingSource();
+            this.accountsBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.AccountsView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colIsChecked = new DevExpress.XtraGrid.Columns.GridColumn();
             this.IsCheckedEdit = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
             this.colAttachmentsCountText = new DevExpress.XtraGrid.Columns.GridColumn();
             this.AttachmentCountEdit = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
-            this.ic1 = new DevExpress.Utils.ImageCollection();
+            this.ic1 = new DevExpress.Utils.ImageCollection(this.components);
             this.colSubjectName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colSubjectLegalAddressSite = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colSubjectReg = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -70,8 +71,8 @@ namespace selvano.CrmAccount
             this.xtraTabPage3_Actions = new DevExpress.XtraTab.XtraTabPage();
             this.xtraTabPage4_Shipments = new DevExpress.XtraTab.XtraTabPage();
             this.xtraTabPage5_Finance = new DevExpress.XtraTab.XtraTabPage();
-            this.DetailsRefill = new System.Windows.Forms.Timer();
-            this.bm = new DevExpress.XtraBars.BarManager();
+            this.DetailsRefill = new System.Windows.Forms.Timer(this.components);
+            this.bm = new DevExpress.XtraBars.BarManager(this.components);
             this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
@@ -84,8 +85,8 @@ namespace selvano.CrmAccount
             this.BtnDeselectAll = new DevExpress.XtraBars.BarButtonItem();
             this.BtnAttachFile = new DevExpress.XtraBars.BarButtonItem();
             this.BtnChangeResponsableEmployee = new DevExpress.XtraBars.BarButtonItem();
-            this.AccountPopup = new DevExpress.XtraBars.PopupMenu();
-            this.CheckColumnPopup = new DevExpress.XtraBars.PopupMenu();
+            this.AccountPopup = new DevExpress.XtraBars.PopupMenu(this.components);
+            this.CheckColumnPopup = new DevExpress.XtraBars.PopupMenu(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).BeginInit();
             this.splitContainerControl1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.accountsGrid)).BeginInit();
