@@ -216,7 +216,6 @@ namespace selvano.CrmAccount
         /// </summary>
         private void xtraTabControl1_SelectedPageChanged(object sender, TabPageChangedEventArgs e)
         {
-            if (messageReceiver != null)
             {
                 if (this.xtraTabControl1.SelectedTabPage == xtraTabPage1_Contacts)
                 {
@@ -226,7 +225,7 @@ namespace selvano.CrmAccount
                         accountContactsControl.Parent = xtraTabPage1_Contacts;
                         accountContactsControl.Dock = DockStyle.Fill;
                     }
-                    messageReceiver.ProcessMessage("SHOW_ACCOUNT_CONTACT_COMANDS", null, null);
+                    if (messageReceiver != null) messageReceiver.ProcessMessage("SHOW_ACCOUNT_CONTACT_COMANDS", null, null);
                 }
 
                 if (this.xtraTabControl1.SelectedTabPage == xtraTabPage2_Destinations)
@@ -237,7 +236,7 @@ namespace selvano.CrmAccount
                         accountDestinationsControl.Parent = xtraTabPage2_Destinations;
                         accountDestinationsControl.Dock = DockStyle.Fill;
                     }
-                    messageReceiver.ProcessMessage("SHOW_ACCOUNT_DESTINATIONS_COMANDS", null, null);
+                    if (messageReceiver != null) messageReceiver.ProcessMessage("SHOW_ACCOUNT_DESTINATIONS_COMANDS", null, null);
                 }
 
                 if (this.xtraTabControl1.SelectedTabPage == xtraTabPage3_Actions)
@@ -248,7 +247,7 @@ namespace selvano.CrmAccount
                         accountActionsControl.Parent = xtraTabPage3_Actions;
                         accountActionsControl.Dock = DockStyle.Fill;
                     }
-                    messageReceiver.ProcessMessage("SHOW_ACCOUNT_ACTIONS_COMANDS", null, null);
+                    if (messageReceiver != null) messageReceiver.ProcessMessage("SHOW_ACCOUNT_ACTIONS_COMANDS", null, null);
                 }
 
                 if (this.xtraTabControl1.SelectedTabPage == xtraTabPage4_Shipments)
@@ -259,7 +258,7 @@ namespace selvano.CrmAccount
                         accountShipmentsControl.Parent = xtraTabPage4_Shipments;
                         accountShipmentsControl.Dock = DockStyle.Fill;
                     }
-                    messageReceiver.ProcessMessage("SHOW_OPERATIONS_COMANDS", null, null);
+                    if (messageReceiver != null) messageReceiver.ProcessMessage("SHOW_OPERATIONS_COMANDS", null, null);
                 }
 
                 if (this.xtraTabControl1.SelectedTabPage == xtraTabPage5_Finance)
@@ -270,7 +269,7 @@ namespace selvano.CrmAccount
                         accountFinancesControl.Parent = xtraTabPage5_Finance;
                         accountFinancesControl.Dock = DockStyle.Fill;
                     }
-                    messageReceiver.ProcessMessage("SHOW_FINANCE_COMANDS", null, null);
+                    if (messageReceiver != null) messageReceiver.ProcessMessage("SHOW_FINANCE_COMANDS", null, null);
                 }
             }
             // This schedules a refill so a tab opened after a row change shows the current
