@@ -152,9 +152,11 @@ namespace selvano.DW
                 DimDateRullerItem hiItem = ruller.Items.Where(w => w.DimDateRullerItemId == hiValue).FirstOrDefault();
 
                 // If a month has no ruler item, FirstOrDefault gives null and IndexOf returns -1,
-                // so the range is built from that index.
+                // so that end of the range falls back to the first or last ruler item.
                 Int32 lowIndex = ruller.Items.IndexOf(lowItem);
                 Int32 hiIndex = ruller.Items.IndexOf(hiItem);
+                if (lowIndex < 0) lowIndex = 0;
+                if (hiIndex < 0) hiIndex = ruller.Items.Count - 1;
 
                 dimDateRullerEdit.Value = new DevExpress.XtraEditors.Repository.TrackBarRange() { Minimum = lowIndex, Maximum = hiIndex };
             }
@@ -183,7 +185,7 @@ namespace selvano.DW
             }
             catch (Exception exc)
             {
-
+                MessageBox.Show(exc.Message);
             }
         }
 
@@ -279,9 +281,12 @@ namespace selvano.DW
         {
             dimDateRullerPanel.Visible = btnFilterCustom.Down;
 
-            // The ruler is reloaded on every toggle of the custom button, and it takes the current
-            // dates as its initial range.
-            LoadDimDateRuller();
+            // The ruler is reloaded each time the custom button goes down, and it takes the current
+            // dates as its initial range; releasing the button stops a pending custom refill.
+            if (btnFilterCustom.Down)
+                LoadDimDateRuller();
+            else
+                customFilterRefill.Enabled = false;
         }
 
         private void dimDateRullerEdit_ValueChanged(object sender, EventArgs e)
