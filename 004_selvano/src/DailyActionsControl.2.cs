@@ -35,7 +35,7 @@ namespace selvano
                 employeesView.UpdateCurrentRow();
 
                 // A new client is created for every refill and closed in the completion handler
-                // once the list is bound.
+                // when its reply arrives.
                 actionsListClient = new IenolasvcClient();
                 actionsListClient.CRM_ActionsControlCompleted += Client_CRM_ActionsControlCompleted;
 
@@ -171,15 +171,28 @@ namespace selvano
                 // for the new current row.
                 DailyActionsBindingSource.DataSource = actions.OrderBy(o => o.OrderByDate).ToList();
 
-                if (actionsListClient != null)
-                {
-                    actionsListClient.Close();
-                    actionsListClient = null;
-                }
             }
             catch (Exception ex)
             {
                 mainForm.GetLogger().LogException("DailyActionsControl.Client_CRM_ActionsControlCompleted", ex, true);
+            }
+            finally
+            {
+                // Each reply closes the client that made its call, whatever the outcome.
+                IenolasvcClient client = sender as IenolasvcClient;
+                if (client != null)
+                {
+                    try
+                    {
+                        client.Close();
+                    }
+                    catch
+                    {
+                        client.Abort();
+                    }
+                    if (actionsListClient == client)
+                        actionsListClient = null;
+                }
             }
         }
 
