@@ -43,15 +43,16 @@ namespace selvano
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject16 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject17 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject18 = new DevExpress.Utils.SerializableAppearanceObject();
+            this.components = new System.ComponentModel.Container();
             this.colIsDeleted = new DevExpress.XtraTreeList.Columns.TreeListColumn();
-            this.actionsBindingSource = new System.Windows.Forms.BindingSource();
+            this.actionsBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.xtraTabControl1 = new DevExpress.XtraTab.XtraTabControl();
             this.xtraTabPage2 = new DevExpress.XtraTab.XtraTabPage();
             this.actionsTree = new DevExpress.XtraTreeList.TreeList();
             this.treeListBand4 = new DevExpress.XtraTreeList.Columns.TreeListBand();
             this.colContent_Line1 = new DevExpress.XtraTreeList.Columns.TreeListColumn();
             this.re1 = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
-            this.ic1 = new DevExpress.Utils.ImageCollection();
+            this.ic1 = new DevExpress.Utils.ImageCollection(this.components);
             this.colContent_Line2 = new DevExpress.XtraTreeList.Columns.TreeListColumn();
             this.re2 = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
             this.treeListBand5 = new DevExpress.XtraTreeList.Columns.TreeListBand();
@@ -79,7 +80,7 @@ namespace selvano
             this.dataNavigator1 = new DevExpress.XtraEditors.DataNavigator();
             this.SearchLayout2 = new DevExpress.XtraLayout.LayoutControl();
             this.periodEdit = new DevExpress.XtraEditors.ComboBoxEdit();
-            this.bm = new DevExpress.XtraBars.BarManager();
+            this.bm = new DevExpress.XtraBars.BarManager(this.components);
             this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
@@ -95,7 +96,7 @@ namespace selvano
             this.PreviewEdit = new DevExpress.XtraRichEdit.RichEditControl();
             this.attachmentsPanel = new DevExpress.XtraEditors.PanelControl();
             this.BtnShowAttachments = new DevExpress.XtraEditors.SimpleButton();
-            this.PreviewRefill = new System.Windows.Forms.Timer();
+            this.PreviewRefill = new System.Windows.Forms.Timer(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.actionsBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.xtraTabControl1)).BeginInit();
             this.xtraTabControl1.SuspendLayout();
