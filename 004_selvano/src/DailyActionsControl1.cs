@@ -103,10 +103,12 @@ namespace selvano
                 // ProcessMessage handles the success or fail message.
                 this.crmService.GetActionsByAccountAsync(AccountId, list_restriction);
             }
-            catch { 
+            catch (Exception ex) { 
                 // A failure before the request starts, such as no selected period, would otherwise
                 // leave the wait indicator showing.
                 this.wait.HidePP();
+                actionsBindingSource.Clear();
+                if (!(ex is ServiceException)) mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(ex.Message), ex, true);
             }
         }
 
@@ -202,8 +204,11 @@ namespace selvano
                 // The preview is assigned after the reload so it shows the freshly loaded action.
                 this.PreviewEdit.HtmlText = current.PreviewContent;
             }
-            catch
+            catch (Exception ex)
             {
+                this.attachmentsPanel.Visible = false;
+                this.PreviewEdit.HtmlText = string.Empty;
+                if (!(ex is ServiceException)) mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(ex.Message), ex, true);
             }
         }
 
