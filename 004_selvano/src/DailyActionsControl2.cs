@@ -52,14 +52,16 @@ namespace selvano
             try
             {
                 wait.ShowPP(actionsTree, "Опресняване", $"Извличане на действията...");
-                // A failed load leaves the previous data source in place, and the wait indicator
+                // A failed load clears the previous data source and is logged, and the wait indicator
                 // is hidden on both paths.
                 actionsBindingSource.DataSource = crmService.GetActionsByThread(threadId); ;
                 wait.HidePP();
             }
-            catch
+            catch (Exception exc)
             {
                 wait.HidePP();
+                actionsBindingSource.DataSource = null;
+                if (!(exc is ServiceException)) mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(exc.Message), exc, true);
             }
         }
         #endregion
@@ -166,11 +168,16 @@ namespace selvano
                     this.attachmentsPanel.Visible = false;
                 }
 
-                // Errors during loading are swallowed, which leaves the previous preview and
-                // attachments panel on screen.
+                // Errors during loading are logged, and the previous preview and attachments
+                // panel are cleared.
                 this.PreviewEdit.HtmlText = currentView.PreviewContent;
             }
-            catch { }
+            catch (Exception exc)
+            {
+                this.attachmentsPanel.Visible = false;
+                this.PreviewEdit.HtmlText = string.Empty;
+                if (!(exc is ServiceException)) mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(exc.Message), exc, true);
+            }
         }
 
         private void BtnShowAttachments_Click(object sender, EventArgs e)
