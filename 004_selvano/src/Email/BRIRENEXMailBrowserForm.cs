@@ -35,6 +35,7 @@ namespace selvano.Email
         private List<EmailMessage> emails;
         private IMessageReceiver messageReceiver;
         private IenolasvcClient asyncSearchAccount;
+        private string pendingSearchAccount;
         private AccountDetailControl accountDetailControl;
         private CrmPersonalConfig crmPersonalConfig;
         private int messageToBeSetAsReviewedId;
@@ -454,6 +455,7 @@ namespace selvano.Email
         private void OpenAttachment()
         {
             EmailMessageAttachment attachment = attachmentBindingSource.Current as EmailMessageAttachment;
+            if (attachment == null) return;
             OpenAttachment(attachment.Id);
         }
 
@@ -695,7 +697,7 @@ namespace selvano.Email
             try
             {
                 // Блокиране.
-                if (this.asyncSearchAccount != null) return;
+                if (this.asyncSearchAccount != null) { pendingSearchAccount = SearchString; return; }
 
                 // Визуализация.
                 EnablePP("Търсене", "Търсене в списъка с акаунти", true);
@@ -715,7 +717,7 @@ namespace selvano.Email
             catch (Exception ex)
             {
                 EnablePP("", "", false);
-                DevExpress.XtraEditors.XtraMessageBox.Show(string.Format("", ExceptionMessageFormatter.FormatExceptionMessage(ex)), "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                DevExpress.XtraEditors.XtraMessageBox.Show(string.Format("{0}", ExceptionMessageFormatter.FormatExceptionMessage(ex)), "", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -784,6 +786,21 @@ namespace selvano.Email
             {
                 // Деактивиране на ознакта за работа.
                 EnablePP("", "", false);
+
+                // Освобождаване на клиента.
+                if (this.asyncSearchAccount != null)
+                {
+                    this.asyncSearchAccount.Abort();
+                    this.asyncSearchAccount = null;
+                }
+
+                // Ново търсене, ако текстът е променен междувременно.
+                if (pendingSearchAccount != null)
+                {
+                    string searchString = pendingSearchAccount;
+                    pendingSearchAccount = null;
+                    TrySearchAccount(searchString);
+                }
             }
         }
 
@@ -832,7 +849,7 @@ namespace selvano.Email
                 CRMActionShipmentRequestContainer result = incommon.TryCreateThreadAndAttachEmails(SelectedEmails, account.CRMAccountId);
 
                 //
-                if (crmPersonalConfig.CanAddContacts)
+                if (crmPersonalConfig != null && crmPersonalConfig.CanAddContacts)
                 {
                     //
                     MdoUtils mdoutils = new MdoUtils(mainForm, role);
@@ -1159,6 +1176,8 @@ namespace selvano.Email
 
             //
             EmailMessage email = emailsBindingSource.Current as EmailMessage;
+
+            messageReviewTimeout.Enabled = false;
 
             // Ако email-a е прочетен, задаваме IsReviewed да е true
             if (email != null && !email.IsReviewed) 
