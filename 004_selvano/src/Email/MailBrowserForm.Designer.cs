@@ -1568,15 +1568,18 @@ namespace selvano.Email
                 catch (ServiceCallCompletedWithInternalErrors e)
                 {
                     mainForm.GetLogger().LogException(e.ServiceName, e, true);
+                    ret_val.Clear();
                 }
                 catch (ServiceCallCompletedWithServerErrors e)
                 {
                     mainForm.GetLogger().LogException(e.ServiceName, e);
                     mainForm.ShowProcessMessages(e.ServiceCallProcedureLog, e.ErrorTitle, e.ProcedureName);
+                    ret_val.Clear();
                 }
                 catch (Exception e)
                 {
                     mainForm.GetLogger().LogException("BRIRENEXMailBrowserForm.RefillEmails", e, true);
+                    ret_val.Clear();
                 }
 
                 return ret_val;
