@@ -105,7 +105,10 @@ namespace selvano.Email
                 var group = emailatorGroupsEdit.EditValue as EmailatorConfigurationGroup;
 
                 if (group == null)
+                {
+                    waitComponent.HidePP();
                     return;
+                }
 
                 emailatorsToSearch = group.Items.Select(s => s.Email).ToList();
 
@@ -178,7 +181,7 @@ namespace selvano.Email
             }
             catch (ServiceException)
             {
-                //do nothing
+                waitComponent.HidePP();
             }
             catch (Exception e)
             {
@@ -693,6 +696,10 @@ namespace selvano.Email
                 messageReviewTimeout.Enabled = false;
                 messageReviewTimeout.Enabled = true;
             }
+            else
+            {
+                messageReviewTimeout.Enabled = false;
+            }
 
             MessageStatusLineRefresh();
         }
@@ -762,7 +769,8 @@ namespace selvano.Email
                 }
                 catch
                 {
-                    // Do nothing
+                    // Изчистваме предишните резултати
+                    accountsBS.DataSource = new List<CRMAccountBrowserContainer>();
                 }
             }
             catch (ServiceException)
