@@ -17,6 +17,7 @@ namespace selvano.IncomingPhoneCall
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CreateSrFromIcForm));
             DevExpress.XtraGrid.GridFormatRule gridFormatRule1 = new DevExpress.XtraGrid.GridFormatRule();
             DevExpress.XtraEditors.FormatConditionRuleIconSet formatConditionRuleIconSet1 = new DevExpress.XtraEditors.FormatConditionRuleIconSet();
@@ -35,7 +36,7 @@ namespace selvano.IncomingPhoneCall
             this.xtraTabControlLeft = new DevExpress.XtraTab.XtraTabControl();
             this.xtraTabPage3 = new DevExpress.XtraTab.XtraTabPage();
             this.AccountSearchResultGrid = new DevExpress.XtraGrid.GridControl();
-            this.companiesBindingSource = new System.Windows.Forms.BindingSource();
+            this.companiesBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.AccountSearchResultView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colSubjectReg = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colSubjectVat = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -44,10 +45,10 @@ namespace selvano.IncomingPhoneCall
             this.xtraTabPage4 = new DevExpress.XtraTab.XtraTabPage();
             this.layoutControl2 = new DevExpress.XtraLayout.LayoutControl();
             this.PriorityEdit = new DevExpress.XtraEditors.LookUpEdit();
-            this.actionBindingSource = new System.Windows.Forms.BindingSource();
-            this.ActionPriorityLookupBindingSource = new System.Windows.Forms.BindingSource();
+            this.actionBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.ActionPriorityLookupBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.ResponsableEmployeeEdit = new DevExpress.XtraEditors.LookUpEdit();
-            this.ResponsableEmployeeLookupBindingSource = new System.Windows.Forms.BindingSource();
+            this.ResponsableEmployeeLookupBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.CallResumeEdit = new DevExpress.XtraEditors.MemoEdit();
             this.layoutControlGroup5 = new DevExpress.XtraLayout.LayoutControlGroup();
             this.layoutControlItem4 = new DevExpress.XtraLayout.LayoutControlItem();
@@ -59,8 +60,8 @@ namespace selvano.IncomingPhoneCall
             this.layoutControlGroup4 = new DevExpress.XtraLayout.LayoutControlGroup();
             this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControlItem3 = new DevExpress.XtraLayout.LayoutControlItem();
-            this.CRMContactBindingSource = new System.Windows.Forms.BindingSource();
-            this.StartupTimer = new System.Windows.Forms.Timer();
+            this.CRMContactBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.StartupTimer = new System.Windows.Forms.Timer(this.components);
             this.btnSaveIncomingCall = new DevExpress.XtraBars.BarButtonItem();
             this.btnRefill = new DevExpress.XtraBars.BarButtonItem();
             this.btnExit = new DevExpress.XtraBars.BarButtonItem();
@@ -500,7 +501,7 @@ namespace selvano.IncomingPhoneCall
             this.btnCreateShipmentRequest,
             this.btnCreateNewMarketingAccount});
             resources.ApplyResources(this.ribbonControl1, "ribbonControl1");
-            this.ribbonControl1.MaxItemId = 5;
+            this.ribbonControl1.MaxItemId = 7;
             this.ribbonControl1.Name = "ribbonControl1";
             this.ribbonControl1.Pages.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPage[] {
             this.ribbonPage1});
@@ -513,7 +514,7 @@ namespace selvano.IncomingPhoneCall
             // 
             resources.ApplyResources(this.btnCreateShipmentRequest, "btnCreateShipmentRequest");
             this.btnCreateShipmentRequest.CategoryGuid = new System.Guid("6ffddb2b-9015-4d97-a4c1-91613e0ef537");
-            this.btnCreateShipmentRequest.Id = 3;
+            this.btnCreateShipmentRequest.Id = 5;
             this.btnCreateShipmentRequest.LargeGlyph = Images.Plus48;
             this.btnCreateShipmentRequest.Name = "btnCreateShipmentRequest";
             this.btnCreateShipmentRequest.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnCreateShipmentRequest_ItemClick);
@@ -522,7 +523,7 @@ namespace selvano.IncomingPhoneCall
             // 
             resources.ApplyResources(this.btnCreateNewMarketingAccount, "btnCreateNewMarketingAccount");
             this.btnCreateNewMarketingAccount.CategoryGuid = new System.Guid("6ffddb2b-9015-4d97-a4c1-91613e0ef537");
-            this.btnCreateNewMarketingAccount.Id = 4;
+            this.btnCreateNewMarketingAccount.Id = 6;
             this.btnCreateNewMarketingAccount.LargeGlyph = Images.Add_User_52;
             this.btnCreateNewMarketingAccount.Name = "btnCreateNewMarketingAccount";
             this.btnCreateNewMarketingAccount.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnCreateNewMarketingAccount_ItemClick);
