@@ -232,6 +232,10 @@ namespace selvano.IncomingPhoneCall
                 {
                     this.container = containert;
                 }
+                else
+                {
+                    return;
+                }
 
                 // Rebinding to the returned container shows the values it carries after the save.
                 this.actionBindingSource.DataSource = this.container;
@@ -265,12 +269,16 @@ namespace selvano.IncomingPhoneCall
             try
             {
                 this.actionBindingSource.EndEdit();
-                // The call is saved first; when TrySave returns null the existing container is
-                // kept and rebound, and the shipment request is still created against it.
+                // The call is saved first; when TrySave returns null nothing further is done and
+                // no shipment request is created.
                 var containert = this.controller.TrySave(this.container);
                 if (containert != null)
                 {
                     this.container = containert;
+                }
+                else
+                {
+                    return;
                 }
 
                 this.actionBindingSource.DataSource = this.container;
