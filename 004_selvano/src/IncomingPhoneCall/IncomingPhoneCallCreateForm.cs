@@ -26,6 +26,7 @@ namespace selvano.IncomingPhoneCall
         //private variables
         private IncomingPhonecallController controller;
         private String title;
+        private bool lastSaveSucceeded;
 
         //Controls 
         AccountDetailControl accountDetailControl;
@@ -40,6 +41,7 @@ namespace selvano.IncomingPhoneCall
             // TrySave may return null. When it does, the current container is kept and rebound, so
             // the data the user entered stays visible.
             var actionContact = controller.TrySave(container);
+            lastSaveSucceeded = actionContact != null;
             if (actionContact != null)
             {
                 container = actionContact;
@@ -133,12 +135,14 @@ namespace selvano.IncomingPhoneCall
                 //show Account
                 accountDetailControl.Account = subjectCrmAccount;
             }
-            catch
-            { }
+            catch (Exception e)
+            {
+                mainForm.GetLogger().LogException("IncomingPhoneCallCreateForm.SelectAccount", e, true);
+            }
         }
 
         /// <summary>
-        /// This moves to the call-details page without setting CRMAccountId, so the call can be
+        /// This moves to the call-details page and clears CRMAccountId, so the call can be
         /// saved with no account attached.
         /// </summary>
         private void PostponeAccountSelection()
@@ -151,6 +155,9 @@ namespace selvano.IncomingPhoneCall
 
             //set header
             Text = $"{title} - не е избран клиент";
+
+            //Clear any previously selected CRM Account ID
+            ((CRMActionContainer)container).CRMAccountId = default;
 
             //do nothing - panel is shown, unsaved data are preserved
 
@@ -359,6 +366,8 @@ namespace selvano.IncomingPhoneCall
             // Each follow-up action saves first, so the planned item receives the container
             // returned by the save.
             Save();
+            if (!lastSaveSucceeded)
+                return;
 
             OutgoingPhonecallController controller = new OutgoingPhonecallController(mainForm, role);
             controller.ScheduleOutgoingPhonecall(config, container);
@@ -367,6 +376,8 @@ namespace selvano.IncomingPhoneCall
         private void btnNextActionPlaneOutgoingMeeting_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             Save();
+            if (!lastSaveSucceeded)
+                return;
 
             MeetingController controller = new MeetingController(mainForm, role);
             controller.CreatePlannedMeeting(config, container);
@@ -375,6 +386,8 @@ namespace selvano.IncomingPhoneCall
         private void btnNextActionRegisterComplain_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             Save();
+            if (!lastSaveSucceeded)
+                return;
 
             ComplainController controller = new ComplainController(mainForm, role);
             controller.RegisterComplain(config, container);
@@ -395,6 +408,8 @@ namespace selvano.IncomingPhoneCall
         private void btnNextActionCreateShipmentRequest_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             Save();
+            if (!lastSaveSucceeded)
+                return;
 
             ShipmentRequestController controller = new ShipmentRequestController(mainForm, role);
             controller.CreateCrmShipmentRequest(config, container, false);
