@@ -59,6 +59,7 @@ namespace selvano.Meeting
                 if (Response.Log.ErrorCount > 0)
                 {
                     MainForm.ShowProcessMessages(Response.Log, "", "");
+                    Employees = new List<EmployeeContainer>();
                     return;
                 }
 
@@ -99,6 +100,7 @@ namespace selvano.Meeting
                         // The grid is emptied so no stale contacts stay visible after a service
                         // error.
                         AccountContactsBindingSource.Clear();
+                        AccountContacts = new List<CRMContactContainer>();
                         return;
                     }
                     AccountContacts = Response.Items;
@@ -110,6 +112,7 @@ namespace selvano.Meeting
                 // Any failure while loading contacts is reported here rather than thrown out of
                 // the constructor.
                 AccountContactsBindingSource.Clear();
+                AccountContacts = new List<CRMContactContainer>();
 
                 XtraMessageBox.Show(String.Format("Проблем при зареждане на контактите за клиент: {0}", ExceptionMessageFormatter.FormatExceptionMessage(Ex)),
                         "Зареждане на контакти", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
