@@ -498,7 +498,8 @@ namespace selvano.OutgoingPhoneCall
             ContactEditor.NewContact(mainForm, role, formSettings.CallListItem.CRMAccountId);
 
             GetAccountContacts();
-            accountDetailControl.RefillDetailedInfo();
+            if (accountDetailControl != null)
+                accountDetailControl.RefillDetailedInfo();
         }
 
         private void btnEditContact_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -513,13 +514,15 @@ namespace selvano.OutgoingPhoneCall
             ContactEditor.EditContact(mainForm, role, contact);
 
             GetAccountContacts();
-            accountDetailControl.RefillDetailedInfo();
+            if (accountDetailControl != null)
+                accountDetailControl.RefillDetailedInfo();
         }
 
         private void btnRefillContacts_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             GetAccountContacts();
-            accountDetailControl.RefillDetailedInfo();
+            if (accountDetailControl != null)
+                accountDetailControl.RefillDetailedInfo();
         }
 
         private void btnSaveCall_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
