@@ -26,6 +26,8 @@ namespace selvano.OutgoingPhoneCall
 
         string title;
 
+        bool saved;
+
         Controls.AccountDetailControl accountDetailControl;
 
         public OutgoingPhoneCallProcessForm()
@@ -66,6 +68,7 @@ namespace selvano.OutgoingPhoneCall
             // TrySave may return null; the current container is then kept and rebound, so the
             // edits stay in the form.
             CRMActionContactContainer newcontainer = controller.TrySave(container);
+            saved = newcontainer != null;
 
             if (newcontainer != null)
             {
@@ -160,6 +163,7 @@ namespace selvano.OutgoingPhoneCall
             ActiveControl = CallResumeEdit;
 
             accountDetailControl.Account = account;
+            RefillAccountContact();
             ActiveControl = CallResumeEdit;
         }
 
@@ -260,24 +264,40 @@ namespace selvano.OutgoingPhoneCall
             // Each follow-up saves first and then passes the possibly replaced container, so the
             // next action is built from the stored call.
             Save();
+            if (!saved)
+            {
+                return;
+            }
             new Controllers.Actions.OutgoingPhonecallController(mainForm, role).ScheduleOutgoingPhonecall(config, container);
         }
 
         private void btnNextActionPlaneMeeting_ItemClick(object sender, ItemClickEventArgs e)
         {
             Save();
+            if (!saved)
+            {
+                return;
+            }
             new Controllers.Actions.MeetingController(mainForm, role).CreatePlannedMeeting(config, container);
         }
 
         private void btnNextActionRegisterComplain_ItemClick(object sender, ItemClickEventArgs e)
         {
             Save();
+            if (!saved)
+            {
+                return;
+            }
             new Controllers.Actions.ComplainController(mainForm, role).RegisterComplain(config, container);
         }
 
         private void btnNextActionCreateShipmentRequest_ItemClick(object sender, ItemClickEventArgs e)
         {
             Save();
+            if (!saved)
+            {
+                return;
+            }
             new Controllers.Actions.ShipmentRequestController(mainForm, role).CreateCrmShipmentRequest(config, container, false);
         }
 
