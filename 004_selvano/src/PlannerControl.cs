@@ -198,8 +198,8 @@ namespace selvano
                 }
 
                 // A new client is created on every call, and the field is overwritten. The
-                // completion handler closes the client and clears the field once the appointments
-                // have been bound.
+                // completion handler closes the client that raised it once the reply has been
+                // handled, and clears the field if it still holds that client.
                 actionsListClient = new IenolasvcClient();
                 actionsListClient.CRM_ActionsControlCompleted += Client_CRM_ActionsControlCompleted;
                 actionsListClient.CRM_ActionsControlAsync(new CRM_ActionsControlRequest
@@ -253,16 +253,29 @@ namespace selvano
                 // OwnerId and CRMActionId fields feed the storage mappings set in
                 // InitializeComponent.
                 this.AppointmentsBindingSource.DataSource = ScheduleAppointment.FilterAppointments(e.Result.Items);
-
-                if (actionsListClient != null)
-                {
-                    actionsListClient.Close();
-                    actionsListClient = null;
-                }
             }
             catch (Exception ex)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show(String.Format("{0}", ExceptionMessageFormatter.FormatExceptionMessage(ex)), "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                IenolasvcClient client = sender as IenolasvcClient;
+                if (client != null)
+                {
+                    try
+                    {
+                        client.Close();
+                    }
+                    catch
+                    {
+                        client.Abort();
+                    }
+                    if (actionsListClient == client)
+                    {
+                        actionsListClient = null;
+                    }
+                }
             }
         }
 
