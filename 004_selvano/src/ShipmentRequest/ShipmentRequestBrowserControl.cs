@@ -311,10 +311,9 @@ namespace selvano.ShipmentRequest
 		/// </summary>
 		private void Client_BRIRENEX_ShipmentRequestControlCompleted(object sender, BRIRENEX_ShipmentRequestControlCompletedEventArgs e)
 		{
-			BRIRENEX_ShipmentRequestControlResponse Response = e.Result;
-
 			try
 			{
+				BRIRENEX_ShipmentRequestControlResponse Response = e.Result;
 				if (Response == null)
 				{
 					mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (ShipmentRequestBrowserControl.TryRefillRequestsListByUserIdsAndStatuses) - сървъра не върна резултат (1)"), true);
@@ -370,8 +369,11 @@ namespace selvano.ShipmentRequest
 			{
 				mainForm.GetLogger().LogException("Опресняване на списъка", ex, true);
 			}
-			EnablePP("", "", false);
-			EnableActions(true);
+			finally
+			{
+				EnablePP("", "", false);
+				EnableActions(true);
+			}
 		}
 
 		public void RefillRequestsListByRecepients(List<string> Recepients, bool ShowActive, DateTime? BegDate, DateTime? EndDate)
@@ -481,8 +483,10 @@ namespace selvano.ShipmentRequest
 					// result is the old BG-DE item (2) and a new RO-DE item (1).
 					foreach (UniLookupItem item in destinations.Where(p => p.IntCode == 0).ToList())
                     {
-						destinations.RemoveAll(p => p.StrCode1 == item.StrCode1 && p.StrCode2 == item.StrCode2 && p.IntCode == 1);
-						item.IntCode = 2;
+						if (destinations.RemoveAll(p => p.StrCode1 == item.StrCode1 && p.StrCode2 == item.StrCode2 && p.IntCode == 1) > 0)
+						{
+							item.IntCode = 2;
+						}
 					}
 					destinations.RemoveAll(p => p.IntCode == 0);
 				}
@@ -501,6 +505,11 @@ namespace selvano.ShipmentRequest
 			catch (Exception ex)
 			{
 				mainForm.GetLogger().LogException("Опресняване на списъка", ex, true);
+			}
+			finally
+			{
+				EnablePP("", "", false);
+				EnableActions(true);
 			}
 		}
 
@@ -591,8 +600,10 @@ namespace selvano.ShipmentRequest
 
 					foreach (UniLookupItem item in destinations.Where(p => p.IntCode == 0).ToList())
 					{
-						destinations.RemoveAll(p => p.StrCode1 == item.StrCode1 && p.StrCode2 == item.StrCode2 && p.IntCode == 1);
-						item.IntCode = 2;
+						if (destinations.RemoveAll(p => p.StrCode1 == item.StrCode1 && p.StrCode2 == item.StrCode2 && p.IntCode == 1) > 0)
+						{
+							item.IntCode = 2;
+						}
 					}
 					destinations.RemoveAll(p => p.IntCode == 0);
 				}
@@ -607,6 +618,11 @@ namespace selvano.ShipmentRequest
 			catch (Exception ex)
 			{
 				mainForm.GetLogger().LogException("Опресняване на списъка", ex, true);
+			}
+			finally
+			{
+				EnablePP("", "", false);
+				EnableActions(true);
 			}
 		}
 
