@@ -353,11 +353,12 @@ namespace selvano.ShipmentRequest
       };
 
       MdoUtils mdoUtils = new MdoUtils(mainForm, role);
-      customerServiceEmployeesList = mdoUtils.LoadMdo(customerServiceEmployeesList, true) as CustomerServiceList;
+      CustomerServiceList request = customerServiceEmployeesList;
+      customerServiceEmployeesList = mdoUtils.LoadMdo(request, true) as CustomerServiceList;
       // A failed load is tried once more; on a second failure the form is closed.
       if (customerServiceEmployeesList == null)
       {
-        customerServiceEmployeesList = mdoUtils.LoadMdo(customerServiceEmployeesList, true) as CustomerServiceList;
+        customerServiceEmployeesList = mdoUtils.LoadMdo(request, true) as CustomerServiceList;
         if (customerServiceEmployeesList == null)
         {
           mainForm.GetLogger().LogError("Проблем при зареждане на списъка със служители на customer service", true);
@@ -386,11 +387,12 @@ namespace selvano.ShipmentRequest
       };
 
       MdoUtils mdoUtils = new MdoUtils(mainForm, role);
-      periodBack = mdoUtils.LoadMdo(periodBack, true) as PeriodBack;
+      PeriodBack request = periodBack;
+      periodBack = mdoUtils.LoadMdo(request, true) as PeriodBack;
       if (periodBack == null)
       {
-        periodBack = mdoUtils.LoadMdo(periodBack, true) as PeriodBack;
-        if (customerServiceEmployeesList == null)
+        periodBack = mdoUtils.LoadMdo(request, true) as PeriodBack;
+        if (periodBack == null)
         {
           mainForm.GetLogger().LogError("Проблем при зареждане на списъка периоди", true);
           Close();
@@ -432,7 +434,7 @@ namespace selvano.ShipmentRequest
       else
       {
         this.PeriodBackEdit.Enabled = false;
-        this.BtnSetPeriodPolicy.Checked = false;
+        this.BtnSetFromDateToDatePolicy.Checked = true;
         this.BegDateEdit.Enabled = true;
         this.EndDateEdit.Enabled = true;
       }
@@ -874,6 +876,11 @@ namespace selvano.ShipmentRequest
         return;
       }
 
+      if (customerServiceEmployeesList == null)
+      {
+        return;
+      }
+
       try
       {
         LoadPeriodBack();
@@ -882,6 +889,11 @@ namespace selvano.ShipmentRequest
       {
         mainForm.GetLogger().LogException("Вътрешна грешка (selvano.ShipmentRequest.LoadConfiguration#3)", ex, true);
         Close();
+        return;
+      }
+
+      if (periodBack == null)
+      {
         return;
       }
 
