@@ -18,7 +18,7 @@ namespace tests
 {
     /// <summary>
     /// The server stand-in (stubs/enolasvc) hosted in the test process at the client's address, with one
-    /// login signed in; MainForm answers its session key, a logger that keeps every error, its employee, the program's interface factory and no application menu.
+    /// login signed in; MainForm answers its session key, a logger that keeps every error, its employee, the program's interface factory, no application menu and no settings permission.
     /// </summary>
     public sealed class StandInServer : IDisposable
     {
@@ -155,6 +155,7 @@ namespace tests
                 if (name == "GetEmployeeInfo") return new EmployeeContainer { EmployeeId = 1 };
                 if (name == "GetInterfaceFactory") return new dalnovel.Interfaces.InterfaceFactory(MainForm);
                 if (name == "GetApplicationMenuControl") return null;
+                if (name == "GetSettingsPermission") return null;
                 throw new NotSupportedException(name);
             }).Instance;
         }

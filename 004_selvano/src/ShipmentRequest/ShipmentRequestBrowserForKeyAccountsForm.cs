@@ -95,8 +95,8 @@ namespace selvano.ShipmentRequest
             // only shown for the closed view, as the DownChanged handlers do.
             if (this.btnFilter1Active.Down)
                 this.backEdit.Visibility = BarItemVisibility.Never;
-            // These header buttons stay hidden here. TryLoadSettingsPermission is the only code
-            // that would turn them on, based on the permission flags.
+            // These header buttons start hidden. TryLoadSettingsPermission, at the end of the
+            // constructor, turns them on based on the permission flags.
             BtnFeSetup.Visibility = BarItemVisibility.Never;
             btnAlert.Visibility = BarItemVisibility.Never;
             BtnQuataZa.Visibility = BarItemVisibility.Never;
@@ -110,6 +110,7 @@ namespace selvano.ShipmentRequest
             backEdit.EditValue = backEditRepository.Items[0];
             this.amc = this.mainForm.GetApplicationMenuControl();
             this.ribbon.ApplicationButtonDropDownControl = amc;
+            this.TryLoadSettingsPermission();
         }
 
         /// <summary>
