@@ -173,6 +173,7 @@ namespace selvano.ShipmentRequest
             catch (Exception ex)
             {
                 mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (ShipmentRequestBrowserForSpeditorsForm.LoadConfiguration) - {0}", ex.ToString()), true);
+                return false;
             }
 
             return true;
@@ -302,7 +303,7 @@ namespace selvano.ShipmentRequest
                         crmManager3PersonalConfig.ToasterNotificationsTimeout = 7;
                     }
 
-                    ac.AutoFormDelay = crmManager3PersonalConfig.ToasterNotificationsTimeout;
+                    ac.AutoFormDelay = crmManager3PersonalConfig.ToasterNotificationsTimeout * 1000;
 
                     // The setting is in minutes and the timer interval is in milliseconds.
                     // Example: 1 minute gives 1 * 60 * 1000 = 60000 ms.
