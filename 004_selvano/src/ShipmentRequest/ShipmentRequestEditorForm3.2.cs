@@ -730,7 +730,7 @@ namespace selvano.ShipmentRequest
                     toCustomsEdit.ErrorText = "";
                 }
 
-                if (errorsCount > 1)
+                if (errorsCount > (_res ? 1 : 0))
                 {
                     mainForm.GetLogger().LogError(stringBuilder.ToString(), true);
                     return false;
