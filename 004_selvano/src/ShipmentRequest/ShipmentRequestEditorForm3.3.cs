@@ -107,6 +107,8 @@ namespace selvano.ShipmentRequest
 
         #region Chat
 
+        private bool chatItemPosted;
+
         private void ChtSend()
         {
             try
@@ -156,8 +158,10 @@ namespace selvano.ShipmentRequest
 
                 SendIMChat(ChatItem);
 
-                // SendIMChat handles its own errors, so the editor is cleared and the chat
-                // reloaded even if the post was stopped inside it.
+                // SendIMChat handles its own errors. The editor is cleared and the chat reloaded
+                // only when the post went through, so the text stays if it was stopped inside it.
+                if (!chatItemPosted) return;
+
                 ChatEdit.Text = "";
 
                 ChtGetChatItems();
@@ -180,6 +184,8 @@ namespace selvano.ShipmentRequest
 
         private void SendIMChat(ChatItemContainer ChatItem)
         {
+            chatItemPosted = false;
+
             try
             {
                 List<ChatAttendantContainer> ChatAttendants;
@@ -275,6 +281,7 @@ namespace selvano.ShipmentRequest
                     if (mainForm.GetLogger().LogAldedorResponse("", response.Log) > 0) return;
 
                     ChatItem = response.ChatItem;
+                    chatItemPosted = true;
                 }
             }
             catch (System.Exception e)
@@ -380,7 +387,10 @@ namespace selvano.ShipmentRequest
                 CvaLpTerminalUpdateControls();
                 CvaRequestModified();
             }
-            catch { }
+            catch (System.Exception e)
+            {
+                mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(e.Message), e);
+            }
         }
 
         private void PrcUpAlterTerminal()
@@ -438,7 +448,10 @@ namespace selvano.ShipmentRequest
                 CvaUpTerminalUpdateControls();
                 CvaRequestModified();
             }
-            catch { }
+            catch (System.Exception e)
+            {
+                mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(e.Message), e);
+            }
         }
 
         #endregion Address Data
@@ -587,7 +600,10 @@ namespace selvano.ShipmentRequest
 
                 RflThread();
             }
-            catch { }
+            catch (System.Exception e)
+            {
+                mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(e.Message), e);
+            }
         }
 
         private void PrcConfirmShipmentRequest()
@@ -702,6 +718,7 @@ namespace selvano.ShipmentRequest
                         return;
                     }
 
+                    cRMShipmentRequest.ShipmentRequestContainer.ShipmentId = response.ShipmentContainer.ShipmentId;
                     CrmaLoadAction();
                     ShipmentRequestBindingSource.ResetBindings(false);
 
