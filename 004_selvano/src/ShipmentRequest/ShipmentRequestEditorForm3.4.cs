@@ -518,10 +518,11 @@ namespace selvano.ShipmentRequest
 							/* Не правим нищо */break;
 
 						case DialogResult.Yes:
-							// If the save fails, the handler returns without setting e.Cancel, so
-							// the form still closes.
+							// If the save fails, the close is cancelled, so unsaved edits stay in
+							// the editor.
 							if (!CrmaSaveAction())
 							{
+								e.Cancel = true;
 								return;
 							}
 							/* Не правим нищо */break;
