@@ -98,11 +98,11 @@ namespace selvano.ShipmentRequest
                     ++validationIssuesCount;
                     issues.AppendLine(val);
                 }
-                else if (srgLoadRes.Srg.Tugs.Items.Sum(s => s.TotalWeight) == 0)
+                else if (srgLoadRes.Srg.Tugs.Items.Any(s => s.TotalWeight == 0))
                 {
-                    if (srgLoadRes.Srg.Tugs.Items.Sum(s => s.TotalVolume) == 0)
+                    if (srgLoadRes.Srg.Tugs.Items.Any(s => s.TotalWeight == 0 && s.TotalVolume == 0))
                     {
-                        if (srgLoadRes.Srg.Tugs.Items.Sum(s => s.LoadingMeters) == 0)
+                        if (srgLoadRes.Srg.Tugs.Items.Any(s => s.TotalWeight == 0 && s.TotalVolume == 0 && s.LoadingMeters == 0))
                         {
                             string val = $"За всяка транспортна единица трябва да е попълнено едно от полетата - тегло, обем или товарни метри.";
                             ++validationIssuesCount;
@@ -376,7 +376,7 @@ namespace selvano.ShipmentRequest
                 // The threshold is 1 because of the starting value set from the offer check. When
                 // the offer check passed and every order field is filled, the count stays at
                 // exactly 1 and the method returns true.
-                if(validationIssuesCount > 1)
+                if(validationIssuesCount > (ok ? 1 : 0))
                 {
                     mainForm.GetLogger().LogError(issues.ToString(), true);
                     return false;
@@ -635,6 +635,7 @@ namespace selvano.ShipmentRequest
             }
             catch (ServiceException)
             {
+                throw;
             }
             catch (Exception ex)
             {
