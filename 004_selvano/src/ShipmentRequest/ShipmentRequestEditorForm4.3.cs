@@ -418,7 +418,8 @@ namespace selvano.ShipmentRequest
                         // The feedback from the dialog is saved with the request before the
                         // cancellation is created. The editor then closes.
                         srgLoadRes.Srg.Feedback = frm.GetFeedback();
-                        SaveData();
+                        if (!SaveData())
+                            return;
                         brirenexService.ShipmentRequestCancelationCreate(new ShipmentRequestCancelationCreateReq() { ShipmentRequestId = srgLoadRes.Srg.ShipmentRequestId });
                         this.Close();
                     }
@@ -450,7 +451,8 @@ namespace selvano.ShipmentRequest
             {
                 // Unsaved edits are stored first, so the confirmation applies to the current data.
                 // The result is then reloaded.
-                SaveData();
+                if (!SaveData())
+                    return;
                 brirenexService.ShipmentRequestConformationCreate(new ShipmentRequestConformationCreateReq() { ShipmentRequestId = srgLoadRes.Srg.ShipmentRequestId });
                 LoadData();
             }
