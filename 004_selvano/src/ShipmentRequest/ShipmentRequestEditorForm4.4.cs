@@ -302,6 +302,7 @@ namespace selvano.ShipmentRequest
                             {
                                 if (!this.SaveData())
                                 {
+                                    e.Cancel = true;
                                     return;
                                 }
                                 break;
@@ -312,7 +313,7 @@ namespace selvano.ShipmentRequest
                             }
                         case System.Windows.Forms.DialogResult.Cancel:
                             {
-                                // Among the answers, only Cancel keeps the form open.
+                                // Cancel, like a failed save after Yes, keeps the form open.
                                 e.Cancel = true;
                                 break;
                             }
