@@ -178,6 +178,7 @@ namespace selvano.ShipmentRequest
 			catch
 			{
 				this.Close();
+				return;
 			}
 
             csEmployees = securityService.GetRoleTagUsers(new GetRoleTagUsersReq()
@@ -303,8 +304,10 @@ namespace selvano.ShipmentRequest
 			{
 				CreatorIds = new List<string>() { mainForm.GetLogin() },
 				ListRestriction = AldedorEnumsAldedorListRestrictions.None,
-				RequestStatus = GetShipmentRequestStatus.Active,
+				RequestStatus = getShipmentRequestsReq.RequestStatus,
 				RequestType = GetShipmentRequestsTypes.Active,
+				BegDate = getShipmentRequestsReq.BegDate,
+				EndDate = getShipmentRequestsReq.EndDate,
 			};
 
 			getShipmentRequestsReq.CreatorIds.AddRange((from s in (List<RoleUserDTO>) csEmployeesBS.DataSource 
@@ -339,8 +342,10 @@ namespace selvano.ShipmentRequest
 			{
 				CreatorIds = new List<string>() { mainForm.GetLogin() },
 				ListRestriction = AldedorEnumsAldedorListRestrictions.None,
-				RequestStatus = GetShipmentRequestStatus.Active,
+				RequestStatus = getShipmentRequestsReq.RequestStatus,
 				RequestType = GetShipmentRequestsTypes.Active,
+				BegDate = getShipmentRequestsReq.BegDate,
+				EndDate = getShipmentRequestsReq.EndDate,
 			};
 
 			if(btnCheckAll.Checked)
@@ -500,8 +505,9 @@ namespace selvano.ShipmentRequest
 				form.Owner = this;
 				form.Show();
 			}
-			catch
+			catch (Exception ex)
 			{
+				mainForm.GetLogger().LogException(ex.Message, ex, true);
 			}
 		}
 
