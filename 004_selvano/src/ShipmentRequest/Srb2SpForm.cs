@@ -87,16 +87,22 @@ namespace selvano.ShipmentRequest
             // Commands stay disabled while the list reloads, so a second filter or refresh click
             // cannot start an overlapping load.
             cemAllCommands.Disable();
-            welnerio.Utils.PeriodFilterItem periodFilterItem = (periodLimiterEdit.EditValue as welnerio.Utils.PeriodFilterItem);
-            // Period items may be relative to the current time, so their dates are recomputed on
-            // every refresh rather than once when the item is chosen.
-            periodFilterItem.UpdateDates();
-            getShipmentRequestsReq.BegDate = periodFilterItem.BegDate;
-            getShipmentRequestsReq.EndDate = periodFilterItem.EndDate;
-            // The request object is reused, so the status and participants set by the filter
-            // handlers carry into this call.
-            srbControl.Rfl(getShipmentRequestsReq);
-            cemAllCommands.Enable(true);
+            try
+            {
+                welnerio.Utils.PeriodFilterItem periodFilterItem = (periodLimiterEdit.EditValue as welnerio.Utils.PeriodFilterItem);
+                // Period items may be relative to the current time, so their dates are recomputed on
+                // every refresh rather than once when the item is chosen.
+                periodFilterItem.UpdateDates();
+                getShipmentRequestsReq.BegDate = periodFilterItem.BegDate;
+                getShipmentRequestsReq.EndDate = periodFilterItem.EndDate;
+                // The request object is reused, so the status and participants set by the filter
+                // handlers carry into this call.
+                srbControl.Rfl(getShipmentRequestsReq);
+            }
+            finally
+            {
+                cemAllCommands.Enable(true);
+            }
         }
 
         public void ProcessMessage(string MessageText, object MessageContent, object Sender)
@@ -128,6 +134,7 @@ namespace selvano.ShipmentRequest
             catch
             {
                 Close();
+                return;
             }
 
             // The current user is excluded because their own login is always in ChatParticipiants
@@ -248,7 +255,9 @@ namespace selvano.ShipmentRequest
             { 
                 ChatParticipiants = new List<string>() { mainForm.GetLogin() },
                 ListRestriction = enolasoapclient.AldedorSvc.AldedorEnumsAldedorListRestrictions.WithoutListRestriction,
-                RequestStatus = enolasoapclient.AldedorSvc.GetShipmentRequestStatus.Active, 
+                RequestStatus = getShipmentRequestsReq.RequestStatus,
+                BegDate = getShipmentRequestsReq.BegDate,
+                EndDate = getShipmentRequestsReq.EndDate,
                 RequestType = enolasoapclient.AldedorSvc.GetShipmentRequestsTypes.Spedition 
             };
 
@@ -286,7 +295,9 @@ namespace selvano.ShipmentRequest
             {
                 ChatParticipiants = new List<string>() { mainForm.GetLogin() },
                 ListRestriction = enolasoapclient.AldedorSvc.AldedorEnumsAldedorListRestrictions.WithoutListRestriction,
-                RequestStatus = enolasoapclient.AldedorSvc.GetShipmentRequestStatus.Active,
+                RequestStatus = getShipmentRequestsReq.RequestStatus,
+                BegDate = getShipmentRequestsReq.BegDate,
+                EndDate = getShipmentRequestsReq.EndDate,
                 RequestType = enolasoapclient.AldedorSvc.GetShipmentRequestsTypes.Spedition 
             };
 
