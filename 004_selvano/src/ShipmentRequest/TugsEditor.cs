@@ -107,7 +107,7 @@ namespace selvano.ShipmentRequest
         {
             // Looks up in the full type list, not only the BRIRENEX subset bound to the lookup. The
             // result is remembered so that rows added later inherit these dimensions.
-            this.currentUnit = this.transportUnitTypes.Where(w => w.TransportUnitTypeId == e.NewValue.ToString()).FirstOrDefault();
+            this.currentUnit = this.transportUnitTypes.Where(w => e.NewValue != null && w.TransportUnitTypeId == e.NewValue.ToString()).FirstOrDefault();
 
             if (this.currentUnit != null)
             {
