@@ -230,10 +230,10 @@ namespace dordania.AdditionalForms {
         }
 
         private void paperDocumentsBindingSource_CurrentChanged(object sender, EventArgs e) {
-            // This casts to DeliveryPaperDocumentContainer while the binding source holds
-            // ArticleDocumentContainer items, so the info line is only updated when Current is of
-            // that type. The first info line is filled by data binding on "Title" instead.
-            DeliveryPaperDocumentContainer container = this.articleDocumentsBindingSource.Current as DeliveryPaperDocumentContainer;
+            // The binding source holds ArticleDocumentContainer items, so the info line is updated
+            // whenever Current is a document. The first info line is filled by data binding on
+            // "Title" instead.
+            ArticleDocumentContainer container = this.articleDocumentsBindingSource.Current as ArticleDocumentContainer;
             if (container == null) {
                 return;
             }
@@ -284,8 +284,8 @@ namespace dordania.AdditionalForms {
 
         /// <summary>
         /// The batch import works per warehouse group, so the article is loaded first to find its
-        /// group. Any failure, including a missing article, is swallowed without a message. The
-        /// list is not refreshed afterwards.
+        /// group. Any failure, including a missing article, is shown by the service and then
+        /// swallowed here. The list is not refreshed afterwards.
         /// </summary>
         private void btnAttachMultipleUserManuals_ItemClick(object sender, ItemClickEventArgs e) {
             try {
