@@ -368,9 +368,9 @@ namespace dordania.AdditionalForms
                 processStartTicks.Add(documentElapsed.Ticks);
 
                 // Remaining time is the average duration of the documents handled so far times the
-                // count of documents from the current index on. With 10 documents and the third
-                // one just finished (initfrom is 2), an average of 2 s gives 2 s × 8 = 16 s.
-                estimated = TimeSpan.FromTicks((processStartTicks.Sum() / processStartTicks.Count) * (documents.Count - initfrom));
+                // count of documents still left after the current one. With 10 documents and the third
+                // one just finished (initfrom is 2), an average of 2 s gives 2 s × 7 = 14 s.
+                estimated = TimeSpan.FromTicks((processStartTicks.Sum() / processStartTicks.Count) * (documents.Count - initfrom - 1));
                 processElapsed = DateTime.Now.Subtract(processStarted);
 
                 Application.DoEvents();
