@@ -14,6 +14,7 @@ namespace dordania.AdditionalForms {
         #region Component Designer generated code
 
         private void InitializeComponent() {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(DeliveryDocumentPaperControl));
             this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
             this.infoLine2 = new DevExpress.XtraEditors.LabelControl();
@@ -26,14 +27,14 @@ namespace dordania.AdditionalForms {
             this.colRegDate = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colTitle = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colTypeName = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.il = new DevExpress.Utils.ImageCollection();
-            this.paperDocumentPopup = new DevExpress.XtraBars.PopupMenu();
+            this.il = new DevExpress.Utils.ImageCollection(this.components);
+            this.paperDocumentPopup = new DevExpress.XtraBars.PopupMenu(this.components);
             this.btnNewPaperDocumentSubMenu = new DevExpress.XtraBars.BarSubItem();
             this.btnCreateStockReceipt = new DevExpress.XtraBars.BarButtonItem();
             this.btnOpen = new DevExpress.XtraBars.BarButtonItem();
             this.btnAttachExternalDocument = new DevExpress.XtraBars.BarButtonItem();
             this.btnRefill = new DevExpress.XtraBars.BarButtonItem();
-            this.bm = new DevExpress.XtraBars.BarManager();
+            this.bm = new DevExpress.XtraBars.BarManager(this.components);
             this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
