@@ -65,8 +65,9 @@ namespace dordania.AdditionalForms {
 
             try {
 
-                // This line is cleared first so no old text stays if the load fails.
-                // CurrentChanged fills it again once rows are bound.
+                // These lines are cleared first so no old text stays if the load fails.
+                // CurrentChanged fills them again once rows are bound.
+                infoLine1.Text = "";
                 infoLine2.Text = "";
 
                 using (var client = new IenolasvcClient()) {
@@ -168,9 +169,9 @@ namespace dordania.AdditionalForms {
         private void OpenExternalFile(DeliveryPaperDocumentContainer Document) {
 
             // Path.GetFileName keeps only the name part of the server's file name, so the file
-            // always goes directly into the temp folder. A file already there with the same name
-            // is replaced by WriteAllBytes.
-            var randomFileName = Path.Combine(Path.GetTempPath(), Path.GetFileName(Document.OriginalFileName));
+            // always goes into its own new subfolder of the temp folder. Copies with the same
+            // name never share a path.
+            var randomFileName = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"), Path.GetFileName(Document.OriginalFileName));
 
             try {
 
@@ -201,6 +202,7 @@ namespace dordania.AdditionalForms {
 
                     // The file is fully written before the shell is asked to open it. If any
                     // earlier check returns, nothing is written and nothing is started.
+                    Directory.CreateDirectory(Path.GetDirectoryName(randomFileName));
                     File.WriteAllBytes(randomFileName, response.DocumentContent);
 
                 }
@@ -258,7 +260,14 @@ namespace dordania.AdditionalForms {
             originalFileName = Path.GetFileName(originalFilePath);
             originalFileExt  = Path.GetExtension(originalFilePath);
 
-            byte[] fileContent = File.ReadAllBytes(originalFilePath);
+            byte[] fileContent;
+
+            try {
+                fileContent = File.ReadAllBytes(originalFilePath);
+            } catch (Exception ex) {
+                mainForm.GetLogger().LogException(welnerio.Utils.Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true);
+                return;
+            }
 
 
             // The name and extension come from the local path, so the server keeps what the user
