@@ -279,9 +279,9 @@ namespace dordania.AdditionalForms
                 ticksPerOrder.Add(td.Ticks);
                 // Remaining-time estimate: mean ticks per finished order times the orders not yet
                 // counted. totalProceeded is only incremented further down, so the order just
-                // finished is still included. For example, with 10 orders and a mean of 2 s after
-                // the first one, this gives 2 s × (10 − 0) = 20 s.
-                tdl = TimeSpan.FromTicks((ticksPerOrder.Sum() / ticksPerOrder.Count) * (orders.Count - totalProceeded));
+                // finished is subtracted separately. For example, with 10 orders and a mean of 2 s after
+                // the first one, this gives 2 s × (10 − 0 − 1) = 18 s.
+                tdl = TimeSpan.FromTicks((ticksPerOrder.Sum() / ticksPerOrder.Count) * (orders.Count - totalProceeded - 1));
 
                 ts = DateTime.Now.Subtract(StartTime);
                 Application.DoEvents();
@@ -292,8 +292,8 @@ namespace dordania.AdditionalForms
                     , tdl.ToString(@"hh\:mm\:ss"));
                 Application.DoEvents();
                 // A stop request is only checked between orders, so the order in progress always
-                // completes first. If the user answers No, hasStopRequest stays true, and the
-                // question is asked again after every following order.
+                // completes first. If the user answers No, hasStopRequest is cleared and the
+                // run continues.
                 if (hasStopRequest && XtraMessageBox.Show("Избрахте прекъсване на обработката. Моля потвърдете.", "Прекъсване на обработката", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                 {
                     // processCanceled keeps the progress text and the current document line on
@@ -301,6 +301,7 @@ namespace dordania.AdditionalForms
                     processCanceled = true;
                     break;
                 }
+                hasStopRequest = false;
                 // The counter and the progress bar advance only after the stop check. When the
                 // user stops the run, the order just finished is left out of both.
                 totalProceeded = totalProceeded + 1;
