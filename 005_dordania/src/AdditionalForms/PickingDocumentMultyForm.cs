@@ -942,6 +942,7 @@ namespace dordania.AdditionalForms
                 // Break the loop if the condition was met.
                 if (this.hasStopRequest)
                 {
+                    this.hasStopRequest = false;
                     if (DevExpress.XtraEditors.XtraMessageBox.Show("Избрахте прекъсване на обработката. Моля потвърдете.", "Прекъсване на обработката", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         // Marking the run as canceled keeps the last progress text and the current
