@@ -291,9 +291,17 @@ namespace dordania.AdditionalForms
             // Title keeps the extension, and the extension is also stored on its own.
             title = Path.GetFileName(path);
             originalFileExtention = Path.GetExtension(path);
-            // The whole file is loaded into memory. This read sits outside the try block, so a
-            // read failure reaches the caller.
-            content = File.ReadAllBytes(path);
+            // The whole file is loaded into memory. A read failure is logged and nothing is
+            // uploaded.
+            try
+            {
+                content = File.ReadAllBytes(path);
+            }
+            catch (Exception ex)
+            {
+                mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", ex.Message), ex);
+                return;
+            }
 
             meta = new PickingPaperDocumentContainer
             {
@@ -549,6 +557,7 @@ namespace dordania.AdditionalForms
 
         void InitializeComponent()
         {
+            components = new System.ComponentModel.Container();
             var resources = new System.ComponentModel.ComponentResourceManager(typeof(PickingDocumentPaperControl));
             panelControl1 = new PanelControl();
             infoLine2 = new LabelControl();
@@ -561,8 +570,8 @@ namespace dordania.AdditionalForms
             colRegDate = new DevExpress.XtraGrid.Columns.GridColumn();
             colTitle = new DevExpress.XtraGrid.Columns.GridColumn();
             colTypeName = new DevExpress.XtraGrid.Columns.GridColumn();
-            il = new DevExpress.Utils.ImageCollection();
-            bm = new DevExpress.XtraBars.BarManager();
+            il = new DevExpress.Utils.ImageCollection(components);
+            bm = new DevExpress.XtraBars.BarManager(components);
             barDockControlTop = new DevExpress.XtraBars.BarDockControl();
             barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
             barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
@@ -577,7 +586,7 @@ namespace dordania.AdditionalForms
             btnTransportLabelsFf = new DevExpress.XtraBars.BarButtonItem();
             btnExcelExportMenu = new DevExpress.XtraBars.BarSubItem();
             btnExcelExportShippingProtocol = new DevExpress.XtraBars.BarButtonItem();
-            paperDocumentPopup = new DevExpress.XtraBars.PopupMenu();
+            paperDocumentPopup = new DevExpress.XtraBars.PopupMenu(components);
             ((System.ComponentModel.ISupportInitialize)(panelControl1)).BeginInit();
             panelControl1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(paperDocumentsBindingSource)).BeginInit();
