@@ -375,11 +375,10 @@ namespace dordania.AdditionalForms
                 currentDocumentPassed = DateTime.Now.Subtract(documentStart);
                 ticks.Add(currentDocumentPassed.Ticks);
                 // Estimate of time left: the mean duration of the orders done so far times
-                // (orders.Count - currentIndex), which still includes the order just finished.
+                // (orders.Count - currentIndex - 1), which leaves out the order just finished.
                 // Example: 3 orders at 2 s, 4 s and 3 s give a mean of 3 s; with 10 orders and
-                // currentIndex 2 the estimate is 3 s * 8 = 24 s. On the last order it is one mean
-                // duration, not zero.
-                remainingPassed = TimeSpan.FromTicks((ticks.Sum() / ticks.Count) * (orders.Count - currentIndex));
+                // currentIndex 2 the estimate is 3 s * 7 = 21 s. On the last order it is zero.
+                remainingPassed = TimeSpan.FromTicks((ticks.Sum() / ticks.Count) * (orders.Count - currentIndex - 1));
                 currentPassed = DateTime.Now.Subtract(processStart);
 
                 Application.DoEvents();
@@ -390,19 +389,21 @@ namespace dordania.AdditionalForms
 
                 // A stop request is only checked after an order has completed, so the order being
                 // processed when Cancel is pressed always finishes. If the user answers No, the
-                // run continues. hasStopRequest stays true in that case, so the question comes up
-                // again after every later order.
+                // run continues. hasStopRequest is cleared in that case, so the question comes up
+                // again only after another stop request.
                 if (hasStopRequest)
                 {
                     if (XtraMessageBox.Show("Избрахте прекъсване на обработката. Моля потвърдете.", "Прекъсване на обработката",
                         MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         processCanceled = true;
-                        // Leaving the loop here skips currentIndex++ and Pb.Position++, so the bar
-                        // stays one short of the count shown in PbMessage. The "finished" summary
+                        // Leaving the loop here skips currentIndex++, so the bar is advanced first
+                        // to match the count shown in PbMessage. The "finished" summary
                         // below is also skipped, which leaves the last progress text on screen.
+                        Pb.Position++;
                         break;
                     }
+                    hasStopRequest = false;
                 }
 
                 currentIndex++;
