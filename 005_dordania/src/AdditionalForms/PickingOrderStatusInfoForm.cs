@@ -144,14 +144,22 @@ namespace dordania.AdditionalForms
                         return;
                     }
 
-                    // A status with no entry in the lookup throws KeyNotFoundException, and the
-                    // empty catch absorbs it. That item and all later items keep whatever
-                    // StatusName the server sent, but the list is still bound below.
+                    // A status with no entry in the lookup is reported, and that item keeps
+                    // whatever StatusName the server sent. The list is still bound below.
                     try
                     {
+                        bool unknownStatus = false;
                         foreach (var item in res.PickingOrderHistoryItems)
                         {
-                            item.StatusName = PickingOrderStatusLookup[item.Status];
+                            string statusName;
+                            if (PickingOrderStatusLookup.TryGetValue(item.Status, out statusName))
+                                item.StatusName = statusName;
+                            else
+                                unknownStatus = true;
+                        }
+                        if (unknownStatus)
+                        {
+                            mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("непознат статус на поръчката за експедиция"), true);
                         }
                     }
                     catch
@@ -201,13 +209,22 @@ namespace dordania.AdditionalForms
                         return;
                     }
 
-                    // As in the history list, an unknown document status ends the naming loop
-                    // quietly. The documents are still shown.
+                    // As in the history list, an unknown document status is reported and the
+                    // other documents are still named. The documents are still shown.
                     try
                     {
+                        bool unknownStatus = false;
                         foreach (var item in res.PickingDocumentItems)
                         {
-                            item.StatusName = PickingDocumentStatusLookup[item.Status];
+                            string statusName;
+                            if (PickingDocumentStatusLookup.TryGetValue(item.Status, out statusName))
+                                item.StatusName = statusName;
+                            else
+                                unknownStatus = true;
+                        }
+                        if (unknownStatus)
+                        {
+                            mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("непознат статус на документа за експедиция"), true);
                         }
                     }
                     catch
