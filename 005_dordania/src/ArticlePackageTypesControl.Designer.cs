@@ -15,12 +15,13 @@ namespace dordania
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             this.articlePackageTypesGrid = new DevExpress.XtraGrid.GridControl();
-            this.articlePackageTypesBindingSource = new System.Windows.Forms.BindingSource();
+            this.articlePackageTypesBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.articlePackageTypesView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colPackageTypeName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colPackageQuantity = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.bm = new DevExpress.XtraBars.BarManager();
+            this.bm = new DevExpress.XtraBars.BarManager(this.components);
             this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
@@ -29,7 +30,7 @@ namespace dordania
             this.btnEditPacking = new DevExpress.XtraBars.BarButtonItem();
             this.btnDeletePacking = new DevExpress.XtraBars.BarButtonItem();
             this.btnRefill = new DevExpress.XtraBars.BarButtonItem();
-            this.popup = new DevExpress.XtraBars.PopupMenu();
+            this.popup = new DevExpress.XtraBars.PopupMenu(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.articlePackageTypesGrid)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.articlePackageTypesBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.articlePackageTypesView)).BeginInit();
