@@ -52,12 +52,13 @@ namespace dordania
         {
             try
             {
-                // Any failure is swallowed, leaving the previous list bound; the panel may keep
-                // showing another article's rows.
+                // Any failure, already shown by the service, clears the list, so no other article's
+                // rows stay bound.
                 articlePackageTypesBindingSource.DataSource = articleService.GetArticlePackageTypes(articleId);
             }
             catch
             {
+                articlePackageTypesBindingSource.DataSource = typeof(ArticlePackageTypeContainer);
             }
         }
 
