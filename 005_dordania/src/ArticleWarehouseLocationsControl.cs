@@ -58,7 +58,12 @@ namespace dordania
                 // item after every reload.
                 this.articleWarehouseLocationsBindingSource.DataSource = this.articleService.GetArticleWarehouseLocations(this.config.WarehouseId, this.articleId);
             }
-            catch { }
+            catch
+            {
+                // The service has already shown the error. The list is cleared, so no other
+                // article's rows stay bound.
+                this.articleWarehouseLocationsBindingSource.DataSource = typeof(ArticleWarehouseLocationContainer);
+            }
         }
 
         private void NewLocation()
