@@ -72,9 +72,10 @@ namespace dordania
             try
             {
                 this.ShowPP("Опресняване", "Опресняване на артикулната номенклатура...");
-                using (IenolasvcClient client = new IenolasvcClient())
+                IenolasvcClient client = new IenolasvcClient();
                 {
                     // Subscribe before starting the call so its completion is always handled here.
+                    // The client is released in the completion handler, once the call has finished.
                     client.WMS_SkuControlCompleted += Client_WMS_SkuControlCompleted;
                     client.WMS_SkuControlAsync(new WMS_SkuControlRequest()
                     {
@@ -122,6 +123,11 @@ namespace dordania
             catch(Exception ee)
             {
                 this.mainForm.GetLogger().LogException( welnerio.Utils.Misc.GetInternalErrorMessage("{0}", ee.Message), ee, true);
+            }
+            finally
+            {
+                IenolasvcClient client = sender as IenolasvcClient;
+                if (client != null) client.Abort();
             }
         }
 
