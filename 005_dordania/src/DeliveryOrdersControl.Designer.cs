@@ -12,6 +12,7 @@ namespace dordania {
         #region Component Designer generated code
 
         private void InitializeComponent() {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(DeliveryOrdersControl));
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject1 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.XtraGrid.GridFormatRule gridFormatRule1 = new DevExpress.XtraGrid.GridFormatRule();
@@ -63,8 +64,8 @@ namespace dordania {
             this.SearchEdit = new DevExpress.XtraEditors.SearchControl();
             this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
             this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
-            this.DetailsRefresh = new System.Windows.Forms.Timer();
-            this.bm = new DevExpress.XtraBars.BarManager();
+            this.DetailsRefresh = new System.Windows.Forms.Timer(this.components);
+            this.bm = new DevExpress.XtraBars.BarManager(this.components);
             this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
@@ -79,12 +80,12 @@ namespace dordania {
             this.btnActivateProcess5Popup = new DevExpress.XtraBars.BarButtonItem();
             this.btnActivateProcess6Popup = new DevExpress.XtraBars.BarButtonItem();
             this.btnPrintArticleBarcodes = new DevExpress.XtraBars.BarButtonItem();
-            this.process1Popup = new DevExpress.XtraBars.PopupMenu();
-            this.process2Popup = new DevExpress.XtraBars.PopupMenu();
-            this.process3Popup = new DevExpress.XtraBars.PopupMenu();
-            this.process4Popup = new DevExpress.XtraBars.PopupMenu();
-            this.process5Popup = new DevExpress.XtraBars.PopupMenu();
-            this.process6Popup = new DevExpress.XtraBars.PopupMenu();
+            this.process1Popup = new DevExpress.XtraBars.PopupMenu(this.components);
+            this.process2Popup = new DevExpress.XtraBars.PopupMenu(this.components);
+            this.process3Popup = new DevExpress.XtraBars.PopupMenu(this.components);
+            this.process4Popup = new DevExpress.XtraBars.PopupMenu(this.components);
+            this.process5Popup = new DevExpress.XtraBars.PopupMenu(this.components);
+            this.process6Popup = new DevExpress.XtraBars.PopupMenu(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).BeginInit();
             this.splitContainerControl1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.documentHeadersGrid)).BeginInit();
