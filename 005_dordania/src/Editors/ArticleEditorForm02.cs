@@ -420,6 +420,7 @@ namespace dordania.Editors
                 if (article.ArticleId == 0)
                 {
                     Save(false);
+                    e.Cancel = article.ArticleId == 0;
                 }
             }
         }
