@@ -439,8 +439,8 @@ namespace dordania.Editors
         /// <summary>
         /// Cell edits are committed first so the focused row carries the newly chosen ArticleId.
         /// The article's lot, expiry, unit and serial flags are then copied into the row.
-        /// ExpieryDurationDays and the temperature flag come from `article`, which holds a
-        /// previously loaded article if GetArticleById failed.
+        /// ExpieryDurationDays and the temperature flag come from `article`, which is cleared
+        /// first, so they are not set if GetArticleById failed.
         /// </summary>
         private void SkuLookupEdit_EditValueChanged(object sender, EventArgs e)
         {
@@ -455,6 +455,7 @@ namespace dordania.Editors
             }
 
             // зареждаме артикула
+            article = null;
             GetArticleById(current.ArticleId);
 
             // намираме съответния ред
@@ -481,6 +482,11 @@ namespace dordania.Editors
             ecItemsView.SetRowCellValue(ecItemsView.FocusedRowHandle, ecItemsView.Columns["HasEU"], found.HasEU);
             ecItemsView.SetRowCellValue(ecItemsView.FocusedRowHandle, ecItemsView.Columns["HasSerials"], found.HasSerials);
 
+            if (article == null)
+            {
+                return;
+            }
+
             ecItemsView.SetRowCellValue(ecItemsView.FocusedRowHandle, ecItemsView.Columns["ExpieryDurationDays"], article.ExpieryDurationDays);
 
             ecItemsView.SetRowCellValue(ecItemsView.FocusedRowHandle, ecItemsView.Columns["HasTemperatureConditions"], article.HasTemperatureConditions);
@@ -492,8 +498,8 @@ namespace dordania.Editors
 
         /// <summary>
         /// Fires while a quantity, unit price or total price cell is being edited, so the line
-        /// price is recalculated on every change. The value being edited is parsed with the
-        /// invariant culture, and the stored cells are parsed with the current culture. If a parse
+        /// price is recalculated on every change. The value being edited and the stored cells are
+        /// parsed with the current culture. If a parse
         /// fails, that value stays 0. Example in unit-price mode: quantity 4 and unit price 2.5
         /// give a total of 10.
         /// </summary>
@@ -517,12 +523,12 @@ namespace dordania.Editors
                     {
                         decimal.TryParse(ecItemsView.GetRowCellValue(e.RowHandle, ecItemsView.Columns["UnitPrice"]).ToString(), NumberStyles.Number, CultureInfo.CurrentCulture, out unitPrice);
                         decimal.TryParse(ecItemsView.GetRowCellValue(e.RowHandle, ecItemsView.Columns["TotalNetPrice"]).ToString(), NumberStyles.Number, CultureInfo.CurrentCulture, out totalPrice);
-                        decimal.TryParse(e.Value.ToString(), NumberStyles.Number, CultureInfo.InvariantCulture, out quantity);
+                        decimal.TryParse(e.Value.ToString(), NumberStyles.Number, CultureInfo.CurrentCulture, out quantity);
                     }
 
                     if (e.Column == colUnitPrice)
                     {
-                        decimal.TryParse(e.Value.ToString(), NumberStyles.Number, CultureInfo.InvariantCulture, out unitPrice);
+                        decimal.TryParse(e.Value.ToString(), NumberStyles.Number, CultureInfo.CurrentCulture, out unitPrice);
                         decimal.TryParse(ecItemsView.GetRowCellValue(e.RowHandle, ecItemsView.Columns["TotalNetPrice"]).ToString(), NumberStyles.Number, CultureInfo.CurrentCulture, out totalPrice);
                         decimal.TryParse(ecItemsView.GetRowCellValue(e.RowHandle, ecItemsView.Columns["QuantityDocument"]).ToString(), NumberStyles.Number, CultureInfo.CurrentCulture, out quantity);
                     }
@@ -530,7 +536,7 @@ namespace dordania.Editors
                     if (e.Column == colTotalNetPrice)
                     {
                         decimal.TryParse(ecItemsView.GetRowCellValue(e.RowHandle, ecItemsView.Columns["UnitPrice"]).ToString(), NumberStyles.Number, CultureInfo.CurrentCulture, out unitPrice);
-                        decimal.TryParse(e.Value.ToString(), NumberStyles.Number, CultureInfo.InvariantCulture, out totalPrice);
+                        decimal.TryParse(e.Value.ToString(), NumberStyles.Number, CultureInfo.CurrentCulture, out totalPrice);
                         decimal.TryParse(ecItemsView.GetRowCellValue(e.RowHandle, ecItemsView.Columns["QuantityDocument"]).ToString(), NumberStyles.Number, CultureInfo.CurrentCulture, out quantity);
                     }
 
@@ -695,7 +701,14 @@ namespace dordania.Editors
 
         private void btnNewArticle_ItemClick(object sender, ItemClickEventArgs e)
         {
-            NewSku();
+            try
+            {
+                NewSku();
+            }
+            catch (Exception exc)
+            {
+                mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", exc.Message), exc, true);
+            }
         }
 
         private void processEdit_ButtonClick(object sender, ButtonPressedEventArgs e)
