@@ -658,8 +658,7 @@ namespace dordania.Editors
                     if (response == null)
                     {
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
-                        // A failed response closes the editor. An exception is only logged and the
-                        // form stays open.
+                        // A failed response or an exception closes the editor.
                         Close();
                         return;
                     }
@@ -704,6 +703,7 @@ namespace dordania.Editors
             catch (Exception E)
             {
                 mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", E.Message), E, true);
+                Close();
                 return;
             }
         }
