@@ -153,9 +153,9 @@ namespace dordania.Editors
             // A document with id zero has not been saved yet, so the title uses the "create"
             // wording and shows no number or date.
             Text =
-                $"{(editorContainer.PickingDocumentId == 0 ? "Създаване на документ за експедиция" : $"Редактиране на документ за доставка {editorContainer.DocumentNumber} от дата {editorContainer.DocumentDate.ToShortDateString()}, доставчик {editorContainer.SupplierName}")} {(Modified ? "*" : "")}";
+                $"{(editorContainer.PickingDocumentId == 0 ? "Създаване на документ за експедиция" : $"Редактиране на документ за експедиция {editorContainer.DocumentNumber} от дата {editorContainer.DocumentDate.ToShortDateString()}, клиент {editorContainer.CustomerName}")} {(Modified ? "*" : "")}";
             statTtitle.Caption =
-                $"{(editorContainer.PickingDocumentId == 0 ? "Създаване на документ за експедиция" : $"Редактиране на документ за доставка {editorContainer.DocumentNumber} от дата {editorContainer.DocumentDate.ToShortDateString()}, доставчик {editorContainer.SupplierName}")} {(Modified ? " <променен> " : "")}";
+                $"{(editorContainer.PickingDocumentId == 0 ? "Създаване на документ за експедиция" : $"Редактиране на документ за експедиция {editorContainer.DocumentNumber} от дата {editorContainer.DocumentDate.ToShortDateString()}, клиент {editorContainer.CustomerName}")} {(Modified ? " <променен> " : "")}";
         }
 
         private void ControlsEnabled(bool Enabled)
@@ -874,7 +874,7 @@ namespace dordania.Editors
             // UpdateControls allows only for document types that must carry a price.
             if (unitPriceColumn != null)
             {
-                if (unitPriceColumn.Visible)
+                if (unitPriceColumn.Visible && (e.Column == this.colQuantityDocument || e.Column == this.colUnitPrice || e.Column == this.colTotalNetPrice))
                 {
                     decimal unitPrice = 0;
                     decimal totalNetPrice = 0;
@@ -890,12 +890,12 @@ namespace dordania.Editors
                         decimal.TryParse(
                             this.ecItemsView.GetRowCellValue(e.RowHandle, this.ecItemsView.Columns["TotalNetPrice"])
                                 .ToString(), NumberStyles.Number, CultureInfo.CurrentCulture, out totalNetPrice);
-                        decimal.TryParse(e.Value.ToString(), NumberStyles.Number, CultureInfo.InvariantCulture, out quantity);
+                        decimal.TryParse(e.Value.ToString(), NumberStyles.Number, CultureInfo.CurrentCulture, out quantity);
                     }
 
                     if (e.Column == this.colUnitPrice)
                     {
-                        decimal.TryParse(e.Value.ToString(), NumberStyles.Number, CultureInfo.InvariantCulture, out unitPrice);
+                        decimal.TryParse(e.Value.ToString(), NumberStyles.Number, CultureInfo.CurrentCulture, out unitPrice);
                         decimal.TryParse(
                             this.ecItemsView.GetRowCellValue(e.RowHandle, this.ecItemsView.Columns["TotalNetPrice"])
                                 .ToString(), NumberStyles.Number, CultureInfo.CurrentCulture, out totalNetPrice);
@@ -909,7 +909,7 @@ namespace dordania.Editors
                         decimal.TryParse(
                             this.ecItemsView.GetRowCellValue(e.RowHandle, this.ecItemsView.Columns["UnitPrice"])
                                 .ToString(), NumberStyles.Number, CultureInfo.CurrentCulture, out unitPrice);
-                        decimal.TryParse(e.Value.ToString(), NumberStyles.Number, CultureInfo.InvariantCulture, out totalNetPrice);
+                        decimal.TryParse(e.Value.ToString(), NumberStyles.Number, CultureInfo.CurrentCulture, out totalNetPrice);
                         decimal.TryParse(
                             this.ecItemsView.GetRowCellValue(e.RowHandle, this.ecItemsView.Columns["QuantityDocument"])
                                 .ToString(), NumberStyles.Number, CultureInfo.CurrentCulture, out quantity);
