@@ -105,8 +105,8 @@ namespace dordania.Editors
             BtnSaveAndExit.Enabled = Modified;
             // A document id of 0 selects the "creating" caption. An asterisk in the title and a
             // "<променен>" tag in the status bar mark unsaved changes.
-            Text = string.Format("{0} {1}", editorContainer.PickingDocumentId == 0 ? "Създаване на документ за експедиция" : string.Format("Редактиране на документ за доставка {0} от дата {1}, доставчик {2}", editorContainer.DocumentNumber, editorContainer.DocumentDate.ToShortDateString(), editorContainer.SupplierName), Modified ? "*" : "");
-            statTtitle.Caption = string.Format("{0} {1}", editorContainer.PickingDocumentId == 0 ? "Създаване на документ за експедиция" : string.Format("Редактиране на документ за доставка {0} от дата {1}, доставчик {2}", editorContainer.DocumentNumber, editorContainer.DocumentDate.ToShortDateString(), editorContainer.SupplierName), Modified ? " <променен> " : "");
+            Text = string.Format("{0} {1}", editorContainer.PickingDocumentId == 0 ? "Създаване на документ за експедиция" : string.Format("Редактиране на документ за експедиция {0} от дата {1}, клиент {2}", editorContainer.DocumentNumber, editorContainer.DocumentDate.ToShortDateString(), editorContainer.CustomerName), Modified ? "*" : "");
+            statTtitle.Caption = string.Format("{0} {1}", editorContainer.PickingDocumentId == 0 ? "Създаване на документ за експедиция" : string.Format("Редактиране на документ за експедиция {0} от дата {1}, клиент {2}", editorContainer.DocumentNumber, editorContainer.DocumentDate.ToShortDateString(), editorContainer.CustomerName), Modified ? " <променен> " : "");
         }
         private void ControlsEnabled(bool Enabled)
         {
@@ -535,6 +535,8 @@ namespace dordania.Editors
                 LoadEditorContainer();
                 return;
             }
+            customerNameEdit.Tag = "JC";
+            customerNameEdit.EditValue = editorContainer.CustomerName;
             ecBindingSource.DataSource = editorContainer;
             ecBindingSource.ResetBindings(false);
             ecItemsBindingSource.DataSource = editorContainer.Items;
@@ -623,18 +625,18 @@ namespace dordania.Editors
                 {
                     decimal.TryParse(ecItemsView.GetRowCellValue(e.RowHandle, ecItemsView.Columns["UnitPrice"]).ToString(), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture, out vUnitPrice); //currentvalue
                     decimal.TryParse(ecItemsView.GetRowCellValue(e.RowHandle, ecItemsView.Columns["TotalNetPrice"]).ToString(), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture, out vTotalPrice); //currentvalue
-                    decimal.TryParse(e.Value.ToString(), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out vQuantity); //newvalue
+                    decimal.TryParse(e.Value.ToString(), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture, out vQuantity); //newvalue
                 }
                 if (e.Column == colUnitPrice)
                 {
-                    decimal.TryParse(e.Value.ToString(), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out vUnitPrice); //newvalue
+                    decimal.TryParse(e.Value.ToString(), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture, out vUnitPrice); //newvalue
                     decimal.TryParse(ecItemsView.GetRowCellValue(e.RowHandle, ecItemsView.Columns["TotalNetPrice"]).ToString(), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture, out vTotalPrice); //currentvalue
                     decimal.TryParse(ecItemsView.GetRowCellValue(e.RowHandle, ecItemsView.Columns["QuantityDocument"]).ToString(), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture, out vQuantity); //currentvalue
                 }
                 if (e.Column == colTotalNetPrice)
                 {
                     decimal.TryParse(ecItemsView.GetRowCellValue(e.RowHandle, ecItemsView.Columns["UnitPrice"]).ToString(), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture, out vUnitPrice); //currentvalue
-                    decimal.TryParse(e.Value.ToString(), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out vTotalPrice); //newvalue
+                    decimal.TryParse(e.Value.ToString(), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture, out vTotalPrice); //newvalue
                     decimal.TryParse(ecItemsView.GetRowCellValue(e.RowHandle, ecItemsView.Columns["QuantityDocument"]).ToString(), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture, out vQuantity); //currentvalue
                 }
                 // With "lead by unit price" down, the total follows: total = unit × quantity. For
