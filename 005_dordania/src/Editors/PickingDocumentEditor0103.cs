@@ -273,6 +273,8 @@ namespace dordania.Editors
 
         void LoadCurrencyList()
         {
+            try
+            {
             using (IenolasvcClient svc = new IenolasvcClient())
             {
                 COM_GetCurrencyListResponse response = svc.COM_GetCurrencyList(new COM_GetCurrencyListRequest()
@@ -299,6 +301,15 @@ namespace dordania.Editors
 
                 // Only the short currency list is loaded.
                 currensiesBindingSource.DataSource = response.Items;
+            }
+            }
+            catch (ServiceException)
+            {
+                // error is already logged.
+            }
+            catch (Exception ex)
+            {
+                mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", ex.Message), ex);
             }
         }
 
@@ -491,6 +502,7 @@ namespace dordania.Editors
                 // LoadTypesLookup may already have set its first document type.
                 ecBindingSource.DataSource = editorContainer;
                 ecBindingSource.ResetBindings(false);
+                customerNameEdit.Tag = "";
 
                 UpdateModifiedSigns(false);
             }
