@@ -240,6 +240,8 @@ namespace dordania.Editors
         }
         private void LoadCurrencyList()
         {
+            try
+            {
             using (var client = new IenolasvcClient())
             {
                 COM_GetCurrencyListResponse resp = client.COM_GetCurrencyList(new COM_GetCurrencyListRequest()
@@ -262,6 +264,11 @@ namespace dordania.Editors
                     return;
                 }
                 currensiesBindingSource.DataSource = resp.Items;
+            }
+            }
+            catch (Exception e)
+            {
+                mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", e.Message), e, true);
             }
         }
 
@@ -440,7 +447,8 @@ namespace dordania.Editors
         /// </summary>
         private void AddArticle()
         {
-            SaveEditorContainer();
+            if (!SaveEditorContainer())
+                return;
             using (ArticleReserveManual frm = new ArticleReserveManual(mainForm, role, config, roleConfig, editorContainer, this))
                 frm.ShowDialog();
             LoadEditorContainer();
@@ -587,7 +595,7 @@ namespace dordania.Editors
         private void DocumentItemsView_CellValueChanging(object sender, CellValueChangedEventArgs e)
         {
             GridColumn checkColumn = ecItemsView.Columns["UnitPrice"];
-            if (checkColumn != null && checkColumn.Visible)
+            if (checkColumn != null && checkColumn.Visible && (e.Column == colQuantityDocument || e.Column == colUnitPrice || e.Column == colTotalNetPrice))
             {
                 decimal unitPrice = 0m;
                 decimal totalNetPrice = 0m;
