@@ -61,7 +61,7 @@ namespace dordania.Editors
                 DocumentDate = DateTime.Now,
                 CustomerName = RoleConfig.WarehouseGroupName,
                 WarehouseId = RoleConfig.WarehouseId,
-                DocumentPurpose = WmsDocumentPurposeTypes.PG_Sales,
+                DocumentPurpose = WmsDocumentPurposeTypes.PG_Transfer,
                 Items = new List<PickingDocumentItemContainer>()
             };
         }
@@ -645,14 +645,28 @@ namespace dordania.Editors
         {
             this.StartupTimer.Enabled = false;
 
-            RefillWarehouseConfig();
+            try
+            {
+                RefillWarehouseConfig();
+            }
+            catch (welnerio.Exceptions.ServiceCallCompletedWithInternalErrors)
+            {
+                // error is already logged.
+            }
 
             LoadArticles();
             // Types must load before the document is bound. For a new document this method sets
             // the first type code, and UpdateControls looks the current code up in this list.
             LoadTypesLookup();
             LoadWarehouseToLookup();
-            LoadCurrencyList();
+            try
+            {
+                LoadCurrencyList();
+            }
+            catch (Exception ex)
+            {
+                mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true);
+            }
             ControlsEnabled(true);
 
             // An id greater than 0 means an existing document, which is reloaded from the server.
@@ -811,7 +825,7 @@ namespace dordania.Editors
         /// <summary>
         /// Runs on every grid cell edit while the value is still being typed, so e.Value holds the
         /// new text and the other cells still hold their old values. When the unit price column is
-        /// visible, the price pair is kept consistent from the edited cell and the two stored
+        /// visible and a quantity or price cell is edited, the price pair is kept consistent from the edited cell and the two stored
         /// cells. Example in unit-price mode: quantity 4 and unit price 2.50 give a total of 10.00.
         /// In total-price mode, a total of 10.00 over quantity 4 gives a unit price of 2.50.
         /// Modified signs are set on every edit, even when no price is recalculated.
@@ -820,7 +834,8 @@ namespace dordania.Editors
         {
             // recalculate total line price          
             var unitPriceColumn = ecItemsView.Columns["UnitPrice"];
-            if (unitPriceColumn != null && unitPriceColumn.Visible)
+            if (unitPriceColumn != null && unitPriceColumn.Visible
+                && (e.Column == colQuantityDocument || e.Column == colUnitPrice || e.Column == colTotalNetPrice))
             {
                 // current values
                 decimal unitPrice = decimal.Zero;
@@ -838,13 +853,13 @@ namespace dordania.Editors
                         ecItemsView.Columns["UnitPrice"]).ToString(), NumberStyles.Number, CultureInfo.CurrentCulture, out unitPrice);
                     decimal.TryParse(ecItemsView.GetRowCellValue(e.RowHandle,
                         ecItemsView.Columns["TotalNetPrice"]).ToString(), NumberStyles.Number, CultureInfo.CurrentCulture, out totalPrice);
-                    decimal.TryParse(e.Value.ToString(), NumberStyles.Number, CultureInfo.InvariantCulture, out quantityForPrice);
+                    decimal.TryParse(e.Value.ToString(), NumberStyles.Number, CultureInfo.CurrentCulture, out quantityForPrice);
                 }
 
                 // unit price modified
                 if (e.Column == colUnitPrice)
                 {
-                    decimal.TryParse(e.Value.ToString(), NumberStyles.Number, CultureInfo.InvariantCulture, out unitPrice);
+                    decimal.TryParse(e.Value.ToString(), NumberStyles.Number, CultureInfo.CurrentCulture, out unitPrice);
                     decimal.TryParse(ecItemsView.GetRowCellValue(e.RowHandle,
                         ecItemsView.Columns["TotalNetPrice"]).ToString(), NumberStyles.Number, CultureInfo.CurrentCulture, out totalPrice);
                     decimal.TryParse(ecItemsView.GetRowCellValue(e.RowHandle,
@@ -857,7 +872,7 @@ namespace dordania.Editors
                 {
                     decimal.TryParse(ecItemsView.GetRowCellValue(e.RowHandle,
                         ecItemsView.Columns["UnitPrice"]).ToString(), NumberStyles.Number, CultureInfo.CurrentCulture, out unitPrice);
-                    decimal.TryParse(e.Value.ToString(), NumberStyles.Number, CultureInfo.InvariantCulture, out totalPrice);
+                    decimal.TryParse(e.Value.ToString(), NumberStyles.Number, CultureInfo.CurrentCulture, out totalPrice);
                     decimal.TryParse(ecItemsView.GetRowCellValue(e.RowHandle,
                         ecItemsView.Columns["QuantityDocument"]).ToString(), NumberStyles.Number, CultureInfo.CurrentCulture, out quantityForPrice);
                 }
