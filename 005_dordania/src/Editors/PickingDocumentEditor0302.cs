@@ -425,6 +425,8 @@ namespace dordania.Editors
         /// </summary>
         private void LoadCurrencyList()
         {
+            try
+            {
             using (IenolasvcClient client = new IenolasvcClient())
             {
 
@@ -451,6 +453,11 @@ namespace dordania.Editors
                     return;
                 }
                 currensiesBindingSource.DataSource = Response.Items;
+            }
+            }
+            catch (Exception ex)
+            {
+                mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true);
             }
         }
 
@@ -654,7 +661,10 @@ namespace dordania.Editors
         private void AddArticle()
         {
             // промените трябва да бъдат запазени, тъй като този документ върви в друг модул с отделно четене и записване 
-            SaveEditorContainer();
+            if (!SaveEditorContainer())
+            {
+                return;
+            }
 
             // The form passes itself as the message receiver so the dialog can ask for a reload
             // while it is still open.
@@ -690,6 +700,15 @@ namespace dordania.Editors
             {
                 return;
             }
+
+            // промените трябва да бъдат запазени, тъй като този документ върви в друг модул с отделно четене и записване 
+            // the save reloads the document, so the row is taken again from the new container
+            int currentIndex = editorContainer.Items.IndexOf(currentItem);
+            if (!SaveEditorContainer())
+            {
+                return;
+            }
+            currentItem = editorContainer.Items[currentIndex];
 
             using (ArticleReserveManual articleReserveManual = new ArticleReserveManual(mainForm, role, config, roleConfig, editorContainer, currentItem, this))
             {
