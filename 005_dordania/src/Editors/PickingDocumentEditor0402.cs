@@ -353,21 +353,28 @@ namespace dordania.Editors
         }
         private void LoadCurrencyList()
         {
-            using (IenolasvcClient s = new IenolasvcClient())
+            try
             {
-                COM_GetCurrencyListResponse r = s.COM_GetCurrencyList(
-                    new COM_GetCurrencyListRequest()
-                    {
-                        SessionKey = mainForm.GetSessionKey(),
-                        RoleKey = role.Key,
-                        ListType = CurrencyListType.Normal
-                    });
+                using (IenolasvcClient s = new IenolasvcClient())
+                {
+                    COM_GetCurrencyListResponse r = s.COM_GetCurrencyList(
+                        new COM_GetCurrencyListRequest()
+                        {
+                            SessionKey = mainForm.GetSessionKey(),
+                            RoleKey = role.Key,
+                            ListType = CurrencyListType.Normal
+                        });
 
-                if (r == null) { mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true); return; }
-                if (mainForm.GetLogger().LogAldedorResponse("Зареждане на документа", r.Log, true) > 0) { return; }
-                if (r.Items == null) { mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true); return; }
+                    if (r == null) { mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true); return; }
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на документа", r.Log, true) > 0) { return; }
+                    if (r.Items == null) { mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true); return; }
 
-                currensiesBindingSource.DataSource = r.Items;
+                    currensiesBindingSource.DataSource = r.Items;
+                }
+            }
+            catch (Exception e)
+            {
+                mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", e.Message), e, true);
             }
         }
 
@@ -530,7 +537,7 @@ namespace dordania.Editors
         /// </summary>
         private void AddArticle()
         {
-            SaveEditorContainer();
+            if (!SaveEditorContainer()) { return; }
 
             using (ArticleReserveManual f = new ArticleReserveManual(mainForm, role, config, roleConfig, editorContainer, this))
             {
@@ -676,8 +683,8 @@ namespace dordania.Editors
 
         /// <summary>
         /// Recomputes the linked price while a cell is still being edited. The edited cell's new
-        /// value is only in e.Value, so it is parsed with the invariant culture. The other two
-        /// values are read from the row with the current culture. When the unit-price column is
+        /// value is only in e.Value. It and the other two values, read from the row, are parsed
+        /// with the current culture. When the unit-price column is
         /// hidden, nothing is recomputed and only the modified mark is set.
         /// </summary>
         private void DocumentItemsView_CellValueChanging(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
@@ -697,18 +704,18 @@ namespace dordania.Editors
                     // then continues with that 0.
                     decimal.TryParse(ecItemsView.GetRowCellValue(e.RowHandle, ecItemsView.Columns["UnitPrice"]).ToString(), NumberStyles.Number, CultureInfo.CurrentCulture, out lUnitPrice);
                     decimal.TryParse(ecItemsView.GetRowCellValue(e.RowHandle, ecItemsView.Columns["TotalNetPrice"]).ToString(), NumberStyles.Number, CultureInfo.CurrentCulture, out lTotalNetPrice);
-                    decimal.TryParse(e.Value.ToString(), NumberStyles.Number, CultureInfo.InvariantCulture, out lQuantityDocument);
+                    decimal.TryParse(e.Value.ToString(), NumberStyles.Number, CultureInfo.CurrentCulture, out lQuantityDocument);
                 }
                 if (e.Column == colUnitPrice)
                 {
-                    decimal.TryParse(e.Value.ToString(), NumberStyles.Number, CultureInfo.InvariantCulture, out lUnitPrice);
+                    decimal.TryParse(e.Value.ToString(), NumberStyles.Number, CultureInfo.CurrentCulture, out lUnitPrice);
                     decimal.TryParse(ecItemsView.GetRowCellValue(e.RowHandle, ecItemsView.Columns["TotalNetPrice"]).ToString(), NumberStyles.Number, CultureInfo.CurrentCulture, out lTotalNetPrice);
                     decimal.TryParse(ecItemsView.GetRowCellValue(e.RowHandle, ecItemsView.Columns["QuantityDocument"]).ToString(), NumberStyles.Number, CultureInfo.CurrentCulture, out lQuantityDocument);
                 }
                 if (e.Column == colTotalNetPrice)
                 {
                     decimal.TryParse(ecItemsView.GetRowCellValue(e.RowHandle, ecItemsView.Columns["UnitPrice"]).ToString(), NumberStyles.Number, CultureInfo.CurrentCulture, out lUnitPrice);
-                    decimal.TryParse(e.Value.ToString(), NumberStyles.Number, CultureInfo.InvariantCulture, out lTotalNetPrice);
+                    decimal.TryParse(e.Value.ToString(), NumberStyles.Number, CultureInfo.CurrentCulture, out lTotalNetPrice);
                     decimal.TryParse(ecItemsView.GetRowCellValue(e.RowHandle, ecItemsView.Columns["QuantityDocument"]).ToString(), NumberStyles.Number, CultureInfo.CurrentCulture, out lQuantityDocument);
                 }
 
