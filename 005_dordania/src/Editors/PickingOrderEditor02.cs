@@ -754,7 +754,7 @@ namespace dordania.Editors
             var unitPriceColumn = this.ecItemsView.Columns["UnitPrice"];
             var totalPriceColumn = this.ecItemsView.Columns["TotalNetPrice"];
 
-            if (unitPriceColumn != null && unitPriceColumn.Visible == true)
+            if (unitPriceColumn != null && unitPriceColumn.Visible == true && (e.Column == colQuantityDocument || e.Column == colUnitPrice || e.Column == colTotalNetPrice))
             {                
                 decimal UnitPrice = 0;
                 decimal TotalNetPrice = 0;
