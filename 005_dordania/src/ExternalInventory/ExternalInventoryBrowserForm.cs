@@ -135,17 +135,31 @@ namespace dordania.ExternalInventory
                         return;
                     }
 
-                    // The control always receives the full list here, whichever filter button is
-                    // still pressed, so after switching comparisons the shown lines may not match
-                    // that button until it is clicked again.
-                    this.externalInventoryBrowserControl.SetItems(response.ExternalInventory.Items);
-                    this.Text = string.Format("Сравнение на наличностите {0}", response.ExternalInventory.WarehouseName);
-                    this.Title.Text = string.Format("Сравнение на наличностите {0} - {1}", response.ExternalInventory.WarehouseName, 
-                        response.ExternalInventory.ExternalInventoryCreatedAt.ToString("dd/MM/yyyy HH:mm"));
                     // The unfiltered lines are kept here so every filter button works from the
                     // full set and not from an earlier filtered view. This is null until a load
                     // succeeds.
                     this.inventoryItems = response.ExternalInventory.Items;
+                    // The control receives the lines narrowed by whichever filter button is still
+                    // pressed, so after switching comparisons the shown lines match that button.
+                    if (this.btnFilterPlus.Down)
+                    {
+                        this.btnFilterPlus_ItemClick(this.btnFilterPlus, null);
+                    }
+                    else if (this.btnFilterMinus.Down)
+                    {
+                        this.btnFilterMinus_ItemClick(this.btnFilterMinus, null);
+                    }
+                    else if (this.btnFilterDiff.Down)
+                    {
+                        this.btnFilterDiff_ItemClick(this.btnFilterDiff, null);
+                    }
+                    else
+                    {
+                        this.externalInventoryBrowserControl.SetItems(this.inventoryItems);
+                    }
+                    this.Text = string.Format("Сравнение на наличностите {0}", response.ExternalInventory.WarehouseName);
+                    this.Title.Text = string.Format("Сравнение на наличностите {0} - {1}", response.ExternalInventory.WarehouseName, 
+                        response.ExternalInventory.ExternalInventoryCreatedAt.ToString("dd/MM/yyyy HH:mm"));
                 }
             }
             catch (Exception ex)
@@ -227,6 +241,10 @@ namespace dordania.ExternalInventory
         {
             // Only lines with a positive Difference, ordered by article code. Zero lines appear
             // only under the All filter.
+            if (this.inventoryItems == null)
+            {
+                return;
+            }
             this.externalInventoryBrowserControl.SetItems(this.inventoryItems.Where(w => w.Difference > 0).OrderBy(o => o.ArticleCode).ToList());
         }
 
@@ -234,6 +252,10 @@ namespace dordania.ExternalInventory
         private void btnFilterMinus_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // Only lines with a negative Difference, ordered by article code.
+            if (this.inventoryItems == null)
+            {
+                return;
+            }
             this.externalInventoryBrowserControl.SetItems(this.inventoryItems.Where(w => w.Difference < 0).OrderBy(o => o.ArticleCode).ToList());
         }
 
@@ -242,6 +264,10 @@ namespace dordania.ExternalInventory
         {
             // Every line with any nonzero Difference, ordered by article code. It is the union of
             // the plus and minus filters.
+            if (this.inventoryItems == null)
+            {
+                return;
+            }
             this.externalInventoryBrowserControl.SetItems(this.inventoryItems.Where(w => w.Difference != 0).OrderBy(o => o.ArticleCode).ToList());
         }
 
