@@ -98,6 +98,7 @@ namespace dordania.Finances
 
          // Clears marks from an earlier failed attempt before the fields are checked again.
          articleIdEdit.ErrorText = "";
+         amountEdit.ErrorText = "";
          currencyCodeEdit.ErrorText = "";
          supplierNameEdit.ErrorText = "";
          customerNameEdit.ErrorText = "";
