@@ -66,7 +66,8 @@ namespace dordania.Finances
             this.colInvoiceSummary = new DevExpress.XtraGrid.Columns.GridColumn();
             this.fdMenuEdit = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
             this.colSpecialConditions = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.bm = new DevExpress.XtraBars.BarManager();
+            this.components = new System.ComponentModel.Container();
+            this.bm = new DevExpress.XtraBars.BarManager(this.components);
             this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
@@ -89,9 +90,9 @@ namespace dordania.Finances
             this.btnNewIncome = new DevExpress.XtraEditors.SimpleButton();
             this.xtraTabPage2 = new DevExpress.XtraTab.XtraTabPage();
             this.memoEdit1 = new DevExpress.XtraEditors.MemoEdit();
-            this.dealsPopup = new DevExpress.XtraBars.PopupMenu();
-            this.detailsRefill = new System.Windows.Forms.Timer();
-            this.obligationsPopup = new DevExpress.XtraBars.PopupMenu();
+            this.dealsPopup = new DevExpress.XtraBars.PopupMenu(this.components);
+            this.detailsRefill = new System.Windows.Forms.Timer(this.components);
+            this.obligationsPopup = new DevExpress.XtraBars.PopupMenu(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).BeginInit();
             this.splitContainerControl1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dealsGrid)).BeginInit();
