@@ -284,7 +284,10 @@ namespace dordania.Finances
                 c.AllowedFinanceCentersIds = deal.DealProps.AllowedFinanceCenters;
                 c.CaId = accountingPeriod.CompanyAccountingId;
 
-                c.ObligationLibrary = dealConfig.ObligationLibrary;
+                if (dealConfig != null)
+                {
+                    c.ObligationLibrary = dealConfig.ObligationLibrary;
+                }
 
                 using (FinancePositionEditor03Form form = new FinancePositionEditor03Form(mainForm, role, o, c))
                 {
@@ -384,7 +387,10 @@ namespace dordania.Finances
                 c.AllowedFinanceCentersIds = deal.DealProps.AllowedFinanceCenters;
 
                 c.CaId = accountingPeriod.CompanyAccountingId;
-                c.ObligationLibrary = dealConfig.ObligationLibrary;
+                if (dealConfig != null)
+                {
+                    c.ObligationLibrary = dealConfig.ObligationLibrary;
+                }
 
                 using (FinancePositionEditor03Form form = new FinancePositionEditor03Form(mainForm, role, o, c))
                 {
@@ -814,8 +820,8 @@ namespace dordania.Finances
 
         /// <summary>
         /// Before the obligations menu opens, editing and deleting are allowed only for items that
-        /// are not yet invoiced (FdId zero). This overrides whatever the action map set for those
-        /// two buttons.
+        /// are not yet invoiced (FdId zero), and only as far as the deal template's action map
+        /// permits them.
         /// </summary>
         private void obligationsPopup_BeforePopup(object sender, CancelEventArgs e)
         {
@@ -842,8 +848,8 @@ namespace dordania.Finances
                     dealActionMap.ActionMap = new AldedorSvc.GlDealConfigActionMap();
                 }
                 
-                btnEditObligation.Enabled = o.FdId == 0;
-                btnDeleteObligation.Enabled = o.FdId == 0;
+                btnEditObligation.Enabled = o.FdId == 0 && dealActionMap.ActionMap.CanEditObligation;
+                btnDeleteObligation.Enabled = o.FdId == 0 && dealActionMap.ActionMap.CanDeleteObligation;
             }
             catch(Exception)
             {
