@@ -535,6 +535,7 @@ namespace dordania.ImportExport
 
 
                 InAction = false;
+                BtnP1_Exec.Enabled = true;
                 BtnCancel.Text = "Изход";
                 // ErrorCount is never reset on this form, so errors from an earlier run also stop
                 // the automatic close.
@@ -546,6 +547,7 @@ namespace dordania.ImportExport
             catch (StopRequestException)
             {
                 InAction = false;
+                BtnP1_Exec.Enabled = true;
                 BtnCancel.Text = "Изход";
             }
             catch (CheckPrerequiresException ex)
@@ -560,6 +562,7 @@ namespace dordania.ImportExport
             {
 
                 InAction = false;
+                BtnP1_Exec.Enabled = true;
                 BtnCancel.Text = "Изход";
                 XtraMessageBox.Show(String.Format("Проблем при импорт на артикули: {0}", ExceptionMessageFormatter.FormatExceptionMessage(ex)), @"Импорт на артикули", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
