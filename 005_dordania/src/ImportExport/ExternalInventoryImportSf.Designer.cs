@@ -19,6 +19,7 @@ namespace dordania.ImportExport
 
 		private void InitializeComponent()
 		{
+			this.components = new System.ComponentModel.Container();
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ExternalInventoryImportSf));
 			DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject1 = new DevExpress.Utils.SerializableAppearanceObject();
 			DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject2 = new DevExpress.Utils.SerializableAppearanceObject();
@@ -32,14 +33,14 @@ namespace dordania.ImportExport
 			this.BtnCancel = new DevExpress.XtraEditors.SimpleButton();
 			this.loggerBindingSource = new System.Windows.Forms.BindingSource();
 			this.LogGrid = new DevExpress.XtraGrid.GridControl();
-			this.LogGridPopup = new System.Windows.Forms.ContextMenuStrip();
+			this.LogGridPopup = new System.Windows.Forms.ContextMenuStrip(this.components);
 			this.BtnLogExport = new System.Windows.Forms.ToolStripMenuItem();
 			this.LogView = new DevExpress.XtraGrid.Views.Grid.GridView();
 			this.colEventMessage = new DevExpress.XtraGrid.Columns.GridColumn();
 			this.eventMessageEdit = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
 			this.MessLine2 = new DevExpress.XtraEditors.LabelControl();
 			this.AutoCloseEdit = new DevExpress.XtraEditors.CheckEdit();
-			this.StartupTimer = new System.Windows.Forms.Timer();
+			this.StartupTimer = new System.Windows.Forms.Timer(this.components);
 			this.IoFilterGrid = new DevExpress.XtraGrid.GridControl();
 			this.importExportFiltersBindingSource = new System.Windows.Forms.BindingSource();
 			this.IoFilterView = new DevExpress.XtraGrid.Views.Grid.GridView();
