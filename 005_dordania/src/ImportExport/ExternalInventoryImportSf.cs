@@ -145,6 +145,10 @@ namespace dordania.ImportExport
 				// InventoryComparisonId, which Import reads afterwards.
 				filterEngine.SetParameters(filter, this, mainForm, role, fileName, new object[] { warehoseConfig.Config, еxternalInventoryImportResult });
 			}
+			else
+			{
+				throw new welnerio.Exceptions.CheckPrerequiresException("Импорт на артикули: неподдържан тип филтър");
+			}
 		}
 
 
