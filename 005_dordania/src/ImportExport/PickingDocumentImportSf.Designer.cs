@@ -50,14 +50,15 @@ namespace dordania.ImportExport
             labelControl2 = new LabelControl();
             BtnCancel = new SimpleButton();
             LogGrid = new GridControl();
-            LogGridPopup = new ContextMenuStrip();
+            components = new System.ComponentModel.Container();
+            LogGridPopup = new ContextMenuStrip(components);
             BtnLogExport = new ToolStripMenuItem();
             LogView = new GridView();
             colEventMessage = new GridColumn();
             eventMessageEdit = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
             MessLine2 = new LabelControl();
             AutoCloseEdit = new CheckEdit();
-            StartupTimer = new System.Windows.Forms.Timer();
+            StartupTimer = new System.Windows.Forms.Timer(components);
             IoFilterGrid = new GridControl();
             IoFilterView = new GridView();
             colName1 = new GridColumn();
