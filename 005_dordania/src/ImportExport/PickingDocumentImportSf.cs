@@ -116,6 +116,11 @@ namespace dordania.ImportExport
                 filterEngine = new renvomex.ImportExportFilter.WMS.WmsPickingDocumentImport.ExcelImporter();
                 filterEngine.SetParameters(filter, this, mainForm, role, fileName, new object[] { warehoseConfig.Config } );
             }
+            else
+            {
+                filterEngine = null;
+                throw new CheckPrerequiresException("Импорт на артикули: неподдържан тип на филтъра");
+            }
         }
 
         private void Import()
