@@ -468,6 +468,7 @@ namespace dordania.ImportExport
                 Application.DoEvents();
                 Import();
                 InAction = false;
+                BtnP1_Exec.Enabled = true;
                 BtnCancel.Text = "Изход";
                 // Auto-close happens only after a run with no logged errors and only when the user
                 // ticked the option; otherwise the log stays open for review.
@@ -478,6 +479,7 @@ namespace dordania.ImportExport
             }
             catch (StopRequestException) { 
                 InAction = false;
+                BtnP1_Exec.Enabled = true;
                 BtnCancel.Text = "Изход";
                 return; 
             }
@@ -491,6 +493,7 @@ namespace dordania.ImportExport
             { 
                 InAction = false;
                 BtnCancel.Text = "Изход";
+                BtnP1_Exec.Enabled = true;
                 DevExpress.XtraEditors.XtraMessageBox.Show(String.Format("Проблем при импорт на артикули: {0}", ExceptionMessageFormatter.FormatExceptionMessage(ex)), @"Импорт на артикули", MessageBoxButtons.OK, MessageBoxIcon.Error); 
                 return; 
             }
