@@ -180,10 +180,10 @@ namespace dordania.ImportExport
                     // underscore, or one only at the start, the replaced name is used.
                     var fileArticleCode = fileNameNoExt.Replace("_#_", "/");
 
-                    int UnderscoreIndex = fileNameNoExt.IndexOf('_');
+                    int UnderscoreIndex = fileArticleCode.IndexOf('_');
                     if(UnderscoreIndex > 0)
                     {
-                        fileArticleCode = fileNameNoExt.Substring(0, UnderscoreIndex);
+                        fileArticleCode = fileArticleCode.Substring(0, UnderscoreIndex);
                     }
 
                     SetProgress(2, 1, "Извличане на артикула", null);
@@ -268,10 +268,10 @@ namespace dordania.ImportExport
 
                     var fileArticleCode = fileNameNoExt.Replace("_#_", "/");
 
-                    int UnderscoreIndex = fileNameNoExt.IndexOf('_');
+                    int UnderscoreIndex = fileArticleCode.IndexOf('_');
                     if (UnderscoreIndex > 0)
                     {
-                        fileArticleCode = fileNameNoExt.Substring(0, UnderscoreIndex);
+                        fileArticleCode = fileArticleCode.Substring(0, UnderscoreIndex);
                     }
 
                     SetProgress(2, 1, "Извличане на артикула", null);
@@ -363,10 +363,10 @@ namespace dordania.ImportExport
 
                     var fileArticleCode = fileNameNoExt.Replace("_#_", "/");
 
-                    int UnderscoreIndex = fileNameNoExt.IndexOf('_');
+                    int UnderscoreIndex = fileArticleCode.IndexOf('_');
                     if (UnderscoreIndex > 0)
                     {
-                        fileArticleCode = fileNameNoExt.Substring(0, UnderscoreIndex);
+                        fileArticleCode = fileArticleCode.Substring(0, UnderscoreIndex);
                     }
 
                     SetProgress(2, 1, "Извличане на артикула", null);
@@ -760,6 +760,7 @@ namespace dordania.ImportExport
                 Import();
 
                 InAction = false;
+                BtnP1_Exec.Enabled = true;
                 BtnCancel.Text = "Изход";
 
                 // The form closes by itself only when the option is ticked and no errors were
@@ -770,6 +771,7 @@ namespace dordania.ImportExport
             catch (StopRequestException)
             {
                 InAction = false;
+                BtnP1_Exec.Enabled = true;
                 BtnCancel.Text = "Изход";
             }
             catch (CheckPrerequiresException ex)
@@ -782,6 +784,7 @@ namespace dordania.ImportExport
             catch (Exception ex)
             {
                 InAction = false;
+                BtnP1_Exec.Enabled = true;
                 BtnCancel.Text = "Изход";
                 XtraMessageBox.Show(String.Format("Проблем при импорт на артикули: {0}",
                                     ExceptionMessageFormatter.FormatExceptionMessage(ex)),
