@@ -40,11 +40,12 @@ namespace dordania.ImportExport
             this.p2_pb = new DevExpress.XtraEditors.ProgressBarControl();
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
             this.BtnCancel = new DevExpress.XtraEditors.SimpleButton();
-            this.LogGridPopup = new System.Windows.Forms.ContextMenuStrip();
+            this.components = new System.ComponentModel.Container();
+            this.LogGridPopup = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.BtnLogExport = new System.Windows.Forms.ToolStripMenuItem();
             this.MessLine2 = new DevExpress.XtraEditors.LabelControl();
             this.AutoCloseEdit = new DevExpress.XtraEditors.CheckEdit();
-            this.StartupTimer = new System.Windows.Forms.Timer();
+            this.StartupTimer = new System.Windows.Forms.Timer(this.components);
             this.IoFilterGrid = new DevExpress.XtraGrid.GridControl();
             this.importExportFiltersBindingSource = new System.Windows.Forms.BindingSource();
             this.IoFilterView = new DevExpress.XtraGrid.Views.Grid.GridView();
