@@ -184,8 +184,8 @@ namespace dordania.ImportExport
         /// </summary>
         private void CreateFilterEngine()
         {
-            // Only Excel-source filters get an engine. For any other class filterEngine stays
-            // null, or keeps the engine from a previous run.
+            // Only Excel-source filters get an engine. Any other class clears the engine and is
+            // reported as a prerequisite failure.
             if (filter.FilterClass == ImportExportFilterClasses.ExcelSourceFilter)
             {
                 // Create Excel based filter
@@ -193,6 +193,11 @@ namespace dordania.ImportExport
                 // The warehouse config is passed as the extra parameter array. It is non-null only
                 // after GetWarehouseConfig has succeeded.
                 filterEngine.SetParameters(filter, this, mainForm, role, skuFileName, new object[] { warehoseConfig.Config });
+            }
+            else
+            {
+                filterEngine = null;
+                throw new CheckPrerequiresException("Импорт на артикули: неподдържан тип на филтъра");
             }
         }
 
@@ -663,6 +668,7 @@ namespace dordania.ImportExport
                 // form through the ILogger and progress callbacks given to SetParameters.
                 Import();
                 InAction = false;
+                BtnP1_Exec.Enabled = true;
                 BtnCancel.Text = "Изход";
                 // The form closes on its own only when no error was counted. ErrorCount is
                 // cumulative over the form's life, so one failed run blocks auto-close for every
@@ -675,6 +681,7 @@ namespace dordania.ImportExport
             catch (StopRequestException)
             {
                 InAction = false;
+                BtnP1_Exec.Enabled = true;
                 BtnCancel.Text = "Изход";
             }
             catch (CheckPrerequiresException ex)
@@ -685,6 +692,7 @@ namespace dordania.ImportExport
             catch (Exception ex)
             {
                 InAction = false;
+                BtnP1_Exec.Enabled = true;
                 BtnCancel.Text = "Изход";
                 DevExpress.XtraEditors.XtraMessageBox.Show(string.Format("Проблем при импорт на артикули: {0}", ExceptionMessageFormatter.FormatExceptionMessage(ex)), "Импорт на артикули", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
