@@ -155,8 +155,8 @@ namespace dordania.ImportExport
         }
 
         /// <summary>
-        /// An engine is created only for the Excel filter class. For any other class filterEngine
-        /// stays null, or keeps the engine from an earlier run, and Import then uses that value.
+        /// An engine is created only for the Excel filter class. For any other class a
+        /// CheckPrerequiresException is thrown and Import is not reached.
         /// </summary>
         private void CreateFilterEngine()
         {
@@ -167,6 +167,11 @@ namespace dordania.ImportExport
                 // This form is passed as the logger, so the engine's messages and progress calls
                 // end up in this form's grid and progress bars.
                 filterEngine.SetParameters(filter, this, this.mainForm, this.role, this.inputFileName, null);
+            }
+            else
+            {
+                string msg = string.Format("Импорт на складови адреси: неподдържан тип на филтъра {0}", filter.FilterClass);
+                throw new CheckPrerequiresException(msg);
             }
         }
 
