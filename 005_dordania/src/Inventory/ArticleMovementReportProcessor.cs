@@ -27,8 +27,8 @@ namespace dordania.Inventory
 
         /// <summary>
         /// Returns null when the server sends nothing, reports errors in its log, or finds no
-        /// movements; on an exception it returns the request object built below, which holds no
-        /// items from the server.
+        /// movements; it also returns null when an exception is raised while fetching or labelling
+        /// the items.
         /// </summary>
         public ArticleMovementReport Exec(Control Parent, InventoryItemContainer ArticleInventory, ArticleMovementReportSettings ReportSettings)
         {
@@ -121,6 +121,7 @@ namespace dordania.Inventory
             {
                 w.HidePP();
                 mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true);
+                return null;
             }
 
             return res;
