@@ -824,8 +824,8 @@ namespace dordania
                 }
                 #endregion
 
-                // The same wait component shows both stages. It is hidden explicitly only in the
-                // catch; on the normal path it is handed to the Excel form.
+                // The same wait component shows both stages. It is hidden explicitly in the catch
+                // and on the early returns; on the normal path it is handed to the Excel form.
                 progressWindow.ShowPP(this, "Експорт", "Експорт на документа...");
 
                 using (var client = new IenolasvcClient())
@@ -840,15 +840,18 @@ namespace dordania
                     });
                     if (resp == null)
                     {
+                        progressWindow.HidePP();
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         return;
                     }
                     if (mainForm.GetLogger().LogAldedorResponse("Зареждане на документа", resp.Log, true) > 0)
                     {
+                        progressWindow.HidePP();
                         return;
                     }
                     if (resp.DocumentContent == null)
                     {
+                        progressWindow.HidePP();
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true);
                         return;
                     }
