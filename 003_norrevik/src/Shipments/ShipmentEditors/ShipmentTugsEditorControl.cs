@@ -125,7 +125,7 @@ namespace norrevik.Shipments.ShipmentEditors
                     ? NewItemRowPosition.Bottom
                     : NewItemRowPosition.None;
 
-                processEdit.Buttons[0].Enabled = context.Governor.Tugs.UIRestrictions.DeleteEnabled;
+                processEdit.Buttons[1].Enabled = context.Governor.Tugs.UIRestrictions.DeleteEnabled;
 
                 colUnitType.OptionsColumn.ReadOnly = !context.Governor.Tugs.UIRestrictions.UnitTypeEditEnabled;
                 colWeight.OptionsColumn.ReadOnly = !context.Governor.Tugs.UIRestrictions.WeightEditEnabled;
