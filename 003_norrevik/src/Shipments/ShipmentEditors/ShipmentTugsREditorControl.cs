@@ -158,7 +158,7 @@ namespace norrevik.Shipments.ShipmentEditors
         private void unitTypeEdit_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
             // An id not found in the list leaves the dimensions unchanged.
-            var unitType = transportUnitTypes.Where(w => w.TransportUnitTypeId == e.NewValue.ToString()).FirstOrDefault();
+            var unitType = transportUnitTypes.Where(w => w.TransportUnitTypeId == e.NewValue?.ToString()).FirstOrDefault();
             if (unitType != null)
             {
                 this.transportUnitGroupsView.SetFocusedRowCellValue(colLength, unitType.Length);
