@@ -529,7 +529,7 @@ namespace dordania.ImportExport
                 ShipSpan = DateTime.Now.Subtract(ShipHeaderStart);
                 ShipTimeList.Add(ShipSpan.Ticks);
 
-                TimeSpan ShipSpanLong = TimeSpan.FromTicks((ShipTimeList.Sum() / ShipTimeList.Count) * (maxRow - i));
+                TimeSpan ShipSpanLong = TimeSpan.FromTicks((ShipTimeList.Sum() / ShipTimeList.Count) * (fromRow + maxRow - i - 1));
                 TimeSpan AllSpan = DateTime.Now.Subtract(MasterStart);
                 Application.DoEvents();
 
@@ -595,7 +595,7 @@ namespace dordania.ImportExport
                 ShipHeaderSpan = DateTime.Now.Subtract(ShipHeaderStart);
                 ShipHeadersTimeList.Add(ShipHeaderSpan.Ticks);
 
-                TimeSpan ShipSpanLong = TimeSpan.FromTicks((ShipHeadersTimeList.Sum() / ShipHeadersTimeList.Count) * (thCount - i));
+                TimeSpan ShipSpanLong = TimeSpan.FromTicks((ShipHeadersTimeList.Sum() / ShipHeadersTimeList.Count) * (thCount - i - 1));
                 TimeSpan AllSpan = DateTime.Now.Subtract(MasterStart);
                 Application.DoEvents();
 
