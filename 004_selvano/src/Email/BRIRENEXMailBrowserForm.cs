@@ -1009,10 +1009,10 @@ namespace selvano.Email
                     StringBuilder sb = new StringBuilder();
                     sb.AppendLine("<br><hr><br>");
                     sb.AppendLine("<DIV style=\"BACKGROUND: #f5f5f5\">");
-                    sb.AppendLine(string.Format("От: {0}<br>", email.From));
-                    sb.AppendLine(string.Format("До: {0}<br>", email.To));
+                    sb.AppendLine(string.Format("От: {0}<br>", System.Net.WebUtility.HtmlEncode(email.From)));
+                    sb.AppendLine(string.Format("До: {0}<br>", System.Net.WebUtility.HtmlEncode(email.To)));
                     sb.AppendLine(string.Format("Изпратено на: {0}<br>", email.ReceivedDate.ToString("dd/MM/yyyy HH:mm")));
-                    sb.AppendLine(string.Format("Тема: {0}<br>", email.Subject));
+                    sb.AppendLine(string.Format("Тема: {0}<br>", System.Net.WebUtility.HtmlEncode(email.Subject)));
                     sb.AppendLine("</DIV>");
                     sb.Append(email.Body);
                     form.SetTo(email.From);
