@@ -970,10 +970,10 @@ namespace selvano.Email
                     var body = new StringBuilder();
                     body.AppendLine("<br><hr><br>");
                     body.AppendLine("<DIV style=\"BACKGROUND: #f5f5f5\">");
-                    body.AppendLine($"От: {email.From}<br>");
-                    body.AppendLine($"До: {email.To}<br>");
+                    body.AppendLine($"От: {System.Net.WebUtility.HtmlEncode(email.From)}<br>");
+                    body.AppendLine($"До: {System.Net.WebUtility.HtmlEncode(email.To)}<br>");
                     body.AppendLine($"Изпратено на: {email.ReceivedDate.ToString("dd/MM/yyyy HH:mm")}<br>");
-                    body.AppendLine($"Тема: {email.Subject}<br>");
+                    body.AppendLine($"Тема: {System.Net.WebUtility.HtmlEncode(email.Subject)}<br>");
                     body.AppendLine("</DIV>");
                     body.Append(email.Body);
 
