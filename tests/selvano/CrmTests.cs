@@ -529,6 +529,26 @@ namespace tests
         }
 
         [Fact]
+        public void QuotedSenderWithItsAddressInBracketsKeepsTheAddress()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new ShipmentRequestContainer { ShipmentRequestId = 1, Version = 2, Status = ShipmentRequestStatusTypes.Register });
+                server.Store.Save(new CRMActionContactContainer { CRMActionId = 5, CRMParentActionId = 2, CRMAccountId = 1, ContactType = CRMActionContactType.EmailFromClient, From = "Марица Транс <office@maritza-trans.bg>", Subject = "Превоз до Солун", ReceivedAt = DateTime.Today });
+                var request = new CRMActionShipmentRequestContainer { CRMActionId = 2, CRMAccountId = 1, AccountName = "Енола ООД", ShipmentRequestContainer = new ShipmentRequestContainer { ShipmentRequestId = 1 } };
+
+                using (Dialogs.OnShown<selvano.Email.EmailSendForm2>(form => form.DialogResult = DialogResult.OK))
+                {
+                    new selvano.Controllers.Actions.OutgoingEmails(server.MainForm, server.Role, new CrmManagerConfig()).SendEmailForNoPossibility(request);
+                }
+
+                Assert.Empty(server.Errors);
+                var sent = server.Store.Items(typeof(CRMActionContactContainer)).Cast<CRMActionContactContainer>().Single(a => a.ContactType == CRMActionContactType.EmailToClient);
+                Assert.Contains("&lt;office@maritza-trans.bg&gt;<br>", sent.MailBody);
+            }
+        }
+
+        [Fact]
         public void ActivatedRequestLeavesTheClosedRequestsOfTheDesk()
         {
             using (var server = new StandInServer())
