@@ -549,6 +549,24 @@ namespace tests
         }
 
         [Fact]
+        public void ServerSearchShowsTheAccountsFound()
+        {
+            using (var server = new StandInServer())
+            {
+                var config = SeedCrmConfiguration(server);
+                server.Store.Save(new CRMAccountBrowserContainer { CRMAccountId = 3, SubjectId = 3, SubjectName = "Марица Транс ЕООД" });
+
+                using (var accounts = new selvano.AccountsControl(server.MainForm, server.Role, selvano.AccountsControl.AccountControlSearchModeTypes.Server, selvano.AccountsControl.AccountControlEditModeTypes.MasterAndDetailEditOptions, new Window()) { Config = config })
+                {
+                    Field<DevExpress.XtraEditors.SearchControl>(accounts, "SearchEdit").Text = "Марица";
+
+                    Assert.Empty(server.Errors);
+                    Assert.Equal(3, Field<BindingSource>(accounts, "AccountsBindingSource").Cast<CRMAccountBrowserContainer>().Single().CRMAccountId);
+                }
+            }
+        }
+
+        [Fact]
         public void ActivatedRequestLeavesTheClosedRequestsOfTheDesk()
         {
             using (var server = new StandInServer())
