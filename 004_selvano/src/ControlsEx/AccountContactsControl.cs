@@ -127,7 +127,11 @@ namespace selvano.ControlsEx
             Client = null;
           }
         }
-        catch { }
+        catch
+        {
+          Client.Abort();
+          Client = null;
+        }
       }
     }
 
