@@ -150,9 +150,9 @@ namespace selvano.Controls
             }
             finally
             {
-                // Closing can itself throw, for instance on a faulted channel. The empty catch
-                // keeps that error from escaping the event handler, and Client is still set to
-                // null in both cases.
+                // Closing can itself throw, for instance on a faulted channel. The catch aborts
+                // the client and keeps that error from escaping the event handler, and Client is
+                // set to null in both cases.
                 try
                 {
                     if (Client != null)
@@ -163,6 +163,8 @@ namespace selvano.Controls
                 }
                 catch
                 {
+                    Client.Abort();
+                    Client = null;
                 }
             }
         }
