@@ -518,7 +518,7 @@ namespace selvano.ShipmentRequest
           {
             crmManager2PersonalConfig.ToasterNotificationsTimeout = 7;
           }
-          ac.AutoFormDelay = crmManager2PersonalConfig.ToasterNotificationsTimeout;
+          ac.AutoFormDelay = crmManager2PersonalConfig.ToasterNotificationsTimeout * 1000;
 
           crmManager2PersonalConfig.AutorefreshInterval = (crmManager2PersonalConfig.AutorefreshInterval == 0) ? 1 : crmManager2PersonalConfig.AutorefreshInterval;
           // The interval is kept in minutes and a zero value becomes one minute. Example: 5 gives
