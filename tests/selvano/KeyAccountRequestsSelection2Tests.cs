@@ -56,6 +56,32 @@ namespace tests
         }
 
         [Fact]
+        public void ARouteThatIsNoLongerListedLeavesTheDestinations()
+        {
+            using (var server = new StandInServer())
+            {
+                Desk(server, new CrmManagerKACConfigKAM { IsChecked = true, MarketingAccounts = new List<MarketingAccount> { new MarketingAccount { CRMAccountId = 1 } } });
+                server.Store.Save(new ShipmentRequestContainer { ShipmentRequestId = 1, Status = ShipmentRequestStatusTypes.Opened, FromCountryCode = "BG", ToCountryCode = "DE" });
+                server.Store.Save(new ShipmentRequestContainer { ShipmentRequestId = 2, Status = ShipmentRequestStatusTypes.Positive, FromCountryCode = "BG", ToCountryCode = "FR" });
+
+                using (var form = new selvano.ShipmentRequest.ShipmentRequestBrowserForKeyAccountsForm(server.MainForm, server.Role, new MsipForKeyAccountCrmManager { CompanyId = 1 }))
+                {
+                    form.Show();
+                    server.WaitFor(() => Field(form, "shipmentRequestBrowserControl") != null);
+                    var browser = (selvano.ShipmentRequest.ShipmentRequestBrowserControl)Field(form, "shipmentRequestBrowserControl");
+                    var requests = (BindingSource)Field(browser, "shipmentRequestsBindingSource");
+                    server.WaitFor(() => requests.Count > 0);
+
+                    ((BarItem)Field(form, "btnFilter1Closed")).PerformClick();
+                    server.WaitFor(() => requests.Cast<ShipmentRequestContainer>().All(r => r.ShipmentRequestId == 2));
+
+                    Assert.Empty(server.Errors);
+                    Assert.Equal(new[] { "BG-FR" }, browser.Destinations.Select(d => d.DisplayText));
+                }
+            }
+        }
+
+        [Fact]
         public void AClickOnAManagersCheckBoxLeavesOnlyTheOtherManagersRequests()
         {
             using (var server = new StandInServer())
