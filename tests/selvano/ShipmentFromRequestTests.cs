@@ -55,6 +55,39 @@ namespace tests
             }
         }
 
+        [Fact]
+        public void NoShipmentIsMadeForAnUnpricedRequestWithOneFieldEmpty()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new CrmRoleConfig());
+                server.Store.Save(new BrirenexConfig { CustomerPaymentConditions = new System.Collections.Generic.List<CustomerPaymentCondition> { new CustomerPaymentCondition { Code = "P00", Name = "В брой" } } });
+                server.Store.Save(new ShipmentRequestRoleConfig { RoleKey = "test" });
+                server.Store.Save(new LanguageItem { LanguageCode = "bg-BG", Language = "Български" });
+                server.Store.Save(new CRMAccountBrowserContainer { CRMAccountId = 3, SubjectId = 3, SubjectName = "Марица Транс ЕООД" });
+                server.Store.Save(new BrirenexTransportLines { SystemId = 20, ModuleId = 421, Authorized = true, Lines = new System.Collections.Generic.List<BrirenexTransportLine> { new BrirenexTransportLine { TransportLineId = 2, LineName = "Пловдив - Солун", Destination = "BG-GR" } } });
+                var unpriced = new ShipmentRequestContainer { ShipmentRequestId = 2, Version = 2, Status = ShipmentRequestStatusTypes.Register, FromCountryCode = "BG", FromPostCode = "4000", ToCountryCode = "GR", ToPostCode = "54622", LoadingDateFrom = DateTime.Today.AddDays(2), Weight = 1500 };
+                server.Store.Save(unpriced);
+                var request = new CRMActionShipmentRequestContainer { CRMActionId = 4, CRMAccountId = 3, AccountName = "Марица Транс ЕООД", PreferedLanguage = "bg-BG", ShipmentRequestContainer = welnerio.Utils.Misc.CopyObject(unpriced) };
+                server.Store.Save(request);
+
+                using (var editor = new selvano.ShipmentRequest.ShipmentRequestEditorForm3(server.MainForm, server.Role, new CrmManagerConfig { AllowedEmployees = new System.Collections.Generic.List<EmployeeContainer>() }, request, false))
+                {
+                    editor.Show();
+                    Call(editor, "Startup_Tick", null, EventArgs.Empty);
+                    foreach (var party in new[] { "consignerNameEdit", "lpCompanyNameEdit", "fromAddressEdit", "consigneeNameEdit", "upCompanyNameEdit", "toAddressEdit" })
+                        Field<DevExpress.XtraEditors.TextEdit>(editor, party).EditValue = "Марица Транс ЕООД";
+
+                    using (Dialogs.OnShown<selvano.ShipmentRequest.MakeShipmentFromShipmentRequestForm>(lines => lines.DialogResult = DialogResult.OK))
+                    {
+                        Call(editor, "BtnMakeShipmentOrder_ItemClick", null, null);
+                    }
+                    Assert.Contains(server.Errors, e => e.Contains("'Условия на плащане'"));
+                    Assert.Empty(server.Store.Items(typeof(ShipmentContainer)));
+                }
+            }
+        }
+
         private static void Call(object target, string method, params object[] args)
         {
             target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, args);
