@@ -22,6 +22,7 @@ namespace selvano.OutgoingPhoneCall
         OutgoingPhonecallController controller;
         List<CRMContactContainer> contacts = null;
         string title;
+        bool saved;
         Controls.AccountDetailControl accountDetailControl;
         WaitComponent pp;
         SubjectService subjectService;
@@ -108,6 +109,7 @@ namespace selvano.OutgoingPhoneCall
             // text, contact and lookups.
             actionBindingSource.EndEdit();
             var rz = controller.TrySave(container);
+            saved = rz != null;
             // When TrySave returns null, the current container is kept and rebound as is.
             // Otherwise the returned one replaces it for later saves and next actions.
             if (rz != null)
@@ -283,6 +285,7 @@ namespace selvano.OutgoingPhoneCall
         {
             // Saves first so the follow-up action receives the container as returned by the save.
             Save();
+            if (!saved) return;
             var controller = new OutgoingPhonecallController(mainForm, role);
             controller.ScheduleOutgoingPhonecall(config, container);
         }
@@ -292,6 +295,7 @@ namespace selvano.OutgoingPhoneCall
             // Same rule as the other next actions: save first, then hand over the current
             // container.
             Save();
+            if (!saved) return;
             var controller = new MeetingController(mainForm, role);
             controller.CreatePlannedMeeting(config, container);
         }
@@ -301,6 +305,7 @@ namespace selvano.OutgoingPhoneCall
             // Same rule as the other next actions: save first, then hand over the current
             // container.
             Save();
+            if (!saved) return;
             var controller = new ComplainController(mainForm, role);
             controller.RegisterComplain(config, container);
         }
@@ -310,6 +315,7 @@ namespace selvano.OutgoingPhoneCall
             // Same rule as the other next actions: save first, then hand over the current
             // container.
             Save();
+            if (!saved) return;
             var controller = new ShipmentRequestController(mainForm, role);
             controller.CreateCrmShipmentRequest(config, container, false);
         }
