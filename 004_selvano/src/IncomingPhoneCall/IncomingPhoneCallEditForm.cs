@@ -16,6 +16,7 @@ namespace selvano.IncomingPhoneCall {
         CRMActionContactContainer container;
         AccountController accountController;
         IncomingPhonecallController controller;
+        bool saved;
         Controls.AccountDetailControl accountDetailControl;
 
         public IncomingPhoneCallEditForm() {
@@ -48,6 +49,7 @@ namespace selvano.IncomingPhoneCall {
         void Save() {
             actionBindingSource.EndEdit();
             var result = controller.TrySave(container);
+            saved = result != null;
             if (result != null) {
                 container = result;
             }
@@ -97,14 +99,16 @@ namespace selvano.IncomingPhoneCall {
         private void btnNextActionPlaneOutgoingCall_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
             // Every follow-up action saves first and then passes the current container, which may
             // have been replaced by the save result, to the next controller. If the save fails,
-            // the follow-up still runs with the unsaved container.
+            // no follow-up is started.
             Save();
+            if (!saved) return;
             var ctrl = new OutgoingPhonecallController(mainForm, role);
             ctrl.ScheduleOutgoingPhonecall(config, container);
         }
 
         private void btnNextActionPlaneMeeting_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
             Save();
+            if (!saved) return;
             var ctrl = new MeetingController(mainForm, role);
             ctrl.CreatePlannedMeeting(config, container);
         }
@@ -112,6 +116,7 @@ namespace selvano.IncomingPhoneCall {
 
         private void btnNextActionRegisterComplain_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
             Save();
+            if (!saved) return;
             var ctrl = new ComplainController(mainForm, role);
             ctrl.RegisterComplain(config, container);
         }
@@ -123,6 +128,7 @@ namespace selvano.IncomingPhoneCall {
 
         private void btnNextActionCreateShipmentRequest_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
             Save();
+            if (!saved) return;
             var ctrl = new ShipmentRequestController(mainForm, role);
             ctrl.CreateCrmShipmentRequest(config, container, false);
         }
