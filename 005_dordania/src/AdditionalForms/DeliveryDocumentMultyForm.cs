@@ -379,16 +379,18 @@ namespace dordania.AdditionalForms
                 Application.DoEvents();
 
                 // A stop request is only honoured between documents, after the current one has
-                // finished. If the user answers No, the run carries on and the request stays set,
-                // so the question is asked again after every following document.
+                // finished. If the user answers No, the run carries on and the request is cleared,
+                // so the question comes up again only after another stop request.
                 if (hasStopRequest && DevExpress.XtraEditors.XtraMessageBox.Show("Избрахте прекъсване на обработката. Моля потвърдете.", "Прекъсване на обработката", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     processCanceled = true;
+                    // The bar is advanced first, so it counts the document just processed.
+                    Pb.Position++;
                     break;
                 }
+                hasStopRequest = false;
 
-                // The counter and the bar advance only after the stop check. On a confirmed stop,
-                // the document just processed is not reflected in the bar.
+                // The counter and the bar advance only after the stop check.
                 initfrom++;
                 Pb.Position++;
             }
