@@ -299,11 +299,12 @@ namespace dordania.AdditionalForms
                     // processCanceled keeps the progress text and the current document line on
                     // screen after the loop, instead of showing the final summary.
                     processCanceled = true;
+                    // The bar is advanced first, so it counts the order just finished.
+                    Pb.Position = Pb.Position + 1;
                     break;
                 }
                 hasStopRequest = false;
-                // The counter and the progress bar advance only after the stop check. When the
-                // user stops the run, the order just finished is left out of both.
+                // The counter and the progress bar advance only after the stop check.
                 totalProceeded = totalProceeded + 1;
                 Pb.Position = Pb.Position + 1;
             }
