@@ -922,11 +922,9 @@ namespace dordania.AdditionalForms
                 TimeSpan DocTime = DateTime.Now.Subtract(DocStartTime);
                 DocProcTime.Add(DocTime.Ticks);
                 // Remaining-time estimate is the average ticks per finished document times the
-                // documents not yet started, counting the current one. Example: after the 2nd of
-                // 10 documents with times 3 s and 5 s, average 4 s times (10 - 1) = 36 s. Because
-                // the current document is still counted, the estimate never reaches zero on the
-                // last pass; on the last of 10 it shows one more average.
-                DocTotalTime = TimeSpan.FromTicks(DocProcTime.Sum() / DocProcTime.Count * (documents.Count - docs));
+                // documents not yet started. Example: after the 2nd of 10 documents with times
+                // 3 s and 5 s, average 4 s times (10 - 1 - 1) = 32 s. On the last pass it is zero.
+                DocTotalTime = TimeSpan.FromTicks(DocProcTime.Sum() / DocProcTime.Count * (documents.Count - docs - 1));
 
                 DocEllapsed = DateTime.Now.Subtract(StartTime);
 
@@ -948,6 +946,8 @@ namespace dordania.AdditionalForms
                         // Marking the run as canceled keeps the last progress text and the current
                         // document line on screen instead of the summary.
                         this.processCanceled = true;
+                        // The bar is advanced first, so it counts the document just processed.
+                        this.Pb.Position++;
                         break;
                     }
                 }
