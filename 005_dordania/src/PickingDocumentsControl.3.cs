@@ -678,8 +678,8 @@ namespace dordania
             var document = documentsBindingSource.Current as PickingDocumentContainer;
             if(document == null) return;
 
-            // The wait panel is hidden explicitly only on an exception. The early returns leave it
-            // to the Excel form or its own handling.
+            // The wait panel is hidden explicitly on an exception and on the early returns; on the
+            // normal path it is handed to the Excel form.
             var wait = new welnerio.WaitComponent();
 
             try
@@ -719,15 +719,21 @@ namespace dordania
 
                     if (response == null)
                     {
+                        wait.HidePP();
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"));
                         return;
                     }
 
-                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на документа", response.Log) > 0) return;
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на документа", response.Log) > 0)
+                    {
+                        wait.HidePP();
+                        return;
+                    }
                     // A response without content is logged as (2), separate from a null response
                     // (1).
                     if (response.DocumentContent == null)
                     {
+                        wait.HidePP();
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"));
                         return;
                     }
