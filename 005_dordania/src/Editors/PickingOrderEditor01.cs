@@ -805,9 +805,10 @@ namespace dordania.Editors
 
         private void ecItemsView_CellValueChanging(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
-            // Prices are recalculated only while the price columns exist and are shown. The edit
-            // still marks the order modified at the end.
-            if (ecItemsView.Columns["UnitPrice"] != null && ecItemsView.Columns["UnitPrice"].Visible)
+            // Prices are recalculated only while the price columns exist and are shown, and only
+            // for an edit of the quantity or a price. The edit still marks the order modified at
+            // the end.
+            if (ecItemsView.Columns["UnitPrice"] != null && ecItemsView.Columns["UnitPrice"].Visible && (e.Column == colQuantityDocument || e.Column == colUnitPrice || e.Column == colTotalNetPrice))
             {
                 decimal unitPrice = 0;
                 decimal totalPrice = 0;
@@ -821,12 +822,12 @@ namespace dordania.Editors
                 {
                     decimal.TryParse(ecItemsView.GetRowCellValue(e.RowHandle, ecItemsView.Columns["UnitPrice"]).ToString(), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture, out unitPrice);
                     decimal.TryParse(ecItemsView.GetRowCellValue(e.RowHandle, ecItemsView.Columns["TotalNetPrice"]).ToString(), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture, out totalPrice);
-                    decimal.TryParse(e.Value.ToString(), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out quantity);
+                    decimal.TryParse(e.Value.ToString(), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture, out quantity);
                 }
 
                 if (e.Column == colUnitPrice)
                 {
-                    decimal.TryParse(e.Value.ToString(), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out unitPrice);
+                    decimal.TryParse(e.Value.ToString(), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture, out unitPrice);
                     decimal.TryParse(ecItemsView.GetRowCellValue(e.RowHandle, ecItemsView.Columns["TotalNetPrice"]).ToString(), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture, out totalPrice);
                     decimal.TryParse(ecItemsView.GetRowCellValue(e.RowHandle, ecItemsView.Columns["QuantityDocument"]).ToString(), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture, out quantity);
                 }
@@ -834,7 +835,7 @@ namespace dordania.Editors
                 if (e.Column == colTotalNetPrice)
                 {
                     decimal.TryParse(ecItemsView.GetRowCellValue(e.RowHandle, ecItemsView.Columns["UnitPrice"]).ToString(), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture, out unitPrice);
-                    decimal.TryParse(e.Value.ToString(), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out totalPrice);
+                    decimal.TryParse(e.Value.ToString(), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture, out totalPrice);
                     decimal.TryParse(ecItemsView.GetRowCellValue(e.RowHandle, ecItemsView.Columns["QuantityDocument"]).ToString(), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture, out quantity);
                 }
 
