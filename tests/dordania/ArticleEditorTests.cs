@@ -26,5 +26,23 @@ namespace tests
                 Assert.True(layout.Height > 0 && layout.Bottom <= Private.Get<Control>(form, "xtraTabControl1").Top);
             }
         }
+
+        [Fact]
+        public void AnUnsavedArticleWithNoCodeStaysOffTheInventoryCodesTab()
+        {
+            using (var server = new StandInServer())
+            using (var form = new dordania.Editors.ArticleEditorForm02(server.MainForm, server.Role, new ArticleContainer(), new WmsWarehouseConfig(), new WmsWarehouseRoleConfig()))
+            {
+                form.Show();
+                var tabs = Private.Get<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl1");
+                var first = tabs.SelectedTabPage;
+
+                // The user opens the inventory codes tab of a new article with no code or name: the save fails.
+                tabs.SelectedTabPage = Private.Get<DevExpress.XtraTab.XtraTabPage>(form, "xtraTabPage3");
+
+                Assert.Single(server.Errors);
+                Assert.Same(first, tabs.SelectedTabPage);
+            }
+        }
     }
 }
