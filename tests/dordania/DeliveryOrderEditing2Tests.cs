@@ -68,5 +68,41 @@ namespace tests
                 Assert.True(SaveEnabled(form));
             }
         }
+
+        [Fact]
+        public void AUnitPriceTypedWithADecimalCommaGivesTheLineTotal()
+        {
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("bg-BG");
+            try
+            {
+                using (var server = new StandInServer())
+                {
+                    server.Store.Save(new DeliveryOrderDocumentTypeByWarehouseContainer { DocumentTypeCode = "ДД", WarehouseId = 1, ShowInEditor = true, IsEnabled = true, ParentType = new ParentType { MustHavePrice = true } });
+                    using (var form = Open(server))
+                    {
+                        var line = new DeliveryOrderItemContainer { ArticleId = 1, QuantityDocument = 4 };
+                        Private.Get<BindingSource>(form, "ecItemsBindingSource").Add(line);
+                        var view = Private.Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "ecItemsView");
+                        var grid = (DataGridView)typeof(DevExpress.XtraGrid.GridControl).GetField("Grid", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view.GridControl);
+                        var column = grid.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == "UnitPrice");
+
+                        // The user types the unit price 2,5 into the line of quantity 4.
+                        grid.Focus();
+                        grid.CurrentCell = grid.Rows[0].Cells[column.Index];
+                        grid.BeginEdit(true);
+                        var box = (TextBox)grid.EditingControl;
+                        box.Modified = true;
+                        box.SelectedText = "2,5";
+
+                        Assert.Equal(10m, line.TotalNetPrice);
+                    }
+                }
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
     }
 }
