@@ -451,6 +451,7 @@ namespace dordania.ImportExport
                 Import();
 
                 InAction = false;
+                BtnP1_Exec.Enabled = true;
                 BtnCancel.Text = "Изход";
                 if (loggerContainer.ErrorCount == 0 && AutoCloseEdit.Checked)
                 {
@@ -460,6 +461,7 @@ namespace dordania.ImportExport
             catch (StopRequestException)
             {
                 InAction = false;
+                BtnP1_Exec.Enabled = true;
                 BtnCancel.Text = "Изход";
             }
             catch (CheckPrerequiresException cpex)
@@ -470,6 +472,7 @@ namespace dordania.ImportExport
             catch (Exception ex)
             {
                 InAction = false;
+                BtnP1_Exec.Enabled = true;
                 BtnCancel.Text = "Изход";
                 XtraMessageBox.Show(string.Format("Проблем при импорт на артикули: {0}", welnerio.ExceptionMessageFormatter.FormatExceptionMessage(ex)), "Импорт на артикули", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
