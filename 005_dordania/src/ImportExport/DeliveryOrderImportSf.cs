@@ -495,6 +495,7 @@ namespace dordania.ImportExport
                 Import();
 
                 this.InAction = false;
+                BtnP1_Exec.Enabled = true;
                 BtnCancel.Text = "Изход";
                 // The form auto-closes only after a run with no logged errors. ErrorCount is never
                 // reset, so errors from an earlier run in the same form also block auto-close.
@@ -506,6 +507,7 @@ namespace dordania.ImportExport
             catch (StopRequestException)
             {
                 this.InAction = false;
+                BtnP1_Exec.Enabled = true;
                 BtnCancel.Text = "Изход";
             }
             catch (CheckPrerequiresException ex)
@@ -516,6 +518,7 @@ namespace dordania.ImportExport
             catch (Exception ex)
             {
                 this.InAction = false;
+                BtnP1_Exec.Enabled = true;
                 BtnCancel.Text = "Изход";
                 DevExpress.XtraEditors.XtraMessageBox.Show(string.Format("Проблем при импорт на артикули: {0}", ex.FormatExceptionMessage()), "Импорт на артикули", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
