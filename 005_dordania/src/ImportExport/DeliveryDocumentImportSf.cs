@@ -585,6 +585,7 @@ namespace dordania.ImportExport
                 Import();
 
                 InAction = false;
+                BtnP1_Exec.Enabled = true;
                 BtnCancel.Text = "Изход";
 
                 if (loggerContainer.ErrorCount == 0 && AutoCloseEdit.Checked)
@@ -595,6 +596,7 @@ namespace dordania.ImportExport
             catch (StopRequestException)
             {
                 InAction = false;
+                BtnP1_Exec.Enabled = true;
                 BtnCancel.Text = "Изход";
             }
             catch (CheckPrerequiresException xc)
@@ -605,6 +607,7 @@ namespace dordania.ImportExport
             catch (Exception exc)
             {
                 InAction = false;
+                BtnP1_Exec.Enabled = true;
                 BtnCancel.Text = "Изход";
                 DevExpress.XtraEditors.XtraMessageBox.Show(string.Format("Проблем при импорт на артикули: {0}", ExceptionMessageFormatter.FormatExceptionMessage(exc)), "Импорт на артикули", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
