@@ -579,6 +579,7 @@ namespace dordania.ImportExport
                 Import();
 
                 InAction = false;
+                this.BtnP1_Exec.Enabled = true;
                 this.BtnCancel.Text = "Изход";
                 // The form closes automatically only when no error was logged during the run and
                 // the user ticked the auto-close box. ErrorCount is never reset, so errors from an
@@ -593,6 +594,7 @@ namespace dordania.ImportExport
             {
 
                 InAction = false;
+                this.BtnP1_Exec.Enabled = true;
                 this.BtnCancel.Text = "Изход";
             }
             catch (CheckPrerequiresException ex)
@@ -603,6 +605,7 @@ namespace dordania.ImportExport
             catch (Exception ex)
             {
                 InAction = false;
+                this.BtnP1_Exec.Enabled = true;
                 this.BtnCancel.Text = "Изход";
 
                 DevExpress.XtraEditors.XtraMessageBox.Show(string.Format("Проблем при импорт на складови адреси: {0}", ExceptionMessageFormatter.FormatExceptionMessage(ex)), "Импорт на складови адреси", MessageBoxButtons.OK, MessageBoxIcon.Error);
