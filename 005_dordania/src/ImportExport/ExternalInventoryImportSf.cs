@@ -489,8 +489,7 @@ namespace dordania.ImportExport
 				CreateFilterEngine();
 
 				InAction = true;
-				// Exec stays disabled after the run, whatever its outcome, so a second import
-				// needs a new form.
+				// Exec stays disabled while the import runs and is enabled again when it ends.
 				BtnP1_Exec.Enabled = false;
 				this.BtnCancel.Text = "Стоп";
 				// This lets the disabled button and the "Стоп" caption paint before the blocking
@@ -500,6 +499,7 @@ namespace dordania.ImportExport
 				Import();
 
 				InAction = false;
+				BtnP1_Exec.Enabled = true;
 				BtnCancel.Text = "Изход";
 
 				// Auto-close happens only when no error was logged in this form and the user
@@ -513,6 +513,7 @@ namespace dordania.ImportExport
 			catch (welnerio.Exceptions.StopRequestException)
 			{
 				InAction = false;
+				BtnP1_Exec.Enabled = true;
 				BtnCancel.Text = "Изход";
 			}
 			catch (welnerio.Exceptions.CheckPrerequiresException e1)
@@ -523,6 +524,7 @@ namespace dordania.ImportExport
 			catch (Exception e1)
 			{
 				InAction = false;
+				BtnP1_Exec.Enabled = true;
 				BtnCancel.Text = "Изход";
 				DevExpress.XtraEditors.XtraMessageBox.Show(string.Format("Проблем при импорт на артикули: {0}", welnerio.ExceptionMessageFormatter.FormatExceptionMessage(e1)), "Импорт на артикули", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
