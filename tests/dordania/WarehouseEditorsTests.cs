@@ -107,5 +107,24 @@ namespace tests
                 Assert.Equal(saved.PickingDocumentId, Private.Get<PickingDocumentContainer>(editor, "editorContainer").PickingDocumentId);
             }
         }
+
+        [Fact]
+        public void EditingTheLotOfAPricedLineKeepsItsPrices()
+        {
+            using (var server = new StandInServer())
+            using (var editor = new dordania.Editors.PickingDocumentEditor0202(server.MainForm, server.Role, new WmsWarehouseConfig { WarehouseId = 2 }, new WmsWarehouseRoleConfig { WarehouseId = 2 }))
+            {
+                server.Store.Save(new PickingDocumentDocumentTypeByWarehouseContainer { WarehouseId = 2, DocumentTypeCode = "PDR", ParentType = new ParentType { DocumentPurpose = WmsDocumentPurposeTypes.Picking, MustHavePrice = true }, IsEnabled = true, ShowInEditor = true });
+                Private.Call(editor, "StartupTimer_Tick", null, EventArgs.Empty);
+                var line = new PickingDocumentItemContainer { QuantityDocument = 4, UnitPrice = 2.5m, TotalNetPrice = 10 };
+                Private.Get<PickingDocumentContainer>(editor, "editorContainer").Items.Add(line);
+                Private.Get<BindingSource>(editor, "documentItemsBindingSource").ResetBindings(false);
+                Private.Call(editor, "DocumentItemsView_CellValueChanging", null, new DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs(0, Private.Get<DevExpress.XtraGrid.Columns.GridColumn>(editor, "colLot"), "L-7"));
+
+                Assert.Empty(server.Errors);
+                Assert.Equal(2.5m, line.UnitPrice);
+                Assert.Equal(10m, line.TotalNetPrice);
+            }
+        }
     }
 }
