@@ -685,12 +685,12 @@ namespace dordania.Editors
         /// Recomputes the linked price while a cell is still being edited. The edited cell's new
         /// value is only in e.Value. It and the other two values, read from the row, are parsed
         /// with the current culture. When the unit-price column is
-        /// hidden, nothing is recomputed and only the modified mark is set.
+        /// hidden, or another column is edited, nothing is recomputed and only the modified mark is set.
         /// </summary>
         private void DocumentItemsView_CellValueChanging(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
             GridColumn colUnitPrice = ecItemsView.Columns["UnitPrice"];
-            if (colUnitPrice != null && colUnitPrice.Visible)
+            if (colUnitPrice != null && colUnitPrice.Visible && (e.Column == colQuantityDocument || e.Column == colUnitPrice || e.Column == this.colTotalNetPrice))
             {
                 decimal lUnitPrice = 0;
                 decimal lTotalNetPrice = 0;
