@@ -81,8 +81,8 @@ namespace dordania.Inventory
 
         /// <summary>
         /// Binds the report to the filter fields and to the items grid through the nested Items
-        /// binding. Lot and expiry columns are only ever hidden here, never shown again, so a
-        /// report without lot info leaves them hidden for any later report.
+        /// binding. Lot and expiry columns are hidden for a report without lot info and shown
+        /// again for a report that has it.
         /// </summary>
         public void SetReport(InventoryReport Report)
         {
@@ -93,6 +93,11 @@ namespace dordania.Inventory
             {
                 colLot.Visible = false;
                 colExpiryDate.Visible = false;
+            }
+            else
+            {
+                colLot.Visible = true;
+                colExpiryDate.Visible = true;
             }
         }
         #endregion
@@ -148,6 +153,7 @@ namespace dordania.Inventory
                     var resp = client.WMS_InventoryControl(request);
                     if (resp == null)
                     {
+                        waitComponent.HidePP();
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         return;
                     }
@@ -155,12 +161,16 @@ namespace dordania.Inventory
                     // A positive count of logged problems means the response carries no usable
                     // result, so the method stops there.
                     if (mainForm.GetLogger().LogAldedorResponse("Зареждане на документа", resp.Log, true) > 0)
+                    {
+                        waitComponent.HidePP();
                         return;
+                    }
 
                     // A response may pass the log check and still lack content, which is a
                     // separate error.
                     if (resp.ExcelStream == null)
                     {
+                        waitComponent.HidePP();
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true);
                         return;
                     }
