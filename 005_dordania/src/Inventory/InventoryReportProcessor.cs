@@ -26,7 +26,7 @@ namespace dordania.Inventory
         private WaitComponent w;
 
         /// <summary>
-        /// The wait panel and the service client are kept for the life of the object, so the
+        /// The wait panel is kept for the life of the object, so the
         /// completion handler can close the same panel.
         /// </summary>
         public InventoryReportProcessor(IMainForm MainForm, enolasoapclient.AldedorSvc.RoleContainer Role, Control Parent, IMessageReceiver MessageReceiver)
@@ -41,7 +41,7 @@ namespace dordania.Inventory
 
         /// <summary>
         /// Settings are stored on the object before the call; a second call replaces them and
-        /// reuses the same client.
+        /// reuses the client while it is still open.
         /// </summary>
         public void Exec(InventoryReportSettings ReportSettings)
         {
@@ -134,6 +134,15 @@ namespace dordania.Inventory
             catch (Exception ex)
             {
                 mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true);
+            }
+            finally
+            {
+                if (this.asyncClient != null)
+                {
+                    try { this.asyncClient.Close(); }
+                    catch { this.asyncClient.Abort(); }
+                    this.asyncClient = null;
+                }
             }
         }
 
