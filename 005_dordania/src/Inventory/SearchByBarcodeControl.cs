@@ -163,11 +163,14 @@ namespace dordania.Inventory
                         return;
                     }
 
-                    // With an empty list the label is left unchanged and may still show the
-                    // previous article.
+                    // With an empty list the label is cleared so no previous article is shown.
                     if (response.InventoryItems.Count > 0)
                     {
                         infoLabel1.Text = $"{response.InventoryItems[0].ArticleCode} - {response.InventoryItems[0].ArticleName}";
+                    }
+                    else
+                    {
+                        infoLabel1.Text = "";
                     }
 
                     // Rebinding replaces the grid rows; each item's LocationItems feeds the detail
