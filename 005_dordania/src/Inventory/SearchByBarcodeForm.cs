@@ -50,6 +50,7 @@ namespace dordania.Inventory
             searchByBarcodeControl = new SearchByBarcodeControl(mainForm, role, config);
             searchByBarcodeControl.Parent = this;
             searchByBarcodeControl.Dock = DockStyle.Fill;
+            searchByBarcodeControl.BringToFront();
         }
 
         #region form events
