@@ -289,6 +289,10 @@ namespace dordania.Picking
 					}
 				}
 			}
+			catch (ControllApiException)
+			{
+				throw;
+			}
 			catch (Exception e)
 			{
 				MainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", e.Message), e, true);
@@ -324,6 +328,10 @@ namespace dordania.Picking
 						throw new ControllApiException();
 					}
 				}
+			}
+			catch (ControllApiException)
+			{
+				throw;
 			}
 			catch (Exception e)
 			{
@@ -530,12 +538,14 @@ namespace dordania.Picking
 						if (ControlBlockItem == null)
 						{
 							string Msg = string.Format("Артикул {0} - {1} не присъства в документа", Article.Code, Article.Name);
+							MainForm.GetLogger().LogError(Msg, true);
 							ScanTimer.Enabled = true;
 							return;
 						}
 
 						// Scanning resumes only when the reversal dialog was confirmed with OK.
 						ScanTimer.Enabled = ExecStornoForm(Article, ControlBlockItem);
+						return;
 					}
 					else
 					{
@@ -559,6 +569,7 @@ namespace dordania.Picking
 				if (ControlBlockItem == null)
 				{
 					string Msg = string.Format("Артикул {0} - {1} не присъства в документа", Article.Code, Article.Name);
+					MainForm.GetLogger().LogError(Msg, true);
 					ScanTimer.Enabled = true;
 					return;
 				}
@@ -878,7 +889,7 @@ namespace dordania.Picking
 		/// </summary>
 		private void ReceivingByDocumentScanForm_FormClosing(object sender, FormClosingEventArgs e)
 		{
-			if (DontPauseControlBlockOnExit)
+			if (DontPauseControlBlockOnExit || ControlBlock == null)
 			{
 				return;
 			}
