@@ -291,6 +291,10 @@ namespace dordania.Picking
                     }
                 }
             }
+            catch (ControllApiException)
+            {
+                throw;
+            }
             catch (Exception ex)
             {
                 mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true);
@@ -473,6 +477,7 @@ namespace dordania.Picking
 
                         // The loop continues only if the reversal was confirmed.
                         ScanTimer.Enabled = ExecStornoForm(Article, ControlBlockItem);
+                        return;
                     }
                     else
                     {
@@ -674,8 +679,8 @@ namespace dordania.Picking
                 }
                 else
                 {
-                    // Not setting the exit flag means the closing handler still sends a pause for
-                    // a failed load.
+                    // No control block was loaded, so there is nothing to pause on close.
+                    dontPauseControlBlockOnExit = true;
                     this.Close();
                 }
             }
