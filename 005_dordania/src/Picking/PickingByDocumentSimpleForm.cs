@@ -214,9 +214,9 @@ namespace dordania.Picking
             try
             {
                 var NS = System.Globalization.NumberStyles.Number;
-                // The typed value is parsed with the installed UI culture, while QuantityDocument
-                // below is parsed with the current culture.
-                var ic = System.Globalization.CultureInfo.InstalledUICulture;
+                // The typed value is parsed with the current culture, as QuantityDocument
+                // below is.
+                var ic = System.Globalization.CultureInfo.CurrentCulture;
 
                 decimal qtyCounted;
                 decimal.TryParse(e.NewValue.ToString(), NS, ic, out qtyCounted);
