@@ -55,13 +55,13 @@ namespace dordania.Picking {
                     return;
                 }
 
-                // QuantityCounted carries the positive amount being reversed, checked above; the
-                // RegisterScanLine command itself carries no sign.
+                // QuantityCounted carries the negated amount being reversed, checked positive above;
+                // the RegisterScanLine command itself carries no sign.
                 PickingControlBlockScanItemContainer sl = new PickingControlBlockScanItemContainer() {
                     ArticleCode = this.article.Code,
                     ArticleId = this.article.ArticleId,
                     PickingControlBlockId = this.controlBlock.PickingControlBlockId,
-                    QuantityCounted = quantity,
+                    QuantityCounted = -quantity,
                     PickingControlBlockAnnouncedItemId = cbaic == null ? 0 : cbaic.PickingControlBlockAnnouncedItemId,
                     Lot = cbaic.Lot,
                     ExpireDate = cbaic.ExpireDate,
