@@ -321,9 +321,9 @@ namespace dordania.Picking
 
 			try
 			{
-				// Unlike the shipping templates, this filter does not look at DeletedAt. Every
-				// PackingListHTML template in the config is offered.
-				List<TemplateCatalogItem> templates = config.Templates == null ? new List<TemplateCatalogItem>() : config.Templates.Where(w => w.TemplateType == TemplateCatalogItemTypes.PackingListHTML).ToList();
+				// Like the shipping templates, only non-deleted PackingListHTML templates in the
+				// config are offered.
+				List<TemplateCatalogItem> templates = config.Templates == null ? new List<TemplateCatalogItem>() : config.Templates.Where(w => w.TemplateType == TemplateCatalogItemTypes.PackingListHTML && w.DeletedAt == null).ToList();
 				string PackingListTemplate = "";
 
 				if (templates.Count == 1)
@@ -504,8 +504,8 @@ namespace dordania.Picking
 			try
 			{
 				// The template type is compared as an int. A template matches only when its
-				// numeric type equals that of EUPackingListHTML.
-				List<TemplateCatalogItem> templates = config.Templates == null ? new List<TemplateCatalogItem>() : config.Templates.Where(w => (int)w.TemplateType == ((int)TemplateCatalogItemTypes.EUPackingListHTML)).ToList();
+				// numeric type equals that of EUPackingListHTML and it is not deleted.
+				List<TemplateCatalogItem> templates = config.Templates == null ? new List<TemplateCatalogItem>() : config.Templates.Where(w => (int)w.TemplateType == ((int)TemplateCatalogItemTypes.EUPackingListHTML) && w.DeletedAt == null).ToList();
 				string PackingListTemplate = "";
 				// Options and template always come from the same catalog item. With no templates
 				// both stay empty strings.
