@@ -344,7 +344,11 @@ namespace dordania
                     f.ShowDialog();
                 }
             }
-            catch { }
+            catch (ServiceException) { }
+            catch (Exception ee)
+            {
+                mainForm.GetLogger().LogException(ee.Message, ee, true);
+            }
         }
 
         private void btnTransportLabelsFf_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
