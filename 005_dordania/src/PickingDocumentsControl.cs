@@ -504,8 +504,19 @@ namespace dordania
             }
             catch (Exception exc)
             {
-                refillClient = null;
                 HidePP();
+                if (refillClient != null)
+                {
+                    try
+                    {
+                        refillClient.Abort();
+                    }
+                    catch
+                    {
+                    }
+
+                    refillClient = null;
+                }
                 mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", exc.Message), exc, true);
             }
         }
