@@ -212,9 +212,9 @@ namespace dordania.Receiving.Projects.ELLERIX
             List<TemplateCatalogItem> templates;
             if (config.Templates != null)
             {
-                // Only WarehouseLotAndExpiryDateProtocol templates apply. A null template list
+                // Only undeleted WarehouseLotAndExpiryDateProtocol templates apply. A null template list
                 // counts as none.
-                templates = config.Templates.Where(w => w.TemplateType == TemplateCatalogItemTypes.WarehouseLotAndExpiryDateProtocol).ToList();
+                templates = config.Templates.Where(w => w.TemplateType == TemplateCatalogItemTypes.WarehouseLotAndExpiryDateProtocol && w.DeletedAt == null).ToList();
             }
             else
             {
@@ -533,7 +533,8 @@ namespace dordania.Receiving.Projects.ELLERIX
             }
             using (var f = new EnterQuantityForm(mainForm, role, selectedArticle))
             {
-                if (f.ShowDialog() != DialogResult.OK)
+                var dr = f.ShowDialog();
+                if (dr != DialogResult.OK && dr != DialogResult.Yes)
                 {
                     loopCommand = LoopCommadTypes.Cancel;
                     return;
@@ -572,8 +573,7 @@ namespace dordania.Receiving.Projects.ELLERIX
         /// </summary>
         private void SortCurrentArticle()
         {
-            // This runs outside ProcessLoop, so the loopCommand it sets does not start the loop.
-            // The next Select Article press resets it anyway.
+            // This runs outside ProcessLoop, so it starts the loop itself with the loopCommand it sets.
             var currentItem = controlBlockItemsBindingSource.Current as DeliveryControlBlockItemContainer;
             if (currentItem == null)
             {
@@ -587,7 +587,8 @@ namespace dordania.Receiving.Projects.ELLERIX
             };
             using (var f = new EnterQuantityForm(mainForm, role, this.selectedArticle))
             {
-                if (f.ShowDialog() != DialogResult.OK)
+                var dr = f.ShowDialog();
+                if (dr != DialogResult.OK && dr != DialogResult.Yes)
                 {
                     loopCommand = LoopCommadTypes.Cancel;
                     return;
@@ -618,6 +619,7 @@ namespace dordania.Receiving.Projects.ELLERIX
                 }
 
             }
+            ProcessLoop();
         }
 
         private void btnSelectArticle_Click(object sender, EventArgs e)
@@ -724,7 +726,7 @@ namespace dordania.Receiving.Projects.ELLERIX
             try
             {
                 // A failure here is logged, but the form still closes.
-                if (!pausePressed && !dontPause)
+                if (controlBlock != null && !pausePressed && !dontPause)
                 {
                     PauseControlBlock();
                 }
@@ -788,7 +790,18 @@ namespace dordania.Receiving.Projects.ELLERIX
                     Lot = currentItem.Usr2,
                     Quantity = (int)currentItem.QuantityCounted
                 });
-                CreateWmsLotAndExpiryLabels(labels);
+                try
+                {
+                    CreateWmsLotAndExpiryLabels(labels);
+                }
+                catch (ServiceCallException)
+                {
+                    //do nothing
+                }
+                catch (Exception ex)
+                {
+                    mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true);
+                }
             }
         }
     }
