@@ -306,6 +306,7 @@ namespace dordania.Receiving.Projects.ELLERIX
                 ecBindingSource.ResetBindings(false);
                 UpdateModifiedSigns(false);
             }
+            supplierNameTextEdit.Tag = "";
         }
 
         private void DocumentTypeCodeTextEdit_EditValueChanged(object sender, EventArgs e)
@@ -384,9 +385,10 @@ namespace dordania.Receiving.Projects.ELLERIX
         }
         private void supplierNameTextEdit_CloseUp(object sender, DevExpress.XtraEditors.Controls.CloseUpEventArgs e)
         {
-            // Re-arms the suppression flag after the popup closes, so the TextChanged that follows
-            // a pick from the list does not reopen the popup.
-            supplierNameTextEdit.Tag = "JC"; // "TextChanged" се извиква при всяко отваряне и затваряне, като да нищо да не е променено. Така се избягва то. От "TextChange" се връща при "CloseUp", като се фиксира елемента, при който където се слага "Tag". Има раличтен начин, защото се извиква и при всяко отваряне или затваряне, като да не е. 
+            // Re-arms the suppression flag when the popup closes with a pick, so the TextChanged
+            // that follows a pick from the list does not reopen the popup.
+            if (e?.AcceptValue != false)
+                supplierNameTextEdit.Tag = "JC"; // "TextChanged" се извиква при всяко отваряне и затваряне, като да нищо да не е променено. Така се избягва то. От "TextChange" се връща при "CloseUp", като се фиксира елемента, при който където се слага "Tag". Има раличтен начин, защото се извиква и при всяко отваряне или затваряне, като да не е. 
         }
     }
 }
