@@ -739,9 +739,10 @@ namespace dordania.Receiving
         {
             try
             {
-                PauseControlBlock();
-                // Set even when PauseControlBlock returned false after showing its error. Closing
-                // then doesn't try to pause a second time.
+                // A failed pause has shown its error and keeps the form open. Closing after a
+                // pause doesn't try to pause a second time.
+                if (!PauseControlBlock())
+                    return;
                 dontPause = true;
                 Close();
             }
@@ -799,7 +800,26 @@ namespace dordania.Receiving
             // The timer is switched off before the modal scan dialog opens, so ticks can't stack
             // up behind it. ScanCycle turns it back on only on paths that should keep scanning.
             ScanTimer.Enabled = false;
-            ScanCycle();
+            try
+            {
+                ScanCycle();
+            }
+            catch (welnerio.Exceptions.ServiceCallCompletedWithInternalErrors exc)
+            {
+                mainForm.GetLogger().LogException(exc.ServiceName, exc, true);
+                ScanTimer.Enabled = true;
+            }
+            catch (welnerio.Exceptions.ServiceCallCompletedWithServerErrors exs)
+            {
+                mainForm.GetLogger().LogException(exs.ServiceName, exs, false);
+                mainForm.ShowProcessMessages(exs.ServiceCallProcedureLog, exs.ErrorTitle, exs.ProcedureName);
+                ScanTimer.Enabled = true;
+            }
+            catch (Exception exc)
+            {
+                mainForm.GetLogger().LogException("ReceivingByOrderScanForm.ScanTimer_Tick", exc, true);
+                ScanTimer.Enabled = true;
+            }
         }
 
         private void ReceivingByDocumentScanForm_FormClosing(object sender, FormClosingEventArgs e)
