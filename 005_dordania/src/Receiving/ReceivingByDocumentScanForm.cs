@@ -310,7 +310,7 @@ namespace dordania.Receiving {
         /// </summary>
         private void StartupTimer_Tick(object sender, EventArgs e){
             StartupTimer.Enabled = false;
-            try{ if(LoadControlBlock()){ UpdateControls(); ScanTimer.Enabled = true; } else { dontPause = true; this.Close(); } } catch(Exceptions.ServiceCallCompletedWithInternalErrors e1){ mainForm.GetLogger().LogException(e1.ServiceName, e1, true); this.Close(); } catch(Exceptions.ServiceCallCompletedWithServerErrors e2){ mainForm.GetLogger().LogException(e2.ServiceName, e2, false); mainForm.ShowProcessMessages(e2.ServiceCallProcedureLog, e2.ErrorTitle, e2.ProcedureName); this.Close(); } catch(Exception e3){ mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", e3.Message), e3, true); this.Close(); }
+            try{ if(LoadControlBlock()){ UpdateControls(); ScanTimer.Enabled = true; } else { dontPause = true; this.Close(); } } catch(Exceptions.ServiceCallCompletedWithInternalErrors e1){ mainForm.GetLogger().LogException(e1.ServiceName, e1, true); dontPause = true; this.Close(); } catch(Exceptions.ServiceCallCompletedWithServerErrors e2){ mainForm.GetLogger().LogException(e2.ServiceName, e2, false); mainForm.ShowProcessMessages(e2.ServiceCallProcedureLog, e2.ErrorTitle, e2.ProcedureName); dontPause = true; this.Close(); } catch(Exception e3){ mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", e3.Message), e3, true); dontPause = true; this.Close(); }
         }
         /// <summary>
         /// Setting Enabled to false and then true restarts the 250 ms countdown. Fast row changes
@@ -319,7 +319,7 @@ namespace dordania.Receiving {
         private void ControlBlockItemsBindingSource_CurrentChanged(object sender, EventArgs e){ CalculateOveralProgress(); this.ScanLinesRefill.Enabled = false; this.ScanLinesRefill.Enabled = true; }
         private void BtnPauseOrder_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e){
             // dontPause is set so FormClosing does not pause the block a second time.
-            try{ PauseControlBlock(); dontPause = true; this.Close(); } catch(Exceptions.ServiceCallCompletedWithInternalErrors e1){ mainForm.GetLogger().LogException(e1.ServiceName, e1, true); } catch(Exceptions.ServiceCallCompletedWithServerErrors e2){ mainForm.GetLogger().LogException(e2.ServiceName, e2, false); mainForm.ShowProcessMessages(e2.ServiceCallProcedureLog, e2.ErrorTitle, e2.ProcedureName); } catch(Exception e3){ mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", e3.Message), e3, true); }
+            try{ if(!PauseControlBlock()) return; dontPause = true; this.Close(); } catch(Exceptions.ServiceCallCompletedWithInternalErrors e1){ mainForm.GetLogger().LogException(e1.ServiceName, e1, true); } catch(Exceptions.ServiceCallCompletedWithServerErrors e2){ mainForm.GetLogger().LogException(e2.ServiceName, e2, false); mainForm.ShowProcessMessages(e2.ServiceCallProcedureLog, e2.ErrorTitle, e2.ProcedureName); } catch(Exception e3){ mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", e3.Message), e3, true); }
         }
         private void BtnProcessOrder_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e){
             // The steps run in this order: validate, close the block on the server, print the
