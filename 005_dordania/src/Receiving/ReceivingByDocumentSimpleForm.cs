@@ -492,7 +492,7 @@ namespace dordania.Receiving
             try
             {
                 NumberStyles styles = NumberStyles.Number;
-                CultureInfo culture = System.Globalization.CultureInfo.InstalledUICulture;
+                CultureInfo culture = System.Globalization.CultureInfo.CurrentCulture;
 
                 decimal newQtyCounted;
                 // A value that does not parse leaves newQtyCounted at zero, which marks the row as
@@ -580,7 +580,11 @@ namespace dordania.Receiving
             {
                 // Save must come before pause so the paused block holds the latest counts.
                 this.SaveControlBlock();
-                this.PauseControlBlock();
+                if (!this.PauseControlBlock())
+                {
+                    return;
+                }
+
                 // Set before Close so FormClosing does not save and pause a second time.
                 this.dontPause = true;
                 this.Close();
