@@ -182,8 +182,8 @@ namespace dordania.Receiving
             }
         }
         /// <summary>
-        /// Tells the server the count is paused. Errors are logged here and never thrown, so
-        /// callers carry on closing even if the pause failed.
+        /// Tells the server the count is paused. Errors are logged here and never thrown; a
+        /// failed pause returns false.
         /// </summary>
         private bool PauseControlBlock()
         {
@@ -468,9 +468,9 @@ namespace dordania.Receiving
             this.colQuantityCounted.OptionsColumn.ReadOnly = pai.MultipleSpecificAttributes;
 
 
-            // These set the lot and expiry editing only from HasLot and HasExpieryDate, so they do
-            // not lock those columns while the line is in multiple-lot mode.
-            if (pai.HasExpieryDate)
+            // These lock the lot and expiry columns while the line is in multiple-lot mode and
+            // otherwise set their editing from HasLot and HasExpieryDate.
+            if (pai.HasExpieryDate && !pai.MultipleSpecificAttributes)
             {
                 this.colExpireDate.OptionsColumn.AllowEdit = true;
                 this.colExpireDate.OptionsColumn.ReadOnly = false;
@@ -481,7 +481,7 @@ namespace dordania.Receiving
                 this.colExpireDate.OptionsColumn.ReadOnly = true;
             }
 
-            if (pai.HasLot)
+            if (pai.HasLot && !pai.MultipleSpecificAttributes)
             {
                 this.colLot.OptionsColumn.AllowEdit = true;
                 this.colLot.OptionsColumn.ReadOnly = false;
@@ -558,7 +558,7 @@ namespace dordania.Receiving
             try
             {
                 NumberStyles style = NumberStyles.Number;
-                CultureInfo culture = CultureInfo.InstalledUICulture;
+                CultureInfo culture = CultureInfo.CurrentCulture;
                 decimal newValue;
                 decimal.TryParse(e.NewValue.ToString(), style, culture, out newValue);
                 GridView current = this.itemsGrid.FocusedView as GridView;
@@ -613,8 +613,10 @@ namespace dordania.Receiving
                 itm.IsOvercounted = false;
                 itm.QuantityCounted = 0m;
                 itm.QuantityLeft = itm.QuantityDocument;
+                if (itm.ScanItems != null) foreach (DeliveryControlBlockScanItemContainer sci in itm.ScanItems) sci.QuantityCounted = 0m;
             }
             this.itemsBindingSource.ResetBindings(false);
+            this.scanItemsBindingSource.ResetBindings(false);
         }
         private void BtnFillAllCountedQuantities_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
@@ -623,6 +625,7 @@ namespace dordania.Receiving
 
             foreach (DeliveryControlBlockItemContainer dbl in this.controlBlock.Items)
             {
+                if (dbl.MultipleSpecificAttributes) continue;
                 dbl.IsCounted = true;
                 dbl.IsOvercounted = false;
                 dbl.QuantityCounted = dbl.QuantityDocument;
@@ -633,7 +636,7 @@ namespace dordania.Receiving
 
         /// <summary>
         /// Saves, then pauses, then closes. dontPause stops the closing handler from saving again.
-        /// If the save throws, the form stays open.
+        /// If the save throws or the pause fails, the form stays open.
         /// </summary>
         private void BtnPauseOrder_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
@@ -641,7 +644,7 @@ namespace dordania.Receiving
             {
                 
                 SaveControlBlock();
-                PauseControlBlock();
+                if (!PauseControlBlock()) return;
                 this.dontPause = true;
                 this.Close();
             }
