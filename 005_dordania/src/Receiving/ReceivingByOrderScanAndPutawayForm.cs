@@ -86,55 +86,71 @@ namespace dordania.Receiving
         /// </summary>
         private void LoadControlBlock()
         {
-            using (var client = new enolasoapclient.AldedorSvc.IenolasvcClient())
+            try
             {
-                var response = client.WMS_DocumentControl(new enolasoapclient.AldedorSvc.WMS_DocumentControlRequest()
+                using (var client = new enolasoapclient.AldedorSvc.IenolasvcClient())
                 {
-                    SessionKey = this.mainForm.GetSessionKey(),
-                    RoleKey = this.role.Key,
-                    Command = enolasoapclient.AldedorSvc.WmsDocumentControlCommandTypes.CreateNewReceiveControlBlockByStandardLot,
-                    DeliveryOrderId = this.order.DeliveryOrderId
-                });
+                    var response = client.WMS_DocumentControl(new enolasoapclient.AldedorSvc.WMS_DocumentControlRequest()
+                    {
+                        SessionKey = this.mainForm.GetSessionKey(),
+                        RoleKey = this.role.Key,
+                        Command = enolasoapclient.AldedorSvc.WmsDocumentControlCommandTypes.CreateNewReceiveControlBlockByStandardLot,
+                        DeliveryOrderId = this.order.DeliveryOrderId
+                    });
 
-                if (response == null)
-                {
-                    this.mainForm.GetLogger().LogError(
-                        welnerio.Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"),
-                        true);
-                    throw new welnerio.Exceptions.ControllApiException();
+                    if (response == null)
+                    {
+                        this.mainForm.GetLogger().LogError(
+                            welnerio.Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"),
+                            true);
+                        throw new welnerio.Exceptions.ControllApiException();
+                    }
+
+                    // A positive result means the service log held errors that have already been shown
+                    // to the user. The load is abandoned.
+                    if (this.mainForm.GetLogger().LogAldedorResponse("Зареждане на контролен блок", response.Log, true) > 0)
+                    {
+                        throw new welnerio.Exceptions.ControllApiException();
+                    }
+
+                    if (response.DeliveryControlBlock == null)
+                    {
+                        this.mainForm.GetLogger().LogError(
+                            welnerio.Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"),
+                            true);
+                        throw new welnerio.Exceptions.ControllApiException();
+                    }
+
+                    this.controlBlock = response.DeliveryControlBlock;
+
+                    // The grid shows this same list instance. RefillControlBlock later updates its
+                    // items in place rather than rebinding.
+                    this.controlBlockItemsBindingSource.DataSource = this.controlBlock.Items;
+
+                    // The three checks differ on purpose. The button is hidden only under Deny. The
+                    // group and the enabled state need Allow. Any other policy value leaves the button
+                    // visible but disabled.
+                    this.btnAddExtraSku.Visibility = controlBlock.ReceivingExtraSkuPolicy == WarehouseReceivingExtraSkuPolicyTypes.Deny ?
+                        DevExpress.XtraBars.BarItemVisibility.Never : DevExpress.XtraBars.BarItemVisibility.Always;
+
+                    this.ribbonPageGroupExtraSku.Visible = controlBlock.ReceivingExtraSkuPolicy == WarehouseReceivingExtraSkuPolicyTypes.Allow;
+                    this.btnAddExtraSku.Enabled = controlBlock.ReceivingExtraSkuPolicy == WarehouseReceivingExtraSkuPolicyTypes.Allow;
+
+                    RefillAdditionalInfo();
                 }
+            }
+            catch (welnerio.Exceptions.ControllApiException)
+            {
+                throw;
+            }
+            catch (Exception exc)
+            {
+                this.mainForm.GetLogger().LogException(
+                    welnerio.Utils.Misc.GetInternalErrorMessage("{0}", exc.Message),
+                    exc,
+                    true);
 
-                // A positive result means the service log held errors that have already been shown
-                // to the user. The load is abandoned.
-                if (this.mainForm.GetLogger().LogAldedorResponse("Зареждане на контролен блок", response.Log, true) > 0)
-                {
-                    throw new welnerio.Exceptions.ControllApiException();
-                }
-
-                if (response.DeliveryControlBlock == null)
-                {
-                    this.mainForm.GetLogger().LogError(
-                        welnerio.Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"),
-                        true);
-                    throw new welnerio.Exceptions.ControllApiException();
-                }
-
-                this.controlBlock = response.DeliveryControlBlock;
-
-                // The grid shows this same list instance. RefillControlBlock later updates its
-                // items in place rather than rebinding.
-                this.controlBlockItemsBindingSource.DataSource = this.controlBlock.Items;
-
-                // The three checks differ on purpose. The button is hidden only under Deny. The
-                // group and the enabled state need Allow. Any other policy value leaves the button
-                // visible but disabled.
-                this.btnAddExtraSku.Visibility = controlBlock.ReceivingExtraSkuPolicy == WarehouseReceivingExtraSkuPolicyTypes.Deny ?
-                    DevExpress.XtraBars.BarItemVisibility.Never : DevExpress.XtraBars.BarItemVisibility.Always;
-
-                this.ribbonPageGroupExtraSku.Visible = controlBlock.ReceivingExtraSkuPolicy == WarehouseReceivingExtraSkuPolicyTypes.Allow;
-                this.btnAddExtraSku.Enabled = controlBlock.ReceivingExtraSkuPolicy == WarehouseReceivingExtraSkuPolicyTypes.Allow;
-
-                RefillAdditionalInfo();
+                throw new welnerio.Exceptions.ControllApiException();
             }
         }
 
@@ -415,6 +431,10 @@ namespace dordania.Receiving
                     }
                 }
             }
+            catch (welnerio.Exceptions.ControllApiException)
+            {
+                throw;
+            }
             catch (Exception exc)
             {
                 this.mainForm.GetLogger().LogException(
@@ -460,6 +480,10 @@ namespace dordania.Receiving
 
                     this.deliveryDocumentId = response.DeliveryDocumentId;
                 }
+            }
+            catch (welnerio.Exceptions.ControllApiException)
+            {
+                throw;
             }
             catch (Exception exc)
             {
@@ -875,9 +899,12 @@ namespace dordania.Receiving
                     }
                 }
 
-                // This reload can throw ControllApiException. The catch below logs it, and the
-                // form stays open with the previous items.
+                // This reload can throw ControllApiException, already logged by LoadControlBlock.
+                // The form then stays open with the previous items.
                 LoadControlBlock();
+            }
+            catch (welnerio.Exceptions.ControllApiException)
+            {
             }
             catch (Exception exc)
             {
@@ -1003,7 +1030,20 @@ namespace dordania.Receiving
             // The timer is switched off before the modal dialogs open. ShowDialog keeps pumping
             // messages, so a running timer would start overlapping scan cycles.
             this.ScanTimer.Enabled = false;
-            ScanCycle();
+
+            try
+            {
+                ScanCycle();
+            }
+            catch (Exception exc)
+            {
+                this.mainForm.GetLogger().LogException(
+                    welnerio.Utils.Misc.GetInternalErrorMessage("{0}", exc.Message),
+                    exc,
+                    true);
+
+                this.ScanTimer.Enabled = true;
+            }
         }
 
         /// <summary>
