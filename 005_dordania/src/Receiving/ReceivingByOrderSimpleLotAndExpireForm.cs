@@ -435,7 +435,8 @@ namespace dordania.Receiving
         /// <summary>
         /// Recomputes the editing state for each focused row. It overrides the per-policy column
         /// settings made in RefillAdditionalInfo. Lot and expiry date are editable only when the
-        /// article tracks them and the policy is AssignFromContol.
+        /// article tracks them, the policy is AssignFromContol and the line is not split into
+        /// scan lines.
         /// </summary>
         private void ResetVisualState()
         {
@@ -460,7 +461,7 @@ namespace dordania.Receiving
             colQuantityCounted.OptionsColumn.AllowEdit = !item.MultipleSpecificAttributes;
             colQuantityCounted.OptionsColumn.ReadOnly = item.MultipleSpecificAttributes;
             
-            if (item.HasExpieryDate && controlBlock.ExpieryDatePolicy == ExpiryDateOnEnter.AssignFromContol)
+            if (item.HasExpieryDate && controlBlock.ExpieryDatePolicy == ExpiryDateOnEnter.AssignFromContol && !item.MultipleSpecificAttributes)
             {
                 colExpireDate.OptionsColumn.AllowEdit = true;
                 colExpireDate.OptionsColumn.ReadOnly = false;
@@ -471,7 +472,7 @@ namespace dordania.Receiving
                 colExpireDate.OptionsColumn.ReadOnly = true;
             }
 
-            if (item.HasLot && controlBlock.LotPolicy == LotOnEnter.AssignFromContol)
+            if (item.HasLot && controlBlock.LotPolicy == LotOnEnter.AssignFromContol && !item.MultipleSpecificAttributes)
             {
                 colLot.OptionsColumn.AllowEdit = true;
                 colLot.OptionsColumn.ReadOnly = false;
@@ -563,9 +564,9 @@ namespace dordania.Receiving
             try
             {
                 NumberStyles styles = NumberStyles.Number;
-                // The installed UI culture decides the decimal separator for the typed text. The
-                // document quantity below is parsed with the current culture instead.
-                CultureInfo currentCulture = CultureInfo.InstalledUICulture;
+                // The current culture decides the decimal separator for the typed text, the same
+                // culture used for the document quantity below.
+                CultureInfo currentCulture = CultureInfo.CurrentCulture;
                 decimal inputValue;
                 decimal.TryParse(e.NewValue.ToString(), styles, currentCulture, out inputValue);
                 GridView view = itemsGrid.FocusedView as GridView;
@@ -611,24 +612,32 @@ namespace dordania.Receiving
             itemsView.CloseEditor();
             itemsView.UpdateCurrentRow();
             // Resets every line to uncounted with the full document quantity left. Lines split
-            // into scan lines keep their scan lines.
+            // into scan lines keep their scan lines, with their quantities cleared.
             foreach (DeliveryControlBlockItemContainer line in controlBlock.Items)
             {
                 line.IsCounted = false;
                 line.IsOvercounted = false;
                 line.QuantityCounted = 0;
                 line.QuantityLeft = line.QuantityDocument;
+                if (line.ScanItems != null)
+                {
+                    foreach (DeliveryControlBlockScanItemContainer scanLine in line.ScanItems)
+                        scanLine.QuantityCounted = 0;
+                }
             }
             itemsBindingSource.ResetBindings(false);
+            scanItemsBindingSource.ResetBindings(false);
         }
 
         private void BtnFillAllCountedQuantities_ItemClick(object sender, ItemClickEventArgs e)
         {
             itemsView.CloseEditor();
             itemsView.UpdateCurrentRow();
-            // Marks every line as exactly counted, with nothing left over.
+            // Marks every line not split into scan lines as exactly counted, with nothing left over.
             foreach (DeliveryControlBlockItemContainer line in controlBlock.Items)
             {
+                if (line.MultipleSpecificAttributes)
+                    continue;
                 line.IsCounted = true;
                 line.IsOvercounted = false;
                 line.QuantityCounted = line.QuantityDocument;
