@@ -15,6 +15,7 @@ namespace dordania.Receiving
         ArticleContainer article;
         DeliveryControlBlockContainer controlBlock;
         IenolasvcClient locationSearchClient;
+        object pendingLocationSearch;
 
         int quantity;
 
@@ -48,6 +49,7 @@ namespace dordania.Receiving
                     locationSearchClient.WMS_LocationControlCompleted += locationSearchClient_WMS_LocationControlCompleted;
                 }
 
+                pendingLocationSearch = new object();
                 locationSearchClient.WMS_LocationControlAsync(new WMS_LocationControlRequest
                 {
                     SessionKey = mainForm.GetSessionKey(),
@@ -55,7 +57,7 @@ namespace dordania.Receiving
                     Command = WarehouseLocationControlCommandTypes.WarehouseLocationControlList_Search_SearchString_Error_OneOrTooMany_LinkedWithArticle,
                     WarehouseId = controlBlock.WarehouseId,
                     SearchString = SearchString
-                });
+                }, pendingLocationSearch);
             }
             catch (Exception Exc)
             {
@@ -65,13 +67,17 @@ namespace dordania.Receiving
 
         /// <summary>
         /// Runs when an asynchronous search finishes. Searches overlap when typing pauses
-        /// repeatedly, so a late reply can replace the list from a newer one. A null response or
+        /// repeatedly, so replies to all but the latest search are ignored. A null response or
         /// item list keeps the previous rows in the grid.
         /// </summary>
         private void locationSearchClient_WMS_LocationControlCompleted(object sender, WMS_LocationControlCompletedEventArgs e)
         {
             try
             {
+                if (e.UserState != pendingLocationSearch)
+                {
+                    return;
+                }
                 WMS_LocationControlResponse Response = e.Result;
                 if((Response != null) && (Response.LocationItems != null))
                 {
@@ -270,6 +276,24 @@ namespace dordania.Receiving
                 locationsBindingSource.MovePrevious();
                 e.Handled = true;
             }
+        }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            if (locationSearchClient != null)
+            {
+                locationSearchClient.WMS_LocationControlCompleted -= locationSearchClient_WMS_LocationControlCompleted;
+                try
+                {
+                    locationSearchClient.Close();
+                }
+                catch
+                {
+                    locationSearchClient.Abort();
+                }
+                locationSearchClient = null;
+            }
+            base.OnFormClosed(e);
         }
 
         private void startLocationSearch_Tick(object sender, EventArgs e)
