@@ -15,6 +15,7 @@ namespace dordania.Receiving
         private ArticleContainer article;
         private DeliveryControlBlockContainer controlBlock;
         private IenolasvcClient locationSearchClient;
+        private object pendingLocationSearch;
         private int quantity;
         private WarehouseLocationContainer location;
 
@@ -81,9 +82,12 @@ namespace dordania.Receiving
                 // One search client is created on first use and kept for later searches, so async
                 // results come back through the same client.
                 if (locationSearchClient == null)
+                {
                     locationSearchClient = new IenolasvcClient();
+                    locationSearchClient.WMS_LocationControlCompleted += locationSearchClient_WMS_LocationControlCompleted;
+                }
 
-                locationSearchClient.WMS_LocationControlCompleted += locationSearchClient_WMS_LocationControlCompleted;
+                pendingLocationSearch = new object();
                 locationSearchClient.WMS_LocationControlAsync(new WMS_LocationControlRequest()
                 {
                     SessionKey = mainForm.GetSessionKey(),
@@ -91,7 +95,7 @@ namespace dordania.Receiving
                     Command = WarehouseLocationControlCommandTypes.LocationSearch,
                     SearchString = SearchString,
                     WarehouseId = controlBlock.WarehouseId,
-                });
+                }, pendingLocationSearch);
             }
             catch (Exception ex)
             {
@@ -100,13 +104,18 @@ namespace dordania.Receiving
         }
 
         /// <summary>
-        /// This runs once the async search returns. A null result or null LocationItems leaves the
-        /// previous list and current row in place.
+        /// This runs once the async search returns; replies to all but the latest search are
+        /// ignored. A null result or null LocationItems leaves the previous list and current row in
+        /// place.
         /// </summary>
         private void locationSearchClient_WMS_LocationControlCompleted(object sender, WMS_LocationControlCompletedEventArgs e)
         {
             try
             {
+                if (e.UserState != pendingLocationSearch)
+                {
+                    return;
+                }
                 var result = e.Result;
                 if (result != null)
                 {
@@ -283,6 +292,24 @@ namespace dordania.Receiving
         private void BtnOk_Click(object sender, EventArgs e)
         {
             RegisterScanLine();
+        }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            if (locationSearchClient != null)
+            {
+                locationSearchClient.WMS_LocationControlCompleted -= locationSearchClient_WMS_LocationControlCompleted;
+                try
+                {
+                    locationSearchClient.Close();
+                }
+                catch
+                {
+                    locationSearchClient.Abort();
+                }
+                locationSearchClient = null;
+            }
+            base.OnFormClosed(e);
         }
 
         private void locationEdit_KeyDown(object sender, KeyEventArgs e)
