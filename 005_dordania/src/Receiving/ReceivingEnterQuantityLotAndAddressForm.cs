@@ -24,6 +24,7 @@ namespace dordania.Receiving
         ArticleContainer article;
         DeliveryControlBlockContainer controlBlock;
         IenolasvcClient locationSearchClient;
+        object lastSearchToken;
 
         int quantity;
         WarehouseLocationContainer location;
@@ -91,6 +92,7 @@ namespace dordania.Receiving
                     locationSearchClient = new IenolasvcClient();
                     locationSearchClient.WMS_LocationControlCompleted += locationSearchClient_WMS_LocationControlCompleted;
                 }
+                lastSearchToken = new object();
                 locationSearchClient.WMS_LocationControlAsync(new WMS_LocationControlRequest()
                 {
                     SessionKey = mainForm.GetSessionKey(),
@@ -98,7 +100,7 @@ namespace dordania.Receiving
                     Command = WarehouseLocationControlCommandTypes.SearchForWarehouseLocation,
                     SearchString = SearchString,
                     WarehouseId = controlBlock.WarehouseId
-                });
+                }, lastSearchToken);
             }
             catch (Exception e)
             {
@@ -110,6 +112,11 @@ namespace dordania.Receiving
         {
             try
             {
+                // Only the reply to the most recent search is used.
+                if (!ReferenceEquals(e.UserState, lastSearchToken))
+                {
+                    return;
+                }
                 // Result throws if the async call failed; the catch below logs that exception.
                 var response = e.Result; ;
                 if ((response != null) && (response.LocationItems != null))
@@ -159,7 +166,7 @@ namespace dordania.Receiving
                 {
                     // FromList reads the combo's value; otherwise the typed text is used. An empty
                     // text box sends an empty lot.
-                    lotCode = this.lotEdit2.EditValue.ToString();
+                    lotCode = Convert.ToString(this.lotEdit2.EditValue);
                 }
                 else
                 {
@@ -290,6 +297,24 @@ namespace dordania.Receiving
         private void BtnOk_Click(object sender, EventArgs e)
         {
             RegisterScanLine();
+        }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            if (locationSearchClient != null)
+            {
+                locationSearchClient.WMS_LocationControlCompleted -= locationSearchClient_WMS_LocationControlCompleted;
+                try
+                {
+                    locationSearchClient.Close();
+                }
+                catch
+                {
+                    locationSearchClient.Abort();
+                }
+                locationSearchClient = null;
+            }
+            base.OnFormClosed(e);
         }
 
         private void locationEdit_KeyDown(object sender, KeyEventArgs e)
