@@ -19,6 +19,7 @@ namespace dordania.Receiving {
 		IenolasvcClient locationSearchClient;
 		int quantity;
 		WarehouseLocationContainer location;
+		int locationSearchSequence;
 
 		public ReceivingEnterQuantityLotExpireAndAddressForm(IMainForm MainForm, RoleContainer Role, DeliveryControlBlockContainer ControlBlock, ArticleContainer Article) {
 			InitializeComponent();
@@ -91,13 +92,14 @@ namespace dordania.Receiving {
 					locationSearchClient = new IenolasvcClient();
 					locationSearchClient.WMS_LocationControlCompleted += locationSearchClient_WMS_LocationControlCompleted;
 				}
+				locationSearchSequence++;
 				locationSearchClient.WMS_LocationControlAsync(new WMS_LocationControlRequest() {
 					SessionKey = mainForm.GetSessionKey(),
 					RoleKey = role.Key,
 					Command = WarehouseLocationControlCommandTypes.SearchLocation,
 					SearchString = SearchString,
 					WarehouseId = controlBlock.WarehouseId
-				}
+				}, locationSearchSequence
 				);
 			}
 			catch (Exception exc) {
@@ -112,6 +114,9 @@ namespace dordania.Receiving {
 		/// </summary>
 		private void locationSearchClient_WMS_LocationControlCompleted(object sender, WMS_LocationControlCompletedEventArgs e) {
 			try {
+				if (!(e.UserState is int) || (int)e.UserState != locationSearchSequence) {
+					return;
+				}
 				WMS_LocationControlResponse Resp = e.Result;
 
 				if (Resp != null) {
@@ -150,8 +155,8 @@ namespace dordania.Receiving {
 				string lot = "";
 				if (controlBlock.LotPolicy == LotOnEnter.List) {
 					// The combo holds only the delivery's lots and its text editing is disabled.
-					// With no lots, EditValue stays unset.
-					lot = lotEdit2.EditValue.ToString();
+					// With no lots, EditValue stays unset and an empty lot is sent.
+					lot = Convert.ToString(lotEdit2.EditValue);
 				} else {
 					lot = lotEdit1.Text;
 				}
@@ -273,6 +278,20 @@ namespace dordania.Receiving {
 			SearchWarehouseLocation(e.NewValue.ToString());
 		}
 
+
+		protected override void OnFormClosed(FormClosedEventArgs e) {
+			if (locationSearchClient != null) {
+				locationSearchClient.WMS_LocationControlCompleted -= locationSearchClient_WMS_LocationControlCompleted;
+				try {
+					locationSearchClient.Close();
+				}
+				catch {
+					locationSearchClient.Abort();
+				}
+				locationSearchClient = null;
+			}
+			base.OnFormClosed(e);
+		}
 
 		private void BtnOk_Click(object sender, EventArgs e) {
 			RegisterScanLine();
