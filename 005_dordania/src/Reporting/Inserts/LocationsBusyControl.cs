@@ -54,6 +54,7 @@ namespace dordania.Reporting.Inserts
             catch (Exception ex)
             {
                 this.waitComponent.HidePP();
+                if (!(ex is ServiceException)) this.mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(ex.Message), ex, true);
             }
         }
 
