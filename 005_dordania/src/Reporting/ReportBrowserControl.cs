@@ -70,13 +70,13 @@ namespace dordania.Reporting
             }
             catch (Exception ex)
             {
-
+                if (!(ex is ServiceException)) this.mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(ex.Message), ex, true);
             }
         }
 
         /// <summary>
-        /// Does nothing until a report insert has been opened; the warehouse id sent is fixed at 2,
-        /// not taken from config.
+        /// Does nothing until a report insert has been opened; the warehouse id sent is taken from
+        /// config.
         /// </summary>
         public void ReportBegEndDateChanged(DateTime BegDate, DateTime EndDate)
         {
@@ -85,7 +85,7 @@ namespace dordania.Reporting
                 LocationsBusyReport r = new LocationsBusyReport();
                 r.BegDate = BegDate;
                 r.EndDate = EndDate;
-                r.WarehouseId = 2;
+                r.WarehouseId = config.WarehouseId;
                 currentInsert.Refill(new object[] { r });
             }
         }
