@@ -646,17 +646,13 @@ namespace dordania.ShippingModule
               this.mainForm
                 .GetLogger()
                 .LogError(welnerio.Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
-
-              return;
             }
             else if(this.mainForm.GetLogger().LogAldedorResponse("Опресняване на списъците", response.Log, true) > 0)
             {
-              return;
             }
             else if(response.ShippingPackageItems == null)
             {
               this.mainForm.GetLogger().LogError(welnerio.Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true);
-              return;
             }
             else
             {
