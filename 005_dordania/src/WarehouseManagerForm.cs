@@ -621,8 +621,8 @@ namespace dordania
             {
                 WarehouseController controller = new WarehouseController(mainForm, role);
                 var templ = controller.GetWarehouseConfig(config.WarehouseId);
-                // The local config is replaced by the server copy. If the call throws, the empty
-                // catch keeps the previous config and roleConfig without any notice.
+                // The local config is replaced by the server copy. If the call throws, the error
+                // is logged and the previous config and roleConfig are kept.
                 config = templ.Config;
                 // Picks the first role template whose key matches the current role. If none
                 // matches, roleConfig keeps its earlier value.
@@ -631,7 +631,13 @@ namespace dordania
                     roleConfig = roleTempl.Config;
 
             }
-            catch { }
+            catch (welnerio.Exceptions.ServiceCallCompletedWithInternalErrors) { }
+            catch (Exception ex)
+            {
+                mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(
+                    "{0}", ex.Message),
+                    ex, true);
+            }
 
 
 
