@@ -199,9 +199,12 @@ namespace dordania
             this.pickingPaperDocumentsPrintersView.UpdateCurrentRow();
             this.articlePaperDocumentPrintersView.CloseEditor();
             this.articlePaperDocumentPrintersView.UpdateCurrentRow();
-            // Saving runs on every close, whichever way the dialog is closed, since the only
-            // button just sets DialogResult.
-            this.SaveWorkstationMdo();
+            // Saving runs on every close where a workstation was loaded, whichever way the dialog
+            // is closed, since the only button just sets DialogResult.
+            if (this.workstationMdo != null)
+            {
+                this.SaveWorkstationMdo();
+            }
         }
 
         private void btnLookAndFeelChange_Click(object sender, EventArgs e)
@@ -373,6 +376,7 @@ namespace dordania
             this.labelControl4.TabIndex = 5;
             this.labelControl4.Text = "секунди.";
             // spinEdit2
+            this.spinEdit2.DataBindings.Add(new Binding("EditValue", this.configBindingSource, "ToasterNotificationsTimeout", true));
             this.spinEdit2.EditValue = new decimal(new int[] { 7, 0, 0, 0 });
             this.spinEdit2.Location = new Point(297, 112);
             this.spinEdit2.Name = "spinEdit2";
