@@ -70,10 +70,11 @@ namespace dordania
         {
             XmlSerializer ser = new XmlSerializer(typeof(WarehouseManagerFormSettings));
             // FileMode.Open throws FileNotFoundException if the file does not exist.
-            FileStream stream = new FileStream(aFileName, FileMode.Open);
-            WarehouseManagerFormSettings instance = (WarehouseManagerFormSettings)ser.Deserialize(stream);
-            stream.Close();
-            return instance;
+            using (FileStream stream = new FileStream(aFileName, FileMode.Open))
+            {
+                WarehouseManagerFormSettings instance = (WarehouseManagerFormSettings)ser.Deserialize(stream);
+                return instance;
+            }
         }
     }
 
