@@ -494,6 +494,7 @@ namespace dordania {
                         }
                     }
                 }
+                shippingModule.RefillShipmentsList();
             } catch (System.Exception exc) {
                 mainForm.GetLogger().LogException(welnerio.Utils.Misc.GetInternalErrorMessage("{0}", exc.Message), exc, true);
             }
