@@ -161,9 +161,10 @@ namespace dordania
                     xls.ShowDialog();
                 }
             }
-            catch
+            catch (Exception exc)
             {
                 wc.HidePP();
+                if (!(exc is welnerio.Services.ServiceException)) mainForm.GetLogger().LogException(exc.Message, exc, true);
             }
         }
 
@@ -176,7 +177,7 @@ namespace dordania
                 // as the delivery report above.
                 DateTime begDate = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-1);
                 DateTime endDate = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
-                using (SelectDatesForm f = new SelectDatesForm(new SelectDatesFormSettings() { BegDate = begDate, EndDate = endDate, Label1Text = "Справка по документи за доставка", Label2Text = "Моля изберете интервал на справката" }))
+                using (SelectDatesForm f = new SelectDatesForm(new SelectDatesFormSettings() { BegDate = begDate, EndDate = endDate, Label1Text = "Справка по документи за експедиция", Label2Text = "Моля изберете интервал на справката" }))
                 {
                     if (f.ShowDialog() != DialogResult.OK)
                     {
@@ -203,9 +204,10 @@ namespace dordania
                     xls.ShowDialog();
                 }
             }
-            catch
+            catch (Exception exc)
             {
                 wc.HidePP();
+                if (!(exc is welnerio.Services.ServiceException)) mainForm.GetLogger().LogException(exc.Message, exc, true);
             }
         }
 
@@ -244,9 +246,10 @@ namespace dordania
                     xls.ShowDialog();
                 }
             }
-            catch
+            catch (Exception exc)
             {
                 wc.HidePP();
+                if (!(exc is welnerio.Services.ServiceException)) mainForm.GetLogger().LogException(exc.Message, exc, true);
             }
         }
 
@@ -285,9 +288,10 @@ namespace dordania
                     xls.ShowDialog();
                 }
             }
-            catch
+            catch (Exception exc)
             {
                 wc.HidePP();
+                if (!(exc is welnerio.Services.ServiceException)) mainForm.GetLogger().LogException(exc.Message, exc, true);
             }
         }
 
@@ -326,9 +330,10 @@ namespace dordania
                     xls.ShowDialog();
                 }
             }
-            catch
+            catch (Exception exc)
             {
                 wc.HidePP();
+                if (!(exc is welnerio.Services.ServiceException)) mainForm.GetLogger().LogException(exc.Message, exc, true);
             }
         }
 
@@ -368,9 +373,10 @@ namespace dordania
                     xls.ShowDialog();
                 }
             }
-            catch
+            catch (Exception exc)
             {
                 wc.HidePP();
+                if (!(exc is welnerio.Services.ServiceException)) mainForm.GetLogger().LogException(exc.Message, exc, true);
             }
         }
 
