@@ -56,27 +56,29 @@ namespace zendelio.AccountingDocuments.Editors
             return true;
         }
 
-        private void Save()
+        private bool Save()
         {
             try
             {
-                if (!ValidateData()) { return; }
+                if (!ValidateData()) { return false; }
 
                 CancellationDocumentUpdateReq CancellationDocumentUpdateReq = new CancellationDocumentUpdateReq();
                 CancellationDocumentUpdateReq.CancellationProtocol = cancellationProtocol;
                 CancellationDocumentUpdateRes CancellationDocumentUpdateRes = accountingService.CancellationDocumentUpdate(CancellationDocumentUpdateReq);
 
                 nDoc = CancellationDocumentUpdateRes.Doc;
+                return true;
             }
             catch (ServiceException ex)
             {
             }
             catch (Exception ex)
             {
-                // ServiceException is caught above without logging; only other exceptions reach
-                // the logger.
+                // ServiceException is caught above without logging, as the service has already
+                // shown it; only other exceptions reach the logger.
                 mainForm.GetLogger().LogException(ex.Message, ex, true);
             }
+            return false;
         }
 
         private void SaveAndExit()
@@ -155,9 +157,11 @@ namespace zendelio.AccountingDocuments.Editors
 
         private void btnPrint_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // Print uses nDoc as left by Save; if the update throws, the earlier nDoc is printed.
-            Save();
-            mainForm.GetInterfaceFactory().GetNDocProcessor(role).Print(nDoc);
+            // Print uses nDoc as left by Save, and only when the update succeeded.
+            if (Save())
+            {
+                mainForm.GetInterfaceFactory().GetNDocProcessor(role).Print(nDoc);
+            }
         }
     }
 }
