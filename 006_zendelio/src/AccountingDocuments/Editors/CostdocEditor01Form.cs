@@ -91,8 +91,12 @@ namespace zendelio.AccountingDocuments.Editors
 
                 service.SaveCostdoc(costdoc);
             }
-            catch
+            catch (ServiceException)
             {
+            }
+            catch (Exception ex)
+            {
+                mainForm.GetLogger().LogException(ex.Message, ex, true);
             }
         }
     }
