@@ -118,6 +118,10 @@ namespace zendelio.AccountingDocuments.Wizards {
           return;
         }
 
+        // Nothing to create if the prepare call failed or has not run yet.
+        if (costdocCreditNotePrepareRes == null) {
+          return;
+        }
         costdocCreditNotePrepareRes.DTO.CreditNoteDocNum = docNum;
         costdocCreditNotePrepareRes.DTO.CreditNoteDate = docDateEdit.DateTime;
 
