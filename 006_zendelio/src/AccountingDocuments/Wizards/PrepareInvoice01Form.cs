@@ -370,8 +370,8 @@ namespace zendelio.AccountingDocuments.Wizards
                 obligationsView.CloseEditor();
                 obligationsView.UpdateCurrentRow();
 
-                decimal totalAmount = obligations.Where(w => w.IsSelected).Sum(s => s.BookingAmount);
-                decimal totalAmount_EUR = obligations.Where(w => w.IsSelected).Sum(s => s.StatisticalAmount);
+                decimal totalAmount = o1.Where(w => w.IsSelected).Sum(s => s.BookingAmount);
+                decimal totalAmount_EUR = o1.Where(w => w.IsSelected).Sum(s => s.StatisticalAmount);
 
                 summaryLabel.Text = string.Format("Сума по избраните позиции: <b>{0:0.00} BGL, {1:0.00} EUR</b>", totalAmount, totalAmount_EUR);
                 // The button follows the net total, not the row count, so a selection whose
@@ -425,12 +425,15 @@ namespace zendelio.AccountingDocuments.Wizards
 
         private void btnSelectAll_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // This acts on o1, the current customer's rows, not on all obligations. It does not
-            // call ResetBindings or start the recalculation.
+            // This acts on o1, the current customer's rows, not on all obligations. It then
+            // resets the bindings and starts the recalculation.
             foreach (ObligationContainer obligation in o1)
             {
                 obligation.IsSelected = true;
             }
+
+            obligationsBindingSource.ResetBindings(false);
+            recalcSelectedAmounts.Enabled = true;
         }
 
         private void btnDeselectAll_ItemClick(object sender, ItemClickEventArgs e)
@@ -439,6 +442,9 @@ namespace zendelio.AccountingDocuments.Wizards
             {
                 obligation.IsSelected = false;
             }
+
+            obligationsBindingSource.ResetBindings(false);
+            recalcSelectedAmounts.Enabled = true;
         }
 
         private void btnCreateInvoice_Click(object sender, EventArgs e)
@@ -457,10 +463,11 @@ namespace zendelio.AccountingDocuments.Wizards
                 // under another customer in the same session stay set on their objects but are not
                 // included.
                 List<int> selectedObligationsIds = o1.Where(w => w.IsSelected).Select(s => s.ObligationId).ToList();
-                // Customer and supplier for the invoice come from the first selected row. For a
-                // rebate row those fields are the cost's own customer and supplier, so the order
-                // of rows in o1 matters.
-                ObligationContainer obligation = o1.Where(w => w.IsSelected).FirstOrDefault();
+                // Customer and supplier for the invoice come from the first selected row billed to
+                // the chosen customer; rebate rows, whose fields are the cost's own customer and
+                // supplier, are skipped.
+                SubjectBrowserContainer selectedCustomer = customersEdit.EditValue as SubjectBrowserContainer;
+                ObligationContainer obligation = o1.Where(w => w.IsSelected && w.CustomerId == selectedCustomer.SubjectId).FirstOrDefault();
 
                 InvoiceCreateRes res = service.InvoiceCreate(
                     new InvoiceCreateReq()
@@ -480,8 +487,9 @@ namespace zendelio.AccountingDocuments.Wizards
                     editor.ShowDialog();
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                if (!(ex is ServiceException)) mainForm.GetLogger().LogException(ex.Message, ex, true);
                 this.DialogResult = DialogResult.None;
                 return;
             }
