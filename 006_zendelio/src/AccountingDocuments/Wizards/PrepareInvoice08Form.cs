@@ -485,10 +485,14 @@ namespace zendelio.AccountingDocuments.Wizards
 					new NDocProcessor(context.MainForm, context.Role).Print(invoiceCreateRes.NDoc);
 				}
 			}
-			catch
+			catch (Exception ex)
 			{
 				// Any failure, including a failed print after the invoice was created, keeps the
 				// form open (DialogResult None) so the user can retry or cancel.
+				if (!(ex is ServiceException))
+				{
+					context.MainForm.GetLogger().LogException(ex.Message, ex, true);
+				}
 				base.DialogResult = DialogResult.None;
 				return;
 			}
@@ -662,12 +666,18 @@ namespace zendelio.AccountingDocuments.Wizards
 			obligationsView.UpdateCurrentRow();
 		}
 
+		private void isSelectedOldEdit_CheckedChanged(object sender, EventArgs e)
+		{
+			obligationsOldView.CloseEditor();
+			obligationsOldView.UpdateCurrentRow();
+		}
+
 		private void chkInvoiceSelected_CheckedChanged(object sender, EventArgs e)
 		{
 			if (chkInvoiceSelected.Checked)
 			{
 				selectInvoiceTypeEdit.Enabled = true;
-				selectProformaTypeEdit.Enabled = true;
+				selectProformaTypeEdit.Enabled = false;
 				selectProformaTypeEdit.EditValue = null;
 				selectedCurrencyEdit.EditValue = null;
 			}
@@ -707,6 +717,10 @@ namespace zendelio.AccountingDocuments.Wizards
 				currencyListRestricted.AddRange(currencyList);
 				currencyListRestricted.RemoveAll((CurrencyContainer w) => w.A3Code == selectedInvoiceType.ForbiddenCurrencyCode);
 				currenciesBS.DataSource = currencyListRestricted;
+			}
+			else
+			{
+				currenciesBS.DataSource = currencyList;
 			}
 			// Any earlier currency choice is dropped whenever the type changes, because it may not
 			// fit the new type.
@@ -751,6 +765,10 @@ namespace zendelio.AccountingDocuments.Wizards
 				currencyListRestricted.AddRange(currencyList);
 				currencyListRestricted.RemoveAll((CurrencyContainer w) => w.A3Code == selectedProformaType.ForbiddenCurrencyCode);
 				currenciesBS.DataSource = currencyListRestricted;
+			}
+			else
+			{
+				currenciesBS.DataSource = currencyList;
 			}
 			selectedCurrencyEdit.EditValue = null;
 			selectedCurrencyEdit.Enabled = true;
@@ -1166,7 +1184,7 @@ namespace zendelio.AccountingDocuments.Wizards
 			this.gridColumn1.Width = 30;
 			this.isSelectedOldEdit.AutoHeight = false;
 			this.isSelectedOldEdit.Name = "isSelectedOldEdit";
-			this.isSelectedOldEdit.CheckedChanged += new System.EventHandler(isSelectedEdit_CheckedChanged);
+			this.isSelectedOldEdit.CheckedChanged += new System.EventHandler(isSelectedOldEdit_CheckedChanged);
 			this.gridColumn2.Caption = "Услуга";
 			this.gridColumn2.FieldName = "ArticleName";
 			this.gridColumn2.Name = "gridColumn2";
