@@ -52,7 +52,7 @@ namespace zendelio.AccountingPlan
             try
             {
                 AccountContainer ac = new AccountContainer();
-                ac.CompanyAccountingId = 2;
+                ac.CompanyAccountingId = this.Config.CompanyAccountingId;
                 using (AccountEditor f = new AccountEditor(this.MainForm, this.Role, ac))
                 {
                     f.ShowDialog();
