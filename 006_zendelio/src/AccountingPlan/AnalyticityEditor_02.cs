@@ -205,6 +205,8 @@ namespace zendelio.AccountingPlan
                 LocalDialog.ContentContainer = LocalContainer;
                 if (LocalDialog.ShowDialog() == DialogResult.OK)
                 {
+                    try
+                    {
                     using (enolasoapclient.AldedorSvc.IenolasvcClient SoapClient = new enolasoapclient.AldedorSvc.IenolasvcClient())
                     {
                         enolasoapclient.AldedorSvc.ACC_AnalyticityControlRequest SoapRequest = new enolasoapclient.AldedorSvc.ACC_AnalyticityControlRequest();
@@ -232,6 +234,12 @@ namespace zendelio.AccountingPlan
 
                         this.RefillFeatures();
                     }
+                    }
+                    catch (Exception exc)
+                    {
+                        DevExpress.XtraEditors.XtraMessageBox.Show(string.Format("{0}", welnerio.ExceptionMessageFormatter.FormatExceptionMessage(exc)),
+                            "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
 
                 }
             }
@@ -252,6 +260,8 @@ namespace zendelio.AccountingPlan
                 MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                 return;
 
+            try
+            {
             using (enolasoapclient.AldedorSvc.IenolasvcClient SoapClient = new enolasoapclient.AldedorSvc.IenolasvcClient())
             {
                 enolasoapclient.AldedorSvc.ACC_AnalyticityControlRequest SoapRequest = new enolasoapclient.AldedorSvc.ACC_AnalyticityControlRequest();
@@ -275,6 +285,12 @@ namespace zendelio.AccountingPlan
                 }
 
                 this.RefillFeatures();
+            }
+            }
+            catch (Exception exc)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(string.Format("{0}", welnerio.ExceptionMessageFormatter.FormatExceptionMessage(exc)),
+                    "", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
     }
