@@ -101,7 +101,7 @@ namespace zendelio.COD
                     ShowPayedFiltered = showPayedFiltered,
                     ClosedBegDate = closedBegDate,
                     ClosedEndDate = closedEndDate,
-                    FilterByWarehouse = false
+                    FilterByWarehouse = true
                 });
 
                 cod2ProtocolsBS.DataSource = res.Protocols;
