@@ -129,7 +129,7 @@ namespace zendelio.FinancialControlling
 			this.gridColumn2.Caption = "gridColumn2";
 			this.gridColumn2.FieldName = "gridColumn2";
 			this.gridColumn2.Name = "gridColumn2";
-			this.gridColumn2.UnboundExpression = "Iif([CreditLimitUsagePercent] > 50 And [CreditLimitUsagePercent] < 80,  [CreditLimitUsagePercent], 0)";
+			this.gridColumn2.UnboundExpression = "Iif([CreditLimitUsagePercent] >= 50 And [CreditLimitUsagePercent] < 80,  [CreditLimitUsagePercent], 0)";
 			this.gridColumn2.UnboundType = DevExpress.Data.UnboundColumnType.Integer;
 			// 
 			// gridColumn3
@@ -137,7 +137,7 @@ namespace zendelio.FinancialControlling
 			this.gridColumn3.Caption = "gridColumn3";
 			this.gridColumn3.FieldName = "gridColumn3";
 			this.gridColumn3.Name = "gridColumn3";
-			this.gridColumn3.UnboundExpression = "Iif([CreditLimitUsagePercent] > 80 And [CreditLimitUsagePercent] <= 100,  [CreditLimitUsagePercent], 0)";
+			this.gridColumn3.UnboundExpression = "Iif([CreditLimitUsagePercent] >= 80 And [CreditLimitUsagePercent] <= 100,  [CreditLimitUsagePercent], 0)";
 			this.gridColumn3.UnboundType = DevExpress.Data.UnboundColumnType.Integer;
 			// 
 			// gridColumn4
