@@ -70,9 +70,14 @@ namespace zendelio.FinancialControlling
 		{
 			try
 			{
-				// Current is null when the list is empty, so the null reference thrown below lands
-				// in the catch and gets logged.
+				// Current is null when the list is empty, so the details are cleared
+				// instead of being loaded.
 				var customerCrediLimit = customerCrediLimitsBindingSource.Current as CustomerCrediLimitContainer;
+				if (customerCrediLimit == null)
+				{
+					customerCrediLimitDetailsBindingSource.DataSource = null;
+					return;
+				}
 				using (var proxy = new enolasoapclient.AldedorSvc.IenolasvcClient())
 				{
 					var response = proxy.ACC_FinancialControllingControl(new ACC_FinancialControllingControlRequest()
