@@ -44,5 +44,26 @@ namespace tests
                 Assert.Empty(server.Errors);
             }
         }
+
+        [Fact]
+        public void ARangeWithoutCustomersEmptiesTheDetails()
+        {
+            using (var server = new StandInServer())
+            using (var host = new Form())
+            {
+                server.Store.Save(new DocumentDueDateSummaryDTO { CustomerId = 5, CustomerName = "Алфа ООД", DueDaysInterval = "1 - 30" });
+                server.Store.Save(new DocumentDueDateDetailDTO { CustomerId = 5, DocNum = "0000000001", DueDays = 20 });
+                var report = new DocumentsDueDateSummaryReport(server.MainForm, server.Role) { Parent = host };
+
+                report.Rfl(1, 30);
+                server.WaitFor(() => Field(report, "reportDetailsBS").Count > 0);
+                report.Rfl(91, 120);
+                server.WaitFor(() => Field(report, "reportDetailsBS").Count == 0);
+
+                Assert.Empty(Field(report, "reportBS"));
+                Assert.Empty(Field(report, "reportDetailsBS"));
+                Assert.Empty(server.Errors);
+            }
+        }
     }
 }

@@ -56,6 +56,8 @@ namespace zendelio.FinancialControlling.DocumentsDueDate
                 });
 
                 reportBS.DataSource = res.Items;
+                // The details follow the new summary even when it comes back empty.
+                reportBS_CurrentChanged(this, EventArgs.Empty);
             }
             catch (ServiceException) { }
             catch (Exception ex)
@@ -68,11 +70,14 @@ namespace zendelio.FinancialControlling.DocumentsDueDate
         {
             try
             {
-                // Null when the summary is empty or nothing is selected; the details grid then
-                // keeps its previous rows.
+                // Null when the summary is empty or nothing is selected; the details grid is then
+                // cleared.
                 var current = this.reportBS.Current as DocumentDueDateSummaryDTO;
                 if (current == null)
+                {
+                    reportDetailsBS.DataSource = null;
                     return;
+                }
 
                 InvoicesDueDateDetailsSelectRes res = dWService.InvoicesDueDateDetailsSelect(new InvoicesDueDateDetailsSelectReq()
                 {
