@@ -56,6 +56,10 @@ namespace zendelio.FinancialControlling
 				{
 					components.Dispose();
 				}
+				if (startup != null)
+				{
+					startup.Dispose();
+				}
 			}
 			base.Dispose(disposing);
 		}
