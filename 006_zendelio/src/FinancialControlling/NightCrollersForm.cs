@@ -115,12 +115,8 @@ namespace zendelio.FinancialControlling {
                                 if (res.Log == null) {
                                     errors.Add(new ProcedureStepLog() { EventType = EventTypes.Error, RegDate = DateTime.Now, EventCode = 10, EventMessage = string.Format("Документ {0} - сървъра не върна резултат (2)", invId) });
                                 }
-                                else {
-                                    // A document with no errors adds nothing to the log. The
-                                    // continue jumps straight to the next id.
-                                    if (res.Log.ErrorCount <= 0) {
-                                        continue;
-                                    }
+                                // A document with no errors adds nothing to the log.
+                                else if (res.Log.ErrorCount > 0) {
                                     // Only entries of type Error, CriticalError, WrongParameter
                                     // and WrongParameterValue are kept from the server log; every
                                     // other event type is dropped.
@@ -161,6 +157,7 @@ namespace zendelio.FinancialControlling {
                         if (dr == System.Windows.Forms.DialogResult.Yes) {
                             break;
                         }
+                        this.stopRequest = false;
                     }
                 }
                 this.btnStop.Visibility = BarItemVisibility.Never;
@@ -234,10 +231,7 @@ namespace zendelio.FinancialControlling {
                                 if (res.Log == null) {
                                     errors.Add(new ProcedureStepLog() { EventType = EventTypes.Error, RegDate = DateTime.Now, EventCode = 10, EventMessage = string.Format("Документ {0} - сървъра не върна резултат (2)", invImsId) });
                                 }
-                                else {
-                                    if (res.Log.ErrorCount <= 0) {
-                                        continue;
-                                    }
+                                else if (res.Log.ErrorCount > 0) {
                                     errors.AddRange(res.Log.ProcedureStepLog.Where(p => p.EventType == EventTypes.Error
                                                                             || p.EventType == EventTypes.CriticalError
                                                                             || p.EventType == EventTypes.WrongParameter
@@ -272,6 +266,7 @@ namespace zendelio.FinancialControlling {
                         if (dr == System.Windows.Forms.DialogResult.Yes) {
                             break;
                         }
+                        this.stopRequest = false;
                     }
                 }
                 this.btnStop.Visibility = BarItemVisibility.Never;
@@ -333,10 +328,7 @@ namespace zendelio.FinancialControlling {
                                 if (res.Log == null) {
                                     errors.Add(new ProcedureStepLog() { EventType = EventTypes.Error, RegDate = DateTime.Now, EventCode = 10, EventMessage = string.Format("Документ {0} - сървъра не върна резултат (2)", costdocId) });
                                 }
-                                else {
-                                    if (res.Log.ErrorCount <= 0) {
-                                        continue;
-                                    }
+                                else if (res.Log.ErrorCount > 0) {
                                     errors.AddRange(res.Log.ProcedureStepLog.Where(p => p.EventType == EventTypes.Error
                                                                             || p.EventType == EventTypes.CriticalError
                                                                             || p.EventType == EventTypes.WrongParameter
@@ -369,6 +361,7 @@ namespace zendelio.FinancialControlling {
                         if (dr == System.Windows.Forms.DialogResult.Yes) {
                             break;
                         }
+                        this.stopRequest = false;
                     }
                 }
                 this.btnStop.Visibility = BarItemVisibility.Never;
@@ -429,10 +422,7 @@ namespace zendelio.FinancialControlling {
                                 if (res.Log == null) {
                                     errors.Add(new ProcedureStepLog() { EventType = EventTypes.Error, RegDate = DateTime.Now, EventCode = 10, EventMessage = string.Format("Пратка {0} - сървъра не върна резултат (2)", shipId) });
                                 }
-                                else {
-                                    if (res.Log.ErrorCount <= 0) {
-                                        continue;
-                                    }
+                                else if (res.Log.ErrorCount > 0) {
                                     errors.AddRange(res.Log.ProcedureStepLog.Where(p => p.EventType == EventTypes.Error
                                                                             || p.EventType == EventTypes.CriticalError
                                                                             || p.EventType == EventTypes.WrongParameter
@@ -465,6 +455,7 @@ namespace zendelio.FinancialControlling {
                         if (dr == System.Windows.Forms.DialogResult.Yes) {
                             break;
                         }
+                        this.stopRequest = false;
                     }
                 }
                 this.btnStop.Visibility = BarItemVisibility.Never;
@@ -559,10 +550,7 @@ namespace zendelio.FinancialControlling {
                                 if (res.Log == null) {
                                     errors.Add(new ProcedureStepLog() { EventType = EventTypes.Error, RegDate = DateTime.Now, EventCode = 10, EventMessage = string.Format("Пратка {0} - сървъра не върна резултат (2)", shipId) });
                                 }
-                                else {
-                                    if (res.Log.ErrorCount <= 0) {
-                                        continue;
-                                    }
+                                else if (res.Log.ErrorCount > 0) {
                                     errors.AddRange(res.Log.ProcedureStepLog.Where(p => p.EventType == EventTypes.Error
                                                                             || p.EventType == EventTypes.CriticalError
                                                                             || p.EventType == EventTypes.WrongParameter
@@ -595,6 +583,7 @@ namespace zendelio.FinancialControlling {
                         if (dr == System.Windows.Forms.DialogResult.Yes) {
                             break;
                         }
+                        this.stopRequest = false;
                     }
                 }
                 this.btnStop.Visibility = BarItemVisibility.Never;
@@ -654,10 +643,7 @@ namespace zendelio.FinancialControlling {
                                 if (res.Log == null) {
                                     errors.Add(new ProcedureStepLog() { EventType = EventTypes.Error, RegDate = DateTime.Now, EventCode = 10, EventMessage = string.Format("Пратка {0} - сървъра не върна резултат (2)", courseId) });
                                 }
-                                else {
-                                    if (res.Log.ErrorCount <= 0) {
-                                        continue;
-                                    }
+                                else if (res.Log.ErrorCount > 0) {
                                     errors.AddRange(res.Log.ProcedureStepLog.Where(p => p.EventType == EventTypes.Error
                                                                             || p.EventType == EventTypes.CriticalError
                                                                             || p.EventType == EventTypes.WrongParameter
@@ -690,6 +676,7 @@ namespace zendelio.FinancialControlling {
                         if (dr == System.Windows.Forms.DialogResult.Yes) {
                             break;
                         }
+                        this.stopRequest = false;
                     }
                 }
                 this.btnStop.Visibility = BarItemVisibility.Never;
@@ -742,6 +729,7 @@ namespace zendelio.FinancialControlling {
                             this.message.Text = string.Format("Проверка на SFilters {0}/{1}", profile.Name, item.Name);
                             Application.DoEvents();
 
+                            try {
                             using (AldedorSvc.IenolasvcClient ws = new AldedorSvc.IenolasvcClient()) {
 
                                 // The first call asks the server which shipments the stored index
@@ -829,12 +817,17 @@ namespace zendelio.FinancialControlling {
 
                                 }
                             }
+                            }
+                            catch (Exception ex) {
+                                errors.Add(new ProcedureStepLog() { EventType = EventTypes.Error, RegDate = DateTime.Now, EventCode = 10, EventMessage = string.Format("{0}", ex.Message) });
+                            }
                         }//sfilters
                         // CFilters follow the same two-step pattern against the road-course
                         // endpoints, comparing course ids instead of shipment ids.
                         foreach (IndexFilterItem item in profile.CFilters) {
                             this.message.Text = string.Format("Проверка на CFilters {0}/{1}", profile.Name, item.Name);
                             Application.DoEvents();
+                            try {
                             using (AldedorSvc.IenolasvcClient ws = new AldedorSvc.IenolasvcClient()) {
                                 // This is the index-side course lookup for one C filter item, the
                                 // counterpart of the S filter index query above.
@@ -909,6 +902,10 @@ namespace zendelio.FinancialControlling {
 
                                 }
                             }
+                            }
+                            catch (Exception ex) {
+                                errors.Add(new ProcedureStepLog() { EventType = EventTypes.Error, RegDate = DateTime.Now, EventCode = 10, EventMessage = string.Format("{0}", ex.Message) });
+                            }
                         }//cfilters
 
                         // S1 filters use the same shipment endpoints as S filters, but the
@@ -917,6 +914,7 @@ namespace zendelio.FinancialControlling {
                             this.message.Text = string.Format("Проверка на S1Filters {0}/{1}", profile.Name, item.Name);
                             Application.DoEvents();
 
+                            try {
                             using (AldedorSvc.IenolasvcClient ws = new AldedorSvc.IenolasvcClient()) {
 
                                 BRIRENEX_ShipmentOrderControlResponse first =
@@ -998,6 +996,10 @@ namespace zendelio.FinancialControlling {
 
                                 }
                             }
+                            }
+                            catch (Exception ex) {
+                                errors.Add(new ProcedureStepLog() { EventType = EventTypes.Error, RegDate = DateTime.Now, EventCode = 10, EventMessage = string.Format("{0}", ex.Message) });
+                            }
                         }//s1filters
 
                     }
@@ -1016,6 +1018,7 @@ namespace zendelio.FinancialControlling {
                         if (dr == System.Windows.Forms.DialogResult.Yes) {
                             break;
                         }
+                        this.stopRequest = false;
                     }
                 }
                 this.btnStop.Visibility = BarItemVisibility.Never;
