@@ -91,7 +91,7 @@ namespace zendelio.ImportExport
 			if (StopRequest)
 			{
 				string Msg = "Желаете да прекратите";
-				if (XtraMessageBox.Show("", Msg, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+				if (XtraMessageBox.Show(Msg, "", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 				{
 					StopRequest = false;
 					return true;
@@ -258,7 +258,7 @@ namespace zendelio.ImportExport
 				RowFrom = 0;
 				RowCount -= 0;
 			}
-			RowTo = RowCount;
+			RowTo = RowFrom + RowCount - 1;
 
 			p1_Label.Font = new Font(p1_Label.Font, FontStyle.Bold);
 			p1_pb.Properties.Minimum = 0;
@@ -447,8 +447,8 @@ namespace zendelio.ImportExport
 				ForwardTime = TimeSpan.FromTicks((AvgTimeList.Sum() / AvgTimeList.Count()) * (RowTo - r));
 				DiffTime = DateTime.Now.Subtract(BeginTime);
 				Application.DoEvents();
-				// Shows r + 1 processed out of RowTo.
-				MessLine1.Text = String.Format("{0} от {1} реда са обработени. Време от началото на анализа {2}, време до края {3}", r + 1, RowTo, DiffTime.ToString(@"hh\:mm\:ss"), ForwardTime.ToString(@"hh\:mm\:ss"));
+				// Shows the rows processed so far out of RowCount.
+				MessLine1.Text = String.Format("{0} от {1} реда са обработени. Време от началото на анализа {2}, време до края {3}", r - RowFrom + 1, RowCount, DiffTime.ToString(@"hh\:mm\:ss"), ForwardTime.ToString(@"hh\:mm\:ss"));
 				p1_pb.Position += 1;
 				LineCounter++;
 				Application.DoEvents();
@@ -609,6 +609,7 @@ namespace zendelio.ImportExport
 				if (!PharseFile())
 				{
 					InAction = false;
+					BtnP1_Exec.Enabled = true;
 					BtnCancel.Text = "Изход";
 					return;
 				}
@@ -627,6 +628,7 @@ namespace zendelio.ImportExport
 			catch (StopRequestException)
 			{
 				InAction = false;
+				BtnP1_Exec.Enabled = true;
 				BtnCancel.Text = "Изход";
 				if (Log.ErrorCount == 0 && AutoCloseEdit.Checked)
 				{
@@ -641,6 +643,7 @@ namespace zendelio.ImportExport
 			catch (Exception ex)
 			{
 				InAction = false;
+				BtnP1_Exec.Enabled = true;
 				BtnCancel.Text = "Изход";
 				XtraMessageBox.Show(
 					String.Format("Проблем при импорт на документи за доставка: {0}", ExceptionMessageFormatter.FormatExceptionMessage(ex)),
