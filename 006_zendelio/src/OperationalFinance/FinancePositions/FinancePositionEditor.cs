@@ -24,7 +24,7 @@ namespace zendelio.OperationalFinance.FinancePositions {
         /// method returns.
         /// </summary>
         public void EditPosition(ObligationContainer FinancePosition) {
-            using FinancePositionEditor01Form  form  =  new(mainForm, role, FinancePosition, new FinancePositionEditorConfiguration());
+            using FinancePositionEditor01Form  form  =  new(mainForm, role, FinancePosition, formConfig);
             form.ShowDialog();
         }
 
