@@ -129,7 +129,10 @@ namespace zendelio.OperationalFinance.FinancePositions
 
 				leasingBindingSource.DataSource = leasings;
 			}
-			catch{}
+			catch
+			{
+				throw;
+			}
 		}
 
 		private void RefillCurrencies()
@@ -369,6 +372,8 @@ namespace zendelio.OperationalFinance.FinancePositions
 						obligation.SupplierName = "";
 						obligation.SupplierProfitCenterId = 0;
 						obligation.SupplierProfitCenterName = "";
+
+						obligation.LeasingOrLoanId = 0;
 						break;
 					}
 				}
@@ -420,6 +425,8 @@ namespace zendelio.OperationalFinance.FinancePositions
 						obligation.CustomerName = "";
 						obligation.CustomerProfitCenterId = 0;
 						obligation.CustomerProfitCenterName = "";
+
+						obligation.LeasingOrLoanId = 0;
 						break;
 					}
 				}
