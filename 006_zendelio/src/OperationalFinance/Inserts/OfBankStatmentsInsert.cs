@@ -117,19 +117,31 @@ namespace zendelio.OperationalFinance.Inserts
                 // schedules a reload of the items grid.
                 statmentsBindingSource.DataSource = q;
             }
-            catch { }
+            catch
+            {
+                statmentsBindingSource.DataSource = null;
+            }
+            // The items follow the new list even when it comes back empty.
+            invoicesBindingSource_CurrentChanged(this, EventArgs.Empty);
         }
         private void RflDetails()
         {
             try
             {
                 var p = statmentsBindingSource.Current as BankStatmentContainer;
-                // With no current row the items grid keeps whatever it showed before.
-                if (p == null) return;
+                // With no current row the items grid is emptied.
+                if (p == null)
+                {
+                    itemsBindingSource.DataSource = null;
+                    return;
+                }
 
                 itemsBindingSource.DataSource = service.GetBankStatmentItems(p.BankStatmentId);
             }
-            catch { }
+            catch
+            {
+                itemsBindingSource.DataSource = null;
+            }
 
         }
         #endregion
@@ -150,7 +162,11 @@ namespace zendelio.OperationalFinance.Inserts
                     Rfl();
                 }
             }
-            catch { }
+            catch (ServiceException) { }
+            catch (Exception ex)
+            {
+                mainForm.GetLogger().LogException(ex.Message, ex, true);
+            }
         }
         private void EditStatment()
         {
@@ -244,7 +260,11 @@ namespace zendelio.OperationalFinance.Inserts
                 // view.
                 Rfl();
             }
-            catch { }
+            catch (ServiceException) { }
+            catch (Exception ex)
+            {
+                mainForm.GetLogger().LogException(ex.Message, ex, true);
+            }
         }
         private void statmentsPopup_BeforePopup(object sender, CancelEventArgs e)
         {
