@@ -158,13 +158,16 @@ namespace zendelio.OperationalFinance.Inserts
 		{
 			try
 			{
-				// Any failure, including a call before Exec, is swallowed, and the grid keeps the
-				// list it already had.
+				// Any failure, including a call before Exec, empties the grid. The service shows
+				// its own errors.
 				externalNotesBindingSource.DataSource = service.GetExternalNotesForAp(accountingPeriod.AccountingPeriodId, ExternalDocumentClasses.CompanyAdvanceEntry);
 			}
 			catch
 			{
+				externalNotesBindingSource.DataSource = typeof(ExternalNoteContainer);
 			}
+			// The payments follow the new list even when it comes back empty.
+			invoicesBindingSource_CurrentChanged(this, EventArgs.Empty);
 		}
 
 		private void RflDetails()
@@ -182,6 +185,7 @@ namespace zendelio.OperationalFinance.Inserts
 			}
 			catch
 			{
+				paymentsBindingSource.DataSource = null;
 			}
 		}
 
@@ -208,11 +212,15 @@ namespace zendelio.OperationalFinance.Inserts
 			detailsRefil.Enabled = false;
 			// The current row is read again when the timer fires, because the row that raised the
 			// event may no longer be current. If the list is empty the result is null, and the
-			// payments grid keeps its previous rows.
+			// payments grid is emptied.
 			currentExternalNote = externalNotesBindingSource.Current as ExternalNoteContainer;
 			if (!(currentExternalNote == null))
 			{
 				RflDetails();
+			}
+			else
+			{
+				paymentsBindingSource.DataSource = null;
 			}
 		}
 
@@ -507,7 +515,7 @@ namespace zendelio.OperationalFinance.Inserts
 			colTotalAmount.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Bold);
 			colTotalAmount.AppearanceHeader.Options.UseFont = true;
 			colTotalAmount.Caption = "Сума";
-			colTotalAmount.DisplayFormat.FormatString = "###,###,###.00";
+			colTotalAmount.DisplayFormat.FormatString = "###,###,##0.00";
 			colTotalAmount.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
 			colTotalAmount.FieldName = "TotalAmount";
 			colTotalAmount.Name = "colTotalAmount";
