@@ -110,8 +110,8 @@ namespace zendelio.OperationalFinance.Inserts
 
         #region Refil
         /// <summary>
-        /// This replaces the whole list for the current period. If the call throws, the previous
-        /// list stays bound. A new data source also moves the current row, which raises
+        /// This replaces the whole list for the current period. If the call throws, the list is
+        /// emptied. A new data source also moves the current row, which raises
         /// CurrentChanged and schedules a detail refresh through the timer.
         /// </summary>
         private void Rfl()
@@ -124,15 +124,17 @@ namespace zendelio.OperationalFinance.Inserts
             }
             catch
             {
-
+                costdocBindingSource.DataSource = typeof(CostdocContainer);
             }
+            // The details follow the new list even when it comes back empty.
+            invoicesBindingSource_CurrentChanged(this, EventArgs.Empty);
         }
         #endregion
 
         #region Details refiles
         /// <summary>
         /// Only the selected detail tab is loaded. The other tabs keep the data of whichever
-        /// costdoc they last showed until they are selected again.
+        /// costdoc they last showed until they are selected again, or until no costdoc is selected.
         /// </summary>
         private void RflDetails()
         {
@@ -154,8 +156,8 @@ namespace zendelio.OperationalFinance.Inserts
         {
             try
             {
-                // If this call throws, the positions grid keeps the rows of the previously shown
-                // costdoc.
+                // If this call throws, the positions grid is emptied rather than keeping the rows
+                // of the previously shown costdoc.
                 var obl = service.GetCostdocObligations(currentCostdoc.CostdocId);
 
                 foreach (var o in obl)
@@ -184,7 +186,7 @@ namespace zendelio.OperationalFinance.Inserts
             }
             catch
             {
-
+                obligationsBindingSource.DataSource = typeof(ObligationContainer);
             }
         }
 
@@ -216,12 +218,13 @@ namespace zendelio.OperationalFinance.Inserts
         {
             try
             {
-                // If this call throws, the payments grid keeps the rows of the previously shown
-                // costdoc.
+                // If this call throws, the payments grid is emptied rather than keeping the rows
+                // of the previously shown costdoc.
                 paymentsBindingSource.DataSource = service.GetCashOrBankTransactionsForCostdoc(currentCostdoc.CostdocId);
             }
             catch
             {
+                paymentsBindingSource.DataSource = typeof(CashOrBankAccountTransactionContainer);
             }
         }
         #endregion
@@ -264,7 +267,11 @@ namespace zendelio.OperationalFinance.Inserts
             // selected when the timer fires. That may not be the row that raised the event.
             currentCostdoc = costdocBindingSource.Current as CostdocContainer;
             if (currentCostdoc == null)
+            {
+                obligationsBindingSource.DataSource = typeof(ObligationContainer);
+                paymentsBindingSource.DataSource = typeof(CashOrBankAccountTransactionContainer);
                 return;
+            }
 
             RflDetails();
         }
@@ -469,6 +476,7 @@ namespace zendelio.OperationalFinance.Inserts
             DevExpress.XtraEditors.FormatConditionIconSet formatConditionIconSet2 = new DevExpress.XtraEditors.FormatConditionIconSet();
             DevExpress.XtraEditors.FormatConditionIconSetIcon formatConditionIconSetIcon2 = new DevExpress.XtraEditors.FormatConditionIconSetIcon();
             DevExpress.XtraEditors.FormatConditionIconSetIcon formatConditionIconSetIcon3 = new DevExpress.XtraEditors.FormatConditionIconSetIcon();
+            this.components = new System.ComponentModel.Container();
             this.splitContainerControl1 = new DevExpress.XtraEditors.SplitContainerControl();
             this.accDocumentsListTabControl = new DevExpress.XtraTab.XtraTabControl();
             this.accDocumentsListTabSimple = new DevExpress.XtraTab.XtraTabPage();
@@ -582,7 +590,7 @@ namespace zendelio.OperationalFinance.Inserts
             this.colRegDate = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colRegByName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.bm = new DevExpress.XtraBars.BarManager();
+            this.bm = new DevExpress.XtraBars.BarManager(this.components);
             this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
@@ -593,7 +601,7 @@ namespace zendelio.OperationalFinance.Inserts
             this.btnCreditNoteCreate = new DevExpress.XtraBars.BarButtonItem();
             this.btnCostdocWriteOff = new DevExpress.XtraBars.BarButtonItem();
             this.btnCostdocWriteOffBack = new DevExpress.XtraBars.BarButtonItem();
-            this.detailsRefil = new System.Windows.Forms.Timer();
+            this.detailsRefil = new System.Windows.Forms.Timer(this.components);
             this.documentsPopup = new DevExpress.XtraBars.PopupMenu();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).BeginInit();
             this.splitContainerControl1.SuspendLayout();
@@ -1593,7 +1601,7 @@ namespace zendelio.OperationalFinance.Inserts
             // colObligationAmount
             // 
             this.colObligationAmount.Caption = "Сума";
-            this.colObligationAmount.DisplayFormat.FormatString = "###,###,###.00";
+            this.colObligationAmount.DisplayFormat.FormatString = "###,###,##0.00";
             this.colObligationAmount.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
             this.colObligationAmount.FieldName = "Amount";
             this.colObligationAmount.Name = "colObligationAmount";
