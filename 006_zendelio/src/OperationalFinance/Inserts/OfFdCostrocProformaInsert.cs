@@ -94,14 +94,19 @@ namespace zendelio.OperationalFinance.Inserts
 
         void Rfl()
         {
-            // Any service failure is swallowed and the grid keeps its previous data.
+            // A service failure, which the service shows itself, empties the grid.
             try
             {                
                 // Both list grids share this binding source, so one assignment refreshes the
                 // simple and the detailed view and fires CurrentChanged.
                 costdocProformasBindingSource.DataSource = service.GetCostdocProformasForAp(accountingPeriod.AccountingPeriodId);
             }
-            catch { }
+            catch
+            {
+                costdocProformasBindingSource.DataSource = null;
+            }
+            // The details follow the new list even when it comes back empty.
+            invoicesBindingSource_CurrentChanged(this, EventArgs.Empty);
         }
 
         void RflDetails()
@@ -118,7 +123,10 @@ namespace zendelio.OperationalFinance.Inserts
             {
                 obligationsBindingSource.DataSource = service.GetCostdocProformaObligations(currentCostdocProforma.CostdocProformaId);
             }
-            catch { }
+            catch
+            {
+                obligationsBindingSource.DataSource = null;
+            }
         }
 
         /// <summary>
@@ -144,7 +152,10 @@ namespace zendelio.OperationalFinance.Inserts
             {
                 paymentsBindingSource.DataSource = service.GetCashOrBankTransactionsForCostdocProforma(currentCostdocProforma.CostdocProformaId);
             }
-            catch { }
+            catch
+            {
+                paymentsBindingSource.DataSource = null;
+            }
         }
 
         void CancelCostdocProforma()
@@ -188,8 +199,13 @@ namespace zendelio.OperationalFinance.Inserts
             // row that is current when the timer fires.
             currentCostdocProforma = costdocProformasBindingSource.Current as CostdocProformaContainer;
             // With no current proforma (empty list or a DataSource with no rows) the detail grids
-            // keep their previous contents.
-            if (currentCostdocProforma == null) return;
+            // are cleared.
+            if (currentCostdocProforma == null)
+            {
+                obligationsBindingSource.DataSource = null;
+                paymentsBindingSource.DataSource = null;
+                return;
+            }
 
             RflDetails();
         }
