@@ -155,10 +155,9 @@ namespace zendelio.OperationalFinance.Inserts
                 // For a canceled document l14 stays empty, because it was cleared at the top.
                 if (this.currentInvoice.IsCanceled)
                 {
-                    // CancelationDate.Value throws when a canceled document has no date; the empty
-                    // catch below then swallows it and leaves the labels partly filled.
+                    // A canceled document without a cancel date is shown with an empty date.
                     this.l12.Text = string.Format("<color=red>Анулиран на {0} от {1} ({2}).</color>",
-                       this.currentInvoice.CancelationDate.Value.ToString("dd/MM/yyyy HH:mm:ss"), this.currentInvoice.CanceledByName, this.currentInvoice.CanceledBy);
+                       this.currentInvoice.CancelationDate.HasValue ? this.currentInvoice.CancelationDate.Value.ToString("dd/MM/yyyy HH:mm:ss") : "", this.currentInvoice.CanceledByName, this.currentInvoice.CanceledBy);
                 }
                 else
                 {
@@ -241,8 +240,10 @@ namespace zendelio.OperationalFinance.Inserts
 
                 obligationsBindingSource.DataSource = obligations;
             }
-            catch
+            catch (ServiceException) { }
+            catch (Exception ex)
             {
+                mainForm.GetLogger().LogException(ex.Message, ex, true);
             }
         }
 
@@ -252,8 +253,10 @@ namespace zendelio.OperationalFinance.Inserts
             {
                 this.paymentsBindingSource.DataSource = service.GetCashOrBankTransactionsForInvoice(currentInvoice.InvoiceId);
             }
-            catch
+            catch (ServiceException) { }
+            catch (Exception ex)
             {
+                mainForm.GetLogger().LogException(ex.Message, ex, true);
             }
         }
 
@@ -273,6 +276,9 @@ namespace zendelio.OperationalFinance.Inserts
         {
             try
             {
+                InvoiceContainer invoice = invoicesBindingSource.Current as InvoiceContainer;
+                if (invoice == null) { return; }
+
                 string uac = UacForm.UacCheck();
 
                 // Editing is checked against the "acc_invoicing_01_edit" rule, which differs from
@@ -286,10 +292,8 @@ namespace zendelio.OperationalFinance.Inserts
 
                 FdDocumentEditorFormSettings settings = new FdDocumentEditorFormSettings() { ShowUnitPrice = false };
 
-                // currentInvoice is the row from the last debounced refresh, which can lag behind
-                // the focused row for one timer interval. It is null if no refresh has happened
-                // yet.
-                using (InvoiceEditor01Form frm = new InvoiceEditor01Form(mainForm, role, this.currentInvoice.InvoiceId, settings))
+                // The focused row is read directly, like the other row actions.
+                using (InvoiceEditor01Form frm = new InvoiceEditor01Form(mainForm, role, invoice.InvoiceId, settings))
                 {
                     frm.ShowDialog();
 
@@ -298,6 +302,7 @@ namespace zendelio.OperationalFinance.Inserts
                     Rfl();
                 }
             }
+            catch (welnerio.Exceptions.AbortException) { }
             catch (Exception ex)
             {
                 mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(ex.Message), ex, false);
