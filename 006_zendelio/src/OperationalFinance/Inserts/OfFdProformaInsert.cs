@@ -129,8 +129,10 @@ namespace zendelio.OperationalFinance.Inserts
             {
                 this.proformaItemsBindingSource.DataSource = this.service.GetProformaContent(this.currentProforma.ProformaId);
             }
-            catch
+            catch (Exception exc)
             {
+                this.proformaItemsBindingSource.DataSource = null;
+                mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(exc.Message), exc, false);
             }
         }
 
@@ -143,8 +145,10 @@ namespace zendelio.OperationalFinance.Inserts
             {
                 this.obligationsBindingSource.DataSource = this.service.GetProformaObligations(this.currentProforma.ProformaId);
             }
-            catch
+            catch (Exception exc)
             {
+                this.obligationsBindingSource.DataSource = null;
+                mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(exc.Message), exc, false);
             }
         }
 
