@@ -78,8 +78,11 @@ namespace zendelio.OperationalFinance.Inserts
                 #pragma warning restore DF0030
                 
             }
-            catch
-            { }
+            catch (ServiceException) { }
+            catch (Exception Exc)
+            {
+                mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(Exc.Message), Exc, true);
+            }
         }
 
         /// <summary>
@@ -204,8 +207,8 @@ namespace zendelio.OperationalFinance.Inserts
                 obligation.CurrencyCode = "EUR";
 
                 // A deal template's config is matched on both template id and company accounting;
-                // when none matches, the currency stays EUR, but the later read of
-                // ObligationLibrary requires a match.
+                // when none matches, the currency stays EUR and the editor keeps its default
+                // ObligationLibrary.
                 GlDealConfig dealConfig = glRoleConfiguration.GlDealConfigs.Where(w => w.Id == deal.TemplateId &&
                     w.CaId == deal.CompanyAccountingId).FirstOrDefault();
                 
@@ -241,7 +244,7 @@ namespace zendelio.OperationalFinance.Inserts
                 conf.CanEditCustomer = !deal.ExclusiveCorespondent;
                 conf.AllowedFinanceCentersIds = deal.DealProps.AllowedFinanceCenters;
                 conf.CaId = accountingPeriod.CompanyAccountingId;
-                conf.ObligationLibrary = dealConfig.ObligationLibrary;
+                conf.ObligationLibrary = dealConfig != null ? dealConfig.ObligationLibrary : conf.ObligationLibrary;
                 
                 
 
@@ -319,7 +322,7 @@ namespace zendelio.OperationalFinance.Inserts
                 conf.CanEditSupplier = !deal.ExclusiveCorespondent;
                 conf.AllowedFinanceCentersIds = deal.DealProps.AllowedFinanceCenters;
                 conf.CaId = accountingPeriod.CompanyAccountingId;
-                conf.ObligationLibrary = dealConfig.ObligationLibrary;
+                conf.ObligationLibrary = dealConfig != null ? dealConfig.ObligationLibrary : conf.ObligationLibrary;
 
                 using (FinancePositionEditor03Form frm = new FinancePositionEditor03Form(mainForm, role, oblg, conf))
                 {
@@ -881,8 +884,8 @@ namespace zendelio.OperationalFinance.Inserts
 
                 // Edit and delete are offered only for positions without a document; opening the
                 // document is offered only for positions that have one.
-                btnEditObligation.Enabled = obligation.FdId == 0;
-                btnDeleteObligation.Enabled = obligation.FdId == 0;
+                btnEditObligation.Enabled = obligation.FdId == 0 && dealConfig.ActionMap.CanEditObligation;
+                btnDeleteObligation.Enabled = obligation.FdId == 0 && dealConfig.ActionMap.CanDeleteObligation;
                 btnEditFd2.Enabled = obligation.FdId != 0;
             
 
@@ -1060,8 +1063,11 @@ namespace zendelio.OperationalFinance.Inserts
                 Rfl();
             }
             catch (AbortException) { }
-            catch
-            { }
+            catch (ServiceException) { }
+            catch (Exception Exc)
+            {
+                mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(Exc.Message), Exc, true);
+            }
         }
 
         private void btnCancelFdCostdocProforma_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
