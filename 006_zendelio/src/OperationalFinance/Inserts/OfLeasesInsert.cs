@@ -53,14 +53,14 @@ namespace zendelio.OperationalFinance.Inserts
                 this.Parent = Parent;
                 this.Dock = DockStyle.Fill;
                 this.BringToFront();
+                accountingPeriod = AccountingPeriod;
                 glConfiguration = configurationService.LoadGlConfiguration();
 
-                accountingPeriod = AccountingPeriod;
                 Rfl();
             }
-            catch
+            catch (Exception ex)
             {
-
+                mainForm.GetLogger().LogException(ex.Message, ex, true);
             }
         }
         #endregion
@@ -95,7 +95,7 @@ namespace zendelio.OperationalFinance.Inserts
         #region operation
         /// <summary>
         /// Reloads the leases for the current accounting period. Exec must have set
-        /// accountingPeriod before this runs; otherwise the null reference is swallowed and the
+        /// accountingPeriod before this runs; otherwise the null reference is reported and the
         /// grid stays empty.
         /// </summary>
         void Rfl()
@@ -106,9 +106,9 @@ namespace zendelio.OperationalFinance.Inserts
                 // schedules an obligation reload.
                 leasesBindingSource.DataSource = service.GetLLForAp(accountingPeriod.AccountingPeriodId);
             }
-            catch
+            catch (Exception ex)
             {
-
+                mainForm.GetLogger().LogException(ex.Message, ex, true);
             }
         }
 
@@ -174,12 +174,11 @@ namespace zendelio.OperationalFinance.Inserts
                 }
                 // The note's folder comes from the GL configuration entry for this period's
                 // company accounting. Without a matching entry the method throws and no note is
-                // created. The exception is swallowed by the catch below, so the user sees
-                // nothing.
+                // created. The exception is reported to the user by the catch below.
                 GlConfigurationCaConfig glConfigurationCaConfig = glConfiguration.CaConfigurations.Where(w => w.CaId == accountingPeriod.CompanyAccountingId).FirstOrDefault();
                 if (glConfigurationCaConfig == null)
                 {
-                    throw new ConfigurationNotFoundException();
+                    throw new ConfigurationNotFoundException("Липсва GL конфигурация за фирменото счетоводство на периода.");
                 }
 
                 // The service takes a list of ids, but this screen always sends exactly one: the
@@ -201,9 +200,10 @@ namespace zendelio.OperationalFinance.Inserts
                 // selected lease.
                 rflDetails.Enabled = true;
             }
-            catch
+            catch (ServiceException) { }
+            catch (Exception ex)
             {
-
+                mainForm.GetLogger().LogException(ex.Message, ex, true);
             }
         }
 
@@ -237,9 +237,9 @@ namespace zendelio.OperationalFinance.Inserts
 
                 rflDetails.Enabled = true;
             }
-            catch
+            catch (Exception ex)
             {
-
+                mainForm.GetLogger().LogException(ex.Message, ex, true);
             }
         }
         #endregion
@@ -275,13 +275,13 @@ namespace zendelio.OperationalFinance.Inserts
                     return;
                 }
 
-                // The lease list is not reloaded after deletion, so the removed lease stays
-                // visible until the next Rfl.
+                // The lease list is reloaded after deletion.
                 service.DeleteLL(ll.LeasingOrLoanId);
+                Rfl();
             }
-            catch
+            catch (Exception ex)
             {
-
+                mainForm.GetLogger().LogException(ex.Message, ex, true);
             }
         }
 
