@@ -346,7 +346,10 @@ namespace zendelio.OperationalFinance.Inserts
                 }
 
             }
-            catch { }
+            catch
+            {
+                loanObligationsBindingSource.DataSource = null;
+            }
         }
 
         private void btnEditObligation_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
