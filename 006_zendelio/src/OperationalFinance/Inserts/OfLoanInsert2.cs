@@ -94,7 +94,7 @@ namespace zendelio.OperationalFinance.Inserts
                 // through CurrentChanged.
                 loansBindingSource.DataSource = service.GetLLForAp(accountingPeriod.AccountingPeriodId);
             }
-            catch { }
+            catch (Exception ex) { mainForm.GetLogger().LogException(ex.Message, ex, true); }
         }
 
         void NewLoan()
@@ -123,7 +123,7 @@ namespace zendelio.OperationalFinance.Inserts
                     Rfl();
                 }
             }
-            catch { }
+            catch (Exception ex) { mainForm.GetLogger().LogException(ex.Message, ex, true); }
         }
 
         void CreateExNote()
@@ -308,7 +308,11 @@ namespace zendelio.OperationalFinance.Inserts
                 // is current when the timer fires.
                 loanObligationsBindingSource.DataSource = obs;
             }
-            catch { }
+            catch (Exception ex)
+            {
+                loanObligationsBindingSource.DataSource = new List<ObligationContainer>();
+                mainForm.GetLogger().LogException(ex.Message, ex, true);
+            }
         }
         #endregion
 
