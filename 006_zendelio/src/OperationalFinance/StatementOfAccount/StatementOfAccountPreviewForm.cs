@@ -68,6 +68,7 @@ namespace zendelio.OperationalFinance.StatementOfAccount
             statementOfAccountPreviewControl = new StatementOfAccountPreviewControl(mainForm, role);
             statementOfAccountPreviewControl.Parent = this;
             statementOfAccountPreviewControl.Dock = DockStyle.Fill;
+            statementOfAccountPreviewControl.BringToFront();
         }
 
         #endregion
