@@ -269,7 +269,9 @@ namespace calverix.Editors
                         customerParams.OperatorId = ViewRes.Accountings[0].CompanyId;
                         customerParams.OperatorName = ViewRes.Accountings[0].CompanyName;
 
+                        wizTabControl.SelectedPageChanging -= wizTabControl_SelectedPageChanging;
                         wizTabControl.SelectedTabPage = wizStep2Page;
+                        wizTabControl.SelectedPageChanging += wizTabControl_SelectedPageChanging;
                         wizStep1Page.PageVisible = false;
                         Application.DoEvents();
                         // The client list is loaded explicitly here because this path does not go
@@ -608,6 +610,13 @@ namespace calverix.Editors
 
         private bool LeavePage2()
         {
+            if (customerParams.IsNewCustomer)
+            {
+                companySearchEdit.ErrorText = "";
+                wizStep2Page.Image = null;
+                return true;
+            }
+
             var company = companiesView.GetFocusedRow() as CompanyContainer;
             if (company == null)
             {
@@ -1077,7 +1086,7 @@ namespace calverix.Editors
 
             // EditValue is cast to int and matched by CompanyId, which is the ValueMember of the
             // lookup.
-            var head = data.Find(p => p.CompanyId == (int)warehouseOperatorEdit.EditValue);
+            var head = data.Find(p => warehouseOperatorEdit.EditValue is int && p.CompanyId == (int)warehouseOperatorEdit.EditValue);
             if (head == null)
                 return;
 
