@@ -454,8 +454,8 @@ namespace calverix.Editors
                 warehouseNameEdit.ErrorText = "Моля изберете име за новия склад";
 
                 // Page 1 has two checks, and both write the same page image. If the client check
-                // fails but the name check passes, the name branch clears the image, so the error
-                // icon on the tab can be missing even when the method returns false.
+                // fails but the name check passes, the name branch leaves the image as it is, so
+                // the error icon stays on the tab when the method returns false.
                 wizStep1Page.Image = Images.Error16x16;
                 customerParams.WarehouseName = "";
                 errCount++;
@@ -463,7 +463,8 @@ namespace calverix.Editors
             else
             {
                 warehouseNameEdit.ErrorText = "";
-                wizStep1Page.Image = null;
+                if (errCount == 0)
+                    wizStep1Page.Image = null;
                 // The stored name puts the client owner name before the text the user typed. For
                 // example, the owner "Acme" and the input "North" give "Acme - North". This works
                 // because the client was read just above and given to WarehouseGroupName. With no
