@@ -381,6 +381,7 @@ namespace calverix.Editors
             {
                 // The catalog must be loaded before the role loop, which reads home pages from it.
                 LoadHomePageCatalog();
+                if (homePageCatalog == null) return;
 
                 step++;
 
