@@ -15,7 +15,7 @@ namespace calverix.QuataZa.Browsers
 
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SessionManagerForm));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(WinClientLogBrowserForm));
             this.SuspendLayout();
             // 
             // WinClientLogBrowserForm
@@ -24,8 +24,8 @@ namespace calverix.QuataZa.Browsers
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(873, 455);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
-            this.Name = "SessionManagerForm";
-            this.Text = "Сесии";
+            this.Name = "WinClientLogBrowserForm";
+            this.Text = "Клиентски логове";
             this.ResumeLayout(false);
         }
     }
