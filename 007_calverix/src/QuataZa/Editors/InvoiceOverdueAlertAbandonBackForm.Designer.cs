@@ -17,7 +17,8 @@ namespace calverix.QuataZa.Editors {
                this.messageLabel = new DevExpress.XtraEditors.LabelControl();
                this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
                this.activationCommentsEdit = new DevExpress.XtraEditors.MemoEdit();
-               this.startup = new System.Windows.Forms.Timer();
+               this.components = new System.ComponentModel.Container();
+               this.startup = new System.Windows.Forms.Timer(this.components);
                ((System.ComponentModel.ISupportInitialize)(this.activationCommentsEdit.Properties)).BeginInit();
                this.SuspendLayout();
                // 
