@@ -29,6 +29,8 @@ namespace calverix.QuataZa.Editors
         private ApplicationEmployeeConfig applicationEmployeeConfig;
         private bool applicationEmployeeConfigIsChanged;
 
+        private bool loginSaved;
+
         public LoginEditorForm()
         {
             InitializeComponent();
@@ -112,6 +114,7 @@ namespace calverix.QuataZa.Editors
         {
             try
             {
+                loginSaved = false;
                 // Commits any pending editor value into login before Name is read.
                 LoginBindingSource.EndEdit();
 
@@ -190,6 +193,7 @@ namespace calverix.QuataZa.Editors
                         mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (LoginEditorForm.TrySaveLogin) - сървъра не върна резултат (2)", new object[] { }), true);
                         return;
                     }
+                    loginSaved = true;
                 }
 
             }
@@ -564,6 +568,10 @@ namespace calverix.QuataZa.Editors
             // Each save step catches and logs its own exceptions, so a failure in one does not
             // stop the steps that follow.
             TrySaveLogin();
+            if (!loginSaved)
+            {
+                return;
+            }
             TrySaveXmppConfig();
             TrySaveSmtpConfig();
             TrySaveApplicationConfig();
