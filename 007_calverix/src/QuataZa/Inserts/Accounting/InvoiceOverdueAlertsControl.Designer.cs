@@ -17,6 +17,7 @@ namespace calverix.QuataZa.Inserts.Accounting
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             DevExpress.XtraGrid.GridFormatRule gridFormatRule1 = new DevExpress.XtraGrid.GridFormatRule();
             DevExpress.XtraEditors.FormatConditionRuleValue formatConditionRuleValue1 = new DevExpress.XtraEditors.FormatConditionRuleValue();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject1 = new DevExpress.Utils.SerializableAppearanceObject();
@@ -80,7 +81,7 @@ namespace calverix.QuataZa.Inserts.Accounting
             this.colAlertSubscriber = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colAlertStatus = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colAlertStatusNote = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.detailsRefill = new System.Windows.Forms.Timer();
+            this.detailsRefill = new System.Windows.Forms.Timer(this.components);
             this.invoiceListPopup = new DevExpress.XtraBars.PopupMenu();
             this.invoiceClosedListPopup = new DevExpress.XtraBars.PopupMenu();
             ((System.ComponentModel.ISupportInitialize)(this.ribbon)).BeginInit();
