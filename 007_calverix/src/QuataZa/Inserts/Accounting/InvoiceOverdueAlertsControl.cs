@@ -733,10 +733,10 @@ namespace calverix.QuataZa.Inserts.Accounting
                 if (invoiceOverdueAlertBrowserPersonalConfig == null)
                     return;
 
-                // This sets ColumnAutoWidth directly from the scrollable flag before the layout is
+                // This sets ColumnAutoWidth to the opposite of the scrollable flag before the layout is
                 // saved, so the auto-width state is written into the serialized layout.
                 invoiceOverdueAlertsView.OptionsView.ColumnAutoWidth =
-                    invoiceOverdueAlertBrowserPersonalConfig.GridIsHorizontalScrollable;
+                    !invoiceOverdueAlertBrowserPersonalConfig.GridIsHorizontalScrollable;
 
                 if (invoiceOverdueAlertBrowserPersonalConfig.SaveGridLayout == true)
                 {
@@ -1007,10 +1007,13 @@ namespace calverix.QuataZa.Inserts.Accounting
 
                 // The scroll preference is applied again after a reset, because restoring the
                 // designer layout brings back its column widths.
-                invoiceOverdueAlertsView.OptionsView.ColumnAutoWidth = !invoiceOverdueAlertBrowserPersonalConfig.GridIsHorizontalScrollable;
-                if (invoiceOverdueAlertBrowserPersonalConfig.GridIsHorizontalScrollable == true)
+                if (invoiceOverdueAlertBrowserPersonalConfig != null)
                 {
-                    colInvoiceCustomerName.Width = 600;
+                    invoiceOverdueAlertsView.OptionsView.ColumnAutoWidth = !invoiceOverdueAlertBrowserPersonalConfig.GridIsHorizontalScrollable;
+                    if (invoiceOverdueAlertBrowserPersonalConfig.GridIsHorizontalScrollable == true)
+                    {
+                        colInvoiceCustomerName.Width = 600;
+                    }
                 }
             }
         }
