@@ -426,7 +426,7 @@ namespace calverix.QuataZa.Inserts.Accounting
 					}
 
 					// Each selected article is saved in its own call. If one save throws, the loop
-					// stops, the earlier saves remain and the tree is not reloaded.
+					// stops, the earlier saves remain and the tree is reloaded to show them.
 					foreach (ArticleContainer article in form.GetSelectedArticles())
 					{
 						ArticleGroupItemContainer newItem = new ArticleGroupItemContainer()
@@ -450,7 +450,10 @@ namespace calverix.QuataZa.Inserts.Accounting
 					RefillArticleGroupsItems();
 				}
 			}
-			catch (Exception ex){}					
+			catch (Exception ex)
+			{
+				RefillArticleGroupsItems();
+			}
 		}
 		
 		public void Exec(object Parent, IMainForm MainForm, RoleContainer Role)
