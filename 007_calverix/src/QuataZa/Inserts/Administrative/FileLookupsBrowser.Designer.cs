@@ -23,6 +23,7 @@ namespace calverix.QuataZa.Inserts.Administrative
         /// </summary>
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             this.splitContainerControl1 = new DevExpress.XtraEditors.SplitContainerControl();
             this.fileLookupsGrid = new DevExpress.XtraGrid.GridControl();
             this.fileLookupsBindingSource = new System.Windows.Forms.BindingSource();
@@ -35,7 +36,7 @@ namespace calverix.QuataZa.Inserts.Administrative
             this.colCode = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colStringCode = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colText = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.ItemsRefill = new System.Windows.Forms.Timer();
+            this.ItemsRefill = new System.Windows.Forms.Timer(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).BeginInit();
             this.splitContainerControl1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.fileLookupsGrid)).BeginInit();
