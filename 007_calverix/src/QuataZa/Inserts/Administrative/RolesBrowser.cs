@@ -259,8 +259,10 @@ namespace calverix.QuataZa.Inserts.Administrative
 					if (dlg.ShowDialog() == DialogResult.OK)
 					{
 						// Each selected login is added with its own call. The first failing call
-						// throws, so the remaining logins are skipped, and the users list is not
-						// refreshed because the refill comes after the loop.
+						// throws, so the remaining logins are skipped; the users list is
+						// refreshed in either case.
+						try
+						{
 						foreach (LoginContainer lc in dlg.SelectedLogins)
 						{
 							using (IenolasvcClient svc = new IenolasvcClient())
@@ -282,7 +284,11 @@ namespace calverix.QuataZa.Inserts.Administrative
 									throw new welnerio.Exceptions.ServiceCallCompletedWithServerErrors("COM_RoleControl/AddLoginToRole", resp.Log, "Проблем при прибавяне на потребител в роля", "Прибавяне на потребител в роля");
 							}
 						}
-						this.RefillUsersInRole();
+						}
+						finally
+						{
+							this.RefillUsersInRole();
+						}
 					}
 				}
 			}
@@ -418,6 +424,8 @@ namespace calverix.QuataZa.Inserts.Administrative
 			}
 			catch (Exception exc)
 			{
+				this.settingsPermissions = null;
+				roleSettingsPermissionsLayout.Enabled = false;
 				mainForm.GetLogger().LogException("RolesBrowser.GetSettingsPermission", exc, true);
 			}
 		}
@@ -447,15 +455,16 @@ namespace calverix.QuataZa.Inserts.Administrative
         #region Startup
 
         /// <summary>
-        /// Startup modules exist only for client roles. For any other role the grid keeps the last
-        /// client role's rows, and startupRoleConfiguration still points to that role's
-        /// configuration. Load errors are swallowed.
+        /// Startup modules exist only for client roles. For any other role the grid is cleared and
+        /// startupRoleConfiguration is null. Load errors are shown by the service.
         /// </summary>
         private void LoadStartupConfiguration()
         {
             var currRole = rolesBindingSource.Current as RoleContainer;
             if (currRole == null) return;
 
+            this.startupRoleConfiguration = null;
+            this.startupInfoBindingSource.DataSource = null;
 			if (currRole.RoleType == RoleTypes.Client) {
 				try 
 				{
@@ -469,13 +478,13 @@ namespace calverix.QuataZa.Inserts.Administrative
 
         /// <summary>
         /// Saves startupRoleConfiguration as last loaded. The service is built for the currently
-        /// selected role, which may differ from the role the configuration belongs to.
+        /// selected role, and nothing is saved while no configuration is loaded.
         /// </summary>
         private void SaveStartupConfiguration()
         {
             try {
                 var currRole = rolesBindingSource.Current as RoleContainer;
-                if (currRole == null) return;
+                if (currRole == null || startupRoleConfiguration == null) return;
 
                 var cs = new welnerio.Services.ConfigurationService(mainForm, currRole);
                 cs.SaveStartupRoleConfiguration(startupRoleConfiguration);
