@@ -81,8 +81,13 @@ namespace calverix.QuataZa.Inserts.Administrative
         {
             try
             {
-                // A new client and a new handler subscription are made on every call. A reply to
-                // an earlier request can still arrive and bind its own list.
+                // The previous client is unsubscribed and released before a new one is made, so a
+                // reply to an earlier request does not bind its own list.
+                if (sessionRefillClient != null)
+                {
+                    sessionRefillClient.INFR_SessionControlCompleted -= sessionRefillClient_INFR_SessionControlCompleted;
+                    sessionRefillClient.Abort();
+                }
                 sessionRefillClient = new IenolasvcClient();
                 sessionRefillClient.INFR_SessionControlCompleted += sessionRefillClient_INFR_SessionControlCompleted;
 
@@ -136,6 +141,10 @@ namespace calverix.QuataZa.Inserts.Administrative
 
             try
             {
+                if (sender != sessionRefillClient)
+                {
+                    return;
+                }
 
                 INFR_SessionControlResponse r = e.Result;
 
