@@ -542,6 +542,8 @@ namespace calverix.QuataZa.Inserts.Administrative
             this.redLogLogL3Grid.EmbeddedNavigator.Buttons.Append.Visible = false;
             this.redLogLogL3Grid.EmbeddedNavigator.Buttons.CancelEdit.Visible = false;
             this.redLogLogL3Grid.EmbeddedNavigator.Buttons.Edit.Visible = false;
+            this.redLogLogL3Grid.EmbeddedNavigator.Buttons.EndEdit.Visible = false;
+            this.redLogLogL3Grid.EmbeddedNavigator.Buttons.Remove.Visible = false;
             this.redLogLogL3Grid.EmbeddedNavigator.TextStringFormat = "{0} / {1}";
             this.redLogLogL3Grid.Location = new System.Drawing.Point(0, 0);
             this.redLogLogL3Grid.MainView = this.redLogLogL3View;
