@@ -28,9 +28,13 @@ namespace calverix.QuataZa.Inserts.BRIRENEX
                 var svc = new CommonService(mainForm, role);
                 incoterms = svc.LoadFileLookup("INCOTERMS", "");
             }
-            catch { }
-            // A failed load leaves the previous list (or null) in place, since any exception is
-            // swallowed; a fresh empty lookup is built so the grid always has a list to bind.
+            catch
+            {
+                return;
+            }
+            // A failed load is shown by the service and leaves the previous list (or null) in
+            // place; when the service returns no lookup, a fresh empty one is built so the grid has
+            // a list to bind.
             if (incoterms == null)
             {
                 incoterms = new FileLookup { Name = "INCOTERMS", Language = "", Items = new List<FileLookupItem>() };
@@ -43,10 +47,15 @@ namespace calverix.QuataZa.Inserts.BRIRENEX
 
         void SaveIncoterms()
         {
+            if (incoterms == null)
+            {
+                XtraMessageBox.Show("Списъкът не е зареден.", "Грешка", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             try
             {
                 var svc = new CommonService(mainForm, role);
-                // Save failures are swallowed, so the user gets no sign that nothing was stored.
+                // Save failures are shown by the service.
                 svc.SaveFileLookup(incoterms);
             }
             catch { }
