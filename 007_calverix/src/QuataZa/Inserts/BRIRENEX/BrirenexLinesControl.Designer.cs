@@ -28,6 +28,7 @@ namespace calverix.QuataZa.Inserts.BRIRENEX
         /// </summary>
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             this.transportLinesGrid = new DevExpress.XtraGrid.GridControl();
             this.transportLineяBindingSource = new System.Windows.Forms.BindingSource();
             this.transportLinesView = new DevExpress.XtraGrid.Views.Grid.GridView();
@@ -35,7 +36,7 @@ namespace calverix.QuataZa.Inserts.BRIRENEX
             this.destinationEdit = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
             this.colLineName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.lineNameEdit = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
-            this.Autosave = new System.Windows.Forms.Timer();
+            this.Autosave = new System.Windows.Forms.Timer(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.transportLinesGrid)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.transportLineяBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.transportLinesView)).BeginInit();

@@ -72,6 +72,8 @@ namespace calverix.QuataZa.Inserts.BRIRENEX
 
         public void Shutdown()
         {
+            // An edit still waiting for the autosave is saved now: Dispose stops the timer.
+            if (Autosave.Enabled) Autosave_Tick(Autosave, EventArgs.Empty);
             Dispose();
         }
 
