@@ -123,7 +123,11 @@ namespace calverix.QuataZa.Inserts.BRIRENEX
                 service.DeactivateCDWarehouses(cd.CDWarehouseId);
                 RefillCdList();
             }
-            catch { }
+            catch (ServiceException) { }
+            catch (Exception ex)
+            {
+                mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(ex.Message), ex, true);
+            }
         }
 
         /// <summary>
@@ -139,7 +143,11 @@ namespace calverix.QuataZa.Inserts.BRIRENEX
                 service.ActivateCDWarehouses(cd.CDWarehouseId);
                 RefillCdList();
             }
-            catch { }
+            catch (ServiceException) { }
+            catch (Exception ex)
+            {
+                mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(ex.Message), ex, true);
+            }
         }
 
         #endregion
