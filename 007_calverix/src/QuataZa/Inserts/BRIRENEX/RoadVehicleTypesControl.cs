@@ -21,8 +21,7 @@ namespace calverix.QuataZa.Inserts.BRIRENEX
         }
 
         /// <summary>
-        /// Service failures are swallowed here, so the grid keeps its last data and the user sees
-        /// no error.
+        /// On a service failure the grid keeps its last data; the service shows the error.
         /// </summary>
         private void Refill()
         {
@@ -67,8 +66,9 @@ namespace calverix.QuataZa.Inserts.BRIRENEX
                     Refill();
                 }
             }
-            catch
+            catch (System.Exception ex)
             {
+                XtraMessageBox.Show(ex.Message, "Грешка", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -96,7 +96,7 @@ namespace calverix.QuataZa.Inserts.BRIRENEX
 
         /// <summary>
         /// Exec must run before any button handler, since it creates brirenexService; a click earlier
-        /// throws inside the try and is silently ignored.
+        /// throws inside the try and is caught there.
         /// </summary>
         public void Exec(object Parent, IMainForm MainForm, RoleContainer Role)
         {
