@@ -321,7 +321,7 @@ namespace calverix.QuataZa.Inserts.CRM
 			// rowSourceItemsSearchMonth
 			// 
 			this.rowSourceItemsSearchMonth.Name = "rowSourceItemsSearchMonth";
-			this.rowSourceItemsSearchMonth.Properties.Caption = "Месеци назад";
+			this.rowSourceItemsSearchMonth.Properties.Caption = "Месец";
 			this.rowSourceItemsSearchMonth.Properties.FieldName = "SourceItemsSearchMonth";
 			this.rowSourceItemsSearchMonth.Properties.RowEdit = this.sourceItemsSearchMonthEdit;
 			// 
@@ -335,7 +335,7 @@ namespace calverix.QuataZa.Inserts.CRM
 			// rowSourceItemsSearchMonthsBack
 			// 
 			this.rowSourceItemsSearchMonthsBack.Name = "rowSourceItemsSearchMonthsBack";
-			this.rowSourceItemsSearchMonthsBack.Properties.Caption = "Месец";
+			this.rowSourceItemsSearchMonthsBack.Properties.Caption = "Месеци назад";
 			this.rowSourceItemsSearchMonthsBack.Properties.FieldName = "SourceItemsSearchMonthsBack";
 			this.rowSourceItemsSearchMonthsBack.Properties.RowEdit = this.sourceItemsSearchMonthsBackEdit;
 			// 
