@@ -91,7 +91,8 @@ namespace calverix.QuataZa.Inserts.CRM
             }
             catch
             {
-                // Do nothing
+                crmWeekCallListRoleConfig = null;
+                crmWeekCallListRoleConfigBindingSource.DataSource = null;
             }
         }
 
