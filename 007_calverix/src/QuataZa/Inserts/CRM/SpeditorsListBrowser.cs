@@ -45,7 +45,9 @@ namespace calverix.QuataZa.Inserts.CRM
             }
             catch
             {
-
+                speditorList = null;
+                speditorsBindingSource.DataSource = new List<SpeditorListItem>();
+                btnSaveChanges.Enabled = false;
             }
         }
 
@@ -103,8 +105,8 @@ namespace calverix.QuataZa.Inserts.CRM
                 // Removes by login rather than by reference, so every row sharing this login goes,
                 // not just the focused one.
                 speditorList.Speditors.RemoveAll(p => p.Login == speditorListItem.Login);
-                // The list is saved before the grid is rebound; a failed save is swallowed, so the
-                // row disappears from view while the service may still hold it.
+                // The list is saved before the grid is rebound; a failed save is shown by the
+                // service, but the row disappears from view while the service may still hold it.
                 Save();
                 speditorsBindingSource.ResetBindings(false);
             }
