@@ -265,6 +265,7 @@ namespace calverix.QuataZa.Inserts.Common
                 }
 
                 currencyLogsBindingSource.Clear();
+                currencyLog = null;
 
                 currencyLog = service.LoadCurrencyLog(date.BegDate);
                 currencyLogsBindingSource.DataSource = currencyLog;
