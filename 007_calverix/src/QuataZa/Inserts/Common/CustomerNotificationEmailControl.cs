@@ -103,10 +103,11 @@ namespace calverix.QuataZa.Inserts.Common
             try
             {
                 // Current is null when the list is empty or has not yet been filled, and the
-                // method returns without calling the service.
+                // method clears the e-mail grid and returns without calling the service.
                 SubjectContainer c = customersBindingSource.Current as SubjectContainer;
                 if (c == null)
                 {
+                    customerEmailsBindingSource.DataSource = typeof(ContactContainer);
                     return;
                 }
                 using (IenolasvcClient proxy = new IenolasvcClient())
@@ -199,13 +200,16 @@ namespace calverix.QuataZa.Inserts.Common
         /// consulted, because the contact object is sent as it is.
         /// </summary>
         void EditEmail() {
+            ContactContainer e = null;
+            string oldValue = null;
             try
             {
-                ContactContainer e = customerEmailsBindingSource.Current as ContactContainer;
+                e = customerEmailsBindingSource.Current as ContactContainer;
                 if (e == null)
                 {
                     return;
                 }
+                oldValue = e.ContactValue;
                 using (CustomerNotificationEmailEditor form = new CustomerNotificationEmailEditor())
                 {
                     form.SetEmail(e.ContactValue);
@@ -228,11 +232,13 @@ namespace calverix.QuataZa.Inserts.Common
                     });
                     if (response == null)
                     {
+                        e.ContactValue = oldValue;
                         mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (WarehouseConfigurationControl.Refill) - сървъра не върна резултат (1)"), true);
                         return;
                     }
                     if (mainForm.GetLogger().LogAldedorResponse("", response.Log, true) > 0)
                     {
+                        e.ContactValue = oldValue;
                         return;
                     }
                     // The reload replaces the row objects, so values changed locally are
@@ -242,6 +248,10 @@ namespace calverix.QuataZa.Inserts.Common
             }
             catch (Exception exc)
             {
+                if (e != null)
+                {
+                    e.ContactValue = oldValue;
+                }
                 mainForm.GetLogger().LogException("WarehouseConfigurationControl.Refill", exc, true);
             }
         }
