@@ -33,7 +33,10 @@ namespace calverix.QuataZa.Inserts.Common
             {
                 emailSignatureTemplatesBindingSource.DataSource = service.EnumSignatureTemplates();
             }
-            catch { }
+            catch (Exception ex)
+            {
+                mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(ex.Message), ex);
+            }
         }
 
         private void CreateNewTemplate()
