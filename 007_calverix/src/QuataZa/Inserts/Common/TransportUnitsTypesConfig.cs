@@ -195,6 +195,8 @@ namespace calverix.QuataZa.Inserts.Common
             // The selected row of the warehouse's assigned list is sent back as it is, to unassign
             // it.
             var it = wmsTransportUnitTypesBindingSource.Current as WmsTransportUnitTypeContainer;
+            if (it == null)
+                return;
             try
             {
                 using (var service = new IenolasvcClient())
@@ -229,6 +231,8 @@ namespace calverix.QuataZa.Inserts.Common
         void EditWarehouseUnitType()
         {
             var it = wmsTransportUnitTypesBindingSource.Current as WmsTransportUnitTypeContainer;
+            if (it == null)
+                return;
            
 
             // The same instance given to the editor is sent in the update request. Nothing is sent
