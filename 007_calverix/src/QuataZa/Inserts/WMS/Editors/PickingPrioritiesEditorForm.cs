@@ -43,6 +43,7 @@ namespace calverix.QuataZa.Inserts.WMS.Editors
         {
             // Disabled first so the one-shot load runs only once, even if the body throws.
             startup.Enabled = false;
+            List<WmsPickingPriorityTypeItem> originalPriorities = null;
 
             try
             {
@@ -52,12 +53,12 @@ namespace calverix.QuataZa.Inserts.WMS.Editors
 
                 if (warehouseConfig.PickingPriorities == null)
                     warehouseConfig.PickingPriorities = new List<WmsPickingPriorityTypeItem>();
+                originalPriorities = warehouseConfig.PickingPriorities;
 
                 // Any count other than exactly nine, including zero, throws away all existing
                 // entries and rebuilds the full default set; a partial list is never merged.
                 if (warehouseConfig.PickingPriorities.Count != 9)
                 {
-                    warehouseConfig.PickingPriorities.Clear();
                     warehouseConfig.PickingPriorities = new List<WmsPickingPriorityTypeItem>();
 
                     warehouseConfig.PickingPriorities.Add(new WmsPickingPriorityTypeItem() { PriorityType = WmsPickingPriorityTypes.Express, PriorityTypeName = priorities[WmsPickingPriorityTypes.Express], IsUsed = false, HasSkuLinesLimit = false, SkuLinesLimit = 0, HoursForProcessing = 48 });
@@ -75,12 +76,15 @@ namespace calverix.QuataZa.Inserts.WMS.Editors
                 // Edits go to a deep copy, so Cancel or closing the dialog leaves the config's
                 // list untouched; only OK swaps the copy in.
                 items = Misc.CopyObject<List<WmsPickingPriorityTypeItem>>(warehouseConfig.PickingPriorities);
+                warehouseConfig.PickingPriorities = originalPriorities;
 
                 wmsPickingPriorityTypesBindingSource.DataSource = items;
             }
             catch (Exception ex)
             {
                 // Any load failure is logged and the dialog closes without a DialogResult of OK.
+                if (originalPriorities != null)
+                    warehouseConfig.PickingPriorities = originalPriorities;
                 mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true);
                 this.Close();
             }
