@@ -48,8 +48,8 @@ namespace calverix.QuataZa.Inserts.WMS.UserControls
         /// <summary>
         /// Group scripts are listed before warehouse scripts, so the tree holds the group's items
         /// followed by the warehouse's. Either library may be null or have no scripts, and then it
-        /// adds nothing. Any exception is caught here, and the binding source keeps whatever list
-        /// it had before.
+        /// adds nothing. Any exception is caught here (the service has shown it), and the tree
+        /// and both libraries are cleared.
         /// </summary>
         public void Refill(WarehouseContainer Warehouse)
         {
@@ -78,7 +78,12 @@ namespace calverix.QuataZa.Inserts.WMS.UserControls
                 this.libraryItemsBindingSource.DataSource = list;
 
             }
-            catch { }
+            catch
+            {
+                this.scriptLibraryWMSGroup = null;
+                this.scriptLibraryWMSWarehouse = null;
+                this.libraryItemsBindingSource.DataSource = new List<EnbeScriptLibraryItem>();
+            }
         }
 
         /// <summary>
