@@ -85,7 +85,7 @@ namespace dordania.Inventory
 
                 this.w.ShowPP(this.parent, "Изготвяне на справката", this.waitDescription);
 
-                // The client is created once and reused by later runs of this instance.
+                // The client is created for a run and closed when its result arrives.
                 if (this.asyncClient == null)
                 {
                     this.asyncClient = new IenolasvcClient(); ;
@@ -150,6 +150,15 @@ namespace dordania.Inventory
             catch (Exception exc)
             {
                 mainForm.GetLogger().LogException(welnerio.Utils.Misc.GetInternalErrorMessage("{0}", exc.Message), exc, true);
+            }
+            finally
+            {
+                if (this.asyncClient != null)
+                {
+                    try { this.asyncClient.Close(); }
+                    catch { this.asyncClient.Abort(); }
+                    this.asyncClient = null;
+                }
             }
         }
     }
