@@ -120,6 +120,10 @@ namespace dordania.Receiving
                     this.RefillAdditionalInfo();
                 }
             }
+            catch (welnerio.Exceptions.ControllApiException)
+            {
+                throw;
+            }
             catch (Exception exc)
             {
                 mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", exc.Message), exc, true);
@@ -353,6 +357,10 @@ namespace dordania.Receiving
                     }
                 }
             }
+            catch (welnerio.Exceptions.ControllApiException)
+            {
+                throw;
+            }
             catch (Exception exc)
             {
                 mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", exc.Message), exc, true);
@@ -392,6 +400,10 @@ namespace dordania.Receiving
                     // CreateReceipt needs this id, so completion must come before the receipt.
                     this.deliveryDocumentId = resultControlBlock.DeliveryDocumentId;
                 }
+            }
+            catch (welnerio.Exceptions.ControllApiException)
+            {
+                throw;
             }
             catch (Exception exc)
             {
