@@ -82,6 +82,10 @@ namespace dordania.Controllers
 					}
 				}
 			}
+			catch (ControllApiException)
+			{
+				throw;
+			}
 			catch (Exception ex)
 			{
 				this.mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true);
@@ -159,6 +163,10 @@ namespace dordania.Controllers
 					// whether the paper already existed.
 					controllerPaperDoc.PreviewPickingPaperDocument(resp.PickingPaperDocumentId, docname, false, false);
 				}
+			}
+			catch (ControllApiException)
+			{
+				throw;
 			}
 			catch (Exception ex)
 			{
