@@ -1425,6 +1425,10 @@ namespace welnerio.Services
 			{
 				throw;
 			}
+			catch (ControllApiException)
+			{
+				throw new ServiceException();
+			}
 			catch (Exception x)
 			{
 				mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", x.Message), x, true);
@@ -1466,6 +1470,10 @@ namespace welnerio.Services
 			catch (ServiceException)
 			{
 				throw;
+			}
+			catch (ControllApiException)
+			{
+				throw new ServiceException();
 			}
 			catch (Exception x)
 			{
