@@ -266,7 +266,7 @@ namespace dordania
             // threw and its exception was logged.
             try
             {
-                var templates = (config.Templates != null) ? config.Templates.Where(w => w.TemplateType == TemplateCatalogItemTypes.XlsPickingDocument).ToList() : new System.Collections.Generic.List<TemplateCatalogItem>();
+                var templates = (config.Templates != null) ? config.Templates.Where(w => w.TemplateType == TemplateCatalogItemTypes.XlsPickingDocument && w.DeletedAt == null).ToList() : new System.Collections.Generic.List<TemplateCatalogItem>();
                 // An empty template is sent when no catalog item of the picking type exists. It
                 // also stays empty when the user confirms the selection form without choosing an
                 // item.
