@@ -96,7 +96,7 @@ namespace dordania.Receiving
                 // Null Templates counts as an empty list, and tmpl1 stays empty.
                 List<TemplateCatalogItem> tmpls1;
                 if (this.config.Templates != null)
-                    tmpls1 = this.config.Templates.Where(w => w.TemplateType == TemplateCatalogItemTypes.PREDPAZNA_KASA_WAREHOUSE_RECEIPT).ToList();
+                    tmpls1 = this.config.Templates.Where(w => w.TemplateType == TemplateCatalogItemTypes.PREDPAZNA_KASA_WAREHOUSE_RECEIPT && w.DeletedAt == null).ToList();
                 else
                     tmpls1 = new List<TemplateCatalogItem>();
 
@@ -126,7 +126,7 @@ namespace dordania.Receiving
                 // Same choice for the second template, with the same cancel and empty rules.
                 List<TemplateCatalogItem> tmpls2;
                 if (this.config.Templates != null)
-                    tmpls2 = this.config.Templates.Where(w => w.TemplateType == TemplateCatalogItemTypes.PREDPAZNA_KASA_WAREHOUSE_RECEIPT_ENTRIES).ToList();
+                    tmpls2 = this.config.Templates.Where(w => w.TemplateType == TemplateCatalogItemTypes.PREDPAZNA_KASA_WAREHOUSE_RECEIPT_ENTRIES && w.DeletedAt == null).ToList();
                 else
                     tmpls2 = new List<TemplateCatalogItem>();
 
