@@ -95,7 +95,7 @@ namespace dordania.Receiving.Projects.ELLERIX
                 }
 
                 var templates = config.Templates != null
-                    ? config.Templates.Where(w => w.TemplateType == TemplateCatalogItemTypes.WarehouseLotAndExpiryDateProtocol).ToList()
+                    ? config.Templates.Where(w => w.TemplateType == TemplateCatalogItemTypes.WarehouseLotAndExpiryDateProtocol && w.DeletedAt == null).ToList()
                     : new List<TemplateCatalogItem>();
                 string templateUri = "";
                 if (templates.Count == 1)
