@@ -606,10 +606,10 @@ namespace dordania.Receiving
         {
             try
             {
-                // The typed text is parsed with the installed UI culture. Text that does not parse
+                // The typed text is parsed with the current culture. Text that does not parse
                 // leaves new_value at 0, and the flags below are computed as if 0 were typed.
                 NumberStyles style = NumberStyles.Number;
-                var culture = System.Globalization.CultureInfo.InstalledUICulture;
+                var culture = System.Globalization.CultureInfo.CurrentCulture;
                 decimal new_value;
                 decimal.TryParse(e.NewValue.ToString(), style, culture, out new_value);
 
