@@ -725,15 +725,18 @@ namespace dordania {
                         RerunReport = true
                     });
                     if(res == null) {
+                        wcomp.HidePP();
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         return;
                     }
 
                     if(mainForm.GetLogger().LogAldedorResponse("Зареждане на документа", res.Log, true) > 0) {
+                        wcomp.HidePP();
                         return;
                     }
 
                     if(res.ExcelStream == null) {
+                        wcomp.HidePP();
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true);
                         return;
                     }
@@ -754,8 +757,8 @@ namespace dordania {
                     }
                 }
             } catch(Exception ex) {
-                // The wait panel is hidden only on an exception; on normal paths it is handed to
-                // the Excel form.
+                // The wait panel is hidden here on an exception and before the early returns; on
+                // the normal path it is handed to the Excel form.
                 wcomp.HidePP();
                 mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage2("{0}", ex.Message), ex, true);
             }
@@ -808,15 +811,18 @@ namespace dordania {
                         RerunReport = true
                     });
                     if(res == null) {
+                        wcomp.HidePP();
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         return;
                     }
 
                     if(mainForm.GetLogger().LogAldedorResponse("Зареждане на документа", res.Log, true) > 0) {
+                        wcomp.HidePP();
                         return;
                     }
 
                     if(res.ExcelStream == null) {
+                        wcomp.HidePP();
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true);
                         return;
                     }
