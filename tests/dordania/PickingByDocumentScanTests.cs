@@ -64,5 +64,39 @@ namespace tests
                 Assert.Contains("отрицателни", server.Errors[1]);
             }
         }
+
+        [Fact]
+        public void AConfirmedReversalFromTheScanDialogDoesNotAlsoPickTheArticle()
+        {
+            using (var server = new StandInServer())
+            using (var form = Open(server, 4m))
+            {
+                server.Store.Save(new ArticleContainer { ArticleId = 1, Code = "А-1", Name = "Артикул", Barcode = "111" });
+                var block = (PickingControlBlockContainer)server.Store.Items(typeof(PickingControlBlockContainer)).Single();
+                block.AnnouncedItems = new List<PickingControlBlockAnnouncedItemContainer> { new PickingControlBlockAnnouncedItemContainer { PickingControlBlockAnnouncedItemId = 5, ArticleId = 1 } };
+                server.Store.Save(block);
+                Assert.True((bool)Call(form, "LoadControlBlock"));
+                // The scan dialog chooses a reversal, the reversal's barcode and quantity are confirmed, any further dialog is
+                // cancelled.
+                var shown = new List<string>();
+                using (var timer = new Timer { Interval = 100 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        var modal = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                        if (modal == null) return;
+                        shown.Add(modal.GetType().Name);
+                        if (modal is dordania.Picking.PickingScanStornoForm) ((dordania.Picking.PickingScanStornoForm)modal).Barcode = "111";
+                        modal.DialogResult = modal is dordania.Picking.PickingScanForm ? DialogResult.Abort : shown.Count <= 3 ? DialogResult.OK : DialogResult.Cancel;
+                    };
+                    timer.Start();
+                    Call(form, "ScanCycle");
+                }
+
+                Assert.Equal(new[] { "PickingScanForm", "PickingScanStornoForm", "PickingEnterQuantityStornoForm" }, shown);
+                Assert.Empty(server.Errors);
+            }
+        }
+
     }
 }
