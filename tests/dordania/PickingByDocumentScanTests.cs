@@ -98,5 +98,29 @@ namespace tests
             }
         }
 
+        [Fact]
+        public void ALotAndExpiryReversalRegistersTheQuantityAsTakenBack()
+        {
+            using (var server = new StandInServer())
+            {
+                var block = new PickingControlBlockContainer
+                {
+                    PickingControlBlockId = 3,
+                    Items = new List<PickingControlBlockItemContainer> { new PickingControlBlockItemContainer { ArticleId = 1, QuantityDocument = 10, QuantityCounted = 4 } },
+                    AnnouncedItems = new List<PickingControlBlockAnnouncedItemContainer> { new PickingControlBlockAnnouncedItemContainer { PickingControlBlockAnnouncedItemId = 5, ArticleId = 1, Lot = "П-1" } }
+                };
+                using (var form = new dordania.Picking.PickingEnterQuantityLotExpireStornoForm(server.MainForm, server.Role, block, new ArticleContainer { ArticleId = 1, Code = "А-1" }, ""))
+                {
+                    Call(form, "EnterQuantityStornoForm_Load", null, null);
+                    Private.Get<DevExpress.XtraEditors.CalcEdit>(form, "QuantityEdit").Value = 3;
+                    Call(form, "RegisterStornoScanLine");
+
+                    Assert.Empty(server.Errors);
+                    var line = server.Store.Items(typeof(PickingControlBlockScanItemContainer)).Cast<PickingControlBlockScanItemContainer>().Single();
+                    Assert.Equal(-3m, line.QuantityCounted);
+                    Assert.Equal("П-1", line.Lot);
+                }
+            }
+        }
     }
 }
