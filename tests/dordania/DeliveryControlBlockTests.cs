@@ -113,5 +113,42 @@ namespace tests
                 Assert.Equal(-1, reversal.PackageNum);
             }
         }
+
+        [Fact]
+        public void SortingFromAGridRowGoesOnWithTheSameArticleWhenChosen()
+        {
+            using (var server = new StandInServer())
+            using (var form = Open(server))
+            {
+                // The row's article is counted 5, then "same article" is chosen and it is counted 3, then the sorting is broken off.
+                var quantities = new Queue<int>(new[] { 5, 3 });
+                var steps = new Queue<DialogResult>(new[] { DialogResult.OK, DialogResult.Cancel });
+                using (var timer = new Timer { Interval = 100 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        var modal = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                        if (modal is dordania.Receiving.Projects.ELLERIX.EnterQuantityForm && quantities.Count > 0)
+                        {
+                            Private.Get<DevExpress.XtraEditors.SpinEdit>(modal, "quantityEdit").Value = quantities.Dequeue();
+                            Private.Get<DevExpress.XtraEditors.CheckEdit>(modal, "printLabelEdit").Checked = false;
+                            modal.DialogResult = DialogResult.OK;
+                        }
+                        else if (modal != null)
+                        {
+                            modal.DialogResult = modal is dordania.Receiving.Projects.ELLERIX.DeliveryNextStepForm && steps.Count > 0 ? steps.Dequeue() : DialogResult.Cancel;
+                        }
+                    };
+                    timer.Start();
+                    Call(form, "SortCurrentArticle");
+                }
+
+                // Both counts were asked for and both next steps answered; the stand-in keeps the second line in place of the first.
+                Assert.Empty(server.Errors);
+                Assert.Empty(quantities);
+                Assert.Empty(steps);
+                Assert.Equal(3m, Sent(server).Last().QuantityCounted);
+            }
+        }
     }
 }
