@@ -147,6 +147,33 @@ namespace tests
                 }
             }
         }
+
+        [Fact]
+        public void TheBusyLocationsReportIsAskedForTheConfiguredWarehouse()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new WmsReportingNavigator
+                {
+                    Items = new List<WmsReportingNavigatorItem>
+                    {
+                        new WmsReportingNavigatorItem { InsertCode = "LocationsBusyControl", ParamsGroup = ParamsGroupTypes.BEGENDDATE }
+                    }
+                });
+                using (var control = new dordania.Reporting.ReportBrowserControl(server.MainForm, server.Role, new WmsWarehouseConfig { WarehouseId = 5 }, new WmsWarehouseRoleConfig { WarehouseId = 5 }, new Window()))
+                {
+                    control.RefillReports();
+                    Private.Call(control, "navChange_Tick", null, EventArgs.Empty);
+                    control.ReportBegEndDateChanged(DateTime.Today.AddDays(-7), DateTime.Today);
+                    var insert = Private.Get<object>(control, "currentInsert");
+                    var sent = Private.Get<LocationsBusyReport>(insert, "report");
+                    server.WaitFor(() => Private.Get<LocationsBusyReport>(insert, "report") != sent);
+
+                    Assert.Empty(server.Errors);
+                    Assert.Equal(5, Private.Get<LocationsBusyReport>(insert, "report").WarehouseId);
+                }
+            }
+        }
     }
 }
 
