@@ -91,5 +91,29 @@ namespace tests
                 }
             }
         }
+
+        [Fact]
+        public void TheTotalShowsOnlyTheChosenCustomersRows()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new ObligationContainer { CourseId = 7, CustomerId = 5, CustomerName = "Алфа ООД", SupplierId = 1, RowIndex = "0020-TsIncome|^1", BookingAmount = 300m });
+                server.Store.Save(new ObligationContainer { CourseId = 7, CustomerId = 6, CustomerName = "Бета АД", SupplierId = 1, RowIndex = "0020-TsIncome|^2", BookingAmount = 200m });
+
+                using (var form = new PrepareInvoice01Form(server.MainForm, server.Role, new PrepareInvoiceOptions()))
+                {
+                    Assert.Equal(1, form.RflCourseObligations(7, true));
+                    var summary = Field<Control>(form, "summaryLabel");
+                    server.WaitFor(() => summary.Text.Contains("300"));
+
+                    Field<BaseEdit>(form, "customersEdit").EditValue = new SubjectBrowserContainer { SubjectId = 6, Name = "Бета АД" };
+                    server.WaitFor(() => !summary.Text.Contains("300"));
+
+                    Assert.Empty(server.Errors);
+                    Assert.Contains("200", summary.Text);
+                    Assert.DoesNotContain("500", summary.Text);
+                }
+            }
+        }
     }
 }
