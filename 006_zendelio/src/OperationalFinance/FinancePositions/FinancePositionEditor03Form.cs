@@ -492,6 +492,8 @@ namespace zendelio.OperationalFinance.FinancePositions {
                 obligation.CustomerProfitCenterId = item.CustomerProfitCenterId;
                 obligation.CustomerProfitCenterName = item.CustomerProfitCenterName;
 
+                UpdateFinCenterControls();
+
                 // The fields were set directly on the obligation, so the bound editors must be
                 // refreshed to show them. Amount is not taken from the template, which is why
                 // focus moves to it.
