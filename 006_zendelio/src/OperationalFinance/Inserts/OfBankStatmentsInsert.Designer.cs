@@ -456,7 +456,7 @@ namespace zendelio.OperationalFinance.Inserts
             this.colOpeningBalance.AppearanceCell.BackColor = System.Drawing.Color.LightGreen;
             this.colOpeningBalance.AppearanceCell.Options.UseBackColor = true;
             this.colOpeningBalance.Caption = "Начално салдо";
-            this.colOpeningBalance.DisplayFormat.FormatString = "###,###,###.00";
+            this.colOpeningBalance.DisplayFormat.FormatString = "###,###,##0.00";
             this.colOpeningBalance.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
             this.colOpeningBalance.FieldName = "OpeningBalance";
             this.colOpeningBalance.Name = "colOpeningBalance";
@@ -472,7 +472,7 @@ namespace zendelio.OperationalFinance.Inserts
             this.colCreditTurnOver.AppearanceCell.BackColor = System.Drawing.Color.LemonChiffon;
             this.colCreditTurnOver.AppearanceCell.Options.UseBackColor = true;
             this.colCreditTurnOver.Caption = "Кредитен оборот";
-            this.colCreditTurnOver.DisplayFormat.FormatString = "###,###,###.00";
+            this.colCreditTurnOver.DisplayFormat.FormatString = "###,###,##0.00";
             this.colCreditTurnOver.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
             this.colCreditTurnOver.FieldName = "CreditTurnOver";
             this.colCreditTurnOver.Name = "colCreditTurnOver";
@@ -488,7 +488,7 @@ namespace zendelio.OperationalFinance.Inserts
             this.colDebitTurnOver.AppearanceCell.BackColor = System.Drawing.Color.Moccasin;
             this.colDebitTurnOver.AppearanceCell.Options.UseBackColor = true;
             this.colDebitTurnOver.Caption = "Дебитен оборот";
-            this.colDebitTurnOver.DisplayFormat.FormatString = "###,###,###.00";
+            this.colDebitTurnOver.DisplayFormat.FormatString = "###,###,##0.00";
             this.colDebitTurnOver.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
             this.colDebitTurnOver.FieldName = "DebitTurnOver";
             this.colDebitTurnOver.Name = "colDebitTurnOver";
@@ -504,7 +504,7 @@ namespace zendelio.OperationalFinance.Inserts
             this.colClosingBalance.AppearanceCell.BackColor = System.Drawing.Color.GreenYellow;
             this.colClosingBalance.AppearanceCell.Options.UseBackColor = true;
             this.colClosingBalance.Caption = "Крайно салдо";
-            this.colClosingBalance.DisplayFormat.FormatString = "###,###,###.00";
+            this.colClosingBalance.DisplayFormat.FormatString = "###,###,##0.00";
             this.colClosingBalance.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
             this.colClosingBalance.FieldName = "ClosingBalance";
             this.colClosingBalance.Name = "colClosingBalance";
