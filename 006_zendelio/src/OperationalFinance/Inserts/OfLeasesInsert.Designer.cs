@@ -258,7 +258,7 @@ namespace zendelio.OperationalFinance.Inserts
             this.colTotalAmount.AppearanceHeader.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Top;
             this.colTotalAmount.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
             this.colTotalAmount.Caption = "Главница";
-            this.colTotalAmount.DisplayFormat.FormatString = "###,###,###.00";
+            this.colTotalAmount.DisplayFormat.FormatString = "###,###,##0.00";
             this.colTotalAmount.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
             this.colTotalAmount.FieldName = "TotalPrincipal";
             this.colTotalAmount.Name = "colTotalAmount";
@@ -277,7 +277,7 @@ namespace zendelio.OperationalFinance.Inserts
             this.colPayedAmount.AppearanceHeader.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Top;
             this.colPayedAmount.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
             this.colPayedAmount.Caption = "Лихва";
-            this.colPayedAmount.DisplayFormat.FormatString = "###,###,###.00";
+            this.colPayedAmount.DisplayFormat.FormatString = "###,###,##0.00";
             this.colPayedAmount.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
             this.colPayedAmount.FieldName = "TotalInterest";
             this.colPayedAmount.Name = "colPayedAmount";
@@ -902,7 +902,7 @@ namespace zendelio.OperationalFinance.Inserts
             // colPrincipalAmount
             // 
             this.colPrincipalAmount.Caption = "Главница";
-            this.colPrincipalAmount.DisplayFormat.FormatString = "###,###,###.00";
+            this.colPrincipalAmount.DisplayFormat.FormatString = "###,###,##0.00";
             this.colPrincipalAmount.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
             this.colPrincipalAmount.FieldName = "PrincipalAmount";
             this.colPrincipalAmount.Name = "colPrincipalAmount";
@@ -914,7 +914,7 @@ namespace zendelio.OperationalFinance.Inserts
             // colLeaseAmount
             // 
             this.colLeaseAmount.Caption = "Вноска";
-            this.colLeaseAmount.DisplayFormat.FormatString = "###,###,###.00";
+            this.colLeaseAmount.DisplayFormat.FormatString = "###,###,##0.00";
             this.colLeaseAmount.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
             this.colLeaseAmount.FieldName = "LeaseAmount";
             this.colLeaseAmount.Name = "colLeaseAmount";
@@ -926,7 +926,7 @@ namespace zendelio.OperationalFinance.Inserts
             // colPrincipalPayment
             // 
             this.colPrincipalPayment.Caption = "Погасяване главница";
-            this.colPrincipalPayment.DisplayFormat.FormatString = "###,###,###.00";
+            this.colPrincipalPayment.DisplayFormat.FormatString = "###,###,##0.00";
             this.colPrincipalPayment.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
             this.colPrincipalPayment.FieldName = "PrincipalPayment";
             this.colPrincipalPayment.Name = "colPrincipalPayment";
@@ -938,7 +938,7 @@ namespace zendelio.OperationalFinance.Inserts
             // colInterestPayment
             // 
             this.colInterestPayment.Caption = "Погасяване лихва";
-            this.colInterestPayment.DisplayFormat.FormatString = "###,###,###.00";
+            this.colInterestPayment.DisplayFormat.FormatString = "###,###,##0.00";
             this.colInterestPayment.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
             this.colInterestPayment.FieldName = "InterestPayment";
             this.colInterestPayment.Name = "colInterestPayment";
@@ -950,7 +950,7 @@ namespace zendelio.OperationalFinance.Inserts
             // colResidualPrincipalAmount
             // 
             this.colResidualPrincipalAmount.Caption = "Остатъчна главница";
-            this.colResidualPrincipalAmount.DisplayFormat.FormatString = "###,###,###.00";
+            this.colResidualPrincipalAmount.DisplayFormat.FormatString = "###,###,##0.00";
             this.colResidualPrincipalAmount.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
             this.colResidualPrincipalAmount.FieldName = "ResidualPrincipalAmount";
             this.colResidualPrincipalAmount.Name = "colResidualPrincipalAmount";
