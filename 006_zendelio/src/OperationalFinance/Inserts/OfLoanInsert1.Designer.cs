@@ -232,7 +232,7 @@ namespace zendelio.OperationalFinance.Inserts
             this.totalPrincipalEdit.AutoHeight = false;
             this.totalPrincipalEdit.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.totalPrincipalEdit.DisplayFormat.FormatString = "###,###,###.00";
+            this.totalPrincipalEdit.DisplayFormat.FormatString = "###,###,##0.00";
             this.totalPrincipalEdit.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
             this.totalPrincipalEdit.Name = "totalPrincipalEdit";
             // 
@@ -363,7 +363,7 @@ namespace zendelio.OperationalFinance.Inserts
             this.colAmount.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.colAmount.AppearanceHeader.Options.UseFont = true;
             this.colAmount.Caption = "Сума";
-            this.colAmount.DisplayFormat.FormatString = "###,###,###.00";
+            this.colAmount.DisplayFormat.FormatString = "###,###,##0.00";
             this.colAmount.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
             this.colAmount.FieldName = "Amount";
             this.colAmount.Name = "colAmount";
