@@ -189,7 +189,7 @@ namespace zendelio.OperationalFinance.Inserts
             this.colAmount.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.colAmount.AppearanceHeader.Options.UseFont = true;
             this.colAmount.Caption = "Сума";
-            this.colAmount.DisplayFormat.FormatString = "###,###,###.00";
+            this.colAmount.DisplayFormat.FormatString = "###,###,##0.00";
             this.colAmount.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
             this.colAmount.FieldName = "TotalPrincipal";
             this.colAmount.Name = "colAmount";
@@ -351,7 +351,7 @@ namespace zendelio.OperationalFinance.Inserts
             this.gridColumn2.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.gridColumn2.AppearanceHeader.Options.UseFont = true;
             this.gridColumn2.Caption = "Сума";
-            this.gridColumn2.DisplayFormat.FormatString = "###,###,###.00";
+            this.gridColumn2.DisplayFormat.FormatString = "###,###,##0.00";
             this.gridColumn2.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
             this.gridColumn2.FieldName = "Amount";
             this.gridColumn2.Name = "gridColumn2";
