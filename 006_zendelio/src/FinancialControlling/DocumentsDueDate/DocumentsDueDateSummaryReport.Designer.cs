@@ -170,7 +170,7 @@ namespace zendelio.FinancialControlling.DocumentsDueDate
             this.colDocAmountEUR.AppearanceCell.Options.UseBackColor = true;
             this.colDocAmountEUR.AppearanceCell.Options.UseFont = true;
             this.colDocAmountEUR.Caption = "Сума EUR";
-            this.colDocAmountEUR.DisplayFormat.FormatString = "### ###.00";
+            this.colDocAmountEUR.DisplayFormat.FormatString = "### ##0.00";
             this.colDocAmountEUR.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
             this.colDocAmountEUR.FieldName = "DocAmountEUR";
             this.colDocAmountEUR.Name = "colDocAmountEUR";
@@ -178,14 +178,14 @@ namespace zendelio.FinancialControlling.DocumentsDueDate
             this.colDocAmountEUR.OptionsColumn.FixedWidth = true;
             this.colDocAmountEUR.OptionsColumn.ReadOnly = true;
             this.colDocAmountEUR.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "DocAmountEUR", "{0:### ###.00}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "DocAmountEUR", "{0:### ##0.00}")});
             this.colDocAmountEUR.Visible = true;
             this.colDocAmountEUR.VisibleIndex = 6;
             // 
             // colDocPayedEUR
             // 
             this.colDocPayedEUR.Caption = "Платено EUR";
-            this.colDocPayedEUR.DisplayFormat.FormatString = "### ###.00";
+            this.colDocPayedEUR.DisplayFormat.FormatString = "### ##0.00";
             this.colDocPayedEUR.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
             this.colDocPayedEUR.FieldName = "DocPayedEUR";
             this.colDocPayedEUR.Name = "colDocPayedEUR";
@@ -193,7 +193,7 @@ namespace zendelio.FinancialControlling.DocumentsDueDate
             this.colDocPayedEUR.OptionsColumn.FixedWidth = true;
             this.colDocPayedEUR.OptionsColumn.ReadOnly = true;
             this.colDocPayedEUR.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "DocPayedEUR", "{0:### ###.00}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "DocPayedEUR", "{0:### ##0.00}")});
             this.colDocPayedEUR.Visible = true;
             this.colDocPayedEUR.VisibleIndex = 7;
             // 
@@ -204,7 +204,7 @@ namespace zendelio.FinancialControlling.DocumentsDueDate
             this.colDocBalanceEUR.AppearanceCell.Options.UseBackColor = true;
             this.colDocBalanceEUR.AppearanceCell.Options.UseFont = true;
             this.colDocBalanceEUR.Caption = "Баланс EUR";
-            this.colDocBalanceEUR.DisplayFormat.FormatString = "### ###.00";
+            this.colDocBalanceEUR.DisplayFormat.FormatString = "### ##0.00";
             this.colDocBalanceEUR.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
             this.colDocBalanceEUR.FieldName = "DocBalanceEUR";
             this.colDocBalanceEUR.Name = "colDocBalanceEUR";
@@ -212,7 +212,7 @@ namespace zendelio.FinancialControlling.DocumentsDueDate
             this.colDocBalanceEUR.OptionsColumn.FixedWidth = true;
             this.colDocBalanceEUR.OptionsColumn.ReadOnly = true;
             this.colDocBalanceEUR.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "DocBalanceEUR", "{0:### ###.00}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "DocBalanceEUR", "{0:### ##0.00}")});
             this.colDocBalanceEUR.Visible = true;
             this.colDocBalanceEUR.VisibleIndex = 8;
             // 
@@ -335,7 +335,7 @@ namespace zendelio.FinancialControlling.DocumentsDueDate
             this.colDocAmountEUR1.AppearanceCell.Options.UseBackColor = true;
             this.colDocAmountEUR1.AppearanceCell.Options.UseFont = true;
             this.colDocAmountEUR1.Caption = "Сума EUR";
-            this.colDocAmountEUR1.DisplayFormat.FormatString = "### ###.00";
+            this.colDocAmountEUR1.DisplayFormat.FormatString = "### ##0.00";
             this.colDocAmountEUR1.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
             this.colDocAmountEUR1.FieldName = "DocAmountEUR";
             this.colDocAmountEUR1.Name = "colDocAmountEUR1";
@@ -343,14 +343,14 @@ namespace zendelio.FinancialControlling.DocumentsDueDate
             this.colDocAmountEUR1.OptionsColumn.FixedWidth = true;
             this.colDocAmountEUR1.OptionsColumn.ReadOnly = true;
             this.colDocAmountEUR1.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "DocAmountEUR", "{0:### ###.00}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "DocAmountEUR", "{0:### ##0.00}")});
             this.colDocAmountEUR1.Visible = true;
             this.colDocAmountEUR1.VisibleIndex = 6;
             // 
             // colDocPayedEUR1
             // 
             this.colDocPayedEUR1.Caption = "Платено EUR";
-            this.colDocPayedEUR1.DisplayFormat.FormatString = "### ###.00";
+            this.colDocPayedEUR1.DisplayFormat.FormatString = "### ##0.00";
             this.colDocPayedEUR1.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
             this.colDocPayedEUR1.FieldName = "DocPayedEUR";
             this.colDocPayedEUR1.Name = "colDocPayedEUR1";
@@ -358,7 +358,7 @@ namespace zendelio.FinancialControlling.DocumentsDueDate
             this.colDocPayedEUR1.OptionsColumn.FixedWidth = true;
             this.colDocPayedEUR1.OptionsColumn.ReadOnly = true;
             this.colDocPayedEUR1.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "DocPayedEUR", "{0:### ###.00}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "DocPayedEUR", "{0:### ##0.00}")});
             this.colDocPayedEUR1.Visible = true;
             this.colDocPayedEUR1.VisibleIndex = 7;
             // 
@@ -369,7 +369,7 @@ namespace zendelio.FinancialControlling.DocumentsDueDate
             this.colDocBalanceEUR1.AppearanceCell.Options.UseBackColor = true;
             this.colDocBalanceEUR1.AppearanceCell.Options.UseFont = true;
             this.colDocBalanceEUR1.Caption = "Баланс EUR";
-            this.colDocBalanceEUR1.DisplayFormat.FormatString = "### ###.00";
+            this.colDocBalanceEUR1.DisplayFormat.FormatString = "### ##0.00";
             this.colDocBalanceEUR1.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
             this.colDocBalanceEUR1.FieldName = "DocBalanceEUR";
             this.colDocBalanceEUR1.Name = "colDocBalanceEUR1";
@@ -377,7 +377,7 @@ namespace zendelio.FinancialControlling.DocumentsDueDate
             this.colDocBalanceEUR1.OptionsColumn.FixedWidth = true;
             this.colDocBalanceEUR1.OptionsColumn.ReadOnly = true;
             this.colDocBalanceEUR1.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "DocBalanceEUR", "{0:### ###.00}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "DocBalanceEUR", "{0:### ##0.00}")});
             this.colDocBalanceEUR1.Visible = true;
             this.colDocBalanceEUR1.VisibleIndex = 8;
             // 
