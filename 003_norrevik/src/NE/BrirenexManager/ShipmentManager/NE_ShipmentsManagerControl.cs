@@ -1683,7 +1683,7 @@ public class NE_ShipmentsManagerControl : XtraUserControl
 		colUpMemo.Width = 160;
 		// colCodValue
 		colCodValue.Caption = "НП сума";
-		colCodValue.DisplayFormat.FormatString = "### ###.00";
+		colCodValue.DisplayFormat.FormatString = "### ##0.00";
 		colCodValue.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
 		colCodValue.FieldName = "CodValue";
 		colCodValue.Name = "colCodValue";
