@@ -533,7 +533,7 @@ namespace dordania.ImportExport
                 TimeSpan AllSpan = DateTime.Now.Subtract(MasterStart);
                 Application.DoEvents();
 
-                MessLine1.Text = string.Format("{0} от {1} реда са обработени. Време от началото на анализа {2}, време до края {3}", new object[] { i + 1, maxRow, AllSpan.ToString("hh\\:mm\\:ss"), ShipSpanLong.ToString("hh\\:mm\\:ss") });
+                MessLine1.Text = string.Format("{0} от {1} реда са обработени. Време от началото на анализа {2}, време до края {3}", new object[] { i - fromRow + 1, maxRow, AllSpan.ToString("hh\\:mm\\:ss"), ShipSpanLong.ToString("hh\\:mm\\:ss") });
                 p1_pb.Position++;
                 RowIndex++;
                 Application.DoEvents();
