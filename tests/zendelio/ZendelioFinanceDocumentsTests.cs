@@ -67,6 +67,32 @@ namespace tests
         }
 
         [Fact]
+        public void NcDoctorGoesOnWhenStopIsDeclined()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new InvoiceContainer());
+                server.Store.Save(new InvoiceContainer());
+                server.Store.Save(new InvoiceContainer());
+
+                using (var form = new NightCrollersForm(server.MainForm, server.Role))
+                {
+                    // The user presses Stop as the run starts, then answers No to the confirmation.
+                    var messages = Field<BindingSource>(form, "messagesBindingSource");
+                    System.ComponentModel.ListChangedEventHandler pressStop = null;
+                    pressStop = (s, e) => { messages.ListChanged -= pressStop; Field<BarButtonItem>(form, "btnStop").PerformClick(); };
+                    messages.ListChanged += pressStop;
+                    var asked = Dialogs.Answer(() => Field<BarButtonItem>(form, "btnInvoicesCheck").PerformClick(), DialogResult.No);
+
+                    Assert.Empty(server.Errors);
+                    Assert.Equal(new[] { "Прекъсване" }, asked);
+                    Assert.Equal(3, Field<DevExpress.XtraEditors.ProgressBarControl>(form, "pb1").Position);
+                    Assert.EndsWith("приключена", Field<Control>(form, "title").Text);
+                }
+            }
+        }
+
+        [Fact]
         public void OverdueAlertsBrowserListsTheAlerts()
         {
             using (var server = new StandInServer())
