@@ -47,6 +47,27 @@ namespace tests
             }
         }
 
+        [Fact]
+        public void CanceledInvoiceWithoutCancelDateShowsItsDetails()
+        {
+            using (var server = new StandInServer())
+            using (var host = new Form())
+            using (var insert = new OfFdInvoiceInsert(server.MainForm, server.Role))
+            {
+                server.Store.LoadSeed(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "enolasvc.seed.json"));
+                server.Store.Save(new InvoiceContainer { InvoiceId = 3, DocNum = "0000000003", IsCanceled = true, CanceledByName = "Администратор", CanceledBy = "admin", DocumentBody = new DocumentBody() });
+                insert.Exec(host, new AccountingPeriodContainer { AccountingPeriodId = 1 });
+                var invoices = Field<BindingSource>(insert, "invoicesBindingSource");
+
+                invoices.Position = invoices.Cast<InvoiceContainer>().ToList().FindIndex(i => i.DocNum == "0000000003");
+                Call(insert, "detailsRefil_Tick", null, EventArgs.Empty);
+
+                Assert.Empty(server.Errors);
+                Assert.Equal("<color=red>Анулиран на  от Администратор (admin).</color>", Field<Control>(insert, "l12").Text);
+                Assert.Equal("Документа не е осчетоводен.", Field<Control>(insert, "l13").Text);
+            }
+        }
+
         private static void Call(object target, string method, params object[] args)
         {
             target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, args);
