@@ -73,6 +73,33 @@ namespace tests
         }
 
         [Fact]
+        public void TakenNameKeepsTheNewLoginEditorOpen()
+        {
+            using (var server = new StandInServer())
+            using (var host = new Form())
+            using (var browser = new LoginsBrowser())
+            {
+                server.Store.Save(new LoginContainer { Name = "ivanov", EmployeeId = 11, LoginType = LoginTypes.Local });
+                browser.Exec(host, server.MainForm, server.Role);
+                var shown = new List<string>();
+                var openAfterOk = false;
+                using (Dialogs.OnShown<LoginEditorForm>(f =>
+                {
+                    ((LoginContainer)Field(f, "login")).Name = "ivanov";
+                    shown = Dialogs.Answer(() => ((Button)Field(f, "BtnOk")).PerformClick());
+                    openAfterOk = f.Visible;
+                    f.Close();
+                }))
+                {
+                    Click(browser, "btnNewUser");
+                }
+
+                Assert.Equal(new[] { "Регистриране на потребител" }, shown);
+                Assert.True(openAfterOk);
+            }
+        }
+
+        [Fact]
         public void NewLoginOpensInTheEditor()
         {
             using (var server = new StandInServer())
