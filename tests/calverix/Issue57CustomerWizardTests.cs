@@ -43,5 +43,38 @@ namespace tests
                 }
             }
         }
+
+        [Fact]
+        public void NewCustomerMadeOnTheClientPageStaysTheWizardsCustomer()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new CompanyAccountingContainer { CompanyAccountingId = 1, CompanyId = 1, CompanyName = "Енола ООД" });
+                server.Store.Save(new CompanyContainer { SubjectId = 3, Name = "Бета Логистик АД" });
+                server.Store.Save(new CompanyContainer { SubjectId = 4, Name = "Гама Трейд ООД" });
+                using (var wizard = new AddNew3PLCustomerWizardForm(server.MainForm, server.Role))
+                {
+                    var companies = Field<BindingSource>(wizard, "companiesBindingSource");
+                    wizard.Show();
+                    server.WaitFor(() => companies.Count > 0);
+                    using (Dialogs.OnShown<AddNew3PLCustomerEditorForm>(f =>
+                    {
+                        Field<TextBox>(f, "nameEdit").Text = "Делта ЕООД";
+                        f.DialogResult = DialogResult.OK;
+                    }))
+                    {
+                        Field<Button>(wizard, "btnCreateNewCompany").PerformClick();
+                    }
+
+                    Field<Button>(wizard, "btnWizStep2PageNext").PerformClick();
+
+                    Assert.Empty(server.Errors);
+                    var customer = Field<AddNew3PLCustomerWizardContainer>(wizard, "customerParams");
+                    Assert.Same(Field<XtraTabPage>(wizard, "wizStep3Page"), Field<XtraTabControl>(wizard, "wizTabControl").SelectedTabPage);
+                    Assert.Equal("Делта ЕООД", customer.CustomerName);
+                    Assert.True(customer.IsNewCustomer);
+                }
+            }
+        }
     }
 }
