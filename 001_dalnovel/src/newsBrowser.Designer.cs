@@ -19,11 +19,12 @@ namespace dalnovel
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(NewsBrowser));
             this.newsContent = new DevExpress.XtraEditors.LabelControl();
             this.bntNext = new DevExpress.XtraEditors.SimpleButton();
             this.btnExit = new DevExpress.XtraEditors.SimpleButton();
-            this.startup = new System.Windows.Forms.Timer();
+            this.startup = new System.Windows.Forms.Timer(this.components);
             this.SuspendLayout();
             // 
             // newsContent
