@@ -98,10 +98,11 @@ public class Form321 : DevExpress.XtraEditors.XtraForm
 
     private void InitializeComponent()
     {
+        this.components = new System.ComponentModel.Container();
         System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form321));
         this.btnStop = new DevExpress.XtraEditors.SimpleButton();
         this.counterLabel = new DevExpress.XtraEditors.LabelControl();
-        this.startup = new System.Windows.Forms.Timer();
+        this.startup = new System.Windows.Forms.Timer(this.components);
         this.SuspendLayout();
         // 
         // btnStop
