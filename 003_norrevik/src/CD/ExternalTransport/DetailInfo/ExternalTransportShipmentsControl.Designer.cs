@@ -17,6 +17,7 @@ namespace norrevik.CD.ExternalTransport.DetailInfo
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             DevExpress.XtraGrid.GridFormatRule gridFormatRule1 = new DevExpress.XtraGrid.GridFormatRule();
             DevExpress.XtraEditors.FormatConditionRuleIconSet formatConditionRuleIconSet1 = new DevExpress.XtraEditors.FormatConditionRuleIconSet();
             DevExpress.XtraEditors.FormatConditionIconSet formatConditionIconSet1 = new DevExpress.XtraEditors.FormatConditionIconSet();
@@ -59,7 +60,7 @@ namespace norrevik.CD.ExternalTransport.DetailInfo
             this.ribbonStatusBar = new DevExpress.XtraBars.Ribbon.RibbonStatusBar();
             this.splitContainerControl1 = new DevExpress.XtraEditors.SplitContainerControl();
             this.detailPanel = new DevExpress.XtraEditors.PanelControl();
-            this.detailsRfl = new System.Windows.Forms.Timer();
+            this.detailsRfl = new System.Windows.Forms.Timer(this.components);
             this.colSadResume = new DevExpress.XtraGrid.Columns.GridColumn();
             ((System.ComponentModel.ISupportInitialize)(this.shipmentsGrid)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.shipmentsBS)).BeginInit();
