@@ -17,6 +17,7 @@ namespace selvano
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CRMAccountsMergeForm));
             this.ribbon = new DevExpress.XtraBars.Ribbon.RibbonControl();
             this.btnFilter1 = new DevExpress.XtraBars.BarButtonItem();
@@ -31,7 +32,7 @@ namespace selvano
             this.ribbonPageGroup1 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
             this.ribbonPageGroup2 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
             this.ribbonStatusBar = new DevExpress.XtraBars.Ribbon.RibbonStatusBar();
-            this.startup = new System.Windows.Forms.Timer();
+            this.startup = new System.Windows.Forms.Timer(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.ribbon)).BeginInit();
             this.SuspendLayout();
             // 
