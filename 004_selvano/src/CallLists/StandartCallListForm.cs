@@ -931,6 +931,7 @@ namespace selvano.CallLists
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject1 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject2 = new DevExpress.Utils.SerializableAppearanceObject();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(StandartCallListForm));
@@ -984,7 +985,7 @@ namespace selvano.CallLists
             this.colClosedAt = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colClosedByName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colCallListItemId = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.init = new System.Windows.Forms.Timer();
+            this.init = new System.Windows.Forms.Timer(this.components);
             this.xtraTabControl1 = new DevExpress.XtraTab.XtraTabControl();
             this.xtraTabPage1 = new DevExpress.XtraTab.XtraTabPage();
             this.xtraTabPage2 = new DevExpress.XtraTab.XtraTabPage();
