@@ -15,12 +15,13 @@ namespace selvano.Email
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SetIrrelevantMultiForm));
             this.LabelFrom = new DevExpress.XtraEditors.LabelControl();
             this.LabelSubject = new DevExpress.XtraEditors.LabelControl();
             this.pb = new DevExpress.XtraEditors.ProgressBarControl();
             this.BtnExit = new DevExpress.XtraEditors.SimpleButton();
-            this.Startup = new System.Windows.Forms.Timer();
+            this.Startup = new System.Windows.Forms.Timer(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.pb.Properties)).BeginInit();
             this.SuspendLayout();
             // 
