@@ -15,6 +15,7 @@ namespace selvano.OutgoingPhoneCall
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(OutgoingPhoneCallCreateForm));
             DevExpress.XtraGrid.GridFormatRule gridFormatRule1 = new DevExpress.XtraGrid.GridFormatRule();
             DevExpress.XtraEditors.FormatConditionRuleIconSet formatConditionRuleIconSet1 = new DevExpress.XtraEditors.FormatConditionRuleIconSet();
@@ -76,7 +77,7 @@ namespace selvano.OutgoingPhoneCall
             this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControlItem3 = new DevExpress.XtraLayout.LayoutControlItem();
             this.tm = new DevExpress.Utils.Animation.TransitionManager();
-            this.StartupTimer = new System.Windows.Forms.Timer();
+            this.StartupTimer = new System.Windows.Forms.Timer(this.components);
             this.btnSaveCall = new DevExpress.XtraBars.BarButtonItem();
             this.btnNextAction = new DevExpress.XtraBars.BarSubItem();
             this.btnNextActionPlaneOutgoingCall = new DevExpress.XtraBars.BarButtonItem();
