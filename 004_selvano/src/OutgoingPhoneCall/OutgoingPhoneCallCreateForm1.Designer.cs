@@ -17,6 +17,7 @@ namespace selvano.OutgoingPhoneCall
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(OutgoingPhoneCallCreateForm1));
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject1 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.Animation.Transition transition1 = new DevExpress.Utils.Animation.Transition();
@@ -61,7 +62,7 @@ namespace selvano.OutgoingPhoneCall
             this.ResponsableEmployeeLookupBindingSource = new System.Windows.Forms.BindingSource();
             this.AccountSearchResultBindingSource = new System.Windows.Forms.BindingSource();
             this.tm = new DevExpress.Utils.Animation.TransitionManager();
-            this.StartupTimer = new System.Windows.Forms.Timer();
+            this.StartupTimer = new System.Windows.Forms.Timer(this.components);
             this.popupMenu = new DevExpress.XtraBars.PopupMenu();
             this.tableLayoutPanel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl3)).BeginInit();
