@@ -17,6 +17,7 @@ namespace selvano.ShipmentRequest
 
     private void InitializeComponent()
     {
+      this.components = new System.ComponentModel.Container();
       System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ShipmentRequestBrowserForCustomerServiceForm));
       this.ribbon = new DevExpress.XtraBars.Ribbon.RibbonControl();
       this.il = new DevExpress.Utils.ImageCollection();
@@ -47,7 +48,7 @@ namespace selvano.ShipmentRequest
       this.ribbonPageGroup3 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
       this.specialPageGroup = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
       this.ribbonStatusBar = new DevExpress.XtraBars.Ribbon.RibbonStatusBar();
-      this.Startup = new System.Windows.Forms.Timer();
+      this.Startup = new System.Windows.Forms.Timer(this.components);
       this.shipmentRequestBrowserControlRequestPanel = new DevExpress.XtraEditors.PanelControl();
       this.dm = new DevExpress.XtraBars.Docking.DockManager();
       this.m1Panel = new DevExpress.XtraBars.Docking.DockPanel();
@@ -77,10 +78,10 @@ namespace selvano.ShipmentRequest
       this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
       this.btnCheckAll = new DevExpress.XtraEditors.CheckEdit();
       this.alertsMenu = new DevExpress.XtraBars.PopupMenu();
-      this.SepsTimer = new System.Windows.Forms.Timer();
-      this.clearAdminModeTimer = new System.Windows.Forms.Timer();
+      this.SepsTimer = new System.Windows.Forms.Timer(this.components);
+      this.clearAdminModeTimer = new System.Windows.Forms.Timer(this.components);
       this.ac = new DevExpress.XtraBars.Alerter.AlertControl();
-      this.performanceLabelHide = new System.Windows.Forms.Timer();
+      this.performanceLabelHide = new System.Windows.Forms.Timer(this.components);
       this.btnShipmentSearch = new DevExpress.XtraBars.BarButtonItem();
       ((System.ComponentModel.ISupportInitialize)(this.ribbon)).BeginInit();
       ((System.ComponentModel.ISupportInitialize)(this.il)).BeginInit();
