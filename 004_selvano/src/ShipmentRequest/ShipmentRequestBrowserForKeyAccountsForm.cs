@@ -573,6 +573,7 @@ namespace selvano.ShipmentRequest
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ShipmentRequestBrowserForKeyAccountsForm));
             this.ribbon = new DevExpress.XtraBars.Ribbon.RibbonControl();
             this.BtnRefill = new DevExpress.XtraBars.BarButtonItem();
@@ -597,7 +598,7 @@ namespace selvano.ShipmentRequest
             this.ribbonPageGroup1 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
             this.ribbonPageGroup2 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
             this.ribbonStatusBar = new DevExpress.XtraBars.Ribbon.RibbonStatusBar();
-            this.Startup = new System.Windows.Forms.Timer();
+            this.Startup = new System.Windows.Forms.Timer(this.components);
             this.ac = new DevExpress.XtraBars.Alerter.AlertControl();
             this.dm = new DevExpress.XtraBars.Docking.DockManager();
             this.dockPanelUsersFilter = new DevExpress.XtraBars.Docking.DockPanel();
@@ -623,7 +624,7 @@ namespace selvano.ShipmentRequest
             this.colDestinationIsSelected = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colDestination = new DevExpress.XtraGrid.Columns.GridColumn();
             this.dockPanel = new DevExpress.XtraEditors.PanelControl();
-            this.SepsTimer = new System.Windows.Forms.Timer();
+            this.SepsTimer = new System.Windows.Forms.Timer(this.components);
             this.alertsMenu = new DevExpress.XtraBars.PopupMenu();
             ((System.ComponentModel.ISupportInitialize)(this.ribbon)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.backEditRepository)).BeginInit();
