@@ -15,6 +15,7 @@ namespace selvano.ShipmentRequest
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ShipmentRequestBrowserForSpeditorsForm));
             this.ribbon = new DevExpress.XtraBars.Ribbon.RibbonControl();
             this.BtnRefill = new DevExpress.XtraBars.BarButtonItem();
@@ -39,7 +40,7 @@ namespace selvano.ShipmentRequest
             this.ribbonPageGroup1 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
             this.ribbonPageGroup2 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
             this.ribbonStatusBar = new DevExpress.XtraBars.Ribbon.RibbonStatusBar();
-            this.Startup = new System.Windows.Forms.Timer();
+            this.Startup = new System.Windows.Forms.Timer(this.components);
             this.ac = new DevExpress.XtraBars.Alerter.AlertControl();
             this.dm = new DevExpress.XtraBars.Docking.DockManager();
             this.dockPanelUsersFilter = new DevExpress.XtraBars.Docking.DockPanel();
@@ -61,7 +62,7 @@ namespace selvano.ShipmentRequest
             this.colDestinationIsSelected = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colDestination = new DevExpress.XtraGrid.Columns.GridColumn();
             this.dockPanel = new DevExpress.XtraEditors.PanelControl();
-            this.SepsTimer = new System.Windows.Forms.Timer();
+            this.SepsTimer = new System.Windows.Forms.Timer(this.components);
             this.alertsMenu = new DevExpress.XtraBars.PopupMenu();
             this.btnShipmentSearch = new DevExpress.XtraBars.BarButtonItem();
             ((System.ComponentModel.ISupportInitialize)(this.ribbon)).BeginInit();
