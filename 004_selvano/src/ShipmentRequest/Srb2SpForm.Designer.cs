@@ -15,6 +15,7 @@ namespace selvano.ShipmentRequest
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Srb2SpForm));
             this.ribbon = new DevExpress.XtraBars.Ribbon.RibbonControl();
             this.il = new DevExpress.Utils.ImageCollection();
@@ -45,7 +46,7 @@ namespace selvano.ShipmentRequest
             this.ribbonPageGroup3 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
             this.specialPageGroup = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
             this.ribbonStatusBar = new DevExpress.XtraBars.Ribbon.RibbonStatusBar();
-            this.init = new System.Windows.Forms.Timer();
+            this.init = new System.Windows.Forms.Timer(this.components);
             this.shipmentRequestBrowserControlRequestPanel = new DevExpress.XtraEditors.PanelControl();
             this.dm = new DevExpress.XtraBars.Docking.DockManager();
             this.dockPanelUsersFilter = new DevExpress.XtraBars.Docking.DockPanel();
@@ -59,7 +60,7 @@ namespace selvano.ShipmentRequest
             this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
             this.btnCheckAll = new DevExpress.XtraEditors.CheckEdit();
             this.ac = new DevExpress.XtraBars.Alerter.AlertControl();
-            this.adm = new System.Windows.Forms.Timer();
+            this.adm = new System.Windows.Forms.Timer(this.components);
             this.btnShipmentSearch = new DevExpress.XtraBars.BarButtonItem();
             ((System.ComponentModel.ISupportInitialize)(this.ribbon)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.il)).BeginInit();
