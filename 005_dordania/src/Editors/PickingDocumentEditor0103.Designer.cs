@@ -17,6 +17,7 @@ namespace dordania.Editors
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(PickingDocumentEditor0103));
             this.ribbon = new DevExpress.XtraBars.Ribbon.RibbonControl();
             this.BtnSave = new DevExpress.XtraBars.BarButtonItem();
@@ -68,7 +69,7 @@ namespace dordania.Editors
             this.layoutControlItem9 = new DevExpress.XtraLayout.LayoutControlItem();
             this.emptySpaceItem2 = new DevExpress.XtraLayout.EmptySpaceItem();
             this.layoutControlItem4 = new DevExpress.XtraLayout.LayoutControlItem();
-            this.StartupTimer = new System.Windows.Forms.Timer();
+            this.StartupTimer = new System.Windows.Forms.Timer(this.components);
             this.xtraTabControl1 = new DevExpress.XtraTab.XtraTabControl();
             this.xtraTabPage1 = new DevExpress.XtraTab.XtraTabPage();
             this.xtraTabPage2 = new DevExpress.XtraTab.XtraTabPage();
