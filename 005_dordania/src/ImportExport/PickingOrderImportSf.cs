@@ -540,6 +540,7 @@ namespace dordania.ImportExport
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(PickingOrderImportSf));
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject1 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject2 = new DevExpress.Utils.SerializableAppearanceObject();
@@ -560,7 +561,7 @@ namespace dordania.ImportExport
             this.eventMessageEdit = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
             this.MessLine2 = new DevExpress.XtraEditors.LabelControl();
             this.AutoCloseEdit = new DevExpress.XtraEditors.CheckEdit();
-            this.StartupTimer = new System.Windows.Forms.Timer();
+            this.StartupTimer = new System.Windows.Forms.Timer(this.components);
             this.IoFilterGrid = new DevExpress.XtraGrid.GridControl();
             this.importExportFiltersBindingSource = new System.Windows.Forms.BindingSource();
             this.IoFilterView = new DevExpress.XtraGrid.Views.Grid.GridView();
