@@ -651,6 +651,7 @@ namespace dordania.ImportExport
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(WarehouseLocationsImportSf));
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject1 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject2 = new DevExpress.Utils.SerializableAppearanceObject();
@@ -668,7 +669,7 @@ namespace dordania.ImportExport
             this.BtnLogExport = new System.Windows.Forms.ToolStripMenuItem();
             this.MessLine2 = new DevExpress.XtraEditors.LabelControl();
             this.AutoCloseEdit = new DevExpress.XtraEditors.CheckEdit();
-            this.StartupTimer = new System.Windows.Forms.Timer();
+            this.StartupTimer = new System.Windows.Forms.Timer(this.components);
             this.IoFilterGrid = new DevExpress.XtraGrid.GridControl();
             this.importExportFiltersBindingSource = new System.Windows.Forms.BindingSource();
             this.IoFilterView = new DevExpress.XtraGrid.Views.Grid.GridView();
