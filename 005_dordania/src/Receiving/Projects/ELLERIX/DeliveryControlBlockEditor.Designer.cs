@@ -15,6 +15,7 @@ namespace dordania.Receiving.Projects.ELLERIX
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject1 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject2 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject3 = new DevExpress.Utils.SerializableAppearanceObject();
@@ -30,7 +31,7 @@ namespace dordania.Receiving.Projects.ELLERIX
             this.btnEndOfReceiving = new DevExpress.XtraEditors.SimpleButton();
             this.btnPauseControlBlock = new DevExpress.XtraEditors.SimpleButton();
             this.controlBlockItemsBindingSource = new System.Windows.Forms.BindingSource();
-            this.startup = new System.Windows.Forms.Timer();
+            this.startup = new System.Windows.Forms.Timer(this.components);
             this.controlBlockItemsGrid = new DevExpress.XtraGrid.GridControl();
             this.controlBlockItemsView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colArticleCode = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -52,7 +53,7 @@ namespace dordania.Receiving.Projects.ELLERIX
             this.panelControl4 = new DevExpress.XtraEditors.PanelControl();
             this.SupplierLabel = new DevExpress.XtraEditors.LabelControl();
             this.DocumentLabel = new DevExpress.XtraEditors.LabelControl();
-            this.detailsRefill = new System.Windows.Forms.Timer();
+            this.detailsRefill = new System.Windows.Forms.Timer(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.deliveryDocumentContainerBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
             this.panelControl1.SuspendLayout();
