@@ -15,11 +15,12 @@ namespace dordania.Reporting
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             this.splitContainerControl1 = new DevExpress.XtraEditors.SplitContainerControl();
             this.wmsReportingItemsTreeView = new DevExpress.XtraTreeList.TreeList();
             this.colTitle = new DevExpress.XtraTreeList.Columns.TreeListColumn();
             this.wmsReportingItemsBindingSource = new System.Windows.Forms.BindingSource();
-            this.navChange = new System.Windows.Forms.Timer();
+            this.navChange = new System.Windows.Forms.Timer(this.components);
             this.insertPanel = new DevExpress.XtraEditors.PanelControl();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).BeginInit();
             this.splitContainerControl1.SuspendLayout();
