@@ -8,6 +8,7 @@ namespace dordania
     {
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ribbonPageGroupFinancesFp));
             this.RibbonControl = new DevExpress.XtraBars.Ribbon.RibbonControl();
             this.il16 = new DevExpress.Utils.ImageCollection();
@@ -208,8 +209,8 @@ namespace dordania
             this.xtraTabPage8_ShippingModule = new DevExpress.XtraTab.XtraTabPage();
             this.xtraTabPage9_ReportingModule = new DevExpress.XtraTab.XtraTabPage();
             this.xtraTabPage10_Finances = new DevExpress.XtraTab.XtraTabPage();
-            this.StartupTimer = new System.Windows.Forms.Timer();
-            this.reportBegEndDateChange = new System.Windows.Forms.Timer();
+            this.StartupTimer = new System.Windows.Forms.Timer(this.components);
+            this.reportBegEndDateChange = new System.Windows.Forms.Timer(this.components);
             this.btnArticlesMovementReport = new DevExpress.XtraBars.BarButtonItem();
             ((System.ComponentModel.ISupportInitialize)(this.RibbonControl)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.il16)).BeginInit();
