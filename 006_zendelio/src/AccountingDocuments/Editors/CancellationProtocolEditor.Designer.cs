@@ -17,6 +17,7 @@ namespace zendelio.AccountingDocuments.Editors
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CancellationProtocolEditor));
             this.ribbon = new DevExpress.XtraBars.Ribbon.RibbonControl();
             this.btnSave = new DevExpress.XtraBars.BarButtonItem();
@@ -74,7 +75,7 @@ namespace zendelio.AccountingDocuments.Editors
             this.layoutControlGroup7 = new DevExpress.XtraLayout.LayoutControlGroup();
             this.ItemForSupplierContact = new DevExpress.XtraLayout.LayoutControlItem();
             this.ItemForSupplierContactPosition = new DevExpress.XtraLayout.LayoutControlItem();
-            this.init = new System.Windows.Forms.Timer();
+            this.init = new System.Windows.Forms.Timer(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.ribbon)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataLayoutControl1)).BeginInit();
             this.dataLayoutControl1.SuspendLayout();
