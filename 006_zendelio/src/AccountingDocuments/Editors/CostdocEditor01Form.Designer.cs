@@ -17,6 +17,7 @@ namespace zendelio.AccountingDocuments.Editors
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CostdocEditor01Form));
             this.ribbon = new DevExpress.XtraBars.Ribbon.RibbonControl();
             this.btnSaveDocument = new DevExpress.XtraBars.BarButtonItem();
@@ -28,7 +29,7 @@ namespace zendelio.AccountingDocuments.Editors
             this.ribbonStatusBar = new DevExpress.XtraBars.Ribbon.RibbonStatusBar();
             this.xtraScrollableControl1 = new DevExpress.XtraEditors.XtraScrollableControl();
             this.costdocBindingSource = new System.Windows.Forms.BindingSource();
-            this.init = new System.Windows.Forms.Timer();
+            this.init = new System.Windows.Forms.Timer(this.components);
             this.dataLayoutControl1 = new DevExpress.XtraDataLayout.DataLayoutControl();
             this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
             this.layoutControlGroup2 = new DevExpress.XtraLayout.LayoutControlGroup();
