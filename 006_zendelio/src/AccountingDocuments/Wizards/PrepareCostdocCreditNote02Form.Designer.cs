@@ -11,6 +11,7 @@ namespace zendelio.AccountingDocuments.Wizards {
     }
 
     private void InitializeComponent() {
+      this.components = new System.ComponentModel.Container();
       System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(PrepareCostdocCreditNote02Form));
       panelControl1 = new DevExpress.XtraEditors.PanelControl();
       btnCreditAll = new DevExpress.XtraEditors.SimpleButton();
@@ -39,7 +40,7 @@ namespace zendelio.AccountingDocuments.Wizards {
       layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
       layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
       layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
-      init = new System.Windows.Forms.Timer();
+      init = new System.Windows.Forms.Timer(this.components);
       panelControl4 = new DevExpress.XtraEditors.PanelControl();
       l2 = new DevExpress.XtraEditors.LabelControl();
       prevCreditNotesGrid = new DevExpress.XtraGrid.GridControl();
