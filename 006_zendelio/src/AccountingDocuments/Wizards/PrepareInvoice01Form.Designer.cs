@@ -15,6 +15,7 @@ namespace zendelio.AccountingDocuments.Wizards
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject1 = new DevExpress.Utils.SerializableAppearanceObject();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(PrepareInvoice01Form));
             this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
@@ -57,7 +58,7 @@ namespace zendelio.AccountingDocuments.Wizards
             this.colStatisticalAmount = new DevExpress.XtraGrid.Columns.GridColumn();
             this.summaryPanel = new DevExpress.XtraEditors.PanelControl();
             this.summaryLabel = new DevExpress.XtraEditors.LabelControl();
-            this.init = new System.Windows.Forms.Timer();
+            this.init = new System.Windows.Forms.Timer(this.components);
             this.bm = new DevExpress.XtraBars.BarManager();
             this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
@@ -66,7 +67,7 @@ namespace zendelio.AccountingDocuments.Wizards
             this.btnSelectAll = new DevExpress.XtraBars.BarButtonItem();
             this.btnDeselectAll = new DevExpress.XtraBars.BarButtonItem();
             this.obligationsPopup = new DevExpress.XtraBars.PopupMenu();
-            this.recalcSelectedAmounts = new System.Windows.Forms.Timer();
+            this.recalcSelectedAmounts = new System.Windows.Forms.Timer(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).BeginInit();
             this.layoutControl1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.currencyEdit.Properties)).BeginInit();
