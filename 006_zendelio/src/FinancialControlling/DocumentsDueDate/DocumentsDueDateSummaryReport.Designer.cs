@@ -15,6 +15,7 @@ namespace zendelio.FinancialControlling.DocumentsDueDate
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             this.reportGrid = new DevExpress.XtraGrid.GridControl();
             this.reportBS = new System.Windows.Forms.BindingSource();
             this.reportView = new DevExpress.XtraGrid.Views.Grid.GridView();
@@ -40,7 +41,7 @@ namespace zendelio.FinancialControlling.DocumentsDueDate
             this.colDocPayedEUR1 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colDocBalanceEUR1 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colDueDays = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.rflDetails = new System.Windows.Forms.Timer();
+            this.rflDetails = new System.Windows.Forms.Timer(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.reportGrid)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.reportBS)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.reportView)).BeginInit();
