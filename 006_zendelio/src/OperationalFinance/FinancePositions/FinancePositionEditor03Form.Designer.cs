@@ -10,6 +10,7 @@ namespace zendelio.OperationalFinance.FinancePositions {
         }
 
         private void InitializeComponent() {
+            this.components = new System.ComponentModel.Container();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject1 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject2 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject3 = new DevExpress.Utils.SerializableAppearanceObject();
@@ -49,8 +50,8 @@ namespace zendelio.OperationalFinance.FinancePositions {
             this.ItemForSpecialConditions = new DevExpress.XtraLayout.LayoutControlItem();
             this.emptySpaceItem1 = new DevExpress.XtraLayout.EmptySpaceItem();
             this.ItemForCurrencyCode = new DevExpress.XtraLayout.LayoutControlItem();
-            this.init = new System.Windows.Forms.Timer();
-            this.calcAmount = new System.Windows.Forms.Timer();
+            this.init = new System.Windows.Forms.Timer(this.components);
+            this.calcAmount = new System.Windows.Forms.Timer(this.components);
             this.btnExecObligationLibraryBrowser = new DevExpress.XtraEditors.SimpleButton();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
             this.panelControl1.SuspendLayout();
