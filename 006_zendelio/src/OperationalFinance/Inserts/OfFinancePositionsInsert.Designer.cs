@@ -17,6 +17,7 @@ namespace zendelio.OperationalFinance.Inserts
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             DevExpress.XtraGrid.GridFormatRule gridFormatRule1 = new DevExpress.XtraGrid.GridFormatRule();
             DevExpress.XtraEditors.FormatConditionRuleValue formatConditionRuleValue1 = new DevExpress.XtraEditors.FormatConditionRuleValue();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject1 = new DevExpress.Utils.SerializableAppearanceObject();
@@ -104,7 +105,7 @@ namespace zendelio.OperationalFinance.Inserts
             this.xtraTabPage2 = new DevExpress.XtraTab.XtraTabPage();
             this.memoEdit1 = new DevExpress.XtraEditors.MemoEdit();
             this.dealsPopup = new DevExpress.XtraBars.PopupMenu();
-            this.detailsRefill = new System.Windows.Forms.Timer();
+            this.detailsRefill = new System.Windows.Forms.Timer(this.components);
             this.obligationsPopup = new DevExpress.XtraBars.PopupMenu();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).BeginInit();
             this.splitContainerControl1.SuspendLayout();
