@@ -15,6 +15,7 @@ namespace calverix.QuataZa.Inserts.Accounting
 
 		private void InitializeComponent()
 		{
+			this.components = new System.ComponentModel.Container();
 			DevExpress.XtraGrid.GridFormatRule gridFormatRule1 = new DevExpress.XtraGrid.GridFormatRule();
 			DevExpress.XtraEditors.FormatConditionRuleValue formatConditionRuleValue1 = new DevExpress.XtraEditors.FormatConditionRuleValue();
 			DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject1 = new DevExpress.Utils.SerializableAppearanceObject();
@@ -81,7 +82,7 @@ namespace calverix.QuataZa.Inserts.Accounting
 			this.colCommonName1 = new DevExpress.XtraTreeList.Columns.TreeListColumn();
 			this.colCommonNameLT1 = new DevExpress.XtraTreeList.Columns.TreeListColumn();
 			this.articleGroupItemsBindingSource = new System.Windows.Forms.BindingSource();
-			this.articleGroupItemsRefill = new System.Windows.Forms.Timer();
+			this.articleGroupItemsRefill = new System.Windows.Forms.Timer(this.components);
 			this.articleGroupsPopup = new DevExpress.XtraBars.PopupMenu();
 			this.articleGroupItemsPopup = new DevExpress.XtraBars.PopupMenu();
 			this.colServiceGroupCode = new DevExpress.XtraGrid.Columns.GridColumn();
