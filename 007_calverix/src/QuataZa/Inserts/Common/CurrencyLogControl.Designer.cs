@@ -15,6 +15,7 @@ namespace calverix.QuataZa.Inserts.Common
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             this.ribbonControl1 = new DevExpress.XtraBars.Ribbon.RibbonControl();
             this.btnNewCurrencyLog = new DevExpress.XtraBars.BarButtonItem();
             this.btnSaveCurrencyLogChanges = new DevExpress.XtraBars.BarButtonItem();
@@ -46,7 +47,7 @@ namespace calverix.QuataZa.Inserts.Common
             this.colFixing1 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colReverseFixing1 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colMeasure1 = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.currencyLogRefill = new System.Windows.Forms.Timer();
+            this.currencyLogRefill = new System.Windows.Forms.Timer(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.ribbonControl1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.xtraTabControl1)).BeginInit();
             this.xtraTabControl1.SuspendLayout();
