@@ -17,6 +17,7 @@ namespace calverix.QuataZa.Inserts.Common
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject1 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject2 = new DevExpress.Utils.SerializableAppearanceObject();
             this.ribbonControl1 = new DevExpress.XtraBars.Ribbon.RibbonControl();
@@ -102,7 +103,7 @@ namespace calverix.QuataZa.Inserts.Common
             this.panelControl2 = new DevExpress.XtraEditors.PanelControl();
             this.btnRemoveBrirenexTransportUnit = new DevExpress.XtraEditors.SimpleButton();
             this.btnAddBrirenexTransportUnit = new DevExpress.XtraEditors.SimpleButton();
-            this.warehouseChanged = new System.Windows.Forms.Timer();
+            this.warehouseChanged = new System.Windows.Forms.Timer(this.components);
             this.transportUnitTypesNonBrirenexBindingSource = new System.Windows.Forms.BindingSource();
             ((System.ComponentModel.ISupportInitialize)(this.ribbonControl1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.transportUnitTypesGrid)).BeginInit();
