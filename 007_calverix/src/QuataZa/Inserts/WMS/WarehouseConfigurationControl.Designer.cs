@@ -15,6 +15,7 @@ namespace calverix.QuataZa.Inserts.WMS
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             DevExpress.XtraGrid.GridFormatRule gridFormatRule1 = new DevExpress.XtraGrid.GridFormatRule();
             DevExpress.XtraEditors.FormatConditionRuleValue formatConditionRuleValue1 = new DevExpress.XtraEditors.FormatConditionRuleValue();
             this.colIsClosed = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -30,7 +31,7 @@ namespace calverix.QuataZa.Inserts.WMS
             this.xtraTabPage1 = new DevExpress.XtraTab.XtraTabPage();
             this.xtraTabPage2 = new DevExpress.XtraTab.XtraTabPage();
             this.xtraTabPage4 = new DevExpress.XtraTab.XtraTabPage();
-            this.refillDetails = new System.Windows.Forms.Timer();
+            this.refillDetails = new System.Windows.Forms.Timer(this.components);
             this.ribbonPage1 = new DevExpress.XtraBars.Ribbon.RibbonPage();
             this.ribbonPageGroup1 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
             this.btnNew3PLCustomer = new DevExpress.XtraBars.BarButtonItem();
