@@ -28,6 +28,7 @@ namespace calverix.QuataZa.Inserts.WMS
         /// </summary>
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             DevExpress.XtraGrid.GridFormatRule gridFormatRule1 = new DevExpress.XtraGrid.GridFormatRule();
             DevExpress.XtraEditors.FormatConditionRuleValue formatConditionRuleValue1 = new DevExpress.XtraEditors.FormatConditionRuleValue();
             this.colIsClosed = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -97,7 +98,7 @@ namespace calverix.QuataZa.Inserts.WMS
             this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
             this.btnRemoveLocationFromWarehouse = new DevExpress.XtraEditors.SimpleButton();
             this.btnAddLocationToWarehouse = new DevExpress.XtraEditors.SimpleButton();
-            this.detailsRefill = new System.Windows.Forms.Timer();
+            this.detailsRefill = new System.Windows.Forms.Timer(this.components);
             this.colFullBarcode = new DevExpress.XtraGrid.Columns.GridColumn();
             ((System.ComponentModel.ISupportInitialize)(this.warehouseLocationsGrid)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.warehouseLocationsBindingSource)).BeginInit();
