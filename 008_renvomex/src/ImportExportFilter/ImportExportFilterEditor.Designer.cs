@@ -15,6 +15,7 @@ namespace renvomex.ImportExportFilter
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ImportExportFilterEditor));
             this.ribbon = new DevExpress.XtraBars.Ribbon.RibbonControl();
             this.btnLoadFilter = new DevExpress.XtraBars.BarButtonItem();
@@ -70,7 +71,7 @@ namespace renvomex.ImportExportFilter
             this.colIsDataMandatory = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colIsLookup = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colSetDefaultOnMissingColumn = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.startup = new System.Windows.Forms.Timer();
+            this.startup = new System.Windows.Forms.Timer(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.ribbon)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataLayoutControl1)).BeginInit();
             this.dataLayoutControl1.SuspendLayout();
