@@ -141,5 +141,33 @@ namespace tests
                 Assert.Empty(server.Errors);
             }
         }
+
+        [Fact]
+        public void StartupModulesOfAClientRoleAreNotSavedForARoleOfAnotherType()
+        {
+            using (var server = new StandInServer())
+            using (var host = new Form())
+            using (var browser = new RolesBrowser())
+            {
+                SeedRoles(server);
+                server.Store.Save(new StartupRoleConfiguration { StatupInfo = new List<ModuleStatupInfo> { new ModuleStatupInfo { ModuleName = "Склад", IsEnabled = true } } });
+                Open(browser, host, server);
+                Assert.Single(((BindingSource)Field(browser, "startupInfoBindingSource")).Cast<ModuleStatupInfo>());
+
+                // All role types are listed: the first one by name, Агенти, is not a client role and has no startup modules.
+                ((DevExpress.XtraBars.BarButtonItem)Field(browser, "btnFilterByType1")).Down = false;
+                Private.Call(browser, "btnFilterByType1_ItemClick", null, null);
+                var details = (Timer)Field(browser, "RefillDetails");
+                server.WaitFor(() => !details.Enabled);
+                Assert.Equal("agent", ((RoleContainer)((BindingSource)Field(browser, "rolesBindingSource")).Current).Key);
+                Assert.Empty(((BindingSource)Field(browser, "startupInfoBindingSource")).Cast<ModuleStatupInfo>());
+
+                Private.Call(browser, "autoStartEdit_CheckedChanged", null, null);
+
+                Assert.Empty(server.Errors);
+                var stored = server.Store.Items(typeof(StartupRoleConfiguration)).Cast<StartupRoleConfiguration>().ToLookup(c => server.Store.KeptUnder(c).Value as string);
+                Assert.Empty(stored["agent"]);
+            }
+        }
     }
 }
