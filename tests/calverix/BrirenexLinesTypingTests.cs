@@ -49,5 +49,35 @@ namespace tests
                 Assert.Empty(server.Errors);
             }
         }
+
+        [Fact]
+        public void ALineTypedJustBeforeThePageClosesIsKept()
+        {
+            using (var server = new StandInServer())
+            using (var host = new Form { Width = 800, Height = 400 })
+            {
+                server.Store.Save(new BrirenexTransportLines { SystemId = 20, ModuleId = 421, Authorized = true, Lines = new System.Collections.Generic.List<BrirenexTransportLine> { new BrirenexTransportLine { Destination = "BG-SOF", LineName = "Линия София" } } });
+                var control = new BrirenexLinesControl();
+                control.Exec(host, server.MainForm, server.Role);
+                host.Show();
+                var grid = Grid(control);
+                grid.Focus();
+                // The user renames the line and closes the page at once, before the autosave's second has passed.
+                grid.CurrentCell = grid.Rows[0].Cells[1];
+                grid.BeginEdit(true);
+                var box = (TextBox)grid.EditingControl;
+                box.Modified = true;
+                box.SelectAll();
+                box.SelectedText = "Линия Пловдив";
+                Application.DoEvents();
+                control.Shutdown();
+
+                var reopened = new BrirenexLinesControl();
+                reopened.Exec(host, server.MainForm, server.Role);
+                var lines = Private.Get<BindingSource>(reopened, "transportLineяBindingSource").Cast<BrirenexTransportLine>().ToList();
+                Assert.Equal(new[] { "BG-SOF/Линия Пловдив" }, lines.Select(l => l.Destination + "/" + l.LineName));
+                Assert.Empty(server.Errors);
+            }
+        }
     }
 }
