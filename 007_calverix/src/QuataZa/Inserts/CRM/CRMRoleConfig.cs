@@ -121,6 +121,10 @@ namespace calverix.QuataZa.Inserts.CRM
                 var module = brirenexModuleEdit.EditValue as BrirenexModuleContainer;
                 if (module == null)
                     return;
+                // A failed load leaves nothing bound, so no change is saved into the previous
+                // module's configuration.
+                config = null;
+                configBindingSource.DataSource = typeof(CrmManagerRoleConfig);
                 config = new MdoService(mainForm, role).GetCrmRoleConfig(module.BrirenexModuleId)
                     ?? new CrmManagerRoleConfig { ClientId1 = module.BrirenexModuleId, ModuleId = 400001, RoleKey = role.Key, SystemId = 40 };
                 configBindingSource.DataSource = config;
