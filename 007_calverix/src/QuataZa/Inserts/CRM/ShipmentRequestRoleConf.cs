@@ -78,6 +78,10 @@ namespace calverix.QuataZa.Inserts.CRM
                 var module = brirenexModuleEdit.EditValue as BrirenexModuleContainer;
                 if (module == null)
                     return;
+                // A failed load leaves nothing bound, so no change is saved into the previous
+                // module's configuration.
+                roleConfig = null;
+                configBindingSource.DataSource = typeof(ShipmentRequestRoleConfig);
                 roleConfig = new welnerio.Services.MdoService(mainForm, role).LoadShipmentRequestRoleConfig(module.BrirenexModuleId);
                 configBindingSource.DataSource = roleConfig;
             }
