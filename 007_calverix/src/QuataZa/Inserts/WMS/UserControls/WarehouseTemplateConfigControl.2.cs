@@ -71,12 +71,13 @@ namespace calverix.QuataZa.Inserts.WMS.UserControls
                     }
                     catch (Exception ex)
                     {
-                        // This catch does not return, so execution goes on to the Add below with t
-                        // still holding the locally built item.
+                        // This catch returns, so the locally built item is not added when the
+                        // server call fails.
                         mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (WarehouseTemplateConfigControl.CreateShipmentTemplate) - {0}", ex.ToString()), true);
+                        return;
                     }
-                    // This line is reached after a successful server call or after the inner
-                    // catch. Returns from inside the using block skip it.
+                    // This line is reached only after a successful server call. Returns from
+                    // inside the using block and from the inner catch skip it.
                     warehoseConfigTemplate.Config.Templates.Add(t);
                     // The grid is bound to a filtered copy, not to Config.Templates itself. Items
                     // marked IsDeleted stay in the configuration but are hidden, and every change
@@ -135,8 +136,9 @@ namespace calverix.QuataZa.Inserts.WMS.UserControls
                     catch (Exception ex)
                     {
                         // The "1:" prefix marks a failure during the server call. The template is
-                        // still added below in this case.
+                        // not added in this case.
                         mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("1: {0}", ex.ToString()), ex, true);
+                        return;
                     }
                     warehoseConfigTemplate.Config.Templates.Add(t);
                     templatesBindingSource.DataSource = warehoseConfigTemplate.Config.Templates.Where(w => w.IsDeleted == false).ToList();
@@ -226,6 +228,7 @@ namespace calverix.QuataZa.Inserts.WMS.UserControls
                     catch (Exception ex)
                     {
                         mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (WarehouseTemplateConfigControl.CreateShipmentTemplate) - {0}", ex.ToString()), true);
+                        return;
                     }
                     warehoseConfigTemplate.Config.Templates.Add(t);
                     templatesBindingSource.DataSource = warehoseConfigTemplate.Config.Templates.Where(w => w.IsDeleted == false).ToList();
@@ -261,8 +264,8 @@ namespace calverix.QuataZa.Inserts.WMS.UserControls
                     {
                         using (var ws = new IenolasvcClient())
                         {
-                            // If the call throws, the inner catch logs it and the local item is
-                            // still added.
+                            // If the call throws, the inner catch logs it and returns without
+                            // adding the local item.
                             var rr = ws.COM_TemplateControl(new COM_TemplateControlRequest { SessionKey = mainForm.GetSessionKey(), RoleKey = role.Key, Command = TemplateControlCommandTypes.NEW, TemplateCatalogItem = t });
                             if (rr == null)
                             {
@@ -279,6 +282,7 @@ namespace calverix.QuataZa.Inserts.WMS.UserControls
                     catch (Exception ex)
                     {
                         mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (WarehouseTemplateConfigControl.CreateShipmentTemplate) - {0}", ex.ToString()), true);
+                        return;
                     }
                     warehoseConfigTemplate.Config.Templates.Add(t);
                     templatesBindingSource.DataSource = warehoseConfigTemplate.Config.Templates.Where(w => w.IsDeleted == false).ToList();
@@ -329,6 +333,7 @@ namespace calverix.QuataZa.Inserts.WMS.UserControls
                     catch (Exception ex)
                     {
                         mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (WarehouseTemplateConfigControl.CreateShipmentTemplate) - {0}", ex.ToString()), true);
+                        return;
                     }
                     warehoseConfigTemplate.Config.Templates.Add(t);
                     templatesBindingSource.DataSource = warehoseConfigTemplate.Config.Templates.Where(w => w.IsDeleted == false).ToList();
@@ -382,6 +387,7 @@ namespace calverix.QuataZa.Inserts.WMS.UserControls
                     catch (Exception ex)
                     {
                         mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (WarehouseTemplateConfigControl.CreateShipmentTemplate) - {0}", ex.ToString()), true);
+                        return;
                     }
                     warehoseConfigTemplate.Config.Templates.Add(t);
                     templatesBindingSource.DataSource = warehoseConfigTemplate.Config.Templates.Where(w => w.IsDeleted == false).ToList();
@@ -436,6 +442,7 @@ namespace calverix.QuataZa.Inserts.WMS.UserControls
                     catch (Exception ex)
                     {
                         mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (WarehouseTemplateConfigControl.CreateShipmentTemplate) - {0}", ex.ToString()), true);
+                        return;
                     }
                     warehoseConfigTemplate.Config.Templates.Add(t);
                     templatesBindingSource.DataSource = warehoseConfigTemplate.Config.Templates.Where(w => w.IsDeleted == false).ToList();
@@ -487,6 +494,7 @@ namespace calverix.QuataZa.Inserts.WMS.UserControls
                     catch (Exception ex)
                     {
                         mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (WarehouseTemplateConfigControl.CreateShipmentTemplate) - {0}", ex.ToString()), true);
+                        return;
                     }
                     warehoseConfigTemplate.Config.Templates.Add(t);
                     templatesBindingSource.DataSource = warehoseConfigTemplate.Config.Templates.Where(w => w.IsDeleted == false).ToList();
@@ -522,8 +530,8 @@ namespace calverix.QuataZa.Inserts.WMS.UserControls
                     {
                         using (var ws = new IenolasvcClient())
                         {
-                            // A null response or logged errors end the method before the Add, so
-                            // the grid only changes on success or when the call throws.
+                            // A null response, logged errors or a throw end the method before the
+                            // Add, so the grid only changes on success.
                             var rr = ws.COM_TemplateControl(new COM_TemplateControlRequest { SessionKey = mainForm.GetSessionKey(), RoleKey = role.Key, Command = TemplateControlCommandTypes.NEW, TemplateCatalogItem = t });
                             if (rr == null)
                             {
@@ -540,6 +548,7 @@ namespace calverix.QuataZa.Inserts.WMS.UserControls
                     catch (Exception ex)
                     {
                         mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (WarehouseTemplateConfigControl.CreateShipmentTemplate) - {0}", ex.ToString()), true);
+                        return;
                     }
                     warehoseConfigTemplate.Config.Templates.Add(t);
                     // The rebind creates a new filtered list, so any row selection made earlier is
