@@ -86,12 +86,13 @@ namespace calverix.QuataZa.Inserts.WMS.UserControls
                     catch (Exception ex)
                     {
                         this.mainForm.GetLogger().LogError($"Вътрешна грешка (WarehouseTemplateConfigControl.CreateShipmentTemplate) - {ex.ToString()}");
+                        return;
                     }
 
-                    // This Add runs even when the service call threw: the catch above only logs
-                    // and falls through, so the locally built item with its client-generated id
-                    // and placeholder URI is still appended. A null response or a response log
-                    // with errors returns earlier and adds nothing.
+                    // This Add runs only after the service call succeeded: the catch above logs
+                    // and returns, so the locally built item with its client-generated id and
+                    // placeholder URI is never appended. A null response or a response log
+                    // with errors also returns earlier and adds nothing.
                     this.warehoseConfigTemplate.Config.Templates.Add(templateCatalogItem);
                     // The grid is bound to a filtered copy of the list, not to the list itself, so
                     // after every change the DataSource has to be rebuilt or new and soft-deleted
@@ -166,10 +167,11 @@ namespace calverix.QuataZa.Inserts.WMS.UserControls
                     catch (Exception ex)
                     {
                         this.mainForm.GetLogger().LogError($"Вътрешна грешка (WarehouseTemplateConfigControl.CreateShipmentTemplate) - {ex.ToString()}");
+                        return;
                     }
 
-                    // Runs even after a caught service exception, so a locally built item can be
-                    // added without being stored remotely.
+                    // Runs only after a successful service call, so only an item stored remotely
+                    // is added.
                     this.warehoseConfigTemplate.Config.Templates.Add(templateCatalogItem);
                     this.templatesBindingSource.DataSource = this.warehoseConfigTemplate.Config.Templates.Select(w => w).Where(w => w.IsDeleted == false).ToList();
                 }
@@ -239,9 +241,10 @@ namespace calverix.QuataZa.Inserts.WMS.UserControls
                     catch (Exception ex)
                     {
                         this.mainForm.GetLogger().LogError($"Вътрешна грешка (WarehouseTemplateConfigControl.CreateShipmentTemplate) - {ex.ToString()}");
+                        return;
                     }
 
-                    // Runs even after a caught service exception, as in the other create methods.
+                    // Runs only after a successful service call, as in the other create methods.
                     this.warehoseConfigTemplate.Config.Templates.Add(templateCatalogItem);
                     this.templatesBindingSource.DataSource = this.warehoseConfigTemplate.Config.Templates.Select(w => w).Where(w => w.IsDeleted == false).ToList();
                 }
@@ -312,9 +315,10 @@ namespace calverix.QuataZa.Inserts.WMS.UserControls
                     catch (Exception ex)
                     {
                         this.mainForm.GetLogger().LogException(welnerio.Utils.Misc.GetInternalErrorMessage("{0}", ex.ToString()), ex);
+                        return;
                     }
 
-                    // Runs even after a caught service exception, as in the other create methods.
+                    // Runs only after a successful service call, as in the other create methods.
                     this.warehoseConfigTemplate.Config.Templates.Add(templateCatalogItem);
                     this.templatesBindingSource.DataSource = this.warehoseConfigTemplate.Config.Templates.Select(w => w).Where(w => w.IsDeleted == false).ToList();
                 }
