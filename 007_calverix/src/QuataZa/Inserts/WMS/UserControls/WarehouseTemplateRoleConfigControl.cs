@@ -34,6 +34,8 @@ namespace calverix.QuataZa.Inserts.WMS.UserControls
             // the getter returns that same list.
             this.warehoseConfigRoleTemplates = WarehoseConfigRoleTemplates;
             warehoseConfigRoleTemplateBindingSource.DataSource = warehoseConfigRoleTemplates;
+            // An empty list may raise no CurrentChanged, so the permission grid is rebound here too.
+            warehoseConfigRoleTemplateBindingSource_CurrentChanged(this, EventArgs.Empty);
         }
         public List<WarehoseConfigRoleTemplate> GetWarehoseConfigRoleTemplate()
         {
@@ -70,10 +72,11 @@ namespace calverix.QuataZa.Inserts.WMS.UserControls
             WarehoseConfigRoleTemplate warehoseConfigRoleTemplate = warehoseConfigRoleTemplateBindingSource.Current as WarehoseConfigRoleTemplate;
             if (warehoseConfigRoleTemplate == null)
             {
+                wmsWarehouseRoleConfigBindingSource.DataSource = typeof(WmsWarehouseRoleConfig);
                 return;
             }
 
-            // If the list becomes empty, Current is null and the right grid keeps showing the
+            // If the list becomes empty, Current is null and the right grid is unbound from the
             // previously bound config.
             wmsWarehouseRoleConfigBindingSource.DataSource = warehoseConfigRoleTemplate.Config;
         }
