@@ -118,6 +118,10 @@ namespace calverix.QuataZa.Inserts.WMS
 
         private void AddTemplate()
         {
+            if (warehoseConfigTemplates == null)
+            {
+                return;
+            }
             using (Editors.WarehoseConfigTemplateEditorForm frm = new Editors.WarehoseConfigTemplateEditorForm())
             {
                 if (frm.ShowDialog()!=DialogResult.OK)
@@ -149,6 +153,10 @@ namespace calverix.QuataZa.Inserts.WMS
 
         private void RenameTemplate()
         {
+            if (warehoseConfigTemplates == null)
+            {
+                return;
+            }
             var currentTemplate = warehoseConfigTemplates.Configs.Find(p => p.TemplateName == Convert.ToString(templateEdit.EditValue));
             if (currentTemplate==null)
             {
@@ -170,14 +178,20 @@ namespace calverix.QuataZa.Inserts.WMS
                     return;
                 }
 
-                // The lookup's edit value still holds the old name after this, so a Find by the
-                // selected value may no longer match until a new template is picked.
+                // The lookup's edit value is moved to the new name, so a Find by the selected
+                // value keeps matching.
                 currentTemplate.TemplateName = frm.GetTemplateName();
+                warehoseConfigTemplateBindingSource.ResetBindings(false);
+                templateEdit.EditValue = currentTemplate.TemplateName;
             }
         }
 
         private void DeleteTemplate()
         {
+            if (warehoseConfigTemplates == null)
+            {
+                return;
+            }
             var template = warehoseConfigTemplates.Configs.Find(p => p.TemplateName == Convert.ToString(templateEdit.EditValue));
             if (template == null)
             {
