@@ -127,6 +127,7 @@ namespace calverix.QuataZa.Inserts.WMS
             // The script library is refilled before the template request and outside its try
             // block, so it updates even if loading the template then fails.
             warehouseScriptLibraryControl.Refill(selectedItem);
+            warehouseConfigTemplate = null;
 
             ControlsEnableDisable(false, true);
 
@@ -164,8 +165,8 @@ namespace calverix.QuataZa.Inserts.WMS
                     }
 
                     // The template is cached here because AddRoleToWarehouse and the edit dialog
-                    // read it later. If this load fails, the field keeps the template of the
-                    // previously selected warehouse.
+                    // read it later. If this load fails, the field stays empty until a later
+                    // load succeeds.
                     warehouseConfigTemplate = res.WarehoseConfigTemplate;
                     warehouseConfigControl.SetWarehoseConfigTemplate(res.WarehoseConfigTemplate);
                     warehouseRoleConfigControl.SetWarehoseConfigRoleTemplate(res.WarehoseConfigTemplate.RoleTemplates);
@@ -269,6 +270,8 @@ namespace calverix.QuataZa.Inserts.WMS
             // Roles already attached to the warehouse are excluded from the picker, so the same
             // role cannot be added twice. This reads the cached template, so it depends on
             // RefillDetails having loaded one since the last selection.
+            if (warehouseConfigTemplate == null)
+                return;
             excludedRoleIds = warehouseConfigTemplate.RoleTemplates.Select(s => s.Config.RoleId).ToList();
 
             try
@@ -332,6 +335,8 @@ namespace calverix.QuataZa.Inserts.WMS
 
             // Removing a role needs both a warehouse and a selected row on the role tab. If either
             // is missing, the method returns without prompting.
+            if (warehouseConfigTemplate == null)
+                return;
             selectedRoleConfig = warehouseRoleConfigControl.GetSelectedRoleConfig();
             if (selectedRoleConfig == null)
                 return;
@@ -427,6 +432,7 @@ namespace calverix.QuataZa.Inserts.WMS
             // Restarting the timer debounces selection changes: each change in the current row
             // resets the 250 ms wait, so RefillDetails runs only once the selection has stayed put
             // for one full interval instead of once per row passed while scrolling.
+            warehouseConfigTemplate = null;
             refillDetails.Enabled = false;
             refillDetails.Enabled = true;
         }
@@ -455,6 +461,9 @@ namespace calverix.QuataZa.Inserts.WMS
 
         private void btnEditWarehouseParameters_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (warehouseConfigTemplate == null)
+                return;
+
             using (var form = new WarehouseConfigurationEditor(mainForm, role))
             {
                 form.SetWarehouseConfigTemplate(warehouseConfigTemplate);
