@@ -770,7 +770,7 @@ namespace calverix.QuataZa.Inserts.WMS
             // 
             this.btnAddDo.Caption = "Нов тип поръчка за доставка";
             this.btnAddDo.Glyph = global::calverix.Images.AddDo;
-            this.btnAddDo.Id = 0;
+            this.btnAddDo.Id = 4;
             this.btnAddDo.LargeGlyph = global::calverix.Images.AddDo;
             this.btnAddDo.Name = "btnAddDo";
             this.btnAddDo.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
@@ -816,7 +816,7 @@ namespace calverix.QuataZa.Inserts.WMS
             this.btnAddPo,
             this.btnAddPd});
             this.ribbonControl1.Location = new System.Drawing.Point(0, 0);
-            this.ribbonControl1.MaxItemId = 1;
+            this.ribbonControl1.MaxItemId = 5;
             this.ribbonControl1.Name = "ribbonControl1";
             this.ribbonControl1.Pages.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPage[] {
             this.ribbonPage1});
