@@ -112,14 +112,15 @@ namespace calverix.QuataZa.Inserts.WMS
 
 				foreach (WmsNddItem nddItem in NddItems)
 				{
-					// One item still holding a client from an earlier start ends the loop, so the
-					// checked items after it are not started either. Tag is cleared only in the
+					// An item still holding a client from an earlier start is skipped; the checked
+					// items after it are still started. Tag is cleared only in the
 					// completion handler.
-					if (nddItem.Tag != null) return;
+					if (nddItem.Tag != null) continue;
 
 					// A fresh ClientKey per run is how the completion handler and the progress
 					// poll find this row again. Rows are matched by this key, not by NddType.
 					nddItem.ClientKey = System.Guid.NewGuid().ToString();
+					nddItem.EndDate = null;
 
 					// Kept open in Tag until completion, where the same client reads the final log
 					// and is then closed.
@@ -160,14 +161,16 @@ namespace calverix.QuataZa.Inserts.WMS
 
 		/// <summary>
 		/// Runs on the UI thread through the WCF async pattern's captured context, so the counter
-		/// and bar items change without marshalling. A response that is null or has no Log leaves
-		/// runningTestCount unchanged, and the running indicator stays on.
+		/// and bar items change without marshalling. A failed call or a response that is null or
+		/// has no Log releases the row's client and counts the test as finished.
 		/// </summary>
 		private void Client_WMS_NddControlCompleted(object sender, WMS_NddControlCompletedEventArgs e)
 		{
 			try
 			{
-				WMS_NddControlResponse SvcResponse = e.Result;
+				if (e.Error != null) mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", e.Error.Message), e.Error, true);
+				WMS_NddControlResponse SvcResponse = (e.Error == null && !e.Cancelled) ? e.Result : null;
+				if (SvcResponse == null || SvcResponse.Log == null) ReleaseFailedRun(sender as IenolasvcClient);
 				if (SvcResponse != null && SvcResponse.Log != null)
 				{
 					runningTestCount--;
@@ -228,6 +231,21 @@ namespace calverix.QuataZa.Inserts.WMS
 			}
 		}
 
+		private void ReleaseFailedRun(IenolasvcClient SvcClient)
+		{
+			if (SvcClient == null || nddItems == null) return;
+			WmsNddItem nddItem = nddItems.Where(w => w.Tag == SvcClient).FirstOrDefault();
+			if (nddItem == null) return;
+			nddItem.Tag = null;
+			SvcClient.Abort();
+			runningTestCount--;
+			if (runningTestCount == 0)
+			{
+				btnLedOff.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
+				btnLedOn.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
+			}
+		}
+
 		/// <summary>
 		/// One long-lived client serves every poll and the completed handler is attached only once.
 		/// Only checked rows that have a ClientKey and no EndDate are polled. When none are left,
@@ -266,9 +284,8 @@ namespace calverix.QuataZa.Inserts.WMS
 						nddItem.ProgressMax = logContainer.MaxIterations;
 						nddItem.ProgressPos = logContainer.CurIteration;
 						// Example: CurIteration 37 of MaxIterations 200 gives 18, since the cast
-						// truncates. MaxIterations 0 gives a double NaN or infinity, and the int
-						// cast of that value is undefined.
-						nddItem.ProgressPosPercent = (int)(((double)nddItem.ProgressPos / (double)nddItem.ProgressMax) * 100.0);
+						// truncates. MaxIterations 0 gives 0.
+						nddItem.ProgressPosPercent = nddItem.ProgressMax > 0 ? (int)(((double)nddItem.ProgressPos / (double)nddItem.ProgressMax) * 100.0) : 0;
 
 						nddItem.WarningCount = logContainer.WarningCount;
 						nddItem.ErrorCount = logContainer.ErrorCount;
@@ -298,6 +315,12 @@ namespace calverix.QuataZa.Inserts.WMS
 			catch (Exception ex)
 			{
 				mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true);
+				if (refillProgressClient != null)
+				{
+					refillProgressClient.Abort();
+					refillProgressClient = null;
+				}
+				if (runningTestCount > 0) progressRefresher.Enabled = true;
 			}
 		}
 
@@ -387,6 +410,7 @@ namespace calverix.QuataZa.Inserts.WMS
 
 		private void btnRefresh_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			if (runningTestCount > 0) return;
 			Refill();
 		}
 	}
