@@ -554,6 +554,7 @@ namespace calverix.QuataZa.Inserts
                         catch (Exception ex)
                         {
                             mainForm.GetLogger().LogError($"Вътрешна грешка (WarehouseTemplateConfigControl.CreateShipmentTemplate) - {ex.ToString()}", true);
+                            return;
                         }
 
                         warehoseConfigTemplate.Config.Templates.Add(newTemplate);
@@ -623,6 +624,7 @@ namespace calverix.QuataZa.Inserts
                         catch (Exception ex)
                         {
                             mainForm.GetLogger().LogException(welnerio.Utils.Misc.GetInternalErrorMessage("{0}", ex.ToString()), ex, true);
+                            return;
                         }
 
                         warehoseConfigTemplate.Config.Templates.Add(newTemplate);
