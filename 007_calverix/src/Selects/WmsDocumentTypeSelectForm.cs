@@ -98,8 +98,9 @@ namespace calverix.Selects
         else
           {
           // With zero or one selected row, the focused row of the binding source is used.
-          // HasMultipleSelection is not written here, so it keeps whatever value the caller passed
-          // in.
+          // HasMultipleSelection is reset to false and any earlier SelectedItems are cleared.
+          Result.HasMultipleSelection = false;
+          if (Result.SelectedItems != null) Result.SelectedItems.Clear();
           Result.SelectedItem = form.doTypesBindingSource.Current as DeliveryOrderDocumentTypeContainer;
           }
         }
@@ -140,6 +141,8 @@ namespace calverix.Selects
           }
         else
           {
+          Result.HasMultipleSelection = false;
+          if (Result.SelectedItems != null) Result.SelectedItems.Clear();
           Result.SelectedItem = form.ddTypesBindingSource.Current as DeliveryDocumentDocumentTypeContainer;
           }
         }
@@ -179,6 +182,8 @@ namespace calverix.Selects
           }
         else
           {
+          Result.HasMultipleSelection = false;
+          if (Result.SelectedItems != null) Result.SelectedItems.Clear();
           Result.SelectedItem = form.poTypesBindingSource.Current as PickingOrderDocumentTypeContainer;
           }
         }
@@ -219,6 +224,8 @@ namespace calverix.Selects
           }
         else
           {
+          Result.HasMultipleSelection = false;
+          if (Result.SelectedItems != null) Result.SelectedItems.Clear();
           Result.SelectedItem = form.pdTypesBindingSource.Current as PickingDocumentDocumentTypeContainer;
           }
         }
