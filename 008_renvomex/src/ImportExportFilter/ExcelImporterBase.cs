@@ -35,9 +35,8 @@ namespace renvomex.ImportExportFilter
             foreach (var i in r.Cells)
             {
                 if ((i.DisplayText == null ? "" : i.DisplayText.Trim()).Length == 0) break;
-                // Dictionary.Add throws on a repeated key, so two identical header texts in the
-                // first row raise an exception rather than a logged error.
-                columns.Add(i.DisplayText, i.Column);
+                // Of two identical header texts in the first row, the first one is kept.
+                if (!columns.ContainsKey(i.DisplayText)) columns.Add(i.DisplayText, i.Column);
             }
             if (columns.Count == 0)
             {
@@ -242,9 +241,10 @@ namespace renvomex.ImportExportFilter
                     this.logger.SetProgress(2, progress++);
                     var r = sheet[rowIndex, colIndex, rowIndex, colIndex];
                     var l = this.lookups[m.PropertyName];
+                    var key = r.Cells[0].DisplayText == null ? "" : r.Cells[0].DisplayText.Trim();
 
                     // A "*" key in a list accepts any cell text.
-                    if (!l.ContainsKey(r.Cells[0].DisplayText) && (!l.ContainsKey("*")))
+                    if (!l.ContainsKey(key) && (!l.ContainsKey("*")))
                     {
                         logger.LogError(String.Format("Проблем при валидиране на данните в колона {0}, ред {1}: невалидна стойност на полето {2} (колона {3}) - {4}.", colIndex, rowIndex, m.PropertyDescription, m.ColumnName, r.Cells[0].DisplayText));
                         errors++;
@@ -265,17 +265,18 @@ namespace renvomex.ImportExportFilter
                 {
                     var colNumber = this.props[PropertyName];
                     var rangeK = this.sheet[RowNumber, colNumber, RowNumber, colNumber];
+                    var key = rangeK.Cells[0].DisplayText == null ? "" : rangeK.Cells[0].DisplayText.Trim();
                     // When the text is not in the list, the "*" entry supplies the value.
                     // Otherwise the indexer is used directly, and it throws KeyNotFoundException
                     // for text missing from a list that has no "*". VerifyLookups is expected to
                     // have rejected such rows first.
-                    if (!lookups[PropertyName].ContainsKey(rangeK.Cells[0].DisplayText) && lookups[PropertyName].ContainsKey("*"))
+                    if (!lookups[PropertyName].ContainsKey(key) && lookups[PropertyName].ContainsKey("*"))
                     {
                         value = this.lookups[PropertyName]["*"];
                     }
                     else
                     {
-                        value = this.lookups[PropertyName][rangeK.Cells[0].DisplayText];
+                        value = this.lookups[PropertyName][key];
                     }
                     return value;
                 }
@@ -374,16 +375,17 @@ namespace renvomex.ImportExportFilter
                 var range = this.sheet[RowNumber, colNumberM, RowNumber, colNumberM];
 
                 string ss = "";
+                var key = range.Cells[0].DisplayText == null ? "" : range.Cells[0].DisplayText.Trim();
                 // Reading a bool needs a lookup list for the property, because the cell text is
                 // always translated through it. Only the exact translated text "true" yields true;
                 // "True" or "1" yield false.
-                if (!lookups[PropertyName].ContainsKey(range.Cells[0].DisplayText) && lookups[PropertyName].ContainsKey("*"))
+                if (!lookups[PropertyName].ContainsKey(key) && lookups[PropertyName].ContainsKey("*"))
                 {
                     ss = this.lookups[PropertyName]["*"];
                 }
                 else
                 {
-                    ss = this.lookups[PropertyName][range.Cells[0].DisplayText];
+                    ss = this.lookups[PropertyName][key];
                 }
                 value = (ss == "true" ? true : false);
             }
@@ -427,9 +429,19 @@ namespace renvomex.ImportExportFilter
                 }
                 else
                 {
-                    // Unparsable text leaves 0, because TryParse sets its out value to 0 on
-                    // failure.
-                    int.TryParse(range.Cells[0].DisplayText, out value);
+                    // Text that is not a whole number is read as a number with either separator
+                    // and truncated like a numeric cell. Unparsable text leaves 0, because
+                    // TryParse sets its out value to 0 on failure.
+                    if (!int.TryParse(range.Cells[0].DisplayText, out value))
+                    {
+                        double d;
+                        if (double.TryParse(range.Cells[0].DisplayText, out d) ||
+                            double.TryParse(range.Cells[0].DisplayText.Replace(".", ","), out d) ||
+                            double.TryParse(range.Cells[0].DisplayText.Replace(",", "."), out d))
+                        {
+                            value = (int)d;
+                        }
+                    }
                 }
             }
             else
