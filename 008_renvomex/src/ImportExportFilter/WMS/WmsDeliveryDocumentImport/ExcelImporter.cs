@@ -65,7 +65,7 @@ namespace renvomex.ImportExportFilter.WMS.WmsDeliveryDocumentImport
             sheet = workbook.Worksheets[0];
             int x = 0;
             // prepare all data
-            logger.SetProgressBounds(1, 0, 9, "Проверка на файла (1/10)", "");
+            logger.SetProgressBounds(1, 0, 10, "Проверка на файла (1/10)", "");
             // Each check returns false to stop the import early. The order matters because later
             // checks read the columns and filter state set up by InitialFileParse and
             // InitialFilterParse.
@@ -148,21 +148,20 @@ namespace renvomex.ImportExportFilter.WMS.WmsDeliveryDocumentImport
         }
         /// <summary>
         /// Builds one document for each distinct header (number, date, type, supplier, registration
-        /// flag). Usr1..Usr5 on the document are copied from the first line that has the same
-        /// number and date.
+        /// flag). Usr1..Usr5 on the document are copied from its first line.
         /// </summary>
         private void GroupLines()
         {
             if(documents == null) { documents = new List<DeliveryDocumentContainer>(); } else { documents.Clear(); }
             // Distinct on the anonymous type compares all five fields. Two rows with the same
             // number and date but a different type or supplier therefore make two headers. Each
-            // header then gets all lines of that number and date, so those lines are sent twice.
+            // header then gets only the lines that match all five fields, so each line is sent once.
             var docheaders = inputFile.Select(s => new { s.DocumentNumber, s.DocumentDate, s.DocumentTypeCode, s.SupplierName, s.DoArticleRegistration }).Distinct().ToList();
             logger.SetProgressBounds(2, 0, docheaders.Count, "Групиране на данните", "");
             int cx = 0;
             foreach (var documentHeader in docheaders)
             {
-                var detailWithLines = inputFile.Where(w => w.DocumentNumber == documentHeader.DocumentNumber && w.DocumentDate == documentHeader.DocumentDate).FirstOrDefault();
+                var detailWithLines = inputFile.Where(w => w.DocumentNumber == documentHeader.DocumentNumber && w.DocumentDate == documentHeader.DocumentDate && w.DocumentTypeCode == documentHeader.DocumentTypeCode && w.SupplierName == documentHeader.SupplierName && w.DoArticleRegistration == documentHeader.DoArticleRegistration).FirstOrDefault();
                 // If no line matches, the Usr fields are taken from an empty container. This can't
                 // happen for headers built from inputFile itself.
                 if (detailWithLines == null) { detailWithLines = new DeliveryDocumentFlatItemContainer(); }
@@ -186,7 +185,7 @@ namespace renvomex.ImportExportFilter.WMS.WmsDeliveryDocumentImport
                 // Line numbers start at 1 inside each document and follow the row order in the
                 // sheet. The lambda increments lineNumber while ToList runs.
                 int lineNumber = 1;
-                d.Items.AddRange(inputFile.Where(s => s.DocumentNumber == documentHeader.DocumentNumber && s.DocumentDate == documentHeader.DocumentDate).Select(s => new DeliveryDocumentItemContainer()
+                d.Items.AddRange(inputFile.Where(s => s.DocumentNumber == documentHeader.DocumentNumber && s.DocumentDate == documentHeader.DocumentDate && s.DocumentTypeCode == documentHeader.DocumentTypeCode && s.SupplierName == documentHeader.SupplierName && s.DoArticleRegistration == documentHeader.DoArticleRegistration).Select(s => new DeliveryDocumentItemContainer()
                 {
                     ArticleCode = s.ArticleCode
                     , ArticleDescription = s.ArticleDescription
@@ -242,20 +241,18 @@ namespace renvomex.ImportExportFilter.WMS.WmsDeliveryDocumentImport
                     // the single call after the loop replaces that.
                     d.SuppressStatisticsUpdate = true;
                     var rx = service.WMS_DocumentControl(new WMS_DocumentControlRequest() { SessionKey = mainForm.GetSessionKey(), RoleKey = role.Key, Command = WmsDocumentControlCommandTypes.FlatDeliveryDocumentImport, DeliveryDocumentContainer = d });
-                    // LogError with true is relied on to abort. If it returns instead, the next
-                    // line dereferences a null rx or Log.
                     if (rx == null) { logger.LogError("Вътрешна грешка при импорт (1)", true); }
-                    if (rx.Log == null) { logger.LogError("Вътрешна грешка при импорт (2)", true); }
+                    else if (rx.Log == null) { logger.LogError("Вътрешна грешка при импорт (2)", true); }
                     // Server errors in one document are logged without stopping. The remaining
                     // documents are still sent.
-                    if (rx.Log.ErrorCount > 0) { logger.LogAldedorResponse("Вътрешна грешка при импорт (3)", rx.Log, false); }
+                    else if (rx.Log.ErrorCount > 0) { logger.LogAldedorResponse("Вътрешна грешка при импорт (3)", rx.Log, false); }
                 }
                 tsIteration = System.DateTime.Now.Subtract(startIteration);
                 ticks.Add(tsIteration.Ticks);
-                // Remaining time is the mean iteration time multiplied by (Count - cx). cx has not
-                // been incremented yet, so this includes the document just done. Example: 10
-                // documents, average 2 s, after the first one gives 2 s × 10 = 20 s.
-                tsRemaining = System.TimeSpan.FromTicks(((ticks.Sum() / ticks.Count) * (documents.Count - cx)));
+                // Remaining time is the mean iteration time multiplied by (Count - cx - 1). cx has not
+                // been incremented yet, so the document just done is excluded. Example: 10
+                // documents, average 2 s, after the first one gives 2 s × 9 = 18 s.
+                tsRemaining = System.TimeSpan.FromTicks(((ticks.Sum() / ticks.Count) * (documents.Count - cx - 1)));
                 tsFromStart = System.DateTime.Now.Subtract(timeStart);
                 // The "hh" format is the hours component only, so times of 24 h or more show
                 // without the days.
