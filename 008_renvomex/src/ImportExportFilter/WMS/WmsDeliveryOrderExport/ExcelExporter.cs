@@ -116,7 +116,7 @@ namespace renvomex.ImportExportFilter.WMS.WmsDeliveryOrderExport
             DoExport();
 
 
-            this.logger.SetProgress(1, ++itter);
+            this.logger.SetProgress(1, itter);
         }
 
         /// <summary>
