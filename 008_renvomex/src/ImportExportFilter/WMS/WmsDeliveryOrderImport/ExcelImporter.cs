@@ -122,9 +122,9 @@ namespace renvomex.ImportExportFilter.WMS.WmsDeliveryOrderImport
                 this.sheet = this.workbook.Worksheets[0];
                 int itter = 0;
 
-                // Bounds 0..9 match the nine increments of itter below; the final SetProgress call
+                // Bounds 0..10 match the ten increments of itter below; the final SetProgress call
                 // fills the bar.
-                this.logger.SetProgressBounds(1, 0, 9, "Проверка на файла (1/10)", "");
+                this.logger.SetProgressBounds(1, 0, 10, "Проверка на файла (1/10)", "");
                 // Each check returns false after reporting its own problem, and the import stops
                 // before any data is read or sent. The order matters: columns are checked before
                 // data, and data is checked before numbers, dates and lists.
@@ -261,9 +261,9 @@ namespace renvomex.ImportExportFilter.WMS.WmsDeliveryOrderImport
             int itter = 0;
             foreach (var orderHeader in distOrders)
             {
-                // Usr1..Usr5 for the header come from the first row that matches only number and
-                // date, even if that row differs in the other key fields.
-                var headerData = this.inputFile.Where(w => w.DocumentNumber == orderHeader.DocumentNumber && w.DocumentDate == orderHeader.DocumentDate).FirstOrDefault();
+                // Usr1..Usr5 for the header come from the first row that matches all five key
+                // fields of the header.
+                var headerData = this.inputFile.Where(w => w.DocumentNumber == orderHeader.DocumentNumber && w.DocumentDate == orderHeader.DocumentDate && w.DocumentTypeCode == orderHeader.DocumentTypeCode && w.SupplierName == orderHeader.SupplierName && w.DoArticleRegistration == orderHeader.DoArticleRegistration).FirstOrDefault();
                 // Cannot happen for a header taken from inputFile. It only keeps the Usr
                 // assignments below from reading null.
                 if (headerData is null) { headerData = new DeliveryOrderFlatItemContainer(); }
@@ -287,9 +287,9 @@ namespace renvomex.ImportExportFilter.WMS.WmsDeliveryOrderImport
                 // Line numbers restart at 1 for each order. They are assigned in sheet row order
                 // because Select runs once, inside ToList.
                 int iLine = 1;
-                // Lines are matched by DocumentNumber alone. If two headers share a number but
-                // differ in date or another key field, each gets all of that number's lines.
-                newOrder.Items.AddRange(this.inputFile.Where(p => p.DocumentNumber == orderHeader.DocumentNumber).Select(s => new DeliveryOrderItemContainer
+                // Lines are matched on all five header key fields, so each line belongs to exactly
+                // one order.
+                newOrder.Items.AddRange(this.inputFile.Where(p => p.DocumentNumber == orderHeader.DocumentNumber && p.DocumentDate == orderHeader.DocumentDate && p.DocumentTypeCode == orderHeader.DocumentTypeCode && p.SupplierName == orderHeader.SupplierName && p.DoArticleRegistration == orderHeader.DoArticleRegistration).Select(s => new DeliveryOrderItemContainer
                 {
                     ArticleCode = s.ArticleCode,
                     ArticleDescription = s.ArticleDescription,
@@ -361,13 +361,13 @@ namespace renvomex.ImportExportFilter.WMS.WmsDeliveryOrderImport
                         logger.LogError("Вътрешна грешка при импорт (1)", true);
                     }
 
-                    if (r.Log is null)
+                    else if (r.Log is null)
                     {
                         logger.LogError("Вътрешна грешка при импорт (2)", true);
                     }
                     // An order whose response has errors is logged and the loop goes on with the
                     // next order, so one bad document does not stop the rest.
-                    if (r.Log.ErrorCount > 0)
+                    else if (r.Log.ErrorCount > 0)
                     {
                         logger.LogAldedorResponse("Вътрешна грешка при импорт (3)", r.Log, false);
                     }
@@ -375,9 +375,9 @@ namespace renvomex.ImportExportFilter.WMS.WmsDeliveryOrderImport
                 t = DateTime.Now.Subtract(itterstart);
                 spend.Add(t.Ticks);
                 // The estimate is the average time per order multiplied by the orders left,
-                // counting the current one. For example, 3 orders done averaging 2 s, out of 10,
-                // gives 2 s × (10 − 2) = 16 s.
-                avgSpan = TimeSpan.FromTicks((spend.Sum() / spend.Count) * (orders.Count - itter));
+                // not counting the current one. For example, 3 orders done averaging 2 s, out of 10,
+                // gives 2 s × (10 − 3) = 14 s.
+                avgSpan = TimeSpan.FromTicks((spend.Sum() / spend.Count) * (orders.Count - itter - 1));
                 t = DateTime.Now.Subtract(started);
                 // The text is already an interpolated string, so the outer string.Format sees no
                 // placeholders and returns it unchanged.
