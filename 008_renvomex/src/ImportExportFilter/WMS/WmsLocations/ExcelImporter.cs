@@ -182,17 +182,17 @@ namespace renvomex.ImportExportFilter.WMS.WmsLocations
                     });
 
                     if (r == null) { logger.LogError("Вътрешна грешка при импорт (1)", true); }
-                    if (r.Log == null) { logger.LogError("Вътрешна грешка при импорт (2)", true); }
-                    if (r.Log.ErrorCount > 0) { logger.LogAldedorResponse("Вътрешна грешка при импорт (3)", r.Log, false); }
+                    else if (r.Log == null) { logger.LogError("Вътрешна грешка при импорт (2)", true); }
+                    else if (r.Log.ErrorCount > 0) { logger.LogAldedorResponse("Вътрешна грешка при импорт (3)", r.Log, false); }
                 }
 
                 //Import statistics
                 var recordTime = DateTime.Now.Subtract(startRecordTime);
                 importTicks.Add(recordTime.Ticks);
                 // Remaining time is the average time per batch multiplied by (groupsCount2 -
-                // groupIdx). This still counts the batch that just finished. Example: a 3 s
+                // groupIdx - 1), the batches still to run. Example: a 3 s
                 // average with 4 batches after the first gives 4 × 3 = 12 s.
-                timeRemained = TimeSpan.FromTicks((importTicks.Sum() / importTicks.Count) * (groupsCount2 - groupIdx));
+                timeRemained = TimeSpan.FromTicks((importTicks.Sum() / importTicks.Count) * (groupsCount2 - groupIdx - 1));
 
                 time = DateTime.Now.Subtract(startTime);
                 // The message always reports 25 addresses per batch, even when the last batch is
