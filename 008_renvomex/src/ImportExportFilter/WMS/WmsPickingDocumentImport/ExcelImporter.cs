@@ -65,8 +65,8 @@ namespace renvomex.ImportExportFilter.WMS.WmsPickingDocumentImport
 
         /// <summary>
         /// Each check that returns false ends the import without throwing. Only the checks before
-        /// the file opens throw ArgumentException. The first progress range runs from 0 to 9, and
-        /// each of the nine SetProgress calls moves it one step.
+        /// the file opens throw ArgumentException. The first progress range runs from 0 to 10, and
+        /// each of the ten SetProgress calls moves it one step.
         /// </summary>
         public void Import()
         {
@@ -93,7 +93,7 @@ namespace renvomex.ImportExportFilter.WMS.WmsPickingDocumentImport
             sheet = workbook.Worksheets[0];
 
             int step = 0;
-            logger.SetProgressBounds(1, 0, 9, "Проверка на файла (1/10)", "");
+            logger.SetProgressBounds(1, 0, 10, "Проверка на файла (1/10)", "");
             if (InitialFileParse() == false) { return; };
 
             logger.SetProgress(1, ++step, "Проверка на филтъра (2/10)", null);
@@ -236,9 +236,9 @@ namespace renvomex.ImportExportFilter.WMS.WmsPickingDocumentImport
 
             foreach (var documentHeader in v)
             {
-                // Totals, weight, COD and shipping are taken from the first row with this number
-                // and date. Values on later rows of the same document are ignored.
-                var documentHeaderParams = inputFile.Where(w => w.DocumentNumber == documentHeader.DocumentNumber && w.DocumentDate == documentHeader.DocumentDate).FirstOrDefault();
+                // Totals, weight, COD and shipping are taken from the first row of this header.
+                // Values on its later rows are ignored.
+                var documentHeaderParams = inputFile.Where(w => new { w.DocumentNumber, w.DocumentDate, w.DocumentTypeCode, w.CustomerName, w.DoArticleRegistration, w.DeliveryCountryCode, w.DeliveryPostCode, w.DeliverySiteName, w.DeliveryAddress, w.DeliveryContactPerson, w.DeliveryContactPhone, w.DeliveryDateFrom, w.DeliveryDateTo }.Equals(documentHeader)).FirstOrDefault();
 
                 var r = new PickingDocumentContainer()
                 {
@@ -278,12 +278,17 @@ namespace renvomex.ImportExportFilter.WMS.WmsPickingDocumentImport
                 r.Items = new List<PickingDocumentItemContainer>();
                 int lineNumber = 1;
 
-                // Lines are matched on number and date only. If the header split into several
-                // documents because other fields differed, each of those documents gets all the
-                // matching lines. The lineNumber++ runs when ToList evaluates the query, inside
+                // Lines are matched on every header field, so each document gets only the rows
+                // of its own header. The lineNumber++ runs when ToList evaluates the query, inside
                 // AddRange.
                 r.Items.AddRange(inputFile.
-                    Where(p => p.DocumentNumber == documentHeader.DocumentNumber && p.DocumentDate == documentHeader.DocumentDate).
+                    Where(p => p.DocumentNumber == documentHeader.DocumentNumber && p.DocumentDate == documentHeader.DocumentDate &&
+                        p.DocumentTypeCode == documentHeader.DocumentTypeCode && p.CustomerName == documentHeader.CustomerName &&
+                        p.DoArticleRegistration == documentHeader.DoArticleRegistration &&
+                        p.DeliveryCountryCode == documentHeader.DeliveryCountryCode && p.DeliveryPostCode == documentHeader.DeliveryPostCode &&
+                        p.DeliverySiteName == documentHeader.DeliverySiteName && p.DeliveryAddress == documentHeader.DeliveryAddress &&
+                        p.DeliveryContactPerson == documentHeader.DeliveryContactPerson && p.DeliveryContactPhone == documentHeader.DeliveryContactPhone &&
+                        p.DeliveryDateFrom == documentHeader.DeliveryDateFrom && p.DeliveryDateTo == documentHeader.DeliveryDateTo).
                     Select(s => new PickingDocumentItemContainer()
                     {
                         ArticleCode = s.ArticleCode,
@@ -360,20 +365,18 @@ namespace renvomex.ImportExportFilter.WMS.WmsPickingDocumentImport
                         PickingDocumentContainer = header
                     });
 
-                    // The call on the next line still dereferences r and r.Log. Whether the loop
-                    // goes on depends on what LogError does with its second argument set to true.
                     if (r == null) { logger.LogError("Вътрешна грешка при импорт (1)", true); }
-                    if (r.Log == null) { logger.LogError("Вътрешна грешка при импорт (2)", true); }
-                    if (r.Log.ErrorCount > 0) { logger.LogAldedorResponse("Вътрешна грешка при импорт (3)", r.Log, false); }
+                    else if (r.Log == null) { logger.LogError("Вътрешна грешка при импорт (2)", true); }
+                    else if (r.Log.ErrorCount > 0) { logger.LogAldedorResponse("Вътрешна грешка при импорт (3)", r.Log, false); }
                 }
 
                 //Import statistics
                 var recordTime = DateTime.Now.Subtract(startRecordTime);
                 importTicks.Add(recordTime.Ticks);
-                // Remaining time is the average time per document multiplied by (total - line).
+                // Remaining time is the average time per document multiplied by (total - line - 1).
                 // Line has not been incremented yet at this point. Example: an average of 2 s with
-                // 10 documents and line 3 gives 7 × 2 = 14 s.
-                timeRemained = TimeSpan.FromTicks((importTicks.Sum() / importTicks.Count) * (documents.Count - line));
+                // 10 documents and line 3 gives 6 × 2 = 12 s.
+                timeRemained = TimeSpan.FromTicks((importTicks.Sum() / importTicks.Count) * (documents.Count - line - 1));
 
                 time = DateTime.Now.Subtract(startTime);
                 message = String.Format("{0} от {1} документа са обработени. Време от началото на импорта {2}, време до края {3}",
