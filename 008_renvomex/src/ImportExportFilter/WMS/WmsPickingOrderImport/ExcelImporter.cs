@@ -119,9 +119,9 @@ namespace renvomex.ImportExportFilter.WMS.WmsPickingOrderImport
             //
             int actualProgress = 0;
             //
-            logger.SetProgressBounds(1, 0, 9, "Проверка на файла (1/10)", "");
-            // Step ten reuses the step nine label text. The bounds are 0 to 9 and there are ten
-            // SetProgress calls, so the last one lands on 9.
+            logger.SetProgressBounds(1, 0, 10, "Проверка на файла (1/10)", "");
+            // Step ten reuses the step nine label text. The bounds are 0 to 10, one step for each
+            // of the ten SetProgress calls.
             if (!InitialFileParse())
             {
                 return;
@@ -313,10 +313,9 @@ namespace renvomex.ImportExportFilter.WMS.WmsPickingOrderImport
                 order.Items = new List<enolasoapclient.AldedorSvc.PickingOrderItemContainer>();
                 // Line numbers restart at 1 for each order and follow the row order in the sheet.
                 int lineNumber = 1;
-                // Lines are matched on DocumentNumber and DocumentDate only, while headers are
-                // distinct on all header columns. Two headers that differ only in, say,
-                // CustomerName each receive the full set of lines for that number and date.
-                order.Items.AddRange(inputFile.Where(p => p.DocumentNumber == orderHeader.DocumentNumber && p.DocumentDate == orderHeader.DocumentDate).Select(s => new enolasoapclient.AldedorSvc.PickingOrderItemContainer()
+                // Lines are matched on all header columns, the same ones the headers are distinct
+                // on, so each row goes to exactly one order.
+                order.Items.AddRange(inputFile.Where(p => new { p.DocumentNumber, p.DocumentDate, p.DocumentTypeCode, p.CustomerName, p.DoArticleRegistration, p.DeliveryCountryCode, p.DeliveryPostCode, p.DeliverySiteName, p.DeliveryAddress, p.DeliveryContactPerson, p.DeliveryContactPhone, p.DeliveryDateFrom, p.DeliveryDateTo }.Equals(orderHeader)).Select(s => new enolasoapclient.AldedorSvc.PickingOrderItemContainer()
                 {
                     ArticleCode = s.ArticleCode,
                     ArticleDescription = s.ArticleDescription,
@@ -388,14 +387,12 @@ namespace renvomex.ImportExportFilter.WMS.WmsPickingOrderImport
                     {
                         logger.LogError("Вътрешна грешка при импорт (1)", true);
                     }
-                    // LogError is passed true here. If that call does not stop execution, a null
-                    // response or a null Log reaches the dereference below.
-                    if (response.Log == null)
+                    else if (response.Log == null)
                     {
                         logger.LogError("Вътрешна грешка при импорт (2)", true);
                     }
                     //
-                    if (response.Log.ErrorCount > 0)
+                    else if (response.Log.ErrorCount > 0)
                     {
                         logger.LogAldedorResponse("Вътрешна грешка при импорт (3)", response.Log, false);
                     }
@@ -404,11 +401,11 @@ namespace renvomex.ImportExportFilter.WMS.WmsPickingOrderImport
                 //
                 onePass = onePassEnd.Subtract(onePassBegin);
                 ticks.Add(onePass.Ticks);
-                // Average time per finished order times the orders still counted as pending. The
-                // current order is included because actualProgress is incremented only afterwards.
-                // Example: orders of 2 s and 4 s with 10 orders and actualProgress 1 give 3 s × 9
-                // = 27 s.
-                left = new TimeSpan(ticks.Sum() / ticks.Count * (orders.Count - actualProgress));
+                // Average time per finished order times the orders still pending. The current
+                // order is excluded because it has already finished here.
+                // Example: orders of 2 s and 4 s with 10 orders and actualProgress 1 give 3 s × 8
+                // = 24 s.
+                left = new TimeSpan(ticks.Sum() / ticks.Count * (orders.Count - actualProgress - 1));
                 passed = DateTime.Now.Subtract(begin);
                 // The hh:mm:ss format drops whole days, so a run or estimate of 24 hours or more
                 // is shown modulo one day.
