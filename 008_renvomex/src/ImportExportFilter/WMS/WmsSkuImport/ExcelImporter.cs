@@ -475,14 +475,14 @@ namespace renvomex.ImportExportFilter.WMS.WmsSkuImport
                     {
                         logger.LogError(string.Format("Вътрешна грешка при импорт (1)"), true);
                     }
-                    if (response.Log == null)
+                    else if (response.Log == null)
                     {
                         logger.LogError(string.Format("Вътрешна грешка при импорт (2)"), true);
                     }
                     // A batch whose Log reports errors is passed to the logger and the loop goes
                     // on to the next batch, so a batch can fail while the later ones are still
                     // sent.
-                    if (response.Log.ErrorCount > 0)
+                    else if (response.Log.ErrorCount > 0)
                     {
                         logger.LogAldedorResponse(string.Format("Вътрешна грешка при импорт (3)"), response.Log, false);
                     }
@@ -491,10 +491,10 @@ namespace renvomex.ImportExportFilter.WMS.WmsSkuImport
                 TimeSpan deltaIteration = DateTime.Now.Subtract(startIteration);
                 deltaTicks.Add(deltaIteration.Ticks);
 
-                // Estimate of time left: mean ticks per finished batch times (totalSteps - i),
-                // which still counts the batch just done. Example: 10 batches, first one 2 s, so i
-                // = 0 gives 2 s × 10 = 20 s.
-                TimeSpan mean = TimeSpan.FromTicks(deltaTicks.Sum() / deltaTicks.Count * (totalSteps - i));
+                // Estimate of time left: mean ticks per finished batch times (totalSteps - i - 1),
+                // the batches not yet done. Example: 10 batches, first one 2 s, so i
+                // = 0 gives 2 s × 9 = 18 s.
+                TimeSpan mean = TimeSpan.FromTicks(deltaTicks.Sum() / deltaTicks.Count * (totalSteps - i - 1));
 
                 TimeSpan total = DateTime.Now.Subtract(start);
                 // The "hh\:mm\:ss" format shows hours as 0–23 only, so an elapsed time of a day or
