@@ -67,10 +67,10 @@ namespace renvomex
 
 					// if it is class with this columnname then add it
 					FilterColumnByNameMapping aa = this.Filter.MappingByName.Find(p => p.ColumnName == FileColumnName);
-					if (aa != null)
+					if (aa != null && !ColumnNames.ContainsKey(FileColumnName))
 					{
 						ret.Add(aa);
-						// Add throws if two header cells carry the same mapped name.
+						// If two header cells carry the same mapped name, the first one is kept.
 						ColumnNames.Add(this.ss.ActiveWorksheet.Cells[0, i].DisplayText, i);
 					}
 				}
