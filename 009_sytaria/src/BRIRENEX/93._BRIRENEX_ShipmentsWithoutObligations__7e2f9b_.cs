@@ -97,6 +97,11 @@ namespace sytaria.BRIRENEX
 
                 // A new client and a new handler subscription are made on each refresh, so each
                 // completion event belongs to the request that started it.
+                if (aldedorSOAPClient != null)
+                {
+                    aldedorSOAPClient.COM_DWControlCompleted -= aldedorSOAPClient_COM_DWControlCompleted;
+                    aldedorSOAPClient.Abort();
+                }
                 aldedorSOAPClient = new IenolasvcClient();
                 aldedorSOAPClient.COM_DWControlCompleted += aldedorSOAPClient_COM_DWControlCompleted;
 
@@ -351,6 +356,11 @@ namespace sytaria.BRIRENEX
             if (disposing && components != null)
             {
                 components.Dispose();
+            }
+            if (disposing && aldedorSOAPClient != null)
+            {
+                aldedorSOAPClient.COM_DWControlCompleted -= aldedorSOAPClient_COM_DWControlCompleted;
+                aldedorSOAPClient.Abort();
             }
             base.Dispose(disposing);
         }
