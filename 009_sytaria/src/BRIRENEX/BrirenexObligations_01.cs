@@ -22,6 +22,8 @@ namespace sytaria.BRIRENEX
 
         private bool inRflState;
 
+        private bool inDatesSetState;
+
         private Enolawincl.WaitComponent waitComponent;
 
         public BrirenexObligations_01()
@@ -149,6 +151,11 @@ namespace sytaria.BRIRENEX
                 ResetInRflState();
                 mainForm.GetLogger().LogException(ex.Message, ex, true);
             }
+            finally
+            {
+                aldedorSOAPClient.COM_DWControlCompleted -= aldedorSOAPClient_COM_DWControlCompleted;
+                aldedorSOAPClient.Abort();
+            }
         }
 
         //-----------------------------------------------------------------------------
@@ -198,8 +205,10 @@ namespace sytaria.BRIRENEX
             // In March this gives 1 March to 1 April.
             DateTime now = DateTime.Now;
 
+            inDatesSetState = true;
             begDateEdit.EditValue = new DateTime(now.Year, now.Month, 1);
             endDateEdit.EditValue = new DateTime(now.Year, now.Month, 1).AddMonths(1);
+            inDatesSetState = false;
 
             Rfl();
         }
@@ -210,8 +219,10 @@ namespace sytaria.BRIRENEX
 
             // This gives the previous calendar month. In January, AddMonths(-1) moves back into
             // December of the previous year.
+            inDatesSetState = true;
             begDateEdit.EditValue = new DateTime(now.Year, now.Month, 1).AddMonths(-1);
             endDateEdit.EditValue = new DateTime(now.Year, now.Month, 1);
+            inDatesSetState = false;
 
             Rfl();
         }
@@ -221,8 +232,10 @@ namespace sytaria.BRIRENEX
             DateTime now = DateTime.Now;
 
             // The range runs from 1 January of this year to 1 January of the next.
+            inDatesSetState = true;
             begDateEdit.EditValue = new DateTime(now.Year, 1, 1);
             endDateEdit.EditValue = new DateTime(now.Year, 1, 1).AddYears(1);
+            inDatesSetState = false;
 
             Rfl();
         }
@@ -230,8 +243,8 @@ namespace sytaria.BRIRENEX
         private void begDateEdit_EditValueChanged(object sender, EventArgs e)
         {
             // Each editor change starts a refresh once both dates are set. When a preset sets both
-            // editors, the first change already starts the request.
-            if (begDateEdit.EditValue != null && endDateEdit.EditValue != null)
+            // editors, these changes are skipped and the preset refreshes once both are set.
+            if (!inDatesSetState && begDateEdit.EditValue != null && endDateEdit.EditValue != null)
             {
                 Rfl();
             }
@@ -239,7 +252,7 @@ namespace sytaria.BRIRENEX
 
         private void endDateEdit_EditValueChanged(object sender, EventArgs e)
         {
-            if (begDateEdit.EditValue != null && endDateEdit.EditValue != null)
+            if (!inDatesSetState && begDateEdit.EditValue != null && endDateEdit.EditValue != null)
             {
                 Rfl();
             }
