@@ -15,6 +15,7 @@ namespace sytaria.BRIRENEX
 
 		private void InitializeComponent()
 		{
+			this.components = new System.ComponentModel.Container();
 			this.ribbonControl1 = new DevExpress.XtraBars.Ribbon.RibbonControl();
 			this.begDateEdit = new DevExpress.XtraBars.BarEditItem();
 			this.begDateEditRepo = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
@@ -33,7 +34,7 @@ namespace sytaria.BRIRENEX
 			this.ribbonPageGroup2 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
 			this.ribbonPageGroup3 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
 			this.dataPivot = new DevExpress.XtraPivotGrid.PivotGridControl();
-			this.dataBS = new System.Windows.Forms.BindingSource();
+			this.dataBS = new System.Windows.Forms.BindingSource(this.components);
 			this.fieldPeriodMonthYear = new DevExpress.XtraPivotGrid.PivotGridField();
 			this.fieldServiceName = new DevExpress.XtraPivotGrid.PivotGridField();
 			this.fieldAmountIncSC = new DevExpress.XtraPivotGrid.PivotGridField();
@@ -62,7 +63,7 @@ namespace sytaria.BRIRENEX
 			this.fieldPeriodYear = new DevExpress.XtraPivotGrid.PivotGridField();
 			this.fieldServiceGroup = new DevExpress.XtraPivotGrid.PivotGridField();
 			this.fieldShipmentDestination = new DevExpress.XtraPivotGrid.PivotGridField();
-			this.dm = new DevExpress.XtraBars.Docking.DockManager();
+			this.dm = new DevExpress.XtraBars.Docking.DockManager(this.components);
 			this.fieldsPanel = new DevExpress.XtraBars.Docking.DockPanel();
 			this.dockPanel1_Container = new DevExpress.XtraBars.Docking.ControlContainer();
 			((System.ComponentModel.ISupportInitialize)(this.ribbonControl1)).BeginInit();
