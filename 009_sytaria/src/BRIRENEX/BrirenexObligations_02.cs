@@ -66,6 +66,11 @@ namespace sytaria.BRIRENEX
 
 				// A new client and handler are created on each refresh; the completed handler
 				// belongs to this client instance only.
+				if (this.aldedorSOAPClient != null)
+				{
+					this.aldedorSOAPClient.COM_DWControlCompleted -= aldedorSOAPClient_COM_DWControlCompleted;
+					this.aldedorSOAPClient.Abort();
+				}
 				this.aldedorSOAPClient = new IenolasvcClient();
 				this.aldedorSOAPClient.COM_DWControlCompleted += aldedorSOAPClient_COM_DWControlCompleted;
 
@@ -175,6 +180,7 @@ namespace sytaria.BRIRENEX
 		private void btnDatesSetThisMonth_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
 			var now = DateTime.Now;
+			this.endDateEdit.EditValue = null;
 			this.begDateEdit.EditValue = new DateTime(now.Year, now.Month, 1);
 			// The end date is the first day of the next month, so the range is half-open. For
 			// example, on 15 Mar the range is 1 Mar to 1 Apr.
@@ -187,6 +193,7 @@ namespace sytaria.BRIRENEX
 			var now = DateTime.Now;
 			// AddMonths(-1) handles the year wrap. In January the range becomes 1 Dec of the
 			// previous year to 1 Jan.
+			this.endDateEdit.EditValue = null;
 			this.begDateEdit.EditValue = new DateTime(now.Year, now.Month, 1).AddMonths(-1);
 			this.endDateEdit.EditValue = new DateTime(now.Year, now.Month, 1);
 			this.Rfl();
@@ -195,6 +202,7 @@ namespace sytaria.BRIRENEX
 		private void btnDatesSetThisYear_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
 			var now = DateTime.Now;
+			this.endDateEdit.EditValue = null;
 			this.begDateEdit.EditValue = new DateTime(now.Year, 1, 1);
 			this.endDateEdit.EditValue = new DateTime(now.Year, 1, 1).AddYears(1);
 			this.Rfl();
