@@ -101,6 +101,10 @@ namespace sytaria.BRIRENEX {
 
                 // A new client is created per load and the handler is attached to that instance
                 // only, so completions from an earlier client cannot update this grid.
+                if (aldedorSOAPClient != null) {
+                    aldedorSOAPClient.COM_DWControlCompleted -= aldedorSOAPClient_COM_DWControlCompleted;
+                    aldedorSOAPClient.Abort();
+                }
                 aldedorSOAPClient = new IenolasvcClient();
                 aldedorSOAPClient.COM_DWControlCompleted += aldedorSOAPClient_COM_DWControlCompleted;
                 aldedorSOAPClient.COM_DWControlAsync(new COM_DWControlRequest {
@@ -289,6 +293,10 @@ namespace sytaria.BRIRENEX {
         protected override void Dispose(bool disposing) {
             if (disposing && components != null) {
                 components.Dispose();
+            }
+            if (disposing && aldedorSOAPClient != null) {
+                aldedorSOAPClient.COM_DWControlCompleted -= aldedorSOAPClient_COM_DWControlCompleted;
+                aldedorSOAPClient.Abort();
             }
             base.Dispose(disposing);
         }
