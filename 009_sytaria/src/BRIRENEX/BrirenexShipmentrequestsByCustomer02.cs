@@ -117,6 +117,7 @@ namespace sytaria.BRIRENEX
 
                 // A new client is created for each request and the completion handler is attached
                 // to it.
+                if (aldedorSOAPClient != null) aldedorSOAPClient.Abort();
                 aldedorSOAPClient = new IenolasvcClient();
                 aldedorSOAPClient.COM_DWControlCompleted += aldedorSOAPClient_COM_DWControlCompleted;
                 CrmShipmentRequestByCustomerReportReq shipmentZeroObligationsReq = new CrmShipmentRequestByCustomerReportReq()
