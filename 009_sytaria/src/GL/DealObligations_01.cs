@@ -20,6 +20,8 @@ namespace sytaria.GL
 
         bool inRflState = false;
 
+        bool settingPresetDates = false;
+
         WaitComponent waitComponent;
 
         public DealObligations_01()
@@ -131,6 +133,26 @@ namespace sytaria.GL
 
                 mainForm.GetLogger().LogException(ex.Message, ex, true);
             }
+            finally
+            {
+                ReleaseClient(sender);
+            }
+        }
+
+        private void ReleaseClient(object sender)
+        {
+            IenolasvcClient client = sender as IenolasvcClient;
+            if (client == null)
+                return;
+
+            client.COM_DWControlCompleted -= aldedorSOAPClient_COM_DWControlCompleted;
+            try
+            {
+                ((IDisposable)client).Dispose();
+            }
+            catch (Exception)
+            {
+            }
         }
 
         #region Потребителски събития и методи
@@ -178,12 +200,14 @@ namespace sytaria.GL
         private void btnDatesSetThisMonth_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             DateTime now = DateTime.Now;
-            // Assigning each date can raise EditValueChanged, which calls Rfl once both dates are
-            // set, on top of the explicit Rfl below.
+            // Assigning each date raises EditValueChanged, which does not call Rfl while the
+            // preset is applied; only the explicit Rfl below runs.
+            settingPresetDates = true;
             begDateEdit.EditValue = new DateTime(now.Year, now.Month, 1);
             // The end date is the first day of the next month, so the range spans the whole
             // current month.
             endDateEdit.EditValue = new DateTime(now.Year, now.Month, 1).AddMonths(1);
+            settingPresetDates = false;
 
             Rfl();
         }
@@ -193,8 +217,10 @@ namespace sytaria.GL
             DateTime now = DateTime.Now;
             // If today is in March, this gives 1 February to 1 March: last month, ending on the
             // first day of the current one.
+            settingPresetDates = true;
             begDateEdit.EditValue = new DateTime(now.Year, now.Month, 1).AddMonths(-1);
             endDateEdit.EditValue = new DateTime(now.Year, now.Month, 1);
+            settingPresetDates = false;
 
             Rfl();
         }
@@ -202,9 +228,11 @@ namespace sytaria.GL
         private void btnDatesSetThisYear_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             DateTime now = DateTime.Now;
+            settingPresetDates = true;
             begDateEdit.EditValue = new DateTime(now.Year, 1, 1);
             // The end is 1 January of the next year, covering the whole current year.
             endDateEdit.EditValue = new DateTime(now.Year, 1, 1).AddYears(1);
+            settingPresetDates = false;
 
             Rfl();
         }
@@ -213,7 +241,7 @@ namespace sytaria.GL
         {
             // Refresh only when both dates are filled, so that clearing one date does not trigger
             // the required-dates error.
-            if (begDateEdit.EditValue !=null && endDateEdit.EditValue !=null)
+            if (!settingPresetDates && begDateEdit.EditValue !=null && endDateEdit.EditValue !=null)
             {
                 Rfl();
             }
@@ -221,7 +249,7 @@ namespace sytaria.GL
 
         private void endDateEdit_EditValueChanged(object sender, EventArgs e)
         {
-            if (begDateEdit.EditValue != null && endDateEdit.EditValue != null)
+            if (!settingPresetDates && begDateEdit.EditValue != null && endDateEdit.EditValue != null)
             {
                 Rfl();
             }
