@@ -24,6 +24,11 @@ namespace sytaria.GL
         /// </summary>
         private bool inRflState = false;
         private WaitComponent waitComponent;
+        /// <summary>
+        /// True while a date preset writes both dates, so the edit-value handlers leave the load
+        /// to the preset's own call.
+        /// </summary>
+        private bool settingDates = false;
 
         public DealObligations_03()
         {
@@ -94,9 +99,13 @@ namespace sytaria.GL
             }
             catch (ServiceException)
             {
+                if (inRflState)
+                    ResetInRflState();
             }
             catch (Exception ex)
             {
+                if (inRflState)
+                    ResetInRflState();
                 mainForm.GetLogger().LogException(ex.Message, ex, true);
             }
         }
@@ -145,6 +154,10 @@ namespace sytaria.GL
                 ResetInRflState();
                 mainForm.GetLogger().LogException(ex.Message, ex, true);
             }
+            finally
+            {
+                (sender as IenolasvcClient)?.Abort();
+            }
         }
 
         private void SetInRflState()
@@ -186,8 +199,10 @@ namespace sytaria.GL
         private void btnDatesSetThisMonth_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             var today = DateTime.Now;
+            settingDates = true;
             begDateEdit.EditValue = new DateTime(today.Year, today.Month, 1);
             endDateEdit.EditValue = new DateTime(today.Year, today.Month, 1).AddMonths(1);
+            settingDates = false;
 
             Rfl();
         }
@@ -196,8 +211,10 @@ namespace sytaria.GL
         {
             var today = DateTime.Now;
             // In January, AddMonths(-1) moves back to 1 December of the previous year.
+            settingDates = true;
             begDateEdit.EditValue = new DateTime(today.Year, today.Month, 1).AddMonths(-1);
             endDateEdit.EditValue = new DateTime(today.Year, today.Month, 1);
+            settingDates = false;
 
             Rfl();
         }
@@ -205,9 +222,11 @@ namespace sytaria.GL
         private void btnDatesSetThisYear_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             var today = DateTime.Now;
+            settingDates = true;
             begDateEdit.EditValue = new DateTime(today.Year, 1, 1);
             // Gives 1 January of this year to 1 January of the next.
             endDateEdit.EditValue = new DateTime(today.Year, 1, 1).AddYears(1);
+            settingDates = false;
 
             Rfl();
         }
@@ -215,7 +234,7 @@ namespace sytaria.GL
         private void begDateEdit_EditValueChanged(object sender, EventArgs e)
         {
             // Both dates must be present, since Rfl rejects a missing one.
-            if (begDateEdit.EditValue != null && endDateEdit.EditValue != null)
+            if (!settingDates && begDateEdit.EditValue != null && endDateEdit.EditValue != null)
             {
                 Rfl();
             }
@@ -223,7 +242,7 @@ namespace sytaria.GL
 
         private void endDateEdit_EditValueChanged(object sender, EventArgs e)
         {
-            if (begDateEdit.EditValue != null && endDateEdit.EditValue != null)
+            if (!settingDates && begDateEdit.EditValue != null && endDateEdit.EditValue != null)
             {
                 Rfl();
             }
