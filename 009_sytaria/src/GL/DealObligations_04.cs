@@ -28,6 +28,7 @@ DwReportDescription dwReportDescription;
 DWService dWService;
 IenolasvcClient aldedorSOAPClient;
 bool inRflState;
+bool inDatesSet;
 WaitComponent waitComponent;
 #endregion //"Fields"
 
@@ -78,8 +79,8 @@ public void Rfl()
   aldedorSOAPClient.COM_DWControlAsync(new COM_DWControlRequest() 
   { SessionKey=mainForm.GetSessionKey(), RoleKey=role.Key, Command=DWControlCommandTypes.DwGetDealObligations, DwGetDealObligationsReq=dataReq });
  }
- catch (ServiceException) { ; }
- catch (Exception exc) { mainForm.GetLogger().LogException(exc.Message, exc, true); }
+ catch (ServiceException) { if (inRflState) ResetInRflState(); }
+ catch (Exception exc) { if (inRflState) ResetInRflState(); mainForm.GetLogger().LogException(exc.Message, exc, true); }
 }
 
 /// <summary>
@@ -129,6 +130,10 @@ private void aldedorSOAPClient_COM_DWControlCompleted(object sender, COM_DWContr
   ResetInRflState();
   mainForm.GetLogger().LogException(exc.Message, exc, true);
  }
+ finally
+ {
+  (sender as IenolasvcClient)?.Abort();
+ }
 }
 
 private void SetInRflState()
@@ -176,37 +181,43 @@ private void btnDatesSetThisMonth_ItemClick(object sender, ItemClickEventArgs e)
  DateTime td = DateTime.Now;
  // The end date is the first day of the following period. A day in March gives 1 March to 1 April
  // here, and 1 February to 1 March for last month.
+ inDatesSet = true;
  begDateEdit.EditValue = new DateTime(td.Year, td.Month, 1);
  endDateEdit.EditValue = new DateTime(td.Year, td.Month, 1).AddMonths(1);
- // Each EditValue assignment above raises EditValueChanged, and that also calls Rfl once both
- // dates are set.
+ inDatesSet = false;
+ // Each EditValue assignment above raises EditValueChanged; inDatesSet keeps that from calling
+ // Rfl, so only the call below loads.
  Rfl();
 }
 
 private void btnDatesSetLastMonth_ItemClick(object sender, ItemClickEventArgs e)
 {
  DateTime td = DateTime.Now;
+ inDatesSet = true;
  begDateEdit.EditValue = new DateTime(td.Year, td.Month, 1).AddMonths(-1);
  endDateEdit.EditValue = new DateTime(td.Year, td.Month, 1);
+ inDatesSet = false;
  Rfl();
 }
 
 private void btnDatesSetThisYear_ItemClick(object sender, ItemClickEventArgs e)
 {
  DateTime td = DateTime.Now;
+ inDatesSet = true;
  begDateEdit.EditValue = new DateTime(td.Year, 1, 1);
  endDateEdit.EditValue = new DateTime(td.Year, 1, 1).AddYears(1);
+ inDatesSet = false;
  Rfl();
 }
 
 private void begDateEdit_EditValueChanged(object sender, EventArgs e)
 {
- if (begDateEdit.EditValue != null && endDateEdit.EditValue != null) { Rfl(); }
+ if (!inDatesSet && begDateEdit.EditValue != null && endDateEdit.EditValue != null) { Rfl(); }
 }
 
 private void endDateEdit_EditValueChanged(object sender, EventArgs e)
 {
- if (begDateEdit.EditValue != null && endDateEdit.EditValue != null) { Rfl(); }
+ if (!inDatesSet && begDateEdit.EditValue != null && endDateEdit.EditValue != null) { Rfl(); }
 }
 
 private void btnSaveReport_ItemClick(object sender, ItemClickEventArgs e)
