@@ -118,6 +118,11 @@ namespace sytaria.GL
                 SetInRflState();
 
                 // call the service...
+                if (aldedorSOAPClient != null)
+                {
+                    aldedorSOAPClient.COM_DWControlCompleted -= this.aldedorSOAPClient_COM_DWControlCompleted;
+                    aldedorSOAPClient.Abort();
+                }
                 aldedorSOAPClient = new IenolasvcClient();
                 aldedorSOAPClient.COM_DWControlCompleted += this.aldedorSOAPClient_COM_DWControlCompleted;
                 var request = new ObligarionsSelectV1Req()
@@ -143,6 +148,7 @@ namespace sytaria.GL
             }
             catch (Exception ex)
             {
+                ResetInRflState();
                 mainForm.GetLogger().LogException(ex.Message, ex, true);
             }
         }
@@ -336,6 +342,12 @@ namespace sytaria.GL
             if (disposing)
             {
                 if (components != null) components.Dispose();
+                if (aldedorSOAPClient != null)
+                {
+                    aldedorSOAPClient.COM_DWControlCompleted -= this.aldedorSOAPClient_COM_DWControlCompleted;
+                    aldedorSOAPClient.Abort();
+                    aldedorSOAPClient = null;
+                }
             }
 
             base.Dispose(disposing);
@@ -346,6 +358,7 @@ namespace sytaria.GL
         /// </summary>
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             DevExpress.XtraPivotGrid.PivotGridFormatRule pivotGridFormatRule1 = new DevExpress.XtraPivotGrid.PivotGridFormatRule();
             DevExpress.XtraEditors.FormatConditionRuleValue formatConditionRuleValue1 = new DevExpress.XtraEditors.FormatConditionRuleValue();
             DevExpress.XtraPivotGrid.FormatRuleTotalTypeSettings formatRuleTotalTypeSettings1 = new DevExpress.XtraPivotGrid.FormatRuleTotalTypeSettings();
@@ -368,7 +381,7 @@ namespace sytaria.GL
             this.ribbonPageGroup2 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
             this.ribbonPageGroup3 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
             this.dataPivot = new DevExpress.XtraPivotGrid.PivotGridControl();
-            this.dataBS = new System.Windows.Forms.BindingSource();
+            this.dataBS = new System.Windows.Forms.BindingSource(this.components);
             this.fieldAmountIncSC = new DevExpress.XtraPivotGrid.PivotGridField();
             this.fieldAmountCstSC = new DevExpress.XtraPivotGrid.PivotGridField();
             this.fieldOGgrouplevel3 = new DevExpress.XtraPivotGrid.PivotGridField();
@@ -384,7 +397,7 @@ namespace sytaria.GL
             this.fieldProfitCentergroup1 = new DevExpress.XtraPivotGrid.PivotGridField();
             this.fieldProfitCentergroup2 = new DevExpress.XtraPivotGrid.PivotGridField();
             this.fieldProfitCentergroup3 = new DevExpress.XtraPivotGrid.PivotGridField();
-            this.dm = new DevExpress.XtraBars.Docking.DockManager();
+            this.dm = new DevExpress.XtraBars.Docking.DockManager(this.components);
             this.fieldsPanel = new DevExpress.XtraBars.Docking.DockPanel();
             this.dockPanel1_Container = new DevExpress.XtraBars.Docking.ControlContainer();
             this.fieldCustomerName = new DevExpress.XtraPivotGrid.PivotGridField();
