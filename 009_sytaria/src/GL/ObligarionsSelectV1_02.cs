@@ -24,6 +24,7 @@ namespace sytaria.GL
         private DWService dWService;
         private IenolasvcClient enolaSOAPClient;
         private bool inRflState;
+        private bool settingDates;
         private WaitComponent waitComponent;
         private int companyId;
         private string exclude_1;
@@ -58,8 +59,7 @@ namespace sytaria.GL
             dataPivot.FieldsCustomization(fieldsPanel);
 
             // Applying the last-month preset fills both dates, so the panel loads data as soon as
-            // it opens. Each date assignment raises EditValueChanged, so one preset can start more
-            // than one request.
+            // it opens. The preset loads once, by its own call to Rfl.
             btnDatesSetLastMonth_ItemClick(this, null);
         }
 
@@ -81,6 +81,12 @@ namespace sytaria.GL
 
                 // A new client is created for every request. The handler is attached to that
                 // instance, so each completion belongs to the request that created it.
+                if (enolaSOAPClient != null)
+                {
+                    enolaSOAPClient.COM_DWControlCompleted -= enolaSOAPClient_COM_DWControlCompleted;
+                    enolaSOAPClient.Abort();
+                }
+
                 enolaSOAPClient = new IenolasvcClient();
                 enolaSOAPClient.COM_DWControlCompleted += enolaSOAPClient_COM_DWControlCompleted;
 
@@ -104,9 +110,12 @@ namespace sytaria.GL
             {
                 // Обработеното изключение е показано
                 // - необходимо е само за прекратяване на входящите функции
+                ResetInRflState();
             }
             catch (Exception ex)
             {
+                ResetInRflState();
+
                 mainForm.GetLogger().LogException(ex.Message, ex, true);
             }
 
@@ -114,6 +123,17 @@ namespace sytaria.GL
 
         private void enolaSOAPClient_COM_DWControlCompleted(object sender, COM_DWControlCompletedEventArgs e)
         {
+            var client = sender as IenolasvcClient;
+            if (client != null)
+            {
+                client.COM_DWControlCompleted -= enolaSOAPClient_COM_DWControlCompleted;
+                if (client == enolaSOAPClient)
+                {
+                    enolaSOAPClient = null;
+                }
+                client.Abort();
+            }
+
             try
             {
                 var res = e.Result;
@@ -211,10 +231,12 @@ namespace sytaria.GL
         {
             var now = DateTime.Now;
 
+            settingDates = true;
             begDateEdit.EditValue = new DateTime(now.Year, now.Month, 1);
             // The end date is the first day of the next month, not the last day of this one. In
             // March, for example, the range is 1 March to 1 April.
             endDateEdit.EditValue = new DateTime(now.Year, now.Month, 1).AddMonths(1);
+            settingDates = false;
 
             Rfl();
         }
@@ -226,8 +248,10 @@ namespace sytaria.GL
             // Last month runs from its first day to the first day of this month. In March, for
             // example, begin is 1 February and end is 1 March. In January, AddMonths(-1) rolls
             // back to December of the previous year.
+            settingDates = true;
             begDateEdit.EditValue = new DateTime(now.Year, now.Month, 1).AddMonths(-1);
             endDateEdit.EditValue = new DateTime(now.Year, now.Month, 1);
+            settingDates = false;
 
             Rfl();
         }
@@ -236,9 +260,11 @@ namespace sytaria.GL
         {
             var now = DateTime.Now;
 
+            settingDates = true;
             begDateEdit.EditValue = new DateTime(now.Year, 1, 1);
             // The end date is 1 January of the next year.
             endDateEdit.EditValue = new DateTime(now.Year, 1, 1).AddYears(1);
+            settingDates = false;
 
             Rfl();
         }
@@ -247,7 +273,7 @@ namespace sytaria.GL
         {
             // Changing either date reloads the report only once both dates hold a value. Clearing
             // one date does not send a request.
-            if (begDateEdit.EditValue != null && endDateEdit.EditValue != null)
+            if (!settingDates && begDateEdit.EditValue != null && endDateEdit.EditValue != null)
             {
                 Rfl();
             }
@@ -255,7 +281,7 @@ namespace sytaria.GL
 
         private void endDateEdit_EditValueChanged(object sender, EventArgs e)
         {
-            if (begDateEdit.EditValue != null && endDateEdit.EditValue != null)
+            if (!settingDates && begDateEdit.EditValue != null && endDateEdit.EditValue != null)
             {
                 Rfl();
             }
