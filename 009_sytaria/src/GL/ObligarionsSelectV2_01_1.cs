@@ -73,6 +73,8 @@ namespace sytaria.GL
         {
             SetInRflState();
 
+            bool updateBegun = false;
+
             try
             {
                 // Both dates are required. This check runs before BeginUpdate, so it returns
@@ -151,6 +153,7 @@ namespace sytaria.GL
 
                 // Batches the sheet changes so the control repaints once, at EndUpdate.
                 excel.BeginUpdate();
+                updateBegun = true;
                 // Clears only the used range, so cells left over from a previous run do not mix
                 // with the new figures.
                 excel.Document.Worksheets[0].Clear(excel.Document.Worksheets[0].GetDataRange());
@@ -167,7 +170,8 @@ namespace sytaria.GL
 
             // Runs after both catch blocks, so the update batch is also closed when the fill fails
             // partway.
-            excel.EndUpdate();
+            if (updateBegun)
+                excel.EndUpdate();
 
             ResetInRflState();
         }
