@@ -3,13 +3,15 @@ using System.Reflection;
 using System.Windows.Forms;
 using enolasoapclient.AldedorSvc;
 using calverix.QuataZa.Inserts.WMS;
+using calverix.QuataZa.Inserts.WMS.UserControls;
 using Xunit;
 
 namespace tests
 {
     /// <summary>
     /// calverix's WMS task queues (J106): a deactivated queue comes back inactive; a deleted queue leaves
-    /// the active list and stands in the deleted one.
+    /// the active list and stands in the deleted one. Its warehouse config templates: a template that the
+    /// server did not store, because the call failed, is not added to the configuration.
     /// </summary>
     public class CalverixTaskQueuesTests
     {
@@ -52,6 +54,29 @@ namespace tests
                 Assert.Empty(server.Errors);
                 Assert.Equal(new[] { "Приемане" }, active);
                 Assert.Equal(new[] { "Изписване" }, queues.Cast<WmsTaskQueueContainer>().Select(q => q.EmployeeName));
+            }
+        }
+
+        [Fact]
+        public void TemplateNotStoredByTheServerIsNotAdded()
+        {
+            var template = new WarehoseConfigTemplate { TemplateName = "Централен склад", Config = new WmsWarehouseConfig { WarehouseId = 1 } };
+            var server = new StandInServer();
+            using (var panel = new WarehouseTemplateConfigControl(server.MainForm, server.Role))
+            {
+                panel.SetWarehoseConfigTemplate(template);
+                // The server is gone, so the create call throws as on a network failure.
+                server.Dispose();
+                Dialogs.OnShown<calverix.QuataZa.Editors.TemplateEditorForm>(editor =>
+                {
+                    ((TextBox)typeof(calverix.QuataZa.Editors.TemplateEditorForm).GetField("nameEdit", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(editor)).Text = "Складова разписка";
+                    editor.DialogResult = DialogResult.OK;
+                });
+
+                ((DevExpress.XtraBars.BarItem)typeof(WarehouseTemplateConfigControl).GetField("btnAddNewDeliveryStockReceiptTemplate", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(panel)).PerformClick();
+
+                Assert.NotEmpty(server.Errors);
+                Assert.Empty(template.Config.Templates);
             }
         }
 
