@@ -3,6 +3,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using enolasoapclient.AldedorSvc;
 using calverix.QuataZa.Inserts.WMS;
+using calverix.QuataZa.Inserts.WMS.Editors;
 using calverix.QuataZa.Inserts.WMS.UserControls;
 using Xunit;
 
@@ -10,8 +11,9 @@ namespace tests
 {
     /// <summary>
     /// calverix's WMS task queues (J106): a deactivated queue comes back inactive; a deleted queue leaves
-    /// the active list and stands in the deleted one. Its warehouse config templates: a template that the
-    /// server did not store, because the call failed, is not added to the configuration.
+    /// the active list and stands in the deleted one. Its config templates: a renamed template can be deleted; a template
+    /// without roles shows no role's permissions; a template that the server did not store, because the call failed, is
+    /// not added to the configuration.
     /// </summary>
     public class CalverixTaskQueuesTests
     {
@@ -69,15 +71,68 @@ namespace tests
                 server.Dispose();
                 Dialogs.OnShown<calverix.QuataZa.Editors.TemplateEditorForm>(editor =>
                 {
-                    ((TextBox)typeof(calverix.QuataZa.Editors.TemplateEditorForm).GetField("nameEdit", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(editor)).Text = "Складова разписка";
+                    Field<TextBox>(editor, "nameEdit").Text = "Складова разписка";
                     editor.DialogResult = DialogResult.OK;
                 });
 
-                ((DevExpress.XtraBars.BarItem)typeof(WarehouseTemplateConfigControl).GetField("btnAddNewDeliveryStockReceiptTemplate", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(panel)).PerformClick();
+                Field<DevExpress.XtraBars.BarItem>(panel, "btnAddNewDeliveryStockReceiptTemplate").PerformClick();
 
                 Assert.NotEmpty(server.Errors);
                 Assert.Empty(template.Config.Templates);
             }
+        }
+
+        [Fact]
+        public void RenamedTemplateCanBeDeleted()
+        {
+            using (var server = new StandInServer())
+            using (var host = new Form())
+            using (var panel = new WarehouseConfigTemplateControl())
+            {
+                server.Store.Save(new WarehoseConfigTemplate { TemplateName = "Стандартен", Config = new WmsWarehouseConfig { WarehouseId = 1 } });
+                server.Store.Save(new WarehoseConfigTemplate { TemplateName = "Палетен", Config = new WmsWarehouseConfig { WarehouseId = 2 } });
+                panel.Exec(host, server.MainForm, server.Role);
+                Dialogs.OnShown<WarehoseConfigTemplateEditorForm>(editor =>
+                {
+                    Field<TextBox>(editor, "nameEdit").Text = "Основен";
+                    editor.DialogResult = DialogResult.OK;
+                });
+                Field<DevExpress.XtraBars.BarItem>(panel, "btnRenameTemplate").PerformClick();
+
+                var prompts = Dialogs.Answer(() => Field<DevExpress.XtraBars.BarItem>(panel, "btnDeleteCurrentTemplate").PerformClick(), DialogResult.Yes);
+
+                Assert.Empty(server.Errors);
+                Assert.Equal(new[] { "Изтриване на шаблон" }, prompts);
+                Assert.Equal(new[] { "Палетен" }, Field<BindingSource>(panel, "warehoseConfigTemplateBindingSource").Cast<WarehoseConfigTemplate>().Select(t => t.TemplateName));
+            }
+        }
+
+        [Fact]
+        public void TemplateWithoutRolesShowsNoPermissions()
+        {
+            using (var server = new StandInServer())
+            using (var host = new Form())
+            using (var panel = new WarehouseConfigTemplateControl())
+            {
+                server.Store.Save(new WarehoseConfigTemplate { TemplateName = "Стандартен", Config = new WmsWarehouseConfig { WarehouseId = 1 },
+                    RoleTemplates = new System.Collections.Generic.List<WarehoseConfigRoleTemplate> { new WarehoseConfigRoleTemplate { RoleTitle = "Manager", RoleText = "Мениджъри", Config = new WmsWarehouseRoleConfig() } } });
+                server.Store.Save(new WarehoseConfigTemplate { TemplateName = "Празен", Config = new WmsWarehouseConfig { WarehouseId = 2 },
+                    RoleTemplates = new System.Collections.Generic.List<WarehoseConfigRoleTemplate>() });
+                panel.Exec(host, server.MainForm, server.Role);
+                var roles = Field<WarehouseTemplateRoleConfigControl>(panel, "warehouseTemplateRoleConfigControl");
+                var permissions = Field<BindingSource>(roles, "wmsWarehouseRoleConfigBindingSource");
+                Assert.Single(permissions.Cast<WmsWarehouseRoleConfig>());
+
+                Field<DevExpress.XtraBars.BarEditItem>(panel, "templateEdit").EditValue = "Празен";
+
+                Assert.Empty(server.Errors);
+                Assert.Empty(permissions.Cast<WmsWarehouseRoleConfig>());
+            }
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
 
         private static DevExpress.XtraBars.BarItem Button(WmsTaskQueueManager panel, string name)
