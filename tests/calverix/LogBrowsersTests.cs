@@ -3,13 +3,14 @@ using System.Reflection;
 using System.Windows.Forms;
 using enolasoapclient.AldedorSvc;
 using calverix.QuataZa.Inserts.Administrative;
+using calverix.QuataZa.Inserts.WMS;
 using Xunit;
 
 namespace tests
 {
     /// <summary>
     /// calverix's client log browser (J102): it lists the clients' log records, and a released severity
-    /// button drops that level at the next refill.
+    /// button drops that level at the next refill. The NDD tests: one checked while another runs is started too.
     /// </summary>
     public class CalverixLogBrowsersTests
     {
@@ -31,6 +32,31 @@ namespace tests
 
                 Assert.Empty(server.Errors);
                 Assert.Equal(new[] { "Принтерът не отговаря" }, records.Cast<WinClientLog>().Select(r => r.Message));
+            }
+        }
+
+        [Fact]
+        public void NddTestCheckedWhileAnotherRunsIsStartedToo()
+        {
+            using (var server = new StandInServer())
+            using (var host = new Form())
+            using (var panel = new WmsNddControl())
+            {
+                server.Store.Save(new WarehouseContainer { WarehouseId = 1, Name = "Централен склад" });
+                server.Store.Save(new WmsNddItem { NddType = 1, ClientKey = "NDD-1", Name = "Незатворени доставки" });
+                server.Store.Save(new WmsNddItem { NddType = 2, ClientKey = "NDD-2", Name = "Незатворени изписвания" });
+                panel.Exec(host, server.MainForm, server.Role);
+                var items = ((BindingSource)typeof(WmsNddControl).GetField("nddItemsBindingSource", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(panel)).Cast<WmsNddItem>().ToList();
+                var exec = (DevExpress.XtraBars.BarItem)typeof(WmsNddControl).GetField("btnExecTests", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(panel);
+
+                items[0].IsChecked = true;
+                exec.PerformClick();
+                items[1].IsChecked = true;
+                exec.PerformClick();
+                server.WaitFor(() => items.All(i => i.EndDate != null));
+
+                Assert.Empty(server.Errors);
+                Assert.All(items, i => Assert.NotNull(i.EndDate));
             }
         }
 
