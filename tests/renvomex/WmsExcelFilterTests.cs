@@ -62,6 +62,50 @@ namespace tests
         }
 
         [Fact]
+        public void DeliveryOrderImporterSendsEachLineInItsOwnOrder()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".xlsx");
+            using (var book = new XLWorkbook())
+            {
+                var sheet = book.Worksheets.Add("Поръчки");
+                sheet.Cell(1, 1).Value = "Поръчка";
+                sheet.Cell(1, 2).Value = "Доставчик";
+                sheet.Cell(1, 3).Value = "Артикул";
+                sheet.Cell(2, 1).Value = "DO-1";
+                sheet.Cell(2, 2).Value = "Доставчик А";
+                sheet.Cell(2, 3).Value = "SKU-1";
+                sheet.Cell(3, 1).Value = "DO-1";
+                sheet.Cell(3, 2).Value = "Доставчик Б";
+                sheet.Cell(3, 3).Value = "SKU-2";
+                book.SaveAs(file);
+            }
+            var filter = new ImportExportFilter
+            {
+                Mappings = new List<ImportExportFilterColumnMapping>
+                {
+                    Column("Поръчка", "DocumentNumber", "string"),
+                    Column("Доставчик", "SupplierName", "string"),
+                    Column("Артикул", "ArticleCode", "string")
+                },
+                Lookups = new List<ImportExportFilterLookup>()
+            };
+
+            using (var server = new StandInServer())
+            {
+                var importer = new renvomex.ImportExportFilter.WMS.WmsDeliveryOrderImport.ExcelImporter();
+                importer.SetParameters(filter, server.MainForm.GetLogger(), server.MainForm, server.Role, file, new object[] { new WmsWarehouseConfig { WarehouseId = 2 } });
+                importer.Import();
+
+                Assert.Empty(server.Errors);
+                var orders = server.Store.Items(typeof(DeliveryOrderContainer)).Cast<DeliveryOrderContainer>().OrderBy(o => o.SupplierName).ToList();
+                Assert.Equal(new[] { "Доставчик А", "Доставчик Б" }, orders.Select(o => o.SupplierName));
+                Assert.Equal(new[] { "SKU-1" }, orders[0].Items.Select(i => i.ArticleCode));
+                Assert.Equal(new[] { "SKU-2" }, orders[1].Items.Select(i => i.ArticleCode));
+            }
+            File.Delete(file);
+        }
+
+        [Fact]
         public void DeliveryOrderExporterWritesTheOrderLines()
         {
             string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".xlsx");
