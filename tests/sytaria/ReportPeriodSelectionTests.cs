@@ -66,5 +66,40 @@ namespace tests
                 }
             }
         }
+
+        [Theory]
+        [InlineData("TMSOBLIGATIONSPIVOT01")]
+        [InlineData("TMSOBLIGATIONSPIVOT02")]
+        public void TransportObligationsPresetShowsTheMonthItChooses(string descriptor)
+        {
+            using (var server = new StandInServer())
+            {
+                var thisMonth = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
+                server.Store.Save(new FactBrirenexObligationCollection { Obligations = new List<FactBrirenexObligation>
+                {
+                    new FactBrirenexObligation { DocNum = "0000000001", DocDate = thisMonth.AddMonths(-1).AddDays(9) },
+                    new FactBrirenexObligation { DocNum = "0000000002", DocDate = thisMonth.AddDays(9) }
+                } });
+
+                using (var form = new sytaria.ReportsManagerForm_02(server.MainForm, server.Role))
+                {
+                    ((BindingSource)Field(form, "navigatorBS")).DataSource = new List<DwReportDescription> { new DwReportDescription { Id = 1, Descriptor = descriptor, Title = descriptor } };
+                    form.GetType().GetMethod("StartReport", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+                    var tabs = (DevExpress.XtraTab.XtraTabControl)Field(form, "xtraTabControl1");
+                    var report = tabs.TabPages[0].Controls[0];
+                    var data = (BindingSource)Field(report, "dataBS");
+                    Func<string[]> shown = () => data.Cast<object>().OfType<FactBrirenexObligation>().Select(o => o.DocNum).ToArray();
+
+                    // The report opens on last month; then the user picks this month.
+                    server.WaitFor(() => shown().Length > 0);
+                    Assert.Equal(new[] { "0000000001" }, shown());
+                    ((DevExpress.XtraBars.BarItem)Field(report, "btnDatesSetThisMonth")).PerformClick();
+                    server.WaitFor(() => shown().SequenceEqual(new[] { "0000000002" }));
+
+                    Assert.Empty(server.Errors);
+                    Assert.Equal(new[] { "0000000002" }, shown());
+                }
+            }
+        }
     }
 }
