@@ -17,6 +17,7 @@ namespace sytaria.GL
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             this.ribbonControl1 = new DevExpress.XtraBars.Ribbon.RibbonControl();
             this.begDateEdit = new DevExpress.XtraBars.BarEditItem();
             this.begDateEditRepo = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
@@ -35,7 +36,7 @@ namespace sytaria.GL
             this.ribbonPageGroup2 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
             this.ribbonPageGroup3 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
             this.dataPivot = new DevExpress.XtraPivotGrid.PivotGridControl();
-            this.dataBS = new System.Windows.Forms.BindingSource();
+            this.dataBS = new System.Windows.Forms.BindingSource(this.components);
             this.fieldPeriodMontYear = new DevExpress.XtraPivotGrid.PivotGridField();
             this.fieldServiceName = new DevExpress.XtraPivotGrid.PivotGridField();
             this.fieldBalanceStat = new DevExpress.XtraPivotGrid.PivotGridField();
@@ -49,7 +50,7 @@ namespace sytaria.GL
             this.fieldCreatedAt = new DevExpress.XtraPivotGrid.PivotGridField();
             this.fieldCreatedBy = new DevExpress.XtraPivotGrid.PivotGridField();
             this.fieldFinanceCenterInfo = new DevExpress.XtraPivotGrid.PivotGridField();
-            this.dm = new DevExpress.XtraBars.Docking.DockManager();
+            this.dm = new DevExpress.XtraBars.Docking.DockManager(this.components);
             this.fieldsPanel = new DevExpress.XtraBars.Docking.DockPanel();
             this.dockPanel1_Container = new DevExpress.XtraBars.Docking.ControlContainer();
             this.fieldServiceGroup = new DevExpress.XtraPivotGrid.PivotGridField();
