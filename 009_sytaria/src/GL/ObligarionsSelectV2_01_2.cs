@@ -52,6 +52,7 @@ namespace sytaria.GL {
 
 		public void Rfl() {
 			SetInRflState();
+			bool updateBegun = false;
 			try {
 				// Both dates must be set before either service call is made. A missing date is
 				// logged and the busy state is cleared before returning.
@@ -79,6 +80,7 @@ namespace sytaria.GL {
 				};
 				C1Ot = this.dWService.ObligarionsSelectV2(req).Items;
 				this.excel.BeginUpdate();
+				updateBegun = true;
 				// The previous data range is cleared before writing. Otherwise leftover rows from
 				// a longer earlier result would stay below the new totals.
 				this.excel.Document.Worksheets[0].Clear(this.excel.Document.Worksheets[0].GetDataRange());
@@ -87,7 +89,8 @@ namespace sytaria.GL {
 			} catch (Exception ex) {
 				this.mainForm.GetLogger().LogException(ex.Message,ex,true);
 			}
-			this.excel.EndUpdate();
+			if (updateBegun)
+				this.excel.EndUpdate();
 			ResetInRflState();
 		}
 
