@@ -26,6 +26,11 @@ namespace sytaria.GL
         /// </summary>
         private bool inRflState = false;
         private WaitComponent waitComponent;
+        /// <summary>
+        /// True while a date preset writes both dates, so the edit-value handlers leave the load
+        /// to the preset's own call.
+        /// </summary>
+        private bool settingDates = false;
 
         private IContainer components = null;
         private DevExpress.XtraBars.Ribbon.RibbonControl ribbonControl1;
@@ -129,9 +134,13 @@ namespace sytaria.GL
             }
             catch (ServiceException)
             {
+                if (inRflState)
+                    ResetInRflState();
             }
             catch (Exception ex)
             {
+                if (inRflState)
+                    ResetInRflState();
                 mainForm.GetLogger().LogException(ex.Message, ex, true);
             }
         }
@@ -179,6 +188,10 @@ namespace sytaria.GL
                 ResetInRflState();
                 mainForm.GetLogger().LogException(ex.Message, ex, true);
             }
+            finally
+            {
+                (sender as IenolasvcClient)?.Abort();
+            }
         }
 
         private void SetInRflState()
@@ -217,12 +230,14 @@ namespace sytaria.GL
         private void btnDatesSetThisMonth_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             DateTime now = DateTime.Now;
-            // Setting EditValue raises begDateEdit_EditValueChanged, and that handler calls Rfl as
-            // soon as both dates hold a value.
+            // Setting EditValue raises begDateEdit_EditValueChanged; settingDates keeps that
+            // handler from calling Rfl, so only the call below loads.
+            settingDates = true;
             begDateEdit.EditValue = new DateTime(now.Year, now.Month, 1);
             // The end date is the first day of the next month, not the last day of this month. For
             // example, with now in March, the range is 1 March to 1 April.
             endDateEdit.EditValue = new DateTime(now.Year, now.Month, 1).AddMonths(1);
+            settingDates = false;
             Rfl();
         }
 
@@ -231,17 +246,21 @@ namespace sytaria.GL
             DateTime now = DateTime.Now;
             // AddMonths handles the year change. With now in January, the begin date is 1 December
             // of the previous year and the end date is 1 January.
+            settingDates = true;
             begDateEdit.EditValue = new DateTime(now.Year, now.Month, 1).AddMonths(-1);
             endDateEdit.EditValue = new DateTime(now.Year, now.Month, 1);
+            settingDates = false;
             Rfl();
         }
 
         private void btnDatesSetThisYear_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             DateTime now = DateTime.Now;
+            settingDates = true;
             begDateEdit.EditValue = new DateTime(now.Year, 1, 1);
             // Like the month buttons, the end date is the first day of the following year.
             endDateEdit.EditValue = new DateTime(now.Year, 1, 1).AddYears(1);
+            settingDates = false;
             Rfl();
         }
 
@@ -249,7 +268,7 @@ namespace sytaria.GL
         {
             // Both dates must be set before a refresh starts. The check matches the one Rfl makes
             // itself.
-            if (begDateEdit.EditValue != null && endDateEdit.EditValue != null)
+            if (!settingDates && begDateEdit.EditValue != null && endDateEdit.EditValue != null)
             {
                 Rfl();
             }
@@ -257,7 +276,7 @@ namespace sytaria.GL
 
         private void endDateEdit_EditValueChanged(object sender, EventArgs e)
         {
-            if (begDateEdit.EditValue != null && endDateEdit.EditValue != null)
+            if (!settingDates && begDateEdit.EditValue != null && endDateEdit.EditValue != null)
             {
                 Rfl();
             }
@@ -330,6 +349,7 @@ namespace sytaria.GL
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             this.ribbonControl1 = new DevExpress.XtraBars.Ribbon.RibbonControl();
             this.begDateEdit = new DevExpress.XtraBars.BarEditItem();
             this.begDateEditRepo = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
@@ -348,7 +368,7 @@ namespace sytaria.GL
             this.ribbonPageGroup2 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
             this.ribbonPageGroup3 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
             this.dataPivot = new DevExpress.XtraPivotGrid.PivotGridControl();
-            this.dataBS = new BindingSource();
+            this.dataBS = new BindingSource(this.components);
             this.fieldPeriodMontYear = new DevExpress.XtraPivotGrid.PivotGridField();
             this.fieldFinanceCenterInfo = new DevExpress.XtraPivotGrid.PivotGridField();
             this.fieldBalanceStat = new DevExpress.XtraPivotGrid.PivotGridField();
@@ -362,7 +382,7 @@ namespace sytaria.GL
             this.fieldCreatedAt = new DevExpress.XtraPivotGrid.PivotGridField();
             this.fieldCreatedBy = new DevExpress.XtraPivotGrid.PivotGridField();
             this.fieldServiceName = new DevExpress.XtraPivotGrid.PivotGridField();
-            this.dm = new DevExpress.XtraBars.Docking.DockManager();
+            this.dm = new DevExpress.XtraBars.Docking.DockManager(this.components);
             this.fieldsPanel = new DevExpress.XtraBars.Docking.DockPanel();
             this.dockPanel1_Container = new DevExpress.XtraBars.Docking.ControlContainer();
             this.fieldServiceGroup = new DevExpress.XtraPivotGrid.PivotGridField();
