@@ -1,6 +1,9 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using enolasoapclient.AldedorSvc;
 using Xunit;
@@ -86,6 +89,39 @@ namespace tests
                     Assert.Equal(new[] { "Складиране", "Транспорт" }, data.Cast<FactDealObligation>().Select(o => o.ServiceName).OrderBy(n => n));
                 }
             }
+        }
+
+        [Fact]
+        public void DealObligationsPresetLoadsOnce()
+        {
+            var calls = new StringWriter();
+            var console = Console.Out;
+            try
+            {
+                using (var server = new StandInServer())
+                {
+                    server.Store.Save(new FactDealObligationCollection { Obligations = new List<FactDealObligation> { new FactDealObligation { ServiceName = "Транспорт" } } });
+
+                    using (var form = new sytaria.ReportsManagerForm_02(server.MainForm, server.Role))
+                    {
+                        Console.SetOut(calls);
+                        var data = Start(form, "DealObligationsExpencesPivot03");
+                        var tabs = (DevExpress.XtraTab.XtraTabControl)Field(form, "xtraTabControl1");
+                        var thisYear = (DevExpress.XtraBars.BarItem)Field(tabs.TabPages[0].Controls[0], "btnDatesSetThisYear");
+                        server.WaitFor(() => data.Count == 1 && thisYear.Enabled);
+                        thisYear.PerformClick();
+                        server.WaitFor(() => thisYear.Enabled);
+
+                        Assert.Empty(server.Errors);
+                    }
+                }
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+            // The opening and the preset each load once; the server has answered all by now.
+            Assert.Equal(2, Regex.Matches(calls.ToString(), "DwGetDealObligations").Count);
         }
 
         [Fact]
