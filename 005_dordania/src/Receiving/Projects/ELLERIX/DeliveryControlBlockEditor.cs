@@ -573,7 +573,7 @@ namespace dordania.Receiving.Projects.ELLERIX
         /// </summary>
         private void SortCurrentArticle()
         {
-            // This runs outside ProcessLoop, so it starts the loop itself with the loopCommand it sets.
+            // This runs outside ProcessLoop, so it starts the loop itself at the same-article step.
             var currentItem = controlBlockItemsBindingSource.Current as DeliveryControlBlockItemContainer;
             if (currentItem == null)
             {
@@ -585,40 +585,7 @@ namespace dordania.Receiving.Projects.ELLERIX
                 ArticleId = currentItem.ArticleId,
                 Name = currentItem.ArticleName                
             };
-            using (var f = new EnterQuantityForm(mainForm, role, this.selectedArticle))
-            {
-                var dr = f.ShowDialog();
-                if (dr != DialogResult.OK && dr != DialogResult.Yes)
-                {
-                    loopCommand = LoopCommadTypes.Cancel;
-                    return;
-                }
-                quantity = f.GetQuantity();
-                doPrintLabel = f.GetDoPrintLabel();
-            }
-            try
-            {
-                RegisterScanLine();
-            }
-            catch { }
-
-            using (var f = new DeliveryNextStepForm())
-            {
-                var result = f.ShowDialog();
-                if (result == DialogResult.OK)
-                {
-                    loopCommand = LoopCommadTypes.SortSameArticle;
-                }
-                else if (result == DialogResult.Yes)
-                {
-                    loopCommand = LoopCommadTypes.SelectArticle;
-                }
-                else if (result == DialogResult.Cancel)
-                {
-                    loopCommand = LoopCommadTypes.Cancel;
-                }
-
-            }
+            loopCommand = LoopCommadTypes.SortSameArticle;
             ProcessLoop();
         }
 
