@@ -291,17 +291,6 @@ namespace dordania.AdditionalForms
             // Title keeps the extension, and the extension is also stored on its own.
             title = Path.GetFileName(path);
             originalFileExtention = Path.GetExtension(path);
-            // The whole file is loaded into memory. A read failure is logged and nothing is
-            // uploaded.
-            try
-            {
-                content = File.ReadAllBytes(path);
-            }
-            catch (Exception ex)
-            {
-                mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", ex.Message), ex);
-                return;
-            }
 
             meta = new PickingPaperDocumentContainer
             {
@@ -313,6 +302,10 @@ namespace dordania.AdditionalForms
 
             try
             {
+                // The whole file is loaded into memory. A read failure is logged and nothing is
+                // uploaded.
+                content = File.ReadAllBytes(path);
+
                 using (var esvc = new IenolasvcClient())
                 {
                     var ret = esvc.WMS_PaperDocumentControl(new WMS_PaperDocumentControlRequest
