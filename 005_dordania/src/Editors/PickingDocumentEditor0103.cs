@@ -303,10 +303,6 @@ namespace dordania.Editors
                 currensiesBindingSource.DataSource = response.Items;
             }
             }
-            catch (ServiceException)
-            {
-                // error is already logged.
-            }
             catch (Exception ex)
             {
                 mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", ex.Message), ex);
