@@ -89,16 +89,8 @@ namespace dordania.Inventory
             report = Report;
             this.inventoryReportBindingSource.DataSource = Report;
 
-            if (!report.ShowLotExpInfo)
-            {
-                colLot.Visible = false;
-                colExpiryDate.Visible = false;
-            }
-            else
-            {
-                colLot.Visible = true;
-                colExpiryDate.Visible = true;
-            }
+            colLot.Visible = report.ShowLotExpInfo;
+            colExpiryDate.Visible = report.ShowLotExpInfo;
         }
         #endregion
 
