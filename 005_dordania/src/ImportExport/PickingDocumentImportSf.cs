@@ -118,7 +118,6 @@ namespace dordania.ImportExport
             }
             else
             {
-                filterEngine = null;
                 throw new CheckPrerequiresException("Импорт на артикули: неподдържан тип на филтъра");
             }
         }

@@ -184,8 +184,8 @@ namespace dordania.ImportExport
         /// </summary>
         private void CreateFilterEngine()
         {
-            // Only Excel-source filters get an engine. Any other class clears the engine and is
-            // reported as a prerequisite failure.
+            // Only Excel-source filters get an engine. Any other class is reported as a
+            // prerequisite failure.
             if (filter.FilterClass == ImportExportFilterClasses.ExcelSourceFilter)
             {
                 // Create Excel based filter
@@ -196,7 +196,6 @@ namespace dordania.ImportExport
             }
             else
             {
-                filterEngine = null;
                 throw new CheckPrerequiresException("Импорт на артикули: неподдържан тип на филтъра");
             }
         }
