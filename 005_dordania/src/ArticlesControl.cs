@@ -73,18 +73,16 @@ namespace dordania
             {
                 this.ShowPP("Опресняване", "Опресняване на артикулната номенклатура...");
                 IenolasvcClient client = new IenolasvcClient();
+                // Subscribe before starting the call so its completion is always handled here.
+                // The client is released in the completion handler, once the call has finished.
+                client.WMS_SkuControlCompleted += Client_WMS_SkuControlCompleted;
+                client.WMS_SkuControlAsync(new WMS_SkuControlRequest()
                 {
-                    // Subscribe before starting the call so its completion is always handled here.
-                    // The client is released in the completion handler, once the call has finished.
-                    client.WMS_SkuControlCompleted += Client_WMS_SkuControlCompleted;
-                    client.WMS_SkuControlAsync(new WMS_SkuControlRequest()
-                    {
-                        SessionKey = this.mainForm.GetSessionKey(),
-                        RoleKey = this.role.Key,
-                        Command = SkuControlCommandTypes.RefillArticlesListCommand,
-                        WarehouseGroupId = this.roleConfig.WarehouseGroupId
-                    });
-                }
+                    SessionKey = this.mainForm.GetSessionKey(),
+                    RoleKey = this.role.Key,
+                    Command = SkuControlCommandTypes.RefillArticlesListCommand,
+                    WarehouseGroupId = this.roleConfig.WarehouseGroupId
+                });
             }
             catch(Exception e)
             {
