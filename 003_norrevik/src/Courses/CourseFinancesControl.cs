@@ -915,7 +915,6 @@ namespace norrevik.Courses
                     // Only a granted code is kept in uac, so the next admin edit asks again.
                     if (!securityService.CheckUacRule(enteredUac, "shipment_obligation_admin_mode").IsGranted)
                     {
-                        uac = "";
                         XtraMessageBox.Show("Предоставения код няма достъп до процедурата по служебно редактиране на финансова позиция.",
                             "Служебно редактиране на финансова позиция.", MessageBoxButtons.OK,
                             MessageBoxIcon.Warning);
@@ -961,7 +960,6 @@ namespace norrevik.Courses
                     string enteredUac = UacForm.UacCheck();
                     if (!securityService.CheckUacRule(enteredUac, "shipment_obligation_admin_mode").IsGranted)
                     {
-                        uac = "";
                         XtraMessageBox.Show("Предоставения код няма достъп до процедурата по служебно редактиране на финансова позиция към пратка",
                             "Служебно редактиране на финансова позиция към пратка", MessageBoxButtons.OK,
                             MessageBoxIcon.Warning);

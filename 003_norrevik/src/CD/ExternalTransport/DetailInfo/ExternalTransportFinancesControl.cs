@@ -1006,8 +1006,6 @@ namespace norrevik.CD.ExternalTransport.DetailInfo
 					string enteredUac = UacForm.UacCheck();
 					if (!this.securityService.CheckUacRule(enteredUac, "shipment_obligation_admin_mode").IsGranted)
 					{
-						// A code that is denied is cleared, so the next attempt prompts again.
-						this.uac = "";
 						XtraMessageBox.Show("Предоставения код няма достъп до процедурата по служебно редактиране на финансова позиция.", "Служебно редактиране на финансова позиция.", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 						return;
 					}
@@ -1054,7 +1052,6 @@ namespace norrevik.CD.ExternalTransport.DetailInfo
                     string enteredUac = UacForm.UacCheck();
                     if (!this.securityService.CheckUacRule(enteredUac, "shipment_obligation_admin_mode").IsGranted)
                     {
-                        this.uac = "";
                         XtraMessageBox.Show("Предоставения код няма достъп до процедурата по служебно редактиране на финансова позиция към пратка", "Служебно редактиране на финансова позиция към пратка", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         return;
                     }

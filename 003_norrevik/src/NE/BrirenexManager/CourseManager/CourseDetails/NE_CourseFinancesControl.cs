@@ -803,7 +803,6 @@ namespace norrevik.NE.BrirenexManager.CourseManager.CourseDetails
 					// because both handlers share the stored code.
 					if (!securityService.CheckUacRule(enteredUac, "shipment_obligation_admin_mode").IsGranted)
 					{
-						uac = "";
 						XtraMessageBox.Show("Предоставения код няма достъп до процедурата по служебно редактиране на финансова позиция.",
 							"Служебно редактиране на финансова позиция.", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
@@ -841,7 +840,6 @@ namespace norrevik.NE.BrirenexManager.CourseManager.CourseDetails
 					string enteredUac = UacForm.UacCheck();
 					if (!securityService.CheckUacRule(enteredUac, "shipment_obligation_admin_mode").IsGranted)
 					{
-						uac = "";
 						XtraMessageBox.Show("Предоставения код няма достъп до процедурата по служебно редактиране на финансова позиция.",
 							"Служебно редактиране на финансова позиция.", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;

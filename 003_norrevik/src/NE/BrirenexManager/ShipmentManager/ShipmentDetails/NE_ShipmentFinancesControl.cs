@@ -1029,7 +1029,6 @@ namespace norrevik.NE.BrirenexManager.ShipmentManager.ShipmentDetails
                     string enteredUac = welnerio.UacForm.UacCheck();
                     if (!securityService.CheckUacRule(enteredUac, "shipment_obligation_admin_mode").IsGranted)
                     {
-                        uac = "";
                         DevExpress.XtraEditors.XtraMessageBox.Show("Предоставения код няма достъп до процедурата по служебно редактиране на финансова позиция към пратка", "Служебно редактиране на финансова позиция към пратка", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         return;
                     }
@@ -1070,7 +1069,6 @@ namespace norrevik.NE.BrirenexManager.ShipmentManager.ShipmentDetails
                     string enteredUac = welnerio.UacForm.UacCheck();
                     if (!securityService.CheckUacRule(enteredUac, "shipment_obligation_admin_mode").IsGranted)
                     {
-                        uac = "";
                         DevExpress.XtraEditors.XtraMessageBox.Show("Предоставения код няма достъп до процедурата по служебно редактиране на финансова позиция към пратка", "Служебно редактиране на финансова позиция към пратка", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         return;
                     }
