@@ -43,12 +43,12 @@ namespace welnerio.Utils
                 {
                     throw new Exception($"welnerio.Utils.MdoUtils.LoadMdo: internal error 1");
                 }
+                if (response.Log != null && response.Log.ErrorCount > 0)
+                {
+                    throw new Exception($"welnerio.Utils.MdoUtils.LoadMdo: internal error 4");
+                }
                 if (response.Container == null)
                 {
-                    if (response.Log != null && response.Log.ErrorCount > 0)
-                    {
-                        throw new Exception($"welnerio.Utils.MdoUtils.LoadMdo: internal error 4");
-                    }
                     if (CreateIfNotExists)
                     {
                         // The passed container, with its default values, is saved as the first
@@ -61,15 +61,10 @@ namespace welnerio.Utils
                         return null;
                     }
                 }
-                // A missing container has its log errors checked above; these checks cover a
-                // returned container.
+                // Log errors are checked above for both cases; a returned container must carry a log.
                 if (response.Log == null)
                 {
                     throw new Exception($"welnerio.Utils.MdoUtils.LoadMdo: internal error 3");
-                }
-                if (response.Log.ErrorCount > 0)
-                {
-                    throw new Exception($"welnerio.Utils.MdoUtils.LoadMdo: internal error 4");
                 }
 
                 return response.Container;
@@ -127,12 +122,12 @@ namespace welnerio.Utils
                     // The messages name LoadMdo and SaveMdo for the personal methods as well.
                     throw new Exception($"welnerio.Utils.MdoUtils.LoadMdo: internal error 1");
                 }
+                if (response.Log != null && response.Log.ErrorCount > 0)
+                {
+                    throw new Exception($"welnerio.Utils.MdoUtils.LoadMdo: internal error 4");
+                }
                 if (response.ContainerPersonal == null)
                 {
-                    if (response.Log != null && response.Log.ErrorCount > 0)
-                    {
-                        throw new Exception($"welnerio.Utils.MdoUtils.LoadMdo: internal error 4");
-                    }
                     if (CreateIfNotExists)
                     {
                         SaveMdoPersonal(Mdo);
@@ -146,10 +141,6 @@ namespace welnerio.Utils
                 if (response.Log == null)
                 {
                     throw new Exception($"welnerio.Utils.MdoUtils.LoadMdo: internal error 3");
-                }
-                if (response.Log.ErrorCount > 0)
-                {
-                    throw new Exception($"welnerio.Utils.MdoUtils.LoadMdo: internal error 4");
                 }
 
                 return response.ContainerPersonal;
