@@ -1406,16 +1406,16 @@ namespace welnerio.Services
 					if (resp == null)
 					{
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
-						throw new ControllApiException();
+						throw new ServiceException();
 					}
 					if (mainForm.GetLogger().LogAldedorResponse("Зареждане на контролен блок", resp.Log, true) > 0)
 					{
-						throw new ControllApiException();
+						throw new ServiceException();
 					}
 					if (resp.DeliveryControlBlock == null)
 					{
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true);
-						throw new ControllApiException();
+						throw new ServiceException();
 					}
 
 					return resp.DeliveryControlBlock;
@@ -1424,10 +1424,6 @@ namespace welnerio.Services
 			catch (ServiceException)
 			{
 				throw;
-			}
-			catch (ControllApiException)
-			{
-				throw new ServiceException();
 			}
 			catch (Exception x)
 			{
@@ -1452,16 +1448,16 @@ namespace welnerio.Services
 					if (resp == null)
 					{
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
-						throw new ControllApiException();
+						throw new ServiceException();
 					}
 					if (mainForm.GetLogger().LogAldedorResponse("Зареждане на контролен блок", resp.Log, true) > 0)
 					{
-						throw new ControllApiException();
+						throw new ServiceException();
 					}
 					if (resp.PickingControlBlock == null)
 					{
 						mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true);
-						throw new ControllApiException();
+						throw new ServiceException();
 					}
 
 					return resp.PickingControlBlock;
@@ -1470,10 +1466,6 @@ namespace welnerio.Services
 			catch (ServiceException)
 			{
 				throw;
-			}
-			catch (ControllApiException)
-			{
-				throw new ServiceException();
 			}
 			catch (Exception x)
 			{
