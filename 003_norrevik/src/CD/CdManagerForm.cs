@@ -210,7 +210,6 @@ namespace norrevik.CD
           this.financesManager = new FinancesManager(this.mainForm, this.role, this);
           this.financesManager.Parent = this.xtraTabPage4;
           this.financesManager.Dock = DockStyle.Fill;
-          this.financesManager.ProfileChanged(currentProfile);
         }
         this.xtraTabControl1.SelectedTabPage = this.xtraTabPage4;
         this.financesManager.ProfileChanged(currentProfile);
