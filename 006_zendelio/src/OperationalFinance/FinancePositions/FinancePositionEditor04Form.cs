@@ -105,34 +105,27 @@ namespace zendelio.OperationalFinance.FinancePositions
 		/// </summary>
 		void RflLls()
 		{
-			try
+			// lesings
+			List<AccountingPeriodContainer> APs = service.GetAccountingPeriodsByKey(formConfig.CaId, "0052_Leases");
+			if(APs.Count > 0)
 			{
-				// lesings
-				List<AccountingPeriodContainer> APs = service.GetAccountingPeriodsByKey(formConfig.CaId, "0052_Leases");
-				if(APs.Count > 0)
-				{
-					leasings = service.GetLLForAp(APs[0].AccountingPeriodId);
-				}
-
-				// Loans
-				APs = service.GetAccountingPeriodsByKey(formConfig.CaId, "0053_Loans");
-				if(APs.Count > 0)
-				{
-					loans1 = service.GetLLForAp(APs[0].AccountingPeriodId);
-				}
-
-				APs = service.GetAccountingPeriodsByKey(formConfig.CaId, "0054_Loans");
-				if(APs.Count > 0)
-				{
-					loans2 = service.GetLLForAp(APs[0].AccountingPeriodId);
-				}
-
-				leasingBindingSource.DataSource = leasings;
+				leasings = service.GetLLForAp(APs[0].AccountingPeriodId);
 			}
-			catch
+
+			// Loans
+			APs = service.GetAccountingPeriodsByKey(formConfig.CaId, "0053_Loans");
+			if(APs.Count > 0)
 			{
-				throw;
+				loans1 = service.GetLLForAp(APs[0].AccountingPeriodId);
 			}
+
+			APs = service.GetAccountingPeriodsByKey(formConfig.CaId, "0054_Loans");
+			if(APs.Count > 0)
+			{
+				loans2 = service.GetLLForAp(APs[0].AccountingPeriodId);
+			}
+
+			leasingBindingSource.DataSource = leasings;
 		}
 
 		private void RefillCurrencies()
