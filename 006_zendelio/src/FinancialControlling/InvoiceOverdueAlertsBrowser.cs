@@ -56,10 +56,6 @@ namespace zendelio.FinancialControlling
 				{
 					components.Dispose();
 				}
-				if (startup != null)
-				{
-					startup.Dispose();
-				}
 			}
 			base.Dispose(disposing);
 		}
@@ -97,8 +93,9 @@ namespace zendelio.FinancialControlling
 		/// </summary>
 		private void InitializeComponent()
 		{
+			this.components = new Container();
 			ComponentResourceManager resources = new ComponentResourceManager(typeof(InvoiceOverdueAlertsBrowser));
-			this.startup = new Timer();
+			this.startup = new Timer(this.components);
 			this.SuspendLayout();
 
 			//
