@@ -244,7 +244,7 @@ namespace zendelio.OperationalFinance.Inserts
                 conf.CanEditCustomer = !deal.ExclusiveCorespondent;
                 conf.AllowedFinanceCentersIds = deal.DealProps.AllowedFinanceCenters;
                 conf.CaId = accountingPeriod.CompanyAccountingId;
-                conf.ObligationLibrary = dealConfig != null ? dealConfig.ObligationLibrary : conf.ObligationLibrary;
+                if (dealConfig != null) conf.ObligationLibrary = dealConfig.ObligationLibrary;
                 
                 
 
@@ -322,7 +322,7 @@ namespace zendelio.OperationalFinance.Inserts
                 conf.CanEditSupplier = !deal.ExclusiveCorespondent;
                 conf.AllowedFinanceCentersIds = deal.DealProps.AllowedFinanceCenters;
                 conf.CaId = accountingPeriod.CompanyAccountingId;
-                conf.ObligationLibrary = dealConfig != null ? dealConfig.ObligationLibrary : conf.ObligationLibrary;
+                if (dealConfig != null) conf.ObligationLibrary = dealConfig.ObligationLibrary;
 
                 using (FinancePositionEditor03Form frm = new FinancePositionEditor03Form(mainForm, role, oblg, conf))
                 {
