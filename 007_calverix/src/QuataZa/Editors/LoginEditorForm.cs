@@ -29,8 +29,6 @@ namespace calverix.QuataZa.Editors
         private ApplicationEmployeeConfig applicationEmployeeConfig;
         private bool applicationEmployeeConfigIsChanged;
 
-        private bool loginSaved;
-
         public LoginEditorForm()
         {
             InitializeComponent();
@@ -110,11 +108,10 @@ namespace calverix.QuataZa.Editors
             }
         }
 
-        private void TrySaveLogin()
+        private bool TrySaveLogin()
         {
             try
             {
-                loginSaved = false;
                 // Commits any pending editor value into login before Name is read.
                 LoginBindingSource.EndEdit();
 
@@ -129,7 +126,7 @@ namespace calverix.QuataZa.Editors
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show(string.Format("Попълването на полето за име на потребител е задължително", login.Name), "Регистриране на потребител", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     ActiveControl = NameTextEdit;
-                    return;
+                    return false;
                 }
 
                 // check for existing login
@@ -140,7 +137,7 @@ namespace calverix.QuataZa.Editors
                     if (IfExsist())
                     {
                         DevExpress.XtraEditors.XtraMessageBox.Show(string.Format("Потребител с име {0} съществува в системата. Потребителското име трябва да е уникално.", login.Name), "Регистриране на потребител", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        return;
+                        return false;
                     }
                 }
 
@@ -160,7 +157,7 @@ namespace calverix.QuataZa.Editors
                 if (PasswordEdit.Text != PasswordConformationEdit.Text)
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show(string.Format("Проблем при установяване на парола. Паролата и потвърждението и трябва да съвпадат.", new object[] { }), "Запис на потребителко описание", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return;
+                    return false;
                 }
 
 
@@ -178,22 +175,22 @@ namespace calverix.QuataZa.Editors
                     if (response == null)
                     {
                         mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (LoginEditorForm.TrySaveLogin) - сървъра не върна резултат (1)", new object[] { }), true);
-                        return;
+                        return false;
                     }
                     // A non-zero return means the response log held errors, and they have already
                     // been reported, so the save stops here.
                     if (mainForm.GetLogger().LogAldedorResponse("Опресняване на ролите", response.Log, true) > 0)
                     {
-                        return;
+                        return false;
                     }
                     // A response without a container counts as a failed save even when the log is
                     // clean.
                     if (response.Container == null)
                     {
                         mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (LoginEditorForm.TrySaveLogin) - сървъра не върна резултат (2)", new object[] { }), true);
-                        return;
+                        return false;
                     }
-                    loginSaved = true;
+                    return true;
                 }
 
             }
@@ -201,6 +198,7 @@ namespace calverix.QuataZa.Editors
             {
                 mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (LoginEditorForm.TrySaveLogin) - {0}", E.ToString()), true);
             }
+            return false;
         }
         private void TryGetXmppConfig()
         {
@@ -567,8 +565,7 @@ namespace calverix.QuataZa.Editors
             }
             // Each save step catches and logs its own exceptions, so a failure in one does not
             // stop the steps that follow.
-            TrySaveLogin();
-            if (!loginSaved)
+            if (!TrySaveLogin())
             {
                 return;
             }
