@@ -171,7 +171,7 @@ namespace calverix.QuataZa.Inserts.WMS
 				if (e.Error != null) mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", e.Error.Message), e.Error, true);
 				WMS_NddControlResponse SvcResponse = (e.Error == null && !e.Cancelled) ? e.Result : null;
 				if (SvcResponse == null || SvcResponse.Log == null) ReleaseFailedRun(sender as IenolasvcClient);
-				if (SvcResponse != null && SvcResponse.Log != null)
+				else
 				{
 					runningTestCount--;
 					if (runningTestCount == 0)
