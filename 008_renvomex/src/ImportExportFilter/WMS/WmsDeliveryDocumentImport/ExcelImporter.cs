@@ -161,7 +161,8 @@ namespace renvomex.ImportExportFilter.WMS.WmsDeliveryDocumentImport
             int cx = 0;
             foreach (var documentHeader in docheaders)
             {
-                var detailWithLines = inputFile.Where(w => w.DocumentNumber == documentHeader.DocumentNumber && w.DocumentDate == documentHeader.DocumentDate && w.DocumentTypeCode == documentHeader.DocumentTypeCode && w.SupplierName == documentHeader.SupplierName && w.DoArticleRegistration == documentHeader.DoArticleRegistration).FirstOrDefault();
+                var headerRows = inputFile.Where(w => w.DocumentNumber == documentHeader.DocumentNumber && w.DocumentDate == documentHeader.DocumentDate && w.DocumentTypeCode == documentHeader.DocumentTypeCode && w.SupplierName == documentHeader.SupplierName && w.DoArticleRegistration == documentHeader.DoArticleRegistration).ToList();
+                var detailWithLines = headerRows.FirstOrDefault();
                 // If no line matches, the Usr fields are taken from an empty container. This can't
                 // happen for headers built from inputFile itself.
                 if (detailWithLines == null) { detailWithLines = new DeliveryDocumentFlatItemContainer(); }
@@ -185,7 +186,7 @@ namespace renvomex.ImportExportFilter.WMS.WmsDeliveryDocumentImport
                 // Line numbers start at 1 inside each document and follow the row order in the
                 // sheet. The lambda increments lineNumber while ToList runs.
                 int lineNumber = 1;
-                d.Items.AddRange(inputFile.Where(s => s.DocumentNumber == documentHeader.DocumentNumber && s.DocumentDate == documentHeader.DocumentDate && s.DocumentTypeCode == documentHeader.DocumentTypeCode && s.SupplierName == documentHeader.SupplierName && s.DoArticleRegistration == documentHeader.DoArticleRegistration).Select(s => new DeliveryDocumentItemContainer()
+                d.Items.AddRange(headerRows.Select(s => new DeliveryDocumentItemContainer()
                 {
                     ArticleCode = s.ArticleCode
                     , ArticleDescription = s.ArticleDescription

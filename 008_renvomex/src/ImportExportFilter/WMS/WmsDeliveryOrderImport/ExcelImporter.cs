@@ -263,7 +263,8 @@ namespace renvomex.ImportExportFilter.WMS.WmsDeliveryOrderImport
             {
                 // Usr1..Usr5 for the header come from the first row that matches all five key
                 // fields of the header.
-                var headerData = this.inputFile.Where(w => w.DocumentNumber == orderHeader.DocumentNumber && w.DocumentDate == orderHeader.DocumentDate && w.DocumentTypeCode == orderHeader.DocumentTypeCode && w.SupplierName == orderHeader.SupplierName && w.DoArticleRegistration == orderHeader.DoArticleRegistration).FirstOrDefault();
+                var headerRows = this.inputFile.Where(w => w.DocumentNumber == orderHeader.DocumentNumber && w.DocumentDate == orderHeader.DocumentDate && w.DocumentTypeCode == orderHeader.DocumentTypeCode && w.SupplierName == orderHeader.SupplierName && w.DoArticleRegistration == orderHeader.DoArticleRegistration).ToList();
+                var headerData = headerRows.FirstOrDefault();
                 // Cannot happen for a header taken from inputFile. It only keeps the Usr
                 // assignments below from reading null.
                 if (headerData is null) { headerData = new DeliveryOrderFlatItemContainer(); }
@@ -289,7 +290,7 @@ namespace renvomex.ImportExportFilter.WMS.WmsDeliveryOrderImport
                 int iLine = 1;
                 // Lines are matched on all five header key fields, so each line belongs to exactly
                 // one order.
-                newOrder.Items.AddRange(this.inputFile.Where(p => p.DocumentNumber == orderHeader.DocumentNumber && p.DocumentDate == orderHeader.DocumentDate && p.DocumentTypeCode == orderHeader.DocumentTypeCode && p.SupplierName == orderHeader.SupplierName && p.DoArticleRegistration == orderHeader.DoArticleRegistration).Select(s => new DeliveryOrderItemContainer
+                newOrder.Items.AddRange(headerRows.Select(s => new DeliveryOrderItemContainer
                 {
                     ArticleCode = s.ArticleCode,
                     ArticleDescription = s.ArticleDescription,

@@ -238,7 +238,8 @@ namespace renvomex.ImportExportFilter.WMS.WmsPickingDocumentImport
             {
                 // Totals, weight, COD and shipping are taken from the first row of this header.
                 // Values on its later rows are ignored.
-                var documentHeaderParams = inputFile.Where(w => new { w.DocumentNumber, w.DocumentDate, w.DocumentTypeCode, w.CustomerName, w.DoArticleRegistration, w.DeliveryCountryCode, w.DeliveryPostCode, w.DeliverySiteName, w.DeliveryAddress, w.DeliveryContactPerson, w.DeliveryContactPhone, w.DeliveryDateFrom, w.DeliveryDateTo }.Equals(documentHeader)).FirstOrDefault();
+                var headerRows = inputFile.Where(w => new { w.DocumentNumber, w.DocumentDate, w.DocumentTypeCode, w.CustomerName, w.DoArticleRegistration, w.DeliveryCountryCode, w.DeliveryPostCode, w.DeliverySiteName, w.DeliveryAddress, w.DeliveryContactPerson, w.DeliveryContactPhone, w.DeliveryDateFrom, w.DeliveryDateTo }.Equals(documentHeader)).ToList();
+                var documentHeaderParams = headerRows.FirstOrDefault();
 
                 var r = new PickingDocumentContainer()
                 {
@@ -281,14 +282,7 @@ namespace renvomex.ImportExportFilter.WMS.WmsPickingDocumentImport
                 // Lines are matched on every header field, so each document gets only the rows
                 // of its own header. The lineNumber++ runs when ToList evaluates the query, inside
                 // AddRange.
-                r.Items.AddRange(inputFile.
-                    Where(p => p.DocumentNumber == documentHeader.DocumentNumber && p.DocumentDate == documentHeader.DocumentDate &&
-                        p.DocumentTypeCode == documentHeader.DocumentTypeCode && p.CustomerName == documentHeader.CustomerName &&
-                        p.DoArticleRegistration == documentHeader.DoArticleRegistration &&
-                        p.DeliveryCountryCode == documentHeader.DeliveryCountryCode && p.DeliveryPostCode == documentHeader.DeliveryPostCode &&
-                        p.DeliverySiteName == documentHeader.DeliverySiteName && p.DeliveryAddress == documentHeader.DeliveryAddress &&
-                        p.DeliveryContactPerson == documentHeader.DeliveryContactPerson && p.DeliveryContactPhone == documentHeader.DeliveryContactPhone &&
-                        p.DeliveryDateFrom == documentHeader.DeliveryDateFrom && p.DeliveryDateTo == documentHeader.DeliveryDateTo).
+                r.Items.AddRange(headerRows.
                     Select(s => new PickingDocumentItemContainer()
                     {
                         ArticleCode = s.ArticleCode,
