@@ -135,23 +135,7 @@ namespace sytaria.GL
             }
             finally
             {
-                ReleaseClient(sender);
-            }
-        }
-
-        private void ReleaseClient(object sender)
-        {
-            IenolasvcClient client = sender as IenolasvcClient;
-            if (client == null)
-                return;
-
-            client.COM_DWControlCompleted -= aldedorSOAPClient_COM_DWControlCompleted;
-            try
-            {
-                ((IDisposable)client).Dispose();
-            }
-            catch (Exception)
-            {
+                (sender as IenolasvcClient)?.Abort();
             }
         }
 

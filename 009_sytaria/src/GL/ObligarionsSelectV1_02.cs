@@ -123,16 +123,7 @@ namespace sytaria.GL
 
         private void enolaSOAPClient_COM_DWControlCompleted(object sender, COM_DWControlCompletedEventArgs e)
         {
-            var client = sender as IenolasvcClient;
-            if (client != null)
-            {
-                client.COM_DWControlCompleted -= enolaSOAPClient_COM_DWControlCompleted;
-                if (client == enolaSOAPClient)
-                {
-                    enolaSOAPClient = null;
-                }
-                client.Abort();
-            }
+            (sender as IenolasvcClient)?.Abort();
 
             try
             {
