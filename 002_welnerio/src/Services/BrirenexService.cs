@@ -517,16 +517,13 @@ namespace welnerio.Services
             }
             finally
             {
-                // Closes the client and clears the field on every path, including failures, so the
-                // next GetShipmentsAsync call is never blocked by a finished request.
-                if (refillShipmentsAsyncClient != null)
+                // Closes the finished client and clears the field on every path, including
+                // failures, so the next GetShipmentsAsync call is never blocked by a finished request.
+                try
                 {
-                    try
-                    {
-                        refillShipmentsAsyncClient.Close();
-                    }
-                    catch { }
+                    ((IenolasvcClient)sender).Close();
                 }
+                catch { }
                 refillShipmentsAsyncClient = null;
             }
         }
