@@ -1200,7 +1200,6 @@ namespace norrevik.Shipments.ShipmentDetailDataBrowsers
                     SecurityRuleResultContainer src = this.securityService.CheckUacRule(enteredUac, "shipment_obligation_admin_mode");
                     if (src.IsGranted == false)
                     {
-                        this.uac = "";
                         XtraMessageBox.Show("Предоставения код няма достъп до процедурата по служебно редактиране на финансова позиция към пратка", "Служебно редактиране на финансова позиция към пратка", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                         return;
                     }
@@ -1247,7 +1246,6 @@ namespace norrevik.Shipments.ShipmentDetailDataBrowsers
                     SecurityRuleResultContainer src = this.securityService.CheckUacRule(enteredUac, "shipment_obligation_admin_mode");
                     if (src.IsGranted == false)
                     {
-                        this.uac = "";
                         XtraMessageBox.Show("Предоставения код няма достъп до процедурата по служебно редактиране на финансова позиция към пратка", "Служебно редактиране на финансова позиция към пратка", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                         return;
                     }
