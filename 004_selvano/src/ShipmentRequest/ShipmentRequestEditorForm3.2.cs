@@ -603,9 +603,6 @@ namespace selvano.ShipmentRequest
             bool _res = CrmaValidateDataForOffer();
             try
             {
-                if (_res)
-                    errorsCount++;
-
                 // Same null-to-empty pattern as above. It writes "" back to the editor before the
                 // check.
                 if (consignerNameEdit.EditValue == null)
@@ -730,7 +727,7 @@ namespace selvano.ShipmentRequest
                     toCustomsEdit.ErrorText = "";
                 }
 
-                if (errorsCount > (_res ? 1 : 0))
+                if (errorsCount > 0)
                 {
                     mainForm.GetLogger().LogError(stringBuilder.ToString(), true);
                     return false;
@@ -742,7 +739,7 @@ namespace selvano.ShipmentRequest
                     "Изключение при валидиране на данните на запитване", ex, true);
                 return false;
             }
-            return errorsCount > 0;
+            return _res;
         }
     }
 }

@@ -224,18 +224,10 @@ namespace selvano.ShipmentRequest
             StringBuilder issues = new StringBuilder();
             int validationIssuesCount = 0;
 
-            // The offer check is folded into the same counter. When it passes, the counter starts
-            // at 1, so order-field issues are detected by the threshold of more than 1 below
-            // rather than more than 0.
+            // The offer check's result is what the method returns when every order field is filled.
             var ok = CrmaValidateDataForOffer();
             try
             {
-                if (ok)
-                {
-                    validationIssuesCount++;
-                }
-                
-
                 if (consignorNameEdit.EditValue == null)
                     consignorNameEdit.EditValue = "";
                 if (consignorNameEdit.EditValue.ToString() == "")
@@ -373,10 +365,7 @@ namespace selvano.ShipmentRequest
                     toCustomsEdit.ErrorText = "";
                 }
 
-                // The threshold is 1 because of the starting value set from the offer check. When
-                // the offer check passed and every order field is filled, the count stays at
-                // exactly 1 and the method returns true.
-                if(validationIssuesCount > (ok ? 1 : 0))
+                if(validationIssuesCount > 0)
                 {
                     mainForm.GetLogger().LogError(issues.ToString(), true);
                     return false;
@@ -388,7 +377,7 @@ namespace selvano.ShipmentRequest
                 return false;
             }
 
-            return validationIssuesCount > 0;
+            return ok;
         }
 
         void CrmaSetDataSources()
