@@ -26,14 +26,13 @@ namespace selvano.IncomingPhoneCall
         //private variables
         private IncomingPhonecallController controller;
         private String title;
-        private bool lastSaveSucceeded;
 
         //Controls 
         AccountDetailControl accountDetailControl;
         WaitComponent pp; 
 
         //private Methods
-        private void Save()
+        private bool Save()
         {
             // This commits pending edits in the bound editors (summary, employee, priority) into
             // the container before it is sent to be saved.
@@ -41,7 +40,6 @@ namespace selvano.IncomingPhoneCall
             // TrySave may return null. When it does, the current container is kept and rebound, so
             // the data the user entered stays visible.
             var actionContact = controller.TrySave(container);
-            lastSaveSucceeded = actionContact != null;
             if (actionContact != null)
             {
                 container = actionContact;
@@ -50,6 +48,7 @@ namespace selvano.IncomingPhoneCall
             // whatever instance is current.
             actionBindingSource.DataSource = container;
             actionBindingSource.ResetBindings(false);
+            return actionContact != null;
 
         }
 
@@ -365,8 +364,7 @@ namespace selvano.IncomingPhoneCall
         {
             // Each follow-up action saves first, so the planned item receives the container
             // returned by the save.
-            Save();
-            if (!lastSaveSucceeded)
+            if (!Save())
                 return;
 
             OutgoingPhonecallController controller = new OutgoingPhonecallController(mainForm, role);
@@ -375,8 +373,7 @@ namespace selvano.IncomingPhoneCall
 
         private void btnNextActionPlaneOutgoingMeeting_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            Save();
-            if (!lastSaveSucceeded)
+            if (!Save())
                 return;
 
             MeetingController controller = new MeetingController(mainForm, role);
@@ -385,8 +382,7 @@ namespace selvano.IncomingPhoneCall
 
         private void btnNextActionRegisterComplain_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            Save();
-            if (!lastSaveSucceeded)
+            if (!Save())
                 return;
 
             ComplainController controller = new ComplainController(mainForm, role);
@@ -407,8 +403,7 @@ namespace selvano.IncomingPhoneCall
 
         private void btnNextActionCreateShipmentRequest_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            Save();
-            if (!lastSaveSucceeded)
+            if (!Save())
                 return;
 
             ShipmentRequestController controller = new ShipmentRequestController(mainForm, role);

@@ -16,7 +16,6 @@ namespace selvano.IncomingPhoneCall {
         CRMActionContactContainer container;
         AccountController accountController;
         IncomingPhonecallController controller;
-        bool saved;
         Controls.AccountDetailControl accountDetailControl;
 
         public IncomingPhoneCallEditForm() {
@@ -46,15 +45,15 @@ namespace selvano.IncomingPhoneCall {
         /// Commits pending editor values into the container before saving. If the save returns
         /// null, the old container is kept and rebound, so the edits stay on screen.
         /// </summary>
-        void Save() {
+        bool Save() {
             actionBindingSource.EndEdit();
             var result = controller.TrySave(container);
-            saved = result != null;
             if (result != null) {
                 container = result;
             }
             actionBindingSource.DataSource = container;
             actionBindingSource.ResetBindings(false);
+            return result != null;
         }
 
         private void IncomingPhoneCallEditForm_Load(object sender, EventArgs e) {
@@ -100,23 +99,20 @@ namespace selvano.IncomingPhoneCall {
             // Every follow-up action saves first and then passes the current container, which may
             // have been replaced by the save result, to the next controller. If the save fails,
             // no follow-up is started.
-            Save();
-            if (!saved) return;
+            if (!Save()) return;
             var ctrl = new OutgoingPhonecallController(mainForm, role);
             ctrl.ScheduleOutgoingPhonecall(config, container);
         }
 
         private void btnNextActionPlaneMeeting_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
-            Save();
-            if (!saved) return;
+            if (!Save()) return;
             var ctrl = new MeetingController(mainForm, role);
             ctrl.CreatePlannedMeeting(config, container);
         }
 
 
         private void btnNextActionRegisterComplain_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
-            Save();
-            if (!saved) return;
+            if (!Save()) return;
             var ctrl = new ComplainController(mainForm, role);
             ctrl.RegisterComplain(config, container);
         }
@@ -127,8 +123,7 @@ namespace selvano.IncomingPhoneCall {
         }
 
         private void btnNextActionCreateShipmentRequest_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
-            Save();
-            if (!saved) return;
+            if (!Save()) return;
             var ctrl = new ShipmentRequestController(mainForm, role);
             ctrl.CreateCrmShipmentRequest(config, container, false);
         }

@@ -22,7 +22,6 @@ namespace selvano.OutgoingPhoneCall
         OutgoingPhonecallController controller;
         List<CRMContactContainer> contacts = null;
         string title;
-        bool saved;
         Controls.AccountDetailControl accountDetailControl;
         WaitComponent pp;
         SubjectService subjectService;
@@ -103,13 +102,12 @@ namespace selvano.OutgoingPhoneCall
             catch { }
         }
 
-        void Save()
+        bool Save()
         {
             // Commits pending editor values into the container first, so TrySave sees the latest
             // text, contact and lookups.
             actionBindingSource.EndEdit();
             var rz = controller.TrySave(container);
-            saved = rz != null;
             // When TrySave returns null, the current container is kept and rebound as is.
             // Otherwise the returned one replaces it for later saves and next actions.
             if (rz != null)
@@ -118,6 +116,7 @@ namespace selvano.OutgoingPhoneCall
             }
             actionBindingSource.DataSource = container;
             actionBindingSource.ResetBindings(false);
+            return rz != null;
         }
 
         void SelectAccount()
@@ -284,8 +283,7 @@ namespace selvano.OutgoingPhoneCall
         private void btnNextActionPlaneOutgoingCall_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // Saves first so the follow-up action receives the container as returned by the save.
-            Save();
-            if (!saved) return;
+            if (!Save()) return;
             var controller = new OutgoingPhonecallController(mainForm, role);
             controller.ScheduleOutgoingPhonecall(config, container);
         }
@@ -294,8 +292,7 @@ namespace selvano.OutgoingPhoneCall
         {
             // Same rule as the other next actions: save first, then hand over the current
             // container.
-            Save();
-            if (!saved) return;
+            if (!Save()) return;
             var controller = new MeetingController(mainForm, role);
             controller.CreatePlannedMeeting(config, container);
         }
@@ -304,8 +301,7 @@ namespace selvano.OutgoingPhoneCall
         {
             // Same rule as the other next actions: save first, then hand over the current
             // container.
-            Save();
-            if (!saved) return;
+            if (!Save()) return;
             var controller = new ComplainController(mainForm, role);
             controller.RegisterComplain(config, container);
         }
@@ -314,8 +310,7 @@ namespace selvano.OutgoingPhoneCall
         {
             // Same rule as the other next actions: save first, then hand over the current
             // container.
-            Save();
-            if (!saved) return;
+            if (!Save()) return;
             var controller = new ShipmentRequestController(mainForm, role);
             controller.CreateCrmShipmentRequest(config, container, false);
         }

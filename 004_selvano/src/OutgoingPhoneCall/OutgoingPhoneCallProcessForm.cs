@@ -26,7 +26,6 @@ namespace selvano.OutgoingPhoneCall
 
         string title;
 
-        bool saved;
 
         Controls.AccountDetailControl accountDetailControl;
 
@@ -59,7 +58,7 @@ namespace selvano.OutgoingPhoneCall
 
         // Void Functions
 
-        void Save()
+        bool Save()
         {
             // Commits the pending edit so the summary typed in CallResumeEdit reaches the
             // container before it is sent.
@@ -68,7 +67,6 @@ namespace selvano.OutgoingPhoneCall
             // TrySave may return null; the current container is then kept and rebound, so the
             // edits stay in the form.
             CRMActionContactContainer newcontainer = controller.TrySave(container);
-            saved = newcontainer != null;
 
             if (newcontainer != null)
             {
@@ -79,6 +77,7 @@ namespace selvano.OutgoingPhoneCall
             // editors would still show the old one.
             actionBindingSource.DataSource = container;
             actionBindingSource.ResetBindings(false);
+            return newcontainer != null;
         }
 
         void RefillAccountContact()
@@ -263,8 +262,7 @@ namespace selvano.OutgoingPhoneCall
         {
             // Each follow-up saves first and then passes the possibly replaced container, so the
             // next action is built from the stored call.
-            Save();
-            if (!saved)
+            if (!Save())
             {
                 return;
             }
@@ -273,8 +271,7 @@ namespace selvano.OutgoingPhoneCall
 
         private void btnNextActionPlaneMeeting_ItemClick(object sender, ItemClickEventArgs e)
         {
-            Save();
-            if (!saved)
+            if (!Save())
             {
                 return;
             }
@@ -283,8 +280,7 @@ namespace selvano.OutgoingPhoneCall
 
         private void btnNextActionRegisterComplain_ItemClick(object sender, ItemClickEventArgs e)
         {
-            Save();
-            if (!saved)
+            if (!Save())
             {
                 return;
             }
@@ -293,8 +289,7 @@ namespace selvano.OutgoingPhoneCall
 
         private void btnNextActionCreateShipmentRequest_ItemClick(object sender, ItemClickEventArgs e)
         {
-            Save();
-            if (!saved)
+            if (!Save())
             {
                 return;
             }
