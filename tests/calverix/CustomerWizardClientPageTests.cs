@@ -12,7 +12,7 @@ namespace tests
     /// The new 3PL customer wizard (J103): with one company accounting it picks the operator, chooses the client page and hides the
     /// operator page; the client page is the one shown, with the companies to choose from.
     /// </summary>
-    public class Issue57CustomerWizardTests
+    public class CustomerWizardClientPageTests
     {
         private static T Field<T>(object owner, string name)
         {
