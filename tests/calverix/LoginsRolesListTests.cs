@@ -14,7 +14,7 @@ namespace tests
     /// calverix's logins browser (J99): a login's roles list shows the roles its record lists, none for a new one,
     /// and "add to role" offers the others.
     /// </summary>
-    public class CalverixLoginsRolesSelection2Tests
+    public class CalverixLoginsRolesListTests
     {
         private static object Field(object owner, string name)
         {
