@@ -12,7 +12,7 @@ namespace tests
     /// The roles browser's startup modules grid (J98): a click in a module's Autostart cell, beside its box as anywhere in
     /// the cell, ticks it, and the tick is saved.
     /// </summary>
-    public class CalverixRolesBrowserEditing2Tests
+    public class CalverixRolesBrowserAutostartTests
     {
         private static object Field(object owner, string name)
         {
