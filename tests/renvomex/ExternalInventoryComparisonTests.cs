@@ -12,7 +12,7 @@ namespace tests
     /// An external inventory imported from an .xlsx (J73) is compared with the stored inventory: each article's external and
     /// internal quantity and their difference, for the warehouse it was imported for, dated.
     /// </summary>
-    public class RenvomexExternalInventoryState2Tests
+    public class RenvomexExternalInventoryComparisonTests
     {
         [Fact]
         public void ImportedInventoryIsComparedWithTheStoredOne()
