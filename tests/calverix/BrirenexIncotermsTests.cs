@@ -9,7 +9,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// calverix's incoterms setup (J108): a rule added to the INCOTERMS lookup is saved with the others.
+    /// calverix's incoterms setup: a rule added to the INCOTERMS lookup is saved with the others.
     /// </summary>
     public class CalverixBrirenexIncotermsTests
     {

@@ -8,7 +8,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The transport lines (calverix BrirenexLinesControl, J108): a line typed into the grid's new row is saved a moment after
+    /// The transport lines (calverix BrirenexLinesControl): a line typed into the grid's new row is saved a moment after
     /// the last key, and is there when the page is opened again.
     /// </summary>
     public class BrirenexLinesTypingTests

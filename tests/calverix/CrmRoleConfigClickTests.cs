@@ -8,7 +8,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// calverix's CRM role setup (J110): a click on a setting's box in the vertical grid reaches the role's configuration and
+    /// calverix's CRM role setup: a click on a setting's box in the vertical grid reaches the role's configuration and
     /// is saved, so the role's page shows it again when it is opened anew.
     /// </summary>
     public class CrmRoleConfigClickTests

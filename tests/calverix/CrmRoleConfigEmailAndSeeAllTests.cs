@@ -8,7 +8,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// calverix's CRM role setup (J110): the "Обработка на e-mail" and "Може да вижда активностите на другите потребители"
+    /// calverix's CRM role setup: the "Обработка на e-mail" and "Може да вижда активностите на другите потребители"
     /// boxes show the role's saved settings, and a click on one is saved and shown again when the page is opened anew.
     /// </summary>
     public class CrmRoleConfigEmailAndSeeAllTests

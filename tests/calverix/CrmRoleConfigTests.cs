@@ -9,7 +9,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// calverix's CRM role setup (J110): a switched page is saved in the role's configuration of the
+    /// calverix's CRM role setup: a switched page is saved in the role's configuration of the
     /// chosen module.
     /// </summary>
     public class CalverixCrmRoleConfigTests

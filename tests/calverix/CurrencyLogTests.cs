@@ -10,7 +10,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// calverix's currency rates log (J109): a new log for a chosen day is made from the template and
+    /// calverix's currency rates log: a new log for a chosen day is made from the template and
     /// that day's rates are listed.
     /// </summary>
     public class CalverixCurrencyLogTests

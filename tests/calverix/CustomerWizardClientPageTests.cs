@@ -9,7 +9,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The new 3PL customer wizard (J103): with one company accounting it picks the operator, chooses the client page and hides the
+    /// The new 3PL customer wizard: with one company accounting it picks the operator, chooses the client page and hides the
     /// operator page; the client page is the one shown, with the companies to choose from.
     /// </summary>
     public class CustomerWizardClientPageTests

@@ -11,7 +11,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The new 3PL customer wizard's search box (J103) lists only the companies that hold its text, also when the focused row is not
+    /// The new 3PL customer wizard's search box lists only the companies that hold its text, also when the focused row is not
     /// one of them: the focus moves to the first listed company.
     /// </summary>
     public class CustomerWizardSearchTests

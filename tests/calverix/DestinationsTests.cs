@@ -9,7 +9,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// calverix's destinations to finance centres (J111): the centre picked for a selected destination is
+    /// calverix's destinations to finance centres: the centre picked for a selected destination is
     /// shown under it after the reload.
     /// </summary>
     public class CalverixDestinationsTests

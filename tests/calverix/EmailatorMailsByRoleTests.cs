@@ -8,7 +8,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// calverix's "Писма по роли" (J110): the role's e-mail list is shown, and a row added to it is saved
+    /// calverix's "Писма по роли": the role's e-mail list is shown, and a row added to it is saved
     /// with the list.
     /// </summary>
     public class CalverixEmailatorMailsByRoleTests

@@ -8,7 +8,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// calverix's Exchange e-mail signature templates (J109): a template named in its editor is created
+    /// calverix's Exchange e-mail signature templates: a template named in its editor is created
     /// on the server and listed.
     /// </summary>
     public class CalverixExchangeSignaturesTests

@@ -9,7 +9,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// calverix's client log browser (J102): it lists the clients' log records, and a released severity
+    /// calverix's client log browser: it lists the clients' log records, and a released severity
     /// button drops that level at the next refill. The NDD tests: one checked while another runs is started too.
     /// </summary>
     public class CalverixLogBrowsersTests

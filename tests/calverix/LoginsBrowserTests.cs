@@ -12,7 +12,7 @@ namespace tests
 {
     /// <summary>
     /// calverix's logins browser: a deleted login leaves the list; the type buttons keep local or web
-    /// logins only; a login just made with "Нов потребител" opens in the editor (J99).
+    /// logins only; a login just made with "Нов потребител" opens in the editor.
     /// </summary>
     public class CalverixLoginsBrowserTests
     {

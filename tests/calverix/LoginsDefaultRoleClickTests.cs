@@ -8,7 +8,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The users window (calverix LoginsBrowser, J99): one click on a role's "По подразбиране" box asks the server once to make
+    /// The users window (calverix LoginsBrowser): one click on a role's "По подразбиране" box asks the server once to make
     /// it the login's default role, and the reloaded roles don't ask again.
     /// </summary>
     public class LoginsDefaultRoleClickTests

@@ -11,7 +11,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// calverix's logins browser (J99): a login's roles list shows the roles its record lists, none for a new one,
+    /// calverix's logins browser: a login's roles list shows the roles its record lists, none for a new one,
     /// and "add to role" offers the others.
     /// </summary>
     public class CalverixLoginsRolesListTests

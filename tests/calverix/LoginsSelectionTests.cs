@@ -9,7 +9,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// calverix's logins browser (J99): two logins made one after the other are both listed.
+    /// calverix's logins browser: two logins made one after the other are both listed.
     /// </summary>
     public class CalverixLoginsSelectionTests
     {

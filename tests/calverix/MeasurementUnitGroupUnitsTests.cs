@@ -7,7 +7,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// calverix's measurement units setup (J107): the units list beside the groups shows the units of the group chosen
+    /// calverix's measurement units setup: the units list beside the groups shows the units of the group chosen
     /// (its BindingSource is bound to the groups' one with the DataMember Items, which Mono's BindingSource drops in the designer's code).
     /// </summary>
     public class CalverixMeasurementUnitGroupUnitsTests

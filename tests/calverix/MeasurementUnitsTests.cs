@@ -8,7 +8,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// calverix's measurement units setup (J107): a unit entered in the new-unit dialog is saved and listed.
+    /// calverix's measurement units setup: a unit entered in the new-unit dialog is saved and listed.
     /// </summary>
     public class CalverixMeasurementUnitsTests
     {

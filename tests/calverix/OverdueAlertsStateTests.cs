@@ -12,7 +12,7 @@ namespace tests
     /// <summary>
     /// An overdue alert's next notification date moved for one invoice reaches that invoice's alert only, which the request names
     /// by DocumentId and the alerts hold as InvoiceId; moved for all of a customer's documents it reaches the alerts of that customer,
-    /// which the request names by CustomerId and the alerts hold as InvoiceCustomerId (J84), and no other.
+    /// which the request names by CustomerId and the alerts hold as InvoiceCustomerId, and no other.
     /// </summary>
     public class CalverixOverdueAlertsStateTests
     {

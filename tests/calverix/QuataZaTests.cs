@@ -8,7 +8,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// calverix's setup window (J97): it shows the role's stored navigator and opens the panel of the
+    /// calverix's setup window: it shows the role's stored navigator and opens the panel of the
     /// chosen item.
     /// </summary>
     public class CalverixQuataZaTests

@@ -10,7 +10,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// calverix's raw configuration editor (J101): the JSON of the chosen record, edited and confirmed, is
+    /// calverix's raw configuration editor: the JSON of the chosen record, edited and confirmed, is
     /// stored back under the same record; a configuration created from the menu is listed.
     /// </summary>
     public class CalverixRawConfigurationEditorTests

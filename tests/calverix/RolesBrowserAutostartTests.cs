@@ -9,7 +9,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The roles browser's startup modules grid (J98): a click in a module's Autostart cell, beside its box as anywhere in
+    /// The roles browser's startup modules grid: a click in a module's Autostart cell, beside its box as anywhere in
     /// the cell, ticks it, and the tick is saved.
     /// </summary>
     public class CalverixRolesBrowserAutostartTests

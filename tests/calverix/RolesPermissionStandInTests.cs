@@ -8,7 +8,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The roles browser (J98): a permission the user ticks on a role is saved and still ticked when
+    /// The roles browser: a permission the user ticks on a role is saved and still ticked when
     /// the role is selected again after another one.
     /// </summary>
     public class RolesPermissionStandInTests

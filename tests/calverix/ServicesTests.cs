@@ -8,7 +8,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// calverix's accounting services (J111): a service group made in its editor is saved for the chosen
+    /// calverix's accounting services: a service group made in its editor is saved for the chosen
     /// company accounting and listed.
     /// </summary>
     public class CalverixServicesTests

@@ -8,7 +8,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// calverix's setup panels written in place of the missing ones (J112): the key-account panel edits
+    /// calverix's setup panels: the key-account panel edits
     /// the chosen company's CrmManagerKACConfig and stores it.
     /// </summary>
     public class CalverixSetupPanelsTests

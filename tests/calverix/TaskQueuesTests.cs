@@ -10,7 +10,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// calverix's WMS task queues (J106): a deactivated queue comes back inactive; a deleted queue leaves
+    /// calverix's WMS task queues: a deactivated queue comes back inactive; a deleted queue leaves
     /// the active list and stands in the deleted one. Its config templates: a renamed template can be deleted; a template
     /// without roles shows no role's permissions; a template that the server did not store, because the call failed, is
     /// not added to the configuration.

@@ -9,7 +9,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// calverix's warehouse configuration (J103): a warehouse deleted after the prompt leaves the list; a new
+    /// calverix's warehouse configuration: a warehouse deleted after the prompt leaves the list; a new
     /// script of the group's library is there when the library is read again.
     /// </summary>
     public class CalverixWarehouseConfigurationTests

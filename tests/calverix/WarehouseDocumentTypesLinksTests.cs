@@ -9,7 +9,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// calverix's WMS document types (J104): a click in a row's edit or delete link cell, beside the link's text too, opens that
+    /// calverix's WMS document types: a click in a row's edit or delete link cell, beside the link's text too, opens that
     /// row's editor or asks to confirm its delete, and a confirmed delete of the last row ends well.
     /// </summary>
     public class WarehouseDocumentTypesLinksTests

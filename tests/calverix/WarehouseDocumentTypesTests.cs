@@ -9,7 +9,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// calverix's WMS document types (J104): a delivery-order type added in its editor is saved and listed.
+    /// calverix's WMS document types: a delivery-order type added in its editor is saved and listed.
     /// </summary>
     public class CalverixWarehouseDocumentTypesTests
     {

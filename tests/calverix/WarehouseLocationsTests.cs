@@ -8,7 +8,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// calverix's warehouse locations (J105): a location assigned to the chosen warehouse is listed under
+    /// calverix's warehouse locations: a location assigned to the chosen warehouse is listed under
     /// it, its eight-character barcode cut to the six after the building code.
     /// </summary>
     public class CalverixWarehouseLocationsTests

@@ -9,7 +9,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The WMS warehouses page (J103): a deleted warehouse is closed, so "show deleted" still lists it with its close date; a new
+    /// The WMS warehouses page: a deleted warehouse is closed, so "show deleted" still lists it with its close date; a new
     /// 3PL customer made by the wizard is a warehouse of the list, named after the customer.
     /// </summary>
     public class CalverixWarehouseStateTests

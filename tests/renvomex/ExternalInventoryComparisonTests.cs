@@ -9,7 +9,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// An external inventory imported from an .xlsx (J73) is compared with the stored inventory: each article's external and
+    /// An external inventory imported from an .xlsx is compared with the stored inventory: each article's external and
     /// internal quantity and their difference, for the warehouse it was imported for, dated.
     /// </summary>
     public class RenvomexExternalInventoryComparisonTests

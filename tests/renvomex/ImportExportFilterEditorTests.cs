@@ -7,7 +7,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// renvomex's server filter editor (J114): a new WMS SKU filter, named and saved, is stored by the server.
+    /// renvomex's server filter editor: a new WMS SKU filter, named and saved, is stored by the server.
     /// </summary>
     public class RenvomexImportExportFilterEditorTests
     {

@@ -9,7 +9,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// renvomex's server filter editor (J114): after a loaded filter, a new one's mapping lists show its
+    /// renvomex's server filter editor: after a loaded filter, a new one's mapping lists show its
     /// own columns, not the loaded filter's.
     /// </summary>
     public class RenvomexImportExportFilterNewFilterTests

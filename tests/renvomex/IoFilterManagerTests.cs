@@ -6,7 +6,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// renvomex's local filter designer (J113): a property included in a new subject filter becomes
+    /// renvomex's local filter designer: a property included in a new subject filter becomes
     /// a column-name mapping row.
     /// </summary>
     public class RenvomexIoFilterManagerTests
