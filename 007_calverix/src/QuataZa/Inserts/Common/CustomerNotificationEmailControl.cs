@@ -200,26 +200,26 @@ namespace calverix.QuataZa.Inserts.Common
         /// consulted, because the contact object is sent as it is.
         /// </summary>
         void EditEmail() {
-            ContactContainer e = null;
+            ContactContainer email = null;
             string oldValue = null;
             try
             {
-                e = customerEmailsBindingSource.Current as ContactContainer;
-                if (e == null)
+                email = customerEmailsBindingSource.Current as ContactContainer;
+                if (email == null)
                 {
                     return;
                 }
-                oldValue = e.ContactValue;
+                oldValue = email.ContactValue;
                 using (CustomerNotificationEmailEditor form = new CustomerNotificationEmailEditor())
                 {
-                    form.SetEmail(e.ContactValue);
+                    form.SetEmail(email.ContactValue);
                     if (form.ShowDialog() != DialogResult.OK)
                     {
                         return;
                     }
                     // The new value is written into the bound row object before the service call,
                     // and that same object is sent as the contact.
-                    e.ContactValue = form.GetEmail();
+                    email.ContactValue = form.GetEmail();
                 }
                 using (IenolasvcClient proxy = new IenolasvcClient())
                 {
@@ -228,17 +228,17 @@ namespace calverix.QuataZa.Inserts.Common
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
                         Command = RedControlActions.CUSTOMERNOTIFICATIONEMAILCONTROLEDITEMAIL, //редактиране на е-мейл адрес
-                        Contact = e
+                        Contact = email
                     });
                     if (response == null)
                     {
-                        e.ContactValue = oldValue;
+                        email.ContactValue = oldValue;
                         mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (WarehouseConfigurationControl.Refill) - сървъра не върна резултат (1)"), true);
                         return;
                     }
                     if (mainForm.GetLogger().LogAldedorResponse("", response.Log, true) > 0)
                     {
-                        e.ContactValue = oldValue;
+                        email.ContactValue = oldValue;
                         return;
                     }
                     // The reload replaces the row objects, so values changed locally are
@@ -248,9 +248,9 @@ namespace calverix.QuataZa.Inserts.Common
             }
             catch (Exception exc)
             {
-                if (e != null)
+                if (email != null)
                 {
-                    e.ContactValue = oldValue;
+                    email.ContactValue = oldValue;
                 }
                 mainForm.GetLogger().LogException("WarehouseConfigurationControl.Refill", exc, true);
             }
@@ -267,13 +267,13 @@ namespace calverix.QuataZa.Inserts.Common
                 {
                     return;
                 }
-                ContactContainer e = customerEmailsBindingSource.Current as ContactContainer;
-                if (e == null)
+                ContactContainer email = customerEmailsBindingSource.Current as ContactContainer;
+                if (email == null)
                 {
                     return;
                 }
                 // Any answer other than Yes, including closing the box, cancels the delete.
-                if (XtraMessageBox.Show(string.Format("Избрахте изтриване на e-mail {0} от адресите за клиент {1}. Моля потвърдете.", e.ContactValue, c.Name), "Изтриване на e-mail", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != System.Windows.Forms.DialogResult.Yes) {
+                if (XtraMessageBox.Show(string.Format("Избрахте изтриване на e-mail {0} от адресите за клиент {1}. Моля потвърдете.", email.ContactValue, c.Name), "Изтриване на e-mail", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != System.Windows.Forms.DialogResult.Yes) {
                     return;
                 }
                 using (IenolasvcClient proxy = new IenolasvcClient())
@@ -283,7 +283,7 @@ namespace calverix.QuataZa.Inserts.Common
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
                         Command = RedControlActions.CUSTOMERNOTIFICATIONEMAILCONTROLDELETEEMAIL, //изтриване на е-мейл адрес
-                        Contact = e
+                        Contact = email
                     });
                     if (response == null)
                     {
