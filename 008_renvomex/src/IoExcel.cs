@@ -66,10 +66,10 @@ namespace renvomex
 					string FileColumnName = this.ss.ActiveWorksheet.Cells[0, i].DisplayText;
 
 					// if it is class with this columnname then add it
-					FilterColumnByNameMapping aa = this.Filter.MappingByName.Find(p => p.ColumnName == FileColumnName);
-					if (aa != null && !ColumnNames.ContainsKey(FileColumnName))
+					FilterColumnByNameMapping mapping = this.Filter.MappingByName.Find(p => p.ColumnName == FileColumnName);
+					if (mapping != null && !ColumnNames.ContainsKey(FileColumnName))
 					{
-						ret.Add(aa);
+						ret.Add(mapping);
 						// If two header cells carry the same mapped name, the first one is kept.
 						ColumnNames.Add(this.ss.ActiveWorksheet.Cells[0, i].DisplayText, i);
 					}
@@ -90,10 +90,10 @@ namespace renvomex
 			if (this.Filter.ColumnNamesMatters)
 			{
 				int colcnt = 0;
-				foreach (FilterColumnByNameMapping alpha in this.Filter.MappingByName)
+				foreach (FilterColumnByNameMapping mapping in this.Filter.MappingByName)
 				{
-					this.ss.ActiveWorksheet.Cells[0, colcnt].Value = alpha.ColumnName;
-					ColumnNames.Add(alpha.ColumnName, colcnt);
+					this.ss.ActiveWorksheet.Cells[0, colcnt].Value = mapping.ColumnName;
+					ColumnNames.Add(mapping.ColumnName, colcnt);
 					colcnt++;
 				}
 			}
@@ -102,9 +102,9 @@ namespace renvomex
 				// Only the header is written here. ColumnNames stays empty because reads and
 				// writes in this mode go through positions.
 				int colcnt = 0;
-				foreach (FilterColumnByNameMapping alpha in this.Filter.MappingByName)
+				foreach (FilterColumnByNameMapping mapping in this.Filter.MappingByName)
 				{
-					this.ss.ActiveWorksheet.Cells[0, colcnt].Value = alpha.ColumnName;
+					this.ss.ActiveWorksheet.Cells[0, colcnt].Value = mapping.ColumnName;
 					colcnt++;
 				}
 			}
