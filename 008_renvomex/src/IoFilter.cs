@@ -29,19 +29,19 @@ namespace renvomex
 
         public void XMLSerializeToFile(string aFileName)
         {
-            var x = new XmlSerializer(typeof(IoFilter));
-            using (var sww = new StreamWriter(aFileName))
+            var serializer = new XmlSerializer(typeof(IoFilter));
+            using (var writer = new StreamWriter(aFileName))
             {
-                x.Serialize(sww, this);
+                serializer.Serialize(writer, this);
             }
         }
 
         public static IoFilter XMLDeserializeFromFile(string aFileName)
         {
-            var x = new XmlSerializer(typeof(IoFilter));
+            var serializer = new XmlSerializer(typeof(IoFilter));
             using (var fs = new FileStream(aFileName, FileMode.Open, FileAccess.Read))
             {
-                return (IoFilter)x.Deserialize(fs);
+                return (IoFilter)serializer.Deserialize(fs);
             }
         }
     }
