@@ -28,8 +28,7 @@ namespace calverix.QuataZa.Inserts.CRM
 				// The role's list, read under the keys that the CRM mail browsers read it with; a role
 				// without one gets the empty list, which the first edit saves.
 				var key = new EmailatorMailsByRole { SystemId = 40, ModuleId = 400002, RoleId = role.RoleId, RoleKey = role.Key };
-				MdoUtils mdoUtils = new MdoUtils(mainForm, role);
-				config = mdoUtils.LoadMdo(key, true) as EmailatorMailsByRole ?? key;
+				config = new MdoUtils(mainForm, role).LoadMdo(key, true) as EmailatorMailsByRole ?? key;
 				if (config.Emails == null) config.Emails = new List<EmailatorMailsByRoleItem>();
 				mailsBindingSource.DataSource = config.Emails;
 			}
@@ -43,8 +42,7 @@ namespace calverix.QuataZa.Inserts.CRM
 		{
 			try
 			{
-				MdoUtils mdoUtils = new MdoUtils(mainForm, role);
-				mdoUtils.SaveMdo(config);
+				new MdoUtils(mainForm, role).SaveMdo(config);
 			}
 			catch (Exception ex)
 			{
