@@ -154,16 +154,16 @@ namespace renvomex.ImportExportFilter.WMS.WmsLocations
             // calls.
             const int PACK_SIZE = 25;
             int groupsCount = inputFile.Count / PACK_SIZE;
-            int groupsCount2 = groupsCount + (inputFile.Count % PACK_SIZE == 0 ? 0 : 1);
+            int packCount = groupsCount + (inputFile.Count % PACK_SIZE == 0 ? 0 : 1);
 
-            logger.SetProgressBounds(2, 0, groupsCount2, "Импорт на данните в системата", "");
+            logger.SetProgressBounds(2, 0, packCount, "Импорт на данните в системата", "");
 
             List<WarehouseLocationContainer> importPack = new List<WarehouseLocationContainer>(); //Пакета с данни за записване
             List<long> importTicks = new List<long>();
 
             string message;
             int line = 0;
-            for (int groupIdx = 0; groupIdx < groupsCount2; groupIdx++)
+            for (int groupIdx = 0; groupIdx < packCount; groupIdx++)
             {
                 DateTime startRecordTime = DateTime.Now;
                 // The same list object is reused for every request. It is cleared before each
@@ -189,23 +189,23 @@ namespace renvomex.ImportExportFilter.WMS.WmsLocations
                 //Import statistics
                 var recordTime = DateTime.Now.Subtract(startRecordTime);
                 importTicks.Add(recordTime.Ticks);
-                // Remaining time is the average time per batch multiplied by (groupsCount2 -
+                // Remaining time is the average time per batch multiplied by (packCount -
                 // groupIdx - 1), the batches still to run. Example: a 3 s
                 // average with 4 batches after the first gives 4 × 3 = 12 s.
-                timeRemained = TimeSpan.FromTicks((importTicks.Sum() / importTicks.Count) * (groupsCount2 - groupIdx - 1));
+                timeRemained = TimeSpan.FromTicks((importTicks.Sum() / importTicks.Count) * (packCount - groupIdx - 1));
 
                 time = DateTime.Now.Subtract(startTime);
                 // The message always reports 25 addresses per batch, even when the last batch is
                 // smaller.
                 message = String.Format("{0} от {1} групи са обработени (групата е {2} адреса). Време от началото на импорта {3}, време до края {4}",
-                    groupIdx + 1, groupsCount2, PACK_SIZE, time.ToString("hh\\:mm\\:ss"), timeRemained.ToString("hh\\:mm\\:ss"));
+                    groupIdx + 1, packCount, PACK_SIZE, time.ToString("hh\\:mm\\:ss"), timeRemained.ToString("hh\\:mm\\:ss"));
 
                 logger.SetProgress(2, ++line, null, message);
             }
 
             timeElapsed = DateTime.Now.Subtract(startTime);
             message = String.Format("Импорта приключи за {0}", timeElapsed.ToString("hh\\:mm\\:ss"));
-            logger.SetProgress(2, groupsCount2, null, message);
+            logger.SetProgress(2, packCount, null, message);
         }
         #endregion
     }
