@@ -289,8 +289,7 @@ namespace calverix.QuataZa.Editors
                 // The xmpp bindings use the default update mode, so EndEdit is what pushes the
                 // last edited value into the config before it is saved.
                 xmppEmployeeBindingSource.EndEdit();
-                MdoUtils mdoUtils = new MdoUtils(mainForm, role);
-                mdoUtils.SaveMdo(xmppEmployeeConfig);
+                new MdoUtils(mainForm, role).SaveMdo(xmppEmployeeConfig);
             }
             catch (Exception E)
             {
@@ -475,8 +474,7 @@ namespace calverix.QuataZa.Editors
                 // Commits any pending edit so the config object holds the editor values before
                 // SaveMdo sends it.
                 smtpEmployeeBindingSource.EndEdit();
-                MdoUtils mdoUtils = new MdoUtils(mainForm, role);
-                mdoUtils.SaveMdo(smtpEmployeeConfig);
+                new MdoUtils(mainForm, role).SaveMdo(smtpEmployeeConfig);
             }
             catch (Exception E)
             {
@@ -549,8 +547,7 @@ namespace calverix.QuataZa.Editors
             try
             {
                 applicationEmployeeConfigBindingSource.EndEdit();
-                MdoUtils mdoUtils = new MdoUtils(mainForm, role);
-                mdoUtils.SaveMdo(applicationEmployeeConfig);
+                new MdoUtils(mainForm, role).SaveMdo(applicationEmployeeConfig);
             }
             catch (Exception E)
             {
@@ -678,10 +675,8 @@ namespace calverix.QuataZa.Editors
                     }
                 }
             };
-            PrintServers rr = servers;
 
-            MdoUtils mdoUtils = new MdoUtils(mainForm, role);
-            mdoUtils.SaveMdo(rr);
+            new MdoUtils(mainForm, role).SaveMdo(servers);
 
             if (login != null)
             {
