@@ -139,8 +139,7 @@ namespace calverix.QuataZa.Inserts.CRM
         {
             try
             {
-                MdoUtils mdoUtils = new MdoUtils(mainForm, role);
-                mdoUtils.SaveMdo(config);
+                new MdoUtils(mainForm, role).SaveMdo(config);
             }
             catch (Exception ex)
             {
