@@ -102,8 +102,7 @@ namespace calverix.QuataZa.Inserts.CRM
         {
             try
             {
-                MdoUtils mdoUtils = new MdoUtils(mainForm, role);
-                mdoUtils.SaveMdo(roleConfig);
+                new MdoUtils(mainForm, role).SaveMdo(roleConfig);
             }
             catch (Exception exc)
             {
