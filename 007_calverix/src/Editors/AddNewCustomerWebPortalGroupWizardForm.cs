@@ -270,8 +270,7 @@ namespace calverix.Editors
                 {
                     // Login names must be unique within the profile. The comparison is an exact,
                     // case-sensitive string match.
-                    var current = model.Logins.Where(w => w.LoginName == form.GetLogin().LoginName).Count();
-                    if (current > 0)
+                    if (model.Logins.Where(w => w.LoginName == form.GetLogin().LoginName).Count() > 0)
                     {
                         mainForm.GetLogger().LogError(string.Format("Потребител {0} вече е добавен към профила", form.GetLogin().LoginName), true);
                         return;
