@@ -764,8 +764,7 @@ namespace calverix.QuataZa.Editors
                     // cleared first, then the local template fields are emptied.
                     if (login.EmployeeId > 0)
                     {
-                        ExchangeWebService exchangeWebService = new ExchangeWebService(mainForm, role, (IMessageReceiver)null);
-                        exchangeWebService.ResetEmployeeSigature(login.EmployeeId);
+                        new ExchangeWebService(mainForm, role, (IMessageReceiver)null).ResetEmployeeSigature(login.EmployeeId);
 
                         smtpEmployeeConfig.SignatureTemplateId = "";
                         smtpEmployeeConfig.SignatureTemplateName = "";
