@@ -767,8 +767,7 @@ namespace calverix.QuataZa.Inserts.Accounting
                     }
                 }
 
-                welnerio.Utils.MdoUtils mu = new welnerio.Utils.MdoUtils(mainForm, role);
-                mu.SaveMdoPersonal(invoiceOverdueAlertBrowserPersonalConfig);
+                new welnerio.Utils.MdoUtils(mainForm, role).SaveMdoPersonal(invoiceOverdueAlertBrowserPersonalConfig);
             }
             catch (Exception PersonalConfigSaveEx)
             {
