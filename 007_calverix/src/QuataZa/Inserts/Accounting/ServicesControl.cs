@@ -98,8 +98,7 @@ namespace calverix.QuataZa.Inserts.Accounting
 				if (group == null)
 					return;
 
-				List<ArticleGroupItemContainer> list = accountingService.GetArticleItemsInGroup(group.ArticleGroupId);
-				articleGroupItemsBindingSource.DataSource = list.OrderBy(o => o.Name).ToList();
+				articleGroupItemsBindingSource.DataSource = accountingService.GetArticleItemsInGroup(group.ArticleGroupId).OrderBy(o => o.Name).ToList();
 			}
 			catch (Exception ex){}
 		}
