@@ -24,8 +24,7 @@ namespace calverix.QuataZa.Inserts.Administrative
         {
             try
             {
-                FileLookupUtils Utils = new FileLookupUtils(mainForm, role);
-                fileLookupsBindingSource.DataSource = Utils.EnumerateFileLookups();
+                fileLookupsBindingSource.DataSource = new FileLookupUtils(mainForm, role).EnumerateFileLookups();
             }
             catch (Exception ex)
             {
@@ -41,8 +40,7 @@ namespace calverix.QuataZa.Inserts.Administrative
                 // unchanged.
                 if (fl == null)
                     return;
-                FileLookupUtils Utils = new FileLookupUtils(mainForm, role);
-                FileLookup test = Utils.LoadFileLookup(fl.Name, fl.Language);
+                FileLookup test = new FileLookupUtils(mainForm, role).LoadFileLookup(fl.Name, fl.Language);
                 // On a null result the previously shown items stay in the grid.
                 if (test != null)
                     fileLookupItemsBindingSource.DataSource = test.Items;
