@@ -68,8 +68,7 @@ namespace calverix.QuataZa.Inserts.Administrative
                     // An empty list is passed, so no role ids are given to the selection form.
                     f.LoadRoles(new System.Collections.Generic.List<int>());
 
-                    var dialogResult = f.ShowDialog();
-                    if (dialogResult != DialogResult.OK)
+                    if (f.ShowDialog() != DialogResult.OK)
                     {
                         return;
                     }
@@ -128,8 +127,7 @@ namespace calverix.QuataZa.Inserts.Administrative
                 {
                     f.LoadRoles(new System.Collections.Generic.List<int>());
 
-                    var dialogResult = f.ShowDialog();
-                    if (dialogResult != DialogResult.OK)
+                    if (f.ShowDialog() != DialogResult.OK)
                     {
                         return;
                     }
@@ -220,8 +218,7 @@ namespace calverix.QuataZa.Inserts.Administrative
                 {
                     f.SetScriptText(loadedConfigurationRecord.Container);
 
-                    var dialogResult = f.ShowDialog();
-                    if (dialogResult != DialogResult.OK)
+                    if (f.ShowDialog() != DialogResult.OK)
                     {
                         return;
                     }
@@ -268,8 +265,7 @@ namespace calverix.QuataZa.Inserts.Administrative
 
                 using (PropertyEditor f = new PropertyEditor(brirenexRoleConfig))
                 {
-                    var dialogResult = f.ShowDialog();
-                    if (dialogResult != DialogResult.OK)
+                    if (f.ShowDialog() != DialogResult.OK)
                     {
                         return;
                     }
@@ -381,8 +377,7 @@ namespace calverix.QuataZa.Inserts.Administrative
                 {
                     f.LoadRoles(new System.Collections.Generic.List<int>());
 
-                    var dialogResult = f.ShowDialog();
-                    if (dialogResult != DialogResult.OK)
+                    if (f.ShowDialog() != DialogResult.OK)
                     {
                         return;
                     }
@@ -456,8 +451,7 @@ namespace calverix.QuataZa.Inserts.Administrative
                 {
                     f.LoadRoles(new System.Collections.Generic.List<int>());
 
-                    var dialogResult = f.ShowDialog();
-                    if (dialogResult != DialogResult.OK)
+                    if (f.ShowDialog() != DialogResult.OK)
                     {
                         return;
                     }
@@ -550,8 +544,7 @@ namespace calverix.QuataZa.Inserts.Administrative
                 {
                     f.LoadRoles(new System.Collections.Generic.List<int>());
 
-                    var dialogResult = f.ShowDialog();
-                    if (dialogResult != DialogResult.OK)
+                    if (f.ShowDialog() != DialogResult.OK)
                     {
                         return;
                     }
@@ -760,8 +753,7 @@ namespace calverix.QuataZa.Inserts.Administrative
                 {
                     f.LoadRoles(new System.Collections.Generic.List<int>());
 
-                    var dialogResult = f.ShowDialog();
-                    if (dialogResult != DialogResult.OK)
+                    if (f.ShowDialog() != DialogResult.OK)
                     {
                         return;
                     }
@@ -841,8 +833,7 @@ namespace calverix.QuataZa.Inserts.Administrative
                 {
                     f.LoadRoles(new System.Collections.Generic.List<int>());
 
-                    var dialogResult = f.ShowDialog();
-                    if (dialogResult != DialogResult.OK)
+                    if (f.ShowDialog() != DialogResult.OK)
                     {
                         return;
                     }
@@ -924,8 +915,7 @@ namespace calverix.QuataZa.Inserts.Administrative
                 {
                     f.LoadRoles(new System.Collections.Generic.List<int>());
 
-                    var dialogResult = f.ShowDialog();
-                    if (dialogResult != DialogResult.OK)
+                    if (f.ShowDialog() != DialogResult.OK)
                     {
                         return;
                     }
