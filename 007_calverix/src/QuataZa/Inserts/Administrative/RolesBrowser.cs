@@ -440,8 +440,7 @@ namespace calverix.QuataZa.Inserts.Administrative
 			{
 				try
 				{
-					welnerio.Utils.MdoUtils mdoUti = new welnerio.Utils.MdoUtils(this.mainForm, this.role);
-					mdoUti.SaveMdo(this.settingsPermissions);
+					new welnerio.Utils.MdoUtils(this.mainForm, this.role).SaveMdo(this.settingsPermissions);
 				}
 				catch (Exception exc)
 				{
@@ -468,8 +467,7 @@ namespace calverix.QuataZa.Inserts.Administrative
 			if (currRole.RoleType == RoleTypes.Client) {
 				try 
 				{
-					var cs = new welnerio.Services.ConfigurationService(mainForm, currRole);
-					this.startupRoleConfiguration = cs.LoadStartupRoleConfiguration(currRole.Key);
+					this.startupRoleConfiguration = new welnerio.Services.ConfigurationService(mainForm, currRole).LoadStartupRoleConfiguration(currRole.Key);
 					this.startupInfoBindingSource.DataSource = this.startupRoleConfiguration.StatupInfo;
 				} catch {
 				}
@@ -486,8 +484,7 @@ namespace calverix.QuataZa.Inserts.Administrative
                 var currRole = rolesBindingSource.Current as RoleContainer;
                 if (currRole == null || startupRoleConfiguration == null) return;
 
-                var cs = new welnerio.Services.ConfigurationService(mainForm, currRole);
-                cs.SaveStartupRoleConfiguration(startupRoleConfiguration);
+                new welnerio.Services.ConfigurationService(mainForm, currRole).SaveStartupRoleConfiguration(startupRoleConfiguration);
             }
 			catch (Exception exc)
 			{
