@@ -165,8 +165,7 @@ namespace calverix.QuataZa.Inserts.Administrative
         {
             // The new window gets its own browser instance; this panel stays where it is and is
             // not disposed.
-            WinClientLogBrowserForm frm = new WinClientLogBrowserForm(this.mainForm, this.role);
-            frm.Show();
+            new WinClientLogBrowserForm(this.mainForm, this.role).Show();
         }
 
         private void btnAllignTopLeft_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
