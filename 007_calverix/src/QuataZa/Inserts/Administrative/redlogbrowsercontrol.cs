@@ -324,8 +324,7 @@ namespace calverix.QuataZa.Inserts.Administrative
         {
             // Opens an independent window over the same session and role; this control stays where
             // it is.
-            Browsers.RedLogBrowserForm f = new Browsers.RedLogBrowserForm(this.mainForm, this.role);
-            f.Show();
+            new Browsers.RedLogBrowserForm(this.mainForm, this.role).Show();
         }
 
         private void btnAllignTopLeft_ItemClick(object sender, ItemClickEventArgs e)
