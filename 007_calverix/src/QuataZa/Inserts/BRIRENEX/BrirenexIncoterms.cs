@@ -25,8 +25,7 @@ namespace calverix.QuataZa.Inserts.BRIRENEX
         {
             try
             {
-                var svc = new CommonService(mainForm, role);
-                incoterms = svc.LoadFileLookup("INCOTERMS", "");
+                incoterms = new CommonService(mainForm, role).LoadFileLookup("INCOTERMS", "");
             }
             catch
             {
