@@ -26,8 +26,7 @@ namespace calverix.QuataZa.Inserts.BRIRENEX
             try
             {
                 lines = new BrirenexTransportLines { SystemId = 20, ModuleId = 421, Authorized = true, Title = "Списък на транспортните линии" };
-                var ut = new MdoUtils(mainForm, role);
-                lines = ut.LoadMdo(lines, true) as BrirenexTransportLines;
+                lines = new MdoUtils(mainForm, role).LoadMdo(lines, true) as BrirenexTransportLines;
                 // A null from LoadMdo leaves the grid unbound and lines null, which makes
                 // TrySaveConfig do nothing.
                 if (lines == null) return;
@@ -51,8 +50,7 @@ namespace calverix.QuataZa.Inserts.BRIRENEX
                 transportLinesView.CloseEditor();
                 transportLinesView.UpdateCurrentRow();
 
-                var ut = new MdoUtils(mainForm, role);
-                ut.SaveMdo(lines);
+                new MdoUtils(mainForm, role).SaveMdo(lines);
             }
             catch (Exception e)
             {
