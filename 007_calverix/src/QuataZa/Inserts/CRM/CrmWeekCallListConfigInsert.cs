@@ -49,8 +49,7 @@ namespace calverix.QuataZa.Inserts.CRM
         {
             try
             {
-                var service = new SecurityService(mainForm, role);
-                var roles = service.LoadActiveRoles();
+                var roles = new SecurityService(mainForm, role).LoadActiveRoles();
 
                 // Only back-office roles get per-role call-list permissions.
                 roles.RemoveAll(w => w.RoleType != RoleTypes.BackOffice);
