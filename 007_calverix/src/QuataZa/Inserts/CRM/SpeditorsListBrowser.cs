@@ -36,8 +36,7 @@ namespace calverix.QuataZa.Inserts.CRM
             try
             {
                 
-                MdoService mdo = new MdoService(mainForm, role);
-                speditorList = mdo.SpeditorListLoad(brirenexModule.BrirenexModuleId);
+                speditorList = new MdoService(mainForm, role).SpeditorListLoad(brirenexModule.BrirenexModuleId);
                 speditorsBindingSource.DataSource = speditorList.Speditors;
                 // A freshly loaded list has no pending edits, so Save is disabled until a
                 // destination changes.
@@ -85,8 +84,7 @@ namespace calverix.QuataZa.Inserts.CRM
             speditorsView.UpdateCurrentRow();
             try
             {
-                MdoService mdo = new MdoService(mainForm, role);
-                mdo.SpeditorListSave(speditorList);
+                new MdoService(mainForm, role).SpeditorListSave(speditorList);
                 btnSaveChanges.Enabled = false;
             }
             catch
@@ -123,8 +121,7 @@ namespace calverix.QuataZa.Inserts.CRM
             this.BringToFront();
             try
             {
-                CommonService commonService = new CommonService(mainForm, role);
-                List<BrirenexModuleContainer> brirenexModules = commonService.GetBrirenexModules();
+                List<BrirenexModuleContainer> brirenexModules = new CommonService(mainForm, role).GetBrirenexModules();
                 if (brirenexModules.Count == 0)
                 {
                     brirenexModulesBindingSource.Clear();
