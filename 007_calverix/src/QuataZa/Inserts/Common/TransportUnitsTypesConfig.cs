@@ -25,8 +25,7 @@ namespace calverix.QuataZa.Inserts.Common
         {
             // This binding source also feeds the left grid on the warehouse tab. Its Current item
             // is therefore the type that AddWarehouseUnitType assigns.
-            var list = new CommonService(mainForm, role).GetTransportUnitTypes();
-            transportUnitTypesBindingSource.DataSource = list;
+            transportUnitTypesBindingSource.DataSource = new CommonService(mainForm, role).GetTransportUnitTypes();
         }
 
         
