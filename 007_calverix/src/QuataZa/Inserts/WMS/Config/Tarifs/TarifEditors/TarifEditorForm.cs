@@ -444,8 +444,7 @@ namespace calverix.QuataZa.Inserts.WMS.Config.Tarifs.TarifEditors
         {
             try
             {
-                var service = new CommonService(mainForm, role);
-                currencies = service.GetCurrencyList().OrderBy(o => o.NameNL).ToList();
+                currencies = new CommonService(mainForm, role).GetCurrencyList().OrderBy(o => o.NameNL).ToList();
             }
             catch (ServiceException) { }
             catch (Exception ex)
@@ -578,8 +577,7 @@ namespace calverix.QuataZa.Inserts.WMS.Config.Tarifs.TarifEditors
                 }
 
                 // Also runs when no branch above matched, and then saves the descriptor unchanged.
-                var service = new WmsWarehouseService(mainForm, role);
-                service.WmsTarifSave(new WmsTarifSaveReq { Wmstd= wmsTarifLoadRes.TarifDescriptor });
+                new WmsWarehouseService(mainForm, role).WmsTarifSave(new WmsTarifSaveReq { Wmstd= wmsTarifLoadRes.TarifDescriptor });
 
             }
             catch (ServiceException) { }
