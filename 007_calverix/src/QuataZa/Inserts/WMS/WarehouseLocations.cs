@@ -37,8 +37,7 @@ namespace calverix.QuataZa.Inserts.WMS
         {
             try
             {
-                welnerio.Services.WmsWarehouseService service = new welnerio.Services.WmsWarehouseService(mainForm, role);
-                warehousesBindingSource.DataSource = service.GetWmsWarehouses();
+                warehousesBindingSource.DataSource = new welnerio.Services.WmsWarehouseService(mainForm, role).GetWmsWarehouses();
             }
             catch
             {
