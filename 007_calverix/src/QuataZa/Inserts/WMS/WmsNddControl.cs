@@ -43,8 +43,7 @@ namespace calverix.QuataZa.Inserts.WMS
 		{
 			try
 			{
-				WmsWarehouseService myService = new WmsWarehouseService(mainForm, role);
-				List<WarehouseContainer> warehouses = myService.GetWmsWarehouses();
+				List<WarehouseContainer> warehouses = new WmsWarehouseService(mainForm, role).GetWmsWarehouses();
 
 				warehousesBindingSource.DataSource = warehouses;
 				if (warehouses.Count > 0)
