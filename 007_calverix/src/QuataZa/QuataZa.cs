@@ -105,8 +105,7 @@ namespace calverix.QuataZa
         {
             try
             {
-                welnerio.Services.ConfigurationService cs = new welnerio.Services.ConfigurationService(mainForm, role);
-                quataZaRoleNavigatorConfig = cs.LoadQuataZaRoleNavigatorConfig();
+                quataZaRoleNavigatorConfig = new welnerio.Services.ConfigurationService(mainForm, role).LoadQuataZaRoleNavigatorConfig();
             }
             catch (welnerio.Services.ServiceException) { }
             catch (Exception x) { mainForm.GetLogger().LogException(x.Message, x, true); }
