@@ -75,8 +75,7 @@ namespace renvomex.ImportExportFilter
         protected void SetString(int RowNumber, int ColumnNumber, string CellValue)
         {
             // Single-cell range; row and column are passed as given, with no mapping or lookup.
-            Range range = sheet[RowNumber, ColumnNumber, RowNumber, ColumnNumber];
-            range.Cells[0].Text = CellValue;
+            sheet[RowNumber, ColumnNumber, RowNumber, ColumnNumber].Cells[0].Text = CellValue;
         }
 
         protected void SetString(int RowNumber, string PropertyName, string CellValue)
@@ -101,8 +100,7 @@ namespace renvomex.ImportExportFilter
             ImportExportFilterColumnMapping mapping = mappings.Find(w => w.PropertyName == PropertyName);
             if (mapping == null) return;
             int col = props[PropertyName];
-            Range range = sheet[RowNumber, col, RowNumber, col];
-            range.Cells[0].DateTime = CellValue;
+            sheet[RowNumber, col, RowNumber, col].Cells[0].DateTime = CellValue;
         }
 
         protected void SetDate(int RowNumber, string PropertyName, DateTime? CellValue)
@@ -112,8 +110,7 @@ namespace renvomex.ImportExportFilter
             ImportExportFilterColumnMapping mapping = mappings.Find(w => w.PropertyName == PropertyName);
             if (mapping == null) return;
             int col = props[PropertyName];
-            Range range = sheet[RowNumber, col, RowNumber, col];
-            range.Cells[0].DateTime = CellValue.Value;
+            sheet[RowNumber, col, RowNumber, col].Cells[0].DateTime = CellValue.Value;
         }
 
         protected void SetInt(int RowNumber, string PropertyName, int CellValue)
@@ -121,8 +118,7 @@ namespace renvomex.ImportExportFilter
             ImportExportFilterColumnMapping mapping = mappings.Find(w => w.PropertyName == PropertyName);
             if (mapping == null) return;
             int col = props[PropertyName];
-            Range range = sheet[RowNumber, col, RowNumber, col];
-            range.Cells[0].Number = CellValue;
+            sheet[RowNumber, col, RowNumber, col].Cells[0].Number = CellValue;
         }
 
         protected void SetDouble(int RowNumber, string PropertyName, double CellValue)
@@ -130,8 +126,7 @@ namespace renvomex.ImportExportFilter
             ImportExportFilterColumnMapping mapping = mappings.Find(w => w.PropertyName == PropertyName);
             if (mapping == null) return;
             int col = props[PropertyName];
-            Range range = sheet[RowNumber, col, RowNumber, col];
-            range.Cells[0].Number = CellValue;
+            sheet[RowNumber, col, RowNumber, col].Cells[0].Number = CellValue;
         }
 
         protected void SetDecimal(int RowNumber, string PropertyName, decimal CellValue)
