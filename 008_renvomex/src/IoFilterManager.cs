@@ -175,8 +175,7 @@ namespace renvomex
             // the additions cannot disturb the row handles while they are read.
             foreach (int idx in ClassPropertyDescriptionView1.GetSelectedRows())
             {
-                ClassPropertyDescription available = ClassPropertyDescriptionView1.GetRow(idx) as ClassPropertyDescription;
-                availablePropertyList.Add(available);
+                availablePropertyList.Add(ClassPropertyDescriptionView1.GetRow(idx) as ClassPropertyDescription);
             }
             // Nothing is changed and the grid is not refreshed when no row is selected.
             if (availablePropertyList.Count == 0)
@@ -212,8 +211,7 @@ namespace renvomex
             // this loop would shift the row handles that GetSelectedRows returned.
             foreach (int idx in  columnByNameMappingView.GetSelectedRows())
             {
-                FilterColumnByNameMapping column = columnByNameMappingView.GetRow(idx) as FilterColumnByNameMapping;
-                columnList.Add(column);
+                columnList.Add(columnByNameMappingView.GetRow(idx) as FilterColumnByNameMapping);
             }
             if (columnList.Count == 0)
             {
@@ -239,8 +237,7 @@ namespace renvomex
             List<ClassPropertyDescription> availablePropertyList = new List<ClassPropertyDescription>();
             foreach (int idx in ClassPropertyDescriptionView2.GetSelectedRows())
             {
-                ClassPropertyDescription available = ClassPropertyDescriptionView2.GetRow(idx) as ClassPropertyDescription;
-                availablePropertyList.Add(available);
+                availablePropertyList.Add(ClassPropertyDescriptionView2.GetRow(idx) as ClassPropertyDescription);
             }
             if (availablePropertyList.Count == 0)
             {
@@ -272,8 +269,7 @@ namespace renvomex
             List<FilterColumnByPositionMapping> columnList = new List<FilterColumnByPositionMapping>();
             foreach (int idx in ColumnByPositionMappingView.GetSelectedRows())
             {
-                FilterColumnByPositionMapping column = ColumnByPositionMappingView.GetRow(idx) as FilterColumnByPositionMapping;
-                columnList.Add(column);
+                columnList.Add(ColumnByPositionMappingView.GetRow(idx) as FilterColumnByPositionMapping);
             }
             if (columnList.Count == 0)
             {
