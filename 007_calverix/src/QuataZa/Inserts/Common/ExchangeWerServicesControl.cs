@@ -60,10 +60,10 @@ namespace calverix.QuataZa.Inserts.Common
         {
             try
             {
-                EmailSignatureTemplate tmp = emailSignatureTemplatesBindingSource.Current as EmailSignatureTemplate;
+                EmailSignatureTemplate template = emailSignatureTemplatesBindingSource.Current as EmailSignatureTemplate;
                 // With no current row (for example an empty list), the action does nothing.
-                if (tmp == null) return;
-                using (EmailSignatureEditorForm dlgef = new EmailSignatureEditorForm(mainForm, role, tmp))
+                if (template == null) return;
+                using (EmailSignatureEditorForm dlgef = new EmailSignatureEditorForm(mainForm, role, template))
                 {
                     dlgef.ShowDialog(); Refill();
                 }
@@ -78,12 +78,12 @@ namespace calverix.QuataZa.Inserts.Common
         {
             try
             {
-                EmailSignatureTemplate tmp = emailSignatureTemplatesBindingSource.Current as EmailSignatureTemplate;
-                if (tmp == null) return;
+                EmailSignatureTemplate template = emailSignatureTemplatesBindingSource.Current as EmailSignatureTemplate;
+                if (template == null) return;
                 // The template is deleted only on an explicit Yes. Closing the box or choosing No
                 // leaves it in place.
-                if (XtraMessageBox.Show(string.Format("Избрахте изтриване на шаблон {0}. Моля потвърдете.", tmp.Name), "Изтриване на шаблон", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
-                service.DeleteSignatureTemplate(tmp.TemplateId);
+                if (XtraMessageBox.Show(string.Format("Избрахте изтриване на шаблон {0}. Моля потвърдете.", template.Name), "Изтриване на шаблон", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
+                service.DeleteSignatureTemplate(template.TemplateId);
                 Refill();
             }
             catch (Exception ex)
@@ -96,9 +96,9 @@ namespace calverix.QuataZa.Inserts.Common
         {
             try
             {
-                EmailSignatureTemplate tmp = emailSignatureTemplatesBindingSource.Current as EmailSignatureTemplate;
-                if (tmp == null) return;
-                List<EmployeeContainer> result = service.GetUsersOfTemplate(tmp.TemplateId);
+                EmailSignatureTemplate template = emailSignatureTemplatesBindingSource.Current as EmailSignatureTemplate;
+                if (template == null) return;
+                List<EmployeeContainer> result = service.GetUsersOfTemplate(template.TemplateId);
                 using (EmailSignatureUsersForm dlg = new EmailSignatureUsersForm())
                 {
                     dlg.SetEmployees(result);
@@ -118,11 +118,11 @@ namespace calverix.QuataZa.Inserts.Common
         {
             try
             {
-                EmailSignatureTemplate tmp = emailSignatureTemplatesBindingSource.Current as EmailSignatureTemplate;
-                if (tmp == null) return;
+                EmailSignatureTemplate template = emailSignatureTemplatesBindingSource.Current as EmailSignatureTemplate;
+                if (template == null) return;
                 // Every user of the template starts checked, so by default all of them are
                 // included.
-                List<EmployeeContainer> result = service.GetUsersOfTemplate(tmp.TemplateId);
+                List<EmployeeContainer> result = service.GetUsersOfTemplate(template.TemplateId);
                 foreach (EmployeeContainer item in result)
                 {
                     item.IsChecked = true;
