@@ -30,13 +30,13 @@ namespace renvomex.ImportExportFilter
         {
             // Headers are read from row 1, columns 1 to 40 only. Reading stops at the first blank
             // header, so any column after a gap is ignored.
-            var r = this.sheet[1, 1, 1, 40];
+            var headerRow = this.sheet[1, 1, 1, 40];
             columns = new Dictionary<string, int>();
-            foreach (var i in r.Cells)
+            foreach (var cell in headerRow.Cells)
             {
-                if ((i.DisplayText == null ? "" : i.DisplayText.Trim()).Length == 0) break;
+                if ((cell.DisplayText == null ? "" : cell.DisplayText.Trim()).Length == 0) break;
                 // Of two identical header texts in the first row, the first one is kept.
-                if (!columns.ContainsKey(i.DisplayText)) columns.Add(i.DisplayText, i.Column);
+                if (!columns.ContainsKey(cell.DisplayText)) columns.Add(cell.DisplayText, cell.Column);
             }
             if (columns.Count == 0)
             {
@@ -46,13 +46,13 @@ namespace renvomex.ImportExportFilter
 
             // Column 1 decides how many rows there are. Data ends at the first blank cell in
             // column 1 below the header.
-            var r2 = this.sheet[2, 1, 99999, 1];
+            var firstColumn = this.sheet[2, 1, 99999, 1];
             // maxRow is the last data row index, not a count. For example, if rows 2 to 6 are
             // filled and row 7 is blank, maxRow is 6. A value of 1 means there is no data.
             maxRow = 1;
-            foreach (var i in r2.Cells)
+            foreach (var cell in firstColumn.Cells)
             {
-                if ((i.DisplayText == null ? "" : i.DisplayText.Trim()).Length == 0) break;
+                if ((cell.DisplayText == null ? "" : cell.DisplayText.Trim()).Length == 0) break;
                 maxRow++;
             }
             if (maxRow == 1)
