@@ -146,7 +146,7 @@ namespace calverix.QuataZa.Inserts.Common
 
             // The warehouse-local name starts out as the type's general name. It can be changed
             // later through EditWarehouseUnitType.
-            var it = new WmsTransportUnitTypeContainer() 
+            var warehouseUnitType = new WmsTransportUnitTypeContainer() 
             {
                 TransportUnitTypeId = unitType.TransportUnitTypeId,
                 WarehouseId = warehouse.WarehouseId,
@@ -164,7 +164,7 @@ namespace calverix.QuataZa.Inserts.Common
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
                         Command = WMS_InventoryControlCommandTypes.AssignTransportUnitType,
-                        WmsTransportUnitType = it
+                        WmsTransportUnitType = warehouseUnitType
                         
                     });
                     if (response == null)
@@ -193,8 +193,8 @@ namespace calverix.QuataZa.Inserts.Common
         {
             // The selected row of the warehouse's assigned list is sent back as it is, to unassign
             // it.
-            var it = wmsTransportUnitTypesBindingSource.Current as WmsTransportUnitTypeContainer;
-            if (it == null)
+            var warehouseUnitType = wmsTransportUnitTypesBindingSource.Current as WmsTransportUnitTypeContainer;
+            if (warehouseUnitType == null)
                 return;
             try
             {
@@ -205,7 +205,7 @@ namespace calverix.QuataZa.Inserts.Common
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
                         Command = WMS_InventoryControlCommandTypes.UnAssignTransportUnitType,
-                        WmsTransportUnitType = it
+                        WmsTransportUnitType = warehouseUnitType
                     });
                     if (response == null)
                     {
@@ -229,14 +229,14 @@ namespace calverix.QuataZa.Inserts.Common
 
         void EditWarehouseUnitType()
         {
-            var it = wmsTransportUnitTypesBindingSource.Current as WmsTransportUnitTypeContainer;
-            if (it == null)
+            var warehouseUnitType = wmsTransportUnitTypesBindingSource.Current as WmsTransportUnitTypeContainer;
+            if (warehouseUnitType == null)
                 return;
            
 
             // The same instance given to the editor is sent in the update request. Nothing is sent
             // unless the dialog returns OK.
-            using (var form = new WmsTransportUnitEditForm(it) )
+            using (var form = new WmsTransportUnitEditForm(warehouseUnitType) )
             {
                 if (form.ShowDialog() != DialogResult.OK)
                     return;
@@ -251,7 +251,7 @@ namespace calverix.QuataZa.Inserts.Common
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
                         Command = WMS_InventoryControlCommandTypes.UpdateTransportUnitType,
-                        WmsTransportUnitType = it
+                        WmsTransportUnitType = warehouseUnitType
                     });
                     if (response == null)
                     {
