@@ -7,7 +7,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The module tile menu (J6): its list and the autostart flag that the next start reads.
+    /// The module tile menu: its list and the autostart flag that the next start reads.
     /// </summary>
     public class ApplicationMenuTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The main window's module tabs (dalnovel MainForm's tabbed MDI, J59, J3, J6): a header a module window, showing its title;
+    /// The main window's module tabs (dalnovel MainForm's tabbed MDI): a header a module window, showing its title;
     /// a click on a header brings its window back, and a closed window's header goes.
     /// </summary>
     public class ModuleTabHeadersTests

@@ -13,7 +13,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The shell's dialogs: the news from the customer-service desk's button (J4), the reported problems (J8), the shipment search window (J9) and the e-mail sent through the SMTP server of the user's configuration (J10).
+    /// The shell's dialogs: the news from the customer-service desk's button, the reported problems, the shipment search window and the e-mail sent through the SMTP server of the user's configuration.
     /// </summary>
     public class ShellDialogsTests
     {

@@ -12,7 +12,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The module tile menu (J6): a click on a tile focuses it, and its double click starts that tile's module.
+    /// The module tile menu: a click on a tile focuses it, and its double click starts that tile's module.
     /// </summary>
     public class TileMenuTests
     {

@@ -9,7 +9,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// Program's start before the main window: the fast login's .lod cache (J1) and the outdated-client branch (J2).
+    /// Program's start before the main window: the fast login's .lod cache and the outdated-client branch.
     /// </summary>
     public class UpdateAndFastLoginTests
     {
