@@ -7,7 +7,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// zendelio's FcManager2 (J80): the detail grids of the company under the cursor list that company's
+    /// zendelio's FcManager2: the detail grids of the company under the cursor list that company's
     /// open obligations and documents only, each of them.
     /// </summary>
     public class ZendelioBalanceDetailsSelectionTests

@@ -8,7 +8,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The balance by documents (J82) as FcManager2 shows it: the service's workbook in the program's InternalExcel.
+    /// The balance by documents as FcManager2 shows it: the service's workbook in the program's InternalExcel.
     /// </summary>
     public class BalanceSheetViewTests
     {

@@ -8,7 +8,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// zendelio's COD payout window (J85): the unpaid and paid toggles list the P3 protocols in that state.
+    /// zendelio's COD payout window: the unpaid and paid toggles list the P3 protocols in that state.
     /// </summary>
     public class CodProtocolsSelection3Tests
     {

@@ -8,7 +8,7 @@ namespace tests
     /// <summary>
     /// zendelio's cost document wizards (ObligationsWizardForm of RowMarker "0021-TsCost"): a shipment's and a deal's
     /// positions on no document are offered of the cost side only, the incomes beside them are left to the sales
-    /// invoice wizards (J24, J30, J36).
+    /// invoice wizards.
     /// </summary>
     public class CostWizardSideTests
     {

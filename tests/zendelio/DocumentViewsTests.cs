@@ -10,7 +10,7 @@ namespace tests
 {
     /// <summary>
     /// zendelio's invoice and proforma views (InvoiceEditor01Form, ProformaEditor01Form), as the document browsers and the
-    /// invoicing wizards open them: each line of the document shows its service text and amount (J24, J30, J33, J36).
+    /// invoicing wizards open them: each line of the document shows its service text and amount.
     /// </summary>
     public class DocumentViewsTests
     {

@@ -8,7 +8,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// zendelio's documents due-date summary (J81): each overdue range, the buckets and a custom one, lists the
+    /// zendelio's documents due-date summary: each overdue range, the buckets and a custom one, lists the
     /// customers and documents of that range only, each document of a customer its own row.
     /// </summary>
     public class ZendelioDueDateRangeSelectionTests

@@ -10,7 +10,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// zendelio's operational finance invoices (OfFdInvoiceInsert, J87; J60 asks the same): an invoice's print is the
+    /// zendelio's operational finance invoices (OfFdInvoiceInsert): an invoice's print is the
     /// stored print linked to that invoice, whatever kind of document the request names.
     /// </summary>
     public class ZendelioInvoicePrintSelection2Tests

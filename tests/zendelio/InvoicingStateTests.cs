@@ -7,7 +7,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// Creates fill what the finance lists show (J22, J24, J86, J87): an invoice made from the chosen positions takes their
+    /// Creates fill what the finance lists show: an invoice made from the chosen positions takes their
     /// customer, amounts and lines, a number, and the positions are then invoiced by it, the others not; a new deal is listed
     /// with the properties the new-income editor reads.
     /// </summary>

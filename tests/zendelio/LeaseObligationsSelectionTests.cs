@@ -8,7 +8,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// zendelio's leases and loans (J88): the lease under the cursor lists its own positions only.
+    /// zendelio's leases and loans: the lease under the cursor lists its own positions only.
     /// </summary>
     public class ZendelioLeaseObligationsSelectionTests
     {

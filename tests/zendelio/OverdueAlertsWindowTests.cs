@@ -7,7 +7,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The overdue-alerts window (zendelio InvoiceOverdueAlertsBrowser, J84), opened as the module starter opens it in dalnovel's
+    /// The overdue-alerts window (zendelio InvoiceOverdueAlertsBrowser), opened as the module starter opens it in dalnovel's
     /// shell, fills the shell, so that its alerts grid shows each alert's row for the user to click.
     /// </summary>
     public class ZendelioOverdueAlertsWindowTests

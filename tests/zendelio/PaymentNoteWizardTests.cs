@@ -9,7 +9,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// A deal's payment note (Of_Manager: "Фактуриране" → "Закриване с МО", J87): the note wizard (PrepareExternalNote01Form)
+    /// A deal's payment note (Of_Manager: "Фактуриране" → "Закриване с МО"): the note wizard (PrepareExternalNote01Form)
     /// offers the positions ticked in the invoice wizard (PrepareInvoice01Form), and with none ticked makes no note.
     /// </summary>
     public class PaymentNoteWizardTests

@@ -11,7 +11,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The server stand-in's seed as zendelio's operational finance invoice details show it (OfFdInvoiceInsert, J87): the partly paid
+    /// The server stand-in's seed as zendelio's operational finance invoice details show it (OfFdInvoiceInsert): the partly paid
     /// invoice tells the date of its last payment, an unpaid one that none came, and each overdue one its due date and the days from it to today.
     /// </summary>
     public class SeededInvoiceDetailsTests

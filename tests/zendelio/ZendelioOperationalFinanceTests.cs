@@ -107,7 +107,7 @@ namespace tests
                     var sent = server.Store.Items(typeof(InvoiceCreditNotePrepareResDTO)).Cast<InvoiceCreditNotePrepareResDTO>().SelectMany(d => d.Obligations);
                     Assert.Contains(sent, o => o.DesiredAmountDc == 200m && o.ArticleName == "Транспорт");
                 }
-                // The saved credit note is listed as an invoice of the credited one's customer (J87).
+                // The saved credit note is listed as an invoice of the credited one's customer.
                 var note = server.Store.Items(typeof(InvoiceContainer)).Cast<InvoiceContainer>().Single(i => i.IsCreditNote);
                 Assert.Equal("0000000003 Алфа ООД 200", note.DocNum + " " + note.CustomerName + " " + note.TotalAmount.ToString("0"));
             }
