@@ -10,7 +10,7 @@ namespace tests
     /// <summary>
     /// zendelio's COD payout window: the unpaid and paid toggles list the P3 protocols in that state.
     /// </summary>
-    public class CodProtocolsSelection3Tests
+    public class CodProtocolFiltersTests
     {
         private static object Field(object owner, string name)
         {
