@@ -13,7 +13,7 @@ namespace tests
     /// zendelio's operational finance invoices (OfFdInvoiceInsert): an invoice's print is the
     /// stored print linked to that invoice, whatever kind of document the request names.
     /// </summary>
-    public class ZendelioInvoicePrintSelection2Tests
+    public class ZendelioInvoiceLinkedPrintTests
     {
         private static NDocDTO Print(int id, string title, params int[] invoiceIds)
         {
