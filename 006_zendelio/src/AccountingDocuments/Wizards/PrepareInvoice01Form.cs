@@ -28,7 +28,7 @@ namespace zendelio.AccountingDocuments.Wizards
         private ObligationService obligationService;
         private PrepareInvoiceOptions options;
         private bool selectAll;
-        private List<ObligationContainer> o1;
+        private List<ObligationContainer> customerObligations;
 
         public PrepareInvoice01Form()
         {
@@ -118,7 +118,7 @@ namespace zendelio.AccountingDocuments.Wizards
 
                 if (customers.Count > 0)
                 {
-                    // Setting EditValue raises customersEdit_EditValueChanged, which fills o1 and
+                    // Setting EditValue raises customersEdit_EditValueChanged, which fills customerObligations and
                     // the grid, so obligations and selectAll must be assigned before this line.
                     customersEdit.EditValue = customers[0];
                 }
@@ -370,8 +370,8 @@ namespace zendelio.AccountingDocuments.Wizards
                 obligationsView.CloseEditor();
                 obligationsView.UpdateCurrentRow();
 
-                decimal totalAmount = o1.Where(w => w.IsSelected).Sum(s => s.BookingAmount);
-                decimal totalAmount_EUR = o1.Where(w => w.IsSelected).Sum(s => s.StatisticalAmount);
+                decimal totalAmount = customerObligations.Where(w => w.IsSelected).Sum(s => s.BookingAmount);
+                decimal totalAmount_EUR = customerObligations.Where(w => w.IsSelected).Sum(s => s.StatisticalAmount);
 
                 summaryLabel.Text = string.Format("Сума по избраните позиции: <b>{0:0.00} BGL, {1:0.00} EUR</b>", totalAmount, totalAmount_EUR);
                 // The button follows the net total, not the row count, so a selection whose
@@ -425,9 +425,9 @@ namespace zendelio.AccountingDocuments.Wizards
 
         private void btnSelectAll_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // This acts on o1, the current customer's rows, not on all obligations. It then
+            // This acts on customerObligations, the current customer's rows, not on all obligations. It then
             // resets the bindings and starts the recalculation.
-            foreach (ObligationContainer obligation in o1)
+            foreach (ObligationContainer obligation in customerObligations)
             {
                 obligation.IsSelected = true;
             }
@@ -438,7 +438,7 @@ namespace zendelio.AccountingDocuments.Wizards
 
         private void btnDeselectAll_ItemClick(object sender, ItemClickEventArgs e)
         {
-            foreach (ObligationContainer obligation in o1)
+            foreach (ObligationContainer obligation in customerObligations)
             {
                 obligation.IsSelected = false;
             }
@@ -459,15 +459,15 @@ namespace zendelio.AccountingDocuments.Wizards
 
             try
             {
-                // Only rows in o1 are sent, meaning the current customer's rows; selections made
+                // Only rows in customerObligations are sent, meaning the current customer's rows; selections made
                 // under another customer in the same session stay set on their objects but are not
                 // included.
-                List<int> selectedObligationsIds = o1.Where(w => w.IsSelected).Select(s => s.ObligationId).ToList();
+                List<int> selectedObligationsIds = customerObligations.Where(w => w.IsSelected).Select(s => s.ObligationId).ToList();
                 // Customer and supplier for the invoice come from the first selected row billed to
                 // the chosen customer; rebate rows, whose fields are the cost's own customer and
                 // supplier, are skipped.
                 SubjectBrowserContainer selectedCustomer = customersEdit.EditValue as SubjectBrowserContainer;
-                ObligationContainer obligation = o1.Where(w => w.IsSelected && w.CustomerId == selectedCustomer.SubjectId).FirstOrDefault();
+                ObligationContainer obligation = customerObligations.Where(w => w.IsSelected && w.CustomerId == selectedCustomer.SubjectId).FirstOrDefault();
 
                 InvoiceCreateRes res = service.InvoiceCreate(
                     new InvoiceCreateReq()
@@ -575,9 +575,9 @@ namespace zendelio.AccountingDocuments.Wizards
 
             // Matching on SupplierId as well as CustomerId is what brings the negated rebate rows
             // into this customer's list, since for those rows the customer appears as supplier.
-            o1 = obligations.Where(w => w.CustomerId == customer.SubjectId || w.SupplierId == customer.SubjectId).ToList();
+            customerObligations = obligations.Where(w => w.CustomerId == customer.SubjectId || w.SupplierId == customer.SubjectId).ToList();
 
-            if (o1.Count == 0)
+            if (customerObligations.Count == 0)
             {
                 string msg = string.Format("Клиент {0} няма нефактурирани задължения.", customer.Name);
                 return;
@@ -585,13 +585,13 @@ namespace zendelio.AccountingDocuments.Wizards
 
             if (selectAll)
             {
-                foreach (ObligationContainer oblig in o1)
+                foreach (ObligationContainer oblig in customerObligations)
                 {
                     oblig.IsSelected = true;
                 }
             }
 
-            obligationsBindingSource.DataSource = o1;
+            obligationsBindingSource.DataSource = customerObligations;
             recalcSelectedAmounts.Enabled = true;
         }
 
