@@ -353,7 +353,7 @@ namespace zendelio.OperationalFinance.Inserts
             // statmentsBindingSource
             // 
             this.statmentsBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.BankStatmentContainer);
-            this.statmentsBindingSource.CurrentChanged += new System.EventHandler(this.invoicesBindingSource_CurrentChanged);
+            this.statmentsBindingSource.CurrentChanged += new System.EventHandler(this.statmentsBindingSource_CurrentChanged);
             // 
             // statmentsView
             // 

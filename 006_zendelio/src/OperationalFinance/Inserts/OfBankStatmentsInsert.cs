@@ -122,7 +122,7 @@ namespace zendelio.OperationalFinance.Inserts
                 statmentsBindingSource.DataSource = null;
             }
             // The items follow the new list even when it comes back empty.
-            invoicesBindingSource_CurrentChanged(this, EventArgs.Empty);
+            statmentsBindingSource_CurrentChanged(this, EventArgs.Empty);
         }
         private void RflDetails()
         {
@@ -203,7 +203,7 @@ namespace zendelio.OperationalFinance.Inserts
 
         #region Form Methods
 
-        private void invoicesBindingSource_CurrentChanged(object sender, EventArgs e)
+        private void statmentsBindingSource_CurrentChanged(object sender, EventArgs e)
         {
             // Toggling Enabled restarts the timer, so fast row changes reload the items only once,
             // after the selection settles. No Interval is set, so the WinForms default of 100 ms
