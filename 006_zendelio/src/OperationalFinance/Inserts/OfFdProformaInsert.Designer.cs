@@ -235,7 +235,7 @@ namespace zendelio.OperationalFinance.Inserts
             // proformasBindingSource
             // 
             this.proformasBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.ProformaContainer);
-            this.proformasBindingSource.CurrentChanged += new System.EventHandler(this.invoicesBindingSource_CurrentChanged);
+            this.proformasBindingSource.CurrentChanged += new System.EventHandler(this.proformasBindingSource_CurrentChanged);
             // 
             // documentsView
             // 

@@ -196,7 +196,7 @@ namespace zendelio.OperationalFinance.Inserts
             }
         }
 
-        private void invoicesBindingSource_CurrentChanged(object sender, EventArgs e)
+        private void proformasBindingSource_CurrentChanged(object sender, EventArgs e)
         {
             // Restarting the timer debounces detail loading: rapid row changes only reload details
             // once the timer ticks after the last change, at its designer interval.
