@@ -167,7 +167,7 @@ namespace zendelio.OperationalFinance.Inserts
 				externalNotesBindingSource.DataSource = typeof(ExternalNoteContainer);
 			}
 			// The payments follow the new list even when it comes back empty.
-			invoicesBindingSource_CurrentChanged(this, EventArgs.Empty);
+			externalNotesBindingSource_CurrentChanged(this, EventArgs.Empty);
 		}
 
 		private void RflDetails()
@@ -198,7 +198,7 @@ namespace zendelio.OperationalFinance.Inserts
 			}
 		}
 
-		private void invoicesBindingSource_CurrentChanged(object sender, EventArgs e)
+		private void externalNotesBindingSource_CurrentChanged(object sender, EventArgs e)
 		{
 			// Turning the timer off and on restarts its interval, so quick moves through the list
 			// load payments only once, after the cursor settles. The Interval is never set, so the
@@ -430,7 +430,7 @@ namespace zendelio.OperationalFinance.Inserts
 				documentsView
 			});
 			externalNotesBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.ExternalNoteContainer);
-			externalNotesBindingSource.CurrentChanged += new System.EventHandler(invoicesBindingSource_CurrentChanged);
+			externalNotesBindingSource.CurrentChanged += new System.EventHandler(externalNotesBindingSource_CurrentChanged);
 			documentsView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[16]
 			{
 				colDocNum,
