@@ -127,7 +127,7 @@ namespace zendelio.OperationalFinance.Inserts
                 costdocBindingSource.DataSource = typeof(CostdocContainer);
             }
             // The details follow the new list even when it comes back empty.
-            invoicesBindingSource_CurrentChanged(this, EventArgs.Empty);
+            costdocBindingSource_CurrentChanged(this, EventArgs.Empty);
         }
         #endregion
 
@@ -251,7 +251,7 @@ namespace zendelio.OperationalFinance.Inserts
 
         #region Events
 
-        private void invoicesBindingSource_CurrentChanged(object sender, EventArgs e)
+        private void costdocBindingSource_CurrentChanged(object sender, EventArgs e)
         {
             // Turning the timer off and on again restarts its interval. Quick row changes
             // therefore produce one detail refresh after the last change, not one per row passed.
@@ -716,7 +716,7 @@ namespace zendelio.OperationalFinance.Inserts
             // costdocBindingSource
             // 
             this.costdocBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.CostdocContainer);
-            this.costdocBindingSource.CurrentChanged += new System.EventHandler(this.invoicesBindingSource_CurrentChanged);
+            this.costdocBindingSource.CurrentChanged += new System.EventHandler(this.costdocBindingSource_CurrentChanged);
             // 
             // documentsView
             // 
