@@ -226,7 +226,7 @@ namespace zendelio.OperationalFinance.Inserts
             // costdocProformasBindingSource
             // 
             this.costdocProformasBindingSource.DataSource = typeof(enolasoapclient.AldedorSvc.CostdocProformaContainer);
-            this.costdocProformasBindingSource.CurrentChanged += new System.EventHandler(this.invoicesBindingSource_CurrentChanged);
+            this.costdocProformasBindingSource.CurrentChanged += new System.EventHandler(this.costdocProformasBindingSource_CurrentChanged);
             // 
             // documentsView
             // 

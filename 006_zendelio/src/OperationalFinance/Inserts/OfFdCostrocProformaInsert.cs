@@ -106,7 +106,7 @@ namespace zendelio.OperationalFinance.Inserts
                 costdocProformasBindingSource.DataSource = null;
             }
             // The details follow the new list even when it comes back empty.
-            invoicesBindingSource_CurrentChanged(this, EventArgs.Empty);
+            costdocProformasBindingSource_CurrentChanged(this, EventArgs.Empty);
         }
 
         void RflDetails()
@@ -181,7 +181,7 @@ namespace zendelio.OperationalFinance.Inserts
         }    
 
         //мяна в текущия документ
-        private void invoicesBindingSource_CurrentChanged(object sender, EventArgs e)
+        private void costdocProformasBindingSource_CurrentChanged(object sender, EventArgs e)
         {
             // Restarting the timer debounces detail loading: quick moves through the grid reload
             // positions or payments only once, after the timer's interval passes with no further
