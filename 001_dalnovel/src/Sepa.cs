@@ -38,8 +38,7 @@ namespace dalnovel
     
     public string GetString(string Name)
     {
-      var w = from p in Items where p.Name == Name select p;
-      var v = w.FirstOrDefault();
+      var v = (from p in Items where p.Name == Name select p).FirstOrDefault();
       if (v == null)
       {
         return "";
@@ -53,8 +52,7 @@ namespace dalnovel
 
     public int GetInt(string Name)
     {
-      var w = from p in Items where p.Name == Name select p;
-      var v = w.FirstOrDefault();
+      var v = (from p in Items where p.Name == Name select p).FirstOrDefault();
       if (v == null)
       {
         return 0;
@@ -70,8 +68,7 @@ namespace dalnovel
 
     public bool GetBool(string Name)
     {
-      var w = from p in Items where p.Name == Name select p;
-      var v = w.FirstOrDefault();
+      var v = (from p in Items where p.Name == Name select p).FirstOrDefault();
       if (v == null)
       {
         return false;
@@ -115,8 +112,7 @@ namespace dalnovel
       var fs = new FileStream(aFileName, FileMode.Open);
       try
       {
-        var ret = (Sepa)x.Deserialize(fs);
-        return ret;
+        return (Sepa)x.Deserialize(fs);
       }
       finally
       {
@@ -149,8 +145,7 @@ namespace dalnovel
       try
       {
         DecryptFile(actchn, tempn, "REPLACE_WITH_KEY");
-        Sepa gg = Sepa.XMLDeserializeFromFile(tempn);
-        return gg;
+        return Sepa.XMLDeserializeFromFile(tempn);
       }
       finally
       {
