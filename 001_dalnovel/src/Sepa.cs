@@ -38,81 +38,81 @@ namespace dalnovel
     
     public string GetString(string Name)
     {
-      var v = (from p in Items where p.Name == Name select p).FirstOrDefault();
-      if (v == null)
+      var item = (from p in Items where p.Name == Name select p).FirstOrDefault();
+      if (item == null)
       {
         return "";
       }
-      if (v.Value == null)
+      if (item.Value == null)
       {
         return "";
       }
-      return v.Value;
+      return item.Value;
     }
 
     public int GetInt(string Name)
     {
-      var v = (from p in Items where p.Name == Name select p).FirstOrDefault();
-      if (v == null)
+      var item = (from p in Items where p.Name == Name select p).FirstOrDefault();
+      if (item == null)
       {
         return 0;
       }
-      if (v.Value == null)
+      if (item.Value == null)
       {
         return 0;
       }
       int val = 0;
-      int.TryParse(v.Value, out val);
+      int.TryParse(item.Value, out val);
       return val;
     }
 
     public bool GetBool(string Name)
     {
-      var v = (from p in Items where p.Name == Name select p).FirstOrDefault();
-      if (v == null)
+      var item = (from p in Items where p.Name == Name select p).FirstOrDefault();
+      if (item == null)
       {
         return false;
       }
-      if (v.Value == null)
+      if (item.Value == null)
       {
         return false;
       }
       bool val = false;
-      bool.TryParse(v.Value, out val);
+      bool.TryParse(item.Value, out val);
       return val;
     }
 
     public string XMLSerializeToString()
     {
-      var x = new XmlSerializer(typeof(Sepa));
+      var serializer = new XmlSerializer(typeof(Sepa));
 
-      var sww = new StringWriter();
-      x.Serialize(sww, this);
-      return sww.ToString();
+      var writer = new StringWriter();
+      serializer.Serialize(writer, this);
+      return writer.ToString();
     }
     public static Sepa XMLDeserializeFromString(string Container)
     {
-      var x = new XmlSerializer(typeof(Sepa));
+      var serializer = new XmlSerializer(typeof(Sepa));
 
-      var sr = new StringReader(Container);
-      return (Sepa)x.Deserialize(sr);
+      var reader = new StringReader(Container);
+      return (Sepa)serializer.Deserialize(reader);
     }
     public void XMLSerializeToFile(string aFileName)
     {
-      var x = new XmlSerializer(typeof(Sepa));
-      var sww = new StreamWriter(aFileName);
-      x.Serialize(sww, this);
-      sww.Close();
+      var serializer = new XmlSerializer(typeof(Sepa));
+      var writer = new StreamWriter(aFileName);
+      serializer.Serialize(writer, this);
+      writer.Close();
     }
 
     public static Sepa XMLDeserializeFromFile(string aFileName)
     {
-      var x = new XmlSerializer(typeof(Sepa));
+      var serializer = new XmlSerializer(typeof(Sepa));
 
       var fs = new FileStream(aFileName, FileMode.Open);
       try
       {
-        return (Sepa)x.Deserialize(fs);
+        return (Sepa)serializer.Deserialize(fs);
       }
       finally
       {
@@ -120,58 +120,58 @@ namespace dalnovel
       }
     }
 
-    public static Sepa GetConfiguration(string Ho, bool FileNameWithPath)
+    public static Sepa GetConfiguration(string FileName, bool FileNameWithPath)
     {
-      string actchn = "";
+      string filePath = "";
       if (FileNameWithPath)
-        actchn = Ho;
+        filePath = FileName;
       else
       {
-        string dp = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Dalnelix\\");
-        if (!Directory.Exists(dp))
-          Directory.CreateDirectory(dp);
-        actchn = string.Format("{0}{1}", dp, Ho);
+        string folder = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Dalnelix\\");
+        if (!Directory.Exists(folder))
+          Directory.CreateDirectory(folder);
+        filePath = string.Format("{0}{1}", folder, FileName);
       }
 
-      if (!File.Exists(actchn))
+      if (!File.Exists(filePath))
       {
-        Sepa gglsc = new Sepa { IsNew = true, Koken = "" };
-        SaveConfiguration(gglsc, actchn, true);
-        return gglsc;
+        Sepa newConfiguration = new Sepa { IsNew = true, Koken = "" };
+        SaveConfiguration(newConfiguration, filePath, true);
+        return newConfiguration;
       }
 
-      string tempn = actchn + ".z";
+      string tempFileName = filePath + ".z";
 
       try
       {
-        DecryptFile(actchn, tempn, "REPLACE_WITH_KEY");
-        return Sepa.XMLDeserializeFromFile(tempn);
+        DecryptFile(filePath, tempFileName, "REPLACE_WITH_KEY");
+        return Sepa.XMLDeserializeFromFile(tempFileName);
       }
       finally
       {
-        if (File.Exists(tempn))
-          File.Delete(tempn);
+        if (File.Exists(tempFileName))
+          File.Delete(tempFileName);
       }
     }
 
-    public static void SaveConfiguration(Sepa Configuration, string Ho, bool FileNameWithPath)
+    public static void SaveConfiguration(Sepa Configuration, string FileName, bool FileNameWithPath)
     {
-      string actchn = "";
+      string filePath = "";
       if (FileNameWithPath)
-        actchn = Ho;
+        filePath = FileName;
       else
       {
-        string dp = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Dalnelix\\");
-        if (!Directory.Exists(dp))
-          Directory.CreateDirectory(dp);
-        actchn = string.Format("{0}{1}", dp, Ho);
+        string folder = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Dalnelix\\");
+        if (!Directory.Exists(folder))
+          Directory.CreateDirectory(folder);
+        filePath = string.Format("{0}{1}", folder, FileName);
       }
 
-      string tempn = actchn + ".z";
+      string tempFileName = filePath + ".z";
 
-      Configuration.XMLSerializeToFile(tempn);
-      EncryptFile(tempn, actchn, "REPLACE_WITH_KEY");
-      File.Delete(tempn);
+      Configuration.XMLSerializeToFile(tempFileName);
+      EncryptFile(tempFileName, filePath, "REPLACE_WITH_KEY");
+      File.Delete(tempFileName);
     }
 
     public static void EncryptFile(string inputFile, string outputFile, string skey)
