@@ -51,7 +51,7 @@ namespace dalnovel
 
     public static Form MainForm = null;
 
-    private static string Pilar;
+    private static string password;
 
     public static string AppDataFolder = null;
 
@@ -363,7 +363,7 @@ namespace dalnovel
               }
 
               UserName = lf.UserName;
-              Pilar = lf.Password;
+              password = lf.Password;
 
               cfg.IsNew = false;
               cfg.Koken = "asis7dExt";
@@ -375,14 +375,14 @@ namespace dalnovel
               cfg.Items.Add(new ConfigurationItem
               {
                 Name = "pl",
-                Value = Pilar
+                Value = password
               });
               Sepa.SaveConfiguration(cfg, cfgFile, false);
             }
             else
             {
               UserName = cfg.GetString("un");
-              Pilar = cfg.GetString("pl");
+              password = cfg.GetString("pl");
             }
           }
           else
@@ -392,7 +392,7 @@ namespace dalnovel
               throw new StopRequestException();
             }
             UserName = lf.UserName;
-            Pilar = lf.Password;
+            password = lf.Password;
           }
         }
       }
@@ -403,7 +403,7 @@ namespace dalnovel
         try
         {
           var securityIdentifier = (SecurityIdentifier)new NTAccount(UserName).Translate(typeof(SecurityIdentifier));
-          Pilar = securityIdentifier.Value;
+          password = securityIdentifier.Value;
         }
         catch (IdentityNotMappedException)
         {
@@ -424,7 +424,7 @@ namespace dalnovel
           IPAddress = IpAddress,
           Language = Properties.Settings.Default.Language,
           MAC = MACAddress,
-          Password = Pilar,
+          Password = password,
           Timeout = Properties.Settings.Default.RequestedTimeout,
           UserId = UserName,
           Workstation = HostName,

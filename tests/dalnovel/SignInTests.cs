@@ -16,7 +16,7 @@ namespace tests
         internal static void CreateSession(string user, string password)
         {
             program.GetProperty("UserName").SetValue(null, user);
-            program.GetField("Pilar", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, password);
+            program.GetField("password", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, password);
             try
             {
                 program.GetMethod("CreateSession", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
