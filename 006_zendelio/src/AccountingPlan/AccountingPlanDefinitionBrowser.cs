@@ -139,7 +139,7 @@ namespace zendelio.AccountingPlan
 			// The casts go through object, so a main form that is not a Form throws
 			// InvalidCastException here. Otherwise the new browser opens as an MDI child, and each
 			// click opens another instance.
-			AnaliticityDefinitionsBrowser.MdiParent = (Form)(object)MainForm.GetMainForm();
+			AnaliticityDefinitionsBrowser.MdiParent = MainForm.GetMainForm();
 			AnaliticityDefinitionsBrowser.Show();
 		}
 
