@@ -36,7 +36,7 @@ namespace zendelio.OperationalFinance.Deal
             PlainForms.AddOkCancel(this, (s, e) => Save());
             PlainForms.AddEdit<CheckEdit>(this, "Само с този кореспондент", deal, "ExclusiveCorespondent");
             corespondentEdit = PlainForms.AddEdit<ButtonEdit>(this, "Кореспондент", null, null);
-            corespondentEdit.Text = Convert.ToString(deal.CorespondentName);
+            corespondentEdit.Text = deal.CorespondentName;
             corespondentEdit.Properties.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis));
             corespondentEdit.ButtonClick += (s, e) => SelectCorespondent();
             templateEdit = PlainForms.AddEdit<LookUpEdit>(this, "Шаблон", null, null);
@@ -68,7 +68,7 @@ namespace zendelio.OperationalFinance.Deal
                 if (frm.ShowDialog() != DialogResult.OK || frm.GetSelected() == null) return;
                 deal.CorespondentId = frm.GetSelected().SubjectId;
                 deal.CorespondentName = frm.GetSelected().Name;
-                corespondentEdit.Text = Convert.ToString(deal.CorespondentName);
+                corespondentEdit.Text = deal.CorespondentName;
             }
         }
 
