@@ -53,9 +53,9 @@ namespace zendelio.OperationalFinance.Inserts
                 if (text.Length == 0 || accountingPeriod == null) return;
 
                 var invoices = service.GetInvoicesForAp(accountingPeriod.AccountingPeriodId)
-                    .Select(s => new { Kind = "Фактура", DocNum = s.DocNum, DocDate = (object)s.DocDate, Subject = Convert.ToString(s.CustomerName) });
+                    .Select(s => new { Kind = "Фактура", DocNum = s.DocNum, DocDate = (object)s.DocDate, Subject = s.CustomerName });
                 var costdocs = service.GetCostdocsForAp(accountingPeriod.AccountingPeriodId)
-                    .Select(s => new { Kind = "Разходен документ", DocNum = s.DocNum, DocDate = (object)s.DocDate, Subject = Convert.ToString(s.SupplierName) });
+                    .Select(s => new { Kind = "Разходен документ", DocNum = s.DocNum, DocDate = (object)s.DocDate, Subject = s.SupplierName });
 
                 resultsBindingSource.DataSource = invoices.Concat(costdocs)
                     .Where(w => (w.DocNum ?? "").ToUpperInvariant().Contains(text) || (w.Subject ?? "").ToUpperInvariant().Contains(text))
