@@ -107,8 +107,7 @@ namespace zendelio.AccountingDocuments.Wizards
                 }).Distinct().ToList())
                 {
                     // The first name seen for a SubjectId is the one that is kept and shown.
-                    SubjectBrowserContainer temp = customers.Find(w => w.SubjectId == customer.SubjectId);
-                    if (temp == null)
+                    if (customers.Find(w => w.SubjectId == customer.SubjectId) == null)
                     {
                         customers.Add(customer);
                     }
@@ -170,8 +169,7 @@ namespace zendelio.AccountingDocuments.Wizards
                     Name = s.CustomerName
                 }).Distinct().ToList())
                 {
-                    SubjectBrowserContainer temp = customers.Find(w => w.SubjectId == customer.SubjectId);
-                    if (temp == null)
+                    if (customers.Find(w => w.SubjectId == customer.SubjectId) == null)
                     {
                         customers.Add(customer);
                     }
@@ -209,8 +207,7 @@ namespace zendelio.AccountingDocuments.Wizards
                     Name = s.CustomerName
                 }).Distinct().ToList())
                 {
-                    SubjectBrowserContainer temp = customers.Find(w => w.SubjectId == customer.SubjectId);
-                    if (temp == null)
+                    if (customers.Find(w => w.SubjectId == customer.SubjectId) == null)
                     {
                         customers.Add(customer);
                     }
@@ -247,8 +244,7 @@ namespace zendelio.AccountingDocuments.Wizards
                     Name = s.CustomerName
                 }).Distinct().ToList())
                 {
-                    SubjectBrowserContainer temp = customers.Find(w => w.SubjectId == customer.SubjectId);
-                    if (temp == null)
+                    if (customers.Find(w => w.SubjectId == customer.SubjectId) == null)
                     {
                         customers.Add(customer);
                     }
@@ -284,8 +280,7 @@ namespace zendelio.AccountingDocuments.Wizards
                     Name = s.CustomerName
                 }).Distinct().ToList())
                 {
-                    SubjectBrowserContainer temp = customers.Find(w => w.SubjectId == customer.SubjectId);
-                    if (temp == null)
+                    if (customers.Find(w => w.SubjectId == customer.SubjectId) == null)
                     {
                         customers.Add(customer);
                     }
