@@ -157,8 +157,7 @@ namespace zendelio.OperationalFinance.Inserts
 
                     // A newly created statement goes straight into the general editor
                     // (BankStatmentEditorForm02) before the list is refreshed.
-                    var id = f.GetBankStatmentId();
-                    EditStatment(id);
+                    EditStatment(f.GetBankStatmentId());
                     Rfl();
                 }
             }
