@@ -308,8 +308,7 @@ namespace zendelio.FinancialControlling
             {
                 for (int i = 0; i < this.fdDwDTOView.DataRowCount; i++)
                 {
-                    FdDwDTO f = this.fdDwDTOView.GetRow(i) as FdDwDTO;
-                    l.Add(f);
+                    l.Add(this.fdDwDTOView.GetRow(i) as FdDwDTO);
                 }
             }
             catch (Exception exc)
