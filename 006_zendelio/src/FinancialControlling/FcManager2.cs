@@ -246,8 +246,7 @@ namespace zendelio.FinancialControlling
             {
                 for (int i = 0; i < fdDwDTOView.DataRowCount; i++)
                 {
-                    enolasoapclient.AldedorSvc.FdDwDTO fdDwDTO = fdDwDTOView.GetRow(i) as enolasoapclient.AldedorSvc.FdDwDTO;
-                    retValue.Add(fdDwDTO);
+                    retValue.Add(fdDwDTOView.GetRow(i) as enolasoapclient.AldedorSvc.FdDwDTO);
                 }
             }
             catch (Exception ex)
