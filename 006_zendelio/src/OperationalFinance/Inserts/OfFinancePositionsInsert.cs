@@ -537,8 +537,7 @@ namespace zendelio.OperationalFinance.Inserts
                     return;
                 }
 
-                DialogResult res = frm.ShowDialog();
-                if (res == DialogResult.Yes)
+                if (frm.ShowDialog() == DialogResult.Yes)
                 {
                     using (PrepareCostdocProforma01Form prfrm = new PrepareCostdocProforma01Form(mainForm, role, wizardOptions))
                     {
