@@ -88,8 +88,7 @@ namespace zendelio.OperationalFinance.FinancePositions {
         }
 
         private void RefillServices() {
-            var items = service.GetArticlesInGroupByGroupCode(formConfig.CaId, formConfig.ServiceGroupId);
-            servicesBindingSource.DataSource = items.OrderBy(w => w.Name).ToList();
+            servicesBindingSource.DataSource = service.GetArticlesInGroupByGroupCode(formConfig.CaId, formConfig.ServiceGroupId).OrderBy(w => w.Name).ToList();
         }
 
         /// <summary>
@@ -435,8 +434,7 @@ namespace zendelio.OperationalFinance.FinancePositions {
                 Save();
 
                 var options = new PrepareCostdocOptions();
-                var ip = new IndexProcessor(formConfig.Ap.AccountingPeriodIndex);
-                options.FolderOu = ip.GetIndexValue("0101_FolderOu");
+                options.FolderOu = new IndexProcessor(formConfig.Ap.AccountingPeriodIndex).GetIndexValue("0101_FolderOu");
 
                 using(var frm = new PrepareCostdoc01Form(mainForm, role, options)) {
                     // When there is nothing to process, the method returns with DialogResult
