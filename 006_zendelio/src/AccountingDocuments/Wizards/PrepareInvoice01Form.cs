@@ -69,8 +69,7 @@ namespace zendelio.AccountingDocuments.Wizards
 
         private void RflCurrencies()
         {
-            welnerio.Services.CommonService commonSrv = new welnerio.Services.CommonService(mainForm, role);
-            currenciesBindingSource.DataSource = commonSrv.GetCurrencyList();
+            currenciesBindingSource.DataSource = new welnerio.Services.CommonService(mainForm, role).GetCurrencyList();
         }
 
         private void RflInvoiceTypes()
