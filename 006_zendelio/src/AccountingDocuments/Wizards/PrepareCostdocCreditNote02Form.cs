@@ -103,14 +103,12 @@ namespace zendelio.AccountingDocuments.Wizards {
         int errorCount = 0;
         StringBuilder msg = new StringBuilder();
         if (docNum.Length == 0) {
-          string s = string.Format("Полълвнето на полето 'Номер на документ' е задължително.");
-          msg.AppendLine(s);
+          msg.AppendLine(string.Format("Полълвнето на полето 'Номер на документ' е задължително."));
           errorCount++;
         }
         // An empty date editor reports DateTime.MinValue, so this catches an unset date.
         if (docDateEdit.DateTime == DateTime.MinValue) {
-          string s = string.Format("Полълвнето на полето 'Дата на документ' е задължително.");
-          msg.AppendLine(s);
+          msg.AppendLine(string.Format("Полълвнето на полето 'Дата на документ' е задължително."));
           errorCount++;
         }
         if (errorCount > 0) {
