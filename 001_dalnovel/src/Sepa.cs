@@ -94,8 +94,7 @@ namespace dalnovel
     {
       var serializer = new XmlSerializer(typeof(Sepa));
 
-      var reader = new StringReader(Container);
-      return (Sepa)serializer.Deserialize(reader);
+      return (Sepa)serializer.Deserialize(new StringReader(Container));
     }
     public void XMLSerializeToFile(string aFileName)
     {
