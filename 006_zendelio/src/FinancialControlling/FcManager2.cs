@@ -75,7 +75,7 @@ namespace zendelio.FinancialControlling
             {
                 var mainFilter = btnMainFilter2.Down;
 
-                var tmpSelectRes = dWService.StatCompanyAmountsSelect(new StatCompanyAmountsSelectReq());
+                var companyAmountsRes = dWService.StatCompanyAmountsSelect(new StatCompanyAmountsSelectReq());
 
                 // Both detail lists are cleared before the list is rebound, so no stale details
                 // from the previously selected company remain visible.
@@ -87,23 +87,23 @@ namespace zendelio.FinancialControlling
                 // down, every company is shown.
                 if (btnOverdueFilter15.Down)
                 {
-                    statCompanyAmountsBS.DataSource = tmpSelectRes.CompanyAmounts.Where(w => w.OverdueInDaysAsCustomer <= 15).ToList();
+                    statCompanyAmountsBS.DataSource = companyAmountsRes.CompanyAmounts.Where(w => w.OverdueInDaysAsCustomer <= 15).ToList();
                 }
                 else if (btnOverdueFilter30.Down)
                 {
-                    statCompanyAmountsBS.DataSource = tmpSelectRes.CompanyAmounts.Where(w => w.OverdueInDaysAsCustomer > 15 && w.OverdueInDaysAsCustomer <= 30).ToList();
+                    statCompanyAmountsBS.DataSource = companyAmountsRes.CompanyAmounts.Where(w => w.OverdueInDaysAsCustomer > 15 && w.OverdueInDaysAsCustomer <= 30).ToList();
                 }
                 else if (btnOverdueFilter60.Down)
                 {
-                    statCompanyAmountsBS.DataSource = tmpSelectRes.CompanyAmounts.Where(w => w.OverdueInDaysAsCustomer > 30 && w.OverdueInDaysAsCustomer <= 60).ToList();
+                    statCompanyAmountsBS.DataSource = companyAmountsRes.CompanyAmounts.Where(w => w.OverdueInDaysAsCustomer > 30 && w.OverdueInDaysAsCustomer <= 60).ToList();
                 }
                 else if (btnOverdueFilterOver60.Down)
                 {
-                    statCompanyAmountsBS.DataSource = tmpSelectRes.CompanyAmounts.Where(w => w.OverdueInDaysAsCustomer > 60).ToList();
+                    statCompanyAmountsBS.DataSource = companyAmountsRes.CompanyAmounts.Where(w => w.OverdueInDaysAsCustomer > 60).ToList();
                 }
                 else
                 {
-                    statCompanyAmountsBS.DataSource = tmpSelectRes.CompanyAmounts;
+                    statCompanyAmountsBS.DataSource = companyAmountsRes.CompanyAmounts;
                 }
             }
             catch (ServiceException)
@@ -142,13 +142,13 @@ namespace zendelio.FinancialControlling
                 if (compItem == null)
                     return;
 
-                FcDetailsSelectReq tmpReq = new FcDetailsSelectReq();
-                tmpReq.CompanyId = compItem.CompanyNativeId;
-                tmpReq.ReqType = "unpayed";
+                FcDetailsSelectReq detailsReq = new FcDetailsSelectReq();
+                detailsReq.CompanyId = compItem.CompanyNativeId;
+                detailsReq.ReqType = "unpayed";
 
-                FcDetailsSelectRes tmpRes = dWService.FcDetailsSelect(tmpReq);
+                FcDetailsSelectRes detailsRes = dWService.FcDetailsSelect(detailsReq);
 
-                details1BS.DataSource = tmpRes.Items;
+                details1BS.DataSource = detailsRes.Items;
             }
             catch (ServiceException)
             {
@@ -190,18 +190,18 @@ namespace zendelio.FinancialControlling
                 begDateEdit.Enabled = detail2DatesL1.Enabled;
                 endDateEdit.Enabled = detail2DatesL1.Enabled;
 
-                FcFcSelectReq tmpReq = new FcFcSelectReq();
-                tmpReq.CompanyId = compItem.CompanyNativeId;
-                tmpReq.ReqType = reqType.ToString();
+                FcFcSelectReq fcReq = new FcFcSelectReq();
+                fcReq.CompanyId = compItem.CompanyNativeId;
+                fcReq.ReqType = reqType.ToString();
                 // The dates are always sent, even when the request type is not fc.
-                tmpReq.BegDate = begDateEdit.DateTime;
-                tmpReq.EndDate = endDateEdit.DateTime;
+                fcReq.BegDate = begDateEdit.DateTime;
+                fcReq.EndDate = endDateEdit.DateTime;
 
-                FcFcSelectRes tmpRes = dWService.FcFcSelect(tmpReq);
+                FcFcSelectRes fcRes = dWService.FcFcSelect(fcReq);
 
                 // Sorting by NativeId after FdDate keeps documents with the same date in a fixed
                 // order between reloads.
-                details2BS.DataSource = tmpRes.Items.OrderBy(o => o.FdDate).ThenBy(o => o.NativeId).ToList();
+                details2BS.DataSource = fcRes.Items.OrderBy(o => o.FdDate).ThenBy(o => o.NativeId).ToList();
             }
             catch (ServiceException)
             {
@@ -387,10 +387,10 @@ namespace zendelio.FinancialControlling
                 excelParameters.Role = role;
 
 
-                using (welnerio.Excel.InternalExcel tmpForm = new welnerio.Excel.InternalExcel(new WaitComponent(), formMode, excelParameters))
+                using (welnerio.Excel.InternalExcel excelForm = new welnerio.Excel.InternalExcel(new WaitComponent(), formMode, excelParameters))
                 {
-                    tmpForm.SetXlsContent(res.Bytes);
-                    tmpForm.ShowDialog();
+                    excelForm.SetXlsContent(res.Bytes);
+                    excelForm.ShowDialog();
                 }
 
             }
@@ -493,17 +493,17 @@ namespace zendelio.FinancialControlling
         {
             try
             {
-                using(DocumentsDueDate.DocumentsDueDateSummaryReportCustomFilter tmpForm = new DocumentsDueDate.DocumentsDueDateSummaryReportCustomFilter())
+                using(DocumentsDueDate.DocumentsDueDateSummaryReportCustomFilter filterForm = new DocumentsDueDate.DocumentsDueDateSummaryReportCustomFilter())
                 {
-                    tmpForm.SetLimits(loLimit, hiLimit);
+                    filterForm.SetLimits(loLimit, hiLimit);
                     // If the dialog is cancelled, the limits and the caption stay unchanged.
-                    if (tmpForm.ShowDialog() != DialogResult.OK)
+                    if (filterForm.ShowDialog() != DialogResult.OK)
                         return;
 
                     // The caption shows the chosen range, for example "От 10 до 45".
-                    btnFilter2Custom.Caption = string.Format("От {0} до {1}", tmpForm.GetLoLimit(), tmpForm.GetHiLimit());
-                    loLimit = tmpForm.GetLoLimit();
-                    hiLimit = tmpForm.GetHiLimit();
+                    btnFilter2Custom.Caption = string.Format("От {0} до {1}", filterForm.GetLoLimit(), filterForm.GetHiLimit());
+                    loLimit = filterForm.GetLoLimit();
+                    hiLimit = filterForm.GetHiLimit();
                     documentsDueDateSummaryReport.Rfl(loLimit, hiLimit);
                 }
             }
