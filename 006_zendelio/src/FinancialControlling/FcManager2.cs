@@ -73,8 +73,6 @@ namespace zendelio.FinancialControlling
         {
             try
             {
-                var mainFilter = btnMainFilter2.Down;
-
                 var companyAmountsRes = dWService.StatCompanyAmountsSelect(new StatCompanyAmountsSelectReq());
 
                 // Both detail lists are cleared before the list is rebound, so no stale details
