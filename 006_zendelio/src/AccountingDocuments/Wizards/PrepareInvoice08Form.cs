@@ -337,8 +337,7 @@ namespace zendelio.AccountingDocuments.Wizards
 				{
 					return;
 				}
-				List<ObligationContainer> list = (List<ObligationContainer>)obligationsBS.DataSource;
-				foreach (ObligationContainer item in list)
+				foreach (ObligationContainer item in (List<ObligationContainer>)obligationsBS.DataSource)
 				{
 					item.IsSelected = true;
 				}
@@ -359,8 +358,7 @@ namespace zendelio.AccountingDocuments.Wizards
 				{
 					return;
 				}
-				List<ObligationContainer> list = (List<ObligationContainer>)obligationsBS.DataSource;
-				foreach (ObligationContainer item in list)
+				foreach (ObligationContainer item in (List<ObligationContainer>)obligationsBS.DataSource)
 				{
 					item.IsSelected = false;
 				}
@@ -379,8 +377,7 @@ namespace zendelio.AccountingDocuments.Wizards
 				{
 					return;
 				}
-				List<ObligationContainer> list = (List<ObligationContainer>)obligationsOldBS.DataSource;
-				foreach (ObligationContainer item in list)
+				foreach (ObligationContainer item in (List<ObligationContainer>)obligationsOldBS.DataSource)
 				{
 					item.IsSelected = true;
 				}
@@ -400,8 +397,7 @@ namespace zendelio.AccountingDocuments.Wizards
 				{
 					return;
 				}
-				List<ObligationContainer> list = (List<ObligationContainer>)obligationsOldBS.DataSource;
-				foreach (ObligationContainer item in list)
+				foreach (ObligationContainer item in (List<ObligationContainer>)obligationsOldBS.DataSource)
 				{
 					item.IsSelected = false;
 				}
