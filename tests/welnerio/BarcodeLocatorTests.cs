@@ -10,7 +10,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The warehouse window's barcode locator (J64): a typed barcode names an article, whose stock is shown by location,
+    /// The warehouse window's barcode locator: a typed barcode names an article, whose stock is shown by location,
     /// or else a warehouse location, which is shown; an unknown barcode gets the message the barcode search gives.
     /// </summary>
     public class BarcodeLocatorTests

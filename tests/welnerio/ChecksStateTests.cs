@@ -7,9 +7,9 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The server stand-in's checks can refuse: an access code grants only the rules stored for it (J28, J86),
-    /// archiving a barcode that names no document is answered an error in the log (J95), and a company
-    /// registered as a CRM account is an account in a new state with its name (J38).
+    /// The server stand-in's checks can refuse: an access code grants only the rules stored for it,
+    /// archiving a barcode that names no document is answered an error in the log, and a company
+    /// registered as a CRM account is an account in a new state with its name.
     /// </summary>
     public class WelnerioChecksStateTests
     {

@@ -11,7 +11,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The companies list (CompanyListBrowser, issue 72): its view's format rule on IsDeleted strikes out a deleted company's row
+    /// The companies list (CompanyListBrowser): its view's format rule on IsDeleted strikes out a deleted company's row
     /// as the grid draws it, and leaves the others plain.
     /// </summary>
     public class CompanyListDeletedTests

@@ -9,7 +9,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The companies list (CompanyListBrowser, J89, issue 79): its unbound check columns "Ф-ра покупка", "Ф-ра продажба" and
+    /// The companies list (CompanyListBrowser): its unbound check columns "Ф-ра покупка", "Ф-ра продажба" and
     /// "Ком. ф-ра" (Iif(Contains([RowIndex], '0031-HasSales'), true, false) and the like) are ticked on the companies whose RowIndex
     /// holds that mark, and only there; its auto filter row keeps the companies whose text in a column begins with the text typed under
     /// its header, in any case (also in the list read again), two columns' texts those that meet both, together with the find box, and an emptied box lifts its filter.

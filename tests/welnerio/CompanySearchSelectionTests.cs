@@ -6,7 +6,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// welnerio's company search (the company pickers of J39 and J91): the typed text selects the companies that hold it.
+    /// welnerio's company search (used by the company pickers): the typed text selects the companies that hold it.
     /// </summary>
     public class WelnerioCompanySearchSelectionTests
     {

@@ -8,8 +8,8 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// Navigators and pickers a user works by mouse and keys: the companies window's node tree (welnerio SubjectBrowser, J91)
-    /// the road manager's EDI period picker (norrevik NE_BrirenexManagerForm, J35) and the course search method (norrevik CourseSearchControl, J9).
+    /// Navigators and pickers a user works by mouse and keys: the companies window's node tree (welnerio SubjectBrowser),
+    /// the road manager's EDI period picker (norrevik NE_BrirenexManagerForm) and the course search method (norrevik CourseSearchControl).
     /// </summary>
     public class NavigatorClickTests
     {

@@ -8,7 +8,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The PDF viewer's print on opening (J85/J17): a failed print from the COD payout window, which hands the viewer
+    /// The PDF viewer's print on opening: a failed print from the COD payout window, which hands the viewer
     /// no main form, reaches the window's own error report, not a NullReferenceException.
     /// </summary>
     public class PdfViewerPrintFailureTests

@@ -8,7 +8,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The persons list of the Subjects manager (welnerio SubjectBrowser and PersonsListBrowser, J89): its filters "Активни", "Изтрити", "Всички".
+    /// The persons list of the Subjects manager (welnerio SubjectBrowser and PersonsListBrowser): its filters "Активни", "Изтрити", "Всички".
     /// </summary>
     public class PersonsFilterTests
     {

@@ -8,7 +8,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The route-point library (welnerio LupManager, J93): rows chosen with ctrl+click, then with shift+click, are all deleted.
+    /// The route-point library (welnerio LupManager): rows chosen with ctrl+click, then with shift+click, are all deleted.
     /// </summary>
     public class RoutePointsSelectionTests
     {

@@ -8,7 +8,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The Subjects manager's editors: a new company (J90), a warehouse supplier (J91) and a unit of the own company's structure (J92), saved to the server stand-in.
+    /// The Subjects manager's editors: a new company, a warehouse supplier and a unit of the own company's structure, saved to the server stand-in.
     /// </summary>
     public class SubjectEditorsTests
     {

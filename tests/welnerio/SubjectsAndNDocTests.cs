@@ -8,7 +8,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The Subjects manager's company list (J89), its route-point library (J93), the credit exposition import and export (J94), the document archiver (J95) and the UMS window (J96) against the server stand-in.
+    /// The Subjects manager's company list, its route-point library, the credit exposition import and export, the document archiver and the UMS window against the server stand-in.
     /// </summary>
     public class SubjectsAndNDocTests
     {
