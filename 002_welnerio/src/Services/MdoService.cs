@@ -245,7 +245,7 @@ namespace welnerio.Services
             // RoleKey is empty here so that the module-wide configuration is read instead of a
             // per-role one. The cast throws if the server returns a different Mdo type, and the
             // result is null when nothing is stored.
-            CrmManagerConfig cfg = new CrmManagerConfig { SystemId = 40, ModuleId = 400001, RoleKey = "", ClientId1 = CrmModuleId };
+            CrmManagerConfig cfg = new CrmManagerConfig { SystemId = (int)enolasys_types.enolasys_MGR, ModuleId = (int)ModuleTypes.ModuleType_CRM, RoleKey = "", ClientId1 = CrmModuleId };
             cfg = (CrmManagerConfig)LoadMdo(cfg, false);
             return cfg;
         }
@@ -254,7 +254,7 @@ namespace welnerio.Services
         {
             // Uses the same SystemId and ModuleId as GetCrmConfig, but keyed by the current role.
             // It yields null when the role has no configuration of its own.
-            CrmManagerRoleConfig cfg = new CrmManagerRoleConfig { ClientId1 = CrmModuleId, ModuleId = 400001, RoleKey = role.Key, SystemId = 40 };
+            CrmManagerRoleConfig cfg = new CrmManagerRoleConfig { ClientId1 = CrmModuleId, ModuleId = (int)ModuleTypes.ModuleType_CRM, RoleKey = role.Key, SystemId = (int)enolasys_types.enolasys_MGR };
             cfg = (CrmManagerRoleConfig)LoadMdo(cfg, false);
             return cfg;
         }
