@@ -27,10 +27,9 @@ namespace welnerio.Services
             try
             {
                 var Result = GetShipmentDocumentContent(Req);
-                Int32 DocType = (Int32)Result.MetaInfo.DocumentType;
-                // Documents of type 9000 are skipped and no form is opened. Every other type goes
-                // straight to the email form.
-                if (DocType != 9000)
+                // Documents of type DocplanningExtendedInfo are skipped and no form is opened. Every
+                // other type goes straight to the email form.
+                if (Result.MetaInfo.DocumentType != Aldedor.FileDocumentTypeCodesEn.DocplanningExtendedInfo)
                 {
                     // The stream wraps the returned bytes as they are. It is handed to the form as
                     // the attachment, named after the document title.
