@@ -15,14 +15,14 @@ namespace welnerio.Subjects.MivatixForms.Model
         /// <summary>
         /// Assumes the config and its payment condition list are non-null.
         /// </summary>
-        public SbpSubjectCreditExpositionGMO(SbpSubjectCreditExposition BeItem, BrirenexConfig ТmsConfig)
+        public SbpSubjectCreditExpositionGMO(SbpSubjectCreditExposition BeItem, BrirenexConfig TmsConfig)
         {
             CreditExposition = BeItem;
 
             // An unmatched or empty payment condition code yields the "undefined" wording instead
             // of an error.
-            var z1 = ТmsConfig.CustomerPaymentConditions.Where(w => w.Code == CreditExposition.SubjectPaymentConditionCode).FirstOrDefault();
-            string c = z1 == null ? "неопределени" : string.Format("{0} (дни на отложено плащане {1})", z1.Name, z1.DaysOfDeferredPayment);
+            var paymentCondition = TmsConfig.CustomerPaymentConditions.Where(w => w.Code == CreditExposition.SubjectPaymentConditionCode).FirstOrDefault();
+            string c = paymentCondition == null ? "неопределени" : string.Format("{0} (дни на отложено плащане {1})", paymentCondition.Name, paymentCondition.DaysOfDeferredPayment);
             this.l1 = string.Format("Условия на плащане: {0}", c);
 
 
