@@ -18,17 +18,17 @@ namespace welnerio.Subjects.MivatixForms.Model
         /// </summary>
         public static List<SbpCommGMO> Convert(SbpComms Comms)
         {
-            List<SbpCommGMO> Resulg = new List<SbpCommGMO>();
+            List<SbpCommGMO> Result = new List<SbpCommGMO>();
             // Lookups are built once and shared across all entries instead of per entry.
             var r1 = SbpCommTypesLookupResolver.GetResolverAsDictionary();
             var r2 = SbpCommItemTypesLookupResolver.GetResolverAsDictionary();
 
             foreach (var i in Comms.Items)
             {
-                Resulg.Add(new SbpCommGMO(i, r1, r2));
+                Result.Add(new SbpCommGMO(i, r1, r2));
             }
 
-            return Resulg;
+            return Result;
         }
 
         public SbpCommGMO()
