@@ -64,9 +64,9 @@ namespace welnerio.Subjects.MivatixForms.Model
             {
                 // Each item gets a freshly built lookup dictionary; the local resolver instance is
                 // not used.
-                foreach (var zzz in BeItem.Contacts)
+                foreach (var contact in BeItem.Contacts)
                 {
-                    ContactItems.Add(new SbpSubjectContactItemContactGMO(zzz, SbpSubjectContactItemTypesLookupResolver.GetResolverAsDictionary()));
+                    ContactItems.Add(new SbpSubjectContactItemContactGMO(contact, SbpSubjectContactItemTypesLookupResolver.GetResolverAsDictionary()));
                 }
             }
 
