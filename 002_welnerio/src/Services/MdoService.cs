@@ -36,17 +36,17 @@ namespace welnerio.Services
             SpeditorList spdList = new SpeditorList { SystemId = 20, ModuleId = 200010, ClientId1 = BrirenexModuleId, Authorized = true };
             // LoadMdo ignores its CreateIfNotExists argument, so creating the missing record is
             // handled here by calling SaveMdo.
-            SpeditorList d = LoadMdo(spdList, true) as SpeditorList;
+            SpeditorList storedList = LoadMdo(spdList, true) as SpeditorList;
             // A null result means no list is stored yet. An empty one is saved and read back so
             // the caller gets the server's copy rather than the local one.
-            if (d == null)
+            if (storedList == null)
             {
                 SaveMdo(spdList);
                 // If the second load also returns null, null is passed on to the caller without
                 // another attempt.
-                d = LoadMdo(spdList, true) as SpeditorList;
+                storedList = LoadMdo(spdList, true) as SpeditorList;
             }
-            return d;
+            return storedList;
         }
 
         /// <summary>
