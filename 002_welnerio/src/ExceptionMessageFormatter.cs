@@ -11,27 +11,27 @@ public static class ExceptionMessageFormatter
     public static string FormatExceptionMessage(this Exception ex)
     {
         // A null ex throws here; the caller must pass a real exception.
-        string s = ex.Message;
+        string message = ex.Message;
 
         if (ex.InnerException != null)
         {
-            s = FormatExceptionMessageR(ex.InnerException, s);
+            message = FormatExceptionMessageR(ex.InnerException, message);
         }
 
-        return s;
+        return message;
     }
 
-    private static string FormatExceptionMessageR(Exception ex, string s)
+    private static string FormatExceptionMessageR(Exception ex, string outerMessage)
     {
         // Each level appends its message, so A→B→C gives "A [inner] -> B [inner] -> C".
-        string s2 = $"{s} [inner] -> {ex.Message}";
+        string message = $"{outerMessage} [inner] -> {ex.Message}";
 
         if (ex.InnerException != null) 
         {
-            s2 = FormatExceptionMessageR(ex.InnerException, s2);
+            message = FormatExceptionMessageR(ex.InnerException, message);
         }
 
-        return s2;
+        return message;
     }
 
 }
