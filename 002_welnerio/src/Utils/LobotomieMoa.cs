@@ -25,8 +25,7 @@ namespace welnerio.Utils
             commonService = new CommonService(startupContext.MainForm, startupContext.Role);
             brirenexService = new BrirenexService(startupContext.MainForm, startupContext.Role, null);
             countries = commonService.GetCountries();
-            var request = new LinesSelectReq();
-            lines = brirenexService.LinesSelect(request).Lines;
+            lines = brirenexService.LinesSelect(new LinesSelectReq()).Lines;
         }
         /// <summary>
         /// Example: tag "BG-TR-X" gives "BGTR" when only BG and TR are known country codes, and
