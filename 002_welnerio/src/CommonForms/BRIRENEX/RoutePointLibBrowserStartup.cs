@@ -16,8 +16,7 @@ namespace welnerio.CommonForms.BRIRENEX
         public static RoutePointLibBrowserStartup GetShipmentEditorStartupInfo(
             int CustomerId)
         {
-            RoutePointLibBrowserStartup T = new RoutePointLibBrowserStartup() { GetRoutePointLibItemsReq = new GetRoutePointLibItemsReq() { CustomerId = CustomerId, ReqType = GetRoutePointLibItemsReq.GetRoutePointLibItemsReqTypes.GetCustomerList } };
-            return T;
+            return new RoutePointLibBrowserStartup() { GetRoutePointLibItemsReq = new GetRoutePointLibItemsReq() { CustomerId = CustomerId, ReqType = GetRoutePointLibItemsReq.GetRoutePointLibItemsReqTypes.GetCustomerList } };
         }
 
         public static RoutePointLibBrowserStartup GetShipmentEditorStartupInfo(
@@ -30,8 +29,7 @@ namespace welnerio.CommonForms.BRIRENEX
             CountryCode = Normalize(CountryCode);
             // An empty code after normalizing asks for the customer's full list rather than
             // filtering by an empty country.
-            RoutePointLibBrowserStartup T = new RoutePointLibBrowserStartup() { GetRoutePointLibItemsReq = new GetRoutePointLibItemsReq() { CustomerId = CustomerId, CountryCode = CountryCode, ReqType = CountryCode.Length == 0 ? GetRoutePointLibItemsReq.GetRoutePointLibItemsReqTypes.GetCustomerList: GetRoutePointLibItemsReq.GetRoutePointLibItemsReqTypes.GetSpecificCountryList } };
-            return T;
+            return new RoutePointLibBrowserStartup() { GetRoutePointLibItemsReq = new GetRoutePointLibItemsReq() { CustomerId = CustomerId, CountryCode = CountryCode, ReqType = CountryCode.Length == 0 ? GetRoutePointLibItemsReq.GetRoutePointLibItemsReqTypes.GetCustomerList: GetRoutePointLibItemsReq.GetRoutePointLibItemsReqTypes.GetSpecificCountryList } };
         }
 
 
