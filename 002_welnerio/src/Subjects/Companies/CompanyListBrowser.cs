@@ -362,8 +362,7 @@ namespace welnerio.Subjects.Companies
                             // grows with the number of visible rows.
                             foreach (CompanyContainer subject in this.companies)
                             {
-                                MivatixLoadRes name = this.commonService.MivatixLoadCompany(new MivatixLoadReq { SubjectId = subject.SubjectId });
-                                items.Add(name);
+                                items.Add(this.commonService.MivatixLoadCompany(new MivatixLoadReq { SubjectId = subject.SubjectId }));
                                 wait.SetProgress(cnt++);
                             }
                             wait.HidePP();
