@@ -547,12 +547,12 @@ namespace welnerio.NDoc
             }
 
             AccountingService tservice = new AccountingService(this.mainForm, this.role);
-            InvoiceContainer brirenex = tservice.LoadInvoice(connector.Id);
+            InvoiceContainer invoice = tservice.LoadInvoice(connector.Id);
 
             CommonService service = new CommonService(this.mainForm, this.role);
             MivatixLoadRes MivatixLoad = service.MivatixLoadCompany(new MivatixLoadReq()
             {
-                SubjectId = brirenex.CustomerId
+                SubjectId = invoice.CustomerId
             });
 
             if (MivatixLoad.Mivatix.CreditExposition.NoInvoicePaperCopy)
