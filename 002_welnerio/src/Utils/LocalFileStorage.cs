@@ -10,19 +10,19 @@ namespace welnerio.Utils
         /// </summary>
         public static void Save(string Configuration, string Key)
         {
-            var key2 = Misc.RemoveInvalidCharsFromFileName(Key);
+            var fileName = Misc.RemoveInvalidCharsFromFileName(Key);
 
             System.IO.File.WriteAllText(
-                System.IO.Path.Combine(Misc.GetWorkstationSharedDataFolder(), key2), Configuration);
+                System.IO.Path.Combine(Misc.GetWorkstationSharedDataFolder(), fileName), Configuration);
         }
         /// <summary>
         /// Throws if nothing was saved under the key.
         /// </summary>
         public static string Load(string Key)
         {
-            var key2 = Misc.RemoveInvalidCharsFromFileName(Key);
+            var fileName = Misc.RemoveInvalidCharsFromFileName(Key);
             return System.IO.File.ReadAllText(
-                System.IO.Path.Combine(Misc.GetWorkstationSharedDataFolder(), key2));
+                System.IO.Path.Combine(Misc.GetWorkstationSharedDataFolder(), fileName));
         }
     }
 }
