@@ -11,7 +11,7 @@ namespace tests
     /// The new-article editor (dordania.Editors.ArticleEditorForm02, J61): a weight the user types and a warehouse parameter
     /// the user ticks on the "Артикул склад" tab are in the article the editor saves.
     /// </summary>
-    public class DordaniaArticleEditorEditing2Tests
+    public class DordaniaArticleEditorSavingTests
     {
         [Fact]
         public void ATypedWeightAndAWarehouseFlagTickedInTheVerticalGridAreSaved()

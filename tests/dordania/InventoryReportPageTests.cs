@@ -7,9 +7,9 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The stock report (J63): its page is shown while the focus is in the stock list on another page of the same tab control.
+    /// The stock report: its page is shown while the focus is in the stock list on another page of the same tab control.
     /// </summary>
-    public class Issue51InventoryReportTests
+    public class InventoryReportPageTests
     {
         [Fact]
         public void ReportPageIsShownWhileTheFocusIsInTheStockList()

@@ -10,7 +10,7 @@ namespace tests
     /// <summary>
     /// The new-article editor (dordania.Editors.ArticleEditorForm02, J61): each unit look-up lists the units of the group it asks for.
     /// </summary>
-    public class DordaniaArticleUnitsSelection2Tests
+    public class DordaniaArticleUnitGroupsTests
     {
         private static MeasurementUnitGroupContainer Group(string id, params string[] units)
         {

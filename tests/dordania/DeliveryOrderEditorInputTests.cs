@@ -11,7 +11,7 @@ namespace tests
     /// a supplier chosen with the keyboard in the supplier box, and an article chosen with the keyboard in a new line's article
     /// cell, are edits that enable "Запис".
     /// </summary>
-    public class DordaniaDeliveryOrderEditing2Tests
+    public class DordaniaDeliveryOrderEditorInputTests
     {
         private static dordania.Editors.DeliveryOrderEditor01 Open(StandInServer server)
         {

@@ -10,10 +10,10 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The import dialogs' "Файл за импорт" box (J105, J115): after the first file dialog is cancelled, its open button opens the
+    /// The import dialogs' "Файл за импорт" box: after the first file dialog is cancelled, its open button opens the
     /// file dialog again, and the file chosen then is imported.
     /// </summary>
-    public class Issue51ImportFileButtonTests
+    public class ImportFileButtonTests
     {
         private static string Sheet(string name, params string[][] rows)
         {
