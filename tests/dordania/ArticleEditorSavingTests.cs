@@ -8,7 +8,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The new-article editor (dordania.Editors.ArticleEditorForm02, J61): a weight the user types and a warehouse parameter
+    /// The new-article editor (dordania.Editors.ArticleEditorForm02): a weight the user types and a warehouse parameter
     /// the user ticks on the "Артикул склад" tab are in the article the editor saves.
     /// </summary>
     public class DordaniaArticleEditorSavingTests

@@ -6,7 +6,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The new-article editor (dordania.Editors.ArticleEditorForm02, J61) takes its layout from its localized
+    /// The new-article editor (dordania.Editors.ArticleEditorForm02) takes its layout from its localized
     /// resources: each editor of the article's fields has its own place and size above the tabs.
     /// </summary>
     public class DordaniaArticleEditorTests

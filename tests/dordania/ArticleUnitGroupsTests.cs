@@ -8,7 +8,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The new-article editor (dordania.Editors.ArticleEditorForm02, J61): each unit look-up lists the units of the group it asks for.
+    /// The new-article editor (dordania.Editors.ArticleEditorForm02): each unit look-up lists the units of the group it asks for.
     /// </summary>
     public class DordaniaArticleUnitGroupsTests
     {

@@ -8,7 +8,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The new-article editor (dordania.Editors.ArticleEditorForm02, J61): Enter in the unit look-up's open list only takes the
+    /// The new-article editor (dordania.Editors.ArticleEditorForm02): Enter in the unit look-up's open list only takes the
     /// chosen unit (the form stays open), and the unit chosen, not the editor's default "pce", is the saved article's.
     /// </summary>
     public class ArticleUnitLookUpTests

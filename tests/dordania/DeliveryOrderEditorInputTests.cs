@@ -7,7 +7,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The new delivery order (dordania.Editors.DeliveryOrderEditor01, J65) and the new lines of the warehouse orders (J68, J69):
+    /// The new delivery order (dordania.Editors.DeliveryOrderEditor01) and the new lines of the warehouse orders:
     /// a supplier chosen with the keyboard in the supplier box, and an article chosen with the keyboard in a new line's article
     /// cell, are edits that enable "Запис".
     /// </summary>

@@ -8,7 +8,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// A delivery order's state changes reach its row under the view that lists it (J65): cancelled it reads as the cancelled
+    /// A delivery order's state changes reach its row under the view that lists it: cancelled it reads as the cancelled
     /// ones do, reactivated (DoCancelBack) it is new again, closed it is in the state the closed view asks for.
     /// </summary>
     public class DordaniaDeliveryOrderStateTests

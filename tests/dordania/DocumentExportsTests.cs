@@ -6,7 +6,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The warehouse's document exports (J62), as the delivery and picking documents lists ask for them: a workbook that holds
+    /// The warehouse's document exports, as the delivery and picking documents lists ask for them: a workbook that holds
     /// the document and its lines.
     /// </summary>
     public class DordaniaDocumentExportsTests
@@ -64,7 +64,7 @@ namespace tests
     }
 
     /// <summary>
-    /// The warehouse's reports of stored rows (J75, J76): the delivery documents of the warehouse in the chosen period, and the
+    /// The warehouse's reports of stored rows: the delivery documents of the warehouse in the chosen period, and the
     /// obligations no invoice was made from.
     /// </summary>
     public class DordaniaWarehouseReportsTests

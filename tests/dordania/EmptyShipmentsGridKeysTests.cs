@@ -7,7 +7,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The shipping module's list (dordania.ShippingModule.ShippingModuleManagerComponent, J74) with no shipments: Home, End and
+    /// The shipping module's list (dordania.ShippingModule.ShippingModuleManagerComponent) with no shipments: Home, End and
     /// the page keys in its grid leave the window as it is.
     /// </summary>
     public class EmptyShipmentsGridKeysTests

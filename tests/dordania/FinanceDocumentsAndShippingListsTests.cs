@@ -8,7 +8,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The navigator's finance documents (dordania.Finances.FinanceDocumentsBrowserControl02, J60/J76): a documents period
+    /// The navigator's finance documents (dordania.Finances.FinanceDocumentsBrowserControl02): a documents period
     /// lists its invoices in the grid, and "Печат" prints the invoice the user picked there.
     /// </summary>
     public class DordaniaFinanceDocumentsListTests
@@ -46,7 +46,7 @@ namespace tests
     }
 
     /// <summary>
-    /// The warehouse window's shipping module (dordania.ShippingModule.ShippingModuleManagerComponent, J74): opened from
+    /// The warehouse window's shipping module (dordania.ShippingModule.ShippingModuleManagerComponent): opened from
     /// its ribbon button, it shows the last month's shipments in its grid.
     /// </summary>
     public class DordaniaShippingModuleListTests

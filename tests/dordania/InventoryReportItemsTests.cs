@@ -7,7 +7,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// dordania's inventory report (J63): the report's items grid lists the report's items (its BindingSource is bound to the
+    /// dordania's inventory report: the report's items grid lists the report's items (its BindingSource is bound to the
     /// report's one with the DataMember Items, which Mono's BindingSource drops in the designer's code).
     /// </summary>
     public class DordaniaInventoryReportItemsTests

@@ -9,7 +9,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// dordania's picking documents list (dordania.PickingDocumentsControl, J70): reserving a document through the
+    /// dordania's picking documents list (dordania.PickingDocumentsControl): reserving a document through the
     /// server stand-in refreshes the list, where the document stays under the first filter (New, Active) with its
     /// reservation state as the server holds it and its lines' reserved quantities; the document body's "Q" is how far each line's reserved quantity is from its document quantity;
     /// a reserve takes what it gives out of the free stock, a shipment, partial or whole, what it ships out of the stock.
@@ -141,7 +141,7 @@ namespace tests
 namespace tests
 {
     /// <summary>
-    /// The counting of a picking document (dordania.Picking.PickingByDocumentSimpleForm, J70): the control block holds
+    /// The counting of a picking document (dordania.Picking.PickingByDocumentSimpleForm): the control block holds
     /// the document's lines, "fill all" counts each in full, and processing saves the counts and closes the block.
     /// </summary>
     public class DordaniaPickingByDocumentSimpleTests
@@ -185,7 +185,7 @@ namespace tests
                     using (var form = new dordania.Picking.PickingByDocumentSimpleForm(server.MainForm, server.Role, new WmsWarehouseRoleConfig(),
                         new PickingDocumentContainer { PickingDocumentId = 7, DocumentNumber = "Е-7", DocumentDate = DateTime.Today }))
                     {
-                        // As the count window's load, then its pause (J70).
+                        // As the count window's load, then its pause.
                         Private.Call(form, "LoadControlBlock");
                         Assert.Equal(new[] { "B-200" }, Private.Get<PickingControlBlockContainer>(form, "controlBlock").AnnouncedItems.Select(i => i.ArticleCode));
                         Private.Call(form, "SaveControlBlock");
@@ -201,7 +201,7 @@ namespace tests
 namespace tests
 {
     /// <summary>
-    /// A picking document's steps after its reservation (J70–J72): a closed count moves it to the state whose row menu offers the
+    /// A picking document's steps after its reservation: a closed count moves it to the state whose row menu offers the
     /// control, a closed control to the one whose menu offers shipping, each still listed under the list's usual states; a partial
     /// shipment's lines carry the counted quantities.
     /// </summary>

@@ -12,9 +12,9 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// Value rules whose look is a preset style (issue 76): the grid draws the preset's red fill (and red text) where the rule is met,
-    /// and leaves the other rows plain: a stock comparison's differences (dordania ExternalInventoryBrowserForm, J73: "Red Fill" under 0,
-    /// "Red Fill, Red Text" over it) and a customer over its credit limit (zendelio CreditLimitControllingForm, J83: a rule on an unbound
+    /// Value rules whose look is a preset style: the grid draws the preset's red fill (and red text) where the rule is met,
+    /// and leaves the other rows plain: a stock comparison's differences (dordania ExternalInventoryBrowserForm: "Red Fill" under 0,
+    /// "Red Fill, Red Text" over it) and a customer over its credit limit (zendelio CreditLimitControllingForm: a rule on an unbound
     /// column's expression, on the whole row).
     /// </summary>
     public class PresetStyleRulesTests

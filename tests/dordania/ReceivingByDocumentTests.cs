@@ -135,7 +135,7 @@ namespace tests
 namespace tests
 {
     /// <summary>
-    /// The receiving of a delivery order (dordania.DeliveryOrdersControl.ProcessOrder, J66): the control block the
+    /// The receiving of a delivery order (dordania.DeliveryOrdersControl.ProcessOrder): the control block the
     /// server answers for the order chooses the receiving form by its procedure and schema.
     /// </summary>
     public class DordaniaReceivingByOrderTests

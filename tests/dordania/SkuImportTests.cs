@@ -8,7 +8,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The warehouse's import of articles from Excel (dordania.ImportExport.SkuImportSf, J62): the SKU filter of the
+    /// The warehouse's import of articles from Excel (dordania.ImportExport.SkuImportSf): the SKU filter of the
     /// warehouse's import configuration reads the sheet, and its rows reach the server as articles of the warehouse group.
     /// </summary>
     public class DordaniaSkuImportTests

@@ -7,7 +7,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The manual dispatch of a picking document to a task queue (dordania.PickingDocumentsControl, J72): the queue
+    /// The manual dispatch of a picking document to a task queue (dordania.PickingDocumentsControl): the queue
     /// chosen among the active ones is set on the document, and the list shows it.
     /// </summary>
     public class DordaniaTaskQueueDispatchTests

@@ -9,7 +9,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The ELLERIX project's delivery document (dordania.Receiving.Projects.ELLERIX.DeliveryDocumentEditor, J78): only
+    /// The ELLERIX project's delivery document (dordania.Receiving.Projects.ELLERIX.DeliveryDocumentEditor): only
     /// the warehouse's enabled reception types are offered, the first one is taken, and the document is saved with
     /// its supplier for the warehouse.
     /// </summary>
@@ -44,7 +44,7 @@ namespace tests
     }
 
     /// <summary>
-    /// The inventory report (dordania.Inventory.InventoryReportProcessor, J63): the report of the warehouse at the
+    /// The inventory report (dordania.Inventory.InventoryReportProcessor): the report of the warehouse at the
     /// asked date comes back to the window that asked for it.
     /// </summary>
     public class DordaniaInventoryReportTests
@@ -83,7 +83,7 @@ namespace tests
 namespace tests
 {
     /// <summary>
-    /// A new picking document for a quantity correction (dordania.Editors.PickingDocumentEditor0202, J69): saved
+    /// A new picking document for a quantity correction (dordania.Editors.PickingDocumentEditor0202): saved
     /// head only for the warehouse, with its purpose, and read back under its new number.
     /// </summary>
     public class DordaniaPickingDocumentEditorTests

@@ -23,7 +23,7 @@ namespace tests
     }
 
     /// <summary>
-    /// The WMS navigator (dordania.Navigator.NavigatorForm, J59): the role's warehouses, busiest first.
+    /// The WMS navigator (dordania.Navigator.NavigatorForm): the role's warehouses, busiest first.
     /// </summary>
     public class DordaniaNavigatorTests
     {
@@ -54,7 +54,7 @@ namespace tests
     }
 
     /// <summary>
-    /// The navigator's common finances (J60): the company's accounting periods, a positions period opens the
+    /// The navigator's common finances: the company's accounting periods, a positions period opens the
     /// positions list with its buttons, and an invoice's print is its stored print (an NDoc of type fd).
     /// </summary>
     public class DordaniaCommonFinancesTests
@@ -103,7 +103,7 @@ namespace tests
     }
 
     /// <summary>
-    /// The warehouse's stock list (dordania.InventoryControl, J61): the warehouse's inventory overview.
+    /// The warehouse's stock list (dordania.InventoryControl): the warehouse's inventory overview.
     /// </summary>
     public class DordaniaInventoryTests
     {
@@ -148,7 +148,7 @@ namespace tests
     }
 
     /// <summary>
-    /// The delivery orders list (dordania.DeliveryOrdersControl, J65): the warehouse's orders of the chosen
+    /// The delivery orders list (dordania.DeliveryOrdersControl): the warehouse's orders of the chosen
     /// statuses.
     /// </summary>
     public class DordaniaDeliveryOrdersTests
@@ -173,7 +173,7 @@ namespace tests
     }
 
     /// <summary>
-    /// The delivery documents list (dordania.DeliveryDocumentsControl, J67): a cancelled document leaves the list of
+    /// The delivery documents list (dordania.DeliveryDocumentsControl): a cancelled document leaves the list of
     /// the new ones.
     /// </summary>
     public class DordaniaDeliveryDocumentsTests
@@ -203,7 +203,7 @@ namespace tests
     }
 
     /// <summary>
-    /// The picking orders list (dordania.PickingOrdersControl, J68): the warehouse's orders of the chosen statuses.
+    /// The picking orders list (dordania.PickingOrdersControl): the warehouse's orders of the chosen statuses.
     /// </summary>
     public class DordaniaPickingOrdersTests
     {

@@ -8,7 +8,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The warehouse's finances (dordania.Finances.FinancesManager, J76), opened from the warehouse window's "Финанси"
+    /// The warehouse's finances (dordania.Finances.FinancesManager), opened from the warehouse window's "Финанси"
     /// page: the common company's periods are listed by their names, the first the server lists is opened, and a chosen
     /// period lists its own deals.
     /// </summary>
@@ -51,7 +51,7 @@ namespace tests
     }
 
     /// <summary>
-    /// The warehouse preferences (dordania.WarehouseManagerFormPreferences, J77): the workstation's printers per
+    /// The warehouse preferences (dordania.WarehouseManagerFormPreferences): the workstation's printers per
     /// paper document are loaded and a changed printer is saved back.
     /// </summary>
     public class DordaniaWarehousePreferencesTests
@@ -85,7 +85,7 @@ namespace tests
     }
 
     /// <summary>
-    /// The process control window (dordania.ProcessControl.ProcessControlForm, J79): the process monitor and the
+    /// The process control window (dordania.ProcessControl.ProcessControlForm): the process monitor and the
     /// active task queues, filled when the window opens.
     /// </summary>
     public class DordaniaProcessControlTests

@@ -8,7 +8,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The barcode search (dordania.Inventory.SearchByBarcodeControl, J64): a scanned barcode finds its article in
+    /// The barcode search (dordania.Inventory.SearchByBarcodeControl): a scanned barcode finds its article in
     /// the warehouse group and shows where and how much of it is in stock.
     /// </summary>
     public class DordaniaBarcodeSearchTests
@@ -34,7 +34,7 @@ namespace tests
     }
 
     /// <summary>
-    /// The external inventory comparisons (dordania.ExternalInventory.ExternalInventoryBrowserForm, J73): the
+    /// The external inventory comparisons (dordania.ExternalInventory.ExternalInventoryBrowserForm): the
     /// warehouse's imported inventories, the latest first.
     /// </summary>
     public class DordaniaExternalInventoryTests
@@ -59,7 +59,7 @@ namespace tests
     }
 
     /// <summary>
-    /// The shipping module (dordania.ShippingModule.ShippingModuleManagerComponent, J74): the shipments of the last
+    /// The shipping module (dordania.ShippingModule.ShippingModuleManagerComponent): the shipments of the last
     /// month.
     /// </summary>
     public class DordaniaShippingModuleTests
@@ -108,7 +108,7 @@ namespace tests
     }
 
     /// <summary>
-    /// The WMS reports (dordania.Reporting.ReportBrowserControl, J75): the role's reports of the warehouse, and the
+    /// The WMS reports (dordania.Reporting.ReportBrowserControl): the role's reports of the warehouse, and the
     /// chosen report asks the window for its parameter group.
     /// </summary>
     public class DordaniaReportBrowserTests
@@ -180,7 +180,7 @@ namespace tests
 namespace tests
 {
     /// <summary>
-    /// The packing list of a picking document (dordania.Picking.PickingPaperDocumentsController, J71): it is
+    /// The packing list of a picking document (dordania.Picking.PickingPaperDocumentsController): it is
     /// created on the server and its PDF, read in chunks, opens in the viewer under the document's number.
     /// </summary>
     public class DordaniaPackingListTests
