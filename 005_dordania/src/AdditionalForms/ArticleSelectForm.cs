@@ -36,8 +36,8 @@ namespace dordania.AdditionalForms
             articlesList = new ListBox() { Left = 12, Top = 42, Width = 476, Height = 330 };
             articlesList.Format += (s, e) =>
             {
-                var a = e.ListItem as ArticleContainer;
-                if (a != null) e.Value = string.Format("{0} - {1}", a.Code, a.Name);
+                var article = e.ListItem as ArticleContainer;
+                if (article != null) e.Value = string.Format("{0} - {1}", article.Code, article.Name);
             };
             var btnOk = new SimpleButton() { Left = 322, Top = 382, Width = 80, Text = "Избор" };
             var btnCancel = new SimpleButton() { Left = 408, Top = 382, Width = 80, Text = "Отказ", DialogResult = DialogResult.Cancel };
@@ -99,9 +99,9 @@ namespace dordania.AdditionalForms
 
         public InventoryItemContainer GetSelectedArticle()
         {
-            var a = articlesList.SelectedItem as ArticleContainer;
-            if (a == null) return null;
-            return new InventoryItemContainer() { ArticleId = a.ArticleId, ArticleCode = a.Code, ArticleName = a.Name };
+            var article = articlesList.SelectedItem as ArticleContainer;
+            if (article == null) return null;
+            return new InventoryItemContainer() { ArticleId = article.ArticleId, ArticleCode = article.Code, ArticleName = article.Name };
         }
     }
 }
