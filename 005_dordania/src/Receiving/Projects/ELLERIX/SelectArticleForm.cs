@@ -34,8 +34,8 @@ namespace dordania.Receiving.Projects.ELLERIX
             articlesList = new ListBox() { Left = 12, Top = 42, Width = 476, Height = 330 };
             articlesList.Format += (s, e) =>
             {
-                var a = e.ListItem as ArticleContainer;
-                if (a != null) e.Value = string.Format("{0} - {1}", a.Code, a.Name);
+                var article = e.ListItem as ArticleContainer;
+                if (article != null) e.Value = string.Format("{0} - {1}", article.Code, article.Name);
             };
             var btnOk = new SimpleButton() { Left = 322, Top = 382, Width = 80, Text = "Избор" };
             var btnCancel = new SimpleButton() { Left = 408, Top = 382, Width = 80, Text = "Отказ", DialogResult = DialogResult.Cancel };
@@ -91,9 +91,9 @@ namespace dordania.Receiving.Projects.ELLERIX
 
         public ArticleMinimalWithPictureContainer GetSelectedArticle()
         {
-            var a = articlesList.SelectedItem as ArticleContainer;
-            if (a == null) return null;
-            return new ArticleMinimalWithPictureContainer() { ArticleId = a.ArticleId, Code = a.Code, Name = a.Name };
+            var article = articlesList.SelectedItem as ArticleContainer;
+            if (article == null) return null;
+            return new ArticleMinimalWithPictureContainer() { ArticleId = article.ArticleId, Code = article.Code, Name = article.Name };
         }
     }
 }
