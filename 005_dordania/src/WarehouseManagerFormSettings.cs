@@ -72,8 +72,7 @@ namespace dordania
             // FileMode.Open throws FileNotFoundException if the file does not exist.
             using (FileStream stream = new FileStream(aFileName, FileMode.Open))
             {
-                WarehouseManagerFormSettings instance = (WarehouseManagerFormSettings)ser.Deserialize(stream);
-                return instance;
+                return (WarehouseManagerFormSettings)ser.Deserialize(stream);
             }
         }
     }
