@@ -376,7 +376,7 @@ namespace dordania.Receiving
             colExpireDate.OptionsColumn.ReadOnly = false;
 
             itemsBindingSource.ResetBindings(false);
-            (list as System.Collections.Generic.List<DeliveryControlBlockScanItemContainer>).Clear();
+            list.Clear();
             scanItemsBindingSource.ResetBindings(false);
         }
 
