@@ -159,7 +159,7 @@ namespace dordania.ImportExport
 			// The comparison browser opens only when filterEngine.Import returns normally. A stop
 			// or an error thrown inside Import skips it.
 			dordania.ExternalInventory.ExternalInventoryBrowserForm f = new dordania.ExternalInventory.ExternalInventoryBrowserForm(mainForm, role, еxternalInventoryImportResult.InventoryComparisonId, 0);
-			f.MdiParent = mainForm.GetMainForm() as Form;
+			f.MdiParent = mainForm.GetMainForm();
 			f.Show();
 		}
 
