@@ -181,7 +181,7 @@ namespace dordania.Navigator
                 //Стартиране на склада
                 new ribbonPageGroupFinancesFp(mainForm, role, warehouseConfig, warehouseRoleConfig)
                 {
-                    MdiParent = (Form)mainForm.GetMainForm()
+                    MdiParent = mainForm.GetMainForm()
                 }.Show();
                 
                 w.HidePP();
