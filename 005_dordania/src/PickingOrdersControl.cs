@@ -213,7 +213,7 @@ namespace dordania
         /// <param name="Message"></param>
         private void ShowPP(String Title, String Message)
         {
-            waitPlease.ShowPP(((Control)this), Title, Message);
+            waitPlease.ShowPP(this, Title, Message);
         }
 
         private void HidePP()
