@@ -105,7 +105,7 @@ namespace dordania.Editors
             {
                 config = warehoseConfig.Config;
                 var roleTemplate = warehoseConfig.RoleTemplates
-                    .Where(w => ((Mdo)w.Config).RoleKey == role.Key)
+                    .Where(w => w.Config.RoleKey == role.Key)
                     .Select(s => s.Config).FirstOrDefault();
                 if (roleTemplate != null)
                 {
