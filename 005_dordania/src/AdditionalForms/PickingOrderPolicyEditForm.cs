@@ -55,19 +55,19 @@ namespace dordania.AdditionalForms
                 pickingOrder.CanBeCanceled = canBeCanceledEdit.Checked;
                 using (var client = new IenolasvcClient())
                 {
-                    var r = client.WMS_DocumentControl(new WMS_DocumentControlRequest()
+                    var response = client.WMS_DocumentControl(new WMS_DocumentControlRequest()
                     {
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
                         Command = WmsDocumentControlCommandTypes.SavePoEditor,
                         PickingOrderContainer = pickingOrder
                     });
-                    if (r == null)
+                    if (response == null)
                     {
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         return;
                     }
-                    if (mainForm.GetLogger().LogAldedorResponse("Запис на документа", r.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Запис на документа", response.Log, true) > 0)
                     {
                         return;
                     }
