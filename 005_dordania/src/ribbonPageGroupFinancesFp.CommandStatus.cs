@@ -165,18 +165,18 @@ namespace dordania
                     // Counts Order-purpose picking types per reservation schema for this
                     // warehouse. Any mixed type, or both manual and auto types, gives MixedSchema;
                     // only manual types give ManualStatusChange; no Order types at all fall
-                    // through to Autloreserve. Example: a=0, b=2, c=1 yields MixedSchema.
-                    int a = pdTypes.Where(w => w.ParentType.DocumentPurpose == WmsDocumentPurposeTypes.Order
+                    // through to Autloreserve. Example: mixedCount 0, manualCount 2 and autoCount 1 yields MixedSchema.
+                    int mixedCount = pdTypes.Where(w => w.ParentType.DocumentPurpose == WmsDocumentPurposeTypes.Order
                         && w.ReservationSchema == WmsPickingDocumentReservationSchemaTypes.MixedSchema).Count();
-                    int b = pdTypes.Where(w => w.ParentType.DocumentPurpose == WmsDocumentPurposeTypes.Order
+                    int manualCount = pdTypes.Where(w => w.ParentType.DocumentPurpose == WmsDocumentPurposeTypes.Order
                         && w.ReservationSchema == WmsPickingDocumentReservationSchemaTypes.ManualStatusChange).Count();
-                    int c = pdTypes.Where(w => w.ParentType.DocumentPurpose == WmsDocumentPurposeTypes.Order
+                    int autoCount = pdTypes.Where(w => w.ParentType.DocumentPurpose == WmsDocumentPurposeTypes.Order
                         && w.ReservationSchema == WmsPickingDocumentReservationSchemaTypes.Autloreserve).Count();
-                    if (a > 0)
+                    if (mixedCount > 0)
                         pickingDocument01RST = WmsPickingDocumentReservationSchemaTypes.MixedSchema;
-                    else if (c > 0 && b > 0)
+                    else if (autoCount > 0 && manualCount > 0)
                         pickingDocument01RST = WmsPickingDocumentReservationSchemaTypes.MixedSchema;
-                    else if(b > 0)
+                    else if(manualCount > 0)
                         pickingDocument01RST = WmsPickingDocumentReservationSchemaTypes.ManualStatusChange;
                     else
                         pickingDocument01RST = WmsPickingDocumentReservationSchemaTypes.Autloreserve;
@@ -204,17 +204,17 @@ namespace dordania
                     }
 
                     //transfer
-                    a = pdTypes.Where(w => w.ParentType.DocumentPurpose == WmsDocumentPurposeTypes.ForScrapping
+                    mixedCount = pdTypes.Where(w => w.ParentType.DocumentPurpose == WmsDocumentPurposeTypes.ForScrapping
                         && w.ReservationSchema == WmsPickingDocumentReservationSchemaTypes.MixedSchema).Count();
-                    b = pdTypes.Where(w => w.ParentType.DocumentPurpose == WmsDocumentPurposeTypes.ForScrapping
+                    manualCount = pdTypes.Where(w => w.ParentType.DocumentPurpose == WmsDocumentPurposeTypes.ForScrapping
                         && w.ReservationSchema == WmsPickingDocumentReservationSchemaTypes.ManualStatusChange).Count();
-                    c = pdTypes.Where(w => w.ParentType.DocumentPurpose == WmsDocumentPurposeTypes.ForScrapping
+                    autoCount = pdTypes.Where(w => w.ParentType.DocumentPurpose == WmsDocumentPurposeTypes.ForScrapping
                         && w.ReservationSchema == WmsPickingDocumentReservationSchemaTypes.Autloreserve).Count();
-                    if (a > 0)
+                    if (mixedCount > 0)
                         pickingDocument03RST = WmsPickingDocumentReservationSchemaTypes.MixedSchema;
-                    else if (c > 0 && b > 0)
+                    else if (autoCount > 0 && manualCount > 0)
                         pickingDocument03RST = WmsPickingDocumentReservationSchemaTypes.MixedSchema;
-                    else if (b > 0)
+                    else if (manualCount > 0)
                         pickingDocument03RST = WmsPickingDocumentReservationSchemaTypes.ManualStatusChange;
                     else
                         pickingDocument03RST = WmsPickingDocumentReservationSchemaTypes.Autloreserve;
