@@ -295,7 +295,7 @@ namespace dordania.ShippingModule
             // opens its own channel and carries the session and role keys itself.
             using (IenolasvcClient sc = new IenolasvcClient())
             {
-                COM_GetCountriesForLookupResponse xx = sc.COM_GetCountriesForLookup(new COM_GetCountriesForLookupRequest()
+                COM_GetCountriesForLookupResponse response = sc.COM_GetCountriesForLookup(new COM_GetCountriesForLookupRequest()
                 {
                     SessionKey = mainForm.GetSessionKey(),
                     RoleKey = this.role.Key
@@ -306,31 +306,31 @@ namespace dordania.ShippingModule
                 // throw a NullReferenceException instead of the intended error. Unlike the other
                 // loaders, this method throws, so whoever calls it must handle
                 // ServiceCallCompletedWithInternalErrors and ServiceCallCompletedWithServerErrors.
-                if (xx == null)
+                if (response == null)
                 {
                     throw new ServiceCallCompletedWithInternalErrors("**N**", "вътрешна грешка - COM_GetCountriesForLookup не върна резултат (1).");
                 }
 
-                if (xx.Log == null)
+                if (response.Log == null)
                 {
                     throw new ServiceCallCompletedWithInternalErrors("**N**", "вътрешна грешка - COM_GetCountriesForLookup не върна резултат (3).");
                 }
 
                 // Any logged server error stops the load, even if items were also returned.
-                if (xx.Log.ErrorCount > 0)
+                if (response.Log.ErrorCount > 0)
                 {
-                    throw new ServiceCallCompletedWithServerErrors("**N**", xx.Log, "Проблем при зареждане на списъците със страните", "Зареждане на списъците със страните");
+                    throw new ServiceCallCompletedWithServerErrors("**N**", response.Log, "Проблем при зареждане на списъците със страните", "Зареждане на списъците със страните");
                 }
 
-                if (xx.Items == null)
+                if (response.Items == null)
                 {
                     throw new ServiceCallCompletedWithInternalErrors("**N**", "вътрешна грешка - COM_GetCountriesForLookup не върна резултат (2).");
                 }
 
                 // Both country lookups share the same item list, so origin and destination offer
                 // the same set of countries.
-                FrCountryBindingSource.DataSource = xx.Items;
-                ToCountryBindingSource.DataSource = xx.Items;
+                FrCountryBindingSource.DataSource = response.Items;
+                ToCountryBindingSource.DataSource = response.Items;
             }
 
         }
@@ -342,7 +342,7 @@ namespace dordania.ShippingModule
         {
             using (IenolasvcClient sc = new IenolasvcClient())
             {
-                COM_GetCurrencyListResponse xx = sc.COM_GetCurrencyList(new COM_GetCurrencyListRequest()
+                COM_GetCurrencyListResponse response = sc.COM_GetCurrencyList(new COM_GetCurrencyListRequest()
                 {
                     SessionKey = mainForm.GetSessionKey(),
                     RoleKey = this.role.Key,
@@ -352,7 +352,7 @@ namespace dordania.ShippingModule
                 // On every failure path this method logs and returns without throwing. The
                 // currency lookups keep whatever data source they had, which is none on a first
                 // load.
-                if (xx == null)
+                if (response == null)
                 {
                     mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                     return;
@@ -360,12 +360,12 @@ namespace dordania.ShippingModule
 
                 // A non-zero count from LogAldedorResponse means errors were logged and shown. The
                 // method then returns and leaves the previous currency list in place.
-                if (mainForm.GetLogger().LogAldedorResponse("Зареждане на документа", xx.Log, true) > 0)
+                if (mainForm.GetLogger().LogAldedorResponse("Зареждане на документа", response.Log, true) > 0)
                 {
                     return;
                 }
 
-                if (xx.Items == null)
+                if (response.Items == null)
                 {
                     mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true);
                     return;
@@ -373,7 +373,7 @@ namespace dordania.ShippingModule
 
                 // One binding source feeds every currency lookup on the form: invoice, insurance
                 // and COD.
-                currensiesBindingSource.DataSource = xx.Items;
+                currensiesBindingSource.DataSource = response.Items;
             }
         }
 
@@ -477,7 +477,7 @@ namespace dordania.ShippingModule
                 {
                     // The AllignLhuList command needs only the shipment id. The transport unit
                     // data itself is worked out on the server.
-                    BRIRENEX_ShipmentTransportUnitsControlResponse xx = sc.BRIRENEX_ShipmentTransportUnitsControl(new BRIRENEX_ShipmentTransportUnitsControlRequest()
+                    BRIRENEX_ShipmentTransportUnitsControlResponse response = sc.BRIRENEX_ShipmentTransportUnitsControl(new BRIRENEX_ShipmentTransportUnitsControlRequest()
                     {
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = this.role.Key,
@@ -485,13 +485,13 @@ namespace dordania.ShippingModule
                         ShipmentId = shipment.ShipmentId
                     });
 
-                    if (xx == null)
+                    if (response == null)
                     {
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         return;
                     }
 
-                    if (mainForm.GetLogger().LogAldedorResponse("Нова пратка", xx.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Нова пратка", response.Log, true) > 0)
                     {
                         return;
                     }                    
@@ -516,7 +516,7 @@ namespace dordania.ShippingModule
                 {
                     // GetList returns the units for the given ShipmentId, so the shipment must
                     // already have an id on the server.
-                    BRIRENEX_ShipmentTransportUnitsControlResponse xx = sc.BRIRENEX_ShipmentTransportUnitsControl(new BRIRENEX_ShipmentTransportUnitsControlRequest()
+                    BRIRENEX_ShipmentTransportUnitsControlResponse response = sc.BRIRENEX_ShipmentTransportUnitsControl(new BRIRENEX_ShipmentTransportUnitsControlRequest()
                     {
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = this.role.Key,
@@ -524,18 +524,18 @@ namespace dordania.ShippingModule
                         ShipmentId = shipment.ShipmentId
                     });
 
-                    if (xx == null)
+                    if (response == null)
                     {
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         return;
                     }
 
-                    if (mainForm.GetLogger().LogAldedorResponse("Опресняване на наличността по адреси", xx.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Опресняване на наличността по адреси", response.Log, true) > 0)
                     {
                         return;
                     }
 
-                    if (xx.Items == null)
+                    if (response.Items == null)
                     {
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true);
                         return;
@@ -543,7 +543,7 @@ namespace dordania.ShippingModule
 
                     // Replacing the data source rebuilds the tree from the server's list, so local
                     // changes to the old rows are dropped.
-                    transportUnitsBindingSource.DataSource = xx.Items;
+                    transportUnitsBindingSource.DataSource = response.Items;
                 }
             }
             catch (Exception ex)
@@ -574,7 +574,7 @@ namespace dordania.ShippingModule
                 {
                     // The row object sent here is the one the dialog edited, so the server
                     // receives its values.
-                    BRIRENEX_ShipmentTransportUnitsControlResponse xx = sc.BRIRENEX_ShipmentTransportUnitsControl(new BRIRENEX_ShipmentTransportUnitsControlRequest()
+                    BRIRENEX_ShipmentTransportUnitsControlResponse response = sc.BRIRENEX_ShipmentTransportUnitsControl(new BRIRENEX_ShipmentTransportUnitsControlRequest()
                     {
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = this.role.Key,
@@ -582,26 +582,26 @@ namespace dordania.ShippingModule
                         TransportUnit = rowToEdit
                     });
 
-                    if (xx == null)
+                    if (response == null)
                     {
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         return;
                     }
 
-                    if (mainForm.GetLogger().LogAldedorResponse("Редактиране на транспотна единица", xx.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Редактиране на транспотна единица", response.Log, true) > 0)
                     {
                         return;
                     }
 
                     // A response without the updated unit is treated as a failure, and the list is
                     // then not refreshed.
-                    if (xx.TransportUnit == null)
+                    if (response.TransportUnit == null)
                     {
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true);
                         return;
                     }
 
-                    rowToEdit = xx.TransportUnit;
+                    rowToEdit = response.TransportUnit;
                     // ResetBindings repaints the bound tree right away. LoadTransportUnits then
                     // replaces the rows with the server's copy, so the tree shows stored values
                     // and not only local ones.
@@ -625,7 +625,7 @@ namespace dordania.ShippingModule
             {
                 using (IenolasvcClient sc = new IenolasvcClient())
                 {
-                    WMS_ShippingControlResponse xx = sc.WMS_ShippingControl(new WMS_ShippingControlRequest()
+                    WMS_ShippingControlResponse response = sc.WMS_ShippingControl(new WMS_ShippingControlRequest()
                     {
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = this.role.Key,
@@ -633,18 +633,18 @@ namespace dordania.ShippingModule
                         ShipmentId = shipment.ShipmentId
                     });
 
-                    if (xx == null)
+                    if (response == null)
                     {
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
                         return;
                     }
 
-                    if (mainForm.GetLogger().LogAldedorResponse("Опресняване на наличността по адреси", xx.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("Опресняване на наличността по адреси", response.Log, true) > 0)
                     {
                         return;
                     }
 
-                    if (xx.Documents == null)
+                    if (response.Documents == null)
                     {
                         mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true);
                         return;
@@ -652,7 +652,7 @@ namespace dordania.ShippingModule
 
                     // The document items and other detail grids are not filled here; they depend
                     // on the current row of this binding source.
-                    shipmentPickingDocumentsBindingSource.DataSource = xx.Documents;
+                    shipmentPickingDocumentsBindingSource.DataSource = response.Documents;
                 }
             }
             catch (Exception ex)
