@@ -133,26 +133,26 @@ namespace dordania.Receiving
 
         private void RefillAdditionalInfo()
         {
-            string v1 = string.Format("Количества в повече: <b>{0}</b>", (this.controlBlock.ReceivingQuantityPolicy == WarehouseReceivingQuantityPolicyTypes.SetOvercount) ? "да" : "не");
-            string v2 = string.Format("Артикули в повече: <b>{0}</b>", (this.controlBlock.ReceivingExtraSkuPolicy == WarehouseReceivingExtraSkuPolicyTypes.OneSku) ? "да" : "не");
+            string overcountText = string.Format("Количества в повече: <b>{0}</b>", (this.controlBlock.ReceivingQuantityPolicy == WarehouseReceivingQuantityPolicyTypes.SetOvercount) ? "да" : "не");
+            string extraSkuText = string.Format("Артикули в повече: <b>{0}</b>", (this.controlBlock.ReceivingExtraSkuPolicy == WarehouseReceivingExtraSkuPolicyTypes.OneSku) ? "да" : "не");
             // Any lot policy other than NotSet or FromReference is shown as coming from the
             // control.
-            string v3 = string.Format("Партиди: <b>{0}</b>", (this.controlBlock.LotPolicy == LotOnEnter.NotSet) ? "не се следят" : (this.controlBlock.LotPolicy == LotOnEnter.FromReference) ? "от документа" : "от контрол");
-            string v4 = "";
+            string lotText = string.Format("Партиди: <b>{0}</b>", (this.controlBlock.LotPolicy == LotOnEnter.NotSet) ? "не се следят" : (this.controlBlock.LotPolicy == LotOnEnter.FromReference) ? "от документа" : "от контрол");
+            string extraLotText = "";
             // The extra-lot setting is shown only when lots come from the document; otherwise that
             // part of the text is empty.
             if (this.controlBlock.LotPolicy == LotOnEnter.FromReference)
             {
-                v4 = string.Format(", партиди в повече: <b>{0}</b>", (this.controlBlock.ReceivingExtraLotPolicy == WarehouseReceivingExtraLotPolicyTypes.NewLot) ? "да" : "не");
+                extraLotText = string.Format(", партиди в повече: <b>{0}</b>", (this.controlBlock.ReceivingExtraLotPolicy == WarehouseReceivingExtraLotPolicyTypes.NewLot) ? "да" : "не");
             }
-            string v5 = string.Format("Срокове на годност: <b>{0}</b>", (this.controlBlock.ExpieryDatePolicy == ExpiryDateOnEnter.NotSet) ? "не се следят" : (this.controlBlock.ExpieryDatePolicy == ExpiryDateOnEnter.FromReference) ? "от документа" : "от контрол");
-            string v6 = "";
+            string expiryText = string.Format("Срокове на годност: <b>{0}</b>", (this.controlBlock.ExpieryDatePolicy == ExpiryDateOnEnter.NotSet) ? "не се следят" : (this.controlBlock.ExpieryDatePolicy == ExpiryDateOnEnter.FromReference) ? "от документа" : "от контрол");
+            string extraExpiryText = "";
             if (this.controlBlock.ExpieryDatePolicy == ExpiryDateOnEnter.FromReference)
             {
-                v6 = string.Format(", срокове в повече: <b>{0}</b>", (this.controlBlock.ReceivingExtraExpieryPolicy == WarehouseReceivingExtraExpieryPolicyTypes.NewDate) ? "да" : "не");
+                extraExpiryText = string.Format(", срокове в повече: <b>{0}</b>", (this.controlBlock.ReceivingExtraExpieryPolicy == WarehouseReceivingExtraExpieryPolicyTypes.NewDate) ? "да" : "не");
             }
             // The text holds <b> markup, which the editor draws as HTML because of AllowHtmlDraw.
-            this.additionalInfoLabel.Text = string.Format("{0}, {1}, {2}{3}, {4}{5}", v1, v2, v3, v4, v5, v6);
+            this.additionalInfoLabel.Text = string.Format("{0}, {1}, {2}{3}, {4}{5}", overcountText, extraSkuText, lotText, extraLotText, expiryText, extraExpiryText);
         }
 
         /// <summary>
@@ -274,11 +274,11 @@ namespace dordania.Receiving
         {
             try
             {
-                decimal v1 = this.controlBlock.Items.Sum(s => s.QuantityDocument);
-                decimal v2 = this.controlBlock.Items.Sum(s => s.QuantityCounted);
+                decimal totalOrdered = this.controlBlock.Items.Sum(s => s.QuantityDocument);
+                decimal totalCounted = this.controlBlock.Items.Sum(s => s.QuantityCounted);
                 // Total counted above the total ordered paints the bar solid red at 100 instead of
                 // letting the percentage run past the bar's range.
-                if (v1 < v2)
+                if (totalOrdered < totalCounted)
                 {
                     this.OveralProgresBarEdit.StartColor = System.Drawing.Color.Red;
                     this.OveralProgresBarEdit.EndColor = System.Drawing.Color.Red;
@@ -289,14 +289,14 @@ namespace dordania.Receiving
                     this.OveralProgresBarEdit.StartColor = System.Drawing.Color.FromArgb(57, 230, 0);
                     this.OveralProgresBarEdit.EndColor = System.Drawing.Color.FromArgb(217, 255, 204);
 
-                    decimal v3 = 0.0M;
+                    decimal percentCounted = 0.0M;
                     // Worked example: 30 ordered in total and 12 counted gives 12 / 30 * 100 = 40.
-                    // With nothing ordered v1 is zero, the division throws, and the empty catch
+                    // With nothing ordered totalOrdered is zero, the division throws, and the empty catch
                     // below leaves the bar as it was.
-                    v3 = v2 / v1 * 100.0M;
+                    percentCounted = totalCounted / totalOrdered * 100.0M;
 
                     // The cast truncates toward zero, so 2 of 3 counted shows 66 rather than 67.
-                    this.OveralProgresBar.EditValue = (int)v3;
+                    this.OveralProgresBar.EditValue = (int)percentCounted;
                 }
             }
             catch
