@@ -98,25 +98,25 @@ namespace dordania.Receiving
         /// </summary>
         private void RefillAdditionalInfo()
         {
-            string p1 = string.Format("Количества в повече: <b>{0}</b>",
+            string overcountText = string.Format("Количества в повече: <b>{0}</b>",
                 (controlBlock.ReceivingQuantityPolicy == WarehouseReceivingQuantityPolicyTypes.AllowOverCount ? "да" : "не"));
-            string p2 = string.Format("Артикули в повече: <b>{0}</b>",
+            string extraSkuText = string.Format("Артикули в повече: <b>{0}</b>",
                 (controlBlock.ReceivingExtraSkuPolicy == WarehouseReceivingExtraSkuPolicyTypes.AllowReceivingExtraSku ? "да" : "не"));
-            string p3 = string.Format("Партиди: <b>{0}</b>",
+            string lotText = string.Format("Партиди: <b>{0}</b>",
                 controlBlock.LotPolicy == LotOnEnter.Lock ? "не се следят" : (controlBlock.LotPolicy == LotOnEnter.AssignFromDocument ? "от документа" : "от контрол"));
-            string p3_1 = "";
+            string extraLotText = "";
             if (controlBlock.LotPolicy == LotOnEnter.AssignFromDocument )
             {
-                p3_1 = string.Format(", партиди в повече: <b>{0}</b>",
+                extraLotText = string.Format(", партиди в повече: <b>{0}</b>",
                     (controlBlock.ReceivingExtraLotPolicy == WarehouseReceivingExtraLotPolicyTypes.AllowReceivingExtraLot ? "да" : "не"));
 
             }
-            string p4 = string.Format("Срокове на годност: <b>{0}</b>",
+            string expiryText = string.Format("Срокове на годност: <b>{0}</b>",
                 controlBlock.ExpieryDatePolicy == ExpiryDateOnEnter.Lock ? "не се следят" : (controlBlock.ExpieryDatePolicy == ExpiryDateOnEnter.AssignFromDocument ? "от документа" : "от контрол"));
-            string p4_1 = "";
+            string extraExpiryText = "";
             if (controlBlock.ExpieryDatePolicy == ExpiryDateOnEnter.AssignFromDocument)
             {
-                p4_1 = string.Format(", срокове в повече: <b>{0}</b>",
+                extraExpiryText = string.Format(", срокове в повече: <b>{0}</b>",
                     (controlBlock.ReceivingExtraExpieryPolicy == WarehouseReceivingExtraExpieryPolicyTypes.AllowReceivingExtraExpiery ? "да" : "не"));
 
             }
@@ -128,7 +128,7 @@ namespace dordania.Receiving
             colExpireDate.OptionsColumn.AllowEdit = !(controlBlock.ExpieryDatePolicy == ExpiryDateOnEnter.AssignFromDocument);
             colExpireDate.OptionsColumn.ReadOnly = controlBlock.ExpieryDatePolicy == ExpiryDateOnEnter.AssignFromDocument;
 
-            additionalInfoLabel.Text = string.Format("{0}, {1}, {2}{3}, {4}{5}", p1, p2, p3, p3_1, p4, p4_1);
+            additionalInfoLabel.Text = string.Format("{0}, {1}, {2}{3}, {4}{5}", overcountText, extraSkuText, lotText, extraLotText, expiryText, extraExpiryText);
         }
 
         /// <summary>
