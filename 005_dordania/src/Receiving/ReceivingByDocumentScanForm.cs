@@ -46,22 +46,22 @@ namespace dordania.Receiving {
             }
         }
         private void RefillAdditionalInfo(){
-            string text1 = String.Format("Количества в повече: <b>{0}</b>", controlBlock.ReceivingQuantityPolicy == WarehouseReceivingQuantityPolicyTypes.WAREHOUSE_RECEIVING_QUANTITY_POLICY_ACCEPTS ? "да" : "не");
-            string text2 = String.Format("Артикули в повече: <b>{0}</b>", controlBlock.ReceivingExtraSkuPolicy == WarehouseReceivingExtraSkuPolicyTypes.WAREHOUSE_RECEIVING_EXTRA_SKU_POLICY_ACCEPTS ? "да" : "не");
+            string overcountText = String.Format("Количества в повече: <b>{0}</b>", controlBlock.ReceivingQuantityPolicy == WarehouseReceivingQuantityPolicyTypes.WAREHOUSE_RECEIVING_QUANTITY_POLICY_ACCEPTS ? "да" : "не");
+            string extraSkuText = String.Format("Артикули в повече: <b>{0}</b>", controlBlock.ReceivingExtraSkuPolicy == WarehouseReceivingExtraSkuPolicyTypes.WAREHOUSE_RECEIVING_EXTRA_SKU_POLICY_ACCEPTS ? "да" : "не");
             // Any lot policy other than ignore or from-document is shown as coming from control.
             // Line 38 applies the same three-way rule to expiry dates.
-            string text3 = String.Format("Партиди: <b>{0}</b>", controlBlock.LotPolicy == LotOnEnter.LOT_ON_ENTER_IGNORE ? "не се следят" : (controlBlock.LotPolicy == LotOnEnter.LOT_ON_ENTER_FROM_DOCUMENT ? "от документа" : "от контрол"));
-            string text4 = String.Empty;
+            string lotText = String.Format("Партиди: <b>{0}</b>", controlBlock.LotPolicy == LotOnEnter.LOT_ON_ENTER_IGNORE ? "не се следят" : (controlBlock.LotPolicy == LotOnEnter.LOT_ON_ENTER_FROM_DOCUMENT ? "от документа" : "от контрол"));
+            string extraLotText = String.Empty;
             // The extra-lot flag only means something when lots come from the document, so it is
             // left out otherwise. Line 40 does the same for extra expiry dates.
-            if(controlBlock.LotPolicy == LotOnEnter.LOT_ON_ENTER_FROM_DOCUMENT) text4 = String.Format(", партиди в повече: <b>{0}</b>", controlBlock.ReceivingExtraLotPolicy == WarehouseReceivingExtraLotPolicyTypes.WAREHOUSE_RECEIVING_EXTRA_LOT_POLICY_ACCEPTS ? "да" : "не");
-            string text5 = String.Format("Срокове на годност: <b>{0}</b>", controlBlock.ExpieryDatePolicy == ExpiryDateOnEnter.EXPIRY_DATE_ON_ENTER_IGNORE ? "не се следят" : (controlBlock.ExpieryDatePolicy == ExpiryDateOnEnter.EXPIRY_DATE_ON_ENTER_FROM_DOCUMENT ? "от документа" : "от контрол"));
-            string text6 = String.Empty;
-            if(controlBlock.ExpieryDatePolicy == ExpiryDateOnEnter.EXPIRY_DATE_ON_ENTER_FROM_DOCUMENT) text6 = String.Format(", срокове в повече: <b>{0}</b>", controlBlock.ReceivingExtraExpieryPolicy == WarehouseReceivingExtraExpieryPolicyTypes.WAREHOUSE_RECEIVING_EXTRA_EXPIERY_POLICY_ACCEPTS ? "да" : "не");
-            // text4 and text6 carry their own leading comma, so they are joined with no separator.
+            if(controlBlock.LotPolicy == LotOnEnter.LOT_ON_ENTER_FROM_DOCUMENT) extraLotText = String.Format(", партиди в повече: <b>{0}</b>", controlBlock.ReceivingExtraLotPolicy == WarehouseReceivingExtraLotPolicyTypes.WAREHOUSE_RECEIVING_EXTRA_LOT_POLICY_ACCEPTS ? "да" : "не");
+            string expiryText = String.Format("Срокове на годност: <b>{0}</b>", controlBlock.ExpieryDatePolicy == ExpiryDateOnEnter.EXPIRY_DATE_ON_ENTER_IGNORE ? "не се следят" : (controlBlock.ExpieryDatePolicy == ExpiryDateOnEnter.EXPIRY_DATE_ON_ENTER_FROM_DOCUMENT ? "от документа" : "от контрол"));
+            string extraExpiryText = String.Empty;
+            if(controlBlock.ExpieryDatePolicy == ExpiryDateOnEnter.EXPIRY_DATE_ON_ENTER_FROM_DOCUMENT) extraExpiryText = String.Format(", срокове в повече: <b>{0}</b>", controlBlock.ReceivingExtraExpieryPolicy == WarehouseReceivingExtraExpieryPolicyTypes.WAREHOUSE_RECEIVING_EXTRA_EXPIERY_POLICY_ACCEPTS ? "да" : "не");
+            // extraLotText and extraExpiryText carry their own leading comma, so they are joined with no separator.
             // Example: "..., Партиди: <b>от документа</b>, партиди в повече: <b>да</b>, ...". The
             // label draws HTML, so the <b> tags render as bold.
-            this.additionalInfoLabel.Text = String.Format("{0}, {1}, {2}{3}, {4}{5}", text1, text2, text3, text4, text5, text6);
+            this.additionalInfoLabel.Text = String.Format("{0}, {1}, {2}{3}, {4}{5}", overcountText, extraSkuText, lotText, extraLotText, expiryText, extraExpiryText);
         }
         private void UpdateControls(){
             // Document-side lot and expiry columns appear only when the value comes from the
