@@ -49,11 +49,11 @@ namespace dordania.Receiving {
             string overcountText = String.Format("Количества в повече: <b>{0}</b>", controlBlock.ReceivingQuantityPolicy == WarehouseReceivingQuantityPolicyTypes.WAREHOUSE_RECEIVING_QUANTITY_POLICY_ACCEPTS ? "да" : "не");
             string extraSkuText = String.Format("Артикули в повече: <b>{0}</b>", controlBlock.ReceivingExtraSkuPolicy == WarehouseReceivingExtraSkuPolicyTypes.WAREHOUSE_RECEIVING_EXTRA_SKU_POLICY_ACCEPTS ? "да" : "не");
             // Any lot policy other than ignore or from-document is shown as coming from control.
-            // Line 38 applies the same three-way rule to expiry dates.
+            // The expiry-date text below applies the same three-way rule.
             string lotText = String.Format("Партиди: <b>{0}</b>", controlBlock.LotPolicy == LotOnEnter.LOT_ON_ENTER_IGNORE ? "не се следят" : (controlBlock.LotPolicy == LotOnEnter.LOT_ON_ENTER_FROM_DOCUMENT ? "от документа" : "от контрол"));
             string extraLotText = String.Empty;
             // The extra-lot flag only means something when lots come from the document, so it is
-            // left out otherwise. Line 40 does the same for extra expiry dates.
+            // left out otherwise. The extra-expiry text below does the same.
             if(controlBlock.LotPolicy == LotOnEnter.LOT_ON_ENTER_FROM_DOCUMENT) extraLotText = String.Format(", партиди в повече: <b>{0}</b>", controlBlock.ReceivingExtraLotPolicy == WarehouseReceivingExtraLotPolicyTypes.WAREHOUSE_RECEIVING_EXTRA_LOT_POLICY_ACCEPTS ? "да" : "не");
             string expiryText = String.Format("Срокове на годност: <b>{0}</b>", controlBlock.ExpieryDatePolicy == ExpiryDateOnEnter.EXPIRY_DATE_ON_ENTER_IGNORE ? "не се следят" : (controlBlock.ExpieryDatePolicy == ExpiryDateOnEnter.EXPIRY_DATE_ON_ENTER_FROM_DOCUMENT ? "от документа" : "от контрол"));
             string extraExpiryText = String.Empty;
