@@ -24,7 +24,7 @@ using dordania.Finances;
 
 namespace dordania
 {
-    public partial class ribbonPageGroupFinancesFp:RibbonForm, IMessageReceiver
+    public partial class WarehouseManagerForm:RibbonForm, IMessageReceiver
     {
 
         //=========================================================================

@@ -61,7 +61,7 @@ namespace tests
                 var config = new WmsWarehouseConfig { WarehouseId = 2 };
                 var roleConfig = new WmsWarehouseRoleConfig { RoleKey = "test", WarehouseId = 2, PdaExecShippingManager = true };
                 server.Store.Save(new WarehoseConfigTemplate { Config = config, RoleTemplates = new List<WarehoseConfigRoleTemplate> { new WarehoseConfigRoleTemplate { RoleKey = "test", Config = roleConfig } } });
-                using (var form = new dordania.ribbonPageGroupFinancesFp(server.MainForm, server.Role, config, roleConfig))
+                using (var form = new dordania.WarehouseManagerForm(server.MainForm, server.Role, config, roleConfig))
                 {
                     form.Show();
                     server.WaitFor(() => !Private.Get<bool>(form, "inInitialization"));

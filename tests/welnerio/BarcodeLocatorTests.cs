@@ -45,7 +45,7 @@ namespace tests
                     f.DialogResult = DialogResult.Cancel;
                 });
 
-                using (var form = new dordania.ribbonPageGroupFinancesFp(server.MainForm, server.Role, new WmsWarehouseConfig { WarehouseId = 1, WarehouseGroupId = 1 }, new WmsWarehouseRoleConfig { WarehouseId = 1 }))
+                using (var form = new dordania.WarehouseManagerForm(server.MainForm, server.Role, new WmsWarehouseConfig { WarehouseId = 1, WarehouseGroupId = 1 }, new WmsWarehouseRoleConfig { WarehouseId = 1 }))
                 {
                     server.Errors.Clear();
                     Field<DevExpress.XtraBars.BarButtonItem>(form, "btnBarcodeLocator").PerformClick();

@@ -168,7 +168,7 @@ namespace dordania.Navigator
                 //Проверка дали формата за този склад вече не е отворен
                 foreach (Form f in mainForm.GetOpenedForms())
                 {
-                    if (!(f is ribbonPageGroupFinancesFp wsf))
+                    if (!(f is WarehouseManagerForm wsf))
                         continue;
                     if (wsf.RoleConfig.WarehouseId != warehouseRoleConfig.WarehouseId)
                         continue;
@@ -179,7 +179,7 @@ namespace dordania.Navigator
                 // above never leave it on screen.
                 w.ShowPP(this, "Стартиране", $"Зареждане на данните за склад {x.WarehouseName}");
                 //Стартиране на склада
-                new ribbonPageGroupFinancesFp(mainForm, role, warehouseConfig, warehouseRoleConfig)
+                new WarehouseManagerForm(mainForm, role, warehouseConfig, warehouseRoleConfig)
                 {
                     MdiParent = mainForm.GetMainForm()
                 }.Show();

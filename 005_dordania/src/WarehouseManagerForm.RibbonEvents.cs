@@ -1,5 +1,5 @@
 namespace dordania {
-    public partial class ribbonPageGroupFinancesFp : DevExpress.XtraBars.Ribbon.RibbonForm, welnerio.IMessageReceiver {
+    public partial class WarehouseManagerForm : DevExpress.XtraBars.Ribbon.RibbonForm, welnerio.IMessageReceiver {
         private void BtnNewDeliveryDocument_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
             deliveryDocumentsControl.NewDocument();
         }

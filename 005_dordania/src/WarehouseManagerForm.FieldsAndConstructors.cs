@@ -18,7 +18,7 @@ using dordania.ShippingModule;
 using dordania.Finances;
 
 namespace dordania {
-	public partial class ribbonPageGroupFinancesFp : RibbonForm, IMessageReceiver {
+	public partial class WarehouseManagerForm : RibbonForm, IMessageReceiver {
 		/// <summary>
 		/// Set once in the full constructor and passed on to every hosted view.
 		/// </summary>
@@ -297,11 +297,11 @@ namespace dordania {
 		/// This constructor only builds the designer layout. It leaves mainForm, role, config and
 		/// all views null, so code that needs them must not run on an instance created this way.
 		/// </summary>
-		public ribbonPageGroupFinancesFp() {
+		public WarehouseManagerForm() {
 			InitializeComponent();
 		}
 
-		public ribbonPageGroupFinancesFp(IMainForm MainForm, RoleContainer Role, WmsWarehouseConfig Config, WmsWarehouseRoleConfig RoleConfig) {
+		public WarehouseManagerForm(IMainForm MainForm, RoleContainer Role, WmsWarehouseConfig Config, WmsWarehouseRoleConfig RoleConfig) {
 			// Set before InitializeComponent so the flag is already true while the designer code
 			// runs and raises events.
 			inInitialization = true;

@@ -19,7 +19,7 @@ using welnerio.Utils;
 
 namespace dordania
 {
-    public partial class ribbonPageGroupFinancesFp : DevExpress.XtraBars.Ribbon.RibbonForm, IMessageReceiver
+    public partial class WarehouseManagerForm : DevExpress.XtraBars.Ribbon.RibbonForm, IMessageReceiver
     {
         private void btnUninvoicedPositionsReportCreate_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {

@@ -4,12 +4,12 @@ using DevExpress.XtraEditors.Repository;
 
 namespace dordania
 {
-    public partial class ribbonPageGroupFinancesFp : DevExpress.XtraBars.Ribbon.RibbonForm, welnerio.IMessageReceiver
+    public partial class WarehouseManagerForm : DevExpress.XtraBars.Ribbon.RibbonForm, welnerio.IMessageReceiver
     {
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ribbonPageGroupFinancesFp));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(WarehouseManagerForm));
             this.RibbonControl = new DevExpress.XtraBars.Ribbon.RibbonControl();
             this.il16 = new DevExpress.Utils.ImageCollection();
             this.BtnNewDeliveryOrder = new DevExpress.XtraBars.BarButtonItem();

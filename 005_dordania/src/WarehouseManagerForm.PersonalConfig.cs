@@ -11,7 +11,7 @@ using enolasoapclient.AldedorSvc;
 namespace dordania
 
 {
-    public partial class ribbonPageGroupFinancesFp : RibbonForm, IMessageReceiver
+    public partial class WarehouseManagerForm : RibbonForm, IMessageReceiver
     {
         /// <summary>
         /// Builds a default config, lets the stored personal copy replace it, then pushes the

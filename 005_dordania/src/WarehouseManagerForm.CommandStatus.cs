@@ -24,7 +24,7 @@ using zendelio.Utils;
 
 namespace dordania
 {
-    public partial class ribbonPageGroupFinancesFp : DevExpress.XtraBars.Ribbon.RibbonForm, IMessageReceiver
+    public partial class WarehouseManagerForm : DevExpress.XtraBars.Ribbon.RibbonForm, IMessageReceiver
     {
         void UpdateCommandStatus()
         {
