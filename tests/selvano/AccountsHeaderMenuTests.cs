@@ -11,7 +11,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// A right click on a column header (issue 79, J37, J31): the CRM accounts grid (AccountsControl), whose view shows its own menu on
+    /// A right click on a column header: the CRM accounts grid (AccountsControl), whose view shows its own menu on
     /// a right click, opens only that menu, and its "Избор на всички" checks every account; the managers' courses view, which shows
     /// none, offers the column menu ("Скрий колоната").
     /// </summary>

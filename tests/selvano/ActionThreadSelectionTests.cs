@@ -7,7 +7,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// selvano's daily activity list (J43): a thread lists its first action and the ones that answer it, not
+    /// selvano's daily activity list: a thread lists its first action and the ones that answer it, not
     /// another thread's.
     /// </summary>
     public class SelvanoActionThreadSelectionTests

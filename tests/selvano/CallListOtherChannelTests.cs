@@ -7,7 +7,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The everyday shared call list's "По друг канал" (J57): the item is closed, the other stays active, and its customer is listed
+    /// The everyday shared call list's "По друг канал": the item is closed, the other stays active, and its customer is listed
     /// among the customer exceptions beside those there before.
     /// </summary>
     public class SelvanoCallListOtherChannelTests

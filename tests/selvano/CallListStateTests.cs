@@ -7,7 +7,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The everyday shared call list (J57): an item closed after its call leaves the active items and is listed among the closed,
+    /// The everyday shared call list: an item closed after its call leaves the active items and is listed among the closed,
     /// with when, also one closed with a negative result; one kept open for a call back stays active; one cancelled among the cancelled.
     /// </summary>
     public class SelvanoCallListStateTests

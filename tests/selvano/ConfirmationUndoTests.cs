@@ -10,7 +10,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The customer-service list's admin menu (J50) offers to undo a confirmation only for a confirmed (Valid) request, and the
+    /// The customer-service list's admin menu offers to undo a confirmation only for a confirmed (Valid) request, and the
     /// undo reaches that request's row in the reloaded list.
     /// </summary>
     public class SelvanoConfirmationUndoTests

@@ -9,8 +9,8 @@ namespace tests
 {
     /// <summary>
     /// What the CRM desks do reaches the rows they list: an incoming e-mail processed into an account's request leaves the
-    /// registered e-mails and is listed among the processed (J52); a call-list item processed shows who processed it and when (J57);
-    /// a customer's call-list exception lifted is kept, listed among the removed with who, when and why, not dropped (J56).
+    /// registered e-mails and is listed among the processed; a call-list item processed shows who processed it and when;
+    /// a customer's call-list exception lifted is kept, listed among the removed with who, when and why, not dropped.
     /// </summary>
     public class SelvanoCrmState2Tests
     {

@@ -11,7 +11,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The CRM's daily actions tree (selvano DailyActionsControl's ActionsTree, J43, issue 76): the tree's value rule on IsDeleted
+    /// The CRM's daily actions tree (selvano DailyActionsControl's ActionsTree): the tree's value rule on IsDeleted
     /// strikes out a deleted action's row as the tree draws it, and leaves an active one plain.
     /// </summary>
     public class DailyActionsTreeRulesTests

@@ -10,7 +10,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The CRM's daily activity (selvano DailyActionsControl, J43, J40): the row a user clicks in the two-line list is the
+    /// The CRM's daily activity (selvano DailyActionsControl): the row a user clicks in the two-line list is the
     /// current action, the one its row actions take.
     /// </summary>
     public class DailyActivityRowClickTests

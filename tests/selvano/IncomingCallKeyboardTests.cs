@@ -8,7 +8,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The incoming call (selvano IncomingPhoneCallCreateForm, J39): an account found and chosen while the focus stays in the
+    /// The incoming call (selvano IncomingPhoneCallCreateForm): an account found and chosen while the focus stays in the
     /// search box (the keyboard's way) shows the call's page with "Запис" on; the page switches don't move the focus into
     /// the box again, whose Enter would go back to the search and turn "Запис" off.
     /// </summary>

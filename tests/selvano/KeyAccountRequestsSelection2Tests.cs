@@ -9,7 +9,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// selvano's key-account desk (ShipmentRequestBrowserForKeyAccountsForm, J54): "active" and "closed" list the requests in the states each asks for;
+    /// selvano's key-account desk (ShipmentRequestBrowserForKeyAccountsForm): "active" and "closed" list the requests in the states each asks for;
     /// the user clears a manager's tick in the users filter with the mouse, and the list then holds only the requests of the ticked manager's accounts.
     /// </summary>
     public class SelvanoKeyAccountRequestsSelection2Tests

@@ -11,7 +11,7 @@ namespace tests
 {
     /// <summary>
     /// selvano's planned calls and meetings: a call planned from the CRM window is listed with its text in the daily list and
-    /// cancelled from it (J39); a planned and a held meeting are listed with their texts (J40).
+    /// cancelled from it; a planned and a held meeting are listed with their texts.
     /// </summary>
     public class SelvanoPlannedActionsTests
     {

@@ -9,7 +9,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// selvano's planned meeting (J40, and the planned call's editor of J39): its "Дата и час" shows the date with its time, and
+    /// selvano's planned meeting (and the planned call's editor): its "Дата и час" shows the date with its time, and
     /// a date and time typed there is the one the meeting is saved with.
     /// </summary>
     public class PlannedMeetingTimeTypingTests

@@ -9,7 +9,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The server stand-in's seed as the CRM's incoming call (J39) reads it: a company chosen in the
+    /// The server stand-in's seed as the CRM's incoming call reads it: a company chosen in the
     /// search is attached by the CRM account of its own SubjectId, not by another firm's.
     /// </summary>
     public class SeededIncomingCallTests

@@ -8,7 +8,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// selvano's shipment-request editor (J47): "Създаване на пратка" asks for the payment conditions the look-up lists from the
+    /// selvano's shipment-request editor: "Създаване на пратка" asks for the payment conditions the look-up lists from the
     /// role's configuration, and with one chosen makes the shipment on the transport line picked for the request.
     /// </summary>
     public class SelvanoShipmentFromRequestTests

@@ -9,7 +9,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// sytaria's reports (J117–J119): a report shows the rows of the period its dates choose.
+    /// sytaria's reports: a report shows the rows of the period its dates choose.
     /// </summary>
     public class SytariaReportPeriodSelectionTests
     {
