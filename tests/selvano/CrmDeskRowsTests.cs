@@ -12,7 +12,7 @@ namespace tests
     /// registered e-mails and is listed among the processed; a call-list item processed shows who processed it and when;
     /// a customer's call-list exception lifted is kept, listed among the removed with who, when and why, not dropped.
     /// </summary>
-    public class SelvanoCrmState2Tests
+    public class SelvanoCrmDeskRowsTests
     {
         [Fact]
         public void ProcessedEmailIsListedAsProcessedAndTheOtherStaysRegistered()
