@@ -12,7 +12,7 @@ namespace tests
     /// selvano's key-account desk (ShipmentRequestBrowserForKeyAccountsForm): "active" and "closed" list the requests in the states each asks for;
     /// the user clears a manager's tick in the users filter with the mouse, and the list then holds only the requests of the ticked manager's accounts.
     /// </summary>
-    public class SelvanoKeyAccountRequestsSelection2Tests
+    public class SelvanoKeyAccountRequestsSelectionTests
     {
         private static object Field(object owner, string name)
         {
