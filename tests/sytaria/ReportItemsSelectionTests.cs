@@ -11,7 +11,7 @@ namespace tests
     /// <summary>
     /// sytaria's reports: a report whose rows are the Items of one container shows those of the period its dates choose.
     /// </summary>
-    public class ReportItemsSelection3Tests
+    public class ReportItemsSelectionTests
     {
         private static object Field(object owner, string name)
         {
