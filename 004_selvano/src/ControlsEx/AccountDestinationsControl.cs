@@ -110,7 +110,7 @@ namespace selvano.ControlsEx
         if (this.Client != null)
         {
           this.Client.Close();
-          this.Client = (IenolasvcClient) null;
+          this.Client = null;
         }
         this.Client = new IenolasvcClient();
         this.Client.CRM_AccountTransportDetailsControlCompleted += new EventHandler<CRM_AccountTransportDetailsControlCompletedEventArgs>(this.Client_CRM_AccountTransportDetailsControlCompleted);
@@ -127,8 +127,8 @@ namespace selvano.ControlsEx
         // A failure while starting the call empties the grid and puts the reason in tty. The timer
         // stays armed and later brings that text into view.
         this.DestinationsBindingSource.Clear();
-        ((Control) this.tty).Visible = true;
-        ((Control) this.tty).Text = string.Format("Проблем при зареждане на действията за клиент {0}: {1}", (object) this.CRMAccountName, (object) ExceptionMessageFormatter.FormatExceptionMessage(ex));
+        this.tty.Visible = true;
+        this.tty.Text = string.Format("Проблем при зареждане на действията за клиент {0}: {1}", this.CRMAccountName, ExceptionMessageFormatter.FormatExceptionMessage(ex));
       }
     }
 
@@ -136,7 +136,7 @@ namespace selvano.ControlsEx
       object sender,
       CRM_AccountTransportDetailsControlCompletedEventArgs e)
     {
-      if (sender != (object) this.Client)
+      if (sender != this.Client)
         return;
       try
       {
@@ -153,16 +153,16 @@ namespace selvano.ControlsEx
           StringBuilder stringBuilder = new StringBuilder();
           // Joins every step as "message (code)" on its own line. For example, two steps give "A
           // (1)" and "B (2)" on two lines.
-          foreach (ProcedureStepLog procedureStepLog in (IEnumerable<ProcedureStepLog>) e.Result.Log.ProcedureStepLog)
+          foreach (ProcedureStepLog procedureStepLog in e.Result.Log.ProcedureStepLog)
           {
-            stringBuilder.AppendFormat("{0} ({1})", (object) procedureStepLog.EventMessage, (object) procedureStepLog.EventCode);
+            stringBuilder.AppendFormat("{0} ({1})", procedureStepLog.EventMessage, procedureStepLog.EventCode);
             stringBuilder.AppendLine();
           }
           throw new ServiceCallCompletedWithInternalErrors("", stringBuilder.ToString());
         }
         // The grid and the read-only note editor bind to the same source, so the note follows the
         // current row.
-        this.DestinationsBindingSource.DataSource = (object) e.Result.Items;
+        this.DestinationsBindingSource.DataSource = e.Result.Items;
         // Only a clean result stops the timer and returns to page 1. Every error path leaves the
         // timer running.
         this.ShowRefillPage.Enabled = false;
@@ -171,16 +171,16 @@ namespace selvano.ControlsEx
       catch (ServiceCallCompletedWithInternalErrors ex)
       {
         this.DestinationsBindingSource.Clear();
-        string text = string.Format("Проблем при зареждане на действията за клиент {0}: {1}", (object) this.CRMAccountName, (object) ExceptionMessageFormatter.FormatExceptionMessage((Exception) ex));
-        ((Control) this.tty).Visible = true;
-        ((Control) this.tty).Text = text;
+        string text = string.Format("Проблем при зареждане на действията за клиент {0}: {1}", this.CRMAccountName, ExceptionMessageFormatter.FormatExceptionMessage(ex));
+        this.tty.Visible = true;
+        this.tty.Text = text;
       }
       catch (Exception ex)
       {
         this.DestinationsBindingSource.Clear();
-        string text = string.Format("Проблем при зареждане на действията за клиент {0}: {1}", (object) this.CRMAccountName, (object) ExceptionMessageFormatter.FormatExceptionMessage(ex));
-        ((Control) this.tty).Visible = true;
-        ((Control) this.tty).Text = text;
+        string text = string.Format("Проблем при зареждане на действията за клиент {0}: {1}", this.CRMAccountName, ExceptionMessageFormatter.FormatExceptionMessage(ex));
+        this.tty.Visible = true;
+        this.tty.Text = text;
       }
       finally
       {
@@ -190,13 +190,13 @@ namespace selvano.ControlsEx
           if (this.Client != null)
           {
             this.Client.Close();
-            this.Client = (IenolasvcClient) null;
+            this.Client = null;
           }
         }
         catch
         {
           this.Client.Abort();
-          this.Client = (IenolasvcClient) null;
+          this.Client = null;
         }
       }
     }
@@ -233,12 +233,12 @@ namespace selvano.ControlsEx
         // reaches the service.
         if (current.RelationType == CRMAccountBrirenexDetailRelaionsTypes.Traffic)
         {
-          this.MainForm.GetLogger().LogError(string.Format("По дестинация {0}-{1} има трафик. Дестинациите по които има трафик не подлежат на изтриване.", (object) current.CountryFromCode, (object) current.CountryToCode), true);
+          this.MainForm.GetLogger().LogError(string.Format("По дестинация {0}-{1} има трафик. Дестинациите по които има трафик не подлежат на изтриване.", current.CountryFromCode, current.CountryToCode), true);
         }
         else
         {
           // Any answer other than Yes cancels.
-          if (XtraMessageBox.Show(string.Format("Изтриване на дестинация {0} - {1} на клиент {2}. Моля потвърдете", (object) current.CountryFromCode, (object) current.CountryToCode, (object) this.CRMAccountName), "Изтриване на контакт", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+          if (XtraMessageBox.Show(string.Format("Изтриване на дестинация {0} - {1} на клиент {2}. Моля потвърдете", current.CountryFromCode, current.CountryToCode, this.CRMAccountName), "Изтриване на контакт", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
             return;
           // A separate synchronous client is used, so this call does not touch the shared Client
           // that refills open and close.
@@ -266,7 +266,7 @@ namespace selvano.ControlsEx
       catch (Exception ex)
       {
         // Any exception during delete ends in this message box rather than leaving the control.
-        int num = (int)XtraMessageBox.Show(string.Format("Проблем при изтриване на дестинация за клиент {0}: {1}", (object) this.CRMAccountName, (object) ExceptionMessageFormatter.FormatExceptionMessage(ex)), "Изтриване на дестинация", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        XtraMessageBox.Show(string.Format("Проблем при изтриване на дестинация за клиент {0}: {1}", this.CRMAccountName, ExceptionMessageFormatter.FormatExceptionMessage(ex)), "Изтриване на дестинация", MessageBoxButtons.OK, MessageBoxIcon.Hand);
       }
     }
 
