@@ -67,10 +67,10 @@ namespace selvano
         {
 
             if (crmManagerConfig == null) crmManagerConfig = new CrmManagerConfig();
-            crmManagerConfig.ClientId1 = 1;
-            crmManagerConfig.ModuleId = 400001;
+            crmManagerConfig.ClientId1 = (int)id1_types.id1_Client;
+            crmManagerConfig.ModuleId = (int)ModuleTypes.ModuleType_CRM;
             crmManagerConfig.RoleKey = "";
-            crmManagerConfig.SystemId = 40;
+            crmManagerConfig.SystemId = (int)enolasys_types.enolasys_MGR;
             using (IenolasvcClient cl = new IenolasvcClient())
             {
                 COM_MdoControlResponse resp = cl.COM_MdoControl(new COM_MdoControlRequest()
@@ -94,10 +94,10 @@ namespace selvano
             }
 
             if (crmManagerRoleConfig == null) crmManagerRoleConfig = new CrmManagerRoleConfig();
-            crmManagerRoleConfig.ClientId1 = 1;
-            crmManagerRoleConfig.ModuleId = 400001;
+            crmManagerRoleConfig.ClientId1 = (int)id1_types.id1_Client;
+            crmManagerRoleConfig.ModuleId = (int)ModuleTypes.ModuleType_CRM;
             crmManagerRoleConfig.RoleKey = role.Key;
-            crmManagerRoleConfig.SystemId = 40;
+            crmManagerRoleConfig.SystemId = (int)enolasys_types.enolasys_MGR;
             using (IenolasvcClient cl = new IenolasvcClient())
             {
                 COM_MdoControlResponse resp = cl.COM_MdoControl(new COM_MdoControlRequest()
