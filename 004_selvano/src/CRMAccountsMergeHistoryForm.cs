@@ -21,7 +21,7 @@ namespace selvano
             ClientSize = new System.Drawing.Size(900, 560);
 
             accountsControl = new AccountsControl(MainForm, Role, AccountsControl.AccountControlSearchModeTypes.Client, AccountsControl.AccountControlEditModeTypes.NoEditOptions, this);
-            accountsControl.Config = new welnerio.Utils.MdoUtils(MainForm, Role).LoadMdo(new CrmManagerConfig { SystemId = 40, ModuleId = 400001, RoleKey = "", ClientId1 = 1 }, false) as CrmManagerConfig;
+            accountsControl.Config = new welnerio.Utils.MdoUtils(MainForm, Role).LoadMdo(new CrmManagerConfig { SystemId = (int)enolasys_types.enolasys_MGR, ModuleId = (int)ModuleTypes.ModuleType_CRM, RoleKey = "", ClientId1 = (int)id1_types.id1_Client }, false) as CrmManagerConfig;
             accountsControl.Parent = this;
             accountsControl.Dock = DockStyle.Fill;
             accountsControl.ClearStatusList();
