@@ -78,10 +78,10 @@ namespace selvano.CallLists
         private void LoadConfig()
         {
             config = new CrmManagerConfig();
-            config.SystemId = 40;
-            config.ModuleId = 400001;
+            config.SystemId = (int)enolasys_types.enolasys_MGR;
+            config.ModuleId = (int)ModuleTypes.ModuleType_CRM;
             config.RoleKey = "";
-            config.ClientId1 = 1;
+            config.ClientId1 = (int)id1_types.id1_Client;
 
             MdoUtils mdoUtils = new MdoUtils(mainForm, role);
             config = mdoUtils.LoadMdo(config, false) as CrmManagerConfig;
