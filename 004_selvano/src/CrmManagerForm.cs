@@ -267,10 +267,10 @@ namespace selvano
                 this.crmManagerConfig = new CrmManagerConfig();
             }
 
-            this.crmManagerConfig.ClientId1 = 1;
-            this.crmManagerConfig.ModuleId = 400001;
+            this.crmManagerConfig.ClientId1 = (int)id1_types.id1_Client;
+            this.crmManagerConfig.ModuleId = (int)ModuleTypes.ModuleType_CRM;
             this.crmManagerConfig.RoleKey = "";
-            this.crmManagerConfig.SystemId = 40;
+            this.crmManagerConfig.SystemId = (int)enolasys_types.enolasys_MGR;
             using (IenolasvcClient client = new IenolasvcClient())
             {
                 var resp = client.COM_MdoControl(new COM_MdoControlRequest()
@@ -310,10 +310,10 @@ namespace selvano
                 this.crmManagerRoleConfig = new CrmManagerRoleConfig();
             }
 
-            this.crmManagerRoleConfig.ClientId1 = 1;
-            this.crmManagerRoleConfig.ModuleId = 400001;
+            this.crmManagerRoleConfig.ClientId1 = (int)id1_types.id1_Client;
+            this.crmManagerRoleConfig.ModuleId = (int)ModuleTypes.ModuleType_CRM;
             this.crmManagerRoleConfig.RoleKey = this.role.Key;
-            this.crmManagerRoleConfig.SystemId = 40;
+            this.crmManagerRoleConfig.SystemId = (int)enolasys_types.enolasys_MGR;
             using (IenolasvcClient client = new IenolasvcClient())
             {
                 var resp = client.COM_MdoControl(new COM_MdoControlRequest()
