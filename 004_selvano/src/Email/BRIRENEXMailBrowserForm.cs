@@ -1087,7 +1087,7 @@ namespace selvano.Email
             {
                 filterByDepartments = new EmailatorMailsByRole()
                 {
-                    SystemId = 40,
+                    SystemId = (int)enolasys_types.enolasys_MGR,
                     ModuleId = 400002,
                     RoleId = role.RoleId,
                     RoleKey = role.Key
