@@ -115,10 +115,10 @@ namespace selvano.ShipmentRequest
         crmManagerConfig = new CrmManagerConfig();
       }
       // The fixed ids select which configuration the server loads into the container.
-      crmManagerConfig.ClientId1 = 1;
-      crmManagerConfig.ModuleId = 400001;
+      crmManagerConfig.ClientId1 = (int)id1_types.id1_Client;
+      crmManagerConfig.ModuleId = (int)ModuleTypes.ModuleType_CRM;
       crmManagerConfig.RoleKey = "";
-      crmManagerConfig.SystemId = 40;
+      crmManagerConfig.SystemId = (int)enolasys_types.enolasys_MGR;
 
       using (enolasoapclient.AldedorSvc.IenolasvcClient proxy = new enolasoapclient.AldedorSvc.IenolasvcClient())
       {
@@ -623,7 +623,7 @@ namespace selvano.ShipmentRequest
       {
         this.filterByDepartments = new EmailatorMailsByRole()
         {
-          SystemId = 40,
+          SystemId = (int)enolasys_types.enolasys_MGR,
           ModuleId = 400002,
           RoleId = role.RoleId,
           RoleKey = role.Key
