@@ -122,7 +122,7 @@ namespace selvano.ShipmentRequest
         {
             try
             {
-                this.crmManagerConfig = new CrmManagerConfig() { ClientId1 = 1, ModuleId = 400001, RoleKey = "", SystemId = 40 };
+                this.crmManagerConfig = new CrmManagerConfig() { ClientId1 = (int)id1_types.id1_Client, ModuleId = (int)ModuleTypes.ModuleType_CRM, RoleKey = "", SystemId = (int)enolasys_types.enolasys_MGR };
                 this.crmManagerConfig = new MdoUtils(mainForm, role).LoadMdo(this.crmManagerConfig, false) as CrmManagerConfig;
                 if (this.crmManagerConfig == null)
                 {
@@ -133,7 +133,7 @@ namespace selvano.ShipmentRequest
                 this.config = new CrmManagerKACConfig()
                 {
                     Authorized = false,
-                    SystemId = 40,
+                    SystemId = (int)enolasys_types.enolasys_MGR,
                     ModuleId = 500,
                     RoleKey = this.role.Key,
                     ClientId1 = this.companyId
