@@ -81,10 +81,10 @@ namespace selvano.ShipmentRequest
                     crmManagerConfig = new CrmManagerConfig();
                 }
 
-                crmManagerConfig.ClientId1 = 1;
-                crmManagerConfig.ModuleId = 400001;
+                crmManagerConfig.ClientId1 = (int)id1_types.id1_Client;
+                crmManagerConfig.ModuleId = (int)ModuleTypes.ModuleType_CRM;
                 crmManagerConfig.RoleKey = "";
-                crmManagerConfig.SystemId = 40;
+                crmManagerConfig.SystemId = (int)enolasys_types.enolasys_MGR;
 
 
                 using (var ec = new enolasoapclient.AldedorSvc.IenolasvcClient())
