@@ -129,10 +129,10 @@ namespace selvano.ShipmentRequest
 		void LoadConfig()
 		{
 			config = new CrmManagerConfig();
-			config.SystemId = 40;
-			config.ModuleId = 400001;
+			config.SystemId = (int)enolasys_types.enolasys_MGR;
+			config.ModuleId = (int)ModuleTypes.ModuleType_CRM;
 			config.RoleKey = "";
-			config.ClientId1 = 1;
+			config.ClientId1 = (int)id1_types.id1_Client;
 
 			welnerio.Utils.MdoUtils mdoUtils = new welnerio.Utils.MdoUtils(mainForm, role);
 			// Извличаме конфигурацията //
