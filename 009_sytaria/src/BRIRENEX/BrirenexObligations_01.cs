@@ -308,8 +308,7 @@ namespace sytaria.BRIRENEX
                     AttachmentName = AttachmentName
                 } , null);
 
-                System.Windows.Forms.Form form = (System.Windows.Forms.Form)emailForm;
-                form.ShowDialog();
+                emailForm.ShowDialog();
             }
         }
 
