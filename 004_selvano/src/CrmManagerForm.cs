@@ -1381,19 +1381,19 @@ namespace selvano
         /// </summary>
         private void dailyActivityPeriodBack_HiddenEditor(object sender, ItemClickEventArgs e)
         {
-            PeriodFilterItem pfi1 = this.dailyActivityPeriodBack.EditValue as PeriodFilterItem;
-            if (pfi1 == null) { return; }
+            PeriodFilterItem periodFilterItem = this.dailyActivityPeriodBack.EditValue as PeriodFilterItem;
+            if (periodFilterItem == null) { return; }
 
-            if (pfi1.ItemType == PeriodFilterItemTypes.FromDateToDate)
+            if (periodFilterItem.ItemType == PeriodFilterItemTypes.FromDateToDate)
             {
-                PeriodFilterItem pfi2 = new PeriodFilterItem() { ItemType = PeriodFilterItemTypes.FromDateToDate, BegDate = pfi1.BegDate, EndDate = pfi1.EndDate };
+                PeriodFilterItem datesBeforeEdit = new PeriodFilterItem() { ItemType = PeriodFilterItemTypes.FromDateToDate, BegDate = periodFilterItem.BegDate, EndDate = periodFilterItem.EndDate };
 
-                using (PeriodFilterItemEditor1 pfie = new PeriodFilterItemEditor1(pfi1))
+                using (PeriodFilterItemEditor1 pfie = new PeriodFilterItemEditor1(periodFilterItem))
                 {
                     if (pfie.ShowDialog() != DialogResult.OK)
                     {
-                        pfi1.BegDate = pfi2.BegDate;
-                        pfi1.EndDate = pfi2.EndDate;
+                        periodFilterItem.BegDate = datesBeforeEdit.BegDate;
+                        periodFilterItem.EndDate = datesBeforeEdit.EndDate;
                     }
                 }
             }
