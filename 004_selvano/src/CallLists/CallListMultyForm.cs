@@ -86,9 +86,9 @@ namespace selvano.CallLists
                 documentLine.Text = String.Format("Обработка на {0}.", Item.SubjectName);
                 Application.DoEvents();
 
-                using (IenolasvcClient svc24 = new IenolasvcClient())
+                using (IenolasvcClient client = new IenolasvcClient())
                 {
-                    CRM_CallListControlResponse resp = svc24.CRM_CallListControl(new CRM_CallListControlRequest
+                    CRM_CallListControlResponse resp = client.CRM_CallListControl(new CRM_CallListControlRequest
                     {
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
@@ -150,9 +150,9 @@ namespace selvano.CallLists
                 documentLine.Text = String.Format("Обработка на {0}.", Item.SubjectName);
                 Application.DoEvents();
 
-                using (IenolasvcClient svc24 = new IenolasvcClient())
+                using (IenolasvcClient client = new IenolasvcClient())
                 {
-                    CRM_CallListControlResponse resp = svc24.CRM_CallListControl(new CRM_CallListControlRequest
+                    CRM_CallListControlResponse resp = client.CRM_CallListControl(new CRM_CallListControlRequest
                     {
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
