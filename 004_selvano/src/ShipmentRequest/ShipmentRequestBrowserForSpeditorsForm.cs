@@ -127,29 +127,29 @@ namespace selvano.ShipmentRequest
                         ClientId1 = crmManagerConfig.BrirenexModuleId
                     };
 
-                    var response1 = ec.COM_MdoControl(new COM_MdoControlRequest()
+                    var speditorsResponse = ec.COM_MdoControl(new COM_MdoControlRequest()
                     {
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
                         Command = enolasoapclient.AldedorSvc.MdoControlActions.MdoLoad,
                         Container = speditorsList
                     });
-                    if (response1 == null)
+                    if (speditorsResponse == null)
                     {
                         mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (ShipmentRequestBrowserForSpeditorsForm.LoadConfiguration) - сървъра не върна резултат (4)"), true);
                         return false;
                     }
-                    if (mainForm.GetLogger().LogAldedorResponse("", response1.Log, true) > 0)
+                    if (mainForm.GetLogger().LogAldedorResponse("", speditorsResponse.Log, true) > 0)
                     {
                         return false;
                     }
-                    if (response1.Container == null)
+                    if (speditorsResponse.Container == null)
                     {
                         mainForm.GetLogger().LogError(string.Format("Вътрешна грешка (ShipmentRequestBrowserForSpeditorsForm.LoadConfiguration) - сървъра не върна резултат (5)"), true);
                         return false;
                     }
 
-                    speditorsList = response1.Container as SpeditorList;
+                    speditorsList = speditorsResponse.Container as SpeditorList;
 
                     // A missing list is replaced with an empty one, so Refill and "check all" can
                     // always enumerate it.
