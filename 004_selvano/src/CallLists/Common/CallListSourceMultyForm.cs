@@ -217,13 +217,13 @@ namespace selvano.CallLists.Common
                 // still the zero-based position of the item just finished, so that item is not
                 // counted. With 10 items averaging 2 s each, after the first item index is 0 and the
                 // estimate is 18 s.
-                TimeSpan avg = TimeSpan.FromTicks(cycleTimeSpans.Sum() / cycleTimeSpans.Count * (this.items.Count - index - 1));
+                TimeSpan remainingTime = TimeSpan.FromTicks(cycleTimeSpans.Sum() / cycleTimeSpans.Count * (this.items.Count - index - 1));
 
                 timeWorked = DateTime.Now.Subtract(startTime);
 
                 Application.DoEvents();
                 this.PbMessage.Text = string.Format("{0} от {1} елемента са обработени. Време от началото на обработката {2}, време до края {3}",
-                     index + 1, this.items.Count, timeWorked.ToString(@"hh\:mm\:ss"), avg.ToString(@"hh\:mm\:ss"));
+                     index + 1, this.items.Count, timeWorked.ToString(@"hh\:mm\:ss"), remainingTime.ToString(@"hh\:mm\:ss"));
                 Application.DoEvents();                
 
                 // A stop request is only acted on between items, after the current item has
