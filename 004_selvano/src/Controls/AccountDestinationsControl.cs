@@ -144,15 +144,15 @@ namespace selvano.Controls {
                 this.tty.Visible = true;
                 this.tty.Text = Msg;
             } finally {
-                IenolasvcClient Done = sender as IenolasvcClient;
+                IenolasvcClient FinishedClient = sender as IenolasvcClient;
                 try {
-                    if( Done != null ) {
-                        Done.Close();
+                    if( FinishedClient != null ) {
+                        FinishedClient.Close();
                     }
                 } catch {
-                    Done.Abort();
+                    FinishedClient.Abort();
                 } finally {
-                    if( Done != null && this.Client == Done ) {
+                    if( FinishedClient != null && this.Client == FinishedClient ) {
                         this.Client = null;
                     }
                 }
