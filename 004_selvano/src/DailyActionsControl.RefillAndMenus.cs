@@ -48,7 +48,7 @@ namespace selvano
                         if (showMineOnly)
                             employeeFilterIds.Add(mainForm.GetEmployeeInfo().EmployeeId);
                         else
-                            employeeFilterIds.AddRange((employeesBindingSource.DataSource as List<EmployeeContainer>).Where(p => p.IsChecked).Select(s => s.EmployeeId).ToList() as List<int>);
+                            employeeFilterIds.AddRange((employeesBindingSource.DataSource as List<EmployeeContainer>).Where(p => p.IsChecked).Select(s => s.EmployeeId).ToList());
 
                         // Setting showMineOnly forces FilterByResponsableEmployees on, whatever
                         // filterByResponsableEmployees holds.
@@ -229,7 +229,7 @@ namespace selvano
             DailyActionsView d = DailyActionsBindingSource.Current as DailyActionsView;
             if (d == null)
                 return null;
-            return d.Container as CRMActionContainer;
+            return d.Container;
         }
 
         private void BrowseAttachments()
@@ -238,7 +238,7 @@ namespace selvano
             if (d == null)
                 return;
             // The browser is disposed as soon as the modal dialog closes.
-            using (AccountAttachmentBrowser browser = new AccountAttachmentBrowser(mainForm, role, d.Container as CRMActionContainer, string.Format("Прикачени документи")))
+            using (AccountAttachmentBrowser browser = new AccountAttachmentBrowser(mainForm, role, d.Container, string.Format("Прикачени документи")))
             {
                 browser.ShowDialog();
             }
@@ -637,7 +637,7 @@ namespace selvano
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
                         Command = ActionsControlCommandTypes.LoadOne,
-                        Container = dav.Container as CRMActionContainer,
+                        Container = dav.Container,
                     });
 
                     if (response == null)
