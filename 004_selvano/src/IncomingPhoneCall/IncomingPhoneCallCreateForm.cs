@@ -75,7 +75,7 @@ namespace selvano.IncomingPhoneCall
                 Text = $"{title} - {account.SubjectName}";
 
                 //Save the selected CRM Account ID
-                ((CRMActionContainer)container).CRMAccountId = account.CRMAccountId;
+                container.CRMAccountId = account.CRMAccountId;
 
                 //show Account
                 accountDetailControl.Account = account;
@@ -129,7 +129,7 @@ namespace selvano.IncomingPhoneCall
                 Text = $"{title} - {result.NormalizedName}";
 
                 //Save the selected CRM Account ID
-                ((CRMActionContainer)container).CRMAccountId = subjectCrmAccount.CRMAccountId;
+                container.CRMAccountId = subjectCrmAccount.CRMAccountId;
 
                 //show Account
                 accountDetailControl.Account = subjectCrmAccount;
@@ -156,7 +156,7 @@ namespace selvano.IncomingPhoneCall
             Text = $"{title} - не е избран клиент";
 
             //Clear any previously selected CRM Account ID
-            ((CRMActionContainer)container).CRMAccountId = default;
+            container.CRMAccountId = default;
 
             //do nothing - panel is shown, unsaved data are preserved
 
