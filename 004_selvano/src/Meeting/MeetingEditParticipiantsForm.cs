@@ -89,7 +89,7 @@ namespace selvano.Meeting
                         SessionKey = MainForm.GetSessionKey(),
                         RoleKey = "",
                         Command = AccountContactsControlCommandTypes.List,
-                        CRMAccountId = ((CRMActionContainer)Meeting).CRMAccountId
+                        CRMAccountId = Meeting.CRMAccountId
                     });
                     if (Response == null) throw new Exception("вътрешна грешка 1");
                     if (Response.Items == null) throw new Exception("вътрешна грешка 2");
