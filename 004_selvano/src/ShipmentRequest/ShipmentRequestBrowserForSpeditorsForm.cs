@@ -272,7 +272,7 @@ namespace selvano.ShipmentRequest
 
                 var u = new MdoUtils(mainForm, role);
 
-                crmManager3PersonalConfig = u.LoadPersonalMdo(crmManager3PersonalConfig as MdoPersonal, true) as CrmManager3PersonalConfig;
+                crmManager3PersonalConfig = u.LoadPersonalMdo(crmManager3PersonalConfig, true) as CrmManager3PersonalConfig;
 
                 if (crmManager3PersonalConfig != null)
                 {
