@@ -144,7 +144,7 @@ namespace selvano.ShipmentRequest
                         this.ActiveControl = ChatEdit;
                         ChatEdit.DeselectAll();
                         // put cursor at end
-                        ((DevExpress.XtraEditors.TextEdit)ChatEdit).SelectionStart = ChatEdit.Text.Length;
+                        ChatEdit.SelectionStart = ChatEdit.Text.Length;
                         // Lets the focus and caret changes take effect before returning.
                         Application.DoEvents();
 
