@@ -89,8 +89,7 @@ namespace selvano
         {
             try
             {
-                List<CRMAccountBrowserContainer> accounts = cRMService.SearchCrmAccount(welnerio.Utils.Misc.Normalize(searchEdit.Text));
-                AccountsSearchBindingSource.DataSource = accounts;
+                AccountsSearchBindingSource.DataSource = cRMService.SearchCrmAccount(welnerio.Utils.Misc.Normalize(searchEdit.Text));
             }
             catch (ServiceException)
             {
