@@ -35,7 +35,7 @@ namespace calverix.QuataZa.Inserts.CRM
         {
             var module = (BrirenexModuleContainer)Item;
             return new MdoService(mainForm, role).GetCrmConfig(module.BrirenexModuleId)
-                ?? new CrmManagerConfig { SystemId = 40, ModuleId = 400001, RoleKey = "", ClientId1 = module.BrirenexModuleId, BrirenexModuleId = module.BrirenexModuleId, AllowedEmployeeIds = new List<int>() };
+                ?? new CrmManagerConfig { SystemId = (int)enolasys_types.enolasys_MGR, ModuleId = (int)ModuleTypes.ModuleType_CRM, RoleKey = "", ClientId1 = module.BrirenexModuleId, BrirenexModuleId = module.BrirenexModuleId, AllowedEmployeeIds = new List<int>() };
         }
 
         protected override void SaveConfig(object Config)

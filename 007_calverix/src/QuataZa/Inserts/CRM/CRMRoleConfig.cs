@@ -126,7 +126,7 @@ namespace calverix.QuataZa.Inserts.CRM
                 config = null;
                 configBindingSource.DataSource = typeof(CrmManagerRoleConfig);
                 config = new MdoService(mainForm, role).GetCrmRoleConfig(module.BrirenexModuleId)
-                    ?? new CrmManagerRoleConfig { ClientId1 = module.BrirenexModuleId, ModuleId = 400001, RoleKey = role.Key, SystemId = 40 };
+                    ?? new CrmManagerRoleConfig { ClientId1 = module.BrirenexModuleId, ModuleId = (int)ModuleTypes.ModuleType_CRM, RoleKey = role.Key, SystemId = (int)enolasys_types.enolasys_MGR };
                 configBindingSource.DataSource = config;
             }
             catch (Exception ex)

@@ -24,7 +24,7 @@ namespace calverix.QuataZa.Inserts.CRM
         protected override object LoadConfig(object Item)
         {
             // Keyed as the key-account browser loads it.
-            var key = new CrmManagerKACConfig { Authorized = false, SystemId = 40, ModuleId = 500, RoleKey = role.Key, ClientId1 = ((CompanyAccountingContainer)Item).CompanyId };
+            var key = new CrmManagerKACConfig { Authorized = false, SystemId = (int)enolasys_types.enolasys_MGR, ModuleId = 500, RoleKey = role.Key, ClientId1 = ((CompanyAccountingContainer)Item).CompanyId };
             var loaded = new MdoUtils(mainForm, role).LoadMdo(key, false) as CrmManagerKACConfig ?? key;
             if (loaded.KeyAccountManagers == null) loaded.KeyAccountManagers = new List<CrmManagerKACConfigKAM>();
             return loaded;

@@ -27,7 +27,7 @@ namespace calverix.QuataZa.Inserts.CRM
 			{
 				// The role's list, read under the keys that the CRM mail browsers read it with; a role
 				// without one gets the empty list, which the first edit saves.
-				var key = new EmailatorMailsByRole { SystemId = 40, ModuleId = 400002, RoleId = role.RoleId, RoleKey = role.Key };
+				var key = new EmailatorMailsByRole { SystemId = (int)enolasys_types.enolasys_MGR, ModuleId = 400002, RoleId = role.RoleId, RoleKey = role.Key };
 				config = new MdoUtils(mainForm, role).LoadMdo(key, true) as EmailatorMailsByRole ?? key;
 				if (config.Emails == null) config.Emails = new List<EmailatorMailsByRoleItem>();
 				mailsBindingSource.DataSource = config.Emails;
