@@ -4752,7 +4752,7 @@ namespace enolasvc
         #region Exchange rates
 
         /// <summary>
-        /// Stands in for the exchange-rate feed that calverix's currency log downloads (J109): a ROW per
+        /// Stands in for the exchange-rate feed that calverix's currency log downloads: a ROW per
         /// currency of the stored currency log rows (the last stored one per A3Code), with its CODE, RATIO,
         /// RATE and REVERSERATE.
         /// </summary>
