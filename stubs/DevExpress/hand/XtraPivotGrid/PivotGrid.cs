@@ -79,8 +79,7 @@ namespace DevExpress.XtraPivotGrid
         internal static object GetValue(object row, string fieldName)
         {
             if (row == null) return null;
-            var pd = TypeDescriptor.GetProperties(row).Find(fieldName, true);
-            return pd?.GetValue(row);
+            return TypeDescriptor.GetProperties(row).Find(fieldName, true)?.GetValue(row);
         }
 
         internal void Bind()
