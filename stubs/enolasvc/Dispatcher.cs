@@ -4760,8 +4760,7 @@ namespace enolasvc
         {
             lock (sync)
             {
-                var rows = Rates();
-                return new System.Xml.Linq.XElement("ROWS", rows.Select(c => new System.Xml.Linq.XElement("ROW",
+                return new System.Xml.Linq.XElement("ROWS", Rates().Select(c => new System.Xml.Linq.XElement("ROW",
                     new System.Xml.Linq.XElement("CODE", c.A3Code), new System.Xml.Linq.XElement("RATIO", c.Ratio),
                     new System.Xml.Linq.XElement("RATE", Store.Text(c.Fixing)), new System.Xml.Linq.XElement("REVERSERATE", Store.Text(c.ReverseFixing))))).ToString();
             }
