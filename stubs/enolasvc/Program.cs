@@ -94,9 +94,9 @@ namespace enolasvc
         {
             private readonly List<Type> knownTypes;
 
-            public KnownTypesBehavior(OperationDescription Operation, List<Type> KnownTypes) : base(Operation)
+            public KnownTypesBehavior(OperationDescription operation, List<Type> knownTypes) : base(operation)
             {
-                knownTypes = KnownTypes;
+                this.knownTypes = knownTypes;
             }
 
             public override XmlObjectSerializer CreateSerializer(Type type, string name, string ns, IList<Type> types)
