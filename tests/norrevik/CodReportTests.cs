@@ -10,7 +10,7 @@ namespace tests
     /// <summary>
     /// The COD report (page "Справка НП" of norrevik.COD.CodManagerForm, J34): each row shows its shipment's own status.
     /// </summary>
-    public class Issue51CodReportTests
+    public class NorrevikCodReportTests
     {
         [Fact]
         public void EachReportRowShowsItsShipmentsStatus()
