@@ -9,7 +9,7 @@ namespace tests
     /// The import of an incoming EDI trip (norrevik.Red.Import.ImportTruckForm, J35): the trip's shipments are listed by their
     /// references, and OK imports the one picked.
     /// </summary>
-    public class Issue51EdiImportTests
+    public class NorrevikEdiTripImportTests
     {
         [Fact]
         public void TripShipmentsAreListedByReferenceAndThePickedOneIsImported()
