@@ -8,7 +8,7 @@ namespace tests
     /// A free CMR made for a course (J21) or a shipment's CMR (J17) is of a CMR kind that the document processor edits
     /// (CMR_EUROPEAN_UNION), not the bare CMR value it refuses to edit.
     /// </summary>
-    public class NorrevikCourseDocumentState2Tests
+    public class NorrevikCourseCmrKindTests
     {
         [Fact]
         public void FreeCourseCmrIsMadeOfAnEditableCmrKind()
