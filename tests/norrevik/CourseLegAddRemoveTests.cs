@@ -9,7 +9,7 @@ namespace tests
     /// A leg added to a course (J18, J20) is listed among the course's shipments, and leaves them when removed; a leg of another
     /// course stays where it is.
     /// </summary>
-    public class NorrevikCourseLegState3Tests
+    public class NorrevikCourseLegAddRemoveTests
     {
         [Fact]
         public void AddedLegIsListedOnItsCourseUntilRemoved()
