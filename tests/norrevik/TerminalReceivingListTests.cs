@@ -12,7 +12,7 @@ namespace tests
     /// <summary>
     /// norrevik's cross-dock terminal (J26): the shipments, courses and vehicles toggles of the receiving list keep the items of those kinds.
     /// </summary>
-    public class TerminalReceivingSelection3Tests
+    public class TerminalReceivingListTests
     {
         private static T Field<T>(object owner, string path)
         {
