@@ -10,7 +10,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// State changes reach the rows the BRIRENEX window lists (J15, J20): a cancelled shipment's row takes the code its list asks
+    /// State changes reach the rows the BRIRENEX window lists: a cancelled shipment's row takes the code its list asks
     /// for, an archived course's row its state; the other rows keep theirs.
     /// </summary>
     public class NorrevikBrirenexStateTests

@@ -8,7 +8,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The COD report (page "Справка НП" of norrevik.COD.CodManagerForm, J34): each row shows its shipment's own status.
+    /// The COD report (page "Справка НП" of norrevik.COD.CodManagerForm): each row shows its shipment's own status.
     /// </summary>
     public class NorrevikCodReportTests
     {

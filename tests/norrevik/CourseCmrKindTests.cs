@@ -5,7 +5,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// A free CMR made for a course (J21) or a shipment's CMR (J17) is of a CMR kind that the document processor edits
+    /// A free CMR made for a course or a shipment's CMR is of a CMR kind that the document processor edits
     /// (CMR_EUROPEAN_UNION), not the bare CMR value it refuses to edit.
     /// </summary>
     public class NorrevikCourseCmrKindTests

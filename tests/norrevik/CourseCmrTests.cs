@@ -7,7 +7,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// A course's "CMR" (J21): the course's door shipments are listed, and "Създаване" makes a CMR for the one left ticked.
+    /// A course's "CMR": the course's door shipments are listed, and "Създаване" makes a CMR for the one left ticked.
     /// </summary>
     public class NorrevikCourseCmrTests
     {

@@ -11,7 +11,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// norrevik's course documents panel (J25): a course lists the documents linked to it, not those of another
+    /// norrevik's course documents panel: a course lists the documents linked to it, not those of another
     /// course or of a shipment with the same number.
     /// </summary>
     public class NorrevikCourseDocumentsSelectionTests

@@ -11,7 +11,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// A course's new income (J24) is booked to the course's carrier; the editor asks for the customer's finance centre only
+    /// A course's new income is booked to the course's carrier; the editor asks for the customer's finance centre only
     /// where that carrier is one of the own companies, and then saves nothing.
     /// </summary>
     public class NorrevikCourseIncomeTests

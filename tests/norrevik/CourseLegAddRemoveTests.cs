@@ -6,7 +6,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// A leg added to a course (J18, J20) is listed among the course's shipments, and leaves them when removed; a leg of another
+    /// A leg added to a course is listed among the course's shipments, and leaves them when removed; a leg of another
     /// course stays where it is.
     /// </summary>
     public class NorrevikCourseLegAddRemoveTests

@@ -14,7 +14,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// norrevik's course reorder (J19): "Пренареждане" on a course lists its shipments in the course's order, and a shipment moved down
+    /// norrevik's course reorder: "Пренареждане" on a course lists its shipments in the course's order, and a shipment moved down
     /// is sent to the server by its course link.
     /// </summary>
     public class NorrevikCourseReorderTests

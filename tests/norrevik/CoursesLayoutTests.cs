@@ -8,7 +8,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The managers' courses window (norrevik ManagerInterfaceForm, J31, issue 76): the courses view raises Layout when its layout
+    /// The managers' courses window (norrevik ManagerInterfaceForm): the courses view raises Layout when its layout
     /// changes, and the window saves it then as the user's layout, which the window opens with the next time: a column hidden stays
     /// hidden, and after "Стандартен изглед" every column is shown again.
     /// </summary>

@@ -8,7 +8,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The deal invoicing wizard (J36, DealFinancePrepareInvoice01Form): "Фактура" and "Проформа" are radio check edits of one
+    /// The deal invoicing wizard (DealFinancePrepareInvoice01Form): "Фактура" and "Проформа" are radio check edits of one
     /// group: a click on the checked one leaves it checked, a click on the other checks it and unchecks the first.
     /// </summary>
     public class NorrevikDealInvoiceRadioTests

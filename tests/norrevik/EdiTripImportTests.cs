@@ -6,7 +6,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The import of an incoming EDI trip (norrevik.Red.Import.ImportTruckForm, J35): the trip's shipments are listed by their
+    /// The import of an incoming EDI trip (norrevik.Red.Import.ImportTruckForm): the trip's shipments are listed by their
     /// references, and OK imports the one picked.
     /// </summary>
     public class NorrevikEdiTripImportTests

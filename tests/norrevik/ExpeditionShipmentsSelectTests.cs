@@ -9,7 +9,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// norrevik's outgoing vehicle (J27): two shipments chosen in "Избор на пратки за експедиция" are attached to the vehicle and listed under it.
+    /// norrevik's outgoing vehicle: two shipments chosen in "Избор на пратки за експедиция" are attached to the vehicle and listed under it.
     /// </summary>
     public class NorrevikExpeditionShipmentsSelectTests
     {

@@ -8,7 +8,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// norrevik's "Избор на пратки за експедиция" (J27): when the user has taken every shipment out of the selection, "Избор"
+    /// norrevik's "Избор на пратки за експедиция": when the user has taken every shipment out of the selection, "Избор"
     /// takes none and asks for shipments.
     /// </summary>
     public class NorrevikExpeditionShipmentsUnselectedTests

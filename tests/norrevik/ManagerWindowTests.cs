@@ -17,8 +17,8 @@ namespace tests
 {
     /// <summary>
     /// norrevik's shipment windows list their shipments as they open with the role's first line or
-    /// terminal: the BRIRENEX window (J12), the cross-dock terminal's receiving list (J26) and the
-    /// air shipments (J32).
+    /// terminal: the BRIRENEX window, the cross-dock terminal's receiving list and the
+    /// air shipments.
     /// </summary>
     public class NorrevikManagerWindowTests
     {

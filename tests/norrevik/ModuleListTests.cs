@@ -19,8 +19,8 @@ namespace tests
 {
     /// <summary>
     /// norrevik's module windows fill their first lists from the server as they open: the course
-    /// list (J19), the managers' overview (J31), the COD protocols (J34), the EDI incoming trips (J35),
-    /// and a shipment's transport schedule offers (J16).
+    /// list, the managers' overview, the COD protocols, the EDI incoming trips,
+    /// and a shipment's transport schedule offers.
     /// </summary>
     public class NorrevikModuleListTests
     {

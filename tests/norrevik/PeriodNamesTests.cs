@@ -8,7 +8,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// norrevik's deals window (J36, J76): two periods of the same month and index are told apart by their names in the period box.
+    /// norrevik's deals window: two periods of the same month and index are told apart by their names in the period box.
     /// </summary>
     public class NorrevikPeriodNamesTests
     {

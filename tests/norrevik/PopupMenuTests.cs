@@ -12,7 +12,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// A shipment window's row menu (J27–J31, J33, J35, J36 reach their row actions only through these
+    /// A shipment window's row menu (several row actions are reached only through these
     /// menus): the air window's menu, as its designer fills it, lists its items and sub-menus, and a
     /// sub-menu's item runs its action.
     /// </summary>

@@ -11,7 +11,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// norrevik's route planner (J18): the course pool beside the lanes lists the line's new courses,
+    /// norrevik's route planner: the course pool beside the lanes lists the line's new courses,
     /// and the one chosen there goes to the lane the user names.
     /// </summary>
     public class NorrevikRoutePlannerTests

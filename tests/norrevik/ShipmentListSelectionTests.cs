@@ -15,7 +15,7 @@ namespace tests
 {
     /// <summary>
     /// norrevik's shipment lists answer what they select, each shipment under its own id: the BRIRENEX window's
-    /// status toggles and its "ADR" column, also under its filter box (J12), a shipment saved from its line (J13), the shipment search (J53).
+    /// status toggles and its "ADR" column, also under its filter box, a shipment saved from its line, the shipment search.
     /// </summary>
     public class NorrevikShipmentListSelectionTests
     {

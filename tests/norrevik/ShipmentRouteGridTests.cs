@@ -14,7 +14,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The shipment's route grid (J16/J33): after a "График" option is chosen, each leg of the route shows its points, times and transport.
+    /// The shipment's route grid: after a "График" option is chosen, each leg of the route shows its points, times and transport.
     /// </summary>
     public class NorrevikShipmentRouteGridTests
     {

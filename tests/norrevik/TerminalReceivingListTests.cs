@@ -10,7 +10,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// norrevik's cross-dock terminal (J26): the shipments, courses and vehicles toggles of the receiving list keep the items of those kinds.
+    /// norrevik's cross-dock terminal: the shipments, courses and vehicles toggles of the receiving list keep the items of those kinds.
     /// </summary>
     public class TerminalReceivingListTests
     {

@@ -9,8 +9,8 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// norrevik's cross-dock terminal (J28): a new terminal shipment is made from the template that
-    /// the terminal's role profile names; a course's customs declaration shows its customs office code (J29).
+    /// norrevik's cross-dock terminal: a new terminal shipment is made from the template that
+    /// the terminal's role profile names; a course's customs declaration shows its customs office code.
     /// </summary>
     public class NorrevikTerminalTests
     {

@@ -5,7 +5,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// norrevik's terminal vehicles (J27): a saved vehicle keeps the id the server gave it, a new one gets its own.
+    /// norrevik's terminal vehicles: a saved vehicle keeps the id the server gave it, a new one gets its own.
     /// </summary>
     public class NorrevikVehicleSelectionTests
     {
