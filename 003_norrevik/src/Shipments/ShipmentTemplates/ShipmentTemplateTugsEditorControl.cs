@@ -220,7 +220,7 @@ namespace norrevik.Shipments.ShipmentTemplates
                     // Sizes are in centimetres and volume is in cubic metres. For example, 120 x
                     // 80 x 150 cm gives 1.2 * 0.8 * 1.5 = 1.44 m³, and with 3 units the total
                     // volume is 4.32 m³.
-                    decimal volume = ((decimal)(length) / 100) * ((decimal)(width) / 100) * ((decimal)(height) / 100);
+                    decimal volume = (length / 100) * (width / 100) * (height / 100);
                     decimal totalVolume = volume * unitCount;
                     transportUnitGroupsView.SetFocusedRowCellValue(this.colVolume, volume);
                     transportUnitGroupsView.SetFocusedRowCellValue(this.colTotalVolume, totalVolume);
