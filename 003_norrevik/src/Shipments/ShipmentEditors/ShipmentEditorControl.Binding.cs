@@ -227,7 +227,7 @@ namespace norrevik.Shipments.ShipmentEditors
         /// throws, the exception is swallowed, and the Enabled states are left unchanged.
         /// IsWriteProtected is not consulted here.
         /// </summary>
-        private void ResetDataSource11()
+        private void ResetConsignorAndLpDataSource()
         {
             try
             {
@@ -267,10 +267,10 @@ namespace norrevik.Shipments.ShipmentEditors
         }
 
         /// <summary>
-        /// Works the same as ResetDataSource11 but leaves the consignor field alone. It refreshes
+        /// Works the same as ResetConsignorAndLpDataSource but leaves the consignor field alone. It refreshes
         /// only the loading place, its contacts, its dates and its Enabled states.
         /// </summary>
-        private void ResetDataSource12()
+        private void ResetLpDataSource()
         {
             try
             {
@@ -303,11 +303,11 @@ namespace norrevik.Shipments.ShipmentEditors
         }
 
         /// <summary>
-        /// This is the unloading-side counterpart of ResetDataSource11. It refreshes the consignee
+        /// This is the unloading-side counterpart of ResetConsignorAndLpDataSource. It refreshes the consignee
         /// and the unloading place, reads UIRestrictions without a null check, and does not consult
         /// IsWriteProtected.
         /// </summary>
-        private void ResetDataSource21()
+        private void ResetConsigneeAndUpDataSource()
         {
             try
             {
@@ -343,10 +343,10 @@ namespace norrevik.Shipments.ShipmentEditors
         }
 
         /// <summary>
-        /// Works the same as ResetDataSource21 without touching the consignee. It refreshes only
+        /// Works the same as ResetConsigneeAndUpDataSource without touching the consignee. It refreshes only
         /// the unloading place, its contacts, its dates and its Enabled states.
         /// </summary>
-        private void ResetDataSource22()
+        private void ResetUpDataSource()
         {
             try
             {

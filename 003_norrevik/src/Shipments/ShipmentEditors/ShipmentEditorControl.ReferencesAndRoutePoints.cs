@@ -100,7 +100,7 @@ namespace norrevik.Shipments.ShipmentEditors
                     // merged values.
                     f.MergeLp1(context.Governor);
 
-                    ResetDataSource11();
+                    ResetConsignorAndLpDataSource();
                 }
             }
             catch (EmptyListException)
@@ -132,7 +132,7 @@ namespace norrevik.Shipments.ShipmentEditors
                     // difference from SelectConfignorAndLp, apart from which data source is reset.
                     f.MergeLp2(context.Governor);
 
-                    ResetDataSource12();
+                    ResetLpDataSource();
                 }
             }
             catch (EmptyListException)
@@ -164,7 +164,7 @@ namespace norrevik.Shipments.ShipmentEditors
                     // country was used to start the browser.
                     f.MergeUp1(context.Governor);
 
-                    ResetDataSource21();
+                    ResetConsigneeAndUpDataSource();
                 }
             }
             catch (EmptyListException)
@@ -195,7 +195,7 @@ namespace norrevik.Shipments.ShipmentEditors
                     // Only the unloading point is merged, and only its data source is reset.
                     f.MergeUp2(context.Governor);
 
-                    ResetDataSource22();
+                    ResetUpDataSource();
                 }
             }
             catch (EmptyListException)
