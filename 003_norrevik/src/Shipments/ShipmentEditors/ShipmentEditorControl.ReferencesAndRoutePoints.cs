@@ -77,7 +77,7 @@ namespace norrevik.Shipments.ShipmentEditors
                 mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true);
             }
         }
-        private void SelectConfignorAndLp()
+        private void SelectConsignorAndLp()
         {
             try
             {
@@ -129,7 +129,7 @@ namespace norrevik.Shipments.ShipmentEditors
                         return;
 
                     // Only the loading point is merged here, not the consignor. This is the only
-                    // difference from SelectConfignorAndLp, apart from which data source is reset.
+                    // difference from SelectConsignorAndLp, apart from which data source is reset.
                     f.MergeLp2(context.Governor);
 
                     ResetLpDataSource();
@@ -322,7 +322,7 @@ namespace norrevik.Shipments.ShipmentEditors
 
         private void consignorEdit_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            SelectConfignorAndLp();
+            SelectConsignorAndLp();
         }
 
         private void consigneeEdit_ButtonClick(object sender, ButtonPressedEventArgs e)
