@@ -24,9 +24,9 @@ namespace norrevik.Shipments
             {
                 // All selected shipment ids go out as one message. The message text names the
                 // course that the receiver acts on.
-                List<int> idsStr = GetSelectedShipments().Select(s => s.ShipmentId).ToList();
+                List<int> shipmentIds = GetSelectedShipments().Select(s => s.ShipmentId).ToList();
 
-                this.formConfig.MessageReceiver.ProcessMessage("Plan for course 2", idsStr, this);
+                this.formConfig.MessageReceiver.ProcessMessage("Plan for course 2", shipmentIds, this);
             }
             catch (Exception ex)
             {
@@ -41,9 +41,9 @@ namespace norrevik.Shipments
         {
             try
             {
-                List<int> idsStr = GetSelectedShipments().Select(s => s.ShipmentId).ToList();
+                List<int> shipmentIds = GetSelectedShipments().Select(s => s.ShipmentId).ToList();
 
-                this.formConfig.MessageReceiver.ProcessMessage("Plan for course 3", idsStr, this);
+                this.formConfig.MessageReceiver.ProcessMessage("Plan for course 3", shipmentIds, this);
             }
             catch (Exception ex)
             {
