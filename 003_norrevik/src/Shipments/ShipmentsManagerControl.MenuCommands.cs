@@ -173,8 +173,7 @@ namespace norrevik.Shipments
                 // appears when the editor is closed.
                 this.Refill();
 
-                norrevik.Shipments.ShipmentDetailDataBrowsers.ShipmentDocumentProcessor docp = new ShipmentDetailDataBrowsers.ShipmentDocumentProcessor(this.formConfig.MainForm, this.formConfig.Role);
-                docp.Edit(res.NDoc);
+                new ShipmentDetailDataBrowsers.ShipmentDocumentProcessor(this.formConfig.MainForm, this.formConfig.Role).Edit(res.NDoc);
             }
             catch (welnerio.Services.ServiceException)
             {
@@ -209,8 +208,7 @@ namespace norrevik.Shipments
                 this.waitPlease.HidePP();
                 this.Refill();
 
-                ShipmentDetailDataBrowsers.ShipmentDocumentProcessor docp = new ShipmentDetailDataBrowsers.ShipmentDocumentProcessor(this.formConfig.MainForm, this.formConfig.Role);
-                docp.Edit(res.NDoc);
+                new ShipmentDetailDataBrowsers.ShipmentDocumentProcessor(this.formConfig.MainForm, this.formConfig.Role).Edit(res.NDoc);
             }
             catch (welnerio.Services.ServiceException)
             {
@@ -241,8 +239,7 @@ namespace norrevik.Shipments
                 this.waitPlease.HidePP();
                 this.Refill();
 
-                ShipmentDetailDataBrowsers.ShipmentDocumentProcessor docp = new ShipmentDetailDataBrowsers.ShipmentDocumentProcessor(this.formConfig.MainForm, this.formConfig.Role);
-                docp.Edit(res.NDoc);
+                new ShipmentDetailDataBrowsers.ShipmentDocumentProcessor(this.formConfig.MainForm, this.formConfig.Role).Edit(res.NDoc);
             }
             catch (welnerio.Services.ServiceException)
             {
@@ -282,8 +279,7 @@ namespace norrevik.Shipments
                 this.waitPlease.HidePP();
                 this.Refill();
 
-                ShipmentDetailDataBrowsers.ShipmentDocumentProcessor docp = new ShipmentDetailDataBrowsers.ShipmentDocumentProcessor(this.formConfig.MainForm, this.formConfig.Role);
-                docp.Edit(res.NDoc);
+                new ShipmentDetailDataBrowsers.ShipmentDocumentProcessor(this.formConfig.MainForm, this.formConfig.Role).Edit(res.NDoc);
             }
             catch (welnerio.Services.ServiceException)
             {
@@ -319,8 +315,7 @@ namespace norrevik.Shipments
                 // enables the detail refresh timer after the editor call.
                 this.waitPlease.HidePP();
 
-                norrevik.Shipments.ShipmentDetailDataBrowsers.ShipmentDocumentProcessor docp = new ShipmentDetailDataBrowsers.ShipmentDocumentProcessor(this.formConfig.MainForm, this.formConfig.Role);
-                docp.Edit(res.NDoc);
+                new ShipmentDetailDataBrowsers.ShipmentDocumentProcessor(this.formConfig.MainForm, this.formConfig.Role).Edit(res.NDoc);
 
                 // Enabling this timer makes the shipment details reload on its next tick instead
                 // of reloading the whole list.
@@ -344,8 +339,7 @@ namespace norrevik.Shipments
         
         private void btnNewShipment_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            ShipmentCrudProcessor crudp = new ShipmentCrudProcessor(this.formConfig.MainForm, this.formConfig.Role, this.profile);
-            crudp.CreateNewShipment();
+            new ShipmentCrudProcessor(this.formConfig.MainForm, this.formConfig.Role, this.profile).CreateNewShipment();
             // Refill runs after the create flow returns, whatever its outcome.
             this.Refill();
         }
@@ -360,8 +354,7 @@ namespace norrevik.Shipments
                 return;
             }
 
-            ShipmentCrudProcessor crudp = new ShipmentCrudProcessor(this.formConfig.MainForm, this.formConfig.Role, this.profile);
-            crudp.CopyShipment(currentShipment.ShipmentId);
+            new ShipmentCrudProcessor(this.formConfig.MainForm, this.formConfig.Role, this.profile).CopyShipment(currentShipment.ShipmentId);
             this.Refill();
         }
 
@@ -779,8 +772,7 @@ namespace norrevik.Shipments
                 this.waitPlease.HidePP();
                 this.Refill();
 
-                norrevik.Shipments.ShipmentDetailDataBrowsers.ShipmentDocumentProcessor docp = new ShipmentDetailDataBrowsers.ShipmentDocumentProcessor(this.formConfig.MainForm, this.formConfig.Role);
-                docp.Edit(res.Doc);
+                new ShipmentDetailDataBrowsers.ShipmentDocumentProcessor(this.formConfig.MainForm, this.formConfig.Role).Edit(res.Doc);
             }
             catch (welnerio.Services.ServiceException)
             {
