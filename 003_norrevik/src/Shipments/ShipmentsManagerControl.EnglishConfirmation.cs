@@ -29,28 +29,24 @@ namespace norrevik.Shipments
                     return;
                 }
 
-                ShipmentConformationDocumentEnCreateReq req = new ShipmentConformationDocumentEnCreateReq()
+                ShipmentConformationDocumentEnCreateRes res = service.ShipmentConformationDocumentEnCreate(new ShipmentConformationDocumentEnCreateReq()
                 {
                     CompanyId = profile.CompanyId,
                     ShipmentId = shipmentContainer.ShipmentId
-                };
-
-                ShipmentConformationDocumentEnCreateRes res = service.ShipmentConformationDocumentEnCreate(req);
+                });
 
                 // The second request uses the document id returned by the create call, so it must
                 // run after that call succeeds.
-                GetNdocContentReq req2 = new GetNdocContentReq()
+                GetNdocContentRes contentRes = commonService.GetNdocContent(new GetNdocContentReq()
                 {
                     NDocId = res.NDoc.NDocId,
                     GetHardCopy = true
-                };
-
-                GetNdocContentRes res2 = commonService.GetNdocContent(req2);
+                });
 
 
                 using (PdfViewerForm pdfViewerForm = new PdfViewerForm(res.NDoc.Title, false))
                 {
-                    pdfViewerForm.LoadFromByteArray(res2.NDocHardCopy.HardCopyBytes);
+                    pdfViewerForm.LoadFromByteArray(contentRes.NDocHardCopy.HardCopyBytes);
                     pdfViewerForm.ShowDialog();
 
                     // Runs only after the modal viewer closes, so the list reload happens once the
