@@ -50,18 +50,18 @@ namespace norrevik.Shipments
 
 
 
-                enolasoapclient.AldedorSvc.ShipmentContainer div = LoadRes.ShipmentContainer;
-                enolasoapclient.AldedorSvc.Sg sht = LoadRes.Sg;
+                enolasoapclient.AldedorSvc.ShipmentContainer loadedShipment = LoadRes.ShipmentContainer;
+                enolasoapclient.AldedorSvc.Sg loadedSg = LoadRes.Sg;
 
                 // SisF is copied from the grid row because the freshly loaded container is used in
                 // place of the row object by the tab controls below.
-                div.SisF = sc.SisF;
+                loadedShipment.SisF = sc.SisF;
 
 
 
                 // The consolidation tab is shown only for shipments carrying this index, and its
                 // visibility is set before the tab checks so a hidden tab never gets filled.
-                IndexProcessor lProcIdx = new IndexProcessor(div.ShipmentIndex);
+                IndexProcessor lProcIdx = new IndexProcessor(loadedShipment.ShipmentIndex);
 
                 if (lProcIdx.HasIndex("0602-OwnCourierConsolidation"))
                 {
@@ -78,7 +78,7 @@ namespace norrevik.Shipments
 
                 if (xtraTabControl1.SelectedTabPage == xtraTabPage1)
                 {
-                    shipmentRequestDataControl.SetDataSource(sht);
+                    shipmentRequestDataControl.SetDataSource(loadedSg);
                 }
 
 
@@ -89,7 +89,7 @@ namespace norrevik.Shipments
                 if (xtraTabControl1.SelectedTabPage == xtraTabPage3)
                 {
                     shipmentFinancesControl.EnforceUiRestrictions(shipmentObligationsUiRestrictions);
-                    shipmentFinancesControl.RefillObligations(sht.ShipmentId);
+                    shipmentFinancesControl.RefillObligations(loadedSg.ShipmentId);
                 }
 
 
@@ -98,7 +98,7 @@ namespace norrevik.Shipments
                 if (xtraTabControl1.SelectedTabPage == xtraTabPage4)
                 {
                     shipmentDocumentsControl.EnforceUiRestrictions(shipmentDocumentsUiRestrictions);
-                    shipmentDocumentsControl.Rfl(div);
+                    shipmentDocumentsControl.Rfl(loadedShipment);
                 }
 
 
@@ -106,7 +106,7 @@ namespace norrevik.Shipments
 
                 if (xtraTabControl1.SelectedTabPage == xtraTabPage7)
                 {
-                    shipmentReferencesControl.Rfl(div.ShipmentId);
+                    shipmentReferencesControl.Rfl(loadedShipment.ShipmentId);
                 }
 
 
@@ -114,7 +114,7 @@ namespace norrevik.Shipments
 
                 if (xtraTabControl1.SelectedTabPage == xtraTabPage8)
                 {
-                    shipmentTransportUnitsControl.SetDataSource(div);
+                    shipmentTransportUnitsControl.SetDataSource(loadedShipment);
                 }
 
 
@@ -132,7 +132,7 @@ namespace norrevik.Shipments
 
                 if (xtraTabControl1.SelectedTabPage == xtraTabPage10)
                 {
-                    shipmentAdditionalDataControl.SetDataSource(sht);
+                    shipmentAdditionalDataControl.SetDataSource(loadedSg);
                 }
 
 
@@ -140,7 +140,7 @@ namespace norrevik.Shipments
 
                 if (xtraTabControl1.SelectedTabPage == xtraTabPage11)
                 {
-                    shipmentCustomsDocumentsControl.SetDataSource(sht);
+                    shipmentCustomsDocumentsControl.SetDataSource(loadedSg);
                 }
             }
             catch
