@@ -544,7 +544,7 @@ namespace norrevik.Shipments
                     sg.Fin.PackingToReturn = "";
                     sg.Customs.EadDocuments = new List<SpCustomsDocument>();
 
-                    if (!form.GetChk1())
+                    if (!form.CopiesParties())
                     {
                         sg.Main.CustomerId = 0;
                         sg.Main.CustomerName = "";
@@ -553,7 +553,7 @@ namespace norrevik.Shipments
                         sg.Main.ConsigneeId = 0;
                         sg.Main.ConsigneeName = "";
                     }
-                    if (!form.GetChk2())
+                    if (!form.CopiesLoadingPoint())
                     {
                         sg.Lp.PostCode = "";
                         sg.Lp.OwnerName = "";
@@ -564,7 +564,7 @@ namespace norrevik.Shipments
                         sg.Lp.SiteName = "";
                         sg.Lp.AddressComment = "";
                     }
-                    if (!form.GetChk3())
+                    if (!form.CopiesUnloadingPoint())
                     {
                         sg.Up.PostCode = "";
                         sg.Up.OwnerName = "";
@@ -575,27 +575,27 @@ namespace norrevik.Shipments
                         sg.Up.SiteName = "";
                         sg.Up.AddressComment = "";
                     }
-                    if (!form.GetChk4())
+                    if (!form.CopiesTransportUnits())
                     {
                         // Both lists are replaced with empty ones rather than null because the
                         // write-protection flags below are set on them.
                         sg.Tugs = new SpTugs() { Items = new List<SpTug>() };
                         sg.TugsR = new SpTugs() { Items = new List<SpTug>() };
                     }
-                    if (!form.GetChk5())
+                    if (!form.CopiesLoadingPointMemo())
                     {
                         sg.Memo.LpMemo = "";
                     }
-                    if (!form.GetChk6())
+                    if (!form.CopiesUnloadingPointMemo())
                     {
                         sg.Memo.UpMemo = "";
                     }
-                    if (!form.GetChk7())
+                    if (!form.CopiesCmrFields())
                     {
                         sg.Memo.CMR_13 = "";
                         sg.Memo.CMR_19 = "";
                     }
-                    if (!form.GetChk8())
+                    if (!form.CopiesInsuranceAndCod())
                     {
                         sg.Fin.InsuranceValue = 0;
                         sg.Fin.InsuranceCurrencyCode = null;
@@ -608,7 +608,7 @@ namespace norrevik.Shipments
                         sg.Fin.CodValue = 0;
                         sg.Fin.CodCurrencyCode = null;
                     }
-                    if (!form.GetChk9())
+                    if (!form.CopiesCustomsClearance())
                     {
                         sg.Customs.NeedsCustomsClearance = false;
                         sg.Customs.Fcustoms = "";
