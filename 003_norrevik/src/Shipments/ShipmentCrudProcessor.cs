@@ -468,10 +468,10 @@ namespace norrevik.Shipments
                 }
                 // Reloaded from the server because only saved changes matter; an unsaved edit in
                 // the closed editor does not trigger regeneration.
-                SgLoadRes loadResult1 = this.BrirenexService.LoadShipment(new SgLoadReq { ShipmentId = ShipmentId, ReturnContainer = true });
-                if (docCodValue != loadResult1.Sg.Fin.CodValue)
+                SgLoadRes reloadResult = this.BrirenexService.LoadShipment(new SgLoadReq { ShipmentId = ShipmentId, ReturnContainer = true });
+                if (docCodValue != reloadResult.Sg.Fin.CodValue)
                 {
-                    List<NDocDTO> l = this.GetCommonService().GetNdocs(new GetNdocsReq()
+                    List<NDocDTO> documents = this.GetCommonService().GetNdocs(new GetNdocsReq()
                     {
                         Id = ShipmentId,
                         ShowDeleted = false,
@@ -480,12 +480,12 @@ namespace norrevik.Shipments
                     }).NDocs;
                     // Only the first COMEXA document is replaced; if none exists, nothing is
                     // created even though the amount changed.
-                    List<NDocDTO> c = l.Where(w => w.NDocType == NDocTypes.COMEXA).ToList();
-                    if (c.Count > 0)
+                    List<NDocDTO> comexaDocuments = documents.Where(w => w.NDocType == NDocTypes.COMEXA).ToList();
+                    if (comexaDocuments.Count > 0)
                     {
                         // The old document is deleted before the new one is created so the
                         // shipment never carries two COMEXA documents.
-                        new CommonService(this.MainForm, this.Role).ManualDelete(new ManualDeleteReq { NDocId = c[0].NDocId });
+                        new CommonService(this.MainForm, this.Role).ManualDelete(new ManualDeleteReq { NDocId = comexaDocuments[0].NDocId });
                         new BrirenexService(this.MainForm, this.Role, (IMessageReceiver)null).CreateShipmentDocument(new CreateShipmentDocumentRequest()
                         {
                             DocumentType = NDocTypes.COMEXA,
