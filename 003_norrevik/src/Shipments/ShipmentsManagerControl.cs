@@ -36,7 +36,7 @@ namespace norrevik.Shipments
         private bool line1Busy = false;
         private bool line2Busy = false;
         private bool line3Busy = false;
-        private List<IndexFilterItem> l2;
+        private List<IndexFilterItem> selectedIndexFilters;
         private int currentShipmentId;
         private ShipmentScheduleUiRestrictions shipmentScheduleUiRestrictions;
         private ShipmentObligationsUiRestrictions shipmentObligationsUiRestrictions;
@@ -210,11 +210,11 @@ namespace norrevik.Shipments
                 currentShipmentId = 0;
             }
 
-            var l1 = indexFiltersBindingSource.DataSource as List<IndexFilterItem>;
-            l2 = new List<IndexFilterItem>();
+            var indexFilters = indexFiltersBindingSource.DataSource as List<IndexFilterItem>;
+            selectedIndexFilters = new List<IndexFilterItem>();
             // Only selected filter groups that have a non-null IndexFilters list are kept. This
             // list is what RflLegacy sends as ShipmentIndexList.
-            l2.AddRange(l1.Where(w => (w.IsSelected && w.IndexFilters != null)).ToList());
+            selectedIndexFilters.AddRange(indexFilters.Where(w => (w.IsSelected && w.IndexFilters != null)).ToList());
 
             // The dictionary is created once and cleared on later calls, so it always reflects
             // only the current selection.
@@ -227,7 +227,7 @@ namespace norrevik.Shipments
                 shipmentIndexFilters.Clear();
             }
 
-            foreach (var ifi in l2)
+            foreach (var ifi in selectedIndexFilters)
             {
                 foreach (var ivi in ifi.IndexFilters)
                 {
@@ -259,7 +259,7 @@ namespace norrevik.Shipments
                 UIBlockOnRfl(true);
 
                 var shipmentListFilter = new ShipmentListFilter();
-                shipmentListFilter.ShipmentIndexList = l2;
+                shipmentListFilter.ShipmentIndexList = selectedIndexFilters;
                 //  Филтри по времеви период
                 if (periodFilterItem != null)
                 {
@@ -476,16 +476,15 @@ namespace norrevik.Shipments
 
         public List<ShipmentContainer> GetSelectedShipments()
         {
-            // This local list hides the l2 field that holds the selected filters.
-            var l2 = new List<ShipmentContainer>();
+            var selected = new List<ShipmentContainer>();
             try
             {
-                var r1 = OneLineShipmentsView.GetSelectedRows();
-                foreach (var r2 in r1)
+                var selectedRows = OneLineShipmentsView.GetSelectedRows();
+                foreach (var rowHandle in selectedRows)
                 {
                     // A row that is not a ShipmentContainer is added as null, so callers may
                     // receive null entries.
-                    l2.Add(OneLineShipmentsView.GetRow(r2) as ShipmentContainer);
+                    selected.Add(OneLineShipmentsView.GetRow(rowHandle) as ShipmentContainer);
                 }
             }catch(Exception exc)
             {
@@ -493,7 +492,7 @@ namespace norrevik.Shipments
                 // possibly as an empty list.
                 formConfig.MainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(exc.Message), exc, true);
             }
-            return l2;
+            return selected;
         }
     }
 }
