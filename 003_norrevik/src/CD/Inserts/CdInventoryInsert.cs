@@ -45,8 +45,7 @@ namespace norrevik.CD.Inserts
                 return;
             try
             {
-                NE_CdwInventorySelectRes res = service.NE_CdwInventorySelect(new NE_CdwInventorySelectReq { CdWarehouseId = cdRoleConfigItem.CdWarehouseId });
-                inventoryGrid.DataSource = res.Items;
+                inventoryGrid.DataSource = service.NE_CdwInventorySelect(new NE_CdwInventorySelectReq { CdWarehouseId = cdRoleConfigItem.CdWarehouseId }).Items;
             }
             catch (ServiceException) { }
             catch (Exception ex)
