@@ -35,8 +35,7 @@ namespace norrevik.Shipments.ShipmentEditors
         {
             try
             {
-                ShipmentHistoryGetRes res = new BrirenexService(mainForm, role).ShipmentHistoryGet(new ShipmentHistoryGetReq { ShipmentId = shipmentId });
-                historyGrid.DataSource = res.ShipmentHistory;
+                historyGrid.DataSource = new BrirenexService(mainForm, role).ShipmentHistoryGet(new ShipmentHistoryGetReq { ShipmentId = shipmentId }).ShipmentHistory;
             }
             catch (ServiceException) { }
             catch (Exception ex)
