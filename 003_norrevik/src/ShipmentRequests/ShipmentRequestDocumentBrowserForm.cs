@@ -38,13 +38,12 @@ namespace norrevik.ShipmentRequests
         {
             try
             {
-                GetNdocsRes res = new CommonService(mainForm, role).GetNdocs(new GetNdocsReq
+                documentsGrid.DataSource = new CommonService(mainForm, role).GetNdocs(new GetNdocsReq
                 {
                     Id = shipmentRequestId,
                     ShowDeleted = false,
                     RequestType = GetNdocsRequestTypes.GetByReferenceId
-                });
-                documentsGrid.DataSource = res.NDocs;
+                }).NDocs;
             }
             catch (ServiceException) { }
             catch (Exception ex)
