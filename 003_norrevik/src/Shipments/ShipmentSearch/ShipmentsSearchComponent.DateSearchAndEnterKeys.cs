@@ -35,8 +35,6 @@ namespace norrevik.Shipments.ShipmentSearch
                     begDateEdit.DateTime = DateTime.Today.AddDays(-3);
                 }
 
-                string upPostCode = Misc.Normalize(upPostCodeEdit.Text);
-
                 SearchShipmentsReq request = new SearchShipmentsReq()
                 {
                     SearchMethodType = ShipmentSearchMethodTypes.SearchByDate,
