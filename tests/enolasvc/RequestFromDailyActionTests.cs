@@ -10,7 +10,7 @@ namespace tests
     /// A shipment request registered from the daily activity (J41): the new request that the saved action carries is listed on the
     /// customer service desk of its registering user with the action's customer and the text of its state; the action names its registering employee.
     /// </summary>
-    public class EnolasvcCreate10Tests
+    public class EnolasvcRequestFromDailyActionTests
     {
         [Fact]
         public void RequestRegisteredWithAnActionIsListedWithItsCustomerStateAndUser()
