@@ -13,7 +13,7 @@ namespace tests
     /// A warehouse made by the wizard reads the template chosen for it, the other warehouse its own (J103). A new shipment's row has a
     /// route leg of its own, by which it is planned into a course (J18). A new deal's properties are those its template's deals all hold (J86).
     /// </summary>
-    public class EnolasvcCreate14Tests
+    public class EnolasvcNewItemValuesTests
     {
         [Fact]
         public void SavedShipmentIsListedUnderNewOnlyNotUnderCanceledOrArchived()
