@@ -10,7 +10,7 @@ namespace tests
     /// <summary>
     /// What a save or create makes shows in the lists that the program reads afterwards (J18, J19, J28).
     /// </summary>
-    public class EnolasvcCreate4Tests
+    public class EnolasvcSavedItemsInListsTests
     {
         private static Sg Shipment(int id, string index)
         {
