@@ -11,7 +11,7 @@ namespace tests
     /// the invoicing wizards still offer (J22); a registered SAD's shipment shows its own number and article in the customs
     /// inventory's resume (J29).
     /// </summary>
-    public class EnolasvcCreate7Tests
+    public class EnolasvcCreateSideEffectsTests
     {
         [Fact]
         public void InvoicedPositionsAreNoLongerOfferedAsUninvoiced()
