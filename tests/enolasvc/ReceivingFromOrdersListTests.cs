@@ -12,7 +12,7 @@ namespace tests
     /// A receiving started from the delivery orders list and closed ends in one delivery document of that order (J66): the one
     /// the order's receiving made, with the next number, not a second one beside it.
     /// </summary>
-    public class EnolasvcCreate7bTests
+    public class EnolasvcReceivingFromOrdersListTests
     {
         [Fact]
         public void ReceivingStartedFromTheOrdersListMakesOneDeliveryDocument()
