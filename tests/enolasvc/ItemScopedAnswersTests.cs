@@ -13,7 +13,7 @@ namespace tests
     /// one shipment or course (J17, J21, J25), the terminal's new shipment and inventory (J28, J30), a SAD's manifest data (J29), COD protocols
     /// by their own state (J34).
     /// </summary>
-    public class EnolasvcIssue52aTests
+    public class EnolasvcItemScopedAnswersTests
     {
         [Fact]
         public void SavedParametersOfAWizardWarehouseLeaveTheFirstWarehouseItsOwn()
