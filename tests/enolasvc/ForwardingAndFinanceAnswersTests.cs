@@ -12,7 +12,7 @@ namespace tests
     /// exported course (J23), a deal invoice's print (J36), free tariff lines and a chosen schedule (J16, J22), an AMETA sheet (J22),
     /// a shipment made from a request and typed days in the search (J47, J53), the financial-control filters (J80).
     /// </summary>
-    public class EnolasvcIssue52bTests
+    public class EnolasvcForwardingAndFinanceAnswersTests
     {
         private static void Company(StandInServer server)
         {
