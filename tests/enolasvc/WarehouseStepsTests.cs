@@ -12,7 +12,7 @@ namespace tests
     /// (J68), a confirmed partial shipment marks its document (J70), a queued document names its queue (J72), the stock export
     /// lists the report's rows (J63).
     /// </summary>
-    public class EnolasvcIssue53Tests
+    public class EnolasvcWarehouseStepsTests
     {
         private static PickingDocumentContainer Document(int id, params string[] lines)
         {
