@@ -12,7 +12,7 @@ namespace tests
     /// The managers' overview lists the courses of the status toggles pressed down (J31): the comma-joined codes text it asks by
     /// selects the courses whose course rows hold one of those codes as their status.
     /// </summary>
-    public class EnolasvcIssue54ManagersTests
+    public class EnolasvcManagersOverviewTogglesTests
     {
         private static T Field<T>(object owner, string name)
         {
