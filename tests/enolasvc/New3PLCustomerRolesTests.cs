@@ -13,7 +13,7 @@ namespace tests
     /// <summary>
     /// Issue 57 (J103): each new 3PL customer made by the wizard one after the other is listed with the roles chosen for it.
     /// </summary>
-    public class Issue57RolesTests
+    public class EnolasvcNew3PLCustomerRolesTests
     {
         private static object Field(object owner, string name)
         {
