@@ -11,7 +11,7 @@ namespace tests
     /// <summary>
     /// Issue 58 (J73): an external inventory imported in a warehouse's window is compared with that warehouse's stock only.
     /// </summary>
-    public class Issue58ComparisonTests
+    public class EnolasvcExternalInventoryComparisonTests
     {
         [Fact]
         public void EachWarehouseComparesWithItsOwnStock()
