@@ -13,7 +13,7 @@ namespace tests
     /// documents gets its own count and receipt (J66); a confirmation made on a shipment is listed under it (J17); an AMETA sheet
     /// names its course and carrier (J22).
     /// </summary>
-    public class EnolasvcIssue58DispatcherTests
+    public class EnolasvcDispatcherAnswersTests
     {
         private static Sg Loaded(int id, string customer, string from, string to)
         {
