@@ -13,7 +13,7 @@ namespace tests
     /// customs archive and inventory by the SADs' state (J29), new EDI trips whatever the period (J23), seeded rows of a type with no
     /// id of its own under the fields that select them (J84, J119), a new login beside the one of the same employee (J99).
     /// </summary>
-    public class EnolasvcIssue58StoreTests
+    public class EnolasvcStoreAnswersTests
     {
         private static void Seed(StandInServer server, string containers)
         {
