@@ -16,7 +16,7 @@ namespace tests
     /// route grid's menu (J16/J33); a course's cargo manifest and CMR offer the terminals on its route (J21); a cost document keeps the
     /// date it was registered with and takes its type's code and name (J24).
     /// </summary>
-    public class EnolasvcIssue63Tests
+    public class EnolasvcReceivingPositionsAndRouteTests
     {
         private static WMS_DocumentControlResponse Documents(StandInServer server, WMS_DocumentControlRequest request)
         {
