@@ -14,7 +14,7 @@ namespace tests
     /// details (Mivatix); a new schedule's legs carry no actual times of the old ones (J33); a deal's sales invoicing reads its incomes only (J36/J87);
     /// a deal's totals follow its positions (J86); the balance sheets keep a text a text (J82).
     /// </summary>
-    public class EnolasvcIssue68Tests
+    public class EnolasvcDealsScheduleAndBalanceSheetTests
     {
         [Fact]
         public void ReceivedOrderLeavesTheActiveOrdersAndIsListedAmongTheClosed()
