@@ -14,7 +14,7 @@ namespace tests
     /// asked before and whichever command received it (J66, J67, J68); a saved position holds its parties' full names and its document and balance amounts (J60, J76); a deleted
     /// company is offered by no choice list (the companies list keeps it).
     /// </summary>
-    public class EnolasvcIssue72Tests
+    public class EnolasvcReceiptListingAndChoiceListsTests
     {
         [Fact]
         public void ReceivedDocumentAndProcessedOrderAreListedAlikeWhateverWasAskedBefore()
