@@ -14,7 +14,7 @@ namespace tests
     /// The server stand-in's answers of #75: deleted companies are offered by no search for a choice (J36, J40-J43, J52, J54, J103); a deleted warehouse is closed (J103); an invoice made of positions holds the VAT of its type;
     /// positions booked by "Изчисляване на цена" hold their service, their parties' names and their amounts (J16, J24).
     /// </summary>
-    public class EnolasvcIssue75Tests
+    public class EnolasvcDeletedItemsAndPricedPositionsTests
     {
         [Fact]
         public void DeletedWarehouseIsClosedAndItsButtonsAreOff()
