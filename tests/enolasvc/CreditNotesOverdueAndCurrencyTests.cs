@@ -14,7 +14,7 @@ namespace tests
     /// an unpaid invoice and its alert are overdue by the days from the due date to today (J84, J87); a document
     /// made in the currency its request names holds it (J24).
     /// </summary>
-    public class EnolasvcIssue80Tests
+    public class EnolasvcCreditNotesOverdueAndCurrencyTests
     {
         private static string D(decimal amount)
         {
