@@ -14,7 +14,7 @@ namespace tests
     /// a cost document's positions (J87), the services of a finance position (J86),
     /// a new company cancelled in its editor (J90).
     /// </summary>
-    public class EnolasvcRerunFindingsTests
+    public class EnolasvcOwnRowsSelectionTests
     {
         private static object Field(object owner, string name)
         {
