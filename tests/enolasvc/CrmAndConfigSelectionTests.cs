@@ -13,7 +13,7 @@ namespace tests
     /// (J40), the import filter of kind 0 (J73), the accounts of a sender's e-mail (J52), a role's own startup modules (J98)
     /// and the key accounts' requests (J54).
     /// </summary>
-    public class EnolasvcSelection4Tests
+    public class EnolasvcCrmAndConfigSelectionTests
     {
         private static object Field(object owner, string name)
         {
