@@ -13,7 +13,7 @@ namespace tests
     /// number of months back (J35), a warehouse group's suppliers and customers (J91) and the control block of the delivery
     /// order received (J66).
     /// </summary>
-    public class EnolasvcSelection5Tests
+    public class EnolasvcEdiTripsAndWarehouseSelectionTests
     {
         [Fact]
         public void TripsListKeepsTheTripsOfTheRestrictionsPeriod()
