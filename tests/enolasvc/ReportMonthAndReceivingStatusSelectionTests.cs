@@ -11,7 +11,7 @@ namespace tests
     /// What the server stand-in's reads select, through the lists that showed each fault: the obligations reports of last and
     /// this month (J117, J119) and the cross-dock receiving list by its status toggles (J26).
     /// </summary>
-    public class EnolasvcSelection6Tests
+    public class EnolasvcReportMonthAndReceivingStatusSelectionTests
     {
         [Fact]
         public void ObligationsReportsKeepTheRowsOfTheMonthTheirPresetsSend()
