@@ -11,7 +11,7 @@ namespace tests
     /// What the server stand-in's reads select, through the lists that showed each fault: the cross-dock terminal's receiving and
     /// expedition lists by their direction and vehicles toggle (J26), the BRIRENEX courses by a status no course is in (J19).
     /// </summary>
-    public class EnolasvcSelection7Tests
+    public class EnolasvcCrossDockDirectionAndCourseStatusSelectionTests
     {
         [Fact]
         public void CrossDockListsKeepTheVehiclesOfTheirDirection()
