@@ -13,7 +13,7 @@ namespace tests
     /// What the server stand-in's reads show of its writes: a confirmed COD payout protocol stays unpaid (J85), the offer made for a
     /// shipment request answers the request's e-mail read (J47), a written-off overdue alert leaves the active list for the closed one (J84).
     /// </summary>
-    public class EnolasvcSelection8Tests
+    public class EnolasvcCodAlertAndOfferReadsTests
     {
         private static T Field<T>(object owner, string name)
         {
