@@ -10,7 +10,7 @@ namespace tests
     /// What the server stand-in's reads select: the daily actions of the employees the CRM manager's "Мои" sends, all with its
     /// employee filter off (J43); the customs declaration's shipments of a course, by the stored shipments on it (J29).
     /// </summary>
-    public class EnolasvcSelection9Tests
+    public class EnolasvcDailyActionsAndDeclarationSelectionTests
     {
         [Fact]
         public void DailyActionsOfTheAllowedEmployeesOnlyWhenFiltered()
