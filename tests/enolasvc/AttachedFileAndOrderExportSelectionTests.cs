@@ -17,7 +17,7 @@ namespace tests
     /// What the server stand-in's reads select after a write: a file attached to a course is listed among that course's documents
     /// and not another's (J25); the flat lines of a delivery order export are those of the order asked for (J62).
     /// </summary>
-    public class EnolasvcSelection10Tests
+    public class EnolasvcAttachedFileAndOrderExportSelectionTests
     {
         [Fact]
         public void AttachedFileIsListedUnderItsCourseOnly()
