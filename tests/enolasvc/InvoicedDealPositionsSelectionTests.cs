@@ -10,7 +10,7 @@ namespace tests
     /// What the server stand-in's reads select after a write: a deal's invoicing wizard no longer offers the positions an invoice
     /// was made of (J22/J24, DEAL_UNINVOICED_INCOMES_GET), until that invoice is cancelled.
     /// </summary>
-    public class EnolasvcSelection11Tests
+    public class EnolasvcInvoicedDealPositionsSelectionTests
     {
         [Fact]
         public void InvoicedDealPositionsAreNoLongerOffered()
