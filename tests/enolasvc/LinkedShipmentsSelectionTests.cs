@@ -11,7 +11,7 @@ namespace tests
     /// What the server stand-in's reads select after a link write: the shipments a vehicle's editor adds to it are its shipments, and the
     /// customs declaration by a vehicle lists those and not another vehicle's (J29); a course's shipments are those linked to it (J31).
     /// </summary>
-    public class EnolasvcSelection12Tests
+    public class EnolasvcLinkedShipmentsSelectionTests
     {
         [Fact]
         public void CourseShipmentsAreThoseLinkedToTheCourse()
