@@ -12,7 +12,7 @@ namespace tests
     /// Lists that follow what their read names: the persons list leaves out the companies (J89), and the deal pivots keep the
     /// obligations of the period asked, a row holding its month as text (J117).
     /// </summary>
-    public class EnolasvcSelection14Tests
+    public class EnolasvcPersonsAndDealPeriodSelectionTests
     {
         private class Receiver : welnerio.IMessageReceiver
         {
