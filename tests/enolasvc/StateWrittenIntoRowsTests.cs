@@ -17,7 +17,7 @@ namespace tests
     /// a unit added to a measurement-unit group (J107), a course's financial closing and its undo (J20), a terminal shipment's cancel (J28),
     /// the delivery document a receiving by order ends in (J66) and the state a cancelled shipment request takes (J48).
     /// </summary>
-    public class EnolasvcState4Tests
+    public class EnolasvcStateWrittenIntoRowsTests
     {
         private static object Field(object owner, string name)
         {
