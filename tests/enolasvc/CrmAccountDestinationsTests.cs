@@ -13,7 +13,7 @@ namespace tests
     /// Details the server stand-in keeps apart: the transport destinations saved on two CRM accounts each stay listed on their
     /// own account (J38).
     /// </summary>
-    public class EnolasvcState6Tests
+    public class EnolasvcCrmAccountDestinationsTests
     {
         private static object Field(object owner, string name)
         {
