@@ -14,7 +14,7 @@ namespace tests
     /// What the server stand-in's writes leave where the program shows it: a confirmed COD payout protocol's stamp (J85), a written-off
     /// overdue alert's flags (J84), a new meeting's responsible employee (J40) and the offer e-mail made for a shipment request (J47).
     /// </summary>
-    public class EnolasvcState7bTests
+    public class EnolasvcCodAlertMeetingAndOfferWritesTests
     {
         private static T Field<T>(object owner, string name)
         {
