@@ -14,7 +14,7 @@ namespace tests
     /// What the server stand-in's writes change, through the program's own code: a processed planned call (J39), a course's
     /// cancel and financial closing under the codes its toggles list (J20), the inventory movement report's rows (J63).
     /// </summary>
-    public class EnolasvcState8Tests
+    public class EnolasvcCallCourseAndMovementReportStateTests
     {
         private static object Field(object owner, string name)
         {
