@@ -14,7 +14,7 @@ namespace tests
     /// What a write changes: the shipment request an incoming call creates for a customer (J51) and the access code a shipment's close
     /// carries (J15).
     /// </summary>
-    public class EnolasvcState9Tests
+    public class EnolasvcCallRequestAndAccessCodeStateTests
     {
         [Fact]
         public void CreatedRequestTakesItsCustomerDateAndStatusText()
