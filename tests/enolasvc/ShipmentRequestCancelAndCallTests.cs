@@ -12,7 +12,7 @@ namespace tests
     /// What a write changes: a cancelled shipment request as the editor reads it from its CRM action (J48) and activated again from the
     /// desk (J50), and the request an incoming call makes for a customer with no earlier request (J51).
     /// </summary>
-    public class EnolasvcState10Tests
+    public class EnolasvcShipmentRequestCancelAndCallTests
     {
         [Fact]
         public void CancelledRequestReachesItsCopyInTheCrmAction()
