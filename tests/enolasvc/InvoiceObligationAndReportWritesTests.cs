@@ -15,7 +15,7 @@ namespace tests
     /// obligations from the price calculation's lines (J16), a movement report's Debit and Credit from
     /// the stored documents (J63), a cession's document listed for its shipment (J29).
     /// </summary>
-    public class EnolasvcState10bTests
+    public class EnolasvcInvoiceObligationAndReportWritesTests
     {
         private class Receiver : IMessageReceiver
         {
