@@ -9,7 +9,7 @@ namespace tests
     /// What a write changes: a COD deposit protocol confirmed by the id its command abbreviates, and a new courier protocol's courier
     /// (the login that holds its id as written, not a role of that key in capitals) and number (J34); a barcode archived twice is already archived the second time (J95); a cancelled picking order activated again is registered, and a receipt by order makes no picking order (J68); a closed receipt by order leaves the order received and makes a delivery document of its own (J66).
     /// </summary>
-    public class EnolasvcState11Tests
+    public class EnolasvcProtocolsBarcodeAndReceiptStateTests
     {
         [Fact]
         public void DepositProtocolIsConfirmedByTheIdItsCommandAbbreviates()
