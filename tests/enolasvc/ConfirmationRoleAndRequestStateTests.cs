@@ -8,7 +8,7 @@ namespace tests
     /// <summary>
     /// What a write changes: a confirmed shipment answers its confirmation document (J15); a login's default role is the one last set (J99); a shipment made from a request is written into that request and its action's copy (J47).
     /// </summary>
-    public class EnolasvcState12Tests
+    public class EnolasvcConfirmationRoleAndRequestStateTests
     {
         [Fact]
         public void ConfirmedShipmentAnswersItsConfirmationDocument()
