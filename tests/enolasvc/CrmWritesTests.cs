@@ -10,7 +10,7 @@ namespace tests
     /// CRM writes the server stand-in keeps as the program's lists read them (J43, J49, J52): a change of an action's account, a chat
     /// message's date and author, e-mails attached to a thread.
     /// </summary>
-    public class EnolasvcState13Tests
+    public class EnolasvcCrmWritesTests
     {
         private static CRM_ActionsControlResponse Send(StandInServer server, CRM_ActionsControlRequest request)
         {
