@@ -8,7 +8,7 @@ namespace tests
     /// <summary>
     /// A course's order (J19): shipments planned into a course get links of their own, and a link moved up swaps its order with the one before it in the same course.
     /// </summary>
-    public class EnolasvcState14Tests
+    public class EnolasvcCourseShipmentOrderTests
     {
         [Fact]
         public void PlannedShipmentMovedUpSwapsItsOrderWithThePreviousOneOfItsCourse()
