@@ -15,7 +15,7 @@ namespace tests
 {
     /// <summary>
     /// What the server stand-in's reads select after a write: a file attached to a course is listed among that course's documents
-    /// and not another's (J25); the flat lines of a delivery order export are those of the order asked for (J62).
+    /// and not another's; the flat lines of a delivery order export are those of the order asked for.
     /// </summary>
     public class EnolasvcAttachedFileAndOrderExportSelectionTests
     {

@@ -11,8 +11,8 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// What the server stand-in's writes change, through the program's own code: a processed planned call (J39), a course's
-    /// cancel and financial closing under the codes its toggles list (J20), the inventory movement report's rows (J63).
+    /// What the server stand-in's writes change, through the program's own code: a processed planned call, a course's
+    /// cancel and financial closing under the codes its toggles list, the inventory movement report's rows.
     /// </summary>
     public class EnolasvcCallCourseAndMovementReportStateTests
     {

@@ -11,8 +11,8 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// What a write changes: the shipment request an incoming call creates for a customer (J51) and the access code a shipment's close
-    /// carries (J15).
+    /// What a write changes: the shipment request an incoming call creates for a customer and the access code a shipment's close
+    /// carries.
     /// </summary>
     public class EnolasvcCallRequestAndAccessCodeStateTests
     {

@@ -10,8 +10,8 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// What the server stand-in's reads show of its writes: a confirmed COD payout protocol stays unpaid (J85), the offer made for a
-    /// shipment request answers the request's e-mail read (J47), a written-off overdue alert leaves the active list for the closed one (J84).
+    /// What the server stand-in's reads show of its writes: a confirmed COD payout protocol stays unpaid, the offer made for a
+    /// shipment request answers the request's e-mail read, a written-off overdue alert leaves the active list for the closed one.
     /// </summary>
     public class EnolasvcCodAlertAndOfferReadsTests
     {

@@ -11,8 +11,8 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// What the server stand-in's writes leave where the program shows it: a confirmed COD payout protocol's stamp (J85), a written-off
-    /// overdue alert's flags (J84), a new meeting's responsible employee (J40) and the offer e-mail made for a shipment request (J47).
+    /// What the server stand-in's writes leave where the program shows it: a confirmed COD payout protocol's stamp, a written-off
+    /// overdue alert's flags, a new meeting's responsible employee and the offer e-mail made for a shipment request.
     /// </summary>
     public class EnolasvcCodAlertMeetingAndOfferWritesTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// What a write changes: a confirmed shipment answers its confirmation document (J15); a login's default role is the one last set (J99); a shipment made from a request is written into that request and its action's copy (J47).
+    /// What a write changes: a confirmed shipment answers its confirmation document; a login's default role is the one last set; a shipment made from a request is written into that request and its action's copy.
     /// </summary>
     public class EnolasvcConfirmationRoleAndRequestStateTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// A course's order (J19): shipments planned into a course get links of their own, and a link moved up swaps its order with the one before it in the same course.
+    /// A course's order: shipments planned into a course get links of their own, and a link moved up swaps its order with the one before it in the same course.
     /// </summary>
     public class EnolasvcCourseShipmentOrderTests
     {

@@ -8,8 +8,8 @@ namespace tests
 {
     /// <summary>
     /// What a create changes beside what it makes: an invoice made of a customer's positions leaves them out of the positions
-    /// the invoicing wizards still offer (J22); a registered SAD's shipment shows its own number and article in the customs
-    /// inventory's resume (J29).
+    /// the invoicing wizards still offer; a registered SAD's shipment shows its own number and article in the customs
+    /// inventory's resume.
     /// </summary>
     public class EnolasvcCreateSideEffectsTests
     {

@@ -9,10 +9,10 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The server stand-in's answers of #80 (its empty search for a choice is in EnolasvcIssue75Tests): a credit or debit note's
-    /// prepare offers the named document's own lines less what earlier notes took, and the note made holds the document's VAT and its own lines (J87);
-    /// an unpaid invoice and its alert are overdue by the days from the due date to today (J84, J87); a document
-    /// made in the currency its request names holds it (J24).
+    /// The server stand-in's answers (its empty search for a choice is in EnolasvcDeletedItemsAndPricedPositionsTests): a credit or debit note's
+    /// prepare offers the named document's own lines less what earlier notes took, and the note made holds the document's VAT and its own lines;
+    /// an unpaid invoice and its alert are overdue by the days from the due date to today; a document
+    /// made in the currency its request names holds it.
     /// </summary>
     public class EnolasvcCreditNotesOverdueAndCurrencyTests
     {
@@ -76,7 +76,7 @@ namespace tests
                 using (var host = new Form())
                 using (var control = new calverix.QuataZa.Inserts.Accounting.InvoiceOverdueAlertsControl(server.MainForm, server.Role) { Parent = host })
                 {
-                    // "Фактури" of J87 and J84's alerts.
+                    // The invoices "Фактури" lists and the overdue alerts' list.
                     var invoices = service.GetInvoicesForAp(1);
                     var alerts = Private.Get<BindingSource>(control, "invoiceOverdueAlertsBindingSource");
                     control.Refill();

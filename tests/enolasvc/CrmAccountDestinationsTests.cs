@@ -11,7 +11,7 @@ namespace tests
 {
     /// <summary>
     /// Details the server stand-in keeps apart: the transport destinations saved on two CRM accounts each stay listed on their
-    /// own account (J38).
+    /// own account.
     /// </summary>
     public class EnolasvcCrmAccountDestinationsTests
     {

@@ -9,9 +9,9 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// What the server stand-in's reads select, through the lists that showed each fault: the CRM actions list's set id
-    /// (J40), the import filter of kind 0 (J73), the accounts of a sender's e-mail (J52), a role's own startup modules (J98)
-    /// and the key accounts' requests (J54).
+    /// What the server stand-in's reads select, through the lists that showed each fault: the CRM actions list's set id,
+    /// the import filter of kind 0, the accounts of a sender's e-mail, a role's own startup modules
+    /// and the key accounts' requests.
     /// </summary>
     public class EnolasvcCrmAndConfigSelectionTests
     {

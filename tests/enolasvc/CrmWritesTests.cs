@@ -7,7 +7,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// CRM writes the server stand-in keeps as the program's lists read them (J43, J49, J52): a change of an action's account, a chat
+    /// CRM writes the server stand-in keeps as the program's lists read them: a change of an action's account, a chat
     /// message's date and author, e-mails attached to a thread.
     /// </summary>
     public class EnolasvcCrmWritesTests

@@ -9,7 +9,7 @@ namespace tests
 {
     /// <summary>
     /// What the server stand-in's reads select, through the lists that showed each fault: the cross-dock terminal's receiving and
-    /// expedition lists by their direction and vehicles toggle (J26), the BRIRENEX courses by a status no course is in (J19).
+    /// expedition lists by their direction and vehicles toggle, the BRIRENEX courses by a status no course is in.
     /// </summary>
     public class EnolasvcCrossDockDirectionAndCourseStatusSelectionTests
     {

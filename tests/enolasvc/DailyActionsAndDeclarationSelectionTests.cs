@@ -8,7 +8,7 @@ namespace tests
 {
     /// <summary>
     /// What the server stand-in's reads select: the daily actions of the employees the CRM manager's "Мои" sends, all with its
-    /// employee filter off (J43); the customs declaration's shipments of a course, by the stored shipments on it (J29).
+    /// employee filter off; the customs declaration's shipments of a course, by the stored shipments on it.
     /// </summary>
     public class EnolasvcDailyActionsAndDeclarationSelectionTests
     {

@@ -10,9 +10,9 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The server stand-in's answers of #68: a received delivery order leaves the active orders whatever lists were asked before (J66); a deleted company keeps its
-    /// details (Mivatix); a new schedule's legs carry no actual times of the old ones (J33); a deal's sales invoicing reads its incomes only (J36/J87);
-    /// a deal's totals follow its positions (J86); the balance sheets keep a text a text (J82).
+    /// The server stand-in's answers: a received delivery order leaves the active orders whatever lists were asked before; a deleted company keeps its
+    /// details (Mivatix); a new schedule's legs carry no actual times of the old ones; a deal's sales invoicing reads its incomes only;
+    /// a deal's totals follow its positions; the balance sheets keep a text a text.
     /// </summary>
     public class EnolasvcDealsScheduleAndBalanceSheetTests
     {

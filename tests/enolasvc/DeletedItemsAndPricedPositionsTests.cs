@@ -11,8 +11,8 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The server stand-in's answers of #75: deleted companies are offered by no search for a choice (J36, J40-J43, J52, J54, J103); a deleted warehouse is closed (J103); an invoice made of positions holds the VAT of its type;
-    /// positions booked by "Изчисляване на цена" hold their service, their parties' names and their amounts (J16, J24).
+    /// The server stand-in's answers: deleted companies are offered by no search for a choice; a deleted warehouse is closed; an invoice made of positions holds the VAT of its type;
+    /// positions booked by "Изчисляване на цена" hold their service, their parties' names and their amounts.
     /// </summary>
     public class EnolasvcDeletedItemsAndPricedPositionsTests
     {
@@ -126,7 +126,7 @@ namespace tests
                 }
 
                 Assert.Empty(server.Errors);
-                // "Търсене на клиент" (J40-J43, J52, J54) of "Марица", "Алфа" and with an empty box; the deal's invoicing customers (J36) of "АЛФА".
+                // "Търсене на клиент" of "Марица", "Алфа" and with an empty box; the deal's invoicing customers of "АЛФА".
                 Assert.Equal(new[] { "Марица Транс ЕООД" }, crm.SearchCrmAccount("Марица").Select(a => a.SubjectName));
                 Assert.Equal(new[] { "Марица Транс ЕООД", "Алфа ООД" }, crm.SearchCrmAccount("").Select(a => a.SubjectName));
                 Assert.Equal(new[] { "Алфа ООД" }, crm.SearchCrmAccount("Алфа").Select(a => a.SubjectName));

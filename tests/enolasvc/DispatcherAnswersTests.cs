@@ -8,10 +8,10 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The server stand-in's answers that follow what the request carries (#58): a shipment made from a request loads with the
-    /// parts and texts a shipment holds (J47); a received delivery document leaves the default list, and an order received after
-    /// documents gets its own count and receipt (J66); a confirmation made on a shipment is listed under it (J17); an AMETA sheet
-    /// names its course and carrier (J22).
+    /// The server stand-in's answers that follow what the request carries: a shipment made from a request loads with the
+    /// parts and texts a shipment holds; a received delivery document leaves the default list, and an order received after
+    /// documents gets its own count and receipt; a confirmation made on a shipment is listed under it; an AMETA sheet
+    /// names its course and carrier.
     /// </summary>
     public class EnolasvcDispatcherAnswersTests
     {

@@ -10,8 +10,8 @@ namespace tests
 {
     /// <summary>
     /// What the server stand-in's reads select, through the lists that showed each fault: the EDI trips of a period or of a
-    /// number of months back (J35), a warehouse group's suppliers and customers (J91) and the control block of the delivery
-    /// order received (J66).
+    /// number of months back, a warehouse group's suppliers and customers and the control block of the delivery
+    /// order received.
     /// </summary>
     public class EnolasvcEdiTripsAndWarehouseSelectionTests
     {

@@ -9,7 +9,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// Issue 58 (J73): an external inventory imported in a warehouse's window is compared with that warehouse's stock only.
+    /// An external inventory imported in a warehouse's window is compared with that warehouse's stock only.
     /// </summary>
     public class EnolasvcExternalInventoryComparisonTests
     {

@@ -8,9 +8,9 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// Answers that follow what the request carries (issue 52): an imported EDI shipment and its trip (J35), the EDI toggles and an
-    /// exported course (J23), a deal invoice's print (J36), free tariff lines and a chosen schedule (J16, J22), an AMETA sheet (J22),
-    /// a shipment made from a request and typed days in the search (J47, J53), the financial-control filters (J80).
+    /// Answers that follow what the request carries: an imported EDI shipment and its trip, the EDI toggles and an
+    /// exported course, a deal invoice's print, free tariff lines and a chosen schedule, an AMETA sheet,
+    /// a shipment made from a request and typed days in the search, the financial-control filters.
     /// </summary>
     public class EnolasvcForwardingAndFinanceAnswersTests
     {

@@ -11,9 +11,9 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// What a write makes: an invoice's amounts and lines from the positions it is made from and its own print (J22, J24, J87), a shipment's
-    /// obligations from the price calculation's lines (J16), a movement report's Debit and Credit from
-    /// the stored documents (J63), a cession's document listed for its shipment (J29).
+    /// What a write makes: an invoice's amounts and lines from the positions it is made from and its own print, a shipment's
+    /// obligations from the price calculation's lines, a movement report's Debit and Credit from
+    /// the stored documents, a cession's document listed for its shipment.
     /// </summary>
     public class EnolasvcInvoiceObligationAndReportWritesTests
     {
@@ -62,7 +62,7 @@ namespace tests
             using (var server = new StandInServer())
             {
                 server.Store.Save(new ObligationContainer { ObligationId = 1, ShipmentId = 102, RowIndex = "0020-TsIncome-1", Amount = 500 });
-                // As the speditor's price calculation (J16) hands the offer's lines on.
+                // As the speditor's price calculation hands the offer's lines on.
                 new BrirenexService(server.MainForm, server.Role).TsFreeTarifGenerateShipmentObligations(new TsFreeTarifGenerateShipmentObligationsReq
                 {
                     ShipmentId = 101,

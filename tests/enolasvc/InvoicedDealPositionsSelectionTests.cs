@@ -8,7 +8,7 @@ namespace tests
 {
     /// <summary>
     /// What the server stand-in's reads select after a write: a deal's invoicing wizard no longer offers the positions an invoice
-    /// was made of (J22/J24, DEAL_UNINVOICED_INCOMES_GET), until that invoice is cancelled.
+    /// was made of (DEAL_UNINVOICED_INCOMES_GET), until that invoice is cancelled.
     /// </summary>
     public class EnolasvcInvoicedDealPositionsSelectionTests
     {
@@ -31,7 +31,7 @@ namespace tests
                 Assert.Empty(server.Errors);
                 Assert.Equal(new[] { 22 }, Offered());
 
-                // A cancelled invoice's positions are offered again (J87).
+                // A cancelled invoice's positions are offered again.
                 service.InvoiceCancel(new InvoiceCancelReq { InvoiceId = first });
                 Assert.Equal(new[] { 1, 22 }, Offered());
             }

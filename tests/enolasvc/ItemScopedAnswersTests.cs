@@ -9,9 +9,9 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// Issue #52, the server stand-in's answers that follow what the request carries: a warehouse's own parameters (J103), the documents of
-    /// one shipment or course (J17, J21, J25), the terminal's new shipment and inventory (J28, J30), a SAD's manifest data (J29), COD protocols
-    /// by their own state (J34).
+    /// The server stand-in's answers that follow what the request carries: a warehouse's own parameters, the documents of
+    /// one shipment or course, the terminal's new shipment and inventory, a SAD's manifest data, COD protocols
+    /// by their own state.
     /// </summary>
     public class EnolasvcItemScopedAnswersTests
     {

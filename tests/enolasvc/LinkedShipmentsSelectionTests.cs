@@ -9,7 +9,7 @@ namespace tests
 {
     /// <summary>
     /// What the server stand-in's reads select after a link write: the shipments a vehicle's editor adds to it are its shipments, and the
-    /// customs declaration by a vehicle lists those and not another vehicle's (J29); a course's shipments are those linked to it (J31).
+    /// customs declaration by a vehicle lists those and not another vehicle's; a course's shipments are those linked to it.
     /// </summary>
     public class EnolasvcLinkedShipmentsSelectionTests
     {

@@ -9,7 +9,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The managers' overview lists the courses of the status toggles pressed down (J31): the comma-joined codes text it asks by
+    /// The managers' overview lists the courses of the status toggles pressed down: the comma-joined codes text it asks by
     /// selects the courses whose course rows hold one of those codes as their status.
     /// </summary>
     public class EnolasvcManagersOverviewTogglesTests

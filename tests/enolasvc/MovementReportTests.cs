@@ -10,7 +10,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The stock list's "F 10 справка" (J63): the article movement report lists the lines of the article in the warehouse of its received delivery
+    /// The stock list's "F 10 справка": the article movement report lists the lines of the article in the warehouse of its received delivery
     /// documents and its shipped picking documents in the period, with their numbers, dates and parties, and the balances from them; a period with
     /// none gives no report.
     /// </summary>

@@ -11,7 +11,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// Issue 57 (J103): each new 3PL customer made by the wizard one after the other is listed with the roles chosen for it.
+    /// Each new 3PL customer made by the wizard one after the other is listed with the roles chosen for it.
     /// </summary>
     public class EnolasvcNew3PLCustomerRolesTests
     {

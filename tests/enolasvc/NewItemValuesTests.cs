@@ -8,10 +8,10 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// A new (or copied) shipment (J13, J32) is listed as a new one: its list row takes the status code that stored rows give a new
-    /// shipment, so the "Нови" toggle lists it and the "Анулирани" or "Архивирани" one does not, until it is cancelled itself (J15, J33).
-    /// A warehouse made by the wizard reads the template chosen for it, the other warehouse its own (J103). A new shipment's row has a
-    /// route leg of its own, by which it is planned into a course (J18). A new deal's properties are those its template's deals all hold (J86).
+    /// A new (or copied) shipment is listed as a new one: its list row takes the status code that stored rows give a new
+    /// shipment, so the "Нови" toggle lists it and the "Анулирани" or "Архивирани" one does not, until it is cancelled itself.
+    /// A warehouse made by the wizard reads the template chosen for it, the other warehouse its own. A new shipment's row has a
+    /// route leg of its own, by which it is planned into a course. A new deal's properties are those its template's deals all hold.
     /// </summary>
     public class EnolasvcNewItemValuesTests
     {

@@ -10,9 +10,9 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// Findings of the jobs run again from the program's start: the shipments without obligations of the month asked (J117),
-    /// a cost document's positions (J87), the services of a finance position (J86),
-    /// a new company cancelled in its editor (J90).
+    /// Lists that hold only their own rows: the shipments without obligations of the month asked,
+    /// a cost document's positions, the services of a finance position,
+    /// a new company cancelled in its editor.
     /// </summary>
     public class EnolasvcOwnRowsSelectionTests
     {

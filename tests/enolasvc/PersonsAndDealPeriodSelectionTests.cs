@@ -9,8 +9,8 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// Lists that follow what their read names: the persons list leaves out the companies (J89), and the deal pivots keep the
-    /// obligations of the period asked, a row holding its month as text (J117).
+    /// Lists that follow what their read names: the persons list leaves out the companies, and the deal pivots keep the
+    /// obligations of the period asked, a row holding its month as text.
     /// </summary>
     public class EnolasvcPersonsAndDealPeriodSelectionTests
     {

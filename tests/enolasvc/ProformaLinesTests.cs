@@ -8,7 +8,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The server stand-in's create of a proforma from a deal's positions (#71): the proforma holds no list of lines, its lines are
+    /// The server stand-in's create of a proforma from a deal's positions: the proforma holds no list of lines, its lines are
     /// ProformaItemContainer rows kept under its ProformaId, so the new one's view shows a line a position, the stored one still its own.
     /// </summary>
     public class EnolasvcProformaLinesTests

@@ -7,7 +7,7 @@ namespace tests
 {
     /// <summary>
     /// What a write changes: a COD deposit protocol confirmed by the id its command abbreviates, and a new courier protocol's courier
-    /// (the login that holds its id as written, not a role of that key in capitals) and number (J34); a barcode archived twice is already archived the second time (J95); a cancelled picking order activated again is registered, and a receipt by order makes no picking order (J68); a closed receipt by order leaves the order received and makes a delivery document of its own (J66).
+    /// (the login that holds its id as written, not a role of that key in capitals) and number; a barcode archived twice is already archived the second time; a cancelled picking order activated again is registered, and a receipt by order makes no picking order; a closed receipt by order leaves the order received and makes a delivery document of its own.
     /// </summary>
     public class EnolasvcProtocolsBarcodeAndReceiptStateTests
     {

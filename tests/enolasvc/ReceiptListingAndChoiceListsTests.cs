@@ -10,8 +10,8 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The server stand-in's answers of #72: a received delivery document and a processed picking order are listed alike whatever lists were
-    /// asked before and whichever command received it (J66, J67, J68); a saved position holds its parties' full names and its document and balance amounts (J60, J76); a deleted
+    /// The server stand-in's answers: a received delivery document and a processed picking order are listed alike whatever lists were
+    /// asked before and whichever command received it; a saved position holds its parties' full names and its document and balance amounts; a deleted
     /// company is offered by no choice list (the companies list keeps it).
     /// </summary>
     public class EnolasvcReceiptListingAndChoiceListsTests

@@ -9,7 +9,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// A receiving started from the delivery orders list and closed ends in one delivery document of that order (J66): the one
+    /// A receiving started from the delivery orders list and closed ends in one delivery document of that order: the one
     /// the order's receiving made, with the next number, not a second one beside it.
     /// </summary>
     public class EnolasvcReceivingFromOrdersListTests

@@ -9,12 +9,12 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The server stand-in's answers of #63: a second order opens with its own lines after the first was received, and "Приети" beside
-    /// the default lists the received documents (J66); a deal's invoice wizard offers only the positions on no document (J36), its cost
-    /// wizard only its costs on no cost document; a role added to and removed from a warehouse (J103); a file imported twice updates its items (J105/J115); a cancelled invoice's positions
-    /// are free again, and a saved position's booking amounts follow its amount and currency (J24); a leg's ATD/ATA set and reset from the
-    /// route grid's menu (J16/J33); a course's cargo manifest and CMR offer the terminals on its route (J21); a cost document keeps the
-    /// date it was registered with and takes its type's code and name (J24).
+    /// The server stand-in's answers: a second order opens with its own lines after the first was received, and "Приети" beside
+    /// the default lists the received documents; a deal's invoice wizard offers only the positions on no document, its cost
+    /// wizard only its costs on no cost document; a role added to and removed from a warehouse; a file imported twice updates its items; a cancelled invoice's positions
+    /// are free again, and a saved position's booking amounts follow its amount and currency; a leg's ATD/ATA set and reset from the
+    /// route grid's menu; a course's cargo manifest and CMR offer the terminals on its route; a cost document keeps the
+    /// date it was registered with and takes its type's code and name.
     /// </summary>
     public class EnolasvcReceivingPositionsAndRouteTests
     {

@@ -9,7 +9,7 @@ namespace tests
 {
     /// <summary>
     /// What the server stand-in's reads select, through the lists that showed each fault: the obligations reports of last and
-    /// this month (J117, J119) and the cross-dock receiving list by its status toggles (J26).
+    /// this month and the cross-dock receiving list by its status toggles.
     /// </summary>
     public class EnolasvcReportMonthAndReceivingStatusSelectionTests
     {

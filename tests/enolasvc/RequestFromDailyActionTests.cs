@@ -7,7 +7,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// A shipment request registered from the daily activity (J41): the new request that the saved action carries is listed on the
+    /// A shipment request registered from the daily activity: the new request that the saved action carries is listed on the
     /// customer service desk of its registering user with the action's customer and the text of its state; the action names its registering employee.
     /// </summary>
     public class EnolasvcRequestFromDailyActionTests

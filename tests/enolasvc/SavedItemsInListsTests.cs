@@ -8,7 +8,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// What a save or create makes shows in the lists that the program reads afterwards (J18, J19, J28).
+    /// What a save or create makes shows in the lists that the program reads afterwards.
     /// </summary>
     public class EnolasvcSavedItemsInListsTests
     {

@@ -9,8 +9,8 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// What a write changes: a cancelled shipment request as the editor reads it from its CRM action (J48) and activated again from the
-    /// desk (J50), and the request an incoming call makes for a customer with no earlier request (J51).
+    /// What a write changes: a cancelled shipment request as the editor reads it from its CRM action and activated again from the
+    /// desk, and the request an incoming call makes for a customer with no earlier request.
     /// </summary>
     public class EnolasvcShipmentRequestCancelAndCallTests
     {

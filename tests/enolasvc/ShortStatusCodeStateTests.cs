@@ -10,7 +10,7 @@ namespace tests
 {
     /// <summary>
     /// State changes the server stand-in writes on rows that hold short status codes: a cancel takes the code of the cancelled
-    /// ones, a close (J15) or a cancel that no code fits (a terminal's receiving row, J28) ends the item among the archived.
+    /// ones, a close or a cancel that no code fits (a terminal's receiving row) ends the item among the archived.
     /// </summary>
     public class EnolasvcShortStatusCodeStateTests
     {

@@ -13,9 +13,9 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// State changes the server stand-in writes into the rows that show them: overdue alerts marked by the ids a request carries (J84),
-    /// a unit added to a measurement-unit group (J107), a course's financial closing and its undo (J20), a terminal shipment's cancel (J28),
-    /// the delivery document a receiving by order ends in (J66) and the state a cancelled shipment request takes (J48).
+    /// State changes the server stand-in writes into the rows that show them: overdue alerts marked by the ids a request carries,
+    /// a unit added to a measurement-unit group, a course's financial closing and its undo, a terminal shipment's cancel,
+    /// the delivery document a receiving by order ends in and the state a cancelled shipment request takes.
     /// </summary>
     public class EnolasvcStateWrittenIntoRowsTests
     {

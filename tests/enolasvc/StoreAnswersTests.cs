@@ -9,9 +9,9 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The server stand-in's store answers what the request carries (#58): a warehouse's stock by the warehouse's name (J61), the
-    /// customs archive and inventory by the SADs' state (J29), new EDI trips whatever the period (J23), seeded rows of a type with no
-    /// id of its own under the fields that select them (J84, J119), a new login beside the one of the same employee (J99).
+    /// The server stand-in's store answers what the request carries: a warehouse's stock by the warehouse's name, the
+    /// customs archive and inventory by the SADs' state, new EDI trips whatever the period, seeded rows of a type with no
+    /// id of its own under the fields that select them, a new login beside the one of the same employee.
     /// </summary>
     public class EnolasvcStoreAnswersTests
     {

@@ -8,7 +8,7 @@ namespace tests
 {
     /// <summary>
     /// What the server stand-in's reads list after the e-mail signature templates' writes: a created template gets its id, so a delete
-    /// takes out only that one and a rename changes it in place (J109); a login edited under its unchanged name replaces the stored one (J99); a course's obligations are those on its shipments (J22).
+    /// takes out only that one and a rename changes it in place; a login edited under its unchanged name replaces the stored one; a course's obligations are those on its shipments.
     /// </summary>
     public class EnolasvcTemplateLoginAndObligationSelectionTests
     {

@@ -8,9 +8,9 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// The server stand-in's warehouse steps (#53): a receipt by document makes no order (J66), a processed picking order moves on
-    /// (J68), a confirmed partial shipment marks its document (J70), a queued document names its queue (J72), the stock export
-    /// lists the report's rows (J63).
+    /// The server stand-in's warehouse steps: a receipt by document makes no order, a processed picking order moves on,
+    /// a confirmed partial shipment marks its document, a queued document names its queue, the stock export
+    /// lists the report's rows.
     /// </summary>
     public class EnolasvcWarehouseStepsTests
     {
