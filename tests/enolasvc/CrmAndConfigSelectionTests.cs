@@ -9,7 +9,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// What the server stand-in's reads select, through the lists that showed each fault: the CRM actions list's set id,
+    /// What the server stand-in's reads select, through the lists that show them: the CRM actions list's set id,
     /// the import filter of kind 0, the accounts of a sender's e-mail, a role's own startup modules
     /// and the key accounts' requests.
     /// </summary>

@@ -8,7 +8,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// What the server stand-in's reads select, through the lists that showed each fault: the cross-dock terminal's receiving and
+    /// What the server stand-in's reads select, through the lists that show them: the cross-dock terminal's receiving and
     /// expedition lists by their direction and vehicles toggle, the BRIRENEX courses by a status no course is in.
     /// </summary>
     public class EnolasvcCrossDockDirectionAndCourseStatusSelectionTests

@@ -9,7 +9,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// What the server stand-in's reads select, through the lists that showed each fault: the EDI trips of a period or of a
+    /// What the server stand-in's reads select, through the lists that show them: the EDI trips of a period or of a
     /// number of months back, a warehouse group's suppliers and customers and the control block of the delivery
     /// order received.
     /// </summary>

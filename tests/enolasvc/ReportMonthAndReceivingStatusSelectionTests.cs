@@ -8,7 +8,7 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// What the server stand-in's reads select, through the lists that showed each fault: the obligations reports of last and
+    /// What the server stand-in's reads select, through the lists that show them: the obligations reports of last and
     /// this month and the cross-dock receiving list by its status toggles.
     /// </summary>
     public class EnolasvcReportMonthAndReceivingStatusSelectionTests
