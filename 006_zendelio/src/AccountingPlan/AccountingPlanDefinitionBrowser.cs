@@ -136,9 +136,7 @@ namespace zendelio.AccountingPlan
 		private void BtnExecAnaliticityBrowser_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
 			AnaliticityDefinitionsBrowser AnaliticityDefinitionsBrowser = new AnaliticityDefinitionsBrowser(MainForm, Role, Config);
-			// The casts go through object, so a main form that is not a Form throws
-			// InvalidCastException here. Otherwise the new browser opens as an MDI child, and each
-			// click opens another instance.
+			// The new browser opens as an MDI child, and each click opens another instance.
 			AnaliticityDefinitionsBrowser.MdiParent = MainForm.GetMainForm();
 			AnaliticityDefinitionsBrowser.Show();
 		}
