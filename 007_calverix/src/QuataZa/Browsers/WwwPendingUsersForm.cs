@@ -30,34 +30,41 @@ namespace calverix.QuataZa.Browsers
         /// </summary>
         void Refill()
         {     
-            // The service client is disposed when the using block ends, including on the early
-            // returns.
-            using (enolasoapclient.AldedorSvc.IenolasvcClient soapClient = new enolasoapclient.AldedorSvc.IenolasvcClient())
+            try
             {
-                var resp = soapClient.INFR_Control(new enolasoapclient.AldedorSvc.INFR_ControlRequest()
+                // The service client is disposed when the using block ends, including on the early
+                // returns.
+                using (enolasoapclient.AldedorSvc.IenolasvcClient soapClient = new enolasoapclient.AldedorSvc.IenolasvcClient())
                 {
-                    SessionKey = mainForm.GetSessionKey(),
-                    RoleKey = role.Key,
-                    Command = enolasoapclient.AldedorSvc.ControlCommandTypes.CRTL_GetPendingWwwUsersList
-                });
-                if (resp == null)
-                {
-                    mainForm.GetLogger().LogError(welnerio.Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"),true);
-                    return;
-                }
-                // A positive count from LogAldedorResponse is treated as a server-reported error, so
-                // the list is not bound.
-                if (mainForm.GetLogger().LogAldedorResponse("Опресняване на списъците", resp.Log, true) > 0)
-                    return;
+                    var resp = soapClient.INFR_Control(new enolasoapclient.AldedorSvc.INFR_ControlRequest()
+                    {
+                        SessionKey = mainForm.GetSessionKey(),
+                        RoleKey = role.Key,
+                        Command = enolasoapclient.AldedorSvc.ControlCommandTypes.CRTL_GetPendingWwwUsersList
+                    });
+                    if (resp == null)
+                    {
+                        mainForm.GetLogger().LogError(welnerio.Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"),true);
+                        return;
+                    }
+                    // A positive count from LogAldedorResponse is treated as a server-reported error, so
+                    // the list is not bound.
+                    if (mainForm.GetLogger().LogAldedorResponse("Опресняване на списъците", resp.Log, true) > 0)
+                        return;
 
-                // A response with a null list counts as an error, while an empty list is bound and
-                // shows no rows.
-                if (resp.PendingWebUsers == null)
-                {
-                    mainForm.GetLogger().LogError(welnerio.Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true);
-                    return;
+                    // A response with a null list counts as an error, while an empty list is bound and
+                    // shows no rows.
+                    if (resp.PendingWebUsers == null)
+                    {
+                        mainForm.GetLogger().LogError(welnerio.Utils.Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true);
+                        return;
+                    }
+                    pendingUsersBindingSource.DataSource = resp.PendingWebUsers;
                 }
-                pendingUsersBindingSource.DataSource = resp.PendingWebUsers;
+            }
+            catch (Exception ex)
+            {
+                mainForm.GetLogger().LogException(welnerio.Utils.Misc.GetInternalErrorMessage(ex.Message), ex, true);
             }
         }
 
