@@ -397,7 +397,7 @@ namespace calverix.QuataZa.Editors
                             // the login stays in neither role.
                             if(roleKey != form.GetRole().Key)
                             {
-                                COM_RoleControlResponse resp3 = client.COM_RoleControl(new COM_RoleControlRequest() { SessionKey = mainForm.GetSessionKey(), RoleKey = role.Key, Command = RoleControlActions.RemoveLogin, Container = new enolasoapclient.AldedorSvc.RoleContainer() { Key = roleKey }, Login = form.GetLogin().Name });
+                                COM_RoleControlResponse resp3 = client.COM_RoleControl(new COM_RoleControlRequest() { SessionKey = mainForm.GetSessionKey(), RoleKey = role.Key, Command = RoleControlActions.RemoveLogin, Container = new enolasoapclient.AldedorSvc.RoleContainer() { Key = roleKey }, Login = form.GetLogin().LoginName });
                                 if (resp3 == null)
                                 {
                                     mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true);
@@ -405,7 +405,7 @@ namespace calverix.QuataZa.Editors
                                 }
                                 if (mainForm.GetLogger().LogAldedorResponse("Опресняване на списъците", resp3.Log, true) > 0) return;
 
-                                COM_RoleControlResponse resp4 = client.COM_RoleControl(new COM_RoleControlRequest() { SessionKey = mainForm.GetSessionKey(), RoleKey = role.Key, Command = RoleControlActions.AddLogin, Container = form.GetRole(), Login = form.GetLogin().Name });
+                                COM_RoleControlResponse resp4 = client.COM_RoleControl(new COM_RoleControlRequest() { SessionKey = mainForm.GetSessionKey(), RoleKey = role.Key, Command = RoleControlActions.AddLogin, Container = form.GetRole(), Login = form.GetLogin().LoginName });
                                 if (resp4 == null)
                                 {
                                     mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (3)"), true);
