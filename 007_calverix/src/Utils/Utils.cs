@@ -306,8 +306,8 @@ namespace calverix.Utils
                 new SerialsOnExitPolicyLookup { SerialsOnExitPolicy =  SerialsOnExit.NO_ACTION ,                    SerialsOnExitPolicyName =  "не се контролират"},
                 new SerialsOnExitPolicyLookup { SerialsOnExitPolicy =  SerialsOnExit.DOCUMENT_NO_VERIFY_ON_EXIT ,   SerialsOnExitPolicyName =  "от документа за експедиция, не се контролират"},
                 new SerialsOnExitPolicyLookup { SerialsOnExitPolicy =  SerialsOnExit.DOCUMENT_VERIFY_ON_EXIT ,      SerialsOnExitPolicyName =  "от документа за експедиция, изходящ контрол"},
-                new SerialsOnExitPolicyLookup { SerialsOnExitPolicy =  SerialsOnExit.REGISTER_ON_EXIT ,             SerialsOnExitPolicyName =  "изписване при изходящ контрол"},
-                new SerialsOnExitPolicyLookup { SerialsOnExitPolicy =  SerialsOnExit.SELECT_ON_EXIT ,               SerialsOnExitPolicyName =  "регистриране при изходящ контрол"},
+                new SerialsOnExitPolicyLookup { SerialsOnExitPolicy =  SerialsOnExit.REGISTER_ON_EXIT ,             SerialsOnExitPolicyName =  "регистриране при изходящ контрол"},
+                new SerialsOnExitPolicyLookup { SerialsOnExitPolicy =  SerialsOnExit.SELECT_ON_EXIT ,               SerialsOnExitPolicyName =  "изписване при изходящ контрол"},
             };
         }
     }
