@@ -49,8 +49,6 @@ namespace calverix.Utils
                     // ShowProcessMessages and the method returns null without a box.
                     if (response == null)
                         throw new Exception("вътрешна грешка 1");
-                    else if (response.DoTypes == null)
-                        throw new Exception("вътрешна грешка 2");
                     else if (response.Log == null)
                         throw new Exception("вътрешна грешка 3");
                     else if (response.Log.ErrorCount > 0)
@@ -58,6 +56,8 @@ namespace calverix.Utils
                         MainForm.ShowProcessMessages(response.Log, "", "");
                         return null;
                     }
+                    else if (response.DoTypes == null)
+                        throw new Exception("вътрешна грешка 2");
 
                     // Reached only when the response, its type list and its log are all non-null
                     // and the log holds no errors. An empty type list gives an empty list, not
