@@ -6817,6 +6817,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] GetWMSWarehouseEnbeScriptLibrary,
         [global::System.Runtime.Serialization.EnumMember] SaveEnbeScriptFile,
         [global::System.Runtime.Serialization.EnumMember] LoadEnbeScriptFile,
+        [global::System.Runtime.Serialization.EnumMember] SaveEnbeScriptLibrary,
     }
     [global::System.Runtime.Serialization.DataContract]
     [global::System.Runtime.Serialization.KnownType(typeof(EnbeScriptLibraryWMSGroup))]

@@ -18,8 +18,8 @@ namespace welnerio.Services {
         }
 
         /// <summary>
-        /// Sends the library under the GetEnbeScriptLibrary command, the same command a load would
-        /// use. Nothing is returned; success means only that no error was logged for the response.
+        /// Sends the library under the SaveEnbeScriptLibrary command. Nothing is returned; success
+        /// means only that no error was logged for the response.
         /// </summary>
         public void SaveScriptLibrary(enolasoapclient.AldedorSvc.EnbeScriptLibrary ScriptLibrary) {
             try {
@@ -28,7 +28,7 @@ namespace welnerio.Services {
                         SessionKey = mainForm.GetSessionKey(),
                         RoleKey = role.Key,
 
-                        Command = enolasoapclient.AldedorSvc.EnbeScriptControlCommendTypes.GetEnbeScriptLibrary,
+                        Command = enolasoapclient.AldedorSvc.EnbeScriptControlCommendTypes.SaveEnbeScriptLibrary,
                         ScriptLibrary = ScriptLibrary
                     };
 
