@@ -1049,6 +1049,7 @@ namespace enolasoapclient.AldedorSvc
         [global::System.Runtime.Serialization.EnumMember] GetArticleBarcodes,
         [global::System.Runtime.Serialization.EnumMember] InsertArticleBarcode,
         [global::System.Runtime.Serialization.EnumMember] DeleteArticleBarcode,
+        [global::System.Runtime.Serialization.EnumMember] UpdateArticleBarcode,
     }
     [global::System.Runtime.Serialization.DataContract]
     public partial class ArticleBciReportReq

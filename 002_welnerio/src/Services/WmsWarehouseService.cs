@@ -560,7 +560,7 @@ namespace welnerio.Services
 								SessionKey = mainForm.GetSessionKey(),
 								RoleKey = role.Key,
 								Uac = uac,
-								Command = ArticleBarcodeControlCommandTypes.InsertArticleBarcode,
+								Command = ArticleBarcodeControlCommandTypes.UpdateArticleBarcode,
 								Barcode = Barcode
 							});
 						if (resp == null)
