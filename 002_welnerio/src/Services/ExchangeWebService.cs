@@ -415,13 +415,13 @@ namespace welnerio.Services {
         /// </summary>
         private void changeEmployeeSigatureClientAsync_COM_ExchangeWerServicesControlRequestCompleted(object sender, enolasoapclient.AldedorSvc.COM_ExchangeWerServicesControlRequestCompletedEventArgs e) {
             try {
-                // Reading Result throws if the call faulted or was cancelled. The exception
-                // handler then reports the error, but the client slot stays occupied.
-                enolasoapclient.AldedorSvc.COM_ExchangeWerServicesControlResponse result = e.Result;
                 // Closed and cleared before the checks so that a new async call can start whatever
                 // the outcome.
                 changeEmployeeSigatureClientAsync.Close();
                 changeEmployeeSigatureClientAsync = null;
+                // Reading Result throws if the call faulted or was cancelled. The exception
+                // handler then reports the error.
+                enolasoapclient.AldedorSvc.COM_ExchangeWerServicesControlResponse result = e.Result;
 
                 if (result == null) {
                     mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
