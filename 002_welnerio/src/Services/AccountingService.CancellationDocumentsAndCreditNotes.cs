@@ -37,7 +37,7 @@ namespace welnerio.Services
                 searchAsyncClient.ACC_DocumentControlCompleted += 
                   searchAsyncClient_ACC_DocumentControlCompleted;
 
-                DocumentControlCommandTypes command = DocumentControlCommandTypes.ExportFd;
+                DocumentControlCommandTypes command = DocumentControlCommandTypes.SearchFd;
                 ACC_DocumentControlRequest request = new ACC_DocumentControlRequest()
                 {
                     SessionKey = mainForm.GetSessionKey(),
