@@ -1033,8 +1033,7 @@ namespace enolasvc
                     if (carried.Count > 0)
                     {
                         // A container sent with a read selects the stored ones by its Id/Key fields; one that has nothing to select
-                        // by (no identity, no Id/Key/Code field) is the real server's save under a read's name (GetEnbeScriptLibrary
-                        // with a ScriptLibrary): it is stored.
+                        // by (no identity, no Id/Key/Code field) is stored, as a save would.
                         foreach (var c in carried)
                         {
                             var keys = Store.KeyLike(c.GetType()).Select(p => new KeyValuePair<string, object>(p.Name, p.GetValue(c))).Where(k => !Store.IsDefault(k.Value)).ToList();
