@@ -225,5 +225,21 @@ namespace tests
                 }
             }
         }
+
+        [Fact]
+        public void AnOrderThatCannotBeLoadedClosesItsEditorWithoutSavingTheEmptyOrder()
+        {
+            using (var server = new StandInServer())
+            using (var editor = new dordania.Editors.PickingOrderEditor01(server.MainForm, server.Role, new WmsWarehouseConfig { WarehouseId = 2 }, new WmsWarehouseRoleConfig { WarehouseId = 2 }, new PickingOrderContainer { PickingOrderId = 7 }))
+            {
+                server.Store.Save(new WarehoseConfigTemplate { TemplateName = "Южен склад", Config = new WmsWarehouseConfig { WarehouseId = 2 }, RoleTemplates = new List<WarehoseConfigRoleTemplate>() });
+                // Order 7 is listed but no longer held by the server, so its load fails and the editor closes.
+                editor.Show();
+                var asked = Dialogs.Answer(() => Private.Call(editor, "StartupTimer_Tick", null, null), DialogResult.Yes);
+
+                Assert.Empty(asked);
+                Assert.Empty(server.Store.Items(typeof(PickingOrderContainer)));
+            }
+        }
     }
 }

@@ -673,8 +673,10 @@ namespace dordania.Editors
             LoadSuppliersAndCustomers();
             LoadCurrencyList();
             // Controls are enabled before the order is bound. LoadEditorContainer may close the
-            // form on failure, and the close prompt reads BtnSave.Enabled.
+            // form on failure, and the close prompt reads BtnSave.Enabled, so the save buttons
+            // start cleared: an order that failed to load is not offered for saving.
             ControlsEnabled(true);
+            UpdateModifiedSigns(false);
 
             // Transport fields follow HasShipping. hasShippingEdit_CheckedChanged keeps them in
             // step afterwards.
