@@ -78,11 +78,11 @@ namespace dordania.Inventory
             {
                 // Retrieve all available templates
                 List<TemplateCatalogItem> availableTemplates;
-                // With no template catalog, or none of the stock quantities report type, the list
+                // With no template catalog, or none of the article movement report type, the list
                 // is empty and templateName stays an empty string for the request.
                 if(config.Templates != null)
                     availableTemplates = (from w in config.Templates
-                                          where ((w.TemplateType == TemplateCatalogItemTypes.StockQuantitiesReport) &&
+                                          where ((w.TemplateType == TemplateCatalogItemTypes.TP_XtraReport_MovementReport) &&
                                                  !w.DeletedAt.HasValue)
                                           select w).ToList();
                 else availableTemplates = new List<TemplateCatalogItem>();
