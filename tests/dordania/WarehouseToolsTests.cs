@@ -105,6 +105,24 @@ namespace tests
                 }
             }
         }
+
+        [Fact]
+        public void ARefusedPackageSaveIsReportedOnceAndKeepsTheEditorOpen()
+        {
+            using (var server = new StandInServer())
+            using (var form = new dordania.ShippingModule.ShippingPackageEditForm(server.MainForm, server.Role, new ShippingPackageContainer { ShippingPackageId = 3, PackageId = 3, Length = 120, Width = 80, Height = 100, Weight = 250 }))
+            {
+                using (var client = new IenolasvcClient())
+                {
+                    client.INFR_SessionControl(new INFR_SessionControlRequest { Command = SessionControlCommandTypes.CloseSessionByProcess, SessionKey1 = server.MainForm.GetSessionKey() });
+                }
+                form.Show();
+                Private.Call(form, "Save");
+
+                Assert.Single(server.Errors);
+                Assert.NotEqual(DialogResult.OK, form.DialogResult);
+            }
+        }
     }
 
     /// <summary>

@@ -137,14 +137,14 @@ ShippingPackage = response.ShippingPackage;
 
 }
         }
-        catch(ControllApiException)
+        catch(ServiceCallException)
         {
         throw;
         }
         catch(Exception ex)
         {
         mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}",ex.Message),ex,true);
-        throw new ControllApiException();
+        throw new ServiceCallException();
         }
 }
 }
