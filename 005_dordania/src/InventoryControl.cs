@@ -391,6 +391,7 @@ namespace dordania {
                     WarehouseId = roleConfig.WarehouseId
                 });
             } catch(Exception ex) {
+                refillClient2 = null;
                 wait.HidePP();
                 mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true);
             }
