@@ -85,14 +85,15 @@ namespace dordania.Inventory
 
                 this.w.ShowPP(this.parent, "Изготвяне на справката", this.waitDescription);
 
-                // The client is created for a run and closed when its result arrives.
+                // The client is created for a run and closed when its result arrives. Its
+                // completion handler is subscribed once, when it is created.
                 if (this.asyncClient == null)
                 {
                     this.asyncClient = new IenolasvcClient(); ;
-                }
 
-                this.asyncClient.WMS_InventoryControlCompleted +=
-                    new EventHandler<WMS_InventoryControlCompletedEventArgs>(asyncClient_WMS_InventoryControlCompleted);
+                    this.asyncClient.WMS_InventoryControlCompleted +=
+                        new EventHandler<WMS_InventoryControlCompletedEventArgs>(asyncClient_WMS_InventoryControlCompleted);
+                }
 
                 this.asyncClient.WMS_InventoryControlAsync(new WMS_InventoryControlRequest()
                 {
