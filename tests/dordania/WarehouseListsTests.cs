@@ -241,5 +241,20 @@ namespace tests
                 Assert.Empty(server.Store.Items(typeof(PickingOrderContainer)));
             }
         }
+
+        [Fact]
+        public void ATransferOrderThatCannotBeLoadedClosesItsEditorWithoutSavingTheEmptyOrder()
+        {
+            using (var server = new StandInServer())
+            using (var editor = new dordania.Editors.PickingOrderEditor02(server.MainForm, server.Role, new WmsWarehouseConfig { WarehouseId = 2 }, new WmsWarehouseRoleConfig { WarehouseId = 2 }, new PickingOrderContainer { PickingOrderId = 8 }))
+            {
+                server.Store.Save(new WarehoseConfigTemplate { TemplateName = "Южен склад", Config = new WmsWarehouseConfig { WarehouseId = 2 }, RoleTemplates = new List<WarehoseConfigRoleTemplate>() });
+                editor.Show();
+                var asked = Dialogs.Answer(() => Private.Call(editor, "StartupTimer_Tick", null, null), DialogResult.Yes);
+
+                Assert.Empty(asked);
+                Assert.Empty(server.Store.Items(typeof(PickingOrderContainer)));
+            }
+        }
     }
 }

@@ -603,6 +603,9 @@ namespace dordania.Editors
             LoadWarehouseToLookup();
             LoadCurrencyList();
             this.ControlsEnabled(true);
+            // The save buttons start cleared, so the close prompt does not offer to save an order
+            // whose load below fails and closes the form.
+            UpdateModifiedSigns(false);
             // A PickingOrderId of 0 means a new order built by the constructor, which is bound
             // directly without a server round trip.
             if (editorContainer.PickingOrderId > 0)
