@@ -170,6 +170,22 @@ namespace tests
                 }
             }
         }
+
+        [Fact]
+        public void AnOrderThatCannotBeLoadedClosesItsEditorWithoutSavingTheEmptyOrder()
+        {
+            using (var server = new StandInServer())
+            using (var editor = new dordania.Editors.DeliveryOrderEditor01(server.MainForm, server.Role, new WmsWarehouseConfig { WarehouseId = 2 }, new WmsWarehouseRoleConfig { WarehouseId = 2 }, new DeliveryOrderContainer { DeliveryOrderId = 5 }))
+            {
+                server.Store.Save(new WarehoseConfigTemplate { TemplateName = "Южен склад", Config = new WmsWarehouseConfig { WarehouseId = 2 }, RoleTemplates = new List<WarehoseConfigRoleTemplate>() });
+                // Order 5 is listed but no longer held by the server, so its load fails and the editor closes.
+                editor.Show();
+                var asked = Dialogs.Answer(() => Private.Call(editor, "startupTimer_Tick", null, null), DialogResult.Yes);
+
+                Assert.Empty(asked);
+                Assert.Empty(server.Store.Items(typeof(DeliveryOrderContainer)));
+            }
+        }
     }
 
     /// <summary>

@@ -324,6 +324,9 @@ namespace dordania.Editors
             LoadCurrencyList();
 
             ControlsEnabled(true);
+            // The save buttons start cleared, so the close prompt does not offer to save an order
+            // whose load below fails and closes the form.
+            UpdateModifiedSigns(false);
 
             // An existing order is reloaded through LoadEditorContainer. A new order binds the
             // in-memory container directly.
