@@ -166,6 +166,33 @@ namespace tests
         }
 
         [Fact]
+        public void EditedShipmentWhosePlacesHaveNoRestrictionsListsItsReferences()
+        {
+            using (var server = new StandInServer())
+            {
+                Seed(server);
+                var stored = Shipment(5, 0m);
+                stored.Usr = new Usr();
+                stored.Ref = new Ref { References = new List<SpRef> { new SpRef { Refrerence = "AL-2026-5", ShipmentReferenceType = ShipmentReferenceTypes.Customer } } };
+                server.Store.Save(stored);
+                server.Store.Save(new ShipmentContainer { ShipmentId = 5, ShipmentIndex = "" });
+                string[] listed = null;
+                var timer = Dialogs.OnShown<ShipmentEditorForm>(f =>
+                {
+                    var control = typeof(ShipmentEditorForm).GetField("shipmentEditorControl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                    listed = ((BindingSource)control.GetType().GetField("spRefBindingSource", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(control)).OfType<SpRef>().Select(r => r.Refrerence).ToArray();
+                    f.DialogResult = DialogResult.Cancel;
+                });
+
+                new ShipmentCrudProcessor(server.MainForm, server.Role).EditShipment(5);
+                timer.Stop();
+
+                Assert.True(Unexpected(server) == "", Unexpected(server));
+                Assert.Equal(new[] { "AL-2026-5" }, listed);
+            }
+        }
+
+        [Fact]
         public void CopiedShipmentIsNewWithoutCustomsAndWithTheDestinationOfItsCountries()
         {
             using (var server = new StandInServer())

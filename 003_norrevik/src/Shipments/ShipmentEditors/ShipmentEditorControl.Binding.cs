@@ -105,12 +105,12 @@ namespace norrevik.Shipments.ShipmentEditors
                 cmStatiaEdit.EditValue = context.Governor.Customs.CmStatia;
                 // The terminal box is checked exactly when a warehouse is linked (CDWarehouseId !=
                 // 0). This first Enabled value is replaced further down whenever Lp is
-                // write-protected or has UIRestrictions.
-                lpTerminalEdit.Enabled = context.Governor.Lp.UIRestrictions.OwnerEditEnabled && (context.Governor.Lp.CDWarehouseId != 0);
+                // write-protected or has UIRestrictions; without UIRestrictions the box is disabled.
+                lpTerminalEdit.Enabled = context.Governor.Lp.UIRestrictions?.OwnerEditEnabled == true && (context.Governor.Lp.CDWarehouseId != 0);
                 lpTerminalEdit.Checked = (context.Governor.Lp.CDWarehouseId != 0);
                 // The unloading terminal box is set the same way as the loading one. The
                 // write-protected branch below leaves this value in place.
-                upTerminalEdit.Enabled = context.Governor.Up.UIRestrictions.OwnerEditEnabled && (context.Governor.Up.CDWarehouseId != 0);
+                upTerminalEdit.Enabled = context.Governor.Up.UIRestrictions?.OwnerEditEnabled == true && (context.Governor.Up.CDWarehouseId != 0);
                 upTerminalEdit.Checked = (context.Governor.Up.CDWarehouseId != 0);
                 // The TugsR tab is shown only while Tugs is write-protected.
                 tabPageTugsR.PageVisible = context.Governor.Tugs.IsWriteProtected;
