@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using enolasoapclient.AldedorSvc;
@@ -10,7 +11,8 @@ namespace tests
 {
     /// <summary>
     /// norrevik's cross-dock terminal: a new terminal shipment is made from the template that
-    /// the terminal's role profile names; a course's customs declaration shows its customs office code.
+    /// the terminal's role profile names; a course's customs declaration shows its customs office code;
+    /// a vehicle's customs declaration lists the vehicle's shipments again after one of them is edited.
     /// </summary>
     public class NorrevikTerminalTests
     {
@@ -47,6 +49,46 @@ namespace tests
                 Assert.Equal(0, shown.ShipmentId);
                 Assert.Equal("0001-Road|^0105-Destination-BGRO|^", shown.Main.ShipmentIndex);
                 Assert.Equal("RO", shown.Up.CountryCode);
+            }
+        }
+
+        [Fact]
+        public void VehicleSadEditorListsTheVehiclesShipmentsAgainAfterOneIsEdited()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new BrirenexConfig { BrandedServices = new List<BrandedService>() });
+                server.Store.Save(new FileLookup { Name = "INCOTERMS", Language = "", Items = new List<FileLookupItem>() });
+                server.Store.Save(new ExternalTransportDTO { ExternalTransportId = 501, CDWarehouseId = 1 });
+                server.Store.Save(new ExternalTransportDTO { ExternalTransportId = 502, CDWarehouseId = 1 });
+                server.Store.Save(new SadShipmentDTO { ShipmentId = 101, CustomerName = "Алфа ООД" });
+                server.Store.Save(new SadShipmentDTO { ShipmentId = 102, CustomerName = "Бета АД" });
+                server.Store.Save(new ShipmentTemplate { Id = 1, Governor = new Governor { Main = new Main { ShipmentIndex = "" } } });
+                server.Store.Save(new Sg { ShipmentId = 101, TemplateId = 1, Main = new Main { ShipmentIndex = "", CustomerName = "Алфа ООД" }, Lp = new Lp { CountryCode = "BG" }, Up = new Up { CountryCode = "DE" },
+                    Memo = new Memo(), Ref = new Ref { References = new List<SpRef>() }, Fin = new Fin(), Customs = new SgCustoms(), Usr = new Usr(), Tugs = new SpTugs { Items = new List<SpTug>() } });
+                // Shipment 101 is on vehicle 501, shipment 102 on vehicle 502, as the vehicle editor adds them.
+                new norrevik.CD.ExternalTransport.ExternalTransportManager(server.MainForm, server.Role, new CdRoleConfigItem { CdWarehouseId = 1 }, 501).AddShipment(101);
+                new norrevik.CD.ExternalTransport.ExternalTransportManager(server.MainForm, server.Role, new CdRoleConfigItem { CdWarehouseId = 1 }, 502).AddShipment(102);
+                // As CdRcvInsert opens the editor for vehicle 501.
+                var shipments = new welnerio.Services.BrirenexService(server.MainForm, server.Role).SadShipmentsExtransSelect(new SadShipmentsExtransSelectReq { ObjectId = 501, SelectType = SadShipmentsExtransSelectTypes.byExtransId }).Shipments;
+                int[] listed = null;
+                // The user edits the first shipment and closes its editor; the list is reloaded.
+                var shipmentEditor = Dialogs.OnShown<ShipmentEditorForm>(f => f.DialogResult = DialogResult.Cancel);
+                var sadEditor = Dialogs.OnShown<norrevik.Customs.SadExtransEditor>(f =>
+                {
+                    typeof(norrevik.Customs.SadExtransEditor).GetMethod("btnShipmentEdit_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, null });
+                    listed = ((BindingSource)typeof(norrevik.Customs.SadExtransEditor).GetField("shipmentsBS", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).Cast<SadShipmentDTO>().Select(s => s.ShipmentId).ToArray();
+                    f.DialogResult = DialogResult.Cancel;
+                });
+                using (var form = new norrevik.Customs.SadExtransEditor(server.MainForm, server.Role, shipments, 501, new CdRoleConfigItem { CdWarehouseId = 1, CdBrirenexRoleProfile = new CdBrirenexRoleProfile { CompanyId = 1 } }))
+                {
+                    form.ShowDialog();
+                }
+                shipmentEditor.Stop();
+                sadEditor.Stop();
+
+                Assert.Empty(server.Errors);
+                Assert.Equal(new[] { 101 }, listed);
             }
         }
 

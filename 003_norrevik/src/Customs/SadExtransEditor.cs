@@ -51,13 +51,13 @@ namespace norrevik.Customs
         {
             try
             {
-                // Rfl reloads the shipments from the service by forwarding order. It replaces the
+                // Rfl reloads the vehicle's shipments from the service. It replaces the
                 // list the grid is bound to, so any ticks or item numbers not yet saved are lost.
                 // A ServiceException leaves the old list in place.
                 shipments = brirenexService!.SadShipmentsExtransSelect(new SadShipmentsExtransSelectReq()
                 {
                     ObjectId = this.extransId,
-                    SelectType = SadShipmentsExtransSelectTypes.SelectByForwardingOrder
+                    SelectType = SadShipmentsExtransSelectTypes.byExtransId
                 }).Shipments;
 
                 shipmentsBS.DataSource = shipments;
