@@ -1,8 +1,11 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using enolasoapclient.AldedorSvc;
+using norrevik.CD.ExternalTransport.DetailInfo;
 using norrevik.Shipments;
 using norrevik.Shipments.ShipmentEditors;
 using Xunit;
@@ -12,7 +15,8 @@ namespace tests
     /// <summary>
     /// norrevik's cross-dock terminal: a new terminal shipment is made from the template that
     /// the terminal's role profile names; a course's customs declaration shows its customs office code;
-    /// a vehicle's customs declaration lists the vehicle's shipments again after one of them is edited.
+    /// a vehicle's customs declaration lists the vehicle's shipments again after one of them is edited;
+    /// a file attached from a vehicle's documents is listed there.
     /// </summary>
     public class NorrevikTerminalTests
     {
@@ -89,6 +93,46 @@ namespace tests
 
                 Assert.Empty(server.Errors);
                 Assert.Equal(new[] { 101 }, listed);
+            }
+        }
+
+        [Fact]
+        public void FileAttachedFromAVehiclesDocumentsIsListedThere()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "cmr-502-" + Path.GetRandomFileName() + ".pdf");
+            File.WriteAllBytes(file, new byte[] { 37, 80, 68, 70 });
+            using (var server = new StandInServer())
+            using (var host = new Form())
+            {
+                server.Store.Save(new NDocDTO { NDocId = 5, Title = "Сканиран CMR 0005", Connectors = new List<Connector>() });
+                // As CdExpInsert shows the details of a vehicle row.
+                var bundle = new ExternalTransportDetailBundle(server.MainForm, server.Role) { Dock = DockStyle.Fill };
+                host.Controls.Add(bundle);
+                host.Show();
+                bundle.ProfileChanged(new CdRoleConfigItem { CdWarehouseId = 1, CdBrirenexRoleProfile = new CdBrirenexRoleProfile { CompanyId = 1 } });
+                bundle.Rfl(502);
+                var documents = (ExternalTransportDocumentsControl)typeof(ExternalTransportDetailBundle).GetField("documentsControl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(bundle);
+                var listed = (BindingSource)typeof(ExternalTransportDocumentsControl).GetField("ndocsBindingSource", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(documents);
+
+                // With a document row current, the user attaches the file: types its name into the file dialog and opens it.
+                Func<Control, IEnumerable<Control>> all = null;
+                all = c => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(all(x)));
+                using (var fileDialog = new Timer { Interval = 100, Enabled = true })
+                {
+                    fileDialog.Tick += (s, e) =>
+                    {
+                        var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal && f.GetType().Name == "DialogForm");
+                        if (dialog == null) return;
+                        fileDialog.Stop();
+                        all(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown && !c.GetType().Name.Contains("Dir") && c.Text == "").Text = file;
+                        all(dialog).OfType<Button>().First(b => b.Text == "Open").PerformClick();
+                    };
+                    typeof(ExternalTransportDocumentsControl).GetMethod("btnAttachExternalDocument_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(documents, new object[] { null, null });
+                }
+                File.Delete(file);
+
+                Assert.Empty(server.Errors);
+                Assert.Contains(Path.GetFileName(file), listed.Cast<NDocDTO>().Select(d => d.Title));
             }
         }
 

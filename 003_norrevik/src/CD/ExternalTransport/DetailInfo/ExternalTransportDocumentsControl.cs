@@ -342,8 +342,8 @@ namespace norrevik.CD.ExternalTransport.DetailInfo
         {
             try
             {
-                RoadCourseDocumentContainer courseDoc =
-                    ndocsBindingSource.Current as RoadCourseDocumentContainer;
+                NDocDTO courseDoc =
+                    ndocsBindingSource.Current as NDocDTO;
                 if (courseDoc == null)
                 {
                     return;
@@ -357,7 +357,7 @@ namespace norrevik.CD.ExternalTransport.DetailInfo
                         AttachExternalDocumentToCourseRequest request =
                             new AttachExternalDocumentToCourseRequest
                                 {
-                                    CourseId = courseDoc.CourseId,
+                                    CourseId = exBrirovioId,
                                     Attachment = new AttachmentBinary()
                                 };
                         request.Attachment.FullFileName = openFileDialog.FileName;
