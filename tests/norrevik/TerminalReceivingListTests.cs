@@ -10,7 +10,8 @@ using Xunit;
 namespace tests
 {
     /// <summary>
-    /// norrevik's cross-dock terminal: the shipments, courses and vehicles toggles of the receiving list keep the items of those kinds.
+    /// norrevik's cross-dock terminal: the shipments, courses and vehicles toggles of the receiving list keep the items of those kinds;
+    /// the expedition list's row menu keeps the vehicle edit hidden where the role config hides it.
     /// </summary>
     public class TerminalReceivingListTests
     {
@@ -86,6 +87,39 @@ namespace tests
 
                     Assert.Empty(server.Errors);
                     Assert.Equal(new[] { "501 превозно средство 501", "503 превозно средство 503" }, shown());
+                }
+            }
+        }
+
+        [Fact]
+        public void ExpeditionRowMenuOfAVehicleKeepsTheEditHiddenThatTheRoleHides()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new CdRoleConfig { Items = new List<CdRoleConfigItem> { new CdRoleConfigItem { CdWarehouseId = 1, CdWarehouseName = "Терминал София", CdBrirenexRoleProfile = new CdBrirenexRoleProfile(),
+                    CdWarehouseExpeditionUiRestrictions = new CdWarehouseExpeditionUiRestrictions { HideExtransEdit = true } } } });
+                server.Store.Save(new BrirenexConfig { BrandedServices = new List<BrandedService>() });
+                server.Store.Save(new ExternalTransportDTO { ExternalTransportId = 501, CDWarehouseId = 1, TransportCdType = ExternalTransportCdTypes.Receiving });
+                server.Store.Save(new ExternalTransportDTO { ExternalTransportId = 502, CDWarehouseId = 1, TransportCdType = ExternalTransportCdTypes.Expedition });
+                foreach (var item in new[] { new CDItemDTO { ItemId = 501, ItemTypeId = 3 }, new CDItemDTO { ItemId = 502, ItemTypeId = 3 } })
+                    server.Store.Save(item);
+                using (var form = new CdManagerForm(server.MainForm, server.Role))
+                {
+                    form.Show();
+                    server.WaitFor(() => Field<BindingSource>(form, "cdRcvInsert.cDItemsBS")?.Count > 0);
+                    server.Errors.RemoveAll(e => e.Contains("LoadSettingsPermission"));
+                    Field<DevExpress.XtraBars.Ribbon.RibbonControl>(form, "ribbon").SelectedPage = Field<DevExpress.XtraBars.Ribbon.RibbonPage>(form, "ribbonPage3");
+                    server.WaitFor(() => Field<BindingSource>(form, "cdExpInsert.cDItemsBS")?.Count > 0);
+
+                    // The user opens the menu of the vehicle row.
+                    var menu = Field<DevExpress.XtraBars.PopupMenu>(form, "cdExpInsert.pickingPopupMenu");
+                    menu.ShowPopup(System.Drawing.Point.Empty);
+                    var shown = Field<DevExpress.XtraBars.BarButtonItem>(form, "cdExpInsert.btnExtransEdit").Visibility;
+                    menu.HidePopup();
+
+                    Assert.Empty(server.Errors);
+                    Assert.Equal(502, Field<BindingSource>(form, "cdExpInsert.cDItemsBS").Cast<CDItemDTO>().Single().ItemId);
+                    Assert.Equal(DevExpress.XtraBars.BarItemVisibility.Never, shown);
                 }
             }
         }

@@ -390,12 +390,12 @@ public class CdExpInsert : XtraUserControl, IMessageReceiver
 
 	/// <summary>
 	/// Visibility is reset each time the menu opens, so the edit item appears only when the current
-	/// row is an external transport (type 3).
+	/// row is an external transport (type 3) and the role config does not hide it.
 	/// </summary>
 	private void pickingPopupMenu_BeforePopup(object sender, CancelEventArgs e)
 	{
 		((BarItem)btnExtransEdit).Visibility = BarItemVisibility.Never;
-		if (cDItemsBS.Current is CDItemDTO cDItemDTO && cDItemDTO.ItemTypeId == 3)
+		if (cDItemsBS.Current is CDItemDTO cDItemDTO && cDItemDTO.ItemTypeId == 3 && cdRoleConfigItem?.CdWarehouseExpeditionUiRestrictions?.HideExtransEdit != true)
 		{
 			((BarItem)btnExtransEdit).Visibility = BarItemVisibility.Always;
 		}
