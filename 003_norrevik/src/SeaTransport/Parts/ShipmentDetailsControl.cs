@@ -29,9 +29,8 @@ namespace norrevik.SeaTransport.Parts
         private static BrirenexConfig brirenexConfig = null;
         private Sg governor = null;
         /// <summary>
-        /// Static cache shared by all instances. Only the instance that fills it binds it to
-        /// transportUnitTypesBindingSource; later instances skip the assignment, so their unit type
-        /// lookup gets no list from this method.
+        /// Static cache shared by all instances. The first instance fills it, and every instance
+        /// binds it to its own transportUnitTypesBindingSource.
         /// </summary>
         static List<TransportUnitTypeContainer> tuTypes = null;
 
@@ -58,8 +57,8 @@ namespace norrevik.SeaTransport.Parts
                 if (tuTypes == null)
                 {
                     tuTypes = new CommonService(mainForm, role).GetTransportUnitTypes();
-                    transportUnitTypesBindingSource.DataSource = tuTypes;
                 }
+                transportUnitTypesBindingSource.DataSource = tuTypes;
                 if (brirenexConfig == null)
                 {
                     brirenexConfig = new ConfigurationService(mainForm, role).LoadBrirenexConfig();
