@@ -72,7 +72,7 @@ namespace norrevik.CD.Inserts
             ItemTypeName = "пратка";
             ItemId = Shipment.ShipmentId;
             Details = string.Format("Дестинация {0}, клиент {1}, изпращач {2}, получател {3}",
-                Shipment.Destination, Shipment.CustomerName, Shipment.ConsigneeName, Shipment.ConsigneeName);
+                Shipment.Destination, Shipment.CustomerName, Shipment.ConsignorName, Shipment.ConsigneeName);
             this.Shipment = Shipment;
         }
 
