@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using enolasoapclient.AldedorSvc;
+using norrevik.CD;
 using norrevik.CD.ExternalTransport.DetailInfo;
 using norrevik.Shipments;
 using norrevik.Shipments.ShipmentEditors;
@@ -16,7 +17,8 @@ namespace tests
     /// norrevik's cross-dock terminal: a new terminal shipment is made from the template that
     /// the terminal's role profile names; a course's customs declaration shows its customs office code;
     /// a vehicle's customs declaration lists the vehicle's shipments again after one of them is edited;
-    /// a file attached from a vehicle's documents is listed there.
+    /// a file attached from a vehicle's documents is listed there; a vehicle's new income follows the terminal
+    /// profile chosen since its details were first shown.
     /// </summary>
     public class NorrevikTerminalTests
     {
@@ -133,6 +135,49 @@ namespace tests
 
                 Assert.Empty(server.Errors);
                 Assert.Contains(Path.GetFileName(file), listed.Cast<NDocDTO>().Select(d => d.Title));
+            }
+        }
+
+        [Fact]
+        public void ExpeditionVehiclesNewIncomeTakesTheCurrencyOfTheTerminalChosenSince()
+        {
+            using (var server = new StandInServer())
+            {
+                Func<int, string, CdRoleConfigItem> terminal = (id, currency) => new CdRoleConfigItem { CdWarehouseId = id, CdWarehouseName = "Терминал " + id,
+                    CdBrirenexRoleProfile = new CdBrirenexRoleProfile { CompanyId = 1, DefaultFinanceCenterId = 1, DefaultCurrencyCode = currency, IncomeOt = new IncomeOt { RowIndex = "0001-Road|^" } } };
+                server.Store.Save(new CdRoleConfig { Items = new List<CdRoleConfigItem> { terminal(1, "BGN"), terminal(2, "EUR") } });
+                server.Store.Save(new BrirenexConfig { BrandedServices = new List<BrandedService>() });
+                server.Store.Save(new SubjectContainer { SubjectId = 1, Name = "Енола ООД", NormalizedName = "ЕНОЛА ООД" });
+                server.Store.Save(new ExternalTransportDTO { ExternalTransportId = 501, TransportCdType = ExternalTransportCdTypes.Receiving });
+                server.Store.Save(new ExternalTransportDTO { ExternalTransportId = 502, TransportCdType = ExternalTransportCdTypes.Expedition, CarrierName = "Бета Логистик АД" });
+                foreach (var item in new[] { new CDItemDTO { ItemId = 501, ItemTypeId = 3 }, new CDItemDTO { ItemId = 502, ItemTypeId = 3 } })
+                    server.Store.Save(item);
+                using (var form = new CdManagerForm(server.MainForm, server.Role))
+                {
+                    Func<string, object> field = path => path.Split('.').Aggregate((object)form, (o, name) => o?.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(o));
+                    form.Show();
+                    server.WaitFor(() => ((BindingSource)field("cdRcvInsert.cDItemsBS"))?.Count > 0);
+                    server.Errors.RemoveAll(e => e.Contains("LoadSettingsPermission"));
+                    // The vehicle's details are shown on the expedition page of terminal 1, then the user chooses terminal 2.
+                    ((DevExpress.XtraBars.Ribbon.RibbonControl)field("ribbon")).SelectedPage = (DevExpress.XtraBars.Ribbon.RibbonPage)field("ribbonPage3");
+                    server.WaitFor(() => field("cdExpInsert.externalTransportDetailBundle") != null);
+                    var profile = (DevExpress.XtraBars.BarEditItem)field("beProfile");
+                    profile.EditValue = ((BindingSource)field("configBS")).Cast<CdRoleConfigItem>().Single(t => t.CdWarehouseId == 2);
+                    server.WaitFor(() => ((BindingSource)field("cdExpInsert.cDItemsBS"))?.Count > 0);
+
+                    string currency = null;
+                    var editor = Dialogs.OnShown<norrevik.CD.ExternalTransport.DetailInfo.Editors.ExBrirovioFinancePositionEditorForm>(f =>
+                    {
+                        currency = ((ObligationContainer)f.GetType().GetField("obligation", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).CurrencyCode;
+                        f.DialogResult = DialogResult.Cancel;
+                    });
+                    var finances = field("cdExpInsert.externalTransportDetailBundle.financesControl");
+                    finances.GetType().GetMethod("btnNewIncome_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(finances, new object[] { null, null });
+                    editor.Stop();
+
+                    Assert.Empty(server.Errors);
+                    Assert.Equal("EUR", currency);
+                }
             }
         }
 

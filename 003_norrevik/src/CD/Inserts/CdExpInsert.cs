@@ -332,6 +332,10 @@ public class CdExpInsert : XtraUserControl, IMessageReceiver
 		{
 			shipmentDetailBundleControl.ProfileChanged(configurationService.GetBrirenexRoleProfileFromCdRoleConfig(cdRoleConfigItem));
 		}
+		if (externalTransportDetailBundle != null)
+		{
+			externalTransportDetailBundle.ProfileChanged(cdRoleConfigItem);
+		}
 	}
 
 	public void EnforceUiRestrictions(CdRoleConfigItem CdRoleConfigItem)
