@@ -15,7 +15,7 @@ namespace tests
     /// </summary>
     public class TerminalReceivingListTests
     {
-        private static T Field<T>(object owner, string path)
+        internal static T Field<T>(object owner, string path)
         {
             object o = owner;
             foreach (var name in path.Split('.'))

@@ -154,16 +154,15 @@ namespace tests
                     server.Store.Save(item);
                 using (var form = new CdManagerForm(server.MainForm, server.Role))
                 {
-                    Func<string, object> field = path => path.Split('.').Aggregate((object)form, (o, name) => o?.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(o));
                     form.Show();
-                    server.WaitFor(() => ((BindingSource)field("cdRcvInsert.cDItemsBS"))?.Count > 0);
+                    server.WaitFor(() => TerminalReceivingListTests.Field<BindingSource>(form, "cdRcvInsert.cDItemsBS")?.Count > 0);
                     server.Errors.RemoveAll(e => e.Contains("LoadSettingsPermission"));
                     // The vehicle's details are shown on the expedition page of terminal 1, then the user chooses terminal 2.
-                    ((DevExpress.XtraBars.Ribbon.RibbonControl)field("ribbon")).SelectedPage = (DevExpress.XtraBars.Ribbon.RibbonPage)field("ribbonPage3");
-                    server.WaitFor(() => field("cdExpInsert.externalTransportDetailBundle") != null);
-                    var profile = (DevExpress.XtraBars.BarEditItem)field("beProfile");
-                    profile.EditValue = ((BindingSource)field("configBS")).Cast<CdRoleConfigItem>().Single(t => t.CdWarehouseId == 2);
-                    server.WaitFor(() => ((BindingSource)field("cdExpInsert.cDItemsBS"))?.Count > 0);
+                    TerminalReceivingListTests.Field<DevExpress.XtraBars.Ribbon.RibbonControl>(form, "ribbon").SelectedPage = TerminalReceivingListTests.Field<DevExpress.XtraBars.Ribbon.RibbonPage>(form, "ribbonPage3");
+                    server.WaitFor(() => TerminalReceivingListTests.Field<object>(form, "cdExpInsert.externalTransportDetailBundle") != null);
+                    var profile = TerminalReceivingListTests.Field<DevExpress.XtraBars.BarEditItem>(form, "beProfile");
+                    profile.EditValue = TerminalReceivingListTests.Field<BindingSource>(form, "configBS").Cast<CdRoleConfigItem>().Single(t => t.CdWarehouseId == 2);
+                    server.WaitFor(() => TerminalReceivingListTests.Field<BindingSource>(form, "cdExpInsert.cDItemsBS")?.Count > 0);
 
                     string currency = null;
                     var editor = Dialogs.OnShown<norrevik.CD.ExternalTransport.DetailInfo.Editors.ExBrirovioFinancePositionEditorForm>(f =>
@@ -171,7 +170,7 @@ namespace tests
                         currency = ((ObligationContainer)f.GetType().GetField("obligation", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).CurrencyCode;
                         f.DialogResult = DialogResult.Cancel;
                     });
-                    var finances = field("cdExpInsert.externalTransportDetailBundle.financesControl");
+                    var finances = TerminalReceivingListTests.Field<object>(form, "cdExpInsert.externalTransportDetailBundle.financesControl");
                     finances.GetType().GetMethod("btnNewIncome_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(finances, new object[] { null, null });
                     editor.Stop();
 
