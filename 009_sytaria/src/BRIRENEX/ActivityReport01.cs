@@ -40,9 +40,9 @@ namespace sytaria.BRIRENEX {
 		/// can raise events that would call this again.
 		/// </summary>
 		public void Rfl() {
+			if(this.inRflState)
+				return;
 			try {
-				if(this.inRflState)
-					return;
 				if(this.begDateEdit.EditValue == null || this.endDateEdit.EditValue == null) {
 					this.mainForm.GetLogger().LogError("Попълването на полетата 'От дата' и 'До дата' е задължително", true);
 					return;
