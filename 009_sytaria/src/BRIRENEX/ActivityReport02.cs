@@ -41,14 +41,14 @@ namespace sytaria.BRIRENEX
         }
         public void Rfl()
         {
+            // Refreshes triggered while one is already running are dropped, so the filter
+            // checkboxes cannot start a second service call.
+            if (this.inRflState)
+            {
+                return;
+            }
             try
             {
-                // Refreshes triggered while one is already running are dropped, so the filter
-                // checkboxes cannot start a second service call.
-                if (this.inRflState)
-                {
-                    return;
-                }
                 // Both ends of the period are required. Returning here still runs the finally
                 // block, which only resets the busy state.
                 if (this.begDateEdit.EditValue == null || this.endDateEdit.EditValue == null)
@@ -97,8 +97,8 @@ namespace sytaria.BRIRENEX
             }
             finally
             {
-                // This runs on every exit path, including the early returns, so the controls and
-                // wait popup never stay in the busy state.
+                // This runs on every exit path after the re-entry check, including the early return,
+                // so the controls and wait popup never stay in the busy state.
                 this.ResetInRflState();
             }
         }
