@@ -150,6 +150,30 @@ namespace tests
         }
 
         [Fact]
+        public void ActivityReportStaysBusyWhenAFilterIsTickedDuringALoad()
+        {
+            using (var server = new StandInServer())
+            using (var form = new sytaria.ReportsManagerForm_02(server.MainForm, server.Role))
+            {
+                form.Show();
+                foreach (var descriptor in new[] { "ActivityReport01", "ActivityReport02" })
+                {
+                    Start(form, descriptor);
+                    var tabs = (DevExpress.XtraTab.XtraTabControl)Field(form, "xtraTabControl1");
+                    var report = tabs.TabPages[tabs.TabPages.Count - 1].Controls[0];
+                    var refill = (DevExpress.XtraBars.BarItem)Field(report, "btnRefill");
+                    bool? refillEnabled = null;
+                    // "Външни" is ticked while the refresh loads: the tick is handled while the wait popup shows.
+                    form.BeginInvoke((MethodInvoker)(() => { ((DevExpress.XtraBars.BarEditItem)Field(report, "usersFilter2")).EditValue = true; refillEnabled = refill.Enabled; }));
+                    refill.PerformClick();
+
+                    Assert.Empty(server.Errors);
+                    Assert.False(refillEnabled, descriptor);
+                }
+            }
+        }
+
+        [Fact]
         public void ObligationsReportShowsTheServerRows()
         {
             using (var server = new StandInServer())
