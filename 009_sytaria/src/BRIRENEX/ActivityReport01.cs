@@ -53,13 +53,12 @@ namespace sytaria.BRIRENEX {
 				bool filterUsersOut = this.usersFilter2.EditValue != null && (bool)this.usersFilter2.EditValue;
 
 
-				// 9999 is not a named member of ActivityReportLoginTypes; it is sent when both
-				// user filters are checked, and also when neither is, since no branch below
-				// changes it then.
-				ActivityReportLoginTypes lt = (ActivityReportLoginTypes)9999;
+				// All is sent when both user filters are checked, and also when neither is,
+				// since no branch below changes it then.
+				ActivityReportLoginTypes lt = ActivityReportLoginTypes.All;
 
 				if(filterUsersIn & filterUsersOut)
-					lt = (ActivityReportLoginTypes)9999;
+					lt = ActivityReportLoginTypes.All;
 				else if(filterUsersIn)
 					lt = ActivityReportLoginTypes.INTERNAL;
 				else if(filterUsersOut)
