@@ -150,6 +150,26 @@ namespace tests
         }
 
         [Fact]
+        public void ActivityReportLoadsWithBothUserFiltersTicked()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new ActivityReportDTO { Items = new List<ActivityReportItemDTO> { new ActivityReportItemDTO { Login = "ivanov", DocumentCount = 12 } } });
+
+                using (var form = new sytaria.ReportsManagerForm_02(server.MainForm, server.Role))
+                {
+                    var data = Start(form, "ActivityReport01");
+                    data.DataSource = null;
+                    var tabs = (DevExpress.XtraTab.XtraTabControl)Field(form, "xtraTabControl1");
+                    ((DevExpress.XtraBars.BarEditItem)Field(tabs.TabPages[0].Controls[0], "usersFilter2")).EditValue = true;
+
+                    Assert.Empty(server.Errors);
+                    Assert.Equal(new[] { 12 }, data.Cast<ActivityReportItemDTO>().Select(i => i.DocumentCount));
+                }
+            }
+        }
+
+        [Fact]
         public void ActivityReportStaysBusyWhenAFilterIsTickedDuringALoad()
         {
             using (var server = new StandInServer())
