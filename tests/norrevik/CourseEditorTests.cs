@@ -70,5 +70,34 @@ namespace tests
                 }
             }
         }
+
+        [Fact]
+        public void AnExistingCourseKeepsItsHireTypeWhenSaved()
+        {
+            using (var server = new StandInServer())
+            using (var form = new System.Windows.Forms.Form())
+            {
+                server.Store.Save(new NE_CourseDTO { CourseId = 301, CarrierName = "Карго Транс ЕООД" });
+                server.Store.Save(new RoadCourseContainer { CourseId = 301, HireType = RoadCourseHireTypes.Owned, RegPlate1 = "CA1234AB" });
+                var context = new StartupContext { MainForm = server.MainForm, Role = server.Role };
+                var service = new welnerio.Services.BrirenexService(server.MainForm, server.Role);
+                var courses = new norrevik.NE.BrirenexManager.CourseManager.NE_CourseManagerControl(context, () => service.NE_CoursesSelect(new NE_CoursesSelectReq { StatusCodes = new System.Collections.Generic.List<string> { "new" } }), null);
+                form.Controls.Add(courses);
+                form.Show();
+                courses.SetLine(new NE_McoBrirenexLine { LineCode = "BG-DE", LineName = "България - Германия" });
+
+                // The user opens the course in its editor and saves it unchanged.
+                var answer = Dialogs.OnShown<NE_CourseEditor01>(editor => typeof(NE_CourseEditor01)
+                    .GetMethod("btnSaveAndExit_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(editor, new object[] { null, null }));
+                typeof(norrevik.NE.BrirenexManager.CourseManager.NE_CourseManagerControl).GetMethod("btnEditCourse_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(courses, new object[] { null, null });
+                answer.Dispose();
+
+                Assert.Empty(server.Errors);
+                var stored = server.Store.Items(typeof(RoadCourseContainer)).Cast<RoadCourseContainer>().Single();
+                Assert.Equal("CA1234AB", stored.RegPlate1);
+                Assert.Equal(RoadCourseHireTypes.Owned, stored.HireType);
+            }
+        }
     }
 }

@@ -279,9 +279,9 @@ namespace norrevik.NE.BrirenexManager.CourseManager.CourseEditors
 				var hireTypes = welnerio.LookupResolvers.RoadCourseHireTypesLookupResolver.GetResolverAsList();
 				hireTypesBS.DataSource = hireTypes;
 
-				// The first hire type is assigned on every open, also for an existing course, and
-				// replaces the hire type it was loaded with.
-				if (hireTypes.Count > 0)
+				// A new course gets the first hire type; an existing course keeps the one it was
+				// loaded with.
+				if (hireTypes.Count > 0 && roadCourse.CourseId == 0)
 				{
 					hireTypeImageEdit.EditValue = hireTypes[0].Code;
 				}
