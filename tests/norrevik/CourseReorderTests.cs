@@ -41,6 +41,7 @@ namespace tests
                 courses.Rfl();
 
                 int[] listed = null;
+                int[] selected = null;
                 var calls = new StringWriter();
                 var console = Console.Out;
                 // The user moves the first shipment down with its row's DOWN button, then closes the dialog.
@@ -50,6 +51,12 @@ namespace tests
                     var shipments = (BindingSource)Field(bundle, "shipmentsBS");
                     server.WaitFor(() => shipments.Count == 2);
                     listed = shipments.Cast<NE_Shipment02DTO>().Select(s => s.shipment_id).ToArray();
+                    // Both rows selected: the bundle hands out the selected shipments.
+                    var view = (DevExpress.XtraGrid.Views.Grid.GridView)Field(bundle, "courseShipmentsView");
+                    view.SelectRow(0);
+                    view.SelectRow(1);
+                    IEnumerable<object> picked = bundle.GetSelected();
+                    selected = picked.OfType<NE_Shipment02DTO>().Select(s => s.shipment_id).ToArray();
                     var upDown = (DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)Field(bundle, "upDownEdit");
                     Console.SetOut(calls);
                     typeof(NE_CourseBundle5Control).GetMethod("upDownEdit_ButtonClick", BindingFlags.NonPublic | BindingFlags.Instance)
@@ -62,6 +69,7 @@ namespace tests
 
                 Assert.Empty(server.Errors);
                 Assert.Equal(new[] { 102, 101 }, listed);
+                Assert.Equal(new[] { 102, 101 }, selected);
                 Assert.Contains("MoveShipmentLinkDn", calls.ToString());
             }
         }

@@ -132,14 +132,13 @@ namespace norrevik.NE.BrirenexManager.CourseManager.CourseEditors {
         }
 
         /// <summary>
-        /// Only rows that are ShipmentContainer add a real item. For any other row type the `as`
-        /// cast adds null, so the list keeps one entry per selected row.
+        /// Returns the selected shipment rows, one entry per selected row.
         /// </summary>
-        public List<ShipmentContainer> GetSelected() {
-            List<ShipmentContainer> selected = new List<ShipmentContainer>();
+        public List<NE_Shipment02DTO> GetSelected() {
+            List<NE_Shipment02DTO> selected = new List<NE_Shipment02DTO>();
             try {
                 foreach (int rowHandle in courseShipmentsView.GetSelectedRows()) {
-                    selected.Add(courseShipmentsView.GetRow(rowHandle) as ShipmentContainer);
+                    selected.Add(courseShipmentsView.GetRow(rowHandle) as NE_Shipment02DTO);
                 }
             } catch (Exception ex) {
                 startupContext.MainForm.GetLogger().LogException(Misc.GetInternalErrorMessage(ex.Message), ex, true);
