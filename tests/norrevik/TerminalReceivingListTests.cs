@@ -11,7 +11,8 @@ namespace tests
 {
     /// <summary>
     /// norrevik's cross-dock terminal: the shipments, courses and vehicles toggles of the receiving list keep the items of those kinds;
-    /// the expedition list's row menu keeps the vehicle edit hidden where the role config hides it.
+    /// the expedition list's row menu keeps the vehicle edit hidden where the role config hides it, and a course row that the
+    /// server cannot load leaves no other course in the details.
     /// </summary>
     public class TerminalReceivingListTests
     {
@@ -120,6 +121,37 @@ namespace tests
                     Assert.Empty(server.Errors);
                     Assert.Equal(502, Field<BindingSource>(form, "cdExpInsert.cDItemsBS").Cast<CDItemDTO>().Single().ItemId);
                     Assert.Equal(DevExpress.XtraBars.BarItemVisibility.Never, shown);
+                }
+            }
+        }
+
+        [Fact]
+        public void ExpeditionCourseThatFailsToLoadLeavesNoOtherCourseInTheDetails()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new CdRoleConfig { Items = new List<CdRoleConfigItem> { new CdRoleConfigItem { CdWarehouseId = 1, CdWarehouseName = "Терминал София", CdBrirenexRoleProfile = new CdBrirenexRoleProfile() } } });
+                server.Store.Save(new BrirenexConfig { BrandedServices = new List<BrandedService>() });
+                server.Store.Save(new RoadCourseContainer { CourseId = 201, MasterDestination = "Германия", Destinations = new List<RoadCourseDestinationContainer>(), Lups = new List<RoadCourseLupContainer>() });
+                // Course 206 is listed, but the server holds no course of that id.
+                foreach (var item in new[] { new CDItemDTO { ItemId = 201, ItemTypeId = 1, Status = "exp" }, new CDItemDTO { ItemId = 206, ItemTypeId = 1, Status = "exp" } })
+                    server.Store.Save(item);
+                using (var form = new CdManagerForm(server.MainForm, server.Role))
+                {
+                    form.Show();
+                    server.WaitFor(() => Field<BindingSource>(form, "cdRcvInsert.cDItemsBS")?.Count > 0);
+                    server.Errors.RemoveAll(e => e.Contains("LoadSettingsPermission"));
+                    Field<DevExpress.XtraBars.Ribbon.RibbonControl>(form, "ribbon").SelectedPage = Field<DevExpress.XtraBars.Ribbon.RibbonPage>(form, "ribbonPage3");
+                    Func<string> shown = () => Field<Control>(form, "cdExpInsert.courseBundle2Control.courseDetailsControl.l1")?.Text;
+                    server.WaitFor(() => shown()?.Contains("201") == true);
+
+                    // The user goes from course 201 to course 206.
+                    var items = Field<BindingSource>(form, "cdExpInsert.cDItemsBS");
+                    items.Position = items.Cast<CDItemDTO>().ToList().FindIndex(i => i.ItemId == 206);
+                    server.WaitFor(() => false);
+
+                    Assert.Contains("LoadRoadCourse", Assert.Single(server.Errors));
+                    Assert.Equal("", shown());
                 }
             }
         }

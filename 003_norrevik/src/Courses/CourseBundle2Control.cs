@@ -132,15 +132,15 @@ namespace norrevik.Courses
         {
             try
             {
-                // Any failure is swallowed and the previous course stays loaded, so a bad id
-                // leaves the panel showing the old course.
+                // The service has already shown a failure; the panel is then cleared, so a bad id
+                // does not leave it showing the old course.
                 course = brirenexService.LoadRoadCourse(CourseId);
 
                 TabPageChanged();
             }
             catch
             {
-                // ignored
+                ClearDds();
             }
         }
 
@@ -161,7 +161,7 @@ namespace norrevik.Courses
             }
             catch
             {
-                // ignored
+                ClearDds();
             }
         }
 
