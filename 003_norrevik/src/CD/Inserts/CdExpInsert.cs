@@ -196,7 +196,8 @@ public class CdExpInsert : XtraUserControl, IMessageReceiver
 			}
 			SetRflInProgress(RflInProgress: true);
 			// The grid is emptied and user actions are disabled until ProcessMessage gets either
-			// the OK or the Fail reply, which re-enables them.
+			// the OK or the Fail reply, which re-enables them; a request that cannot be sent
+			// re-enables them at once.
 			cDItemsBS.DataSource = null;
 			cdManagerForm.EnableUActions(false);
 			// The request is asynchronous. The service was built with this control as receiver, so
@@ -216,11 +217,13 @@ public class CdExpInsert : XtraUserControl, IMessageReceiver
 		catch (ServiceException)
 		{
 			SetRflInProgress(RflInProgress: false);
+			cdManagerForm.EnableUActions(Enabled: true);
 		}
 		catch (Exception ex)
 		{
 			mainForm.GetLogger().LogException(ex.Message, ex, ShowToUser: true);
 			SetRflInProgress(RflInProgress: false);
+			cdManagerForm.EnableUActions(Enabled: true);
 		}
 	}
 
