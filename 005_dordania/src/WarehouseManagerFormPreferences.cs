@@ -335,6 +335,7 @@ namespace dordania
             this.checkEdit2.Size = new Size(578, 19);
             this.checkEdit2.TabIndex = 1;
             // checkEdit4
+            this.checkEdit4.DataBindings.Add(new Binding("EditValue", this.configBindingSource, "AutorefreshShipmentRequestList", true));
             this.checkEdit4.Location = new Point(23, 62);
             this.checkEdit4.Name = "checkEdit4";
             this.checkEdit4.Properties.Caption = "Автоматично опресняване на списъците.";
@@ -347,6 +348,7 @@ namespace dordania
             this.labelControl1.TabIndex = 5;
             this.labelControl1.Text = "Период на опресняване";
             // spinEdit1
+            this.spinEdit1.DataBindings.Add(new Binding("EditValue", this.configBindingSource, "AutorefreshInterval", true));
             this.spinEdit1.EditValue = new decimal(new int[] { 1, 0, 0, 0 });
             this.spinEdit1.Location = new Point(153, 86);
             this.spinEdit1.Name = "spinEdit1";

@@ -52,7 +52,8 @@ namespace tests
 
     /// <summary>
     /// The warehouse preferences (dordania.WarehouseManagerFormPreferences): the workstation's printers per
-    /// paper document are loaded and a changed printer is saved back.
+    /// paper document are loaded and a changed printer is saved back; the list refresh options are those of the
+    /// personal config.
     /// </summary>
     public class DordaniaWarehousePreferencesTests
     {
@@ -80,6 +81,28 @@ namespace tests
                     var saved = (WorkstationMdo)server.Store.Items(typeof(WorkstationMdo)).Single();
                     Assert.Equal("P2", saved.WmsPickingPaperDocumentsPrinters.Single().PrinterName);
                 }
+            }
+        }
+
+        [Fact]
+        public void TheListRefreshOptionsShowTheConfigAndKeepAChange()
+        {
+            var config = new WmsManager1PersonalConfig { AutorefreshShipmentRequestList = true, AutorefreshInterval = 5 };
+            using (var server = new StandInServer())
+            using (var form = new dordania.WarehouseManagerFormPreferences(config, server.MainForm, server.Role))
+            {
+                form.Show();
+                var autorefresh = Private.Get<DevExpress.XtraEditors.CheckEdit>(form, "checkEdit4");
+                var period = Private.Get<DevExpress.XtraEditors.SpinEdit>(form, "spinEdit1");
+                Assert.True(autorefresh.Checked);
+                Assert.Equal(5m, Convert.ToDecimal(period.EditValue));
+
+                autorefresh.Checked = false;
+                period.EditValue = 10m;
+                form.ValidateChildren();
+
+                Assert.False(config.AutorefreshShipmentRequestList);
+                Assert.Equal(10, config.AutorefreshInterval);
             }
         }
     }
