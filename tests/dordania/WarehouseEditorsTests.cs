@@ -84,7 +84,8 @@ namespace tests
 {
     /// <summary>
     /// A new picking document for a quantity correction (dordania.Editors.PickingDocumentEditor0202): saved
-    /// head only for the warehouse, with its purpose, and read back under its new number.
+    /// with its lines for the warehouse, with its purpose, and read back under its new number; a line deleted
+    /// before a save is stored deleted.
     /// </summary>
     public class DordaniaPickingDocumentEditorTests
     {
@@ -103,8 +104,31 @@ namespace tests
                 Assert.Equal(2, saved.WarehouseId);
                 Assert.Equal(WmsDocumentPurposeTypes.ResQty, saved.DocumentPurpose);
                 Assert.Equal("PDR", saved.DocumentTypeCode);
-                Assert.True(saved.SaveHeadOnly);
+                Assert.False(saved.SaveHeadOnly);
                 Assert.Equal(saved.PickingDocumentId, Private.Get<PickingDocumentContainer>(editor, "editorContainer").PickingDocumentId);
+            }
+        }
+
+        [Fact]
+        public void ALineDeletedBeforeTheSaveIsStoredDeleted()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new PickingDocumentDocumentTypeByWarehouseContainer { WarehouseId = 2, DocumentTypeCode = "PDR", ParentType = new ParentType { DocumentPurpose = WmsDocumentPurposeTypes.Picking }, IsEnabled = true, ShowInEditor = true });
+                var document = new PickingDocumentContainer { WarehouseId = 2, DocumentTypeCode = "PDR", DocumentPurpose = WmsDocumentPurposeTypes.Correction, Items = new List<PickingDocumentItemContainer> { new PickingDocumentItemContainer { LineNumber = 1, ArticleCode = "A-100", QuantityDocument = 3 }, new PickingDocumentItemContainer { LineNumber = 2, ArticleCode = "B-200", QuantityDocument = 5 } } };
+                server.Store.Save(document);
+                using (var editor = new dordania.Editors.PickingDocumentEditor0202(server.MainForm, server.Role, new WmsWarehouseConfig { WarehouseId = 2 }, new WmsWarehouseRoleConfig { WarehouseId = 2 }, document))
+                {
+                    Private.Call(editor, "StartupTimer_Tick", null, EventArgs.Empty);
+                    Private.Get<BindingSource>(editor, "documentItemsBindingSource").Position = 1;
+                    Private.Call(editor, "BtnDeleteOrderItem_ItemClick", null, null);
+                    Assert.True((bool)Private.Call(editor, "SaveEditorContainer"));
+                }
+
+                Assert.Empty(server.Errors);
+                var saved = server.Store.Items(typeof(PickingDocumentContainer)).Cast<PickingDocumentContainer>().Single();
+                Assert.False(saved.SaveHeadOnly);
+                Assert.Equal("A-100", saved.Items.Single().ArticleCode);
             }
         }
 

@@ -318,9 +318,9 @@ namespace dordania.Editors
         }
         /// <summary>
         /// Flushes pending edits in the binding and grid, numbers the lines from 1, and sends the
-        /// document with SaveHeadOnly set. Then it reloads from the server so the form shows the
-        /// stored state. It returns false on any server error or exception, and callers use that to
-        /// stay open or to skip the next step.
+        /// document with its lines, so that a deleted or edited line is stored too. Then it reloads
+        /// from the server so the form shows the stored state. It returns false on any server error
+        /// or exception, and callers use that to stay open or to skip the next step.
         /// </summary>
         private bool SaveEditorContainer()
         {
@@ -341,7 +341,7 @@ namespace dordania.Editors
             }
             try
             {
-                editorContainer.SaveHeadOnly = true;
+                editorContainer.SaveHeadOnly = false;
                 using (var client = new IenolasvcClient())
                 {
                     WMS_DocumentControlResponse resp = client.WMS_DocumentControl(new WMS_DocumentControlRequest()
