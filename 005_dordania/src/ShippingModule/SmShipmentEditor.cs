@@ -388,7 +388,7 @@ namespace dordania.ShippingModule
             brirenexTransportUnitsPolicyTypesLookupBindingSource.DataSource = BrirenexTransportUnitsPolicyTypesLookup.Create();
         }
         
-        void Commit()
+        bool Commit()
         {
             // EndEdit pushes any value still pending in a bound editor into the shipment object.
             // Without it the validator could see the previous value of the field that had focus.
@@ -404,12 +404,15 @@ namespace dordania.ShippingModule
                 catch (welnerio.Exceptions.ValidationException ex)
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show(ex.GetValidationItemsAsString(), "Валидация на данните", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return false;
                 }
                 catch (Exception ex)
                 {
                     mainForm.GetLogger().LogException("SmShipmentEditor:Commit", ex, true);
+                    return false;
                 }
             }
+            return true;
         }
 
         private void SaveShipment(bool DoClose)
