@@ -245,14 +245,14 @@ namespace renvomex
             }
             foreach (ClassPropertyDescription available in availablePropertyList)
             {
-                // ColumnPosition is 1-based and taken from the list count at the moment of each
-                // add, so it is re-read inside the loop. Example: with 2 mappings and 3 selected
-                // properties, the new rows get positions 3, 4 and 5.
+                // ColumnPosition is 1-based and follows the highest position mapped at the moment
+                // of each add, so it is re-read inside the loop. Example: with positions 1 and 3
+                // mapped and 3 selected properties, the new rows get positions 4, 5 and 6.
                 Filter.MappingByPosition.Add(new FilterColumnByPositionMapping() 
                 { 
                     PropertyName = available.PropertyName,
                     PropertyDescription = available.PropertyDescription,
-                    ColumnPosition = Filter.MappingByPosition.Count + 1
+                    ColumnPosition = Filter.MappingByPosition.Select(m => m.ColumnPosition).DefaultIfEmpty().Max() + 1
                 });
             }
             filterColumnByPositionMappingBindingSource.DataSource = Filter.MappingByPosition;

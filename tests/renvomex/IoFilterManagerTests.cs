@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using renvomex;
@@ -7,7 +8,7 @@ namespace tests
 {
     /// <summary>
     /// renvomex's local filter designer: a property included in a new subject filter becomes
-    /// a column-name mapping row.
+    /// a column-name mapping row; a position mapping added after a removal takes a free position.
     /// </summary>
     public class RenvomexIoFilterManagerTests
     {
@@ -33,6 +34,33 @@ namespace tests
                 var mapped = Assert.Single(filter.MappingByName);
                 Assert.Equal(((ClassPropertyDescription)available.GetRow(1)).PropertyName, mapped.PropertyName);
                 Assert.Equal(1, ((BindingSource)Field(manager, "filterColumnByNameMappingBindingSource")).Count);
+            }
+        }
+
+        [Fact]
+        public void PositionAfterARemovedMiddleMappingIsNotReused()
+        {
+            using (var manager = new IoFilterManager())
+            {
+                manager.Show();
+                ((DevExpress.XtraBars.BarItem)Field(manager, "BtnNewFilterSubject")).PerformClick();
+                var available = (DevExpress.XtraGrid.Views.Grid.GridView)Field(manager, "ClassPropertyDescriptionView2");
+                var mapped = (DevExpress.XtraGrid.Views.Grid.GridView)Field(manager, "ColumnByPositionMappingView");
+                System.Action<string, DevExpress.XtraGrid.Views.Grid.GridView, int> click = (handler, view, row) =>
+                {
+                    view.ClearSelection();
+                    view.FocusedRowHandle = row;
+                    view.SelectRow(row);
+                    manager.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(manager, new object[] { null, System.EventArgs.Empty });
+                };
+                click("BtnT3Incl_Click", available, 0);
+                click("BtnT3Incl_Click", available, 1);
+                click("BtnT3Incl_Click", available, 2);
+                click("BtnT3Excl_Click", mapped, 1);
+                click("BtnT3Incl_Click", available, 3);
+
+                var filter = (IoFilter)Field(manager, "Filter");
+                Assert.Equal(new[] { 1, 3, 4 }, filter.MappingByPosition.Select(m => m.ColumnPosition));
             }
         }
     }
