@@ -166,8 +166,8 @@ namespace calverix.QuataZa.Editors
                     webApiRoleConfigWmsBindingSource.DataSource = webApiRoleConfig.ConfigWms;
 
                     // Save is disabled once both configurations are freshly loaded. The dirty
-                    // flags are not reset here; they change only through WebConfigChanged and
-                    // ApiConfigChanged.
+                    // flags are not reset here; they change only through WebConfigChanged,
+                    // ApiConfigChanged and a successful save.
                     if (messageReceiver != null) messageReceiver.ProcessMessage("Save_Disable", null, this);
                 }
             }
@@ -229,8 +229,10 @@ namespace calverix.QuataZa.Editors
                         if (mainForm.GetLogger().LogAldedorResponse("Зареждане на данните", resp.Log, true) > 0) return;
                     }
 
-                    // After a successful save the dirty flags and stored hashes stay as they were.
-                    // The next change detection still compares against the values from load time.
+                    // After a successful save the stored hash and the dirty flag follow the saved
+                    // values, so the next change detection compares against what was sent.
+                    webConfigHash = Misc.GetObjectHash(configuration);
+                    isWebConfigChanged = false;
                     if (messageReceiver != null) messageReceiver.ProcessMessage("Save_Disable", null, this);
                 }
             }
@@ -256,6 +258,8 @@ namespace calverix.QuataZa.Editors
                         if (mainForm.GetLogger().LogAldedorResponse("Зареждане на данните", resp.Log, true) > 0) return;
                     }
 
+                    apiConfigHash = Misc.GetObjectHash(webApiRoleConfig);
+                    isApiConfigChanged = false;
                     if (messageReceiver != null) messageReceiver.ProcessMessage("Save_Disable", null, this);
                 }
             }
@@ -910,11 +914,12 @@ namespace calverix.QuataZa.Editors
             // The value is accepted before the reload, so the lookup keeps the chosen group.
             e.AcceptValue = true;
 
-            // The new group id is committed to ConfigWms before the list is rebuilt.
-            // ApiConfigChanged is not called here; the change is picked up by the next API change
-            // check.
+            // The new group id is committed to ConfigWms before the list is rebuilt. The new
+            // group and its warehouses are then compared with apiConfigHash like any other API
+            // change.
             webApiRoleConfigWmsBindingSource.EndEdit();
             ReloadWebApiConfigWmsWarehouses(GroupId);
+            ApiConfigChanged();
         }
 
         private void DeliveryOrderPrimaryFilterEdit_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
