@@ -98,6 +98,32 @@ namespace tests
         }
 
         [Fact]
+        public void NewDomesticAirShipmentIsSavedAndConfirmedUnderTheLinesCompany()
+        {
+            using (var server = new StandInServer())
+            {
+                Seed(server);
+                server.Store.Save(new ShipmentTemplate { Id = 2, Governor = new Governor { Main = new Main { ShipmentIndex = "0002-Air|^" }, Lp = new Lp { CountryCode = "BG", PostCode = "1540" }, Up = new Up { CountryCode = "BG", PostCode = "9000" } } });
+                // As the air transport window makes its profile from the chosen line.
+                var profile = new BrirenexAvioRoleConfigProfile { Name = "България - Германия", CompanyId = 1, ShipmentDestinations = new List<ShipmentDestination> { new ShipmentDestination { TemplateId = 2, Name = "Въздушна пратка в страната" } } };
+                string title = null;
+                var editor = Dialogs.OnShown<ShipmentEditorForm>(f =>
+                {
+                    typeof(ShipmentEditorForm).GetMethod("btnSave_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, null });
+                    title = f.Text;
+                    f.DialogResult = DialogResult.Cancel;
+                });
+
+                new ShipmentCrudProcessor(server.MainForm, server.Role, profile).CreateNewAvioShipment();
+                editor.Stop();
+
+                Assert.True(Unexpected(server) == "", Unexpected(server));
+                var saved = server.Store.Items(typeof(Sg)).Cast<Sg>().Single();
+                Assert.Equal("Пратка " + saved.ShipmentId, title);
+            }
+        }
+
+        [Fact]
         public void EditedShipmentWhoseCodChangedGetsItsCodDocumentReplaced()
         {
             using (var server = new StandInServer())

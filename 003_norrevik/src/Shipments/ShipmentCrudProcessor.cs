@@ -96,8 +96,8 @@ namespace norrevik.Shipments
         }
 
         /// <summary>
-        /// Only the constructor that takes a BrirenexRoleProfile sets this, yet SaveShipment reads its
-        /// CompanyId when confirming a domestic shipment.
+        /// Only the constructor that takes a BrirenexRoleProfile sets this; SaveShipment confirms a
+        /// domestic shipment under the CompanyId of whichever profile the instance was built with.
         /// </summary>
         public BrirenexRoleProfile brirenexRoleProfile { get; private set; }
 
@@ -410,7 +410,13 @@ namespace norrevik.Shipments
             // country BG, is confirmed automatically; edits of existing ones never are.
             if (isNewShipment && this.Governor.Lp.CountryCode == "BG" && this.Governor.Up.CountryCode == "BG")
             {
-                this.BrirenexService.ShipmentConfirm(new ShipmentConfirmReq { CompanyId = this.brirenexRoleProfile.CompanyId, ShipmentId = this.Governor.ShipmentId });
+                this.BrirenexService.ShipmentConfirm(new ShipmentConfirmReq
+                {
+                    CompanyId = this.brirenexRoleProfile != null ? this.brirenexRoleProfile.CompanyId
+                        : this.brirenexAvioRoleConfigProfile != null ? this.brirenexAvioRoleConfigProfile.CompanyId
+                        : this.brirenexSeaRoleConfigProfile.CompanyId,
+                    ShipmentId = this.Governor.ShipmentId
+                });
             }
             // The editor must rebind to the Governor returned by the server, since the save
             // replaced the object.
