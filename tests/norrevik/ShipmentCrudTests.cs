@@ -39,6 +39,8 @@ namespace tests
                 Customs = new SgCustoms { CmNumber = "CM-1", EadNumber = "EAD-1", NeedsCustomsClearance = true },
                 Fin = new Fin { HasCod = cod > 0, CodValue = cod, CodCurrencyCode = "BGN" },
                 Memo = new Memo(),
+                Usr = new Usr(),
+                Ref = new Ref { References = new List<SpRef>() },
                 Tugs = new SpTugs { Items = new List<SpTug>() },
                 TugsR = new SpTugs { Items = new List<SpTug>() }
             };
@@ -188,6 +190,26 @@ namespace tests
                 Assert.True(Unexpected(server) == "", Unexpected(server));
                 Assert.False(open);
                 Assert.Equal("Мюнхен", server.Store.Items(typeof(Sg)).Cast<Sg>().Single().Up.SiteName);
+            }
+        }
+
+        [Fact]
+        public void EditedShipmentWhoseEditorsCannotAllBeFilledTellsTheUser()
+        {
+            using (var server = new StandInServer())
+            {
+                Seed(server);
+                // As the seed's shipments are stored: without a Usr section.
+                var stored = Shipment(5, 0m);
+                stored.Usr = null;
+                server.Store.Save(stored);
+                server.Store.Save(new ShipmentContainer { ShipmentId = 5, ShipmentIndex = "" });
+                var timer = Dialogs.OnShown<ShipmentEditorForm>(f => f.DialogResult = DialogResult.Cancel);
+
+                new ShipmentCrudProcessor(server.MainForm, server.Role).EditShipment(5);
+                timer.Stop();
+
+                Assert.Contains(server.Errors, e => e.StartsWith("LogException"));
             }
         }
 

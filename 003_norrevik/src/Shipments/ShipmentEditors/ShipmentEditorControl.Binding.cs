@@ -18,7 +18,7 @@ namespace norrevik.Shipments.ShipmentEditors
                 // The flag stays set while every field is filled, so per-field change handling is
                 // held back. A single EditorDataChanged call at the end replaces it. If any step
                 // throws, the remaining fields keep their previous values, the exception is
-                // swallowed, and the flag is still cleared below.
+                // reported, and the flag is still cleared below.
                 context.SuspendEditorDataChangedExecution = true;
                 serviceEdit.EditValue = context.Governor.Main.BrandedServiceCode;
                 customerEdit.EditValue = context.Governor.Main.CustomerName;
@@ -211,12 +211,13 @@ namespace norrevik.Shipments.ShipmentEditors
                     upContactEmailsEdit.Enabled = true;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                mainForm.GetLogger().LogException(ex.Message, ex, true);
             }
-            // This sits after the catch, not in a finally. Because the catch swallows everything,
-            // it still runs after a failed fill. An exception thrown by EditorDataChanged itself
-            // is not caught.
+            // This sits after the catch, not in a finally. Because the catch reports and does not
+            // rethrow, it still runs after a failed fill. An exception thrown by EditorDataChanged
+            // itself is not caught.
             context.SuspendEditorDataChangedExecution = false;
             context.EditorDataChanged();
         }
