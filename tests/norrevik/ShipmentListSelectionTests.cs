@@ -150,6 +150,48 @@ namespace tests
         }
 
         [Fact]
+        public void CopiedDomesticShipmentIsSavedAndConfirmedUnderTheLinesCompany()
+        {
+            using (var server = new StandInServer())
+            {
+                Seed(server, 101, 106);
+                server.Store.Save(new ShipmentTemplate { Id = 1, Governor = new Governor { Main = new Main { ShipmentIndex = "0001-Road|^" } } });
+                server.Store.Save(new NE_Shipment02DTO { shipment_id = 101, shipment_route_leg_id = 1001, status_code = "new", customer_name = "Алфа ООД" });
+                server.Store.Save(new NE_Shipment02DTO { shipment_id = 106, shipment_route_leg_id = 1006, status_code = "new", customer_name = "Бета АД" });
+                // Shipment 106 stays within the country, 101 goes to Munich.
+                var domestic = server.Store.Items(typeof(Sg)).Cast<Sg>().Single(s => s.ShipmentId == 106);
+                domestic.Up.CountryCode = "BG";
+                domestic.Up.PostCode = "4000";
+                domestic.Usr = new Usr();
+                server.Store.Save(domestic);
+                server.Store.Save(new ShipmentContainer { ShipmentId = 106, ShipmentIndex = "0001-Road|^" });
+                string title = null;
+                var options = Dialogs.OnShown<CopyShipmentForm>(f => f.DialogResult = DialogResult.OK);
+                var editor = Dialogs.OnShown<ShipmentEditorForm>(f =>
+                {
+                    typeof(ShipmentEditorForm).GetMethod("btnSave_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, null });
+                    title = f.Text;
+                    f.DialogResult = DialogResult.Cancel;
+                });
+
+                using (var form = new NE_BrirenexManagerForm(new StartupContext { MainForm = server.MainForm, Role = server.Role }))
+                {
+                    form.Show();
+                    server.WaitFor(() => Field<BindingSource>(form, "shipmentsManagerControl.shipmentsBS")?.Count > 1);
+                    var shipments = Field<BindingSource>(form, "shipmentsManagerControl.shipmentsBS");
+                    shipments.Position = shipments.IndexOf(shipments.Cast<NE_Shipment02DTO>().Single(s => s.shipment_id == 106));
+                    Field<DevExpress.XtraBars.BarItem>(form, "shipmentsManagerControl.btnCopyShipment").PerformClick();
+                }
+                options.Stop();
+                editor.Stop();
+
+                Assert.Empty(server.Errors);
+                var copy = server.Store.Items(typeof(Sg)).Cast<Sg>().Single(s => s.ShipmentId != 101 && s.ShipmentId != 106);
+                Assert.Equal("Пратка " + copy.ShipmentId, title);
+            }
+        }
+
+        [Fact]
         public void SearchByReferenceOrCustomerListsOnlyThoseShipments()
         {
             using (var server = new StandInServer())

@@ -463,7 +463,12 @@ public class NE_ShipmentsManagerControl : XtraUserControl
 			{
 				return;
 			}
-			ShipmentCrudProcessor shipmentCrudProcessor = new ShipmentCrudProcessor(startupContext.MainForm, startupContext.Role);
+			if (line == null)
+			{
+				line = brirenexContextSelector.GetCurrentLine();
+			}
+			// The copy is a new shipment: saved within the country, it is confirmed under the line's company.
+			ShipmentCrudProcessor shipmentCrudProcessor = new ShipmentCrudProcessor(startupContext.MainForm, startupContext.Role, new BrirenexRoleProfile { Name = line.LineName, CompanyId = line.CompanyId, ShipmentDestinations = line.ShipmentTemplates });
 			shipmentCrudProcessor.CopyShipment(selected.shipment_id);
 			// The list is reloaded after the copy so that the new shipment appears.
 			// ServiceException is swallowed without logging, and only other exceptions reach the
