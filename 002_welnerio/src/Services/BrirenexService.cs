@@ -601,9 +601,8 @@ namespace welnerio.Services
                     }
                     catch { }
                 }
-                // The success message here is "shipment list RFL OK". The failure messages differ
-                // by path: "RFL FAILED" after a ServiceException, and the "refill FAILED" text
-                // after any other exception. Receivers must match each of these exact strings.
+                // The success message here is "shipment list RFL OK", and every failure path sends
+                // "shipment list RFL FAILED". Receivers must match these exact strings.
                 if (messageReceiver != null)
                     messageReceiver.ProcessMessage("shipment list RFL OK", res.ShipmentsGetRes.Shipments, this);
             }
@@ -617,7 +616,7 @@ namespace welnerio.Services
             {
                 mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true);
                 if (messageReceiver != null)
-                    messageReceiver.ProcessMessage("welnerio.Services.BrirenexService: shipment list refill FAILED", null, this);
+                    messageReceiver.ProcessMessage("shipment list RFL FAILED", null, this);
             }
             finally
             {
