@@ -885,7 +885,7 @@ namespace welnerio.Services
                 this.mainForm.GetLogger().LogException(Utils.Misc.GetInternalErrorMessage("{0}", exc.Message), exc, true);
 
                 if (this.messageReceiver != null)
-                    this.messageReceiver.ProcessMessage("welnerio.Services.BrirenexService: shipment list refill FAILED", null, this);
+                    this.messageReceiver.ProcessMessage("welnerio.Services.BrirenexService: courses list refill FAILED", null, this);
                 // The finally block still closes and clears the client after this return.
                 return;
 
