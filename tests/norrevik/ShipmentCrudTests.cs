@@ -241,6 +241,33 @@ namespace tests
         }
 
         [Fact]
+        public void EditedShipmentWhoseUnloadingPlaceIsWriteProtectedKeepsItsTerminalBoxDisabled()
+        {
+            using (var server = new StandInServer())
+            {
+                Seed(server);
+                var stored = Shipment(5, 0m);
+                stored.Up.IsWriteProtected = true;
+                stored.Up.CDWarehouseId = 2;
+                stored.Up.UIRestrictions = new UIRestrictions { OwnerEditEnabled = true };
+                server.Store.Save(stored);
+                server.Store.Save(new ShipmentContainer { ShipmentId = 5, ShipmentIndex = "" });
+                bool? enabled = null;
+                var timer = Dialogs.OnShown<ShipmentEditorForm>(f =>
+                {
+                    var control = typeof(ShipmentEditorForm).GetField("shipmentEditorControl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                    enabled = ((CheckEdit)control.GetType().GetField("upTerminalEdit", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(control)).Enabled;
+                    f.DialogResult = DialogResult.Cancel;
+                });
+
+                new ShipmentCrudProcessor(server.MainForm, server.Role).EditShipment(5);
+                timer.Stop();
+
+                Assert.False(enabled);
+            }
+        }
+
+        [Fact]
         public void CopiedShipmentIsNewWithoutCustomsAndWithTheDestinationOfItsCountries()
         {
             using (var server = new StandInServer())

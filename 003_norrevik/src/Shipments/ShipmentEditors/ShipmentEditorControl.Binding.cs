@@ -108,8 +108,8 @@ namespace norrevik.Shipments.ShipmentEditors
                 // write-protected or has UIRestrictions; without UIRestrictions the box is disabled.
                 lpTerminalEdit.Enabled = context.Governor.Lp.UIRestrictions?.OwnerEditEnabled == true && (context.Governor.Lp.CDWarehouseId != 0);
                 lpTerminalEdit.Checked = (context.Governor.Lp.CDWarehouseId != 0);
-                // The unloading terminal box is set the same way as the loading one. The
-                // write-protected branch below leaves this value in place.
+                // The unloading terminal box is set the same way as the loading one, and is
+                // replaced further down in the same cases.
                 upTerminalEdit.Enabled = context.Governor.Up.UIRestrictions?.OwnerEditEnabled == true && (context.Governor.Up.CDWarehouseId != 0);
                 upTerminalEdit.Checked = (context.Governor.Up.CDWarehouseId != 0);
                 // The TugsR tab is shown only while Tugs is write-protected.
@@ -180,9 +180,8 @@ namespace norrevik.Shipments.ShipmentEditors
                     lpContactEmailsEdit.Enabled = true;
                 }
 
-                // When the unloading place is write-protected, its address fields are disabled but
-                // the contacts are enabled. upTerminalEdit is not changed here and keeps the state
-                // set above.
+                // When the unloading place is write-protected, its address fields and the terminal
+                // box are disabled but the contacts are enabled.
                 if (context.Governor.Up.IsWriteProtected)
                 {
                     upCompanyEdit.Enabled = false;
@@ -190,6 +189,7 @@ namespace norrevik.Shipments.ShipmentEditors
                     upPostCodeEdit.Enabled = false;
                     upCityNameEdit.Enabled = false;
                     upAddressEdit.Enabled = false;
+                    upTerminalEdit.Enabled = false;
                     upContactsEdit.Enabled = true;
                     upContactPhonesEdit.Enabled = true;
                     upContactEmailsEdit.Enabled = true;
