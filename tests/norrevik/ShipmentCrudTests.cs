@@ -268,6 +268,30 @@ namespace tests
         }
 
         [Fact]
+        public void ReferenceEditCancelledKeepsTheStoredReference()
+        {
+            using (var server = new StandInServer())
+            {
+                var stored = Shipment(5, 0m);
+                stored.Ref = new Ref { References = new List<SpRef> { new SpRef { Refrerence = "AL-2026-5", ShipmentReferenceType = ShipmentReferenceTypes.Customer } } };
+                server.Store.Save(stored);
+                using (var references = new norrevik.Shipments.ShipmentDetailDataBrowsers.ShipmentReferencesControl(server.MainForm, server.Role))
+                {
+                    references.Rfl(5);
+                    var timer = Dialogs.OnShown<ShipmentReferenceEditor>(f =>
+                    {
+                        ((SpRef)Private.Get<PropertyGrid>(f, "propertyGrid").SelectedObject).Refrerence = "AL-2026-6";
+                        f.DialogResult = DialogResult.Cancel;
+                    });
+                    Private.Call(references, "EditReference");
+                    timer.Stop();
+
+                    Assert.Equal("AL-2026-5", ((SpRef)Private.Get<BindingSource>(references, "refsBindingSource").Current).Refrerence);
+                }
+            }
+        }
+
+        [Fact]
         public void CopiedShipmentIsNewWithoutCustomsAndWithTheDestinationOfItsCountries()
         {
             using (var server = new StandInServer())

@@ -178,12 +178,13 @@ namespace norrevik.Shipments.ShipmentDetailDataBrowsers
 					return;
 				}
 				// The editor works on the bound SpRef instance itself, so changes made in the
-				// dialog show in the grid row even when the dialog is cancelled. The reload after
-				// the edit call replaces them, also when the call fails.
+				// dialog show in the grid row. A cancel reloads the list to drop them, and the
+				// reload after the edit call replaces them, also when the call fails.
 				using (ShipmentEditors.ShipmentReferenceEditor shipmentReferenceEditor = new ShipmentEditors.ShipmentReferenceEditor(mainForm, spRef))
 				{
 					if (shipmentReferenceEditor.ShowDialog() != DialogResult.OK)
 					{
+						Rfl();
 						return;
 					}
 					service.EditShipmentReference(new SgRefsProcessorReq
