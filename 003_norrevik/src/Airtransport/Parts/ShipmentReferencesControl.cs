@@ -177,11 +177,12 @@ namespace norrevik.Airtransport.Parts
 					return;
 				}
 				// The editor gets the bound row object itself, and that same object is what gets
-				// sent to the server.
+				// sent to the server. A cancel reloads the list to drop the changes.
 				using (ShipmentReferenceEditor shipmentReferenceEditor = new ShipmentReferenceEditor(mainForm, spRef))
 				{
 					if (shipmentReferenceEditor.ShowDialog() != DialogResult.OK)
 					{
+						Rfl();
 						return;
 					}
 					service.EditShipmentReference(new SgRefsProcessorReq
