@@ -72,6 +72,38 @@ namespace tests
         }
 
         [Fact]
+        public void AnotherCarrierBringsItsPaymentConditions()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new CompanyContainer { SubjectId = 2, Name = "Алфа Транс ЕООД" });
+                var context = new StartupContext { MainForm = server.MainForm, Role = server.Role };
+                var line = new NE_McoBrirenexLine { CompanyId = 1, LineCode = "BG-DE", LineName = "България - Германия" };
+
+                using (var editor = new NE_CourseEditor01(context, line, new RoadCourseContainer()))
+                {
+                    Action<string> call = name => typeof(NE_CourseEditor01).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(editor, new object[] { null, null });
+                    call("init_Tick");
+                    // The carrier the user chooses has a default payment condition.
+                    server.Store.Save(new TransportPaymentCondition { Code = "P30", Name = "30 дни отложено плащане", IsDefault = true });
+                    using (Dialogs.OnShown<welnerio.CommonForms.SelectCompanyForm>(f =>
+                    {
+                        f.GetType().BaseType.GetMethod("btnSearch_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, null });
+                        f.DialogResult = System.Windows.Forms.DialogResult.OK;
+                    }))
+                    {
+                        call("carrierEdit_ButtonClick");
+                    }
+
+                    Assert.Empty(server.Errors);
+                    Assert.Equal(2, editor.GetRoadCourse().CarrierId);
+                    Assert.Equal("P30", editor.GetRoadCourse().PaymentConditionCode);
+                }
+            }
+        }
+
+        [Fact]
         public void AnExistingCourseKeepsItsHireTypeWhenSaved()
         {
             using (var server = new StandInServer())

@@ -152,6 +152,7 @@ namespace norrevik.NE.BrirenexManager.CourseManager.CourseEditors
 
 				roadCourse.CarrierId = f.GetSelected().SubjectId;
 				roadCourse.CarrierName = f.GetSelected().Name;
+				LoadPaymentCondition();
 				courseBS.ResetBindings(true);
 
 				// Switching carrier reloads the drivers of that carrier and clears the assigned
