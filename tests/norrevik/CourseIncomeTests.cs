@@ -69,6 +69,30 @@ namespace tests
         }
 
         [Fact]
+        public void AShipmentWhosePositionsFailToLoadShowsNoneOfTheShipmentBefore()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new ObligationContainer { ObligationId = 1, ShipmentId = 101, RowIndex = "0001-Road|^0020-TsIncome|^", Amount = 450m });
+                using (var control = new norrevik.NE.BrirenexManager.ShipmentManager.ShipmentDetails.NE_ShipmentFinancesControl(new StartupContext { MainForm = server.MainForm, Role = server.Role }, null))
+                {
+                    var incomes = (BindingSource)Field(control, "incomesBS");
+                    control.RefillObligations(101);
+                    Assert.Equal(1, incomes.Count);
+                    // The session ends on the server; the user goes on to the next shipment.
+                    using (var client = new IenolasvcClient())
+                    {
+                        client.INFR_SessionControl(new INFR_SessionControlRequest { Command = SessionControlCommandTypes.CloseSessionByProcess, SessionKey1 = server.MainForm.GetSessionKey() });
+                    }
+                    control.RefillObligations(102);
+
+                    Assert.Single(server.Errors);
+                    Assert.Equal(0, incomes.Count);
+                }
+            }
+        }
+
+        [Fact]
         public void ARefusedAdminCodeIsAskedForAgainAndOpensNoEditor()
         {
             using (var server = new StandInServer())

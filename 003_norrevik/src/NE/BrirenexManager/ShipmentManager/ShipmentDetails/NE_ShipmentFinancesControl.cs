@@ -104,8 +104,8 @@ namespace norrevik.NE.BrirenexManager.ShipmentManager.ShipmentDetails
         }
 
         /// <summary>
-        /// Reloads positions from the server and rebinds both grids. Any failure is swallowed, so
-        /// the grids keep the data they already had.
+        /// Reloads positions from the server and rebinds both grids. A failed load empties both
+        /// grids, so no other shipment's positions stay shown.
         /// </summary>
         private void RefillObligations()
         {
@@ -121,7 +121,7 @@ namespace norrevik.NE.BrirenexManager.ShipmentManager.ShipmentDetails
                 incomesBS.DataSource = shipmentObligationsP;
                 costsBindingSource.DataSource = shipmentObligationsN;
             }
-            catch { }
+            catch { ResetDataSource(); }
         }
 
         /// <summary>
