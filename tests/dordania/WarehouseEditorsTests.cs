@@ -85,7 +85,8 @@ namespace tests
     /// <summary>
     /// A new picking document for a quantity correction (dordania.Editors.PickingDocumentEditor0202): saved
     /// with its lines for the warehouse, with its purpose, and read back under its new number; a line deleted
-    /// before a save is stored deleted.
+    /// before a save is stored deleted. A transfer document's price edited in its grid (PickingDocumentEditor0302)
+    /// is saved with its lines.
     /// </summary>
     public class DordaniaPickingDocumentEditorTests
     {
@@ -129,6 +130,29 @@ namespace tests
                 var saved = server.Store.Items(typeof(PickingDocumentContainer)).Cast<PickingDocumentContainer>().Single();
                 Assert.False(saved.SaveHeadOnly);
                 Assert.Equal("A-100", saved.Items.Single().ArticleCode);
+            }
+        }
+
+        [Fact]
+        public void APriceEditedInATransferDocumentIsSavedWithItsLines()
+        {
+            using (var server = new StandInServer())
+            {
+                server.Store.Save(new WarehoseConfigTemplate { TemplateName = "Южен склад", Config = new WmsWarehouseConfig { WarehouseId = 2 }, RoleTemplates = new List<WarehoseConfigRoleTemplate>() });
+                server.Store.Save(new PickingDocumentDocumentTypeByWarehouseContainer { WarehouseId = 2, DocumentTypeCode = "PDT", ParentType = new ParentType { DocumentPurpose = WmsDocumentPurposeTypes.PickingOut, MustHavePrice = true }, IsEnabled = true, ShowInEditor = true });
+                var document = new PickingDocumentContainer { WarehouseId = 2, DocumentTypeCode = "PDT", DocumentPurpose = WmsDocumentPurposeTypes.Transfer, Items = new List<PickingDocumentItemContainer> { new PickingDocumentItemContainer { LineNumber = 1, ArticleCode = "A-100", QuantityDocument = 4, UnitPrice = 2.5m, TotalNetPrice = 10 } } };
+                server.Store.Save(document);
+                using (var editor = new dordania.Editors.PickingDocumentEditor0302(server.MainForm, server.Role, new WmsWarehouseConfig { WarehouseId = 2 }, new WmsWarehouseRoleConfig { WarehouseId = 2 }, document))
+                {
+                    Private.Call(editor, "StartupTimer_Tick", null, EventArgs.Empty);
+                    Private.Get<PickingDocumentContainer>(editor, "editorContainer").Items[0].UnitPrice = 3;
+                    Assert.True((bool)Private.Call(editor, "SaveEditorContainer"));
+                }
+
+                Assert.Empty(server.Errors);
+                var saved = server.Store.Items(typeof(PickingDocumentContainer)).Cast<PickingDocumentContainer>().Single();
+                Assert.False(saved.SaveHeadOnly);
+                Assert.Equal(3m, saved.Items.Single().UnitPrice);
             }
         }
 

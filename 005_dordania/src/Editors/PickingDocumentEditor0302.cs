@@ -541,9 +541,10 @@ namespace dordania.Editors
 
             try
             {
-                // Set on every save. The items are changed through ArticleReserveManual, and this
-                // editor sends the header.
-                editorContainer.SaveHeadOnly = true;
+                // Set on every save. Lines are added and their quantities changed through
+                // ArticleReserveManual; this editor sends the header with the lines, so that the
+                // prices edited in the grid are stored too.
+                editorContainer.SaveHeadOnly = false;
 
                 using (IenolasvcClient client = new IenolasvcClient())
                 {
