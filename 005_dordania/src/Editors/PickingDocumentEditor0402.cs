@@ -418,7 +418,7 @@ namespace dordania.Editors
         }
 
         /// <summary>
-        /// Pushes pending header edits into the container, sends it to the server and then reloads
+        /// Pushes pending header and grid edits into the container, sends it to the server and then reloads
         /// the full document from the server. It returns false on a null response, on logged errors
         /// or on an exception. The close and save-and-exit paths rely on that result to keep the
         /// window open.
@@ -426,6 +426,8 @@ namespace dordania.Editors
         private bool SaveEditorContainer()
         {
             documentBindingSource.EndEdit();
+            ecItemsView.CloseEditor();
+            ecItemsView.UpdateCurrentRow();
             // Lines are renumbered 1..n in list order before every save, so gaps left by removed
             // lines disappear.
             if (editorContainer.Items != null)
@@ -439,9 +441,9 @@ namespace dordania.Editors
 
             try
             {
-                // Only the header is sent for saving. Line changes go through the reservation
-                // dialog.
-                editorContainer.SaveHeadOnly = true;
+                // The header is sent with the lines, so that the prices edited in the grid are
+                // stored too. Other line changes go through the reservation dialog.
+                editorContainer.SaveHeadOnly = false;
                 using (IenolasvcClient s = new IenolasvcClient())
                 {
                     WMS_DocumentControlResponse r = s.WMS_DocumentControl(
