@@ -259,6 +259,35 @@ namespace tests
         }
 
         [Fact]
+        public void AnOrderWhoseLoadCannotReachTheServerClosesItsEditor()
+        {
+            var server = new StandInServer();
+            // The server is gone, so the order's load throws as on a network failure.
+            server.Dispose();
+            using (var editor = new dordania.Editors.PickingOrderEditor01(server.MainForm, server.Role, new WmsWarehouseConfig { WarehouseId = 2 }, new WmsWarehouseRoleConfig { WarehouseId = 2 }, new PickingOrderContainer { PickingOrderId = 7 }))
+            {
+                editor.Show();
+                Private.Call(editor, "LoadEditorContainer");
+
+                Assert.StartsWith("LogException", server.Errors.Single());
+                Assert.True(editor.IsDisposed);
+            }
+        }
+
+        [Fact]
+        public void AnUnreachableServerIsLoggedWhenTheOrdersCurrenciesLoad()
+        {
+            var server = new StandInServer();
+            using (var editor = new dordania.Editors.PickingOrderEditor01(server.MainForm, server.Role, new WmsWarehouseConfig { WarehouseId = 2 }, new WmsWarehouseRoleConfig { WarehouseId = 2 }, new PickingOrderContainer { PickingOrderId = 7 }))
+            {
+                server.Dispose();
+                Private.Call(editor, "LoadCurrencyList");
+
+                Assert.StartsWith("LogException", server.Errors.Single());
+            }
+        }
+
+        [Fact]
         public void ATransferOrderThatCannotBeLoadedClosesItsEditorWithoutSavingTheEmptyOrder()
         {
             using (var server = new StandInServer())

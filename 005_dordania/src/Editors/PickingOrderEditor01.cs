@@ -436,6 +436,8 @@ namespace dordania.Editors
 
         private void LoadCurrencyList()
         {
+            try
+            {
             // Зареждане на валутите
             using (var ews = new enolasoapclient.AldedorSvc.IenolasvcClient())
             {
@@ -465,6 +467,11 @@ namespace dordania.Editors
 
                 currensiesBindingSource.DataSource = r.Items;
 
+            }
+            }
+            catch (Exception ex)
+            {
+                mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true);
             }
         }
 
@@ -528,6 +535,7 @@ namespace dordania.Editors
             catch (Exception ex)
             {
                 mainForm.GetLogger().LogException(Misc.GetInternalErrorMessage("{0}", ex.Message), ex, true);
+                this.Close();
             }
 
         }
