@@ -86,12 +86,12 @@ namespace renvomex
         /// <param name="e">Event parameters.</param>
         private void BtnSaveFilterFile_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // Pending cell edits in the property views are committed before saving so the
+            // Pending cell edits in the mapping views are committed before saving so the
             // serialized filter holds what the user sees on screen.
-            ClassPropertyDescriptionView1.CloseEditor();
-            ClassPropertyDescriptionView1.UpdateCurrentRow();
-            ClassPropertyDescriptionView2.CloseEditor();
-            ClassPropertyDescriptionView2.UpdateCurrentRow();
+            columnByNameMappingView.CloseEditor();
+            columnByNameMappingView.UpdateCurrentRow();
+            ColumnByPositionMappingView.CloseEditor();
+            ColumnByPositionMappingView.UpdateCurrentRow();
             // Once a file name is known, from a previous save or an open, saving overwrites that
             // file without asking; the dialog appears only while FileName is null or empty.
             if (null != FileName && FileName.Length > 0)
@@ -1907,7 +1907,7 @@ namespace renvomex
             this.colDefaultValue1});
             this.ColumnByPositionMappingView.GridControl = this.ColumnByPositionMappingGrid;
             this.ColumnByPositionMappingView.Name = "ColumnByPositionMappingView";
-            this.ColumnByPositionMappingView.OptionsBehavior.Editable = false;
+            this.ColumnByPositionMappingView.OptionsBehavior.Editable = true;
             this.ColumnByPositionMappingView.OptionsSelection.EnableAppearanceFocusedCell = false;
             this.ColumnByPositionMappingView.OptionsSelection.MultiSelect = true;
             this.ColumnByPositionMappingView.OptionsView.ShowGroupPanel = false;
@@ -1918,6 +1918,7 @@ namespace renvomex
             resources.ApplyResources(this.colPropertyDescription3, "colPropertyDescription3");
             this.colPropertyDescription3.FieldName = "PropertyDescription";
             this.colPropertyDescription3.Name = "colPropertyDescription3";
+            this.colPropertyDescription3.OptionsColumn.ReadOnly = true;
             // 
             // colColumnPosition
             // 
