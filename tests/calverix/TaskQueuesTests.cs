@@ -13,7 +13,7 @@ namespace tests
     /// calverix's WMS task queues: a deactivated queue comes back inactive; a deleted queue leaves
     /// the active list and stands in the deleted one. Its config templates: a renamed template can be deleted; a template
     /// without roles shows no role's permissions; a template that the server did not store, because the call failed, is
-    /// not added to the configuration.
+    /// not added to the configuration; a movement report template is opened for editing as a report layout.
     /// </summary>
     public class CalverixTaskQueuesTests
     {
@@ -127,6 +127,26 @@ namespace tests
 
                 Assert.Empty(server.Errors);
                 Assert.Empty(permissions.Cast<WmsWarehouseRoleConfig>());
+            }
+        }
+
+        [Fact]
+        public void MovementReportTemplateIsLoadedForEditing()
+        {
+            var template = new WarehoseConfigTemplate { TemplateName = "Централен склад", Config = new WmsWarehouseConfig { WarehouseId = 1,
+                Templates = new System.Collections.Generic.List<TemplateCatalogItem> { new TemplateCatalogItem { Name = "Движение", TemplateType = TemplateCatalogItemTypes.TP_XtraReport_MovementReport, TemplateUri = "wms/movement.repx" } } } };
+            using (var server = new StandInServer())
+            using (var panel = new WarehouseTemplateConfigControl(server.MainForm, server.Role))
+            {
+                panel.SetWarehoseConfigTemplate(template);
+                var calls = new System.IO.StringWriter();
+                var console = System.Console.Out;
+                System.Console.SetOut(calls);
+                // The stand-in holds no report layout, so the designer itself can't open; the layout is asked for.
+                typeof(WarehouseTemplateConfigControl).GetMethod("btnEditTemplate_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(panel, new object[] { null, System.EventArgs.Empty });
+                System.Console.SetOut(console);
+
+                Assert.Contains("COM_TemplateControl TC_LoadXtraReportTemplate", calls.ToString());
             }
         }
 

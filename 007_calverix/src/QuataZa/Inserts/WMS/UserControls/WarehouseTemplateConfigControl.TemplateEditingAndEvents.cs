@@ -358,9 +358,8 @@ namespace calverix.QuataZa.Inserts.WMS.UserControls
         }
 
         /// <summary>
-        /// Opens the editor matching the template type. Types not listed in the switch, including
-        /// the movement report, delivery and picking document types created above, fall through and
-        /// nothing happens.
+        /// Opens the editor matching the template type. Types not listed in the switch fall through
+        /// and nothing happens.
         /// </summary>
         private void EditTemplate()
         {
@@ -389,6 +388,9 @@ namespace calverix.QuataZa.Inserts.WMS.UserControls
                 case TemplateCatalogItemTypes.TC_XtraReport_ExLotLabel:
                 case TemplateCatalogItemTypes.TP_XtraReport_TransportLabelFF:
                 case TemplateCatalogItemTypes.TP_XtraReport_ShippingProtocolDetailed:
+                case TemplateCatalogItemTypes.TP_XtraReport_MovementReport:
+                case TemplateCatalogItemTypes.TP_XtraReport_DeliveryDocument:
+                case TemplateCatalogItemTypes.TP_XtraReport_PickingDocument:
                     EditTemplateXtraReport(templateCatalogItemOld);
                     break;
                 case TemplateCatalogItemTypes.TP_XlsxTemplateFile_WmsTransportWeightInventoryReport:
