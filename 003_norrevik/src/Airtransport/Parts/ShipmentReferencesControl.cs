@@ -177,12 +177,11 @@ namespace norrevik.Airtransport.Parts
 					return;
 				}
 				// The editor gets the bound row object itself, and that same object is what gets
-				// sent to the server. A cancel reloads the list to drop the changes.
+				// sent to the server.
 				using (ShipmentReferenceEditor shipmentReferenceEditor = new ShipmentReferenceEditor(mainForm, spRef))
 				{
 					if (shipmentReferenceEditor.ShowDialog() != DialogResult.OK)
 					{
-						Rfl();
 						return;
 					}
 					service.EditShipmentReference(new SgRefsProcessorReq

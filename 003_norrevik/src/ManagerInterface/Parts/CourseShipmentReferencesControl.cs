@@ -99,14 +99,11 @@ namespace norrevik.ManagerInterface.Parts
                 using (norrevik.Shipments.ShipmentEditors.ShipmentReferenceEditor frm = new norrevik.Shipments.ShipmentEditors.ShipmentReferenceEditor(mainForm, reference))
                     if (frm.ShowDialog() == DialogResult.OK)
                     {
-                        // The editor modifies the bound SpRef in place, so if this call fails, or
-                        // the dialog is cancelled, the list is reloaded to drop the unsaved edited
-                        // values.
+                        // The editor modifies the bound SpRef in place, so if this call fails the
+                        // list is reloaded to drop the unsaved edited values.
                         service.EditShipmentReference(new enolasoapclient.AldedorSvc.SgRefsProcessorReq() { ShipmentId = shipmentId, Ref = reference });
                         Rfl();
                     }
-                    else
-                        Rfl();
             }
             catch (welnerio.Services.ServiceException)
             {

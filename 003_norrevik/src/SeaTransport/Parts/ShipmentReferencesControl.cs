@@ -115,12 +115,8 @@ namespace norrevik.SeaTransport.Parts
 
                 using (ShipmentReferenceEditor f = new ShipmentReferenceEditor(mainForm, curr))
                 {
-                    // The editor changes curr itself, so a cancel reloads the list to drop the changes.
                     if (f.ShowDialog() != DialogResult.OK)
-                    {
-                        Rfl();
                         return;
-                    }
 
                     // This sends the same object that was handed to the editor, so it carries
                     // whatever the dialog changed on it.

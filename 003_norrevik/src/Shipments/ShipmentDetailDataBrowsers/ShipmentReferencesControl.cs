@@ -177,14 +177,13 @@ namespace norrevik.Shipments.ShipmentDetailDataBrowsers
 				{
 					return;
 				}
-				// The editor works on the bound SpRef instance itself, so changes made in the
-				// dialog show in the grid row. A cancel reloads the list to drop them, and the
-				// reload after the edit call replaces them, also when the call fails.
+				// The editor writes into the bound SpRef instance only on OK, so a cancelled dialog
+				// leaves the grid row unchanged. The reload after the edit call replaces the
+				// written values, also when the call fails.
 				using (ShipmentEditors.ShipmentReferenceEditor shipmentReferenceEditor = new ShipmentEditors.ShipmentReferenceEditor(mainForm, spRef))
 				{
 					if (shipmentReferenceEditor.ShowDialog() != DialogResult.OK)
 					{
-						Rfl();
 						return;
 					}
 					service.EditShipmentReference(new SgRefsProcessorReq

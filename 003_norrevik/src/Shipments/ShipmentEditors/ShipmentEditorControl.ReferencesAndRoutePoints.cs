@@ -392,15 +392,13 @@ namespace norrevik.Shipments.ShipmentEditors
                 if (sr == null)
                     return;
 
-                // The editor receives a copy of the existing SpRef, which replaces it only when the
-                // dialog returns OK. The editor is marked as changed only then.
-                SpRef edited = Misc.CopyObject(sr);
-                using (ShipmentReferenceEditor f = new ShipmentReferenceEditor(mainForm, edited))
+                // The editor receives the existing SpRef object. The editor is marked as changed
+                // only when the dialog returns OK.
+                using (ShipmentReferenceEditor f = new ShipmentReferenceEditor(mainForm, sr))
                 {
                     if (f.ShowDialog() != DialogResult.OK)
                         return;
                 }
-                spRefBindingSource[spRefBindingSource.IndexOf(sr)] = edited;
                 context.EditorDataChanged();
             }
             catch (Exception ex)

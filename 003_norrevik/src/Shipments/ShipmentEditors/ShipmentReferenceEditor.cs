@@ -1,16 +1,28 @@
 using enolasoapclient.AldedorSvc;
 using welnerio;
+using welnerio.Utils;
 
 namespace norrevik.Shipments.ShipmentEditors
 {
     /// <summary>
-    /// Edits a shipment reference in place; the caller sends it to the server after OK.
+    /// Edits a copy of a shipment reference; OK writes the edited values into the given reference,
+    /// which the caller then sends to the server, and Cancel leaves it unchanged.
     /// </summary>
     public class ShipmentReferenceEditor : PlainEditForm
     {
+        private readonly SpRef reference;
+
         public ShipmentReferenceEditor(IMainForm MainForm, SpRef Reference)
         {
-            Edit(Reference, "Референция на пратка");
+            reference = Reference;
+            Edit(Misc.CopyObject(Reference), "Референция на пратка");
+        }
+
+        protected override bool Accept()
+        {
+            foreach (var property in typeof(SpRef).GetProperties())
+                property.SetValue(reference, property.GetValue(propertyGrid.SelectedObject));
+            return true;
         }
     }
 }

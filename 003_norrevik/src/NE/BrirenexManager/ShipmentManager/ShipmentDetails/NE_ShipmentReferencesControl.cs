@@ -132,11 +132,11 @@ namespace norrevik.NE.BrirenexManager.ShipmentManager.ShipmentDetails
                 var rq = refsBindingSource.Current as SpRef;
                 if(rq==null) return;
 
-                // The editor works on the bound object itself, so a cancelled dialog reloads the
-                // list to drop the edited values from the grid.
+                // The editor writes into the bound object only on OK, so a cancelled dialog
+                // leaves the grid unchanged.
                 using (ShipmentReferenceEditor f = new ShipmentReferenceEditor(startupContext.MainForm, rq))
                 {
-                    if (f.ShowDialog() != DialogResult.OK) { Rfl(); return; }
+                    if (f.ShowDialog() != DialogResult.OK) return;
                     service.EditShipmentReference(new SgRefsProcessorReq { ShipmentId = shipmentId, Ref = rq });
                     Rfl();
                 }
