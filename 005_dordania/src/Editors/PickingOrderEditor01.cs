@@ -438,36 +438,36 @@ namespace dordania.Editors
         {
             try
             {
-            // Зареждане на валутите
-            using (var ews = new enolasoapclient.AldedorSvc.IenolasvcClient())
-            {
-                var r = ews.COM_GetCurrencyList(new enolasoapclient.AldedorSvc.COM_GetCurrencyListRequest()
+                // Зареждане на валутите
+                using (var ews = new enolasoapclient.AldedorSvc.IenolasvcClient())
                 {
-                    SessionKey = mainForm.GetSessionKey(),
-                    RoleKey = role.Key,
-                    ListType = CurrencyListType.AllCurrencies
-                });
+                    var r = ews.COM_GetCurrencyList(new enolasoapclient.AldedorSvc.COM_GetCurrencyListRequest()
+                    {
+                        SessionKey = mainForm.GetSessionKey(),
+                        RoleKey = role.Key,
+                        ListType = CurrencyListType.AllCurrencies
+                    });
 
-                if (r == null)
-                {
-                    mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
-                    return;
+                    if (r == null)
+                    {
+                        mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (1)"), true);
+                        return;
+                    }
+
+                    if (mainForm.GetLogger().LogAldedorResponse("Зареждане на документа", r.Log, true) > 0)
+                    {
+                        return;
+                    }
+
+                    if (r.Items == null)
+                    {
+                        mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true);
+                        return;
+                    }
+
+                    currensiesBindingSource.DataSource = r.Items;
+
                 }
-
-                if (mainForm.GetLogger().LogAldedorResponse("Зареждане на документа", r.Log, true) > 0)
-                {
-                    return;
-                }
-
-                if (r.Items == null)
-                {
-                    mainForm.GetLogger().LogError(Misc.GetInternalErrorMessage("сървъра не върна резултат (2)"), true);
-                    return;
-                }
-
-                currensiesBindingSource.DataSource = r.Items;
-
-            }
             }
             catch (Exception ex)
             {
